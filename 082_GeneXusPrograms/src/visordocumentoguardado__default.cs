@@ -1,5 +1,6 @@
 using GeneXus;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using System;
 using System.Data.Common ;
 

@@ -1,0 +1,43 @@
+-- Datastore DEFAULT: the tables and columns that the SQL of the parts in the build reads and writes.
+-- Dates are TEXT 'yyyy-MM-dd HH:mm:ss' (1753-01-01 is the empty date); files are BLOBs.
+
+-- Documents attached to the requirements of each kind of request (visordocumentoguardado).
+CREATE TABLE SolicitudModificacionPropietarioRequisitos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionPropietarioId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolicitudModificacionPropietarioRequisitosNombreArc TEXT,
+   SolicitudModificacionPropietarioRequisitosTipoArc TEXT,
+   SolicitudModificacionPropietarioRequisitosArchivo BLOB,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId, RequisitosId)
+);
+
+CREATE TABLE SolAltaPredioRequisitos (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolAltaPredioRequisitosNombreArc TEXT,
+   SolAltaPredioRequisitosTipoArc TEXT,
+   SolAltaPredioRequisitosArchivo BLOB,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, RequisitosId)
+);
+
+CREATE TABLE SolicitudFusionPredioRequisitos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolicitudFusionPredioRequisitosNombreArc TEXT,
+   SolicitudFusionPredioRequisitosTipoArc TEXT,
+   SolicitudFusionPredioRequisitosArchivo BLOB,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, RequisitosId)
+);
+
+CREATE TABLE SolicitudDivisionPredioRequisitos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolicitudDivisionPredioRequisitosNombreArc TEXT,
+   SolicitudDivisionPredioRequisitosTipoArc TEXT,
+   SolicitudDivisionPredioRequisitosArchivo BLOB,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, RequisitosId)
+);

@@ -1,0 +1,1 @@
+-- Datastore DORRELOR: no part in the build uses its tables yet.

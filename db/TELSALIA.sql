@@ -1,0 +1,78 @@
+-- Datastore TELSALIA: the tables and columns that the SQL of the parts in the build reads and writes.
+-- Dates are TEXT 'yyyy-MM-dd HH:mm:ss' (1753-01-01 is the empty date).
+
+
+-- Preferences, all columns named by INSERT INTO [XI000005] (padipreferencia__telsalia).
+CREATE TABLE XI000005 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveModApl TEXT NOT NULL,
+   CvePref TEXT NOT NULL,
+   ExpDetPref TEXT,
+   ValTexPref TEXT,
+   ValNumPref REAL,
+   ValOpcPref TEXT,
+   ValTLaPref TEXT,
+   FHAltPref TEXT,
+   UsuAltPref TEXT,
+   FHMantPref TEXT,
+   UsuMantPre TEXT,
+   DesCrePref TEXT,
+   FecCrePref TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveModApl, CvePref)
+);
+
+-- Register opened for a day.
+CREATE TABLE COQCAJACOB (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   FecGenPrePolCaja TEXT,
+   UltPrePolGenCaja INTEGER,
+   UltTpoPrePolGenCaja INTEGER,
+   UltPeriodoPrePolGenCaja INTEGER,
+   UsuGenPrePolCaja TEXT,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi)
+);
+
+-- Assignment of a register to a cashier for a day.
+CREATE TABLE COQCTRLCAJA (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveCajero TEXT NOT NULL,
+   HorAsiCaj TEXT,
+   CveSerFol TEXT,
+   EdoAsiCaja TEXT,
+   AutorizaRecCaja TEXT,
+   ObsAsiCaj TEXT,
+   FormatoReciboCaja INTEGER,
+   NSMovVal INTEGER,
+   NumTanCaja INTEGER,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero)
+);
+
+-- Currency inventory of an assignment: one row per denomination with its count.
+CREATE TABLE COQINVMONEDACAJA (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveCajero TEXT NOT NULL,
+   CveInvMoneda TEXT NOT NULL,
+   ControlCajaInvMonedaCantidad INTEGER,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, CveInvMoneda)
+);
+
+-- Control movements of an assignment (APERTURA, ...), numbered per assignment.
+CREATE TABLE COQCONTROLCAJASMOVIMIENTO (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveCajero TEXT NOT NULL,
+   ControlCajasMovimientoId INTEGER NOT NULL,
+   ControlCajasMovimientoUsuario TEXT,
+   ControlCajasMovimientoTipo TEXT,
+   ControlCajasMovimientoFecha TEXT,
+   ControlCajasMovimientoHora TEXT,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, ControlCajasMovimientoId)
+);

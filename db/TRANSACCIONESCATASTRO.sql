@@ -1,0 +1,1 @@
+-- Datastore TRANSACCIONESCATASTRO: no part in the build uses its tables yet.

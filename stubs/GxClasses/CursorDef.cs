@@ -1,0 +1,50 @@
+// Stand-in for the runtime: one SQL statement of a data helper, with its parameter definitions
+// ({name, SqlDbType, length, decimals} each).
+namespace GeneXus.Data.NTier
+{
+   public class CursorDef
+   {
+      public string Name { get; }
+      public string Sql { get; }
+      public object[] ParameterDefinitions { get; }
+      public int ErrorMask { get; }
+      public IDataStoreHelper Helper { get; }
+
+      public CursorDef(string name, string sql, int errMask, object[] parmDefs)
+      {
+         Name = name; Sql = sql; ErrorMask = errMask; ParameterDefinitions = parmDefs ?? new object[0];
+      }
+
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
+                       object[] parmDefs, int blockSize, int cacheFrequency, bool hasNested, bool isForFirst,
+                       bool generalizeNull = false)
+         : this(name, sql, errMask, parmDefs)
+      {
+         Helper = helper;
+      }
+
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
+                       object[] parmDefs, int blockSize, int cacheFrequency, bool hasNested)
+         : this(name, sql, currentOf, errMask, hold, helper, parmDefs, blockSize, cacheFrequency, hasNested, false)
+      {
+      }
+
+      /// <summary>The name of the 1-based parameter at that position, as the SQL names it.</summary>
+      public string ParameterName(int position)
+      {
+         object def = position - 1 < ParameterDefinitions.Length ? ParameterDefinitions[position - 1] : null;
+         if (def is object[] d)
+            return (string)d[0];
+         if (def is ParDef p)
+            return p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
+         return "@p" + position;
+      }
+
+      public System.Data.SqlDbType ParameterType(int position)
+      {
+         if (position - 1 < ParameterDefinitions.Length && ParameterDefinitions[position - 1] is object[] d && d.Length > 1)
+            return (System.Data.SqlDbType)d[1];
+         return System.Data.SqlDbType.VarChar;
+      }
+   }
+}

@@ -1,0 +1,193 @@
+// Stand-in for the runtime: runs the cursors of a data helper on the datastore that the helper
+// names, binding parameters by the names in the cursor definitions and filling the caller's
+// buffers with each row read. Status: 0 done, 101 no (more) rows, 1 duplicate key.
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using GeneXus.Application;
+using Mono.Data.Sqlite;
+
+namespace GeneXus.Data.NTier
+{
+   public interface IDataStoreProvider
+   {
+      void execute(int cursor, object[] parms);
+      void readNext(int cursor);
+      void close(int cursor);
+      int getStatus(int cursor);
+   }
+
+   public class DataStoreProvider : IDataStoreProvider
+   {
+      readonly IGxContext context;
+      readonly IDataStoreHelper helper;
+      readonly object[][] buffers;
+      readonly ICursor[] cursors;
+
+      public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[][] buffers)
+      {
+         this.context = context;
+         this.helper = helper;
+         this.buffers = buffers;
+         cursors = helper.getCursors();
+      }
+
+      Cursor At(int i) { return (Cursor)cursors[i]; }
+
+      public void execute(int cursor, object[] parms)
+      {
+         Cursor c = At(cursor);
+         IGxDataStore ds = context.GetDataStore(helper.getDataStoreName());
+         var command = new SqliteCommand(SqlDialect.Translate(c.Sql ?? c.Definition.Sql), ds.Connection, ds.Transaction);
+         helper.setParameters(cursor, new FieldSetter(command, c.Definition), parms ?? new object[0]);
+         c.Execute(command);
+         if (c is ForEachCursor)
+            readNext(cursor);
+         context.Gx_err = (short)(c.Status == 101 ? 0 : c.Status);
+      }
+
+      public void readNext(int cursor)
+      {
+         Cursor c = At(cursor);
+         if (c.Fetch() && buffers != null && cursor < buffers.Length)
+            helper.getResults(cursor, new FieldGetter(c.Record), buffers[cursor]);
+      }
+
+      public void close(int cursor)
+      {
+         At(cursor).Close();
+      }
+
+      public int getStatus(int cursor)
+      {
+         return At(cursor).Status;
+      }
+   }
+
+   /// <summary>Binds the 1-based parameters of a statement; strings lose their trailing blanks, as SQL Server compares them.</summary>
+   public class FieldSetter : IFieldSetter
+   {
+      readonly SqliteCommand command;
+      readonly CursorDef def;
+
+      public FieldSetter(SqliteCommand command, CursorDef def)
+      {
+         this.command = command;
+         this.def = def;
+      }
+
+      void Set(int id, object value)
+      {
+         string name = def.ParameterName(id);
+         if (command.Parameters.Contains(name))
+            command.Parameters[name].Value = value;
+         else
+            command.Parameters.Add(new SqliteParameter(name, value));
+      }
+
+      public void SetParameter(int id, string value) { Set(id, value == null ? (object)DBNull.Value : value.TrimEnd(' ')); }
+      public void SetParameter(int id, short value) { Set(id, (long)value); }
+      public void SetParameter(int id, int value) { Set(id, (long)value); }
+      public void SetParameter(int id, long value) { Set(id, value); }
+      public void SetParameter(int id, decimal value) { Set(id, value == decimal.Truncate(value) && Math.Abs(value) < long.MaxValue ? (object)(long)value : (double)value); }
+      public void SetParameter(int id, double value) { Set(id, value); }
+      public void SetParameter(int id, bool value) { Set(id, value ? 1L : 0L); }
+      public void SetParameter(int id, DateTime value) { Set(id, FormatDate(value)); }
+      public void SetParameterDatetime(int id, DateTime value) { Set(id, FormatDate(value)); }
+      /// <summary>A file's bytes into a BLOB column (an empty name stores a null).</summary>
+      public void SetParameterBlob(int id, string fileName, bool dbBlob)
+      {
+         string path = string.IsNullOrEmpty(fileName) ? "" : new GeneXus.Utils.GxFile { Source = fileName }.GetAbsoluteName();
+         Set(id, File.Exists(path) ? (object)File.ReadAllBytes(path) : DBNull.Value);
+      }
+      public void setNull(int id, SqlDbType type) { Set(id, DBNull.Value); }
+
+      public void SetParameterObject(int id, object value)
+      {
+         switch (value)
+         {
+            case string s: SetParameter(id, s); break;
+            case DateTime d: SetParameter(id, d); break;
+            case decimal m: SetParameter(id, m); break;
+            case bool b: SetParameter(id, b); break;
+            case null: Set(id, DBNull.Value); break;
+            default: Set(id, value); break;
+         }
+      }
+
+      /// <summary>The empty date (DateTime.MinValue) is stored as the code's own empty-date literal, 1753-01-01.</summary>
+      public static string FormatDate(DateTime value)
+      {
+         if (value == DateTime.MinValue)
+            value = new DateTime(1753, 1, 1);
+         return value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+      }
+   }
+
+   /// <summary>Reads the 1-based columns of the current row; a null or the 1753-01-01 literal reads as the empty date.</summary>
+   public class FieldGetter : IFieldGetter
+   {
+      readonly IDataRecord record;
+      public FieldGetter(IDataRecord record)
+      {
+         this.record = record;
+      }
+
+      object Value(int id)
+      {
+         object v = record.GetValue(id - 1);
+         return v is DBNull ? null : v;
+      }
+
+      public string getVarchar(int id) { return Convert.ToString(Value(id) ?? "", CultureInfo.InvariantCulture); }
+      public string getLongVarchar(int id) { return getVarchar(id); }
+      public string getString(int id, int size) { return getVarchar(id).PadRight(size); }
+      public short getShort(int id) { return (short)getDecimal(id); }
+      public int getInt(int id) { return (int)getDecimal(id); }
+      public long getLong(int id) { return (long)getDecimal(id); }
+      public double getDouble(int id) { return (double)getDecimal(id); }
+      public bool getBool(int id) { return getDecimal(id) != 0; }
+
+      public decimal getDecimal(int id)
+      {
+         object v = Value(id);
+         if (v == null) return 0;
+         if (v is string s)
+            return decimal.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
+         return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+      }
+
+      public DateTime getDateTime(int id)
+      {
+         object v = Value(id);
+         DateTime d;
+         if (v == null) return DateTime.MinValue;
+         if (v is DateTime dt) d = dt;
+         else if (!DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+            return DateTime.MinValue;
+         return d.Year <= 1753 ? DateTime.MinValue : d;
+      }
+
+      public DateTime getGXDateTime(int id) { return getDateTime(id); }
+      public DateTime getGXDate(int id) { return getDateTime(id).Date; }
+      /// <summary>A BLOB column written to a file under PublicTempStorage/ (served as it is), named
+      /// name.extension; the file's path, or "" when the column is null.</summary>
+      public string getBLOBFile(int id, string extension, string name)
+      {
+         object v = Value(id);
+         if (v == null) return "";
+         byte[] bytes = v as byte[] ?? System.Text.Encoding.UTF8.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
+         string dir = Path.Combine(GeneXus.Configuration.Config.RootPath, "PublicTempStorage", Guid.NewGuid().ToString("N"));
+         Directory.CreateDirectory(dir);
+         string file = (string.IsNullOrWhiteSpace(name) ? "archivo" : Path.GetFileName(name.Trim()));
+         extension = (extension ?? "").Trim().TrimStart('.');
+         if (extension.Length > 0 && !file.EndsWith("." + extension, StringComparison.OrdinalIgnoreCase))
+            file += "." + extension;
+         string path = Path.Combine(dir, file);
+         File.WriteAllBytes(path, bytes);
+         return path;
+      }
+      public bool wasNull(int id) { return record.IsDBNull(id - 1); }
+   }
+}

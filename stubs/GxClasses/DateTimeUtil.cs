@@ -1,0 +1,25 @@
+// Stand-in for the runtime: date and time functions. The empty date is DateTime.MinValue.
+using System;
+using System.Globalization;
+using GeneXus.Application;
+
+namespace GeneXus.Utils
+{
+   public static class DateTimeUtil
+   {
+      public static DateTime Now() { return DateTime.Now; }
+      public static DateTime Today() { return DateTime.Today; }
+      public static DateTime ServerNow(IGxContext context, string dataStore) { return DateTime.Now; }
+      public static DateTime ServerDate(IGxContext context, string dataStore) { return DateTime.Today; }
+      public static DateTime ResetTime(DateTime d) { return d.Date; }
+      public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
+      public static int Month(DateTime d) { return d == DateTime.MinValue ? 0 : d.Month; }
+      public static int Day(DateTime d) { return d == DateTime.MinValue ? 0 : d.Day; }
+
+      /// <summary>A date as a URL parameter, yyyyMMdd (empty for the empty date).</summary>
+      public static string FormatDateParm(DateTime d)
+      {
+         return d == DateTime.MinValue ? "" : d.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+      }
+   }
+}

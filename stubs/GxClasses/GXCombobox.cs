@@ -1,0 +1,36 @@
+// Stand-in for the runtime: a combo box control, its values and texts 1-based.
+using System.Collections.Generic;
+
+
+namespace GeneXus.Utils
+{
+   public class GXCombobox
+   {
+      readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+
+      public string Name { get; set; } = "";
+      public string WebTags { get; set; } = "";
+      public string CurrentValue { get; set; } = "";
+      public int Visible { get; set; } = 1;
+      public int Enabled { get; set; } = 1;
+      public int ItemCount => items.Count;
+
+      public void addItem(string value, string text, int index)
+      {
+         items.Add(new KeyValuePair<string, string>(value, text));
+      }
+
+      public void removeAllItems() { items.Clear(); }
+      public string getItemValue(int i) { return items[i - 1].Key; }
+      public string getItemText(int i) { return items[i - 1].Value; }
+
+      /// <summary>The value when the combo holds it, else its first value.</summary>
+      public string getValidValue(string value)
+      {
+         foreach (var kv in items)
+            if (StringUtil.StrCmp(kv.Key, value) == 0)
+               return kv.Key;
+         return items.Count > 0 ? items[0].Key : value;
+      }
+   }
+}

@@ -1,0 +1,118 @@
+// Stand-in for the runtime: the base of the web objects answered at /name.aspx (procedures,
+// panels and record screens). It attaches the request to the object's context, reads the URL
+// parameters ("?a,b,c") one by one and the form fields, and lets the object write its page.
+// Without the client script library, ajax calls and encryption don't happen: parameters travel
+// as they are.
+using System;
+using System.Collections.Generic;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+   public abstract class GXHttpHandler : IHttpHandler
+   {
+      protected IGxContext context;
+      protected bool IsMain;
+      protected bool isStatic;
+      bool ajaxCallMode;
+      bool ajaxEventMode;
+      string[] parms;
+      int nextParm;
+
+      public bool IsReusable => false;
+
+      public void ProcessRequest(HttpContext httpContext)
+      {
+         context.HttpContext = httpContext;
+         httpContext.Response.ContentType = "text/html; charset=utf-8";
+         try
+         {
+            webExecute();
+         }
+         finally
+         {
+            context.CloseConnections();
+         }
+      }
+
+      public virtual void webExecute() { }
+
+      protected virtual void createObjects() { }
+
+      public virtual void initialize() { }
+
+      public virtual void setparameters(object[] parms) { }
+
+      public virtual string getresponse(string dynUrl) { return ""; }
+
+      protected object getParm(object[] parms, int index)
+      {
+         return parms != null && index < parms.Length ? parms[index] : null;
+      }
+
+      /// <summary>The next of the comma-separated parameters of the query string, URL-decoded; "" past the last.</summary>
+      protected string GetNextPar()
+      {
+         if (parms == null)
+         {
+            string query = context.HttpContext?.Request.Url.Query ?? "";
+            query = query.TrimStart('?');
+            var list = new List<string>();
+            if (query.Length > 0)
+               foreach (string p in query.Split(','))
+                  list.Add(HttpUtility.UrlDecode(p));
+            parms = list.ToArray();
+         }
+         return nextParm < parms.Length ? parms[nextParm++] : "";
+      }
+
+      /// <summary>A posted form field: of several values under one name (the hidden field and the
+      /// button that sets it), the last non-empty one.</summary>
+      protected string cgiGet(string name)
+      {
+         string[] values = context.HttpContext?.Request.Form.GetValues(name);
+         if (values == null)
+            return "";
+         for (int i = values.Length - 1; i >= 0; i--)
+            if (!string.IsNullOrEmpty(values[i]))
+               return values[i];
+         return "";
+      }
+
+      protected string DecryptAjaxCall(string value, string level = "") { return value; }
+      protected bool IsValidAjaxCall(bool insideAjaxCall = true) { return true; }
+      protected void setAjaxCallMode() { ajaxCallMode = true; }
+      protected void setAjaxEventMode() { ajaxEventMode = true; }
+      protected bool isAjaxCallMode() { return ajaxCallMode; }
+      protected bool isAjaxEventMode() { return ajaxEventMode; }
+      protected bool isFullAjaxMode() { return false; }
+
+      /// <summary>A dynamic call (dyncall,Object,parms…) from a page script: not made without the script library.</summary>
+      protected void dyncall(string objectName) { }
+
+      protected void flushBuffer()
+      {
+         context.HttpContext?.Response.Flush();
+      }
+
+      protected void enableOutput() { context.EnableOutput(true); }
+      protected void disableOutput() { context.EnableOutput(false); }
+
+      protected string formatLink(string link) { return link; }
+      protected string UrlEncode(string s) { return HttpUtility.UrlEncode(s ?? ""); }
+
+      protected void SendAjaxEncryptionKey() { }
+      protected void SendComponentObjects() { }
+      protected void SendServerCommands() { }
+
+      /// <summary>The state that the page script keeps: none without it.</summary>
+      protected void SendState()
+      {
+         // The messages are drawn where the page places its message list (gx_msg_list).
+      }
+
+      protected void AddThemeStyleSheetFile(string path, string file, string version = "") { }
+   }
+}

@@ -1,0 +1,25 @@
+// Stand-in for the runtime: the base of the procedures.
+using GeneXus.Application;
+
+namespace GeneXus.Procedure
+{
+   public abstract class GXProcedure
+   {
+      protected IGxContext context;
+      protected bool IsMain;
+
+      public virtual void initialize()
+      {
+      }
+
+      /// <summary>The end of a procedure run: nothing more to do once its connections are closed.</summary>
+      protected void exitApplication()
+      {
+      }
+
+      public IGxContext GetContext()
+      {
+         return context;
+      }
+   }
+}

@@ -1,0 +1,49 @@
+// Stand-in for the runtime: assorted helpers that the code calls.
+using System;
+using System.IO;
+using System.Text;
+using GeneXus.Configuration;
+
+namespace GeneXus.Utils
+{
+   public static class GXUtil
+   {
+      /// <summary>Appends the error to logs/events.log under the program's root (and standard error).</summary>
+      public static void SaveToEventLog(string source, Exception e)
+      {
+         string line = DateTime.Now.ToString("s") + " [" + source + "] " + e + Environment.NewLine;
+         Console.Error.Write(line);
+         try
+         {
+            string dir = Path.Combine(Config.RootPath, "logs");
+            Directory.CreateDirectory(dir);
+            File.AppendAllText(Path.Combine(dir, "events.log"), line);
+         }
+         catch (IOException) { }
+         catch (UnauthorizedAccessException) { }
+      }
+
+      /// <summary>The text as a quoted JavaScript/JSON string constant.</summary>
+      public static string EncodeJSConstant(string s)
+      {
+         var sb = new StringBuilder("\"");
+         foreach (char c in s ?? "")
+         {
+            switch (c)
+            {
+               case '"': sb.Append("\\\""); break;
+               case '\\': sb.Append("\\\\"); break;
+               case '\n': sb.Append("\\n"); break;
+               case '\r': sb.Append("\\r"); break;
+               case '\t': sb.Append("\\t"); break;
+               case '<': sb.Append("\\u003c"); break;
+               default:
+                  if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                  else sb.Append(c);
+                  break;
+            }
+         }
+         return sb.Append('"').ToString();
+      }
+   }
+}

@@ -1,0 +1,128 @@
+// Stand-in for the runtime: writes the controls of a page as plain HTML. Inputs are named by the
+// control's internal name; a button or link that raises an event submits the form with
+// _EventName set to that event, so every screen works in a browser with no script.
+using System;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Http
+{
+   public static class GxWebStd
+   {
+      static string H(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
+      static string T(string s) { return HttpUtility.HtmlEncode(s ?? ""); }
+      static bool On(object flag) { return flag == null || Convert.ToInt32(flag) != 0; }
+      static object Arg(object[] rest, int i) { return rest != null && i < rest.Length ? rest[i] : null; }
+
+      /// <summary>An event name as the dispatch reads it: the quotes the page script escapes come plain.</summary>
+      public static string EventValue(string evt) { return (evt ?? "").Replace("\\'", "'"); }
+
+      public static void gx_html_headers(IGxContext context, int mode, string encoding, string title, GXWebListControl meta, GXWebListControl metaequiv, string extra)
+      {
+         set_html_headers(context, mode, encoding, title);
+         foreach (var item in meta?.Items ?? new System.Collections.Generic.List<Tuple<string, string>>())
+            context.WriteHtmlTextNl("<meta name=\"" + H(item.Item1) + "\" content=\"" + H(item.Item2) + "\"/>");
+      }
+
+      public static void set_html_headers(IGxContext context, int mode, string encoding, string title)
+      {
+         context.WriteHtmlTextNl("<!DOCTYPE html>");
+         context.WriteHtmlTextNl("<html>");
+         context.WriteHtmlTextNl("<head>");
+         context.WriteHtmlTextNl("<meta charset=\"utf-8\"/>");
+         // The pages hide their body until the client script shows it; without that script they show at once.
+         context.WriteHtmlTextNl("<style>body { opacity: 1 !important; }</style>");
+      }
+
+      /// <summary>True when the page is leaving (a redirect, or a return to its caller): nothing more is drawn.</summary>
+      public static bool gx_redirect(IGxContext context)
+      {
+         if (!string.IsNullOrEmpty(StringUtil.RTrim(context.wjLoc)))
+         {
+            if (context.HttpContext != null && !context.isAjaxRequest())
+               context.HttpContext.Response.Redirect(StringUtil.RTrim(context.wjLoc), false);
+            return true;
+         }
+         return context.nUserReturn == 1;
+      }
+
+      public static void gx_msg_list(IGxContext context, string id, int displayMode, string style, string cls, string prefix, string flag)
+      {
+         context.WriteHtmlText("<div id=\"gxErrorViewer\" class=\"gx_ev\">" + context.GX_msglist.ToHtml() + "</div>");
+      }
+
+      public static void gx_hidden_field(IGxContext context, string name, string value)
+      {
+         context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(name) + "\" id=\"" + H(name) + "\" value=\"" + H(value) + "\"/>");
+      }
+
+      public static void gx_table_start(IGxContext context, string id, string name, string cls, string tableClass, int border, string align, string tooltip, int cellpadding, int cellspacing, string style, string rules, int hidden)
+      {
+         context.WriteHtmlText("<table id=\"" + H(id) + "\" class=\"" + H(tableClass) + "\" border=\"" + border + "\" cellpadding=\"" + cellpadding + "\" cellspacing=\"" + cellspacing + "\" style=\"" + H(style) + "\">");
+      }
+
+      public static void gx_label_ctrl(IGxContext context, string id, string caption, string link, string target, string jsonclick, string tags, string style, string cls, int type, string tooltip, params object[] rest)
+      {
+         if (!On(Arg(rest, 0)))
+            return;
+         context.WriteHtmlText("<span id=\"" + H(id) + "\" class=\"" + H(cls) + "\">" + T(caption) + "</span>");
+      }
+
+      public static void gx_single_line_edit(IGxContext context, string id, string value, string formatted, string tags, params object[] rest)
+      {
+         if (!On(Arg(rest, 9)))
+            return;
+         bool enabled = On(Arg(rest, 10));
+         object maxLength = Arg(rest, 16);
+         context.WriteHtmlText("<input type=\"text\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(StringUtil.RTrim(formatted)) + "\""
+            + (maxLength != null ? " maxlength=\"" + maxLength + "\"" : "") + (enabled ? "" : " readonly=\"readonly\"") + "/>");
+      }
+
+      public static void gx_html_textarea(IGxContext context, string id, string value, string link, string tags, int type, int visible, int enabled, params object[] rest)
+      {
+         if (visible == 0)
+            return;
+         context.WriteHtmlText("<textarea name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled != 0 ? "" : " readonly=\"readonly\"") + ">" + T(value) + "</textarea>");
+      }
+
+      public static void gx_button_ctrl(IGxContext context, string id, string image, string caption, string jsonclick, int type, string tooltip, string link, string style, string cls, int visible, int enabled, string buttonClass, string eventName, params object[] rest)
+      {
+         if (visible == 0)
+            return;
+         context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" id=\"" + H(id) + "\" value=\"" + H(EventValue(eventName)) + "\" class=\"" + H(cls) + "\""
+            + (enabled != 0 ? "" : " disabled=\"disabled\"") + ">" + T(caption) + "</button>");
+      }
+
+      public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string id, string value, params object[] rest)
+      {
+         if (!On(Arg(rest, 7)))
+            return;
+         bool enabled = On(Arg(rest, 8));
+         context.WriteHtmlText("<select name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled ? "" : " disabled=\"disabled\"") + ">");
+         for (int i = 1; i <= combo.ItemCount; i++)
+         {
+            string v = combo.getItemValue(i);
+            context.WriteHtmlText("<option value=\"" + H(v) + "\"" + (StringUtil.StrCmp(v, value) == 0 ? " selected=\"selected\"" : "") + ">" + T(combo.getItemText(i)) + "</option>");
+         }
+         context.WriteHtmlText("</select>");
+         if (!enabled)
+            gx_hidden_field(context, id, value);
+      }
+
+      public static void gx_blob_field(IGxContext context, string id, string value, string url, string contentType, bool display, string link, string parameters, int type, int enabled, int visible, params object[] rest)
+      {
+         if (visible == 0)
+            return;
+         if (!string.IsNullOrEmpty(StringUtil.RTrim(url)))
+            context.WriteHtmlText("<a id=\"" + H(id) + "\" href=\"" + H(url) + "\" type=\"" + H(contentType) + "\">" + T(System.IO.Path.GetFileName(value)) + "</a>");
+         else
+            context.WriteHtmlText("<span id=\"" + H(id) + "\"></span>");
+      }
+
+      public static void gx_bitmap(IGxContext context, string id, string image, string imageUri, string link, string target, string alt, int enabled, params object[] rest)
+      {
+      }
+   }
+}

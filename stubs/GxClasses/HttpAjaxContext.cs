@@ -1,0 +1,55 @@
+// Stand-in for the runtime: collects the values and properties that an event assigns, which an
+// ajax request gets back as JSON (the page itself shows them when it is drawn again).
+using System.Collections.Generic;
+using System.Text;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+   public class HttpAjaxContext
+   {
+      readonly Dictionary<string, string> attributes = new Dictionary<string, string>();
+      readonly Dictionary<string, Dictionary<string, string>> properties = new Dictionary<string, Dictionary<string, string>>();
+
+      public void ajax_rsp_assign_attri(string component, bool sendAjax, string name, string value)
+      {
+         attributes[component + name] = value;
+      }
+
+      public void ajax_rsp_assign_prop(string component, bool sendAjax, string control, string property, string value)
+      {
+         if (!properties.TryGetValue(component + control, out var props))
+            properties[component + control] = props = new Dictionary<string, string>();
+         props[property] = value;
+      }
+
+      public string ToJson()
+      {
+         var sb = new StringBuilder("{\"gxValues\":{");
+         bool first = true;
+         foreach (var kv in attributes)
+         {
+            if (!first) sb.Append(',');
+            sb.Append(GXUtil.EncodeJSConstant(kv.Key)).Append(':').Append(GXUtil.EncodeJSConstant(kv.Value));
+            first = false;
+         }
+         sb.Append("},\"gxProps\":{");
+         first = true;
+         foreach (var kv in properties)
+         {
+            if (!first) sb.Append(',');
+            sb.Append(GXUtil.EncodeJSConstant(kv.Key)).Append(":{");
+            bool f2 = true;
+            foreach (var p in kv.Value)
+            {
+               if (!f2) sb.Append(',');
+               sb.Append(GXUtil.EncodeJSConstant(p.Key)).Append(':').Append(GXUtil.EncodeJSConstant(p.Value));
+               f2 = false;
+            }
+            sb.Append('}');
+            first = false;
+         }
+         return sb.Append("}}").ToString();
+      }
+   }
+}

@@ -1,0 +1,31 @@
+// Stand-in for the runtime: the shape of a generated data helper (`*__default`, `*__telsalia`…).
+namespace GeneXus.Data.NTier
+{
+   public interface IDataStoreHelper
+   {
+      ICursor[] getCursors();
+      void getResults(int cursor, IFieldGetter rslt, object[] buf);
+      void setParameters(int cursor, IFieldSetter stmt, object[] parms);
+      string getDataStoreName();
+   }
+
+   /// <summary>What a helper doesn't write itself: its statements run on DEFAULT, and the values given
+   /// to execute bind to the parameters in order.</summary>
+   public class DataStoreHelperBase
+   {
+      public virtual string getDataStoreName()
+      {
+         return "DEFAULT";
+      }
+
+      public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
+      {
+      }
+
+      public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
+      {
+         for (int i = 0; i < parms.Length; i++)
+            stmt.SetParameterObject(i + 1, parms[i]);
+      }
+   }
+}

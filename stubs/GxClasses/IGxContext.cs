@@ -1,0 +1,240 @@
+// Stand-in for the runtime's context: what a running object shares with the objects it calls:
+// its datastores and status, the messages, the locale utilities and, for a web request, the
+// request and the response. The code declares its contexts as IGxContext and makes them with
+// `new GxContext()`, so IGxContext holds the members and GxContext is the class made.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Web;
+using GeneXus.Configuration;
+using GeneXus.Data;
+using GeneXus.Http;
+using GeneXus.Resources;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Application
+{
+   public abstract class IGxContext
+   {
+      readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>(StringComparer.OrdinalIgnoreCase);
+      HttpContext httpContext;
+      bool outputEnabled = true;
+
+      protected IGxContext()
+      {
+         GX_msglist = new msglist();
+         localUtil = new LocalUtil();
+         httpAjaxContext = new HttpAjaxContext();
+         GX_webresponse = new GxHttpResponse(this);
+      }
+
+      public short Gx_err { get; set; }
+      public msglist GX_msglist { get; set; }
+      public LocalUtil localUtil { get; }
+      public HttpAjaxContext httpAjaxContext { get; }
+      public GxHttpResponse GX_webresponse { get; }
+      public string wjLoc { get; set; } = "";
+      public short nUserReturn { get; set; }
+      public short wbHandled { get; set; }
+      public short wbGlbDoneStart { get; set; }
+      public string Theme { get; private set; }
+      public object[] WebReturnParms { get; private set; }
+
+      /// <summary>Everything written for the response, when no HTTP response is attached (a call from code).</summary>
+      public StringBuilder Output { get; } = new StringBuilder();
+
+      public HttpContext HttpContext
+      {
+         get { return httpContext; }
+         set { httpContext = value; }
+      }
+
+      // Datastores
+
+      public IGxDataStore GetDataStore(string name)
+      {
+         if (!dataStores.TryGetValue(name, out IGxDataStore ds))
+         {
+            ds = new GxDataStore(name);
+            dataStores[name] = ds;
+         }
+         return ds;
+      }
+
+      public void CommitDataStores(string objectName = "")
+      {
+         foreach (IGxDataStore ds in dataStores.Values)
+            ds.Commit();
+      }
+
+      public void RollbackDataStores(string objectName = "")
+      {
+         foreach (IGxDataStore ds in dataStores.Values)
+            ds.Rollback();
+      }
+
+      public void CloseConnections()
+      {
+         foreach (IGxDataStore ds in dataStores.Values)
+            ds.Close();
+      }
+
+      public void SetTheme(string theme)
+      {
+         Theme = theme;
+      }
+
+      public string GetMessage(string id, params object[] args)
+      {
+         if (args != null && args.Length == 1 && args[0] is string s && s.Length == 0)
+            args = null;
+         return GxMessages.Get(id, args);
+      }
+
+      // Request
+
+      public HttpRequest Request => httpContext?.Request;
+
+      public string GetRequestMethod()
+      {
+         return Request?.HttpMethod ?? "GET";
+      }
+
+      public bool isAjaxRequest()
+      {
+         return Request != null && Request.Headers["GxAjaxRequest"] == "1";
+      }
+
+      public bool isSmartDevice()
+      {
+         return false;
+      }
+
+      // Response
+
+      public void EnableOutput(bool enabled)
+      {
+         outputEnabled = enabled;
+      }
+
+      public void WriteHtmlText(string text)
+      {
+         if (!outputEnabled || text == null)
+            return;
+         if (httpContext != null)
+            httpContext.Response.Write(text);
+         else
+            Output.Append(text);
+      }
+
+      public void WriteHtmlTextNl(string text)
+      {
+         WriteHtmlText(text + "\n");
+      }
+
+      public void skipLines(int lines)
+      {
+         for (int i = 0; i < lines; i++)
+            WriteHtmlText("\n");
+      }
+
+      public void AddJavascriptSource(string file, string version)
+      {
+         // The client script library is not part of the project: pages work as plain forms.
+      }
+
+      public void CloseHtmlHeader()
+      {
+         WriteHtmlTextNl("</head>");
+      }
+
+      public void SetWrapped(bool wrapped)
+      {
+      }
+
+      public void ResponseContentType(string type)
+      {
+         if (httpContext != null)
+            httpContext.Response.ContentType = type;
+      }
+
+      public void Redirect(string url)
+      {
+         wjLoc = url;
+         if (httpContext != null && !isAjaxRequest())
+            httpContext.Response.Redirect(url, false);
+      }
+
+      public void DispatchAjaxCommands()
+      {
+      }
+
+      public string getJSONResponse()
+      {
+         return httpAjaxContext.ToJson();
+      }
+
+      public void setWebReturnParms(object[] parms)
+      {
+         WebReturnParms = parms;
+      }
+
+      public string GetButtonType()
+      {
+         return "submit";
+      }
+
+      public string GetCssProperty(string property, string value)
+      {
+         return value;
+      }
+
+      public string GetPhysicalPath()
+      {
+         return Config.RootPath;
+      }
+
+      public string PathToRelativeUrl(string path)
+      {
+         if (string.IsNullOrEmpty(path))
+            return "";
+         string root = Config.RootPath;
+         if (path.StartsWith(root, StringComparison.Ordinal))
+            return path.Substring(root.Length).Replace('\\', '/').TrimStart('/');
+         return path;
+      }
+
+      public string GetContentType(string fileOrExtension)
+      {
+         string ext = Path.GetExtension(fileOrExtension ?? "");
+         if (ext.Length == 0) ext = "." + fileOrExtension;
+         switch (ext.ToLowerInvariant())
+         {
+            case ".pdf": return "application/pdf";
+            case ".jpg": case ".jpeg": return "image/jpeg";
+            case ".png": return "image/png";
+            case ".gif": return "image/gif";
+            case ".txt": return "text/plain";
+            case ".htm": case ".html": return "text/html";
+            case ".xml": return "text/xml";
+            default: return "application/octet-stream";
+         }
+      }
+
+      public void NewWindow(GXWindow window)
+      {
+         if (window != null)
+            Redirect(window.Url);
+      }
+   }
+
+   public class GxContext : IGxContext
+   {
+      public GxContext()
+      {
+         HttpContext = System.Web.HttpContext.Current;
+      }
+   }
+}

@@ -1,0 +1,113 @@
+// Stand-in for the runtime: conversions between values and text in the application's locale
+// (dates day/month/year, "." for decimals). Date format codes: 1 month/day/year, 2 (and 0, the
+// application's own) day/month/year, 3 year/month/day.
+using System;
+using System.Globalization;
+using GeneXus.Application;
+
+namespace GeneXus.Utils
+{
+   public class LocalUtil
+   {
+      public decimal CToN(string s, string decimalSeparator = ".", string thousandsSeparator = ",")
+      {
+         s = (s ?? "").Trim();
+         if (!string.IsNullOrEmpty(thousandsSeparator))
+            s = s.Replace(thousandsSeparator, "");
+         if (decimalSeparator != ".")
+            s = s.Replace(decimalSeparator, ".");
+         return decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
+      }
+
+      static string Pattern(int format, string sep, int yearDigits)
+      {
+         string y = yearDigits == 2 ? "yy" : "yyyy";
+         switch (format)
+         {
+            case 1: return "MM" + sep + "dd" + sep + y;
+            case 3: return y + sep + "MM" + sep + "dd";
+            default: return "dd" + sep + "MM" + sep + y;
+         }
+      }
+
+      public DateTime YMDToD(int year, int month, int day)
+      {
+         try { return new DateTime(year, month, day); }
+         catch (ArgumentOutOfRangeException) { return DateTime.MinValue; }
+      }
+
+      public string DToC(DateTime d, int format, string sep)
+      {
+         return d == DateTime.MinValue ? "" : d.ToString(Pattern(format, sep, 4), CultureInfo.InvariantCulture);
+      }
+
+      /// <summary>Text to date in the given format; the empty date when it isn't one.</summary>
+      public DateTime CToD(string s, int format)
+      {
+         s = (s ?? "").Trim();
+         if (s.Length == 0) return DateTime.MinValue;
+         string[] parts = s.Split('/', '-', '.');
+         if (parts.Length != 3) return DateTime.MinValue;
+         int[] n = new int[3];
+         for (int i = 0; i < 3; i++)
+            if (!int.TryParse(parts[i], out n[i])) return DateTime.MinValue;
+         int y, m, d;
+         switch (format)
+         {
+            case 1: m = n[0]; d = n[1]; y = n[2]; break;
+            case 3: y = n[0]; m = n[1]; d = n[2]; break;
+            default: d = n[0]; m = n[1]; y = n[2]; break;
+         }
+         if (y < 100) y += y < 40 ? 2000 : 1900;
+         return YMDToD(y, m, d);
+      }
+
+      public string Format(DateTime d, string picture)
+      {
+         if (d == DateTime.MinValue) return "";
+         return picture.Length > 10 ? d.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture)
+                                     : d.ToString(picture.Length == 8 ? "dd/MM/yy" : "dd/MM/yyyy", CultureInfo.InvariantCulture);
+      }
+
+      public string Format(decimal value, string picture)
+      {
+         int dot = picture.IndexOf('.');
+         int decimals = dot < 0 ? 0 : picture.Length - dot - 1;
+         string fmt = picture.Contains(",") ? "N" + decimals : "F" + decimals;
+         return value.ToString(fmt, CultureInfo.InvariantCulture).PadLeft(picture.Length);
+      }
+
+      /// <summary>A date from a URL parameter: yyyyMMdd, yyyy-MM-dd or day/month/year.</summary>
+      public DateTime ParseDateParm(string s)
+      {
+         s = (s ?? "").Trim();
+         if (s.Length == 0) return DateTime.MinValue;
+         if (DateTime.TryParseExact(s, new[] { "yyyyMMdd", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d))
+            return d.Date;
+         return CToD(s, 2);
+      }
+
+      public string ServerTime(IGxContext context, string dataStore)
+      {
+         return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+      }
+
+      /// <summary>Date and time to text: the date part (dateLength 0 leaves it out, 8 two-digit years),
+      /// the time part (timeLength 0 leaves it out, 5 hh:mm, 8 hh:mm:ss), a 12-hour clock when ampm is 1.</summary>
+      public string TToC(DateTime d, int dateLength, int timeLength, int ampm, int dateFormat, string dateSep, string timeSep, string between)
+      {
+         if (d == DateTime.MinValue) return "";
+         string result = "";
+         if (dateLength > 0)
+            result = d.ToString(Pattern(dateFormat, dateSep, dateLength == 8 ? 2 : 4), CultureInfo.InvariantCulture);
+         if (timeLength > 0)
+         {
+            string hour = ampm == 1 ? "hh" : "HH";
+            string t = timeLength >= 8 ? hour + timeSep + "mm" + timeSep + "ss" : hour + timeSep + "mm";
+            string time = d.ToString(t, CultureInfo.InvariantCulture) + (ampm == 1 ? d.ToString(" tt", CultureInfo.InvariantCulture) : "");
+            result = result.Length > 0 ? result + between + time : time;
+         }
+         return result;
+      }
+   }
+}

@@ -1,0 +1,160 @@
+// Test helpers: a program root of its own (GX_ROOT) with the Web.config and databases made from
+// db/*.sql, and requests answered in-process by the program's handler factory.
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Text;
+using System.Web;
+using GeneXus.Http;
+using Mono.Data.Sqlite;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GeneXus.Programs.Tests
+{
+   public static class TestRoot
+   {
+      public static readonly string Repo = FindRepo();
+      public static readonly string Path = Init();
+
+      static string FindRepo()
+      {
+         string d = AppDomain.CurrentDomain.BaseDirectory;
+         while (!File.Exists(System.IO.Path.Combine(d, "Web.config")))
+            d = System.IO.Path.GetDirectoryName(d.TrimEnd('/'));
+         return d;
+      }
+
+      static string Init()
+      {
+         string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxtests-" + Guid.NewGuid().ToString("N"));
+         Directory.CreateDirectory(System.IO.Path.Combine(root, "db"));
+         File.Copy(System.IO.Path.Combine(Repo, "Web.config"), System.IO.Path.Combine(root, "Web.config"));
+         Environment.SetEnvironmentVariable("GX_ROOT", root);
+         return root;
+      }
+
+      /// <summary>Makes every datastore anew from its schema.</summary>
+      public static void ResetDatabases()
+      {
+         foreach (string sql in Directory.GetFiles(System.IO.Path.Combine(Repo, "db"), "*.sql"))
+         {
+            string db = System.IO.Path.Combine(Path, "db", System.IO.Path.GetFileNameWithoutExtension(sql) + ".db");
+            SqliteConnection.ClearAllPools();
+            File.Delete(db);
+            Exec(db, File.ReadAllText(sql));
+         }
+      }
+
+      static string DbFile(string store) { return System.IO.Path.Combine(Path, "db", store + ".db"); }
+
+      static void Exec(string file, string sql, params object[] values)
+      {
+         using (var c = new SqliteConnection("Data Source=" + file + ";Version=3"))
+         {
+            c.Open();
+            using (var cmd = new SqliteCommand(sql, c))
+            {
+               for (int i = 0; i < values.Length; i++)
+                  cmd.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
+               cmd.ExecuteNonQuery();
+            }
+         }
+      }
+
+      public static void Execute(string store, string sql, params object[] values) { Exec(DbFile(store), sql, values); }
+
+      public static object Scalar(string store, string sql, params object[] values)
+      {
+         using (var c = new SqliteConnection("Data Source=" + DbFile(store) + ";Version=3"))
+         {
+            c.Open();
+            using (var cmd = new SqliteCommand(sql, c))
+            {
+               for (int i = 0; i < values.Length; i++)
+                  cmd.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
+               return cmd.ExecuteScalar();
+            }
+         }
+      }
+
+      /// <summary>GET (no form) or POST (form fields) of /page.aspx?query, answered by the handler factory; the page's HTML.</summary>
+      public static string Request(string page, string query, NameValueCollection form = null)
+      {
+         var output = new StringWriter();
+         var request = new WorkerRequest(page, query ?? "", form, output);
+         var httpContext = new HttpContext(request);
+         HttpContext.Current = httpContext;
+         try
+         {
+            IHttpHandler handler = new GXHandlerFactory().GetHandler(httpContext, request.GetHttpVerbName(), "/" + page, page);
+            handler.ProcessRequest(httpContext);
+            httpContext.Response.Flush();
+         }
+         finally
+         {
+            HttpContext.Current = null;
+         }
+         return output.ToString();
+      }
+
+      class WorkerRequest : HttpWorkerRequest
+      {
+         readonly string page, query;
+         readonly byte[] body;
+         readonly TextWriter output;
+
+         public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output)
+         {
+            this.page = page; this.query = query; this.output = output;
+            if (form != null)
+            {
+               var sb = new StringBuilder();
+               foreach (string key in form)
+                  foreach (string v in form.GetValues(key))
+                     sb.Append(sb.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(key)).Append('=').Append(HttpUtility.UrlEncode(v));
+               body = Encoding.UTF8.GetBytes(sb.ToString());
+            }
+         }
+
+         public override string GetUriPath() { return "/" + page; }
+         public override string GetQueryString() { return query; }
+         public override string GetRawUrl() { return "/" + page + (query.Length > 0 ? "?" + query : ""); }
+         public override string GetHttpVerbName() { return body == null ? "GET" : "POST"; }
+         public override string GetHttpVersion() { return "HTTP/1.1"; }
+         public override string GetRemoteAddress() { return "127.0.0.1"; }
+         public override int GetRemotePort() { return 40000; }
+         public override string GetLocalAddress() { return "127.0.0.1"; }
+         public override int GetLocalPort() { return 8080; }
+         public override string GetServerName() { return "localhost"; }
+         public override string GetFilePath() { return "/" + page; }
+         public override string GetAppPath() { return "/"; }
+         public override string GetAppPathTranslated() { return TestRoot.Path; }
+         public override string GetFilePathTranslated() { return System.IO.Path.Combine(TestRoot.Path, page); }
+
+         public override string GetKnownRequestHeader(int index)
+         {
+            if (body == null) return index == HeaderHost ? "localhost" : null;
+            switch (index)
+            {
+               case HeaderContentType: return "application/x-www-form-urlencoded";
+               case HeaderContentLength: return body.Length.ToString();
+               case HeaderHost: return "localhost";
+               default: return null;
+            }
+         }
+
+         public override byte[] GetPreloadedEntityBody() { return body; }
+         public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+         public override void SendStatus(int statusCode, string statusDescription) { }
+         public override void SendKnownResponseHeader(int index, string value) { }
+         public override void SendUnknownResponseHeader(string name, string value) { }
+         public override void SendResponseFromMemory(byte[] data, int length) { output.Write(Encoding.UTF8.GetString(data, 0, length)); }
+         public override void SendResponseFromFile(string filename, long offset, long length) { }
+         public override void SendResponseFromFile(IntPtr handle, long offset, long length) { }
+         public override void FlushResponse(bool finalFlush) { }
+         public override void EndOfRequest() { }
+      }
+   }
+}
