@@ -42,6 +42,9 @@ namespace GeneXus.Application
       public string Theme { get; private set; }
       public object[] WebReturnParms { get; private set; }
 
+      /// <summary>The session's values when there is no HTTP session (a batch run, a call from code).</summary>
+      public Dictionary<string, string> SessionValues { get; } = new Dictionary<string, string>();
+
       /// <summary>Everything written for the response, when no HTTP response is attached (a call from code).</summary>
       public StringBuilder Output { get; } = new StringBuilder();
 
