@@ -12,6 +12,7 @@ namespace GeneXus.Data.NTier
 {
    public interface IDataStoreProvider
    {
+      void execute(int cursor);
       void execute(int cursor, object[] parms);
       void readNext(int cursor);
       void close(int cursor);
@@ -34,6 +35,11 @@ namespace GeneXus.Data.NTier
       }
 
       Cursor At(int i) { return (Cursor)cursors[i]; }
+
+      public void execute(int cursor)
+      {
+         execute(cursor, null);
+      }
 
       public void execute(int cursor, object[] parms)
       {

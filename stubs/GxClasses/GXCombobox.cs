@@ -2,7 +2,9 @@
 using System.Collections.Generic;
 
 
-namespace GeneXus.Utils
+using GeneXus.Utils;
+
+namespace GeneXus.WebControls
 {
    public class GXCombobox
    {

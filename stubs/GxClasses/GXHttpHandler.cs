@@ -17,6 +17,8 @@ namespace GeneXus.Http
       protected bool IsMain;
       protected bool isStatic;
       bool ajaxCallMode;
+      bool justCreated;
+      bool urlCreated;
       bool ajaxEventMode;
       string[] parms;
       int nextParm;
@@ -26,6 +28,7 @@ namespace GeneXus.Http
       public void ProcessRequest(HttpContext httpContext)
       {
          context.HttpContext = httpContext;
+         urlCreated = true;
          httpContext.Response.ContentType = "text/html; charset=utf-8";
          try
          {
@@ -79,6 +82,26 @@ namespace GeneXus.Http
             if (!string.IsNullOrEmpty(values[i]))
                return values[i];
          return "";
+      }
+
+      protected msglist GX_msglist
+      {
+         get { return context.GX_msglist; }
+         set { context.GX_msglist = value; }
+      }
+
+      /// <summary>Created from its own URL (not drawn inside another object).</summary>
+      protected bool IsUrlCreated() { return urlCreated; }
+      protected bool GetJustCreated() { return justCreated; }
+      protected void setjustcreated() { justCreated = true; }
+
+      /// <summary>A component keeps its messages apart while it runs; they join the page's list.</summary>
+      protected void SaveComponentMsgList(string prefix)
+      {
+      }
+
+      protected void AddComponentObject(string prefix, string objectName)
+      {
       }
 
       protected string DecryptAjaxCall(string value, string level = "") { return value; }

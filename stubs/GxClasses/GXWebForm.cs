@@ -1,7 +1,8 @@
 // Stand-in for the runtime: the form of a page (its meta data and caption).
+using GeneXus.Utils;
+using GeneXus.WebControls;
 
-
-namespace GeneXus.Utils
+namespace GeneXus.Http
 {
    public class GXWebForm
    {
@@ -14,15 +15,5 @@ namespace GeneXus.Utils
       public string Background { get; set; } = "";
       public int Backcolor { get; set; }
       public int Textcolor { get; set; }
-   }
-
-   public class GXWebListControl
-   {
-      public System.Collections.Generic.List<System.Tuple<string, string>> Items { get; } = new System.Collections.Generic.List<System.Tuple<string, string>>();
-
-      public void addItem(string name, string value, int index)
-      {
-         Items.Add(System.Tuple.Create(name, value));
-      }
    }
 }

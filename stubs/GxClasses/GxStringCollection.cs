@@ -1,4 +1,5 @@
 // Stand-in for the runtime: a 1-based list of strings.
+using System;
 using System.Collections.Generic;
 
 namespace GeneXus.Utils
@@ -20,5 +21,13 @@ namespace GeneXus.Utils
       public object Item(int i) { return items[i - 1]; }
       public void Add(object o) { items.Add(o); }
       public void Clear() { items.Clear(); }
+
+      public string ToJSonString()
+      {
+         var sb = new System.Text.StringBuilder("[");
+         for (int i = 0; i < items.Count; i++)
+            sb.Append(i > 0 ? "," : "").Append(items[i] is string s ? GXUtil.EncodeJSConstant(s) : Convert.ToString(items[i], System.Globalization.CultureInfo.InvariantCulture));
+         return sb.Append(']').ToString();
+      }
    }
 }

@@ -23,6 +23,15 @@ namespace GeneXus.Http
          props[property] = value;
       }
 
+      public void ajax_rsp_assign_sdt_attri(string component, bool sendAjax, string name, object sdt)
+      {
+         attributes[component + name] = sdt?.ToString() ?? "";
+      }
+
+      /// <summary>A component's part of the answer starts and ends (nothing to mark without the page script).</summary>
+      public void ajax_rspStartCmp(string prefix) { }
+      public void ajax_rspEndCmp() { }
+
       public string ToJson()
       {
          var sb = new StringBuilder("{\"gxValues\":{");

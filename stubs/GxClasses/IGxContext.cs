@@ -157,10 +157,11 @@ namespace GeneXus.Application
       {
       }
 
-      public void ResponseContentType(string type)
+      public short ResponseContentType(string type)
       {
          if (httpContext != null)
             httpContext.Response.ContentType = type;
+         return 0;
       }
 
       public void Redirect(string url)

@@ -77,6 +77,12 @@ namespace GeneXus.Utils
          return value.ToString(fmt, CultureInfo.InvariantCulture).PadLeft(picture.Length);
       }
 
+      /// <summary>Text by a picture: "@!" upper case; other pictures leave it as it is.</summary>
+      public string Format(string s, string picture)
+      {
+         return picture == "@!" ? (s ?? "").ToUpperInvariant() : (s ?? "");
+      }
+
       /// <summary>A date from a URL parameter: yyyyMMdd, yyyy-MM-dd or day/month/year.</summary>
       public DateTime ParseDateParm(string s)
       {

@@ -18,3 +18,4 @@ namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServiceClient { internal static class NamespaceMarker { } }
 namespace GeneXus.XBase { internal static class NamespaceMarker { } }
 namespace GeneXus.XML { internal static class NamespaceMarker { } }
+namespace GxClasses.Web { internal static class NamespaceMarker { } }

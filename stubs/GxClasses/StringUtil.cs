@@ -47,6 +47,80 @@ namespace GeneXus.Utils
          return s.Length > length ? new string('*', length) : s.PadLeft(length);
       }
 
+      public static string LTrimStr(decimal value, int length, int decimals) { return LTrim(Str(value, length, decimals)); }
+      public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
+      public static string Lower(string s) { return (s ?? "").ToLowerInvariant(); }
+      public static string NewLine() { return "\r\n"; }
+      public static string Space(int n) { return new string(' ', Math.Max(n, 0)); }
+      public static string Replicate(string s, int n) { var sb = new System.Text.StringBuilder(); for (int i = 0; i < n; i++) sb.Append(s); return sb.ToString(); }
+      public static string TrimEnd(string s) { return RTrim(s); }
+      public static bool IsEmpty(string s) { return string.IsNullOrEmpty(s); }
+      public static bool IsStringNullOrEmpty(string s) { return string.IsNullOrEmpty(s); }
+      public static bool IsNullOrEmpty(string s) { return string.IsNullOrEmpty(s); }
+      public static int StrLen(string s) { return Len(s); }
+      public static int Asc(string s) { return string.IsNullOrEmpty(s) ? 0 : s[0]; }
+      public static string FormatLong(long n) { return n.ToString(CultureInfo.InvariantCulture); }
+      public static string BoolToStr(bool b) { return b ? "true" : "false"; }
+      public static bool StrToBool(string s) { s = Trim(s).ToLowerInvariant(); return s == "true" || s == "1" || s == "on"; }
+      public static int StringCompare(string a, string b) { int c = string.CompareOrdinal(a ?? "", b ?? ""); return c < 0 ? -1 : (c > 0 ? 1 : 0); }
+      public static string StringReplace(string s, string what, string with) { return string.IsNullOrEmpty(what) ? (s ?? "") : (s ?? "").Replace(what, with ?? ""); }
+
+      /// <summary>The text padded on the left (or cut from the left) to the length with the fill character.</summary>
+      public static string PadL(string s, int length, string fill)
+      {
+         s = s ?? "";
+         char c = string.IsNullOrEmpty(fill) ? ' ' : fill[0];
+         return s.Length >= length ? s.Substring(s.Length - length) : s.PadLeft(length, c);
+      }
+
+      public static string PadR(string s, int length, string fill)
+      {
+         s = s ?? "";
+         char c = string.IsNullOrEmpty(fill) ? ' ' : fill[0];
+         return s.Length >= length ? s.Substring(0, length) : s.PadRight(length, c);
+      }
+
+      /// <summary>1-based position of what in s from the 1-based start; 0 when absent.</summary>
+      public static int StringSearch(string s, string what, int start)
+      {
+         s = s ?? ""; what = what ?? "";
+         if (what.Length == 0 || start > s.Length) return 0;
+         int i = s.IndexOf(what, Math.Max(start - 1, 0), StringComparison.Ordinal);
+         return i + 1;
+      }
+
+      /// <summary>1-based position of the last what in s, searching back from the 1-based start (-1: the end); 0 when absent.</summary>
+      public static int StringSearchRev(string s, string what, int start)
+      {
+         s = s ?? ""; what = what ?? "";
+         if (what.Length == 0 || s.Length == 0) return 0;
+         int from = start < 0 || start > s.Length ? s.Length - 1 : start - 1;
+         return s.LastIndexOf(what, from, StringComparison.Ordinal) + 1;
+      }
+
+      public static string Concat(string a, string b, string separator) { return RTrim(a) + (separator ?? "") + b; }
+
+      /// <summary>The database's LIKE on the text (trailing blanks ignored): % any run, _ one character.</summary>
+      public static bool Like(string s, string pattern)
+      {
+         string re = "^" + System.Text.RegularExpressions.Regex.Escape(RTrim(pattern)).Replace("%", ".*").Replace("_", ".") + "$";
+         return System.Text.RegularExpressions.Regex.IsMatch(RTrim(s), re, System.Text.RegularExpressions.RegexOptions.Singleline);
+      }
+
+      /// <summary>A number by a picture: 9 a digit, Z a digit with leading zeros blank, "." the decimals, "," thousands.</summary>
+      public static string Format(decimal value, string picture)
+      {
+         int dot = picture.IndexOf('.');
+         int decimals = dot < 0 ? 0 : picture.Length - dot - 1;
+         int intDigits = (dot < 0 ? picture : picture.Substring(0, dot)).Replace(",", "").Length;
+         int nines = 0;
+         foreach (char ch in dot < 0 ? picture : picture.Substring(0, dot)) if (ch == '9') nines++;
+         string fmt = new string('0', Math.Max(Math.Min(nines, intDigits), 1)) + (decimals > 0 ? "." + new string('0', decimals) : "");
+         if (picture.Contains(",")) fmt = "#,##" + fmt;
+         string r = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString(fmt, CultureInfo.InvariantCulture);
+         return r.PadLeft(picture.Length);
+      }
+
       /// <summary>Like Str, with the given decimal and thousands separators.</summary>
       public static string NToC(decimal value, int length, int decimals, string decimalSeparator, string thousandsSeparator)
       {
@@ -63,6 +137,13 @@ namespace GeneXus.Utils
 
    public static class NumberUtil
    {
+      public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
+      public static decimal Int(decimal value) { return decimal.Truncate(value); }
+      public static decimal Div(decimal a, decimal b) { return b == 0 ? 0 : decimal.Truncate(a / b); }
+      public static decimal CToN(string s, string decimalSeparator, string thousandsSeparator) { return new LocalUtil().CToN(s, string.IsNullOrEmpty(decimalSeparator) ? "." : decimalSeparator, thousandsSeparator); }
+      static readonly Random random = new Random();
+      public static double Random() { lock (random) return random.NextDouble(); }
+
       /// <summary>The number at the start of the text ("." or the given decimal point); 0 when there is none.</summary>
       public static decimal Val(string s, string decimalPoint = ".")
       {

@@ -1,8 +1,9 @@
 // Stand-in for the runtime: the list of messages that an object shows to the user.
 using System.Collections.Generic;
 using System.Text;
+using GeneXus.Utils;
 
-namespace GeneXus.Utils
+namespace GeneXus.Application
 {
    public class msglist
    {
