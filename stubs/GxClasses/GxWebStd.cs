@@ -56,6 +56,12 @@ namespace GeneXus.Http
       public static void gx_hidden_field(IGxContext context, string name, string value)
       {
          context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(name) + "\" id=\"" + H(name) + "\" value=\"" + H(value) + "\"/>");
+         foreach (var grid in context.PendingGrids)
+            if (name.EndsWith(grid.Key + "ContainerData", StringComparison.Ordinal))
+            {
+               context.WriteHtmlText(grid.Value.ToHtml());
+               break;
+            }
       }
 
       public static void gx_table_start(IGxContext context, string id, string name, string cls, string tableClass, int border, string align, string tooltip, int cellpadding, int cellspacing, string style, string rules, int hidden)

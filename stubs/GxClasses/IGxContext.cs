@@ -18,12 +18,17 @@ namespace GeneXus.Application
 {
    public abstract class IGxContext
    {
-      readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>(StringComparer.OrdinalIgnoreCase);
+      readonly Dictionary<string, IGxDataStore> dataStores;
       HttpContext httpContext;
       bool outputEnabled = true;
 
-      protected IGxContext()
+      protected IGxContext() : this(null)
       {
+      }
+
+      protected IGxContext(Dictionary<string, IGxDataStore> shared)
+      {
+         dataStores = shared ?? new Dictionary<string, IGxDataStore>(StringComparer.OrdinalIgnoreCase);
          GX_msglist = new msglist();
          localUtil = new LocalUtil();
          httpAjaxContext = new HttpAjaxContext();
@@ -31,6 +36,10 @@ namespace GeneXus.Application
       }
 
       public short Gx_err { get; set; }
+      public int handle { get; protected set; }
+      public Dictionary<string, IGxDataStore> DataStores => dataStores;
+      public string sCallerURL { get; set; } = "";
+      public string sSOAPErrMsg { get; set; } = "";
       public msglist GX_msglist { get; set; }
       public LocalUtil localUtil { get; }
       public HttpAjaxContext httpAjaxContext { get; }
@@ -41,6 +50,9 @@ namespace GeneXus.Application
       public short wbGlbDoneStart { get; set; }
       public string Theme { get; private set; }
       public object[] WebReturnParms { get; private set; }
+
+      /// <summary>The grids serialized for the page, by name, to be drawn where their data goes.</summary>
+      public Dictionary<string, GXWebGrid> PendingGrids { get; } = new Dictionary<string, GXWebGrid>();
 
       /// <summary>The session's values when there is no HTTP session (a batch run, a call from code).</summary>
       public Dictionary<string, string> SessionValues { get; } = new Dictionary<string, string>();
@@ -185,6 +197,27 @@ namespace GeneXus.Application
          WebReturnParms = parms;
       }
 
+      public short SetHeader(string name, string value)
+      {
+         httpContext?.Response.AppendHeader(name, value);
+         return 0;
+      }
+
+      public string BuildHTMLColor(int color)
+      {
+         return "#" + (color & 0xFFFFFF).ToString("X6");
+      }
+
+      public string convertURL(string url)
+      {
+         return PathToRelativeUrl(url);
+      }
+
+      public string GetImagePath(string id, string name, string theme)
+      {
+         return name ?? id ?? "";
+      }
+
       public string GetButtonType()
       {
          return "submit";
@@ -239,6 +272,14 @@ namespace GeneXus.Application
       public GxContext()
       {
          HttpContext = System.Web.HttpContext.Current;
+      }
+
+      /// <summary>A context on the same request and datastores as another (a master page's).</summary>
+      public GxContext(int handle, Dictionary<string, IGxDataStore> dataStores, HttpContext httpContext)
+         : base(dataStores)
+      {
+         this.handle = handle;
+         HttpContext = httpContext;
       }
    }
 }

@@ -1,0 +1,173 @@
+// Stand-in for the runtime: a grid of a page. Its rows and columns are drawn as an HTML table, in
+// the place where the page writes the grid's data (the "<GridName>ContainerData" hidden field);
+// each cell is an input named by the control's internal name for that row, so a post reads the
+// rows back as the page's code expects.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.WebControls
+{
+   public class GXWebGrid
+   {
+      readonly IGxContext context;
+      readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+      readonly List<GXWebColumn> columns = new List<GXWebColumn>();
+      readonly List<GXWebRow> rows = new List<GXWebRow>();
+      int wrapped;
+
+      public GXWebGrid(IGxContext context)
+      {
+         this.context = context;
+      }
+
+      public int PageSize { get; set; }
+      public int Count => rows.Count;
+
+      public void AddObjectProperty(string name, object value) { properties[name] = value; }
+      public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }
+      public void AddRow(GXWebRow row) { rows.Add(row); }
+      public void Clear() { columns.Clear(); rows.Clear(); }
+      public int GetWrapped() { return wrapped; }
+      public void SetWrapped(int value) { wrapped = value; }
+      public string GridValuesHidden() { return ""; }
+
+      string Name => properties.TryGetValue("GridName", out object n) ? Convert.ToString(n) : "";
+
+      /// <summary>The grid as JSON (its rows' values); the grid is also kept to be drawn where its data goes.</summary>
+      public string ToJavascriptSource()
+      {
+         context.PendingGrids[Name] = this;
+         var sb = new StringBuilder("{\"Count\":").Append(rows.Count).Append(",\"Rows\":[");
+         for (int r = 0; r < rows.Count; r++)
+         {
+            sb.Append(r > 0 ? "," : "").Append('[');
+            for (int c = 0; c < rows[r].Cells.Count; c++)
+               sb.Append(c > 0 ? "," : "").Append(GXUtil.EncodeJSConstant(rows[r].Cells[c].Value));
+            sb.Append(']');
+         }
+         return sb.Append("]}").ToString();
+      }
+
+      public string ToHtml()
+      {
+         var sb = new StringBuilder("<table class=\"Grid\" id=\"" + HttpUtility.HtmlAttributeEncode(Name) + "Table\"><thead><tr>");
+         foreach (GXWebColumn col in columns)
+            if (col.Visible)
+               sb.Append("<th>").Append(HttpUtility.HtmlEncode(col.Title)).Append("</th>");
+         sb.Append("</tr></thead><tbody>");
+         foreach (GXWebRow row in rows)
+         {
+            sb.Append("<tr>");
+            for (int c = 0; c < row.Cells.Count; c++)
+            {
+               if (c < columns.Count && !columns[c].Visible)
+               {
+                  sb.Append(row.Cells[c].Hidden());
+                  continue;
+               }
+               sb.Append("<td>").Append(row.Cells[c].ToHtml()).Append("</td>");
+            }
+            sb.Append("</tr>");
+         }
+         return sb.Append("</tbody></table>").ToString();
+      }
+   }
+
+   public class GXWebColumn
+   {
+      readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+
+      public static GXWebColumn GetNew(bool isAjax) { return new GXWebColumn(); }
+
+      public void AddObjectProperty(string name, object value) { properties[name] = value; }
+
+      public string Title => properties.TryGetValue("Title", out object t) ? Convert.ToString(t) : "";
+      public bool Visible => !properties.TryGetValue("Visible", out object v) || Convert.ToString(v).Trim() != "0";
+   }
+
+   public class GXWebRow
+   {
+      public static GXWebRow GetNew(IGxContext context) { return new GXWebRow(); }
+      public static GXWebRow GetNew(IGxContext context, GXWebGrid grid) { return new GXWebRow(); }
+
+      public List<GridCell> Cells { get; } = new List<GridCell>();
+
+      public void AddObjectProperty(string name, object value) { }
+
+      /// <summary>A cell of the row: its control's kind and the properties the page gives it.</summary>
+      public void AddColumnProperties(string type, int visible, bool isAjax, object[] props)
+      {
+         Cells.Add(new GridCell(type, props ?? new object[0]));
+      }
+   }
+
+   public class GridCell
+   {
+      readonly string type;
+      readonly object[] p;
+
+      public GridCell(string type, object[] props)
+      {
+         this.type = type;
+         p = props;
+      }
+
+      object At(int i) { return i < p.Length ? p[i] : null; }
+      static string H(object s) { return HttpUtility.HtmlAttributeEncode(Convert.ToString(s) ?? ""); }
+      static bool On(object o) { return o == null || Convert.ToString(o).Trim() != "0"; }
+
+      public string Value
+      {
+         get
+         {
+            switch (type)
+            {
+               case "combobox": return Convert.ToString(At(2));
+               case "bitmap": return Convert.ToString(At(1));
+               default: return Convert.ToString(At(1));
+            }
+         }
+      }
+
+      string Name => type == "combobox" ? Convert.ToString(At(1)) : Convert.ToString(At(0));
+
+      public string Hidden()
+      {
+         return "<input type=\"hidden\" name=\"" + H(Name) + "\" value=\"" + H(Value) + "\"/>";
+      }
+
+      public string ToHtml()
+      {
+         switch (type)
+         {
+            case "edit":
+            {
+               string shown = Convert.ToString(At(2));
+               bool enabled = On(At(15));
+               if (!enabled)
+                  return HttpUtility.HtmlEncode(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + Hidden();
+               return "<input type=\"text\" name=\"" + H(Name) + "\" value=\"" + H(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + "\"/>";
+            }
+            case "checkbox":
+               return "<input type=\"checkbox\" name=\"" + H(Name) + "\" value=\"true\"" + (Value == "true" ? " checked=\"checked\"" : "") + "/>";
+            case "combobox":
+            {
+               var combo = At(0) as GXCombobox;
+               var sb = new StringBuilder("<select name=\"" + H(Name) + "\">");
+               for (int i = 1; combo != null && i <= combo.ItemCount; i++)
+                  sb.Append("<option value=\"" + H(combo.getItemValue(i)) + "\"" + (StringUtil.StrCmp(combo.getItemValue(i), Value) == 0 ? " selected=\"selected\"" : "") + ">")
+                    .Append(HttpUtility.HtmlEncode(combo.getItemText(i))).Append("</option>");
+               return sb.Append("</select>").ToString();
+            }
+            case "bitmap":
+               return string.IsNullOrEmpty(Value) ? "" : "<img src=\"" + H(Value) + "\" alt=\"\"/>";
+            default:
+               return HttpUtility.HtmlEncode(Value) + Hidden();
+         }
+      }
+   }
+}
