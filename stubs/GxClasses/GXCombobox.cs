@@ -6,15 +6,11 @@ using GeneXus.Utils;
 
 namespace GeneXus.WebControls
 {
-   public class GXCombobox
+   public class GXCombobox : GXWebControl
    {
       readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
-      public string Name { get; set; } = "";
-      public string WebTags { get; set; } = "";
       public string CurrentValue { get; set; } = "";
-      public int Visible { get; set; } = 1;
-      public int Enabled { get; set; } = 1;
       public int ItemCount => items.Count;
 
       public void addItem(string value, string text, int index)
