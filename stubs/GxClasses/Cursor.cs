@@ -21,7 +21,6 @@ namespace GeneXus.Data.NTier
 
       public CursorDef Definition { get; }
       public int Status { get; protected set; }
-      public string Sql { get; set; }
 
       internal abstract void Execute(SqliteCommand command);
 

@@ -13,6 +13,7 @@ namespace GeneXus.Data.NTier
    public interface IDataStoreProvider
    {
       void execute(int cursor);
+      void dynParam(int cursor, object[] constraints);
       void execute(int cursor, object[] parms);
       void readNext(int cursor);
       void close(int cursor);
@@ -25,6 +26,7 @@ namespace GeneXus.Data.NTier
       readonly IDataStoreHelper helper;
       readonly object[][] buffers;
       readonly ICursor[] cursors;
+      readonly System.Collections.Generic.Dictionary<int, object[]> dynConstraints = new System.Collections.Generic.Dictionary<int, object[]>();
 
       public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[][] buffers)
       {
@@ -41,12 +43,38 @@ namespace GeneXus.Data.NTier
          execute(cursor, null);
       }
 
+      /// <summary>The constraints (values and their types) from which the helper makes the cursor's statement.</summary>
+      public void dynParam(int cursor, object[] constraints)
+      {
+         dynConstraints[cursor] = constraints;
+      }
+
       public void execute(int cursor, object[] parms)
       {
          Cursor c = At(cursor);
          IGxDataStore ds = context.GetDataStore(helper.getDataStoreName());
-         var command = new SqliteCommand(SqlDialect.Translate(c.Sql ?? c.Definition.Sql), ds.Connection, ds.Transaction);
-         helper.setParameters(cursor, new FieldSetter(command, c.Definition), parms ?? new object[0]);
+         string sql = c.Definition.Sql;
+         System.Collections.Generic.List<string> names = null;
+         parms = parms ?? new object[0];
+         object[] dynamic = dynConstraints.TryGetValue(cursor, out object[] dc) && helper is DataStoreHelperBase b
+            ? b.getDynamicStatement(cursor, context, (object[])dc[0]) : null;
+         if (dynamic != null)
+         {
+            sql = (string)dynamic[0];
+            var flags = (System.Array)dynamic[1];
+            var all = new object[flags.Length + parms.Length];
+            names = new System.Collections.Generic.List<string>();
+            for (int i = 0; i < flags.Length; i++)
+            {
+               all[i] = flags.GetValue(i);
+               if (Convert.ToInt32(all[i]) == 0)
+                  names.Add(c.Definition.ParameterName(i + 1));
+            }
+            Array.Copy(parms, 0, all, flags.Length, parms.Length);
+            parms = all;
+         }
+         var command = new SqliteCommand(SqlDialect.Translate(sql), ds.Connection, ds.Transaction);
+         helper.setParameters(cursor, new FieldSetter(command, c.Definition, names), parms);
          c.Execute(command);
          if (c is ForEachCursor)
             readNext(cursor);
@@ -77,15 +105,19 @@ namespace GeneXus.Data.NTier
       readonly SqliteCommand command;
       readonly CursorDef def;
 
-      public FieldSetter(SqliteCommand command, CursorDef def)
+      readonly System.Collections.Generic.List<string> names;
+
+      /// <summary>names: the statement's parameters in order, when a dynamic statement leaves some out.</summary>
+      public FieldSetter(SqliteCommand command, CursorDef def, System.Collections.Generic.List<string> names = null)
       {
          this.command = command;
          this.def = def;
+         this.names = names;
       }
 
       void Set(int id, object value)
       {
-         string name = def.ParameterName(id);
+         string name = names != null && id - 1 < names.Count ? names[id - 1] : def.ParameterName(id);
          if (command.Parameters.Contains(name))
             command.Parameters[name].Value = value;
          else

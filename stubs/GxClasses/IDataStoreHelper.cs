@@ -22,6 +22,13 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      /// <summary>A statement made at run time from the constraints of dynParam: {sql, flags}, a flag 1
+      /// for each parameter that the statement leaves out; null for a fixed statement.</summary>
+      public virtual object[] getDynamicStatement(int cursor, GeneXus.Application.IGxContext context, object[] dynConstraints)
+      {
+         return null;
+      }
+
       public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
       {
          for (int i = 0; i < parms.Length; i++)
