@@ -76,3 +76,49 @@ CREATE TABLE COQCONTROLCAJASMOVIMIENTO (
    ControlCajasMovimientoHora TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, ControlCajasMovimientoId)
 );
+
+-- Cash registers of a source (lookup 'Caja': NomCaja).
+CREATE TABLE COQCAJAS (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   NomCaja TEXT,
+   PRIMARY KEY (CveFteMT, CveCaja)
+);
+
+-- Cashiers of a source (lookup 'Cajero': NomCajero).
+CREATE TABLE COQCAJEROS (
+   CveFteMT TEXT NOT NULL,
+   CveCajero TEXT NOT NULL,
+   NomCajero TEXT,
+   PRIMARY KEY (CveFteMT, CveCajero)
+);
+
+-- Receipt folio series (lookup 'Series').
+CREATE TABLE COQSERIES (
+   CveFteMT TEXT NOT NULL,
+   CveSerFol TEXT NOT NULL,
+   DescripcionSerFol TEXT,
+   EdoSer TEXT,
+   FolIniSer INTEGER,
+   FolFinSer INTEGER,
+   PRIMARY KEY (CveFteMT, CveSerFol)
+);
+
+CREATE TABLE COQPAGOPAQUETE (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveCajero TEXT NOT NULL,
+   PagoPaqueteId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId)
+);
+
+CREATE TABLE COQRECIBOS (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveSerFol TEXT NOT NULL,
+   CveFolio INTEGER NOT NULL,
+   CveCajero TEXT,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
+);

@@ -137,5 +137,6 @@ namespace GeneXus.Http
       }
 
       protected void AddThemeStyleSheetFile(string path, string file, string version = "") { }
+      protected void AddStyleSheetFile(string file, string version = "") { }
    }
 }

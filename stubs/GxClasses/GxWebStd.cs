@@ -103,9 +103,9 @@ namespace GeneXus.Http
 
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string id, string value, params object[] rest)
       {
-         if (!On(Arg(rest, 7)))
+         if (!On(Arg(rest, 6)))
             return;
-         bool enabled = On(Arg(rest, 8));
+         bool enabled = On(Arg(rest, 7));
          context.WriteHtmlText("<select name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled ? "" : " disabled=\"disabled\"") + ">");
          for (int i = 1; i <= combo.ItemCount; i++)
          {

@@ -62,6 +62,12 @@ namespace GeneXus.Utils
          return YMDToD(y, m, d);
       }
 
+      /// <summary>1 when the text is a date in the format (or empty), 0 when it isn't.</summary>
+      public int VCDate(string s, int format)
+      {
+         return string.IsNullOrWhiteSpace(s) || CToD(s, format) != DateTime.MinValue ? 1 : 0;
+      }
+
       public string Format(DateTime d, string picture)
       {
          if (d == DateTime.MinValue) return "";
