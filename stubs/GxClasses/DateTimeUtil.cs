@@ -16,6 +16,13 @@ namespace GeneXus.Utils
       public static int Month(DateTime d) { return d == DateTime.MinValue ? 0 : d.Month; }
       public static int Day(DateTime d) { return d == DateTime.MinValue ? 0 : d.Day; }
 
+      /// <summary>The date of the year, month and day; the empty date when they make none.</summary>
+      public static DateTime YMDToD(int year, int month, int day)
+      {
+         try { return new DateTime(year, month, day); }
+         catch (ArgumentOutOfRangeException) { return DateTime.MinValue; }
+      }
+
       /// <summary>A date as a URL parameter, yyyyMMdd (empty for the empty date).</summary>
       public static string FormatDateParm(DateTime d)
       {

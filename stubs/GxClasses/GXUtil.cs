@@ -1,7 +1,10 @@
 // Stand-in for the runtime: assorted helpers that the code calls.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Text;
+using GeneXus.Application;
 using GeneXus.Configuration;
 
 namespace GeneXus.Utils
@@ -21,6 +24,19 @@ namespace GeneXus.Utils
          }
          catch (IOException) { }
          catch (UnauthorizedAccessException) { }
+      }
+
+      static readonly ConditionalWeakTable<IGxContext, Dictionary<string, string>> userIds =
+         new ConditionalWeakTable<IGxContext, Dictionary<string, string>>();
+
+      /// <summary>
+      /// Records the user on whose behalf the context works with the datastore (the user id the
+      /// runtime hands to the database session); 0 when recorded.
+      /// </summary>
+      public static short SetUserId(string user, IGxContext context, string dataStore)
+      {
+         userIds.GetValue(context, c => new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase))[dataStore ?? ""] = StringUtil.RTrim(user);
+         return 0;
       }
 
       /// <summary>The text as a quoted JavaScript/JSON string constant.</summary>

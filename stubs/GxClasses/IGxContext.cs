@@ -42,6 +42,9 @@ namespace GeneXus.Application
       public string Theme { get; private set; }
       public object[] WebReturnParms { get; private set; }
 
+      /// <summary>The errors an SDT met while reading itself from XML, one line each.</summary>
+      public string sSOAPErrMsg { get; set; } = "";
+
       /// <summary>Everything written for the response, when no HTTP response is attached (a call from code).</summary>
       public StringBuilder Output { get; } = new StringBuilder();
 
@@ -100,6 +103,13 @@ namespace GeneXus.Application
       public string GetRequestMethod()
       {
          return Request?.HttpMethod ?? "GET";
+      }
+
+      /// <summary>The value of the request's cookie; "" when there is no request or no such cookie.</summary>
+      public string GetCookie(string name)
+      {
+         HttpCookie cookie = Request?.Cookies[name];
+         return cookie == null ? "" : HttpUtility.UrlDecode(cookie.Value ?? "");
       }
 
       public bool isAjaxRequest()

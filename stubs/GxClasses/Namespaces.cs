@@ -9,6 +9,7 @@ namespace GeneXus.Encryption { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server { internal static class NamespaceMarker { } }
 namespace GeneXus.Management { internal static class NamespaceMarker { } }
+namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
@@ -16,5 +17,5 @@ namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServiceClient { internal static class NamespaceMarker { } }
+namespace GeneXus.Windows { internal static class NamespaceMarker { } }
 namespace GeneXus.XBase { internal static class NamespaceMarker { } }
-namespace GeneXus.XML { internal static class NamespaceMarker { } }

@@ -10,6 +10,7 @@ namespace GeneXus.Utils
       public static string RTrim(string s) { return (s ?? "").TrimEnd(' '); }
       public static string Trim(string s) { return (s ?? "").Trim(' '); }
       public static int Len(string s) { return (s ?? "").Length; }
+      public static string NewLine() { return Environment.NewLine; }
 
       /// <summary>Compares as the database does: trailing blanks don't count.</summary>
       public static int StrCmp(string a, string b)
