@@ -41,3 +41,23 @@ CREATE TABLE SolicitudDivisionPredioRequisitos (
    SolicitudDivisionPredioRequisitosArchivo BLOB,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, RequisitosId)
 );
+
+-- Cadastral certificates printed for each property (actualizadatoscedulacatastralvallelix).
+CREATE TABLE PredioCedulaCatastral (
+   CveFteMT TEXT NOT NULL,
+   PredioCedulaCatastralId INTEGER NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCedulaCatastralClaveCat TEXT NOT NULL,
+   PredioCedulaCatastralNombre TEXT NOT NULL,
+   PredioCedulaCatastralFechaImpresion TEXT NOT NULL,
+   PredioCedulaCatastralUsuario TEXT NOT NULL,
+   PredioCedulaCatastralHoraImpresion TEXT NOT NULL,
+   PredioCedulaCatastralEstructuraEdoConserv TEXT,
+   PredioCedulaCatastralTipoInmueble TEXT,
+   PredioCedulaCatastralStatus TEXT,
+   PredioCedulaCatastralFolioFisico INTEGER,
+   PredioCedulaCatastralObsCan TEXT,
+   PredioCedulaCatastralUsuarioCan TEXT,
+   PredioCedulaCatastralFechaCan TEXT,
+   PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
+);

@@ -29,6 +29,26 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      /// <summary>
+      /// A statement given without parameter definitions: its parameters are the @names of the SQL,
+      /// in the order they first appear, and bind to the values given to execute in that order.
+      /// </summary>
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
+                       int blockSize, int cacheFrequency, bool hasNested, bool isForFirst)
+         : this(name, sql, currentOf, errMask, hold, helper, NamesInSql(sql), blockSize, cacheFrequency, hasNested, isForFirst)
+      {
+      }
+
+      static object[] NamesInSql(string sql)
+      {
+         var names = new System.Collections.Generic.List<object>();
+         var seen = new System.Collections.Generic.HashSet<string>(System.StringComparer.OrdinalIgnoreCase);
+         foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql ?? "", @"@\w+"))
+            if (seen.Add(m.Value))
+               names.Add(new object[] { m.Value });
+         return names.ToArray();
+      }
+
       /// <summary>The name of the 1-based parameter at that position, as the SQL names it.</summary>
       public string ParameterName(int position)
       {

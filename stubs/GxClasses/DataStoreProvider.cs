@@ -129,6 +129,7 @@ namespace GeneXus.Data.NTier
    public class FieldGetter : IFieldGetter
    {
       readonly IDataRecord record;
+      int lastRead;
       public FieldGetter(IDataRecord record)
       {
          this.record = record;
@@ -136,6 +137,7 @@ namespace GeneXus.Data.NTier
 
       object Value(int id)
       {
+         lastRead = id;
          object v = record.GetValue(id - 1);
          return v is DBNull ? null : v;
       }
@@ -189,5 +191,7 @@ namespace GeneXus.Data.NTier
          return path;
       }
       public bool wasNull(int id) { return record.IsDBNull(id - 1); }
+      /// <summary>Whether the column read last was null.</summary>
+      public bool wasNull() { return lastRead > 0 && record.IsDBNull(lastRead - 1); }
    }
 }

@@ -19,6 +19,7 @@ namespace GeneXus.Data.NTier
       DateTime getDateTime(int id);
       string getBLOBFile(int id, string extension, string name);
       bool wasNull(int id);
+      bool wasNull();
    }
 
    public interface IFieldSetter
