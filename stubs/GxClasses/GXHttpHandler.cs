@@ -11,7 +11,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Http
 {
-   public abstract class GXHttpHandler : IHttpHandler
+   public abstract class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       protected IGxContext context;
       protected bool IsMain;
