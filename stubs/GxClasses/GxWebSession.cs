@@ -45,6 +45,11 @@ namespace GeneXus.Http
             Local.Remove(key);
       }
 
+      public void Clear()
+      {
+         Destroy();
+      }
+
       public void Destroy()
       {
          if (Http != null)

@@ -117,6 +117,13 @@ namespace GeneXus.Application
          return Request?.HttpMethod ?? "GET";
       }
 
+      /// <summary>The value of the request's cookie; "" when there is no request or no such cookie.</summary>
+      public string GetCookie(string name)
+      {
+         HttpCookie cookie = Request?.Cookies[name];
+         return cookie == null ? "" : HttpUtility.UrlDecode(cookie.Value ?? "");
+      }
+
       public bool isAjaxRequest()
       {
          return Request != null && Request.Headers["GxAjaxRequest"] == "1";
