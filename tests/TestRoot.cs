@@ -99,6 +99,25 @@ namespace GeneXus.Programs.Tests
          return output.ToString();
       }
 
+      /// <summary>Posts the form of a page as a browser does: its fields as drawn, changed by the given
+      /// values, and _EventName set to the event.</summary>
+      public static string Submit(string page, string query, string html, string eventName, params string[] nameValues)
+      {
+         var form = new NameValueCollection();
+         foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html,
+            "<input type=\"(?:hidden|text)\" name=\"([^\"]+)\"[^>]*? value=\"([^\"]*)\"|<textarea name=\"([^\"]+)\"[^>]*>([^<]*)</textarea>|<select name=\"([^\"]+)\"[^>]*>(?:(?!</select>).)*?<option value=\"([^\"]*)\" selected"))
+         {
+            string name = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[3].Success ? m.Groups[3].Value : m.Groups[5].Value;
+            string value = m.Groups[1].Success ? m.Groups[2].Value : m.Groups[3].Success ? m.Groups[4].Value : m.Groups[6].Value;
+            if (name != "_EventName")
+               form[name] = HttpUtility.HtmlDecode(value);
+         }
+         for (int i = 0; i + 1 < nameValues.Length; i += 2)
+            form[nameValues[i]] = nameValues[i + 1];
+         form["_EventName"] = eventName;
+         return Request(page, query, form);
+      }
+
       class WorkerRequest : HttpWorkerRequest
       {
          readonly string page, query;
