@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
    using System.Drawing.Imaging;
    using System.Web.SessionState;
    
-   public class solicitudmodificaciondatosgeneralescancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class solicitudmodificaciondatosgeneralescancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Makes every field of the request form read-only. The server flags and the page are updated

@@ -14,7 +14,7 @@ using GeneXus.XML;
 using GeneXus.WebControls;
 using System.Net.Security;
 namespace GeneXus.Programs {
-	public class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
+	public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
 		short subGridconstruccion_Backcolorstyle ;
 		short nRcdExists_283 ;
 		short nIsMod_283 ;

@@ -19,7 +19,7 @@ namespace GeneXus.Programs
 	/// state, and it holds the header fields plus three grids: construction, boundaries and
 	/// services.
 	/// </summary>
-	public class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Short flags and counters. Fields suffixed 107, 106 and 283 belong to the services,

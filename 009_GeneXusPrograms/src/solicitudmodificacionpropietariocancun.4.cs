@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
    /// access, buttons and fields; E12742 and S112 route after a save; E13742 and S122 return to the
    /// previous page.
    /// </summary>
-   public class solicitudmodificacionpropietariocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class solicitudmodificacionpropietariocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       private int A935SolicitudModificacionPropietarioId ;
       private int AV8SolicitudModificacionPropietarioId ;

@@ -19,7 +19,7 @@ namespace GeneXus.Programs
 	/// ASP.NET give this handler read and write access to session state. Without it, the session is
 	/// not available while the request is handled.
 	/// </summary>
-	public class tspagocomerciopasetaltep : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class tspagocomerciopasetaltep : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// A nonzero value marks the request as already failed. INITENV checks it before doing

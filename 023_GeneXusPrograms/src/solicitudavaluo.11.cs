@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
 	/// Web component for appraisal requests. It serves per-field lookups that validate references
 	/// and return descriptive values to the browser.
 	/// </summary>
-	public class solicitudavaluo : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicitudavaluo : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		private short AnyError ;
 		private short RcdFound78 ;

@@ -21,7 +21,7 @@ using GeneXus.XML;
 using GeneXus.Http;
 using System.Data.SqlClient;
 namespace GeneXus.Programs {
-   public class jaldara : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class jaldara : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Entry point for every request to this component. It routes browser callbacks by their

@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// Web component for one record of the earlier state of a subdivision request. It implements
    /// IRequiresSessionState so ASP.NET gives it read/write session access.
    /// </summary>
-   public class solicituddivisionprediosantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class solicituddivisionprediosantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       short A1134EjercicioSolDivisionId;
       short subGridcolindancias_Rows ;

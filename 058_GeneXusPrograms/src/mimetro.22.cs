@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {
-   public class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Answers a browser call that checks the lot reference for the current CveFteMT, poblacion,

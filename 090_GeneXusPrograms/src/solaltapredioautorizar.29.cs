@@ -18,7 +18,7 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-   public class solaltapredioautorizar : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class solaltapredioautorizar : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       protected void OnDeleteControls24124( )
       {

@@ -29,7 +29,7 @@ namespace GeneXus.Programs
    /// posted values into the A fields, looks up the referenced row, and writes a JSON array of
    /// refreshed display values followed by the message list.
    /// </summary>
-   public class solaltapredioautorizar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class solaltapredioautorizar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
 		/// <summary>
 		/// Checks the six-part locality key and returns the locality name. A missing row is

@@ -14,7 +14,7 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-   public class predio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class predio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       private short nRC_Gridcalles ;
       private short nRC_Gridesquinas ;

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
    /// This is the work-with page for TransaccionesCatastro. It filters by cadastral key and by four
    /// inclusive from/to date ranges, then pages the results in a grid.
    /// </summary>
-   public class wwtraconsultapredios : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class wwtraconsultapredios : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// These internal names are the control IDs that the browser sends back. The v-prefixed names

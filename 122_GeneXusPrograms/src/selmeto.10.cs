@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
    /// A web component for one land-parcel split request. It needs session state because it reads
    /// and writes the session during requests.
    /// </summary>
-   public class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// This sets mode-dependent state before the form is shown. In insert mode it copies caller

@@ -12,7 +12,7 @@ namespace GeneXus.Programs
     /// Receipt viewing component. Fields with prefix A hold current values, Z hold the last loaded
     /// or saved values, O hold the old total, and AV hold values passed in or kept for the page.
     /// </summary>
-    public class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+    public partial class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState
     {
         private short A891CveCaja;
 

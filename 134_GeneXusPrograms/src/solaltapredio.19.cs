@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 	/// Web component behind the property-registration request form; implements
 	/// IRequiresSessionState so ASP.NET gives every request read/write session access.
 	/// </summary>
-	public class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void btn_delete( )
 		{

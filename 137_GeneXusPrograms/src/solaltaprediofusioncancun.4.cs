@@ -19,7 +19,7 @@ namespace GeneXus.Programs
 	/// Web form component for a merged-parcel registration request. It implements
 	/// IRequiresSessionState so ASP.NET gives each request read and write access to session state.
 	/// </summary>
-	public class solaltaprediofusioncancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solaltaprediofusioncancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Sends the enabled state of every form control, and the visibility of the confirm button,

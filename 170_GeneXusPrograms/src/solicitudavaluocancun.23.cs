@@ -27,7 +27,7 @@ using Jayrock.Json;
 
 namespace GeneXus.Programs
 {
-	public class solicitudavaluocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicitudavaluocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void ScanStart6P81( )
 		{

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
    /// Web component for the construction section of a vallelix appraisal request. It needs
    /// session state, as the IRequiresSessionState marker declares.
    /// </summary>
-   public class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       private short nIsMod_81 ;
       private short AnyError ;

@@ -12,7 +12,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
-	public class solicituddatosescriturales : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicituddatosescriturales : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		short IsConfirmed;
 		short IsModified;

@@ -12,7 +12,7 @@ using GeneXus.Procedure;
 using System.Data.SqlClient;
 namespace GeneXus.Programs
 {
-	public class solicitudcambiopropietarioexpressantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicitudcambiopropietarioexpressantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void disable_std_buttons( )
 		{

@@ -13,7 +13,7 @@ using System;
    using GeneXus.Http;
    namespace GeneXus.Programs
    {
-      public class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+      public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
       {
          protected void OnLoadActions6396( )
          {

@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
    /// Web component for the property registration request form; it needs session state, so it
    /// implements IRequiresSessionState.
    /// </summary>
-   public class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Emits one row of the construction grid for the current index sGXsfl_427_idx: style, one

@@ -13,7 +13,7 @@ using System.Web.Security;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-   public class solicitudavaluoaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class solicitudavaluoaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       private short edtavReal_Fontbold ;
       private short edtavCalculado_Fontbold ;

@@ -31,7 +31,7 @@ namespace GeneXus.Programs
    /// PredioCedulaCatastralId. Gx_mode selects insert (INS), update (UPD), delete (DLT) or display
    /// (DSP) behaviour.
    /// </summary>
-   public class prediocedulacatastral : GXWebComponent, IRequiresSessionState
+   public partial class prediocedulacatastral : GXWebComponent, IRequiresSessionState
    {
       /// <summary>
       /// Runs the Start event, then reads the posted form. On a first or non-POST request it loads
