@@ -15,56 +15,6 @@ using GeneXus.WebControls;
 using System.Net.Security;
 namespace GeneXus.Programs {
 	public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
-		short subGridconstruccion_Backcolorstyle ;
-		short nRcdExists_283 ;
-		short nIsMod_283 ;
-		short nRcdDeleted_283 ;
-		short subGridconstruccion_Backstyle ;
-		int edtSolicitudDatosGeneralesConsImporte_Enabled ;
-		int edtSolicitudDatosGeneralesConsArea_Enabled ;
-		int edtSolicitudDatosGeneralesConsEst_Enabled ;
-		int edtSolicitudDatosGeneralesConsDesTipo_Enabled ;
-		int edtSolicitudDatosGeneralesConsId_Enabled ;
-		int A3187SolicitudDatosGeneralesConsId ;
-		int Z3187SolicitudDatosGeneralesConsId ;
-		int subGridconstruccion_Backcolor ;
-		int subGridconstruccion_Allbackcolor ;
-		decimal A3190SolicitudDatosGeneralesConsArea ;
-		decimal A3191SolicitudDatosGeneralesConsImporte ;
-		decimal Z3190SolicitudDatosGeneralesConsArea ;
-		decimal Z3191SolicitudDatosGeneralesConsImporte ;
-		string sPrefix ;
-		string GXCCtl ;
-		string A3192SolicitudDatosGeneralesConsClase ;
-		string ClassString ;
-		string StyleString ;
-		string TempTags ;
-		string A3188SolicitudDatosGeneralesConsDesTipo ;
-		string A3189SolicitudDatosGeneralesConsEst ;
-		string edtSolicitudDatosGeneralesConsId_Internalname ;
-		string edtSolicitudDatosGeneralesConsDesTipo_Internalname ;
-		string edtSolicitudDatosGeneralesConsEst_Internalname ;
-		string edtSolicitudDatosGeneralesConsArea_Internalname ;
-		string edtSolicitudDatosGeneralesConsImporte_Internalname ;
-		string cmbSolicitudDatosGeneralesConsClase_Internalname ;
-		string Z3188SolicitudDatosGeneralesConsDesTipo ;
-		string Z3189SolicitudDatosGeneralesConsEst ;
-		string Z3192SolicitudDatosGeneralesConsClase ;
-		string subGridconstruccion_Class ;
-		string subGridconstruccion_Linesclass ;
-		string ROClassString ;
-		string edtSolicitudDatosGeneralesConsId_Jsonclick ;
-		string edtSolicitudDatosGeneralesConsDesTipo_Jsonclick ;
-		string edtSolicitudDatosGeneralesConsEst_Jsonclick ;
-		string edtSolicitudDatosGeneralesConsArea_Jsonclick ;
-		string edtSolicitudDatosGeneralesConsImporte_Jsonclick ;
-		string cmbSolicitudDatosGeneralesConsClase_Jsonclick ;
-		bool n3192SolicitudDatosGeneralesConsClase ;
-		GXWebGrid GridconstruccionContainer ;
-		GXWebRow GridconstruccionRow ;
-		GXCombobox cmbSolicitudDatosGeneralesConsClase ;
-		short nGXsfl_285_idx=1 ;
-		string sGXsfl_285_idx="0001" ;
 		/// <summary>
 		/// Emits one row of the construction grid at position nGXsfl_285_idx: styling, six editable
 		/// columns, then hidden fields that carry the row's original values and state flags back on

@@ -263,57 +263,5 @@ namespace GeneXus.Programs {
          defedtSolicitudDatosGeneralesConsId_Enabled = edtSolicitudDatosGeneralesConsId_Enabled;
       }
 
-      private short nIsMod_107 ;
-      private short AnyError ;
-      private short subGridservicios_Backcolorstyle ;
-      private short nRcdExists_107 ;
-      private short nRcdDeleted_107 ;
-      private short subGridservicios_Backstyle ;
-      private int A845SubtipoServiciosSolModPredioId ;
-      private int edtSolicitudDatosGeneralesConsId_Enabled ;
-      private int edtSolicitudModificacionDatosGeneralesColId_Enabled ;
-      private int edtSubtipoServiciosSolModPredioId_Enabled ;
-      private int edtSubtipoServiciosSolModPredioDescripcion_Enabled ;
-      private int edtSubtipoServiciosSolModPredioFactor_Enabled ;
-      private int Z845SubtipoServiciosSolModPredioId ;
-      private int subGridservicios_Backcolor ;
-      private int subGridservicios_Allbackcolor ;
-      private int imgprompt_845_Visible ;
-      private int defedtSubtipoServiciosSolModPredioId_Enabled ;
-      private int defedtSolicitudModificacionDatosGeneralesColId_Enabled ;
-      private int defedtSolicitudDatosGeneralesConsId_Enabled ;
-      private decimal A847SubtipoServiciosSolModPredioFactor ;
-      private String sPrefix ;
-      private String GXCCtl ;
-      private String A848SubtipoServiciosSolModPredioServMpal ;
-      private String GX_FocusControl ;
-      private String Gx_mode ;
-      private String ClassString ;
-      private String StyleString ;
-      private String TempTags ;
-      private String A846SubtipoServiciosSolModPredioDescripcion ;
-      private String imgprompt_1_Link ;
-      private String edtSubtipoServiciosSolModPredioId_Internalname ;
-      private String edtSubtipoServiciosSolModPredioDescripcion_Internalname ;
-      private String edtSubtipoServiciosSolModPredioFactor_Internalname ;
-      private String cmbSubtipoServiciosSolModPredioServMpal_Internalname ;
-      private String ROClassString ;
-      private String imgprompt_845_Internalname ;
-      private String subGridservicios_Class ;
-      private String subGridservicios_Linesclass ;
-      private String imgprompt_845_Link ;
-      private String edtSubtipoServiciosSolModPredioId_Jsonclick ;
-      private String edtSubtipoServiciosSolModPredioDescripcion_Jsonclick ;
-      private String edtSubtipoServiciosSolModPredioFactor_Jsonclick ;
-      private String cmbSubtipoServiciosSolModPredioServMpal_Jsonclick ;
-      private bool n848SubtipoServiciosSolModPredioServMpal ;
-      private bool wbErr ;
-      private bool n846SubtipoServiciosSolModPredioDescripcion ;
-      private bool n847SubtipoServiciosSolModPredioFactor ;
-      private GXWebGrid GridserviciosContainer ;
-      private GXWebRow GridserviciosRow ;
-      private GXCombobox cmbSubtipoServiciosSolModPredioServMpal ;
-      private short nGXsfl_299_idx ;
-      private String sGXsfl_299_idx ;
    }
 }

@@ -16,39 +16,6 @@ namespace GeneXus.Programs
 {
 	public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		short AnyError ;
-		short wbTemp ;
-		int A2986SubtipoTipoDocumentoDatosGId ;
-		int A845SubtipoServiciosSolModPredioId ;
-		int AnyError1 ;
-		int AnyError2986 ;
-		int AnyError845 ;
-		decimal A847SubtipoServiciosSolModPredioFactor ;
-		String A1CveFteMT ;
-		String A848SubtipoServiciosSolModPredioServMpal ;
-		String GX_FocusControl ;
-		String edtCveFteMT_Internalname ;
-		String A846SubtipoServiciosSolModPredioDescripcion ;
-		String edtSubtipoServiciosSolModPredioId_Internalname ;
-		String A2987SubtipoTipoDocumentoDatosGNombre ;
-		bool n2986SubtipoTipoDocumentoDatosGId ;
-		bool n848SubtipoServiciosSolModPredioServMpal ;
-		bool n2987SubtipoTipoDocumentoDatosGNombre ;
-		bool n846SubtipoServiciosSolModPredioDescripcion ;
-		bool n847SubtipoServiciosSolModPredioFactor ;
-		GxUnknownObjectCollection isValidOutput ;
-		IDataStoreProvider pr_telsalia ;
-		GXCombobox dynSubtipoTipoDocumentoDatosGId ;
-		GXCombobox cmbSubtipoServiciosSolModPredioServMpal ;
-		IDataStoreProvider pr_default ;
-		String[] T007348_A2987SubtipoTipoDocumentoDatosGNombre ;
-		bool[] T007348_n2987SubtipoTipoDocumentoDatosGNombre ;
-		String[] T007373_A846SubtipoServiciosSolModPredioDescripcion ;
-		bool[] T007373_n846SubtipoServiciosSolModPredioDescripcion ;
-		decimal[] T007373_A847SubtipoServiciosSolModPredioFactor ;
-		bool[] T007373_n847SubtipoServiciosSolModPredioFactor ;
-		String[] T007373_A848SubtipoServiciosSolModPredioServMpal ;
-		bool[] T007373_n848SubtipoServiciosSolModPredioServMpal ;
 
 		public void Valid_Subtipotipodocumentodatosgid( String GX_Parm1 ,
 													    GXCombobox dynGX_Parm2 ,

@@ -333,68 +333,15 @@ namespace GeneXus.Programs {
       /// A short is enough here, because the level count is shown with at most two digits.
       /// </summary>
       private short A2914SolicitudModificacionDatosGeneralesNivel ;
-      private int edtSolicitudModificacionDatosGeneralesAreaTotal_Enabled ;
-      private int edtSolicitudModificacionDatosGeneralesAreaPrivativa_Enabled ;
-      private int edtSolicitudModificacionDatosGeneralesAreaComun_Enabled ;
-      private int edtSolicitudModificacionDatosGeneralesAreaTotalSum_Enabled ;
-      private int edtSolicitudModificacionDatosGeneralesAreaTotalSum_Visible ;
-      private int edtSolicitudModificacionDatosGeneralesNivel_Enabled ;
-      private int edtSolicitudModificacionDatosGeneralesNota_Enabled ;
-      private int edtSolicitudModificacionDatosGeneralesObservaciones_Visible ;
-      private int edtSolicitudModificacionDatosGeneralesObservaciones_Enabled ;
       /// <summary>
       /// The area values are decimals shown with two decimal places. The computed total is held
       /// separately from the entered total.
       /// </summary>
       private decimal A3184SolicitudModificacionDatosGeneralesAreaTotal ;
-      private decimal A3185SolicitudModificacionDatosGeneralesAreaPrivativa ;
-      private decimal A3186SolicitudModificacionDatosGeneralesAreaComun ;
-      private decimal A3193SolicitudModificacionDatosGeneralesAreaTotalSum ;
-      private string sPrefix ;
-      private string chkSolicitudModificacionDatosGeneralesTodosServicios_Internalname ;
       /// <summary>
       /// ClassString and StyleString are shared scratch values. They are reset before every
       /// control, because each control call reads whatever was set last.
       /// </summary>
       private string ClassString ;
-      private string StyleString ;
-      private string sStyleString ;
-      private string TempTags ;
-      private string tblTable1_Internalname ;
-      private string grpDatospredio_Internalname ;
-      private string grpUbicaciongeografica_Internalname ;
-      private string grpPropietario_Internalname ;
-      private string grpDatosescriturales_Internalname ;
-      private string grpAreaterreno_Internalname ;
-      private string tblTable7_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesareatotal_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesareatotal_Jsonclick ;
-      private string edtSolicitudModificacionDatosGeneralesAreaTotal_Internalname ;
-      private string edtSolicitudModificacionDatosGeneralesAreaTotal_Jsonclick ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesareaprivativa_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesareaprivativa_Jsonclick ;
-      private string edtSolicitudModificacionDatosGeneralesAreaPrivativa_Internalname ;
-      private string edtSolicitudModificacionDatosGeneralesAreaPrivativa_Jsonclick ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesareacomun_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesareacomun_Jsonclick ;
-      private string edtSolicitudModificacionDatosGeneralesAreaComun_Internalname ;
-      private string edtSolicitudModificacionDatosGeneralesAreaComun_Jsonclick ;
-      private string edtSolicitudModificacionDatosGeneralesAreaTotalSum_Internalname ;
-      private string edtSolicitudModificacionDatosGeneralesAreaTotalSum_Jsonclick ;
-      private string tblTable6_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesnivel_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesnivel_Jsonclick ;
-      private string edtSolicitudModificacionDatosGeneralesNivel_Internalname ;
-      private string edtSolicitudModificacionDatosGeneralesNivel_Jsonclick ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesnota_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralesnota_Jsonclick ;
-      private string edtSolicitudModificacionDatosGeneralesNota_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralestodosservicios_Internalname ;
-      private string lblTextblocksolicitudmodificaciondatosgeneralestodosservicios_Jsonclick ;
-      private string edtSolicitudModificacionDatosGeneralesObservaciones_Internalname ;
-      private bool A2941SolicitudModificacionDatosGeneralesTodosServicios ;
-      private string A3169SolicitudModificacionDatosGeneralesNota ;
-      private string A841SolicitudModificacionDatosGeneralesObservaciones ;
-      private GXCheckbox chkSolicitudModificacionDatosGeneralesTodosServicios ;
    }
 }

@@ -73,7 +73,6 @@ namespace GeneXus.Programs
 		private short nRcdExists_107 ;
 		private short RcdFound107 ;
 		private short nBlankRcdUsr107 ;
-		private short A2914SolicitudModificacionDatosGeneralesNivel ;
 		private short nDraw ;
 		private short nDoneStart ;
 		/// <summary>
@@ -309,7 +308,6 @@ namespace GeneXus.Programs
 		private decimal A3191SolicitudDatosGeneralesConsImporte ;
 		private decimal A851SolicitudModificacionDatosGeneralesColMedida ;
 		private decimal A847SubtipoServiciosSolModPredioFactor ;
-		private decimal A3184SolicitudModificacionDatosGeneralesAreaTotal ;
 		private decimal A3185SolicitudModificacionDatosGeneralesAreaPrivativa ;
 		private decimal A3186SolicitudModificacionDatosGeneralesAreaComun ;
 		private decimal A3193SolicitudModificacionDatosGeneralesAreaTotalSum ;
@@ -348,7 +346,6 @@ namespace GeneXus.Programs
 		private string A826SubtipoColoniaId ;
 		private string A806SolicitudModificacionDatosGeneralesStatus ;
 		private string A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private string ClassString ;
 		private string this_Class ;
 		private string chkSolicitudModificacionDatosGeneralesTodosServicios_Internalname ;
 		private string StyleString ;

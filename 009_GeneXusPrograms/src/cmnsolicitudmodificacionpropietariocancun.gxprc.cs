@@ -10,137 +10,71 @@ using GeneXus.Http.Server;
 namespace GeneXus.Programs {
 	public partial class solicitudmodificacionpropietariocancun : GXWebComponent , IRequiresSessionState
 {
-	private short IsConfirmed;
 
-	private short IsModified;
 
-	private short Z2920SolicitudModificacionPropietarioNotaria;
 
-	private short A2920SolicitudModificacionPropietarioNotaria;
 
-	private int wcpOAV8SolicitudModificacionPropietarioId;
 
-	private int A2917SubtipoTipoDocumentoModificacionPropId;
 
-	private int A931SubtipoPersonaModPropietarioId;
 
-	private int AV8SolicitudModificacionPropietarioId;
 
-	private int Z935SolicitudModificacionPropietarioId;
 
-	private int Z2917SubtipoTipoDocumentoModificacionPropId;
 
-	private int Z931SubtipoPersonaModPropietarioId;
 
-	private int N931SubtipoPersonaModPropietarioId;
 
-	private int N2917SubtipoTipoDocumentoModificacionPropId;
 
-	private int AV14Insert_SubtipoPersonaModPropietarioId;
 
-	private int AV131Insert_SubtipoTipoDocumentoModificacionPropId;
 
-	private long A929SubtipoPredioModPropietarioId;
 
-	private long Z929SubtipoPredioModPropietarioId;
 
-	private long N929SubtipoPredioModPropietarioId;
 
-	private long AV13Insert_SubtipoPredioModPropietarioId;
 
-	private string sPrefix;
 
-	private string wcpOGx_mode;
 
-	private string wcpOAV7CveFteMT;
 
-	private string GX_FocusControl;
 
-	private string Gx_mode;
 
-	private string AV7CveFteMT;
 
-	private string Z1CveFteMT;
 
-	private string Z1304SolicitudModificacionPropietarioNacionalidad;
 
-	private string Z941SolicitudModificacionPropietarioNuevo;
 
-	private string Z936SolicitudModificacionPropietarioStatus;
 
-	private string Z938SolicitudModificacionPropietarioAnterior;
 
-	private string Z1230SolicitudModificacionPropietarioAnteriorPredio;
 
-	private string Z939SolicitudModificacionPropietarioActual;
 
-	private string Z949SolicitudModificacionPropietarioChar1;
 
-	private string Z2419SolicitudModificacionPropietarioUsuarioAlta;
 
-	private string Z3181SolicitudModificacionPropietarioNotariaTxt;
 
-	private string A2419SolicitudModificacionPropietarioUsuarioAlta;
 
-	private string AV446NombreCompletoPersona;
 
-	private string A2918SubtipoTipoDocumentoModificacionPropNombre;
 
-	private string AV758Pgmname;
 
-	private DateTime Z937SolicitudModificacionPropietarioFechaCreacion;
 
-	private DateTime Z2921SolicitudModificacionPropietarioFechaEsc;
 
-	private DateTime Z2935SolicitudModificacionPropietarioFechaReg;
 
-	private DateTime Z3154SolicitudModificacionPropietarioFechaFolio;
 
-	private string A2451SolicitudModificacionPropietarioObservaciones;
 
-	private string Z942SolicitudModificacionPropietarioNuevaDireccion;
 
-	private string Z940SolicitudModificacionPropietarioActualDireccion;
 
-	private string Z991SolicitudModificacionPropietarioDatosEscriturales;
 
-	private string Z992SolicitudModificacionPropietarioDatosEscrituralesAnt;
 
-	private string Z2942SolicitudModificacionPropietarioCopropietarios;
 
-	private string Z2922SolicitudModificacionPropietarioNumDoc;
 
-	private string Z2923SolicitudModificacionPropietarioVolDoc;
 
-	private string Z2924SolicitudModificacionPropietarioTomoDoc;
 
-	private string Z2925SolicitudModificacionPropietarioLibroDoc;
 
-	private string Z2926SolicitudModificacionPropietarioFolioDoc;
 
-	private string Z2927SolicitudModificacionPropietarioNoBoleta;
 
-	private string Z2928SolicitudModificacionPropietarioFolioBol;
 
-	private string Z2929SolicitudModificacionPropietarioPartidaBol;
 
-	private string Z2930SolicitudModificacionPropietarioAFojasBol;
 
-	private string Z2931SolicitudModificacionPropietarioTomoBol;
 
-	private string Z2932SolicitudModificacionPropietarioSeccionBol;
 
-	private string Z2933SolicitudModificacionPropietarioActoBol;
 
-	private string Z2934SolicitudModificacionPropietarioLugarReg;
 
-	private string Z2936SolicitudModificacionPropietarioEntidadCorett;
 
-	private string A991SolicitudModificacionPropietarioDatosEscriturales;
 
-	private string A992SolicitudModificacionPropietarioDatosEscrituralesAnt;
 
-	private string A2936SolicitudModificacionPropietarioEntidadCorett;
 
 	/// <summary>
 	/// Writes the form's closing block: every round-trip value goes out as a hidden field under

@@ -25,11 +25,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class solicitudmodificacionpropietariocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private int A935SolicitudModificacionPropietarioId ;
-      private int AV8SolicitudModificacionPropietarioId ;
-      private int bttEnter_Visible ;
       private int bttCancel_Visible ;
-      private int edtSolicitudModificacionPropietarioLibroDoc_Visible ;
       private int edtSolicitudModificacionPropietarioVolDoc_Visible ;
       private int edtSolicitudModificacionPropietarioFolioBol_Visible ;
       private int edtSolicitudModificacionPropietarioActoBol_Visible ;
@@ -37,25 +33,20 @@ namespace GeneXus.Programs {
       private int lblTextblockdireccionpersona_Visible ;
       private int edtavDireccionpersona_Visible ;
       private int edtavDireccionpersona_Enabled ;
-      private int lblTextblocksolicitudmodificacionpropietarionuevo_Visible ;
       private int edtSolicitudModificacionPropietarioNuevo_Visible ;
       private int lblTextblocksolicitudmodificacionpropietarionuevadireccion_Visible ;
       private int edtSolicitudModificacionPropietarioNuevaDireccion_Visible ;
       private int edtSubtipoPredioModPropietarioId_Visible ;
       private int edtCveFteMT_Visible ;
-      private int AV14Insert_SubtipoPersonaModPropietarioId ;
       private int AV131Insert_SubtipoTipoDocumentoModificacionPropId ;
       private int AV759GXV1 ;
       private long AV13Insert_SubtipoPredioModPropietarioId ;
-      private string sPrefix ;
       private string A1CveFteMT ;
       private string edtCveFteMT_Internalname ;
       private string Gx_mode ;
-      private string AV7CveFteMT ;
       private string bttEnter_Internalname ;
       private string bttEnter_Caption ;
       private string bttCancel_Internalname ;
-      private string edtSolicitudModificacionPropietarioLibroDoc_Internalname ;
       private string edtSolicitudModificacionPropietarioVolDoc_Internalname ;
       private string edtSolicitudModificacionPropietarioFolioBol_Internalname ;
       private string edtSolicitudModificacionPropietarioActoBol_Internalname ;
@@ -72,8 +63,6 @@ namespace GeneXus.Programs {
       private string AV758Pgmname ;
       private string AV755StandardActivityType ;
       private string AV753BtnCaption ;
-      private string GXt_char3 ;
-      private bool AV757IsAuthorized ;
       private bool returnInSub ;
       private string AV747DireccionPersona ;
       private string AV756UserActivityType ;
@@ -81,7 +70,6 @@ namespace GeneXus.Programs {
       private string AV754Url ;
       private GXCombobox cmbSolicitudModificacionPropietarioStatus ;
       private SdtK2BTrnContext AV748TrnContext ;
-      private SdtK2BTrnContext_Attribute AV749TrnContextAtt ;
       private SdtK2BTrnNavigation AV750Navigation ;
       private SdtK2BContext AV752Context ;
 

@@ -12,109 +12,18 @@ namespace GeneXus.Programs {
 		/// 1 when the last ScanNext74115 read returned a row, 0 otherwise.
 		/// </summary>
 		short RcdFound115 ;
-		int A935SolicitudModificacionPropietarioId ;
 		/// <summary>
 		/// Goes into the form action as the third query value, after Gx_mode and AV7CveFteMT.
 		/// </summary>
 		int AV8SolicitudModificacionPropietarioId ;
-		int edtSolicitudModificacionPropietarioNota_Enabled ;
-		int edtSolicitudModificacionPropietarioNumDoc_Enabled ;
-		int edtSolicitudModificacionPropietarioFechaEsc_Enabled ;
-		int edtSolicitudModificacionPropietarioNotariaTxt_Enabled ;
-		int edtSolicitudModificacionPropietarioLugarReg_Enabled ;
-		int edtSolicitudModificacionPropietarioNoBoleta_Enabled ;
-		int edtSolicitudModificacionPropietarioPartidaBol_Enabled ;
-		int edtSolicitudModificacionPropietarioAFojasBol_Enabled ;
-		int edtSolicitudModificacionPropietarioTomoDoc_Enabled ;
-		int edtSolicitudModificacionPropietarioSeccionBol_Enabled ;
-		int edtSolicitudModificacionPropietarioFechaReg_Enabled ;
-		int edtSolicitudModificacionPropietarioFolioDoc_Enabled ;
-		int edtSolicitudModificacionPropietarioFechaFolio_Enabled ;
-		int edtSolicitudModificacionPropietarioLibroDoc_Enabled ;
-		int edtSolicitudModificacionPropietarioVolDoc_Enabled ;
-		int edtSolicitudModificacionPropietarioFolioBol_Enabled ;
-		int edtSolicitudModificacionPropietarioActoBol_Enabled ;
-		int edtSolicitudModificacionPropietarioTomoBol_Enabled ;
-		int edtSolicitudModificacionPropietarioActual_Enabled ;
-		int edtSolicitudModificacionPropietarioActualDireccion_Enabled ;
-		int edtSubtipoPersonaModPropietarioId_Enabled ;
-		int edtSubtipoPersonaModPropietarioNombre_Enabled ;
-		int edtSubtipoPersonaModPropietarioRFC_Enabled ;
-		int edtSubtipoPersonaModPropietarioDireccion_Enabled ;
-		int edtSolicitudModificacionPropietarioChar1_Enabled ;
-		int edtavDireccionpersona_Enabled ;
-		int edtSolicitudModificacionPropietarioNuevo_Enabled ;
-		int edtSolicitudModificacionPropietarioNuevaDireccion_Enabled ;
-		int edtSolicitudModificacionPropietarioCopropietarios_Enabled ;
-		int edtSubtipoPredioModPropietarioId_Enabled ;
-		int edtSubtipoPredioModPropietarioCveCatastral_Enabled ;
-		int edtSolicitudModificacionPropietarioAnterior_Enabled ;
-		int edtSolicitudModificacionPropietarioAnteriorPredio_Enabled ;
-		int edtCveFteMT_Enabled ;
-		int edtSolicitudModificacionPropietarioId_Enabled ;
-		int edtSolicitudModificacionPropietarioFechaCreacion_Enabled ;
-		/// <summary>
-		/// An empty value decides whether RenderHtmlOpenForm writes the full page shell. It is also
-		/// passed to every Ajax assignment to scope the names.
-		/// </summary>
-		string sPrefix ;
-		string A1CveFteMT ;
-		string edtCveFteMT_Internalname ;
-		string Gx_mode ;
 		/// <summary>
 		/// Goes right-trimmed and URL-encoded into the form action as the second query value.
 		/// </summary>
 		string AV7CveFteMT ;
-		string edtSolicitudModificacionPropietarioNota_Internalname ;
-		string dynSubtipoTipoDocumentoModificacionPropId_Internalname ;
-		string edtSolicitudModificacionPropietarioNumDoc_Internalname ;
-		string edtSolicitudModificacionPropietarioFechaEsc_Internalname ;
-		string edtSolicitudModificacionPropietarioNotariaTxt_Internalname ;
-		string edtSolicitudModificacionPropietarioLugarReg_Internalname ;
-		string edtSolicitudModificacionPropietarioNoBoleta_Internalname ;
-		string edtSolicitudModificacionPropietarioPartidaBol_Internalname ;
-		string edtSolicitudModificacionPropietarioAFojasBol_Internalname ;
-		string edtSolicitudModificacionPropietarioTomoDoc_Internalname ;
-		string edtSolicitudModificacionPropietarioSeccionBol_Internalname ;
-		string edtSolicitudModificacionPropietarioFechaReg_Internalname ;
-		string edtSolicitudModificacionPropietarioFolioDoc_Internalname ;
-		string edtSolicitudModificacionPropietarioFechaFolio_Internalname ;
-		string edtSolicitudModificacionPropietarioLibroDoc_Internalname ;
-		string edtSolicitudModificacionPropietarioVolDoc_Internalname ;
-		string edtSolicitudModificacionPropietarioFolioBol_Internalname ;
-		string edtSolicitudModificacionPropietarioActoBol_Internalname ;
-		string edtSolicitudModificacionPropietarioTomoBol_Internalname ;
-		string edtSolicitudModificacionPropietarioActual_Internalname ;
-		string edtSolicitudModificacionPropietarioActualDireccion_Internalname ;
-		string edtSubtipoPersonaModPropietarioId_Internalname ;
-		string edtSubtipoPersonaModPropietarioNombre_Internalname ;
-		string edtSubtipoPersonaModPropietarioRFC_Internalname ;
-		string edtSubtipoPersonaModPropietarioDireccion_Internalname ;
-		string edtSolicitudModificacionPropietarioChar1_Internalname ;
-		string cmbSolicitudModificacionPropietarioNacionalidad_Internalname ;
-		string edtavDireccionpersona_Internalname ;
-		string edtSolicitudModificacionPropietarioNuevo_Internalname ;
-		string edtSolicitudModificacionPropietarioNuevaDireccion_Internalname ;
-		string edtSolicitudModificacionPropietarioCopropietarios_Internalname ;
-		string edtSubtipoPredioModPropietarioId_Internalname ;
-		string edtSubtipoPredioModPropietarioCveCatastral_Internalname ;
-		string edtSolicitudModificacionPropietarioAnterior_Internalname ;
-		string edtSolicitudModificacionPropietarioAnteriorPredio_Internalname ;
-		string edtSolicitudModificacionPropietarioId_Internalname ;
-		string cmbSolicitudModificacionPropietarioStatus_Internalname ;
-		string edtSolicitudModificacionPropietarioFechaCreacion_Internalname ;
-		string sDynURL ;
-		string FormProcess ;
-		GXWebForm Form ;
-		GXCombobox cmbSolicitudModificacionPropietarioStatus ;
-		GXCombobox cmbSolicitudModificacionPropietarioNacionalidad ;
-		GXCombobox dynSubtipoTipoDocumentoModificacionPropId ;
-		IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Filled by cursor 17 on each readNext. Only element 0 is read.
 		/// </summary>
 		string[] T007423_A1CveFteMT ;
-		int[] T007423_A935SolicitudModificacionPropietarioId ;
 
 		/// <summary>
 		/// Advances cursor 17 by one row and copies the row into the attributes. Callers test

@@ -31,7 +31,6 @@ namespace GeneXus.Programs
 		/// </summary>
 		private short Z2920SolicitudModificacionPropietarioNotaria;
 		private short A2920SolicitudModificacionPropietarioNotaria;
-		private short RcdFound115;
 		private short GX_JID;
 		private short Gx_BScreen;
 		private short wbTemp;
@@ -52,14 +51,12 @@ namespace GeneXus.Programs
 		private int A2917SubtipoTipoDocumentoModificacionPropId;
 		private int A931SubtipoPersonaModPropietarioId;
 		private int trnEnded;
-		private int AV8SolicitudModificacionPropietarioId;
 		/// <summary>
 		/// The Visible and Enabled flags are int, not bool. Like every field in this class, they
 		/// start at 0, the C# default, until something assigns them.
 		/// </summary>
 		private int bttEnter_Visible;
 		private int bttEnter_Enabled;
-		private int bttCancel_Visible;
 		private int edtSolicitudModificacionPropietarioNota_Enabled;
 		private int edtSolicitudModificacionPropietarioNumDoc_Enabled;
 		private int edtSolicitudModificacionPropietarioFechaEsc_Enabled;
@@ -80,13 +77,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		private int edtSolicitudModificacionPropietarioLibroDoc_Visible;
 		private int edtSolicitudModificacionPropietarioLibroDoc_Enabled;
-		private int edtSolicitudModificacionPropietarioVolDoc_Visible;
 		private int edtSolicitudModificacionPropietarioVolDoc_Enabled;
-		private int edtSolicitudModificacionPropietarioFolioBol_Visible;
 		private int edtSolicitudModificacionPropietarioFolioBol_Enabled;
-		private int edtSolicitudModificacionPropietarioActoBol_Visible;
 		private int edtSolicitudModificacionPropietarioActoBol_Enabled;
-		private int edtSolicitudModificacionPropietarioTomoBol_Visible;
 		private int edtSolicitudModificacionPropietarioTomoBol_Enabled;
 		private int edtSolicitudModificacionPropietarioActual_Enabled;
 		private int edtSolicitudModificacionPropietarioActualDireccion_Enabled;
@@ -101,27 +94,19 @@ namespace GeneXus.Programs
 		private int edtSubtipoPersonaModPropietarioRFC_Enabled;
 		private int edtSubtipoPersonaModPropietarioDireccion_Enabled;
 		private int edtSolicitudModificacionPropietarioChar1_Enabled;
-		private int lblTextblockdireccionpersona_Visible;
-		private int edtavDireccionpersona_Visible;
-		private int edtavDireccionpersona_Enabled;
 		/// <summary>
 		/// The new owner, the new address and DireccionPersona each have a label with its own
 		/// _Visible field. Switch the label and the input together, or the page shows a caption
 		/// with no box under it or a box with no caption.
 		/// </summary>
 		private int lblTextblocksolicitudmodificacionpropietarionuevo_Visible;
-		private int edtSolicitudModificacionPropietarioNuevo_Visible;
 		private int edtSolicitudModificacionPropietarioNuevo_Enabled;
-		private int lblTextblocksolicitudmodificacionpropietarionuevadireccion_Visible;
-		private int edtSolicitudModificacionPropietarioNuevaDireccion_Visible;
 		private int edtSolicitudModificacionPropietarioNuevaDireccion_Enabled;
 		private int edtSolicitudModificacionPropietarioCopropietarios_Enabled;
-		private int edtSubtipoPredioModPropietarioId_Visible;
 		private int edtSubtipoPredioModPropietarioId_Enabled;
 		private int edtSubtipoPredioModPropietarioCveCatastral_Enabled;
 		private int edtSolicitudModificacionPropietarioAnterior_Enabled;
 		private int edtSolicitudModificacionPropietarioAnteriorPredio_Enabled;
-		private int edtCveFteMT_Visible;
 		private int edtCveFteMT_Enabled;
 		private int edtSolicitudModificacionPropietarioId_Enabled;
 		private int edtSolicitudModificacionPropietarioFechaCreacion_Enabled;
@@ -139,8 +124,6 @@ namespace GeneXus.Programs
 		/// int for the person and the document subtype, long for the property in AV13Insert_.
 		/// </summary>
 		private int AV14Insert_SubtipoPersonaModPropietarioId;
-		private int AV131Insert_SubtipoTipoDocumentoModificacionPropId;
-		private int AV759GXV1;
 		/// <summary>
 		/// AnyError is a short, but its per-reference variants are int. The suffixes 2917, 931 and
 		/// 929 match the document subtype, person and property ids, giving one flag per reference
@@ -160,7 +143,6 @@ namespace GeneXus.Programs
 		private long A929SubtipoPredioModPropietarioId;
 		private long Z929SubtipoPredioModPropietarioId;
 		private long N929SubtipoPredioModPropietarioId;
-		private long AV13Insert_SubtipoPredioModPropietarioId;
 		/// <summary>
 		/// sPrefix, sCompPrefix and sSFPrefix are the strings this GXWebComponent uses to qualify
 		/// its control names. Keep them consistent, since every _Internalname here is resolved
@@ -174,7 +156,6 @@ namespace GeneXus.Programs
 		private string gxfirstwebparm_bkp;
 		private string sCompPrefix;
 		private string sSFPrefix;
-		private string A1CveFteMT;
 		/// <summary>
 		/// Status, creation date, new owner, new address, previous owner, current owner and current
 		/// address have no n-prefixed null flag here. The deed, registry, notary and nationality
@@ -186,19 +167,13 @@ namespace GeneXus.Programs
 		private string PreviousCaption;
 		private string sXEvt;
 		private string GX_FocusControl;
-		private string edtCveFteMT_Internalname;
-		private string Gx_mode;
-		private string AV7CveFteMT;
 		private string ClassString;
 		private string this_Class;
 		private string StyleString;
 		private string sStyleString;
 		private string tblActionscontainerbuttons_Internalname;
 		private string TempTags;
-		private string bttEnter_Internalname;
-		private string bttEnter_Caption;
 		private string bttEnter_Jsonclick;
-		private string bttCancel_Internalname;
 		private string bttCancel_Jsonclick;
 		private string tblK2btabletrndataareacontainer_Internalname;
 		private string tblTable1_Internalname;
@@ -271,13 +246,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		private string edtSolicitudModificacionPropietarioLibroDoc_Internalname;
 		private string edtSolicitudModificacionPropietarioLibroDoc_Jsonclick;
-		private string edtSolicitudModificacionPropietarioVolDoc_Internalname;
 		private string edtSolicitudModificacionPropietarioVolDoc_Jsonclick;
-		private string edtSolicitudModificacionPropietarioFolioBol_Internalname;
 		private string edtSolicitudModificacionPropietarioFolioBol_Jsonclick;
-		private string edtSolicitudModificacionPropietarioActoBol_Internalname;
 		private string edtSolicitudModificacionPropietarioActoBol_Jsonclick;
-		private string edtSolicitudModificacionPropietarioTomoBol_Internalname;
 		private string edtSolicitudModificacionPropietarioTomoBol_Jsonclick;
 		private string tblTable4_Internalname;
 		private string lblTextblocksolicitudmodificacionpropietarioactual_Internalname;
@@ -319,24 +290,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		private string cmbSolicitudModificacionPropietarioNacionalidad_Internalname;
 		private string cmbSolicitudModificacionPropietarioNacionalidad_Jsonclick;
-		private string lblTextblockdireccionpersona_Internalname;
 		private string lblTextblockdireccionpersona_Jsonclick;
-		private string edtavDireccionpersona_Internalname;
 		private string edtavDireccionpersona_Jsonclick;
-		private string lblTextblocksolicitudmodificacionpropietarionuevo_Internalname;
 		private string lblTextblocksolicitudmodificacionpropietarionuevo_Jsonclick;
 		private string A941SolicitudModificacionPropietarioNuevo;
-		private string edtSolicitudModificacionPropietarioNuevo_Internalname;
 		private string edtSolicitudModificacionPropietarioNuevo_Jsonclick;
-		private string lblTextblocksolicitudmodificacionpropietarionuevadireccion_Internalname;
 		private string lblTextblocksolicitudmodificacionpropietarionuevadireccion_Jsonclick;
-		private string edtSolicitudModificacionPropietarioNuevaDireccion_Internalname;
 		private string edtSolicitudModificacionPropietarioNuevaDireccion_Jsonclick;
 		private string lblTextblocksolicitudmodificacionpropietariocopropietarios_Internalname;
 		private string lblTextblocksolicitudmodificacionpropietariocopropietarios_Jsonclick;
 		private string edtSolicitudModificacionPropietarioCopropietarios_Internalname;
 		private string tblTable3_Internalname;
-		private string edtSubtipoPredioModPropietarioId_Internalname;
 		private string edtSubtipoPredioModPropietarioId_Jsonclick;
 		private string lblTextblocksubtipoprediomodpropietariocvecatastral_Internalname;
 		private string lblTextblocksubtipoprediomodpropietariocvecatastral_Jsonclick;
@@ -357,7 +321,6 @@ namespace GeneXus.Programs
 		private string lblTextblocksolicitudmodificacionpropietarioid_Jsonclick;
 		private string edtSolicitudModificacionPropietarioId_Internalname;
 		private string edtSolicitudModificacionPropietarioId_Jsonclick;
-		private string cmbSolicitudModificacionPropietarioStatus_Internalname;
 		private string cmbSolicitudModificacionPropietarioStatus_Jsonclick;
 		private string lblTextblocksolicitudmodificacionpropietariofechacreacion_Internalname;
 		private string lblTextblocksolicitudmodificacionpropietariofechacreacion_Jsonclick;
@@ -374,16 +337,12 @@ namespace GeneXus.Programs
 		private string Z2419SolicitudModificacionPropietarioUsuarioAlta;
 		private string Z3181SolicitudModificacionPropietarioNotariaTxt;
 		private string A2419SolicitudModificacionPropietarioUsuarioAlta;
-		private string AV446NombreCompletoPersona;
 		private string A2918SubtipoTipoDocumentoModificacionPropNombre;
-		private string AV758Pgmname;
 		private string sMode115;
 		private string sEvt;
 		private string EvtGridId;
 		private string EvtRowId;
 		private string sEvtType;
-		private string AV755StandardActivityType;
-		private string AV753BtnCaption;
 		private string sDynURL;
 		private string FormProcess;
 		/// <summary>
@@ -525,7 +484,6 @@ namespace GeneXus.Programs
 		/// Starts false, the C# default for a bool field.
 		/// </summary>
 		private bool AV757IsAuthorized;
-		private bool returnInSub;
 		private bool Gx_longc;
 		/// <summary>
 		/// Nota is stored with its A and Z copies and a null flag. Like Copropietarios, its edit
@@ -556,7 +514,6 @@ namespace GeneXus.Programs
 		private string A932SubtipoPersonaModPropietarioNombre;
 		private string A933SubtipoPersonaModPropietarioRFC;
 		private string A934SubtipoPersonaModPropietarioDireccion;
-		private string AV747DireccionPersona;
 		private string A942SolicitudModificacionPropietarioNuevaDireccion;
 		private string A2942SolicitudModificacionPropietarioCopropietarios;
 		private string A930SubtipoPredioModPropietarioCveCatastral;
@@ -582,9 +539,6 @@ namespace GeneXus.Programs
 		private string A991SolicitudModificacionPropietarioDatosEscriturales;
 		private string A992SolicitudModificacionPropietarioDatosEscrituralesAnt;
 		private string A2936SolicitudModificacionPropietarioEntidadCorett;
-		private string AV756UserActivityType;
-		private string AV751DinamicObjToLink;
-		private string AV754Url;
 		private string Z930SubtipoPredioModPropietarioCveCatastral;
 		private string Z932SubtipoPersonaModPropietarioNombre;
 		private string Z933SubtipoPersonaModPropietarioRFC;
@@ -603,7 +557,6 @@ namespace GeneXus.Programs
 		private IGxDataStore dsTransaccionesCatastro;
 		private IGxDataStore dsTelsalia;
 		private IGxDataStore dsDefault;
-		private GXCombobox cmbSolicitudModificacionPropietarioStatus;
 		private GXCombobox cmbSolicitudModificacionPropietarioNacionalidad;
 		private GXCombobox dynSubtipoTipoDocumentoModificacionPropId;
 		/// <summary>
@@ -881,7 +834,6 @@ namespace GeneXus.Programs
 		/// the class that holds a requirements column.
 		/// </summary>
 		private int[] T007422_A1231RequisitosId;
-		private string[] T007423_A1CveFteMT;
 		private int[] T007423_A935SolicitudModificacionPropietarioId;
 		private msglist BackMsgLst;
 		private msglist LclMsgLst;
@@ -957,14 +909,11 @@ namespace GeneXus.Programs
 		private bool[] T00742_n2936SolicitudModificacionPropietarioEntidadCorett;
 		private bool[] T00742_n3168SolicitudModificacionPropietarioNota;
 		private bool[] T00742_n2917SubtipoTipoDocumentoModificacionPropId;
-		private SdtK2BTrnContext AV748TrnContext;
 		/// <summary>
 		/// AV749TrnContextAtt holds a single SdtK2BTrnContext_Attribute entry, not the whole
 		/// AV748TrnContext.
 		/// </summary>
 		private SdtK2BTrnContext_Attribute AV749TrnContextAtt;
-		private SdtK2BTrnNavigation AV750Navigation;
-		private SdtK2BContext AV752Context;
 	}
 
 }

@@ -20,30 +20,6 @@ namespace GeneXus.Programs
 {
    public partial class tspagocomerciopasetaltep : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
-      short GxWebError ;
-      short A2056SPagoComercioInicialEjercicio ;
-      short A2057SPagoComercioFinalEjercicio ;
-      short A2058SPagoComercioInicialPeriodo ;
-      short A2059SPagoComercioFinalPeriodo ;
-      short initialized ;
-      int A203CvePersona ;
-      long A1993ComercioId ;
-      string gxfirstwebparm ;
-      string gxfirstwebparm_bkp ;
-      string A1CveFteMT ;
-      string A2009ComercioEstatus ;
-      string A2068SPagoComercioStatus ;
-      string GX_FocusControl ;
-      string edtCveFteMT_Internalname ;
-      bool entryPointCalled ;
-      bool wbErr ;
-      GXWebForm Form ;
-      IGxDataStore dsDORRELOR ;
-      IGxDataStore dsTransaccionesCatastro ;
-      IGxDataStore dsTelsalia ;
-      IGxDataStore dsDefault ;
-      GXCombobox cmbComercioEstatus ;
-      GXCombobox cmbSPagoComercioStatus ;
       protected void INITTRN( )
       {
          initialize_properties( ) ;

@@ -42,7 +42,6 @@ namespace GeneXus.Programs {
 		private string A505SolicitudAvaluoPobSectorLimiteSur ;
 		private string A506SolicitudAvaluoPobSectorLimiteEste ;
 		private string A507SolicitudAvaluoPobSectorLimiteOeste ;
-		private IDataStoreProvider pr_default ;
 		private string[] T001R41_A503SolicitudAvaluoCatastroPoblacionNombre ;
 		private bool[] T001R41_n503SolicitudAvaluoCatastroPoblacionNombre ;
 		private string[] T001R42_A509SolicitudAvaluoPobSectorDefinicion ;

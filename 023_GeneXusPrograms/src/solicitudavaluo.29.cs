@@ -13,11 +13,8 @@ namespace GeneXus.Programs {
 	public partial class solicitudavaluo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		private short A501SolicitudAvaluoEjercicioAvaluoActual;
-		private short AnyError;
 		private short Gx_BScreen;
 		private short wbTemp;
-		private int A502SolicitudAvaluoCatastroPoblacionId;
-		private int A575SolicitudAvaluoEstadoFisicoId;
 		private int AV583Insert_SolicitudAvaluoEstadoFisicoId;
 		private int AV11278EstadoBaldio;
 		private int AV11279EstadoEdificado;
@@ -39,7 +36,6 @@ namespace GeneXus.Programs {
 		private decimal AV11262VALBALEDOP;
 		private decimal O554SolicitudAvaluoConstruccionValorCalculado;
 		private decimal GXt_decimal30;
-		private string A1CveFteMT;
 		private string A566SolicitudAvaluoCalculoAutomatico;
 		private string Gx_mode;
 		private string A574SolicitudAvaluoTipoPredio;
@@ -47,7 +43,6 @@ namespace GeneXus.Programs {
 		private string lblTextblocksolicitudavaluomensajeadvertenciatasa_Caption;
 		private bool n566SolicitudAvaluoCalculoAutomatico;
 		private bool n574SolicitudAvaluoTipoPredio;
-		private bool n575SolicitudAvaluoEstadoFisicoId;
 		private bool n2768CoefTipoPredioZonaAvaluoCoef;
 		private bool n568SolicitudAvaluoValorConstruccionCalculado;
 		private bool n644SolicitudAvaluoConstruccionCoeficienteConstruccion;

@@ -15,7 +15,6 @@ namespace GeneXus.Programs {
    public partial class solicitudavaluo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       int A515SolicitudAvaluoCoeficienteZonaId ;
-      int A518SolicitudAvaluoCoeficienteUbicacionId ;
       int A522SolicitudAvaluoCoeficienteFrenteId ;
       int edtSolicitudAvaluoCoeficienteFrenteId_Enabled ;
       int imgprompt_1_501_522_Visible ;
@@ -30,14 +29,7 @@ namespace GeneXus.Programs {
       int imgprompt_1_501_515_Visible ;
       int edtSolicitudAvaluoCoeficienteZonaDescripcion_Enabled ;
       int edtSolicitudAvaluoCoeficienteZona_Enabled ;
-      decimal A516SolicitudAvaluoCoeficienteZona ;
-      decimal A520SolicitudAvaluoCoeficienteUbicacionHabitacional ;
-      decimal A521SolicitudAvaluoCoeficienteUbicacionComercial ;
-      decimal A523SolicitudAvaluoCoeficienteFrente ;
-      string sPrefix ;
       string A643SolicitudAvaluoAplicaServicios ;
-      string A540SolicitudAvaluoPredioUbicacionComercial ;
-      GXCombobox cmbSolicitudAvaluoPredioUbicacionComercial ;
       GXCombobox cmbSolicitudAvaluoAplicaServicios ;
       string ClassString ;
       string StyleString ;

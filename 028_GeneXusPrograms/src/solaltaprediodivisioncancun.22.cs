@@ -19,15 +19,6 @@ using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivisioncancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private short RcdFound96 ;
-      private int A697SolAltaPredioId ;
-      private String sPrefix ;
-      private String A1CveFteMT ;
-      private IDataStoreProvider pr_default ;
-      private string[] T006V88_A1CveFteMT ;
-      private int[] T006V88_A697SolAltaPredioId ;
-      private string[] T006V89_A1CveFteMT ;
-      private int[] T006V89_A697SolAltaPredioId ;
       /// <summary>
       /// Both branches are empty, so the record is always loaded by key whether or not GetKey6V96
       /// found it.

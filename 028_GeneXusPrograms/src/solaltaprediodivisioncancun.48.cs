@@ -15,11 +15,6 @@ namespace GeneXus.Programs
 {
 	public partial class solaltaprediodivisioncancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		/// <summary>
-		/// GX22 takes a parameter with this same name, so inside that method the parameter, not
-		/// this field, decides the branch.
-		/// </summary>
-		private string A1109SolAltaPredioAplicaServicios ;
 
 		/// <summary>
 		/// Background call that looks up the mangrove land value per square metre for the source.

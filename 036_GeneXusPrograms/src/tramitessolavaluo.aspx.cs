@@ -641,15 +641,12 @@ namespace GeneXus.Programs
       private String AV783DinamicObjToLink ;
       private String AV786Url ;
       private GxUnknownObjectCollection isValidOutput ;
-      private GXWebGrid GridusuariosContainer ;
       private GXWebRow GridusuariosRow ;
-      private GXWebColumn GridusuariosColumn ;
       private GXWebForm Form ;
       private IGxDataStore dsDORRELOR ;
       private IGxDataStore dsTransaccionesCatastro ;
       private IGxDataStore dsTelsalia ;
       private IGxDataStore dsDefault ;
-      private GXCheckbox chkTramitesSolAvaluoAutorizacion ;
       private IDataStoreProvider pr_default ;
       /// <summary>
       /// Each set of T005O arrays receives one column from a numbered data store cursor. Within a

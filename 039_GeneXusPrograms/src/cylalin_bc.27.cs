@@ -11,7 +11,6 @@ namespace GeneXus.Programs
 	public partial class cylalin_bc : GXHttpHandler, IGxSilentTrn
 	{
 		#region IGxSilentTrn interface
-		IDataStoreProvider pr_default;
 
 		IDataStoreProvider pr_telsalia;
 

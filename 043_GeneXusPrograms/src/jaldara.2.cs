@@ -36,11 +36,6 @@ namespace GeneXus.Programs {
       private decimal AV321ValorTerrenoCalculado ;
       private decimal AV322ValorCatastralCal ;
       private decimal A576SolicitudAvaluoTasaImpuestoPredial ;
-      private string sPrefix ;
-      private string ClassString ;
-      private string StyleString ;
-      private string sStyleString ;
-      private string TempTags ;
       private string tblTable17_Internalname ;
       private string lblTextblockreal_Internalname ;
       private string lblTextblockreal_Jsonclick ;

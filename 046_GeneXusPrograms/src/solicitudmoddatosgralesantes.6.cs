@@ -378,83 +378,11 @@ namespace GeneXus.Programs
 			}
 		}
 
-		private short nRC_Gridcolindancias ;
-		private short IsConfirmed ;
-		private short AnyError ;
-		private short nRcdExists_119 ;
-		private short RcdFound119 ;
-		private short nIsMod_119 ;
-		private short nRcdDeleted_119 ;
-		private int bttEnter_Visible ;
-		private int bttCancel_Visible ;
-		private int A986SolicitudModDatosGralesAntesColindanciasId ;
-		private int edtSolicitudModDatosGralesAntesColindanciasId_Enabled ;
-		private int edtSolicitudModDatosGralesAntesColMedida_Enabled ;
-		private int edtSolicitudModDatosGralesAntesColDescripcion_Enabled ;
-		private int edtSubtipoPaisId_Visible ;
-		private int edtSubtipoEntidadFederativaId_Visible ;
-		private int edtSubtipoCodigoPostal_Visible ;
-		private int edtCveFteMT_Visible ;
-		private int AV14Insert_SubtipoRegimenPropSolModPredioId ;
-		private int AV15Insert_SubtipoTenenciaSolModPredioId ;
-		private int AV16Insert_SubtipoCondicionFisicaSolModPId ;
-		private int AV17Insert_SubtipoPoblacionSolModPredioId ;
-		private int AV125Insert_SubtipoPersonaSolModDatosId ;
-		private int AV506Insert_SolicitudModDatosAntesCategoriaID ;
-		private int Z986SolicitudModDatosGralesAntesColindanciasId ;
-		private int AV1244GXV1 ;
-		private short nGXsfl_192_idx ;
-		private long AV13Insert_PredioSubtipoId ;
-		private decimal A988SolicitudModDatosGralesAntesColMedida ;
-		private decimal Z988SolicitudModDatosGralesAntesColMedida ;
-		private string sPrefix ;
 		/// <summary>
 		/// Grid rows are told apart in posted field names by a four-digit suffix, starting at
 		/// "0001".
 		/// </summary>
 		private string sGXsfl_192_idx="0001" ;
-		private string A987SolicitudModDatosGralesAntesColOrientacion ;
-		private string GX_FocusControl ;
-		private string edtCveFteMT_Internalname ;
-		private string Gx_mode ;
-		private string bttEnter_Internalname ;
-		private string bttEnter_Caption ;
-		private string bttCancel_Internalname ;
-		private string edtSolicitudModDatosGralesAntesColindanciasId_Internalname ;
-		private string edtSubtipoPaisId_Internalname ;
-		private string edtSubtipoEntidadFederativaId_Internalname ;
-		private string dynSubtipoRegionId_Internalname ;
-		private string dynSubtipoDistritoId_Internalname ;
-		private string dynSubtipoMunicipioId_Internalname ;
-		private string edtSubtipoCodigoPostal_Internalname ;
-		private string AV24Insert_SubtipoColoniaId ;
-		private string AV1243Pgmname ;
-		private string cmbSolicitudModDatosGralesAntesColOrientacion_Internalname ;
-		private string edtSolicitudModDatosGralesAntesColMedida_Internalname ;
-		private string edtSolicitudModDatosGralesAntesColDescripcion_Internalname ;
-		private string Z987SolicitudModDatosGralesAntesColOrientacion ;
-		private string AV1240StandardActivityType ;
-		private string AV1238BtnCaption ;
-		private string GXt_char11 ;
-		private bool AV1242IsAuthorized ;
-		private bool returnInSub ;
-		private string A989SolicitudModDatosGralesAntesColDescripcion ;
-		private string AV18Insert_SubtipoPaisId ;
-		private string AV19Insert_SubtipoEntidadFederativaId ;
-		private string AV20Insert_SubtipoRegionId ;
-		private string AV21Insert_SubtipoDistritoId ;
-		private string AV22Insert_SubtipoMunicipioId ;
-		private string AV23Insert_SubtipoLocalidadId ;
-		private string Z989SolicitudModDatosGralesAntesColDescripcion ;
-		private string AV1241UserActivityType ;
-		private GXCombobox dynSubtipoRegionId ;
-		private GXCombobox dynSubtipoDistritoId ;
-		private GXCombobox dynSubtipoMunicipioId ;
-		private GXCombobox cmbSolicitudModDatosGralesAntesColOrientacion ;
-		private SdtK2BTrnContext AV1233TrnContext ;
-		private SdtK2BTrnContext_Attribute AV1234TrnContextAtt ;
-		private SdtK2BTrnNavigation AV1235Navigation ;
-		private SdtK2BContext AV1237Context ;
 	}
 
 }

@@ -14,146 +14,19 @@ namespace GeneXus.Programs
 		/// Set to 1 when the request row is found. Load2R118 never sets it back to 0.
 		/// </summary>
 		short RcdFound118;
-		int A812SubtipoRegimenPropSolModPredioId;
-		int A814SubtipoTenenciaSolModPredioId;
-		int A816SubtipoCondicionFisicaSolModPId;
-		int A818SubtipoPoblacionSolModPredioId;
-		int A1064SubtipoPersonaSolModDatosId;
-		int A1331SolicitudModDatosAntesCategoriaID;
-		int A830SubtipoCodigoPostal;
-		int A998SolicitudModDatosGralesAntesCodigoPostal;
-		int A974SolicitudModDatosGralesAntesId;
-		long A961PredioSubtipoId;
-		string sPrefix;
-		string A1CveFteMT;
-		string A826SubtipoColoniaId;
-		string A990SolicitudModDatosGralesAntesStatusPredio;
-		string A981SolicitudModDatosGralesAntesRegimenCondominio;
-		string A827SubtipoMunicipioNombre;
-		string A828SubtipoLocalidadNombre;
-		string A829SubtipoColoniaNombre;
-		string A978SolicitudModDatosGralesAntesNumInt;
-		string A982SolicitudModDatosGralesAntesCondominio;
-		string A1069SolicitudModDatosGralesAntesPropietario;
-		string A819SubtipoPoblacionSolModPredioNombre;
-		string A813SubtipoRegimenPropSolModPredioNombre;
-		string A815SubtipoTenenciaSolModPredioNombre;
-		string A817SubtipoCondicionFisicaSolModPNombre;
-		string AV1243Pgmname;
-		DateTime A963PredioSubtipoFechaAlta;
-		DateTime A1032SolicitudModDatosGralesAntesFechaUltimoPago;
-		bool n1064SubtipoPersonaSolModDatosId;
-		bool n1331SolicitudModDatosAntesCategoriaID;
-		bool n962PredioSubtipoClaveCatastral;
-		bool n819SubtipoPoblacionSolModPredioNombre;
-		bool n963PredioSubtipoFechaAlta;
-		bool n813SubtipoRegimenPropSolModPredioNombre;
-		bool n815SubtipoTenenciaSolModPredioNombre;
-		bool n817SubtipoCondicionFisicaSolModPNombre;
-		bool n1032SolicitudModDatosGralesAntesFechaUltimoPago;
-		bool n1332SolicitudModDatosAntesCategoriaDescripcion;
-		bool n1069SolicitudModDatosGralesAntesPropietario;
-		bool n1065SubtipoPersonaSolModDatosNombre;
-		bool n1066SubtipoPersonaSolModDatosRFC;
-		bool n1067SubtipoPersonaSolModDatosDireccion;
-		bool n827SubtipoMunicipioNombre;
-		bool n828SubtipoLocalidadNombre;
-		bool n829SubtipoColoniaNombre;
-		bool n830SubtipoCodigoPostal;
-		bool n998SolicitudModDatosGralesAntesCodigoPostal;
-		string A985SolicitudModDatosGralesAntesObservaciones;
-		string A820SubtipoPaisId;
-		string A821SubtipoEntidadFederativaId;
-		string A822SubtipoRegionId;
-		string A823SubtipoDistritoId;
-		string A824SubtipoMunicipioId;
-		string A825SubtipoLocalidadId;
-		string A983SolicitudModDatosGralesAntesEscrituras;
-		string A984SolicitudModDatosGralesAntesEscriturasAnt;
-		string A976SolicitudModDatosGralesAntesCalle;
-		string A977SolicitudModDatosGralesAntesNumero;
-		string A979SolicitudModDatosGralesAntesEntreCalle;
-		string A980SolicitudModDatosGralesAntesYCalle;
-		string A1065SubtipoPersonaSolModDatosNombre;
-		string A1066SubtipoPersonaSolModDatosRFC;
-		string A1067SubtipoPersonaSolModDatosDireccion;
-		string A962PredioSubtipoClaveCatastral;
-		string A975SolicitudModDatosGralesAntesCveCatastralAnterior;
-		string A1332SolicitudModDatosAntesCategoriaDescripcion;
 		/// <summary>
 		/// The request row is read through pr_default, and the place-name lookups go through
 		/// pr_telsalia.
 		/// </summary>
 		IDataStoreProvider pr_default;
-		IDataStoreProvider pr_telsalia;
 		/// <summary>
 		/// Result buffers filled by the cursors. Only element [0], the current row, is ever read.
 		/// </summary>
 		string[] T002R15_A827SubtipoMunicipioNombre;
-		bool[] T002R15_n827SubtipoMunicipioNombre;
-		string[] T002R16_A828SubtipoLocalidadNombre;
-		bool[] T002R16_n828SubtipoLocalidadNombre;
-		string[] T002R17_A829SubtipoColoniaNombre;
-		bool[] T002R17_n829SubtipoColoniaNombre;
-		int[] T002R17_A830SubtipoCodigoPostal;
-		bool[] T002R17_n830SubtipoCodigoPostal;
-		string[] T002R19_A962PredioSubtipoClaveCatastral;
-		bool[] T002R19_n962PredioSubtipoClaveCatastral;
-		DateTime[] T002R19_A963PredioSubtipoFechaAlta;
-		bool[] T002R19_n963PredioSubtipoFechaAlta;
-		string[] T002R19_A990SolicitudModDatosGralesAntesStatusPredio;
-		string[] T002R19_A813SubtipoRegimenPropSolModPredioNombre;
-		bool[] T002R19_n813SubtipoRegimenPropSolModPredioNombre;
-		string[] T002R19_A815SubtipoTenenciaSolModPredioNombre;
-		bool[] T002R19_n815SubtipoTenenciaSolModPredioNombre;
-		string[] T002R19_A817SubtipoCondicionFisicaSolModPNombre;
-		bool[] T002R19_n817SubtipoCondicionFisicaSolModPNombre;
-		string[] T002R19_A819SubtipoPoblacionSolModPredioNombre;
-		bool[] T002R19_n819SubtipoPoblacionSolModPredioNombre;
-		string[] T002R19_A975SolicitudModDatosGralesAntesCveCatastralAnterior;
-		int[] T002R19_A998SolicitudModDatosGralesAntesCodigoPostal;
-		bool[] T002R19_n998SolicitudModDatosGralesAntesCodigoPostal;
-		string[] T002R19_A1069SolicitudModDatosGralesAntesPropietario;
-		bool[] T002R19_n1069SolicitudModDatosGralesAntesPropietario;
-		string[] T002R19_A1065SubtipoPersonaSolModDatosNombre;
-		bool[] T002R19_n1065SubtipoPersonaSolModDatosNombre;
-		string[] T002R19_A1066SubtipoPersonaSolModDatosRFC;
-		bool[] T002R19_n1066SubtipoPersonaSolModDatosRFC;
-		string[] T002R19_A1067SubtipoPersonaSolModDatosDireccion;
-		bool[] T002R19_n1067SubtipoPersonaSolModDatosDireccion;
-		string[] T002R19_A976SolicitudModDatosGralesAntesCalle;
-		string[] T002R19_A977SolicitudModDatosGralesAntesNumero;
-		string[] T002R19_A978SolicitudModDatosGralesAntesNumInt;
-		string[] T002R19_A979SolicitudModDatosGralesAntesEntreCalle;
-		string[] T002R19_A980SolicitudModDatosGralesAntesYCalle;
-		string[] T002R19_A981SolicitudModDatosGralesAntesRegimenCondominio;
-		string[] T002R19_A982SolicitudModDatosGralesAntesCondominio;
-		string[] T002R19_A983SolicitudModDatosGralesAntesEscrituras;
-		string[] T002R19_A984SolicitudModDatosGralesAntesEscriturasAnt;
-		string[] T002R19_A985SolicitudModDatosGralesAntesObservaciones;
-		DateTime[] T002R19_A1032SolicitudModDatosGralesAntesFechaUltimoPago;
-		bool[] T002R19_n1032SolicitudModDatosGralesAntesFechaUltimoPago;
-		string[] T002R19_A1332SolicitudModDatosAntesCategoriaDescripcion;
-		bool[] T002R19_n1332SolicitudModDatosAntesCategoriaDescripcion;
-		int[] T002R19_A812SubtipoRegimenPropSolModPredioId;
-		int[] T002R19_A814SubtipoTenenciaSolModPredioId;
-		int[] T002R19_A816SubtipoCondicionFisicaSolModPId;
-		int[] T002R19_A818SubtipoPoblacionSolModPredioId;
-		int[] T002R19_A1064SubtipoPersonaSolModDatosId;
-		bool[] T002R19_n1064SubtipoPersonaSolModDatosId;
-		long[] T002R19_A961PredioSubtipoId;
-		string[] T002R19_A824SubtipoMunicipioId;
-		string[] T002R19_A825SubtipoLocalidadId;
-		string[] T002R19_A820SubtipoPaisId;
-		string[] T002R19_A821SubtipoEntidadFederativaId;
-		string[] T002R19_A822SubtipoRegionId;
-		string[] T002R19_A823SubtipoDistritoId;
-		string[] T002R19_A826SubtipoColoniaId;
 		/// <summary>
 		/// The category id is nullable. Its flag is copied along with it in Load2R118.
 		/// </summary>
 		int[] T002R19_A1331SolicitudModDatosAntesCategoriaID;
-		bool[] T002R19_n1331SolicitudModDatosAntesCategoriaID;
 
 		/// <summary>
 		/// Loads the recorded "before" values of one request, keyed by A1CveFteMT and

@@ -570,7 +570,6 @@ namespace GeneXus.Programs
 		/// </summary>
 		short nGXsfl_192_idx=1 ;
 		short nGXsfl_198_idx=1 ;
-		string sGXsfl_192_idx="0001" ;
 		string sGXsfl_198_idx="0001" ;
 	}
 

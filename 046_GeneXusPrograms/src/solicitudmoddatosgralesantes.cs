@@ -52,7 +52,6 @@ namespace GeneXus.Programs
       private short nBlankRcdUsr120 ;
       private short nDraw ;
       private short nDoneStart ;
-      private short RcdFound118 ;
       private short nRcdDeleted_120 ;
       private short nRcdDeleted_119 ;
       private short GX_JID ;
@@ -691,7 +690,6 @@ namespace GeneXus.Programs
       private GXCombobox cmbSolicitudModDatosGralesAntesRegimenCondominio ;
       private GXCombobox cmbSolicitudModDatosGralesAntesColOrientacion ;
       private GXCombobox cmbSubtipoServiciosSolModPredioServMpal ;
-      private IDataStoreProvider pr_default ;
       private string[] T002R18_A1332SolicitudModDatosAntesCategoriaDescripcion ;
       private bool[] T002R18_n1332SolicitudModDatosAntesCategoriaDescripcion ;
       private string[] T002R13_A1065SubtipoPersonaSolModDatosNombre ;
@@ -701,7 +699,6 @@ namespace GeneXus.Programs
       private string[] T002R13_A1067SubtipoPersonaSolModDatosDireccion ;
       private bool[] T002R13_n1067SubtipoPersonaSolModDatosDireccion ;
       private IDataStoreProvider pr_telsalia ;
-      private string[] T002R15_A827SubtipoMunicipioNombre ;
       private bool[] T002R15_n827SubtipoMunicipioNombre ;
       private string[] T002R16_A828SubtipoLocalidadNombre ;
       private bool[] T002R16_n828SubtipoLocalidadNombre ;
@@ -791,7 +788,6 @@ namespace GeneXus.Programs
       private string[] T002R19_A822SubtipoRegionId ;
       private string[] T002R19_A823SubtipoDistritoId ;
       private string[] T002R19_A826SubtipoColoniaId ;
-      private int[] T002R19_A1331SolicitudModDatosAntesCategoriaID ;
       private bool[] T002R19_n1331SolicitudModDatosAntesCategoriaID ;
       private string[] T002R20_A813SubtipoRegimenPropSolModPredioNombre ;
       private bool[] T002R20_n813SubtipoRegimenPropSolModPredioNombre ;

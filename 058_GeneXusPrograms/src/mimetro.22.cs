@@ -361,81 +361,16 @@ namespace GeneXus.Programs {
          pr_default.close(47);
       }
 
-      private short A488EjercicioAvaluoActual ;
       /// <summary>
       /// AnyError is the summary flag for the whole screen. Each lookup sets it to 1 on failure and
       /// never resets it to 0 here.
       /// </summary>
       private short AnyError ;
-      private short RcdFound37 ;
-      private int A3006UsoSueloId ;
-      private int A203CvePersona ;
-      private int A184CatastroPoblacionId ;
-      private int AnyError1 ;
-      private int AnyError184 ;
-      private int AnyError488 ;
-      private int AnyError492 ;
-      private int AnyError498 ;
-      private int AnyError2809 ;
-      private int AnyError3006 ;
-      private int AnyError203 ;
-      private int AnyError269 ;
-      private int AnyError256 ;
-      private int AnyError273 ;
-      private int AnyError255 ;
-      private int AnyError265 ;
-      private int AnyError261 ;
-      private int AnyError242 ;
-      private long A259PredioId ;
-      private decimal A3008UsoSueloCoeficiente ;
-      private String sPrefix ;
-      private String A1CveFteMT ;
-      private String A492PobSectorId ;
-      private String A498PobSectorZonaId ;
-      private String A2809PobSectorZonaLoteId ;
-      private String A242PredioColoniaId ;
-      private String GX_FocusControl ;
-      private String edtCveFteMT_Internalname ;
-      private String edtPredioPaisId_Internalname ;
-      private String A266PredioMunicipioNombre ;
-      private String A262PredioLocalidadNombre ;
-      private String A243PredioColoniaNombre ;
-      private String A3007UsoSueloDescripcion ;
-      private bool n259PredioId ;
-      private bool n242PredioColoniaId ;
-      private bool n266PredioMunicipioNombre ;
-      private bool n262PredioLocalidadNombre ;
-      private bool n243PredioColoniaNombre ;
-      private bool n2810PobSectorZonaLoteDefinicion ;
-      private String A269PredioPaisId ;
-      private String A256PredioEntidadFederativaId ;
-      private String A273PredioRegionId ;
-      private String A255PredioDistritoId ;
-      private String A265PredioMunicipioId ;
-      private String A261PredioLocalidadId ;
-      private String A2810PobSectorZonaLoteDefinicion ;
-      private String A210RFCPersona ;
-      private String A208NombreCompletoPersona ;
-      private String A221DireccionPersona ;
-      private IDataStoreProvider pr_telsalia ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Fetch buffers filled by the cursors. Only element 0 is read, because each lookup expects
       /// at most one row.
       /// </summary>
       private String[] T006Q50_A2810PobSectorZonaLoteDefinicion ;
-      private bool[] T006Q50_n2810PobSectorZonaLoteDefinicion ;
-      private String[] T006Q52_A3007UsoSueloDescripcion ;
-      private decimal[] T006Q52_A3008UsoSueloCoeficiente ;
-      private String[] T006Q53_A210RFCPersona ;
-      private String[] T006Q53_A208NombreCompletoPersona ;
-      private String[] T006Q53_A221DireccionPersona ;
-      private String[] T006Q54_A266PredioMunicipioNombre ;
-      private bool[] T006Q54_n266PredioMunicipioNombre ;
-      private String[] T006Q55_A262PredioLocalidadNombre ;
-      private bool[] T006Q55_n262PredioLocalidadNombre ;
-      private String[] T006Q56_A243PredioColoniaNombre ;
-      private bool[] T006Q56_n243PredioColoniaNombre ;
    }
 
 }

@@ -49,7 +49,6 @@ namespace GeneXus.Programs
 		private short nRC_Gridconstruccion ;
 		private short IsConfirmed ;
 		private short IsModified ;
-		private short AnyError ;
 		private short nKeyPressed ;
 		private short initialized ;
 		private short subGridcolindancias_Backcolorstyle ;
@@ -2149,7 +2148,6 @@ namespace GeneXus.Programs
 		private string[] T006Q48_A499PobSectorZonaDefinicion ;
 		private string[] T006Q49_A1328CategoriaPredioDescripcion ;
 		private bool[] T006Q49_n1328CategoriaPredioDescripcion ;
-		private string[] T006Q50_A2810PobSectorZonaLoteDefinicion ;
 		private bool[] T006Q50_n2810PobSectorZonaLoteDefinicion ;
 		private short[] T006Q51_A39CveEjeMT ;
 		private short[] T006Q52_A39CveEjeMT ;

@@ -31,7 +31,6 @@ namespace GeneXus.Programs {
 		private short nRC_Gridatributos;
 		private short IsConfirmed ;
 		private short IsModified ;
-		private short AnyError ;
 		private short nKeyPressed ;
 		private short AV8CveEjeMT ;
 		private short initialized ;
@@ -41,28 +40,20 @@ namespace GeneXus.Programs {
 		private short subGridatributos_Rows ;
 		private short nBlankRcdCount137 ;
 		private short nRcdExists_137 ;
-		private short RcdFound137 ;
 		private short nIsMod_137 ;
 		private short nBlankRcdUsr137 ;
 		private short nDraw ;
 		private short nDoneStart ;
-		private short Z39CveEjeMT ;
 		private short AV333InsertCveEjeMT ;
 		private short RcdFound136 ;
 		private short nRcdDeleted_137 ;
 		private short GX_JID ;
-		private short Gx_BScreen ;
 		private short subGridatributos_Backstyle ;
 		private short wbTemp ;
 		private int trnEnded ;
 		private int bttEnter_Visible ;
 		private int bttEnter_Enabled ;
 		private int bttCancel_Visible ;
-		private int edtUsuariosAltepAtributosObservaciones_Enabled ;
-		private int edtUsuariosAltepAtributosFechaAlta_Enabled ;
-		private int edtUsuariosAltepAtributosFechaModificacion_Enabled ;
-		private int edtUsuariosAltepAtributosUsuarioAlta_Enabled ;
-		private int edtUsuariosAltepAtributosUsuarioModificacion_Enabled ;
 		private int fRowAdded ;
 		private int edtCveFteMT_Visible ;
 		private int edtCveFteMT_Enabled ;
@@ -92,7 +83,6 @@ namespace GeneXus.Programs {
 		private int defedtUsuariosAltepAtributosFechaAlta_Enabled ;
 		private int defcmbUsuariosAltepAtributosId_Enabled ;
 		private int idxLst ;
-		private string sPrefix ;
 		private string wcpOGx_mode ;
 		private string wcpOAV7CveFteMT;
 		private string wcpOAV9SubtipoUsuarioAltepCve;
@@ -101,20 +91,14 @@ namespace GeneXus.Programs {
 		private string gxfirstwebparm_bkp ;
 		private string sCompPrefix ;
 		private string sSFPrefix ;
-		private string A1216SubtipoUsuarioAltepCve ;
-		private string A1CveFteMT ;
 		private string A1218UsuariosAltepStatus ;
 		private string A1220UsuariosAltepTipo ;
 		private string GXCCtl ;
-		private string A1221UsuariosAltepAtributosId ;
-		private string A1222UsuariosAltepAtributosValor ;
-		private string A1224UsuariosAltepAtributosStatus ;
 		private string PreviousTooltip ;
 		private string PreviousCaption ;
 		private string sXEvt ;
 		private string GX_FocusControl ;
 		private string edtCveFteMT_Internalname ;
-		private string Gx_mode ;
 		private string AV7CveFteMT ;
 		private string AV9SubtipoUsuarioAltepCve ;
 		private string ClassString ;
@@ -131,10 +115,6 @@ namespace GeneXus.Programs {
 		private string tblK2btabletrndataareacontainer_Internalname ;
 		private string lblTextblock_header_atributos_Internalname ;
 		private string lblTextblock_header_atributos_Jsonclick ;
-		private string A1227UsuariosAltepAtributosUsuarioAlta ;
-		private string A1228UsuariosAltepAtributosUsuarioModificacion ;
-		private string sMode137 ;
-		private string cmbUsuariosAltepAtributosId_Internalname ;
 		private string tblTable1_Internalname ;
 		private string tblTable2_Internalname ;
 		private string edtCveFteMT_Jsonclick ;
@@ -173,31 +153,17 @@ namespace GeneXus.Programs {
 		/// have no Z copy.
 		/// </summary>
 		private string Z1CveFteMT ;
-		private string Z1216SubtipoUsuarioAltepCve ;
 		private string Z1218UsuariosAltepStatus ;
 		private string Z1220UsuariosAltepTipo ;
 		private string Z3171UsuariosAltepIniciales ;
 		private string A1229UsuariosAltepNombre ;
 		private string AV332InsertCveFteMT ;
 		private string AV1334Pgmname ;
-		private string AV220Usuario ;
 		private string sMode136 ;
 		private string sEvt ;
 		private string EvtGridId ;
 		private string EvtRowId ;
 		private string sEvtType ;
-		private string cmbUsuariosAltepAtributosValor_Internalname ;
-		private string edtUsuariosAltepAtributosObservaciones_Internalname ;
-		private string cmbUsuariosAltepAtributosStatus_Internalname ;
-		private string edtUsuariosAltepAtributosFechaAlta_Internalname ;
-		private string edtUsuariosAltepAtributosFechaModificacion_Internalname ;
-		private string edtUsuariosAltepAtributosUsuarioAlta_Internalname ;
-		private string edtUsuariosAltepAtributosUsuarioModificacion_Internalname ;
-		private string Z1221UsuariosAltepAtributosId ;
-		private string Z1227UsuariosAltepAtributosUsuarioAlta ;
-		private string Z1228UsuariosAltepAtributosUsuarioModificacion ;
-		private string Z1222UsuariosAltepAtributosValor ;
-		private string Z1224UsuariosAltepAtributosStatus ;
 		private string AV1331StandardActivityType ;
 		private string AV1329BtnCaption ;
 		private string subGridatributos_Class ;
@@ -250,9 +216,6 @@ namespace GeneXus.Programs {
 		/// values this form holds.
 		/// </summary>
 		private DateTime A1225UsuariosAltepAtributosFechaAlta ;
-		private DateTime A1226UsuariosAltepAtributosFechaModificacion ;
-		private DateTime Z1225UsuariosAltepAtributosFechaAlta ;
-		private DateTime Z1226UsuariosAltepAtributosFechaModificacion ;
 		private bool entryPointCalled ;
 		private bool wbErr ;
 		/// <summary>
@@ -264,8 +227,6 @@ namespace GeneXus.Programs {
 		private bool n3171UsuariosAltepIniciales ;
 		private bool AV1333IsAuthorized ;
 		private bool returnInSub ;
-		private bool Gx_longc ;
-		private string A1223UsuariosAltepAtributosObservaciones ;
 		private string A1219UsuariosAltepObservaciones ;
 		private string Z1219UsuariosAltepObservaciones ;
 		private string Z1223UsuariosAltepAtributosObservaciones ;
@@ -283,9 +244,6 @@ namespace GeneXus.Programs {
 		private IGxDataStore dsDefault ;
 		private GXCombobox cmbUsuariosAltepStatus;
 		private GXCombobox cmbUsuariosAltepTipo;
-		private GXCombobox cmbUsuariosAltepAtributosId;
-		private GXCombobox cmbUsuariosAltepAtributosValor;
-		private GXCombobox cmbUsuariosAltepAtributosStatus;
 		private IDataStoreProvider pr_telsalia ;
 		/// <summary>
 		/// Each T-prefixed group is a set of parallel arrays that share one prefix, one array per
@@ -293,7 +251,6 @@ namespace GeneXus.Programs {
 		/// </summary>
 		private string[] T00326_A1217SubtipoUsuarioAltepNombre ;
 		private bool[] T00326_n1217SubtipoUsuarioAltepNombre ;
-		private IDataStoreProvider pr_default ;
 		/// <summary>
 		/// This full header buffer holds status, observaciones, tipo and iniciales, followed by the
 		/// three key columns. T00325, T003214 and T00324 carry the same columns, although T00324
@@ -359,13 +316,6 @@ namespace GeneXus.Programs {
 		private short[] T003220_A39CveEjeMT ;
 		private string[] T003220_A1216SubtipoUsuarioAltepCve ;
 		private string[] T003220_A1221UsuariosAltepAtributosId ;
-		private DateTime[] T003220_A1225UsuariosAltepAtributosFechaAlta ;
-		private string[] T003220_A1227UsuariosAltepAtributosUsuarioAlta ;
-		private string[] T003220_A1228UsuariosAltepAtributosUsuarioModificacion ;
-		private DateTime[] T003220_A1226UsuariosAltepAtributosFechaModificacion ;
-		private string[] T003220_A1222UsuariosAltepAtributosValor ;
-		private string[] T003220_A1223UsuariosAltepAtributosObservaciones ;
-		private string[] T003220_A1224UsuariosAltepAtributosStatus ;
 		/// <summary>
 		/// Key-only attribute buffers, this one and T003225, hold just the four key columns of an
 		/// attribute row.
@@ -377,29 +327,14 @@ namespace GeneXus.Programs {
 		private string[] T00323_A1CveFteMT ;
 		private short[] T00323_A39CveEjeMT ;
 		private string[] T00323_A1216SubtipoUsuarioAltepCve ;
-		private string[] T00323_A1221UsuariosAltepAtributosId ;
-		private DateTime[] T00323_A1225UsuariosAltepAtributosFechaAlta ;
-		private string[] T00323_A1227UsuariosAltepAtributosUsuarioAlta ;
-		private string[] T00323_A1228UsuariosAltepAtributosUsuarioModificacion ;
-		private DateTime[] T00323_A1226UsuariosAltepAtributosFechaModificacion ;
-		private string[] T00323_A1222UsuariosAltepAtributosValor ;
-		private string[] T00323_A1223UsuariosAltepAtributosObservaciones ;
-		private string[] T00323_A1224UsuariosAltepAtributosStatus ;
 		private string[] T00322_A1CveFteMT ;
 		private short[] T00322_A39CveEjeMT ;
 		private string[] T00322_A1216SubtipoUsuarioAltepCve ;
 		private string[] T00322_A1221UsuariosAltepAtributosId ;
-		private DateTime[] T00322_A1225UsuariosAltepAtributosFechaAlta ;
-		private string[] T00322_A1227UsuariosAltepAtributosUsuarioAlta ;
-		private string[] T00322_A1228UsuariosAltepAtributosUsuarioModificacion ;
-		private DateTime[] T00322_A1226UsuariosAltepAtributosFechaModificacion ;
-		private string[] T00322_A1222UsuariosAltepAtributosValor ;
 		private string[] T00322_A1223UsuariosAltepAtributosObservaciones ;
-		private string[] T00322_A1224UsuariosAltepAtributosStatus ;
 		private string[] T003225_A1CveFteMT ;
 		private short[] T003225_A39CveEjeMT ;
 		private string[] T003225_A1216SubtipoUsuarioAltepCve ;
-		private string[] T003225_A1221UsuariosAltepAtributosId ;
 		private msglist BackMsgLst ;
 		private msglist LclMsgLst ;
 		private string[] T003226_A16CveUsr ;

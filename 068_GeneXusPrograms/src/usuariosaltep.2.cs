@@ -22,7 +22,6 @@ namespace GeneXus.Programs {
       /// step.
       /// </summary>
       short nGXsfl_53_idx=1 ;
-      string sGXsfl_53_idx="0001" ;
       /// <summary>
       /// Routes the request on its first parameter before any control is set up. When sPrefix is
       /// empty the form is running on its own rather than inside a parent page, so the parameter

@@ -514,7 +514,6 @@ namespace GeneXus.Programs {
          SendRow32137( ) ;
       }
 
-      private short A39CveEjeMT ;
       private short AnyError ;
       private short RcdFound137 ;
       private short Z39CveEjeMT ;
@@ -535,7 +534,6 @@ namespace GeneXus.Programs {
       private string A1228UsuariosAltepAtributosUsuarioModificacion ;
       private string sMode137 ;
       private string cmbUsuariosAltepAtributosId_Internalname ;
-      private string Z1CveFteMT ;
       private string Z1216SubtipoUsuarioAltepCve ;
       private string AV220Usuario ;
       private string cmbUsuariosAltepAtributosValor_Internalname ;
@@ -550,7 +548,6 @@ namespace GeneXus.Programs {
       private string Z1228UsuariosAltepAtributosUsuarioModificacion ;
       private string Z1222UsuariosAltepAtributosValor ;
       private string Z1224UsuariosAltepAtributosStatus ;
-      private DateTime A1225UsuariosAltepAtributosFechaAlta ;
       private DateTime A1226UsuariosAltepAtributosFechaModificacion ;
       private DateTime Z1225UsuariosAltepAtributosFechaAlta ;
       private DateTime Z1226UsuariosAltepAtributosFechaModificacion ;
@@ -582,7 +579,6 @@ namespace GeneXus.Programs {
       private string[] T00322_A1222UsuariosAltepAtributosValor ;
       private string[] T00322_A1224UsuariosAltepAtributosStatus ;
       private string[] T003225_A1221UsuariosAltepAtributosId ;
-      private short nGXsfl_53_idx=1 ;
       private string sGXsfl_53_idx="0001" ;
    }
 

@@ -13,7 +13,6 @@ namespace GeneXus.Programs
 {
 	public partial class constanciasnomenclatura : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		private short IsConfirmed ;
 		private short AnyError ;
 		private short nKeyPressed ;
 		private short nDoneStart ;

@@ -33,12 +33,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		short IsConfirmed;
 		short IsModified;
-		short AnyError;
-		short nKeyPressed;
 		short AV8CveEjeMT;
 		short initialized;
 		short nDraw;
-		short nDoneStart;
 		short Z39CveEjeMT;
 		short RcdFound271;
 		short GX_JID;
@@ -52,41 +49,13 @@ namespace GeneXus.Programs
 		int wcpOAV9ConstanciasNomenclaturaId;
 		int A2885ConstanciasNomenclaturaId;
 		int A2882SubtipoTipoDocumentoConstanciaId;
-		int trnEnded;
 		int AV9ConstanciasNomenclaturaId;
-		int bttEnter_Visible;
 		int bttEnter_Enabled;
 		int bttCancel_Visible;
 		int edtCveFteMT_Visible;
-		int edtCveFteMT_Enabled;
 		int edtCveEjeMT_Visible;
-		int edtCveEjeMT_Enabled;
 		int edtConstanciasNomenclaturaId_Visible;
-		int edtConstanciasNomenclaturaId_Enabled;
-		int edtConstanciasNomenclaturaCodigo_Enabled;
 		int edtPredioId_Visible;
-		int edtPredioId_Enabled;
-		int edtPredioCveCatastral_Enabled;
-		int edtConstanciasNomenclaturaDestinatario_Enabled;
-		int edtConstanciasNomenclaturaTituloDest_Enabled;
-		int edtConstanciasNomenclaturaPropietario_Enabled;
-		int edtConstanciasNomenclaturaDireccion_Enabled;
-		int edtConstanciasNomenclaturaExpedido_Enabled;
-		int edtConstanciasNomenclaturaNumero_Enabled;
-		int edtConstanciasNomenclaturaNoReg_Enabled;
-		int edtConstanciasNomenclaturaFolio_Enabled;
-		int edtConstanciasNomenclaturaPartida_Enabled;
-		int edtConstanciasNomenclaturaFojas_Enabled;
-		int edtConstanciasNomenclaturaTomo_Enabled;
-		int edtConstanciasNomenclaturaSecc_Enabled;
-		int edtConstanciasNomenclaturaNorte_Enabled;
-		int edtConstanciasNomenclaturaSur_Enabled;
-		int edtConstanciasNomenclaturaEste_Enabled;
-		int edtConstanciasNomenclaturaOeste_Enabled;
-		int edtConstanciasNomenclaturaObservaciones_Enabled;
-		int edtConstanciasNomenclaturaUsuario_Enabled;
-		int edtConstanciasNomenclaturaFecha_Enabled;
-		int edtConstanciasNomenclaturaHora_Enabled;
 		int Z2885ConstanciasNomenclaturaId;
 		int Z2882SubtipoTipoDocumentoConstanciaId;
 		/// <summary>
@@ -115,7 +84,6 @@ namespace GeneXus.Programs
 		long Z259PredioId;
 		long N259PredioId;
 		long AV14Insert_PredioId;
-		string sPrefix;
 		string wcpOGx_mode;
 		string wcpOAV7CveFteMT;
 		string scmdbuf;
@@ -124,18 +92,9 @@ namespace GeneXus.Programs
 		string sCompPrefix;
 		string sSFPrefix;
 		string A1CveFteMT;
-		string chkConstanciasNomenclaturaConSuperficie_Internalname;
-		string chkConstanciasNomenclaturaConMedidas_Internalname;
-		string chkConstanciasNomenclaturaColNorte_Internalname;
-		string chkConstanciasNomenclaturaColSur_Internalname;
-		string chkConstanciasNomenclaturaColEste_Internalname;
-		string chkConstanciasNomenclaturaColOeste_Internalname;
 		string PreviousTooltip;
 		string PreviousCaption;
-		string sXEvt;
 		string GX_FocusControl;
-		string edtCveFteMT_Internalname;
-		string Gx_mode;
 		string AV7CveFteMT;
 		string ClassString;
 		string this_Class;
@@ -143,7 +102,6 @@ namespace GeneXus.Programs
 		string sStyleString;
 		string tblActionscontainerbuttons_Internalname;
 		string TempTags;
-		string bttEnter_Internalname;
 		string bttEnter_Caption;
 		string bttEnter_Jsonclick;
 		string bttCancel_Internalname;
@@ -152,68 +110,50 @@ namespace GeneXus.Programs
 		string tblTable1_Internalname;
 		string tblTable2_Internalname;
 		string edtCveFteMT_Jsonclick;
-		string edtCveEjeMT_Internalname;
 		string edtCveEjeMT_Jsonclick;
-		string edtConstanciasNomenclaturaId_Internalname;
 		string edtConstanciasNomenclaturaId_Jsonclick;
 		string lblTextblockconstanciasnomenclaturacodigo_Internalname;
 		string lblTextblockconstanciasnomenclaturacodigo_Jsonclick;
-		string edtConstanciasNomenclaturaCodigo_Internalname;
 		string edtConstanciasNomenclaturaCodigo_Jsonclick;
-		string edtPredioId_Internalname;
 		string edtPredioId_Jsonclick;
 		string lblTextblockprediocvecatastral_Internalname;
 		string lblTextblockprediocvecatastral_Jsonclick;
-		string edtPredioCveCatastral_Internalname;
 		string edtPredioCveCatastral_Jsonclick;
 		string lblTextblockconstanciasnomenclaturadestinatario_Internalname;
 		string lblTextblockconstanciasnomenclaturadestinatario_Jsonclick;
-		string edtConstanciasNomenclaturaDestinatario_Internalname;
 		string edtConstanciasNomenclaturaDestinatario_Jsonclick;
 		string lblTextblockconstanciasnomenclaturatitulodest_Internalname;
 		string lblTextblockconstanciasnomenclaturatitulodest_Jsonclick;
-		string edtConstanciasNomenclaturaTituloDest_Internalname;
 		string edtConstanciasNomenclaturaTituloDest_Jsonclick;
 		string lblTextblockconstanciasnomenclaturapropietario_Internalname;
 		string lblTextblockconstanciasnomenclaturapropietario_Jsonclick;
-		string edtConstanciasNomenclaturaPropietario_Internalname;
 		string edtConstanciasNomenclaturaPropietario_Jsonclick;
 		string lblTextblockconstanciasnomenclaturadireccion_Internalname;
 		string lblTextblockconstanciasnomenclaturadireccion_Jsonclick;
-		string edtConstanciasNomenclaturaDireccion_Internalname;
 		string lblTextblocksubtipotipodocumentoconstanciaid_Internalname;
 		string lblTextblocksubtipotipodocumentoconstanciaid_Jsonclick;
-		string dynSubtipoTipoDocumentoConstanciaId_Internalname;
 		string dynSubtipoTipoDocumentoConstanciaId_Jsonclick;
 		string lblTextblockconstanciasnomenclaturaexpedido_Internalname;
 		string lblTextblockconstanciasnomenclaturaexpedido_Jsonclick;
-		string edtConstanciasNomenclaturaExpedido_Internalname;
 		string lblTextblockconstanciasnomenclaturanumero_Internalname;
 		string lblTextblockconstanciasnomenclaturanumero_Jsonclick;
-		string edtConstanciasNomenclaturaNumero_Internalname;
 		string lblTextblockconstanciasnomenclaturanoreg_Internalname;
 		string lblTextblockconstanciasnomenclaturanoreg_Jsonclick;
-		string edtConstanciasNomenclaturaNoReg_Internalname;
 		string edtConstanciasNomenclaturaNoReg_Jsonclick;
 		string lblTextblockconstanciasnomenclaturafolio_Internalname;
 		string lblTextblockconstanciasnomenclaturafolio_Jsonclick;
-		string edtConstanciasNomenclaturaFolio_Internalname;
 		string edtConstanciasNomenclaturaFolio_Jsonclick;
 		string lblTextblockconstanciasnomenclaturapartida_Internalname;
 		string lblTextblockconstanciasnomenclaturapartida_Jsonclick;
-		string edtConstanciasNomenclaturaPartida_Internalname;
 		string edtConstanciasNomenclaturaPartida_Jsonclick;
 		string lblTextblockconstanciasnomenclaturafojas_Internalname;
 		string lblTextblockconstanciasnomenclaturafojas_Jsonclick;
-		string edtConstanciasNomenclaturaFojas_Internalname;
 		string edtConstanciasNomenclaturaFojas_Jsonclick;
 		string lblTextblockconstanciasnomenclaturatomo_Internalname;
 		string lblTextblockconstanciasnomenclaturatomo_Jsonclick;
-		string edtConstanciasNomenclaturaTomo_Internalname;
 		string edtConstanciasNomenclaturaTomo_Jsonclick;
 		string lblTextblockconstanciasnomenclaturasecc_Internalname;
 		string lblTextblockconstanciasnomenclaturasecc_Jsonclick;
-		string edtConstanciasNomenclaturaSecc_Internalname;
 		string edtConstanciasNomenclaturaSecc_Jsonclick;
 		string lblTextblockconstanciasnomenclaturaconsuperficie_Internalname;
 		string lblTextblockconstanciasnomenclaturaconsuperficie_Jsonclick;
@@ -221,27 +161,20 @@ namespace GeneXus.Programs
 		string lblTextblockconstanciasnomenclaturaconmedidas_Jsonclick;
 		string lblTextblockconstanciasnomenclaturacolnorte_Internalname;
 		string lblTextblockconstanciasnomenclaturacolnorte_Jsonclick;
-		string edtConstanciasNomenclaturaNorte_Internalname;
 		string lblTextblockconstanciasnomenclaturacolsur_Internalname;
 		string lblTextblockconstanciasnomenclaturacolsur_Jsonclick;
-		string edtConstanciasNomenclaturaSur_Internalname;
 		string lblTextblockconstanciasnomenclaturacoleste_Internalname;
 		string lblTextblockconstanciasnomenclaturacoleste_Jsonclick;
-		string edtConstanciasNomenclaturaEste_Internalname;
 		string lblTextblockconstanciasnomenclaturacoloeste_Internalname;
 		string lblTextblockconstanciasnomenclaturacoloeste_Jsonclick;
-		string edtConstanciasNomenclaturaOeste_Internalname;
 		string lblTextblockconstanciasnomenclaturaobservaciones_Internalname;
 		string lblTextblockconstanciasnomenclaturaobservaciones_Jsonclick;
-		string edtConstanciasNomenclaturaObservaciones_Internalname;
 		string lblTextblockconstanciasnomenclaturausuario_Internalname;
 		string lblTextblockconstanciasnomenclaturausuario_Jsonclick;
 		string A2909ConstanciasNomenclaturaUsuario;
-		string edtConstanciasNomenclaturaUsuario_Internalname;
 		string edtConstanciasNomenclaturaUsuario_Jsonclick;
 		string lblTextblockconstanciasnomenclaturafecha_Internalname;
 		string lblTextblockconstanciasnomenclaturafecha_Jsonclick;
-		string edtConstanciasNomenclaturaFecha_Internalname;
 		string edtConstanciasNomenclaturaFecha_Jsonclick;
 		string lblTextblockconstanciasnomenclaturahora_Internalname;
 		string lblTextblockconstanciasnomenclaturahora_Jsonclick;
@@ -250,7 +183,6 @@ namespace GeneXus.Programs
 		/// day compares text, not a time value.
 		/// </summary>
 		string A2911ConstanciasNomenclaturaHora;
-		string edtConstanciasNomenclaturaHora_Internalname;
 		string edtConstanciasNomenclaturaHora_Jsonclick;
 		string Z1CveFteMT;
 		string Z2909ConstanciasNomenclaturaUsuario;
@@ -270,11 +202,6 @@ namespace GeneXus.Programs
 		/// </summary>
 		string A2883SubtipoTipoDocumentoConstanciaNombre;
 		string AV526Pgmname;
-		string sMode271;
-		string sEvt;
-		string EvtGridId;
-		string EvtRowId;
-		string sEvtType;
 		string AV523StandardActivityType;
 		string AV521BtnCaption;
 		string sDynURL;
@@ -360,7 +287,6 @@ namespace GeneXus.Programs
 		/// form needs its flag everywhere its value appears.
 		/// </summary>
 		bool n2882SubtipoTipoDocumentoConstanciaId;
-		bool wbErr;
 		/// <summary>
 		/// The ColNorte, ColSur, ColEste and ColOeste flags are each kept three ways: as an A
 		/// attribute, as an AV variable (AV222 to AV225) and as a GXCheckbox. Changing one of these
@@ -482,13 +408,6 @@ namespace GeneXus.Programs
 		IGxDataStore dsTransaccionesCatastro;
 		IGxDataStore dsTelsalia;
 		IGxDataStore dsDefault;
-		GXCombobox dynSubtipoTipoDocumentoConstanciaId;
-		GXCheckbox chkConstanciasNomenclaturaConSuperficie;
-		GXCheckbox chkConstanciasNomenclaturaConMedidas;
-		GXCheckbox chkConstanciasNomenclaturaColNorte;
-		GXCheckbox chkConstanciasNomenclaturaColSur;
-		GXCheckbox chkConstanciasNomenclaturaColEste;
-		GXCheckbox chkConstanciasNomenclaturaColOeste;
 		/// <summary>
 		/// T00727 is the only reader of TipoDocumentoId and TipoDocumentoNombre. No A or AV field
 		/// in this class holds either value.

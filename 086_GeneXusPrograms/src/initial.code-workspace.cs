@@ -14,7 +14,6 @@ namespace GeneXus.Programs
         private short nDynComponent;
         private short IsConfirmed;
         private short IsModified;
-        private short AnyError;
         private short nKeyPressed;
         private short initialized;
         private short nDraw;
@@ -22,7 +21,6 @@ namespace GeneXus.Programs
         private short RcdFound115;
         private short GX_JID;
         private short Gx_BScreen;
-        private short wbTemp;
         /// <summary>
         /// Each wcpO field shares its name tail and type with a live field:
         /// wcpOAV8SolicitudModificacionPropietarioId with AV8SolicitudModificacionPropietarioId
@@ -36,7 +34,6 @@ namespace GeneXus.Programs
         /// types.
         /// </summary>
         private int A935SolicitudModificacionPropietarioId;
-        private int A931SubtipoPersonaModPropietarioId;
         private int trnEnded;
         private int AV8SolicitudModificacionPropietarioId;
         private int bttEnter_Visible;
@@ -93,8 +90,6 @@ namespace GeneXus.Programs
         private int N931SubtipoPersonaModPropietarioId;
         private int AV14Insert_SubtipoPersonaModPropietarioId;
         private int AV2637GXV1;
-        private int AnyError1;
-        private int AnyError931;
         private int AnyError929;
         private int idxLst;
         /// <summary>
@@ -115,14 +110,11 @@ namespace GeneXus.Programs
         private string gxfirstwebparm_bkp;
         private string sCompPrefix;
         private string sSFPrefix;
-        private string A1CveFteMT;
         private string A936SolicitudModificacionPropietarioStatus;
         private string A1304SolicitudModificacionPropietarioNacionalidad;
         private string PreviousTooltip;
         private string PreviousCaption;
         private string sXEvt;
-        private string GX_FocusControl;
-        private string edtCveFteMT_Internalname;
         private string Gx_mode;
         private string AV7CveFteMT;
         private string ClassString;
@@ -312,9 +304,6 @@ namespace GeneXus.Programs
         private bool wbErr;
         private bool n930SubtipoPredioModPropietarioCveCatastral;
         private bool n1230SolicitudModificacionPropietarioAnteriorPredio;
-        private bool n932SubtipoPersonaModPropietarioNombre;
-        private bool n933SubtipoPersonaModPropietarioRFC;
-        private bool n934SubtipoPersonaModPropietarioDireccion;
         private bool n949SolicitudModificacionPropietarioChar1;
         private bool n991SolicitudModificacionPropietarioDatosEscriturales;
         private bool n992SolicitudModificacionPropietarioDatosEscrituralesAnt;
@@ -326,9 +315,6 @@ namespace GeneXus.Programs
         private string A991SolicitudModificacionPropietarioDatosEscriturales;
         private string A992SolicitudModificacionPropietarioDatosEscrituralesAnt;
         private string A940SolicitudModificacionPropietarioActualDireccion;
-        private string A932SubtipoPersonaModPropietarioNombre;
-        private string A933SubtipoPersonaModPropietarioRFC;
-        private string A934SubtipoPersonaModPropietarioDireccion;
         private string AV2335DireccionPersona;
         private string A942SolicitudModificacionPropietarioNuevaDireccion;
         private string A930SubtipoPredioModPropietarioCveCatastral;
@@ -471,12 +457,6 @@ namespace GeneXus.Programs
         private string[] T002K12_A1CveFteMT;
         private int[] T002K12_A931SubtipoPersonaModPropietarioId;
         private long[] T002K12_A929SubtipoPredioModPropietarioId;
-        private string[] T002K16_A932SubtipoPersonaModPropietarioNombre;
-        private bool[] T002K16_n932SubtipoPersonaModPropietarioNombre;
-        private string[] T002K16_A933SubtipoPersonaModPropietarioRFC;
-        private bool[] T002K16_n933SubtipoPersonaModPropietarioRFC;
-        private string[] T002K16_A934SubtipoPersonaModPropietarioDireccion;
-        private bool[] T002K16_n934SubtipoPersonaModPropietarioDireccion;
         private string[] T002K17_A930SubtipoPredioModPropietarioCveCatastral;
         private bool[] T002K17_n930SubtipoPredioModPropietarioCveCatastral;
         private string[] T002K18_A1CveFteMT;

@@ -116,8 +116,6 @@ namespace GeneXus.Programs {
 		private string A932SubtipoPersonaModPropietarioNombre ;
 		private string A933SubtipoPersonaModPropietarioRFC ;
 		private string A934SubtipoPersonaModPropietarioDireccion ;
-		private GxUnknownObjectCollection isValidOutput ;
-		private IDataStoreProvider pr_default ;
 		private string[] T002K16_A932SubtipoPersonaModPropietarioNombre ;
 		private bool[] T002K16_n932SubtipoPersonaModPropietarioNombre ;
 		private string[] T002K16_A933SubtipoPersonaModPropietarioRFC ;

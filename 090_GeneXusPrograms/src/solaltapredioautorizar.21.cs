@@ -24,7 +24,6 @@ namespace GeneXus.Programs {
 	private decimal O1103SolAltaPredioValorCatastralCalculado;
 	private decimal O1112SolAltaPredioTerrenoImporteCalculado;
 	private decimal O1110SolAltaPredioCoeficienteServicio;
-	private string sPrefix;
 	private string A1CveFteMT;
 	private string Gx_mode;
 	private string sMode96;

@@ -12,47 +12,27 @@ namespace GeneXus.Programs
 {
 	public partial class solaltapredioautorizar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		short AnyError ;
-		short RcdFound98 ;
 		short Gx_BScreen ;
-		int A697SolAltaPredioId ;
 		int A634ServiciosPrediosId ;
 		int Z697SolAltaPredioId ;
 		int Z634ServiciosPrediosId ;
 		int AnyError1 ;
 		int AnyError634 ;
-		decimal A1111SolAltaPredioSumaFactorDemerito ;
 		decimal A1101SolAltaPredioValorTerrenoBruto ;
-		decimal A1110SolAltaPredioCoeficienteServicio ;
-		decimal A427CoeficienteZona ;
-		decimal A428CoeficienteUbicacionHabitacional ;
-		decimal A429CoeficienteUbicacionComercial ;
-		decimal A430CoeficienteFrente ;
-		decimal A431CoeficienteSuperficie ;
-		decimal A1102SolAltaPredioValorConstruccionCalculado ;
 		decimal A636ServiciosFactorDemerito ;
 		decimal A1114SolAltaPredioServiciosFactorDemerito ;
-		decimal A1112SolAltaPredioTerrenoImporteCalculado ;
-		decimal A1103SolAltaPredioValorCatastralCalculado ;
-		decimal A1105SolAltaPredioImpuestoPredialCalculado ;
 		decimal A1104SolAltaPredioTasaImpuestoPredialCalculado ;
-		decimal O1111SolAltaPredioSumaFactorDemerito ;
 		decimal O1114SolAltaPredioServiciosFactorDemerito ;
 		decimal GXt_decimal26 ;
-		string sPrefix ;
 		string A1109SolAltaPredioAplicaServicios ;
-		string A1CveFteMT ;
 		string A1075SolAltaPredioUbicacionComercial ;
 		string A637ServiciosMpal ;
 		string GX_FocusControl ;
-		string Gx_mode ;
 		string A635ServiciosDescripcion ;
 		string sMode98 ;
 		string edtServiciosPrediosId_Internalname ;
 		string Z1CveFteMT ;
-		bool n1111SolAltaPredioSumaFactorDemerito ;
 		bool A2814SolAltaPredioPreferenciaCancun ;
-		IDataStoreProvider pr_default ;
 		string[] T00249_A635ServiciosDescripcion ;
 		decimal[] T00249_A636ServiciosFactorDemerito ;
 		string[] T00249_A637ServiciosMpal ;

@@ -104,12 +104,6 @@ namespace GeneXus.Programs
       private string Z329EsquinaNombre ;
       private string edtPredioCalleFrente_Internalname ;
       private string edtPredioCalleProfundidad_Internalname ;
-      private short nGXsfl_317_idx=1 ;
-      private short nGXsfl_381_idx=1 ;
-      private short nGXsfl_387_idx=1 ;
-      private string sGXsfl_317_idx="0001" ;
-      private string sGXsfl_381_idx="0001" ;
-      private string sGXsfl_387_idx="0001" ;
       protected void set_caption( )
       {
          // The prompt appears only for a record that passed confirmation with no error. Delete

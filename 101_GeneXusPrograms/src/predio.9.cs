@@ -10,8 +10,6 @@ namespace GeneXus.Programs {
 	public partial class predio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {
 		short nRC_Gridregistropublico;
 		short nRC_Gridterrenos;
-		short IsConfirmed;
-		short AnyError;
 		short A312PredioTomo;
 		short nRcdExists_38;
 		short RcdFound38;
@@ -44,9 +42,6 @@ namespace GeneXus.Programs {
 		decimal A316PredioTerrenoUnitarioImporte;
 		decimal Z315PredioTerrenoArea;
 		decimal Z316PredioTerrenoUnitarioImporte;
-		string sPrefix;
-		string GX_FocusControl;
-		string Gx_mode;
 		string A335ZonaRegistralNombre;
 		string edtPredioNumeroRegistro_Internalname;
 		string A333TipoSueloNombre;
@@ -62,10 +57,6 @@ namespace GeneXus.Programs {
 		string edtZonaRegistralNombre_Internalname;
 		DateTime A311PredioRegistroFecha;
 		DateTime Z311PredioRegistroFecha;
-		short nGXsfl_269_idx;
-		short nGXsfl_276_idx;
-		string sGXsfl_269_idx;
-		string sGXsfl_276_idx;
 		/// <summary>
 		/// Checks each land-parcel grid row before saving. A row that is neither stored nor edited
 		/// skips every check but still has its values posted back. The loop runs until the row

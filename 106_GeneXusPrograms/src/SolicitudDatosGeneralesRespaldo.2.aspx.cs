@@ -194,37 +194,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      private short AnyError ;
-      private short wbTemp ;
-      private int A845SubtipoServiciosSolModPredioId ;
-      private int A2319TipoInmuebleSolModPId ;
-      private int AnyError1 ;
-      private int AnyError845 ;
-      private int AnyError2319 ;
-      private decimal A847SubtipoServiciosSolModPredioFactor ;
-      private string A1CveFteMT ;
-      private string A848SubtipoServiciosSolModPredioServMpal ;
-      private string GX_FocusControl ;
-      private string A846SubtipoServiciosSolModPredioDescripcion ;
-      private string edtSubtipoServiciosSolModPredioId_Internalname ;
-      private string A2320TipoInmuebleSolModPDesc ;
-      private string edtTipoInmuebleSolModPId_Internalname ;
-      private bool n848SubtipoServiciosSolModPredioServMpal ;
-      private bool n846SubtipoServiciosSolModPredioDescripcion ;
-      private bool n847SubtipoServiciosSolModPredioFactor ;
-      private bool n2320TipoInmuebleSolModPDesc ;
-      private GxUnknownObjectCollection isValidOutput ;
-      private GXCombobox cmbSubtipoServiciosSolModPredioServMpal ;
-      private IDataStoreProvider pr_default ;
-      private IDataStoreProvider pr_telsalia ;
-      private string[] T005Z63_A846SubtipoServiciosSolModPredioDescripcion ;
-      private bool[] T005Z63_n846SubtipoServiciosSolModPredioDescripcion ;
-      private decimal[] T005Z63_A847SubtipoServiciosSolModPredioFactor ;
-      private bool[] T005Z63_n847SubtipoServiciosSolModPredioFactor ;
-      private string[] T005Z63_A848SubtipoServiciosSolModPredioServMpal ;
-      private bool[] T005Z63_n848SubtipoServiciosSolModPredioServMpal ;
-      private string[] T005Z70_A2320TipoInmuebleSolModPDesc ;
-      private bool[] T005Z70_n2320TipoInmuebleSolModPDesc ;
    }
 
 }

@@ -8,38 +8,6 @@ namespace GeneXus.Programs
 	{
 		#region Private
 
-		private short AnyError ;
-		private short RcdFound236 ;
-		private int A805SolicitudModificacionDatosGeneralesId ;
-		private int A2319TipoInmuebleSolModPId ;
-		private int AnyError1 ;
-		private int AnyError2319 ;
-		private int edtTipoInmuebleSolModPId_Enabled ;
-		private int edtTipoInmuebleSolModPDesc_Enabled ;
-		private int Z805SolicitudModificacionDatosGeneralesId ;
-		private int Z2319TipoInmuebleSolModPId ;
-		private string sPrefix ;
-		private string A1CveFteMT ;
-		private string GX_FocusControl ;
-		private string Gx_mode ;
-		private string edtSolicitudModificacionDatosGeneralesColId_Internalname ;
-		private string A2320TipoInmuebleSolModPDesc ;
-		private string sMode236 ;
-		private string edtTipoInmuebleSolModPId_Internalname ;
-		private string Z1CveFteMT ;
-		private string cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname ;
-		private string edtSolicitudModificacionDatosGeneralesColMedida_Internalname ;
-		private string edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname ;
-		private bool n2320TipoInmuebleSolModPDesc ;
-		IDataStoreProvider pr_default ;
-		private string[] T005Z66_A2320TipoInmuebleSolModPDesc ;
-		private bool[] T005Z66_n2320TipoInmuebleSolModPDesc ;
-		private int[] T005Z3_A2319TipoInmuebleSolModPId ;
-		private string[] T005Z70_A2320TipoInmuebleSolModPDesc ;
-		private bool[] T005Z70_n2320TipoInmuebleSolModPDesc ;
-		private int[] T005Z71_A2319TipoInmuebleSolModPId ;
-		private short nGXsfl_275_idx ;
-		private string sGXsfl_275_idx ;
 		#endregion
 
 		#region GeneXus new methods

@@ -511,10 +511,7 @@ namespace GeneXus.Programs {
       /// numeric value and the string must change together.
       /// </summary>
       private short nGXsfl_275_idx=1 ;
-      private short nGXsfl_286_idx=1 ;
       private short nGXsfl_297_idx=1 ;
-      private String sGXsfl_275_idx="0001" ;
-      private String sGXsfl_286_idx="0001" ;
       private String sGXsfl_297_idx="0001" ;
 
       /// <summary>

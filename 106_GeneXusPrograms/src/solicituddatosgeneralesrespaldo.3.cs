@@ -15,7 +15,6 @@ namespace GeneXus.Programs {
 	using GeneXus.WebControls;
 	public partial class solicituddatosgeneralesrespaldo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      protected short nRC_Gridsolicituddatosgeneralesrespaldo_colindancias ;
       protected short nRC_Gridsolicituddatosgeneralesrespaldo_servicios ;
       protected short AnyError ;
       protected short nKeyPressed ;
@@ -26,7 +25,6 @@ namespace GeneXus.Programs {
       protected int edtSolicitudModificacionDatosGeneralesColMedida_Enabled ;
       protected int edtSolicitudModificacionDatosGeneralesColDescripcion_Enabled ;
       protected GXWebGrid Gridsolicituddatosgeneralesrespaldo_colindanciasContainer ;
-      protected short nBlankRcdCount106 ;
       protected short nRcdExists_106 ;
       protected short RcdFound106 ;
       protected short nIsMod_106 ;
@@ -46,14 +44,12 @@ namespace GeneXus.Programs {
       protected int A845SubtipoServiciosSolModPredioId ;
       protected int A849SolicitudModificacionDatosGeneralesColId ;
       protected int fRowAdded ;
-      protected decimal A851SolicitudModificacionDatosGeneralesColMedida ;
       protected decimal A847SubtipoServiciosSolModPredioFactor ;
       protected String sPrefix="" ;
       protected String A850SolicitudModificacionDatosGeneralesColOrientacion ;
       protected String A848SubtipoServiciosSolModPredioServMpal ;
       protected String GX_FocusControl ;
       protected String sStyleString ;
-      protected String Gx_mode ;
       protected String sMode106 ;
       protected String edtSolicitudModificacionDatosGeneralesColId_Internalname ;
       protected String A846SubtipoServiciosSolModPredioDescripcion ;
@@ -64,7 +60,6 @@ namespace GeneXus.Programs {
       protected GXWebColumn Gridsolicituddatosgeneralesrespaldo_serviciosColumn ;
       protected GXCombobox cmbSolicitudModificacionDatosGeneralesColOrientacion ;
       protected GXCombobox cmbSubtipoServiciosSolModPredioServMpal ;
-      protected short nGXsfl_275_idx=1 ;
       protected String sGXsfl_275_idx="0001" ;
       protected short nGXsfl_286_idx=1 ;
       protected String sGXsfl_286_idx="0001" ;

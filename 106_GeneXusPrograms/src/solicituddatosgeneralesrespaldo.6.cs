@@ -207,156 +207,21 @@ namespace GeneXus.Programs {
 		/// the postal code.
 		/// </summary>
 		private string[] T005Z11_A806SolicitudModificacionDatosGeneralesStatus ;
-		private DateTime[] T005Z11_A872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private DateTime[] T005Z11_A811SolicitudModificacionDatosGeneralesAltaFecha ;
-		private string[] T005Z11_A831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private int[] T005Z11_A996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private string[] T005Z11_A1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private string[] T005Z11_A832SolicitudModificacionDatosGeneralesCalle ;
-		private string[] T005Z11_A833SolicitudModificacionDatosGeneralesNumero ;
-		private string[] T005Z11_A834SolicitudModificacionDatosGeneralesNumInt ;
-		private string[] T005Z11_A835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private string[] T005Z11_A836SolicitudModificacionDatosGeneralesYCalle ;
-		private string[] T005Z11_A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private string[] T005Z11_A838SolicitudModificacionDatosGeneralesCondominio ;
-		private string[] T005Z11_A839SolicitudModificacionDatosGeneralesEscrituras ;
-		private string[] T005Z11_A840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private DateTime[] T005Z11_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		private int[] T005Z11_A853SolicitudModificacionDatosGeneralesUltReg ;
-		private string[] T005Z11_A2418SolicitudModificacionDatosGUsuarioAlta ;
-		private int[] T005Z11_A812SubtipoRegimenPropSolModPredioId ;
-		private int[] T005Z11_A814SubtipoTenenciaSolModPredioId ;
-		private int[] T005Z11_A816SubtipoCondicionFisicaSolModPId ;
-		private int[] T005Z11_A818SubtipoPoblacionSolModPredioId ;
-		private int[] T005Z11_A1064SubtipoPersonaSolModDatosId ;
-		private long[] T005Z11_A801SubtipoPredioModificacionId ;
-		private string[] T005Z11_A824SubtipoMunicipioId ;
-		private string[] T005Z11_A825SubtipoLocalidadId ;
-		private string[] T005Z11_A820SubtipoPaisId ;
-		private string[] T005Z11_A821SubtipoEntidadFederativaId ;
-		private string[] T005Z11_A822SubtipoRegionId ;
-		private string[] T005Z11_A823SubtipoDistritoId ;
-		private string[] T005Z11_A826SubtipoColoniaId ;
-		private int[] T005Z11_A1329SolicitudModDatosCategoriaID ;
 		/// <summary>
 		/// A fields hold the values currently on the form; ZM5Z104 copies them into the matching Z
 		/// fields.
 		/// </summary>
 		private int A812SubtipoRegimenPropSolModPredioId ;
-		private int A814SubtipoTenenciaSolModPredioId ;
-		private int A816SubtipoCondicionFisicaSolModPId ;
-		private int A818SubtipoPoblacionSolModPredioId ;
-		private int A1064SubtipoPersonaSolModDatosId ;
-		private int A1329SolicitudModDatosCategoriaID ;
-		private int A805SolicitudModificacionDatosGeneralesId ;
-		private int A996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private int A853SolicitudModificacionDatosGeneralesUltReg ;
-		private int imgBtn_enter2_Enabled ;
-		private int imgBtn_delete2_Enabled ;
-		/// <summary>
-		/// Z fields hold the previous values, compared with the A fields to tell which columns
-		/// changed. Z805 is set only by the -10 branch of ZM5Z104.
-		/// </summary>
-		private int Z805SolicitudModificacionDatosGeneralesId ;
-		private int Z996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private int Z853SolicitudModificacionDatosGeneralesUltReg ;
-		private int Z812SubtipoRegimenPropSolModPredioId ;
-		private int Z814SubtipoTenenciaSolModPredioId ;
-		private int Z816SubtipoCondicionFisicaSolModPId ;
-		private int Z818SubtipoPoblacionSolModPredioId ;
-		private int Z1064SubtipoPersonaSolModDatosId ;
-		private int Z1329SolicitudModDatosCategoriaID ;
-		/// <summary>
-		/// The property modification id is a long, unlike the other int ids; its buffer and Z copy
-		/// must stay long, or the copy will not compile.
-		/// </summary>
-		private long A801SubtipoPredioModificacionId ;
-		private long Z801SubtipoPredioModificacionId ;
 		/// <summary>
 		/// Selects which set of columns ZM5Z104 copies: 10 or 0 for the stored columns, -10 for all
 		/// of them.
 		/// </summary>
 		private short GX_JID ;
-		private string sPrefix ;
-		private string A1CveFteMT ;
-		private string A826SubtipoColoniaId ;
-		private string A806SolicitudModificacionDatosGeneralesStatus ;
-		private string A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private string A813SubtipoRegimenPropSolModPredioNombre ;
-		private string A815SubtipoTenenciaSolModPredioNombre ;
-		private string A817SubtipoCondicionFisicaSolModPNombre ;
-		private string A819SubtipoPoblacionSolModPredioNombre ;
-		private string A1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private string A834SolicitudModificacionDatosGeneralesNumInt ;
-		private string A838SolicitudModificacionDatosGeneralesCondominio ;
-		private string A2418SolicitudModificacionDatosGUsuarioAlta ;
-		/// <summary>
-		/// Compared against "INS" and "DSP" by exact match. Changing its case or spelling changes
-		/// which branches run and which buttons are on.
-		/// </summary>
-		private string Gx_mode ;
-		private string imgBtn_enter2_Internalname ;
-		private string imgBtn_delete2_Internalname ;
-		private string Z1CveFteMT ;
-		private string Z806SolicitudModificacionDatosGeneralesStatus ;
-		private string Z1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private string Z834SolicitudModificacionDatosGeneralesNumInt ;
-		private string Z837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private string Z838SolicitudModificacionDatosGeneralesCondominio ;
-		private string Z2418SolicitudModificacionDatosGUsuarioAlta ;
-		private string Z826SubtipoColoniaId ;
-		private string Z813SubtipoRegimenPropSolModPredioNombre ;
-		private string Z815SubtipoTenenciaSolModPredioNombre ;
-		private string Z817SubtipoCondicionFisicaSolModPNombre ;
-		private string Z819SubtipoPoblacionSolModPredioNombre ;
-		private DateTime A872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private DateTime A811SolicitudModificacionDatosGeneralesAltaFecha ;
-		private DateTime A1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		private DateTime Z872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private DateTime Z811SolicitudModificacionDatosGeneralesAltaFecha ;
-		private DateTime Z1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
 		/// <summary>
 		/// The notes field is copied to Z only by the -10 branch of ZM5Z104 and has no T005Z11
 		/// buffer.
 		/// </summary>
 		private string A841SolicitudModificacionDatosGeneralesObservaciones ;
-		private string Z841SolicitudModificacionDatosGeneralesObservaciones ;
-		private string A820SubtipoPaisId ;
-		private string A821SubtipoEntidadFederativaId ;
-		private string A822SubtipoRegionId ;
-		private string A823SubtipoDistritoId ;
-		private string A824SubtipoMunicipioId ;
-		private string A825SubtipoLocalidadId ;
-		private string A802SubtipoPredioModificacionCveCatastral ;
-		private string A831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private string A1065SubtipoPersonaSolModDatosNombre ;
-		private string A1066SubtipoPersonaSolModDatosRFC ;
-		private string A1067SubtipoPersonaSolModDatosDireccion ;
-		private string A832SolicitudModificacionDatosGeneralesCalle ;
-		private string A833SolicitudModificacionDatosGeneralesNumero ;
-		private string A835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private string A836SolicitudModificacionDatosGeneralesYCalle ;
-		private string A839SolicitudModificacionDatosGeneralesEscrituras ;
-		private string A840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private string A1330SolicitudModDatosCategoriaDescripcion ;
-		private string Z831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private string Z832SolicitudModificacionDatosGeneralesCalle ;
-		private string Z833SolicitudModificacionDatosGeneralesNumero ;
-		private string Z835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private string Z836SolicitudModificacionDatosGeneralesYCalle ;
-		private string Z839SolicitudModificacionDatosGeneralesEscrituras ;
-		private string Z840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private string Z824SubtipoMunicipioId ;
-		private string Z825SubtipoLocalidadId ;
-		private string Z820SubtipoPaisId ;
-		private string Z821SubtipoEntidadFederativaId ;
-		private string Z822SubtipoRegionId ;
-		private string Z823SubtipoDistritoId ;
-		private string Z802SubtipoPredioModificacionCveCatastral ;
-		private string Z1065SubtipoPersonaSolModDatosNombre ;
-		private string Z1066SubtipoPersonaSolModDatosRFC ;
-		private string Z1067SubtipoPersonaSolModDatosDireccion ;
-		private string Z1330SolicitudModDatosCategoriaDescripcion ;
 	}
 
 }

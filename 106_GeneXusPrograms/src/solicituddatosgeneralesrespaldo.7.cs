@@ -202,98 +202,15 @@ namespace GeneXus.Programs
 		/// Set to 1 when the request row exists.
 		/// </summary>
 		private short RcdFound104 ;
-		private int A812SubtipoRegimenPropSolModPredioId ;
-		private int A814SubtipoTenenciaSolModPredioId ;
-		private int A816SubtipoCondicionFisicaSolModPId ;
-		private int A818SubtipoPoblacionSolModPredioId ;
-		private int A1064SubtipoPersonaSolModDatosId ;
-		private int A1329SolicitudModDatosCategoriaID ;
 		/// <summary>
 		/// Second half of the request key, used together with A1CveFteMT.
 		/// </summary>
 		private int A805SolicitudModificacionDatosGeneralesId ;
-		private int A830SubtipoCodigoPostal ;
-		private int A996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private int A853SolicitudModificacionDatosGeneralesUltReg ;
-		private long A801SubtipoPredioModificacionId ;
-		/// <summary>
-		/// Passed as the first argument of every ajax_rsp_assign_attri call in this component.
-		/// </summary>
-		private String sPrefix ;
-		private String A1CveFteMT ;
-		private String A826SubtipoColoniaId ;
-		private String A806SolicitudModificacionDatosGeneralesStatus ;
-		private String A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private String A813SubtipoRegimenPropSolModPredioNombre ;
-		private String A815SubtipoTenenciaSolModPredioNombre ;
-		private String A817SubtipoCondicionFisicaSolModPNombre ;
-		private String A819SubtipoPoblacionSolModPredioNombre ;
-		private String A828SubtipoLocalidadNombre ;
-		private String A829SubtipoColoniaNombre ;
-		private String A1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private String A834SolicitudModificacionDatosGeneralesNumInt ;
-		private String A838SolicitudModificacionDatosGeneralesCondominio ;
-		private String A2418SolicitudModificacionDatosGUsuarioAlta ;
-		private String A827SubtipoMunicipioNombre ;
-		private DateTime A872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private DateTime A811SolicitudModificacionDatosGeneralesAltaFecha ;
-		private DateTime A1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		/// <summary>
-		/// Each n-prefixed flag mirrors the cursor's null indicator for the field with the same
-		/// number. The flags are copied on load but are not pushed to the client here.
-		/// </summary>
-		private bool n1064SubtipoPersonaSolModDatosId ;
-		private bool n1329SolicitudModDatosCategoriaID ;
-		private bool n837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private bool n872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private bool n802SubtipoPredioModificacionCveCatastral ;
-		private bool n813SubtipoRegimenPropSolModPredioNombre ;
-		private bool n815SubtipoTenenciaSolModPredioNombre ;
-		private bool n817SubtipoCondicionFisicaSolModPNombre ;
-		private bool n819SubtipoPoblacionSolModPredioNombre ;
-		private bool n831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private bool n828SubtipoLocalidadNombre ;
-		private bool n829SubtipoColoniaNombre ;
-		private bool n830SubtipoCodigoPostal ;
-		private bool n996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private bool n1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private bool n1065SubtipoPersonaSolModDatosNombre ;
-		private bool n1066SubtipoPersonaSolModDatosRFC ;
-		private bool n1067SubtipoPersonaSolModDatosDireccion ;
-		private bool n834SolicitudModificacionDatosGeneralesNumInt ;
-		private bool n835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private bool n836SolicitudModificacionDatosGeneralesYCalle ;
-		private bool n838SolicitudModificacionDatosGeneralesCondominio ;
-		private bool n840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private bool n841SolicitudModificacionDatosGeneralesObservaciones ;
-		private bool n1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		private bool n853SolicitudModificacionDatosGeneralesUltReg ;
-		private bool n1330SolicitudModDatosCategoriaDescripcion ;
-		private bool n2418SolicitudModificacionDatosGUsuarioAlta ;
-		private bool n827SubtipoMunicipioNombre ;
-		private String A841SolicitudModificacionDatosGeneralesObservaciones ;
 		/// <summary>
 		/// Location chain keys, from country down to locality, that feed the pr_telsalia lookups.
 		/// The neighbourhood key is declared separately above.
 		/// </summary>
 		private String A820SubtipoPaisId ;
-		private String A821SubtipoEntidadFederativaId ;
-		private String A822SubtipoRegionId ;
-		private String A823SubtipoDistritoId ;
-		private String A824SubtipoMunicipioId ;
-		private String A825SubtipoLocalidadId ;
-		private String A802SubtipoPredioModificacionCveCatastral ;
-		private String A831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private String A1065SubtipoPersonaSolModDatosNombre ;
-		private String A1066SubtipoPersonaSolModDatosRFC ;
-		private String A1067SubtipoPersonaSolModDatosDireccion ;
-		private String A832SolicitudModificacionDatosGeneralesCalle ;
-		private String A833SolicitudModificacionDatosGeneralesNumero ;
-		private String A835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private String A836SolicitudModificacionDatosGeneralesYCalle ;
-		private String A839SolicitudModificacionDatosGeneralesEscrituras ;
-		private String A840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private String A1330SolicitudModDatosCategoriaDescripcion ;
 		/// <summary>
 		/// Store for the request table. Cursor 17 is the request read.
 		/// </summary>
@@ -302,87 +219,10 @@ namespace GeneXus.Programs
 		/// Result buffers for cursor T005Z22. Each one is read only at index 0.
 		/// </summary>
 		private String[] T005Z22_A806SolicitudModificacionDatosGeneralesStatus ;
-		private DateTime[] T005Z22_A872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private bool[] T005Z22_n872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private String[] T005Z22_A802SubtipoPredioModificacionCveCatastral ;
-		private bool[] T005Z22_n802SubtipoPredioModificacionCveCatastral ;
-		private DateTime[] T005Z22_A811SolicitudModificacionDatosGeneralesAltaFecha ;
-		private String[] T005Z22_A813SubtipoRegimenPropSolModPredioNombre ;
-		private bool[] T005Z22_n813SubtipoRegimenPropSolModPredioNombre ;
-		private String[] T005Z22_A815SubtipoTenenciaSolModPredioNombre ;
-		private bool[] T005Z22_n815SubtipoTenenciaSolModPredioNombre ;
-		private String[] T005Z22_A817SubtipoCondicionFisicaSolModPNombre ;
-		private bool[] T005Z22_n817SubtipoCondicionFisicaSolModPNombre ;
-		private String[] T005Z22_A819SubtipoPoblacionSolModPredioNombre ;
-		private bool[] T005Z22_n819SubtipoPoblacionSolModPredioNombre ;
-		private String[] T005Z22_A831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private bool[] T005Z22_n831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private int[] T005Z22_A996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private bool[] T005Z22_n996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private String[] T005Z22_A1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private bool[] T005Z22_n1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private String[] T005Z22_A1065SubtipoPersonaSolModDatosNombre ;
-		private bool[] T005Z22_n1065SubtipoPersonaSolModDatosNombre ;
-		private String[] T005Z22_A1066SubtipoPersonaSolModDatosRFC ;
-		private bool[] T005Z22_n1066SubtipoPersonaSolModDatosRFC ;
-		private String[] T005Z22_A1067SubtipoPersonaSolModDatosDireccion ;
-		private bool[] T005Z22_n1067SubtipoPersonaSolModDatosDireccion ;
-		private String[] T005Z22_A832SolicitudModificacionDatosGeneralesCalle ;
-		private String[] T005Z22_A833SolicitudModificacionDatosGeneralesNumero ;
-		private String[] T005Z22_A834SolicitudModificacionDatosGeneralesNumInt ;
-		private bool[] T005Z22_n834SolicitudModificacionDatosGeneralesNumInt ;
-		private String[] T005Z22_A835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private bool[] T005Z22_n835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private String[] T005Z22_A836SolicitudModificacionDatosGeneralesYCalle ;
-		private bool[] T005Z22_n836SolicitudModificacionDatosGeneralesYCalle ;
-		private String[] T005Z22_A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private bool[] T005Z22_n837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private String[] T005Z22_A838SolicitudModificacionDatosGeneralesCondominio ;
-		private bool[] T005Z22_n838SolicitudModificacionDatosGeneralesCondominio ;
-		private String[] T005Z22_A839SolicitudModificacionDatosGeneralesEscrituras ;
-		private String[] T005Z22_A840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private bool[] T005Z22_n840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private String[] T005Z22_A841SolicitudModificacionDatosGeneralesObservaciones ;
-		private bool[] T005Z22_n841SolicitudModificacionDatosGeneralesObservaciones ;
-		private DateTime[] T005Z22_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		private bool[] T005Z22_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		private int[] T005Z22_A853SolicitudModificacionDatosGeneralesUltReg ;
-		private bool[] T005Z22_n853SolicitudModificacionDatosGeneralesUltReg ;
-		private String[] T005Z22_A1330SolicitudModDatosCategoriaDescripcion ;
-		private bool[] T005Z22_n1330SolicitudModDatosCategoriaDescripcion ;
-		private String[] T005Z22_A2418SolicitudModificacionDatosGUsuarioAlta ;
-		private bool[] T005Z22_n2418SolicitudModificacionDatosGUsuarioAlta ;
-		private int[] T005Z22_A812SubtipoRegimenPropSolModPredioId ;
-		private int[] T005Z22_A814SubtipoTenenciaSolModPredioId ;
-		private int[] T005Z22_A816SubtipoCondicionFisicaSolModPId ;
-		private int[] T005Z22_A818SubtipoPoblacionSolModPredioId ;
-		private int[] T005Z22_A1064SubtipoPersonaSolModDatosId ;
-		private bool[] T005Z22_n1064SubtipoPersonaSolModDatosId ;
-		private long[] T005Z22_A801SubtipoPredioModificacionId ;
-		private String[] T005Z22_A824SubtipoMunicipioId ;
-		private String[] T005Z22_A825SubtipoLocalidadId ;
-		private String[] T005Z22_A820SubtipoPaisId ;
-		private String[] T005Z22_A821SubtipoEntidadFederativaId ;
-		private String[] T005Z22_A822SubtipoRegionId ;
-		private String[] T005Z22_A823SubtipoDistritoId ;
-		private String[] T005Z22_A826SubtipoColoniaId ;
-		private int[] T005Z22_A1329SolicitudModDatosCategoriaID ;
-		private bool[] T005Z22_n1329SolicitudModDatosCategoriaID ;
 		/// <summary>
 		/// Separate store used only for the location name and postal code lookups.
 		/// </summary>
 		private IDataStoreProvider pr_telsalia ;
-		/// <summary>
-		/// Result buffers for the three lookup cursors. Each is read only at index 0.
-		/// </summary>
-		private String[] T005Z18_A827SubtipoMunicipioNombre ;
-		private bool[] T005Z18_n827SubtipoMunicipioNombre ;
-		private String[] T005Z19_A828SubtipoLocalidadNombre ;
-		private bool[] T005Z19_n828SubtipoLocalidadNombre ;
-		private String[] T005Z20_A829SubtipoColoniaNombre ;
-		private bool[] T005Z20_n829SubtipoColoniaNombre ;
-		private int[] T005Z20_A830SubtipoCodigoPostal ;
-		private bool[] T005Z20_n830SubtipoCodigoPostal ;
 	}
 
 }

@@ -18,34 +18,16 @@ namespace GeneXus.Programs
 	/// The row counts for the three grids are short, so none of them can go above 32,767.
 	/// </summary>
 	private short nRC_Gridsolicituddatosgeneralesrespaldo_colindancias ;
-	private short nRC_Gridsolicituddatosgeneralesrespaldo_servicios ;
 	private short nRC_Gridsolicituddatosgeneralesrespaldo_usodestino ;
 	private short IsConfirmed ;
 	private short IsModified ;
-	private short AnyError ;
-	private short nKeyPressed ;
 	private short initialized ;
-	private short subGridsolicituddatosgeneralesrespaldo_colindancias_Backcolorstyle ;
-	private short subGridsolicituddatosgeneralesrespaldo_colindancias_Allowcollapsing ;
-	private short subGridsolicituddatosgeneralesrespaldo_colindancias_Collapsed ;
 	/// <summary>
 	/// The suffixes 106, 107 and 236 each tie together one grid's counters, its mode string
 	/// (sMode106, sMode107, sMode236) and its deleted-row count (nRcdDeleted_106 and the others). A
 	/// new per-grid field has to use the same suffix as the rest of its grid.
 	/// </summary>
 	private short nBlankRcdCount106 ;
-	private short nRcdExists_106 ;
-	private short RcdFound106 ;
-	private short nIsMod_106 ;
-	private short nBlankRcdUsr106 ;
-	private short subGridsolicituddatosgeneralesrespaldo_servicios_Backcolorstyle ;
-	private short subGridsolicituddatosgeneralesrespaldo_servicios_Allowcollapsing ;
-	private short subGridsolicituddatosgeneralesrespaldo_servicios_Collapsed ;
-	private short nBlankRcdCount107 ;
-	private short nRcdExists_107 ;
-	private short RcdFound107 ;
-	private short nIsMod_107 ;
-	private short nBlankRcdUsr107 ;
 	private short subGridsolicituddatosgeneralesrespaldo_usodestino_Backcolorstyle ;
 	private short subGridsolicituddatosgeneralesrespaldo_usodestino_Allowcollapsing ;
 	private short subGridsolicituddatosgeneralesrespaldo_usodestino_Collapsed ;
@@ -59,27 +41,22 @@ namespace GeneXus.Programs
 	private short nRcdDeleted_236 ;
 	private short nRcdDeleted_107 ;
 	private short nRcdDeleted_106 ;
-	private short GX_JID ;
-	private short RcdFound104 ;
 	private short Gx_BScreen ;
 	private short subGridsolicituddatosgeneralesrespaldo_colindancias_Backstyle ;
 	private short subGridsolicituddatosgeneralesrespaldo_servicios_Backstyle ;
 	private short subGridsolicituddatosgeneralesrespaldo_usodestino_Backstyle ;
 	private short wbTemp ;
-	private int A812SubtipoRegimenPropSolModPredioId ;
 	private int A814SubtipoTenenciaSolModPredioId ;
 	private int A816SubtipoCondicionFisicaSolModPId ;
 	private int A818SubtipoPoblacionSolModPredioId ;
 	private int A1064SubtipoPersonaSolModDatosId ;
 	private int A1329SolicitudModDatosCategoriaID ;
-	private int A845SubtipoServiciosSolModPredioId ;
 	private int A2319TipoInmuebleSolModPId ;
 	private int trnEnded ;
 	private int bttBtn_enter_Visible ;
 	private int bttBtn_cancel_Visible ;
 	private int bttBtn_delete_Visible ;
 	private int edtCveFteMT_Enabled ;
-	private int A805SolicitudModificacionDatosGeneralesId ;
 	private int edtSolicitudModificacionDatosGeneralesId_Enabled ;
 	private int edtSolicitudModificacionDatosGeneralesFechaCreacion_Enabled ;
 	private int edtSubtipoPredioModificacionId_Enabled ;
@@ -133,14 +110,6 @@ namespace GeneXus.Programs
 	private int edtSolicitudModDatosCategoriaID_Enabled ;
 	private int edtSolicitudModDatosCategoriaDescripcion_Enabled ;
 	private int edtSolicitudModificacionDatosGUsuarioAlta_Enabled ;
-	private int A849SolicitudModificacionDatosGeneralesColId ;
-	private int edtSolicitudModificacionDatosGeneralesColId_Enabled ;
-	private int edtSolicitudModificacionDatosGeneralesColMedida_Enabled ;
-	private int edtSolicitudModificacionDatosGeneralesColDescripcion_Enabled ;
-	private int fRowAdded ;
-	private int edtSubtipoServiciosSolModPredioId_Enabled ;
-	private int edtSubtipoServiciosSolModPredioDescripcion_Enabled ;
-	private int edtSubtipoServiciosSolModPredioFactor_Enabled ;
 	private int edtTipoInmuebleSolModPId_Enabled ;
 	private int edtTipoInmuebleSolModPDesc_Enabled ;
 	private int imgBtn_first_Visible ;
@@ -229,10 +198,8 @@ namespace GeneXus.Programs
 	/// between them keeps every digit.
 	/// </summary>
 	private decimal A851SolicitudModificacionDatosGeneralesColMedida ;
-	private decimal A847SubtipoServiciosSolModPredioFactor ;
 	private decimal Z851SolicitudModificacionDatosGeneralesColMedida ;
 	private decimal Z847SubtipoServiciosSolModPredioFactor ;
-	private string sPrefix ;
 	private string scmdbuf ;
 	private string gxfirstwebparm ;
 	private string gxfirstwebparm_bkp ;
@@ -247,14 +214,10 @@ namespace GeneXus.Programs
 	private string A806SolicitudModificacionDatosGeneralesStatus ;
 	private string A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
 	private string GXCCtl ;
-	private string A850SolicitudModificacionDatosGeneralesColOrientacion ;
-	private string A848SubtipoServiciosSolModPredioServMpal ;
 	private string PreviousTooltip ;
 	private string PreviousCaption ;
 	private string sXEvt ;
-	private string GX_FocusControl ;
 	private string edtCveFteMT_Internalname ;
-	private string sStyleString ;
 	private string tblTablemain_Internalname ;
 	private string ClassString ;
 	private string StyleString ;
@@ -466,11 +429,6 @@ namespace GeneXus.Programs
 	/// grid row can therefore hold a different mode from the header.
 	/// </summary>
 	private string Gx_mode ;
-	private string sMode106 ;
-	private string edtSolicitudModificacionDatosGeneralesColId_Internalname ;
-	private string A846SubtipoServiciosSolModPredioDescripcion ;
-	private string sMode107 ;
-	private string edtSubtipoServiciosSolModPredioId_Internalname ;
 	private string A2320TipoInmuebleSolModPDesc ;
 	private string sMode236 ;
 	private string edtTipoInmuebleSolModPId_Internalname ;
@@ -668,9 +626,7 @@ namespace GeneXus.Programs
 	private bool n846SubtipoServiciosSolModPredioDescripcion ;
 	private bool n847SubtipoServiciosSolModPredioFactor ;
 	private bool n2320TipoInmuebleSolModPDesc ;
-	private string A841SolicitudModificacionDatosGeneralesObservaciones ;
 	private string Z841SolicitudModificacionDatosGeneralesObservaciones ;
-	private string A820SubtipoPaisId ;
 	private string A821SubtipoEntidadFederativaId ;
 	private string A822SubtipoRegionId ;
 	private string A823SubtipoDistritoId ;
@@ -688,7 +644,6 @@ namespace GeneXus.Programs
 	private string A839SolicitudModificacionDatosGeneralesEscrituras ;
 	private string A840SolicitudModificacionDatosGeneralesEscriturasAnt ;
 	private string A1330SolicitudModDatosCategoriaDescripcion ;
-	private string A852SolicitudModificacionDatosGeneralesColDescripcion ;
 	private string Z831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
 	private string Z832SolicitudModificacionDatosGeneralesCalle ;
 	private string Z833SolicitudModificacionDatosGeneralesNumero ;
@@ -711,14 +666,10 @@ namespace GeneXus.Programs
 	private GxStringCollection gxdynajaxctrlcodr ;
 	private GxStringCollection gxdynajaxctrldescr ;
 	private GeneXus.Utils.GxUnknownObjectCollection isValidOutput ;
-	private GXWebGrid Gridsolicituddatosgeneralesrespaldo_colindanciasContainer ;
-	private GXWebGrid Gridsolicituddatosgeneralesrespaldo_serviciosContainer ;
 	private GXWebGrid Gridsolicituddatosgeneralesrespaldo_usodestinoContainer ;
 	private GXWebRow Gridsolicituddatosgeneralesrespaldo_colindanciasRow ;
 	private GXWebRow Gridsolicituddatosgeneralesrespaldo_serviciosRow ;
 	private GXWebRow Gridsolicituddatosgeneralesrespaldo_usodestinoRow ;
-	private GXWebColumn Gridsolicituddatosgeneralesrespaldo_colindanciasColumn ;
-	private GXWebColumn Gridsolicituddatosgeneralesrespaldo_serviciosColumn ;
 	private GXWebColumn Gridsolicituddatosgeneralesrespaldo_usodestinoColumn ;
 	private GXWebForm Form ;
 	private IGxDataStore dsDORRELOR ;
@@ -734,9 +685,6 @@ namespace GeneXus.Programs
 	private GXCombobox dynSubtipoDistritoId ;
 	private GXCombobox dynSubtipoMunicipioId ;
 	private GXCombobox cmbSolicitudModificacionDatosGeneralesRegimenCondominio ;
-	private GXCombobox cmbSolicitudModificacionDatosGeneralesColOrientacion ;
-	private GXCombobox cmbSubtipoServiciosSolModPredioServMpal ;
-	private IDataStoreProvider pr_default ;
 	/// <summary>
 	/// This buffer reads a request row together with the names of what it refers to. Besides the
 	/// request's own columns it carries the regime, tenure, condition and population names, the
@@ -745,7 +693,6 @@ namespace GeneXus.Programs
 	/// through them.
 	/// </summary>
 	private int[] T005Z22_A805SolicitudModificacionDatosGeneralesId ;
-	private string[] T005Z22_A806SolicitudModificacionDatosGeneralesStatus ;
 	private DateTime[] T005Z22_A872SolicitudModificacionDatosGeneralesFechaCreacion ;
 	private bool[] T005Z22_n872SolicitudModificacionDatosGeneralesFechaCreacion ;
 	private string[] T005Z22_A802SubtipoPredioModificacionCveCatastral ;
@@ -813,7 +760,6 @@ namespace GeneXus.Programs
 	private string[] T005Z22_A826SubtipoColoniaId ;
 	private int[] T005Z22_A1329SolicitudModDatosCategoriaID ;
 	private bool[] T005Z22_n1329SolicitudModDatosCategoriaID ;
-	private IDataStoreProvider pr_telsalia ;
 	/// <summary>
 	/// Each buffer from T005Z12 to T005Z21 returns the description for a single key. They cover
 	/// regime, tenure, condition, population, person (name, RFC and address together), cadastral
@@ -876,7 +822,6 @@ namespace GeneXus.Programs
 	private string[] T005Z33_A1CveFteMT ;
 	private int[] T005Z33_A805SolicitudModificacionDatosGeneralesId ;
 	private int[] T005Z11_A805SolicitudModificacionDatosGeneralesId ;
-	private string[] T005Z11_A806SolicitudModificacionDatosGeneralesStatus ;
 	private DateTime[] T005Z11_A872SolicitudModificacionDatosGeneralesFechaCreacion ;
 	private bool[] T005Z11_n872SolicitudModificacionDatosGeneralesFechaCreacion ;
 	private DateTime[] T005Z11_A811SolicitudModificacionDatosGeneralesAltaFecha ;

@@ -320,17 +320,11 @@ namespace GeneXus.Programs {
 		}
 
 		private short nRC_Gridconstruccion ;
-		private short AnyError ;
-		private short wbTemp ;
 		private int A2377EstadoFisicoSolDivId ;
-		private int A1045SolicitudDivisionPrediosId ;
-		private int A2347SubtipoTipoDocumentoSolDivId ;
 		private int AV121Insert_EstadoFisicoSolDivId ;
 		private short nGXsfl_302_idx=1 ;
 		private string sPrefix ;
-		private string A1CveFteMT ;
 		private string A1143SolicitudDivisionPrediosUbicacionComercial ;
-		private string A2374PredioPrincipalDivisionRegimenCondominio ;
 		private string A1046SolicitudDivisionPrediosStatus ;
 		private string A2384SolicitudDivisionPrediosCalculoAutomatico ;
 		private string A1167SolicitudDivisionPrediosAplicarServicios ;
@@ -360,8 +354,6 @@ namespace GeneXus.Programs {
 		private string imgprompt_1132_Internalname ;
 		private bool n2377EstadoFisicoSolDivId ;
 		private bool n1143SolicitudDivisionPrediosUbicacionComercial ;
-		private bool n2374PredioPrincipalDivisionRegimenCondominio ;
-		private bool n2347SubtipoTipoDocumentoSolDivId ;
 		private bool n2384SolicitudDivisionPrediosCalculoAutomatico ;
 		private bool n1167SolicitudDivisionPrediosAplicarServicios ;
 		private bool n2396SolicitudDivisionPredioRegimenCondominio ;
@@ -372,10 +364,7 @@ namespace GeneXus.Programs {
 		private bool n2388SolicitudDivisionPrediosValorConstruccion ;
 		private bool n2386SolicitudDivisionPrediosSumaMConstruido ;
 		private GXWebGrid GridconstruccionContainer ;
-		private IDataStoreProvider pr_telsalia ;
-		private GXCombobox cmbPredioPrincipalDivisionRegimenCondominio ;
 		private GXCombobox cmbSolicitudDivisionPrediosStatus ;
-		private GXCombobox dynSubtipoTipoDocumentoSolDivId ;
 		private GXCombobox cmbSolicitudDivisionPrediosCalculoAutomatico ;
 		private GXCombobox cmbSolicitudDivisionPrediosAplicarServicios ;
 		private GXCombobox cmbSolicitudDivisionPrediosUbicacionComercial ;
@@ -383,14 +372,12 @@ namespace GeneXus.Programs {
 		private GXCombobox cmbSolicitudDivisionPrediosColindanciasOrientacionGeografica ;
 		private GXCombobox cmbServiciosSolDivisionServMunicipal ;
 		private GXCombobox cmbSolicitudDivisionPrediosConstruccionClase ;
-		private IDataStoreProvider pr_default ;
 		private decimal[] T005U56_A2386SolicitudDivisionPrediosSumaMConstruido ;
 		private bool[] T005U56_n2386SolicitudDivisionPrediosSumaMConstruido ;
 		private decimal[] T005U59_A2388SolicitudDivisionPrediosValorConstruccion ;
 		private bool[] T005U59_n2388SolicitudDivisionPrediosValorConstruccion ;
 		private int[] T005U107_A158TipoDocumentoId ;
 		private string[] T005U107_A159TipoDocumentoNombre ;
-		private GxUnknownObjectCollection isValidOutput ;
 	}
 
 }

@@ -40,7 +40,6 @@ namespace GeneXus.Programs {
 		short IsModified ;
 		short AnyError ;
 		short nKeyPressed ;
-		short AV8CveCaja ;
 		short initialized ;
 		short subGridconceptos_Backcolorstyle ;
 		/// <summary>
@@ -51,7 +50,6 @@ namespace GeneXus.Programs {
 		short A902PerEdoCta ;
 		short subGridconceptos_Allowcollapsing ;
 		short subGridconceptos_Collapsed ;
-		short subGridconceptos_Rows ;
 		/// <summary>
 		/// Row-state fields ending in 113 pair with sMode113, and those ending in 112 pair with
 		/// sMode112. Keep each suffix with its own group when renaming, or counters for one level
@@ -69,17 +67,13 @@ namespace GeneXus.Programs {
 		/// types. A type change on an A field has to be repeated here.
 		/// </summary>
 		short Z891CveCaja ;
-		short RcdFound112 ;
 		short nRcdDeleted_113 ;
 		short Z899EjeEdoCta ;
 		short Z902PerEdoCta ;
-		short GX_JID ;
-		short Gx_BScreen ;
 		short subGridconceptos_Backstyle ;
 		short wbTemp ;
 		int trnEnded ;
 		int bttEnter_Visible ;
-		int bttEnter_Enabled ;
 		int bttCancel_Visible ;
 		int A893CveDetFolio ;
 		int edtCveDetFolio_Enabled ;
@@ -90,12 +84,6 @@ namespace GeneXus.Programs {
 		int edtReciboDetImpAntesDev_Enabled ;
 		int fRowAdded ;
 		int edtCveFteMT_Visible ;
-		int edtCveFteMT_Enabled ;
-		int edtCveCaja_Enabled ;
-		int edtCveFecAsi_Enabled ;
-		int edtCveSerFol_Enabled ;
-		int edtCveFolio_Enabled ;
-		int edtCveCajero_Enabled ;
 		int edtRFCRecibo_Enabled ;
 		int edtContriRec_Enabled ;
 		int edtDirRecibo_Enabled ;
@@ -103,18 +91,14 @@ namespace GeneXus.Programs {
 		int edtTotCtoRec_Enabled ;
 		int edtHoraRec_Enabled ;
 		int edtReciboElectronicoFolio_Enabled ;
-		int A905ReciboGrupoId ;
 		int edtReciboGrupoId_Enabled ;
 		int edtReciboGrupoId_Visible ;
-		int A908ReciboTramiteId ;
 		int edtReciboTramiteId_Enabled ;
 		int edtReciboTramiteId_Visible ;
 		int edtReciboSolicitudId_Enabled ;
 		int edtReciboSolicitudId_Visible ;
 		int edtReciboPase_Enabled ;
 		int edtReciboObservaciones_Enabled ;
-		int Z905ReciboGrupoId ;
-		int Z908ReciboTramiteId ;
 		int A1636ReciboDetallePrincipal ;
 		int Z893CveDetFolio ;
 		int Z1636ReciboDetallePrincipal ;
@@ -135,14 +119,7 @@ namespace GeneXus.Programs {
 		/// T002H17/18/19/26 hold CveFolio as long[] to match.
 		/// </summary>
 		long wcpOAV11CveFolio ;
-		long A895CveFolio ;
 		long A594CveFteIng ;
-		long AV11CveFolio ;
-		long A904ReciboElectronicoFolio ;
-		long A909ReciboSolicitudId ;
-		long Z895CveFolio ;
-		long Z909ReciboSolicitudId ;
-		long Z904ReciboElectronicoFolio ;
 		long Z594CveFteIng ;
 		/// <summary>
 		/// Amounts are decimal so totals and concept amounts add up without the binary rounding a
@@ -155,8 +132,6 @@ namespace GeneXus.Programs {
 		/// T002H25.
 		/// </summary>
 		decimal B913TotCtoRec ;
-		decimal A913TotCtoRec ;
-		decimal O913TotCtoRec ;
 		decimal A1634ImpIniRec ;
 		decimal A1635CanFteIng ;
 		decimal s913TotCtoRec ;
@@ -169,8 +144,6 @@ namespace GeneXus.Programs {
 		/// </summary>
 		decimal T903ReciboDetImpAntesDev ;
 		decimal O903ReciboDetImpAntesDev ;
-		decimal Z913TotCtoRec ;
-		string sPrefix ;
 		string wcpOGx_mode ;
 		string wcpOAV7CveFteMT ;
 		string wcpOAV10CveSerFol ;
@@ -179,28 +152,15 @@ namespace GeneXus.Programs {
 		string gxfirstwebparm_bkp ;
 		string sCompPrefix ;
 		string sSFPrefix ;
-		string A1CveFteMT ;
-		string A892CveCajero ;
-		string A896CveSerFol ;
-		string A912TipoRecibo ;
-		string A898EdoRec ;
-		string A910ReciboTipoCobro ;
-		string A901IndDevIng ;
 		private string PreviousTooltip ;
 		private string PreviousCaption ;
 		string sXEvt ;
 		string GX_FocusControl ;
-		string edtCveFteMT_Internalname ;
-		string Gx_mode ;
-		string AV7CveFteMT ;
-		string AV10CveSerFol ;
 		string ClassString ;
-		string this_Class ;
 		string StyleString ;
 		string sStyleString ;
 		string tblActionscontainerbuttons_Internalname ;
 		string TempTags ;
-		string bttEnter_Internalname ;
 		string bttEnter_Caption ;
 		string bttEnter_Jsonclick ;
 		string bttCancel_Internalname ;
@@ -216,23 +176,18 @@ namespace GeneXus.Programs {
 		string edtCveFteMT_Jsonclick ;
 		string lblTextblockcvecaja_Internalname ;
 		string lblTextblockcvecaja_Jsonclick ;
-		string edtCveCaja_Internalname ;
 		string edtCveCaja_Jsonclick ;
 		string lblTextblockcvefecasi_Internalname ;
 		string lblTextblockcvefecasi_Jsonclick ;
-		string edtCveFecAsi_Internalname ;
 		string edtCveFecAsi_Jsonclick ;
 		string lblTextblockcveserfol_Internalname ;
 		string lblTextblockcveserfol_Jsonclick ;
-		string edtCveSerFol_Internalname ;
 		string edtCveSerFol_Jsonclick ;
 		string lblTextblockcvefolio_Internalname ;
 		string lblTextblockcvefolio_Jsonclick ;
-		string edtCveFolio_Internalname ;
 		string edtCveFolio_Jsonclick ;
 		string lblTextblockcvecajero_Internalname ;
 		string lblTextblockcvecajero_Jsonclick ;
-		string edtCveCajero_Internalname ;
 		string edtCveCajero_Jsonclick ;
 		string lblTextblocktiporecibo_Internalname ;
 		string lblTextblocktiporecibo_Jsonclick ;
@@ -248,16 +203,13 @@ namespace GeneXus.Programs {
 		string edtRFCRecibo_Jsonclick ;
 		string lblTextblockcontrirec_Internalname ;
 		string lblTextblockcontrirec_Jsonclick ;
-		string A890ContriRec ;
 		string edtContriRec_Internalname ;
 		string edtContriRec_Jsonclick ;
 		string lblTextblockdirrecibo_Internalname ;
 		string lblTextblockdirrecibo_Jsonclick ;
-		string A897DirRecibo ;
 		string edtDirRecibo_Internalname ;
 		string lblTextblockconrecibo_Internalname ;
 		string lblTextblockconrecibo_Jsonclick ;
-		string A889ConRecibo ;
 		string edtConRecibo_Internalname ;
 		string lblTextblocktotctorec_Internalname ;
 		string lblTextblocktotctorec_Jsonclick ;
@@ -265,7 +217,6 @@ namespace GeneXus.Programs {
 		string edtTotCtoRec_Jsonclick ;
 		string lblTextblockhorarec_Internalname ;
 		string lblTextblockhorarec_Jsonclick ;
-		string A900HoraRec ;
 		string edtHoraRec_Internalname ;
 		string edtHoraRec_Jsonclick ;
 		string lblTextblockrecibotipocobro_Internalname ;
@@ -286,26 +237,12 @@ namespace GeneXus.Programs {
 		string edtReciboSolicitudId_Jsonclick ;
 		string lblTextblockrecibopase_Internalname ;
 		string lblTextblockrecibopase_Jsonclick ;
-		string A907ReciboPase ;
 		string edtReciboPase_Internalname ;
 		string edtReciboPase_Jsonclick ;
 		string lblTextblockreciboobservaciones_Internalname ;
 		string lblTextblockreciboobservaciones_Jsonclick ;
 		string edtReciboObservaciones_Internalname ;
-		string Z1CveFteMT ;
-		string Z896CveSerFol ;
-		string Z890ContriRec ;
-		string Z897DirRecibo ;
-		string Z898EdoRec ;
-		string Z889ConRecibo ;
-		string Z900HoraRec ;
-		string Z901IndDevIng ;
-		string Z912TipoRecibo ;
-		string Z910ReciboTipoCobro ;
-		string Z892CveCajero ;
 		string N892CveCajero ;
-		string AV616Insert_CveCajero ;
-		string AV1293Pgmname ;
 		string sMode112 ;
 		string sEvt ;
 		string EvtGridId ;
@@ -341,7 +278,6 @@ namespace GeneXus.Programs {
 		string GXt_char21 ;
 		string GXt_char20 ;
 		string GXt_char19 ;
-		string GXt_char18 ;
 		string GXt_char17 ;
 		string GXt_char16 ;
 		string GXt_char15 ;
@@ -393,13 +329,9 @@ namespace GeneXus.Programs {
 		/// folio. This is why it appears in every key-only array such as T002H17.
 		/// </summary>
 		DateTime wcpOAV9CveFecAsi ;
-		DateTime A894CveFecAsi ;
-		DateTime AV9CveFecAsi ;
-		DateTime Z894CveFecAsi ;
 		bool entryPointCalled ;
 		bool wbErr ;
 		bool AV1292IsAuthorized ;
-		bool returnInSub ;
 		bool Gx_longc ;
 		/// <summary>
 		/// The observations and tax ID fields are plain strings with no fixed length in their

@@ -14,11 +14,9 @@ namespace GeneXus.Programs
     /// </summary>
     public partial class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState
     {
-        private short A891CveCaja;
 
         private short AV8CveCaja;
         private short subGridconceptos_Rows;
-        private short Z891CveCaja;
         private short RcdFound112;
         private short GX_JID;
         private short Gx_BScreen;
@@ -88,46 +86,6 @@ namespace GeneXus.Programs
         private DateTime AV9CveFecAsi;
         private DateTime Z894CveFecAsi;
         private bool returnInSub;
-        private string A906ReciboObservaciones;
-        private string Z906ReciboObservaciones;
-        private string A911RFCRecibo;
-        private string Z911RFCRecibo;
-        private string AV1286DinamicObjToLink;
-        private string AV1289Url;
-        private IDataStoreProvider pr_telsalia;
-        private decimal[] T002H10_A913TotCtoRec;
-        private string[] T002H12_A911RFCRecibo;
-        private string[] T002H12_A890ContriRec;
-        private string[] T002H12_A897DirRecibo;
-        private string[] T002H12_A898EdoRec;
-        private string[] T002H12_A889ConRecibo;
-        private string[] T002H12_A900HoraRec;
-        private string[] T002H12_A901IndDevIng;
-        private string[] T002H12_A912TipoRecibo;
-        private int[] T002H12_A905ReciboGrupoId;
-        private int[] T002H12_A908ReciboTramiteId;
-        private long[] T002H12_A909ReciboSolicitudId;
-        private string[] T002H12_A906ReciboObservaciones;
-        private string[] T002H12_A910ReciboTipoCobro;
-        private long[] T002H12_A904ReciboElectronicoFolio;
-        private string[] T002H12_A892CveCajero;
-        private decimal[] T002H12_A913TotCtoRec;
-        private string[] T002H6_A911RFCRecibo;
-        private string[] T002H6_A890ContriRec;
-        private string[] T002H6_A897DirRecibo;
-        private string[] T002H6_A898EdoRec;
-        private string[] T002H6_A889ConRecibo;
-        private string[] T002H6_A900HoraRec;
-        private string[] T002H6_A901IndDevIng;
-        private string[] T002H6_A912TipoRecibo;
-        private int[] T002H6_A905ReciboGrupoId;
-        private int[] T002H6_A908ReciboTramiteId;
-        private long[] T002H6_A909ReciboSolicitudId;
-        private string[] T002H6_A910ReciboTipoCobro;
-        private long[] T002H6_A904ReciboElectronicoFolio;
-        private string[] T002H6_A892CveCajero;
-        private SdtK2BTrnContext AV1283TrnContext;
-        private SdtK2BTrnNavigation AV1285Navigation;
 
         protected void S112()
         {

@@ -39,7 +39,6 @@ namespace GeneXus.Programs
 		private int subGridcolindancias_Allbackcolor ;
 		private decimal A451PredioColindanciasMedidaMts ;
 		private decimal Z451PredioColindanciasMedidaMts ;
-		private string sPrefix ;
 		private string GXCCtl ;
 		private string A622PredioColindanciasOrientacionGeografica ;
 		private string GX_FocusControl ;

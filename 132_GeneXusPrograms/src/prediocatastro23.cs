@@ -33,10 +33,8 @@ namespace GeneXus.Programs
       private short nRC_Gridconstruccion;
       private short IsConfirmed;
       private short IsModified;
-      private short AnyError;
       private short nKeyPressed;
       private short initialized;
-      private short subGridcolindancias_Backcolorstyle;
       private short subGridcolindancias_Allowcollapsing;
       private short subGridcolindancias_Collapsed;
       private short subGridcolindancias_Rows;
@@ -46,9 +44,7 @@ namespace GeneXus.Programs
       /// Gridservicios and 80 to Gridconstruccion.
       /// </summary>
       private short nBlankRcdCount70;
-      private short nRcdExists_70;
       private short RcdFound70;
-      private short nIsMod_70;
       private short nBlankRcdUsr70;
       private short subGridservicios_Backcolorstyle;
       private short subGridservicios_Allowcollapsing;
@@ -120,14 +116,12 @@ namespace GeneXus.Programs
       private short Z737PredioConstruccionEdadTotalInmueble;
       private short Z738PredioConstruccionEdadTranscurrida;
       private short nRcdDeleted_90;
-      private short nRcdDeleted_70;
       private short AV65Ejercicio;
       private short GXt_int24;
       private short GX_JID;
       private short Z39CveEjeMT;
       private short A39CveEjeMT;
       private short Gx_BScreen;
-      private short subGridcolindancias_Backstyle;
       private short subGridservicios_Backstyle;
       private short subGridconstruccion_Backstyle;
       /// <summary>
@@ -156,10 +150,6 @@ namespace GeneXus.Programs
       private int bttEnter_Visible;
       private int bttEnter_Enabled;
       private int bttCancel_Visible;
-      private int A450PredioColindanciasId;
-      private int edtPredioColindanciasId_Enabled;
-      private int edtPredioColindanciasMedidaMts_Enabled;
-      private int edtPredioColindanciasDescripcion_Enabled;
       private int fRowAdded;
       private int edtServiciosPrediosId_Enabled;
       private int edtServiciosDescripcion_Enabled;
@@ -337,7 +327,6 @@ namespace GeneXus.Programs
       private int Z561PredioConstruccionId;
       private int Z422TipoInmuebleId;
       private int Z634ServiciosPrediosId;
-      private int Z450PredioColindanciasId;
       private int AV3944GXV1;
       /// <summary>
       /// The numbers on the AnyError fields match attribute numbers declared in this class, for
@@ -370,8 +359,6 @@ namespace GeneXus.Programs
       private int AnyError634;
       private int AnyError432;
       private int AnyError422;
-      private int subGridcolindancias_Backcolor;
-      private int subGridcolindancias_Allbackcolor;
       private int subGridservicios_Backcolor;
       private int subGridservicios_Allbackcolor;
       private int subGridconstruccion_Backcolor;
@@ -399,7 +386,6 @@ namespace GeneXus.Programs
       private long A259PredioId;
       private long AV9PredioId;
       private long Z259PredioId;
-      private decimal A451PredioColindanciasMedidaMts;
       private decimal A636ServiciosFactorDemerito;
       private decimal A474PredioConstruccionAreaMts;
       private decimal A475PredioConstruccionValor;
@@ -444,7 +430,6 @@ namespace GeneXus.Programs
       private decimal Z474PredioConstruccionAreaMts;
       private decimal Z475PredioConstruccionValor;
       private decimal Z739PredioConstruccionCoeficiente;
-      private decimal Z451PredioColindanciasMedidaMts;
       private decimal AV3465ValNumPref;
       private decimal Z427CoeficienteZona;
       private decimal Z428CoeficienteUbicacionHabitacional;
@@ -481,23 +466,17 @@ namespace GeneXus.Programs
       private string A615CatastroNacionalidadPropietario;
       private string A2271PredioEscOrigen;
       private string A444PredioUbicacionComercial;
-      private string GXCCtl;
-      private string A622PredioColindanciasOrientacionGeografica;
       private string A637ServiciosMpal;
       private string A2316PredioConstruccionClase;
       private string PreviousTooltip;
       private string PreviousCaption;
       private string sXEvt;
-      private string GX_FocusControl;
       private string edtCveFteMT_Internalname;
       private string Gx_mode;
       private string AV8CveFteMT;
-      private string ClassString;
       private string this_Class;
-      private string StyleString;
       private string sStyleString;
       private string tblActionscontainerbuttons_Internalname;
-      private string TempTags;
       private string bttEnter_Internalname;
       private string bttEnter_Caption;
       private string bttEnter_Jsonclick;
@@ -508,12 +487,10 @@ namespace GeneXus.Programs
       private string lblTextblock_header_colindancias_Internalname;
       private string lblTextblock_header_colindancias_Jsonclick;
       private string sMode70;
-      private string edtPredioColindanciasId_Internalname;
       private string lblTextblock_header_servicios_Internalname;
       private string lblTextblock_header_servicios_Jsonclick;
       private string A635ServiciosDescripcion;
       private string sMode90;
-      private string edtServiciosPrediosId_Internalname;
       private string lblTextblock_header_construccion_Internalname;
       private string lblTextblock_header_construccion_Jsonclick;
       private string A471TipoInmuebleDescripcion;
@@ -1002,13 +979,6 @@ namespace GeneXus.Programs
       private string cmbPredioConstruccionClase_Internalname;
       private string Z2316PredioConstruccionClase;
       private string Z432EstructuraEdoConservacionId;
-      private string edtServiciosDescripcion_Internalname;
-      private string edtServiciosFactorDemerito_Internalname;
-      private string cmbServiciosMpal_Internalname;
-      private string cmbPredioColindanciasOrientacionGeografica_Internalname;
-      private string edtPredioColindanciasMedidaMts_Internalname;
-      private string edtPredioColindanciasDescripcion_Internalname;
-      private string Z622PredioColindanciasOrientacionGeografica;
       private string AV3940StandardActivityType;
       private string AV3938BtnCaption;
       private string AV64InsertCveFteMT;
@@ -1029,13 +999,6 @@ namespace GeneXus.Programs
       private string Z637ServiciosMpal;
       private string Z471TipoInmuebleDescripcion;
       private string Z465EstructuraEdoConservacionDescripcion;
-      private string subGridcolindancias_Class;
-      private string subGridcolindancias_Linesclass;
-      private string ROClassString;
-      private string edtPredioColindanciasId_Jsonclick;
-      private string cmbPredioColindanciasOrientacionGeografica_Jsonclick;
-      private string edtPredioColindanciasMedidaMts_Jsonclick;
-      private string edtPredioColindanciasDescripcion_Jsonclick;
       private string subGridservicios_Class;
       private string subGridservicios_Linesclass;
       private string edtServiciosPrediosId_Jsonclick;
@@ -1253,9 +1216,7 @@ namespace GeneXus.Programs
       private bool n615CatastroNacionalidadPropietario;
       private bool n2271PredioEscOrigen;
       private bool n444PredioUbicacionComercial;
-      private bool n622PredioColindanciasOrientacionGeografica;
       private bool n2316PredioConstruccionClase;
-      private bool wbErr;
       private bool n235PredioAnteriorCveCatastral;
       private bool n1033PredioFechaUltimoPago;
       private bool n1328CategoriaPredioDescripcion;
@@ -1320,7 +1281,6 @@ namespace GeneXus.Programs
       private string A255PredioDistritoId;
       private string A265PredioMunicipioId;
       private string A261PredioLocalidadId;
-      private string A452PredioColindanciasDescripcion;
       private string A623PredioObservaciones;
       private string A493PobSectorDefinicion;
       private string A499PobSectorZonaDefinicion;
@@ -1395,7 +1355,6 @@ namespace GeneXus.Programs
       private string AV19Insert_PredioDistritoId;
       private string AV20Insert_PredioMunicipioId;
       private string AV21Insert_PredioLocalidadId;
-      private string Z452PredioColindanciasDescripcion;
       private string AV3941UserActivityType;
       private string AV3936DinamicObjToLink;
       private string AV3939Url;
@@ -1408,10 +1367,8 @@ namespace GeneXus.Programs
       private GxStringCollection gxdynajaxctrlcodr;
       private GxStringCollection gxdynajaxctrldescr;
       private GxUnknownObjectCollection isValidOutput;
-      private GXWebGrid GridcolindanciasContainer;
       private GXWebGrid GridserviciosContainer;
       private GXWebGrid GridconstruccionContainer;
-      private GXWebRow GridcolindanciasRow;
       private GXWebRow GridserviciosRow;
       private GXWebRow GridconstruccionRow;
       private GXWebColumn GridcolindanciasColumn;
@@ -1429,7 +1386,6 @@ namespace GeneXus.Programs
       private GXCombobox dynTipoDocumentoId;
       private GXCombobox cmbPredioEscOrigen;
       private GXCombobox cmbPredioUbicacionComercial;
-      private GXCombobox cmbPredioColindanciasOrientacionGeografica;
       private GXCombobox cmbServiciosMpal;
       private GXCombobox cmbPredioConstruccionClase;
       private IDataStoreProvider pr_telsalia;

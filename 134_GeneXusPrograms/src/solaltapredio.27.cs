@@ -11,53 +11,7 @@ using GeneXus.Reorg;
 namespace GeneXus.Programs {
    public partial class solaltapredio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private short A39CveEjeMT ;
-      private short RcdFound98 ;
-      private short Gx_BScreen ;
-      private int A697SolAltaPredioId ;
-      private int A634ServiciosPrediosId ;
-      private int edtServiciosPrediosId_Enabled ;
-      private decimal A1111SolAltaPredioSumaFactorDemerito ;
-      private decimal A1101SolAltaPredioValorTerrenoBruto ;
-      private decimal A1110SolAltaPredioCoeficienteServicio ;
-      private decimal A427CoeficienteZona ;
-      private decimal A428CoeficienteUbicacionHabitacional ;
-      private decimal A429CoeficienteUbicacionComercial ;
-      private decimal A430CoeficienteFrente ;
-      private decimal A431CoeficienteSuperficie ;
-      private decimal A1105SolAltaPredioImpuestoPredialCalculado ;
-      private decimal A1074SolAltaPredioCatastralImporte ;
-      private decimal A1104SolAltaPredioTasaImpuestoPredialCalculado ;
-      private decimal A2774CoefTipoPredioZonaPredioCoef ;
-      private decimal A1102SolAltaPredioValorConstruccionCalculado ;
-      private decimal A636ServiciosFactorDemerito ;
-      private decimal A1114SolAltaPredioServiciosFactorDemerito ;
-      private decimal A1072SolAltaPredioTerrenoImporte ;
-      private decimal A1084SolAltaPredioImpuestoPredial ;
-      private decimal A1112SolAltaPredioTerrenoImporteCalculado ;
-      private decimal A1103SolAltaPredioValorCatastralCalculado ;
-      private decimal O1111SolAltaPredioSumaFactorDemerito ;
-      private decimal O1114SolAltaPredioServiciosFactorDemerito ;
-      private decimal GXt_decimal30 ;
-      private string sPrefix ;
-      private string A1CveFteMT ;
-      private string A1109SolAltaPredioAplicaServicios ;
-      private string A1075SolAltaPredioUbicacionComercial ;
-      private string Gx_mode ;
-      private string A1076SolAltaPredioCalculoAutomatico ;
-      private string AV8449ACTSISMCOZ ;
-      private string A637ServiciosMpal ;
-      private string A635ServiciosDescripcion ;
-      private string sMode98 ;
-      private bool n1111SolAltaPredioSumaFactorDemerito ;
       private bool A2814SolAltaPredioPreferenciaCancun ;
-      private bool n1074SolAltaPredioCatastralImporte ;
-      private bool n1072SolAltaPredioTerrenoImporte ;
-      private bool n1084SolAltaPredioImpuestoPredial ;
-      private IDataStoreProvider pr_default ;
-      private string[] T0023122_A635ServiciosDescripcion ;
-      private decimal[] T0023122_A636ServiciosFactorDemerito ;
-      private string[] T0023122_A637ServiciosMpal ;
 
       /// <summary>
       /// Sets up the screen for the current mode. On a first-time insert it also derives the tax

@@ -1645,7 +1645,6 @@ namespace GeneXus.Programs
       private decimal[] T002329_A2774CoefTipoPredioZonaPredioCoef ;
       private bool[] T002329_n2774CoefTipoPredioZonaPredioCoef ;
       private string[] T002316_A157EstadoFisicoNombre ;
-      private IDataStoreProvider pr_telsalia ;
       private string[] T002334_A710SolAltaPredioSubtipoMunicipioDescripcion ;
       private bool[] T002334_n710SolAltaPredioSubtipoMunicipioDescripcion ;
       private string[] T002335_A711SolAltaPredioSubtipoLocalidadNombre ;

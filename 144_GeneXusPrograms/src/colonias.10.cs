@@ -41,6 +41,5 @@ namespace GeneXus.Programs
 			pr_telsalia.close(24);
 		}
 
-		private GeneXus.Data.NTier.IDataStoreProvider pr_telsalia;
 	}
 }

@@ -485,85 +485,11 @@ namespace GeneXus.Programs
 		/// separately, and 0 means no error.
 		/// </summary>
 		private short AnyError ;
-		private short RcdFound17 ;
-		private short Gx_BScreen ;
-		private int A143CodigoPostalColonia ;
-		private int AnyError96 ;
-		private int AnyError104 ;
-		private int AnyError112 ;
-		private int AnyError119 ;
-		private int AnyError126 ;
-		private int AnyError133 ;
-		private string sPrefix ;
-		private string A142ClasificacionColonia ;
-		private string GX_FocusControl ;
-		private string edtCvePais_Internalname ;
-		private string Gx_mode ;
-		private string A140CveColonia ;
-		private string A141NombreColonia ;
-		private string A144NombrePopularColonia ;
-		private string A105NombreEntidadFederativa ;
-		private string A113NombreRegion ;
-		private string A120NombreDistrito ;
-		private string A127NombreMunicipio ;
-		private string A135NombreOficialLocalidad ;
-		private string Z140CveColonia ;
-		private string AV1787Pgmname ;
-		private string sMode17 ;
-		private bool n96CvePais ;
-		private bool n104CveEntidadFederativa ;
-		private bool n112CveRegion ;
-		private bool n119CveDistrito ;
-		private bool n126CveMunicipio ;
-		private bool n133CveLocalidad ;
-		private bool n140CveColonia ;
-		private string A145ObservacionesColonia ;
-		private string A96CvePais ;
-		private string A104CveEntidadFederativa ;
-		private string A112CveRegion ;
-		private string A119CveDistrito ;
-		private string A126CveMunicipio ;
-		private string A133CveLocalidad ;
-		private string Z96CvePais ;
-		private string Z104CveEntidadFederativa ;
-		private string Z112CveRegion ;
-		private string Z119CveDistrito ;
-		private string Z126CveMunicipio ;
-		private string Z133CveLocalidad ;
 		/// <summary>
 		/// Each number passed to pr_telsalia selects a fixed query. Its results are read through the
 		/// T000H arrays that belong to it, always at index 0.
 		/// </summary>
 		private IDataStoreProvider pr_telsalia ;
-		private string[] T000H4_A105NombreEntidadFederativa ;
-		private string[] T000H5_A113NombreRegion ;
-		private string[] T000H6_A120NombreDistrito ;
-		private string[] T000H7_A127NombreMunicipio ;
-		private string[] T000H8_A135NombreOficialLocalidad ;
-		private string[] T000H10_A105NombreEntidadFederativa ;
-		private string[] T000H11_A113NombreRegion ;
-		private string[] T000H12_A120NombreDistrito ;
-		private string[] T000H13_A127NombreMunicipio ;
-		private string[] T000H14_A135NombreOficialLocalidad ;
-		private string[] T000H3_A140CveColonia ;
-		private bool[] T000H3_n140CveColonia ;
-		private string[] T000H3_A141NombreColonia ;
-		private string[] T000H3_A144NombrePopularColonia ;
-		private int[] T000H3_A143CodigoPostalColonia ;
-		private string[] T000H3_A142ClasificacionColonia ;
-		private string[] T000H3_A145ObservacionesColonia ;
-		private string[] T000H3_A96CvePais ;
-		private bool[] T000H3_n96CvePais ;
-		private string[] T000H3_A104CveEntidadFederativa ;
-		private bool[] T000H3_n104CveEntidadFederativa ;
-		private string[] T000H3_A112CveRegion ;
-		private bool[] T000H3_n112CveRegion ;
-		private string[] T000H3_A119CveDistrito ;
-		private bool[] T000H3_n119CveDistrito ;
-		private string[] T000H3_A126CveMunicipio ;
-		private bool[] T000H3_n126CveMunicipio ;
-		private string[] T000H3_A133CveLocalidad ;
-		private bool[] T000H3_n133CveLocalidad ;
 	}
 
 }

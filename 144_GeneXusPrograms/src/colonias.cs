@@ -41,7 +41,6 @@ namespace GeneXus.Programs
 		/// </summary>
 		private short IsConfirmed ;
 		private short IsModified ;
-		private short AnyError ;
 		private short nKeyPressed ;
 		private short initialized ;
 		private short nDraw ;
@@ -329,7 +328,6 @@ namespace GeneXus.Programs
 		private GXCombobox dynCveMunicipio ;
 		private GXCombobox dynCveLocalidad ;
 		private GXCombobox cmbClasificacionColonia ;
-		private IDataStoreProvider pr_telsalia ;
 		/// <summary>
 		/// These five buffers each hold one name column, one per level, in the same order as the
 		/// keys: entidad federativa, region, distrito, municipio and localidad.

@@ -169,56 +169,10 @@ namespace GeneXus.Programs {
 			pr_default.close(20);
 		}
 
-		private short AnyError ;
 		private short wbTemp ;
 		private int AnyError1 ;
 		private int AnyError746 ;
-		private long A746SubtipoPredioId ;
-		private decimal A752SubtipoPredioTerrenoTotal ;
-		private decimal A753SubtipoPredioTerrenoImporte ;
-		private decimal A754SubtipoPredioConstruccionTotal ;
-		private decimal A755SubtipoPredioConstruccionImporte ;
-		private decimal A756SubtipoPredioCatastralImporte ;
 		private string A1CveFteMT ;
-		private string GX_FocusControl ;
-		private string A749SubtipoPredioCalle ;
-		private string A751SubtipoPredioPropietario ;
-		private string edtSubtipoPredioId_Internalname ;
-		private DateTime A748SubtipoPredioAltaFecha ;
-		private bool n747SubtipoPredioCveCatastral ;
-		private bool n748SubtipoPredioAltaFecha ;
-		private bool n749SubtipoPredioCalle ;
-		private bool n750SubtipoPredioNumExt ;
-		private bool n751SubtipoPredioPropietario ;
-		private bool n752SubtipoPredioTerrenoTotal ;
-		private bool n753SubtipoPredioTerrenoImporte ;
-		private bool n754SubtipoPredioConstruccionTotal ;
-		private bool n755SubtipoPredioConstruccionImporte ;
-		private bool n756SubtipoPredioCatastralImporte ;
-		private string A747SubtipoPredioCveCatastral ;
-		private string A750SubtipoPredioNumExt ;
-		private GxUnknownObjectCollection isValidOutput ;
-		private IDataStoreProvider pr_default ;
-		private string[] T006R44_A747SubtipoPredioCveCatastral ;
-		private bool[] T006R44_n747SubtipoPredioCveCatastral ;
-		private DateTime[] T006R44_A748SubtipoPredioAltaFecha ;
-		private bool[] T006R44_n748SubtipoPredioAltaFecha ;
-		private string[] T006R44_A749SubtipoPredioCalle ;
-		private bool[] T006R44_n749SubtipoPredioCalle ;
-		private string[] T006R44_A750SubtipoPredioNumExt ;
-		private bool[] T006R44_n750SubtipoPredioNumExt ;
-		private string[] T006R44_A751SubtipoPredioPropietario ;
-		private bool[] T006R44_n751SubtipoPredioPropietario ;
-		private decimal[] T006R44_A752SubtipoPredioTerrenoTotal ;
-		private bool[] T006R44_n752SubtipoPredioTerrenoTotal ;
-		private decimal[] T006R44_A753SubtipoPredioTerrenoImporte ;
-		private bool[] T006R44_n753SubtipoPredioTerrenoImporte ;
-		private decimal[] T006R44_A754SubtipoPredioConstruccionTotal ;
-		private bool[] T006R44_n754SubtipoPredioConstruccionTotal ;
-		private decimal[] T006R44_A755SubtipoPredioConstruccionImporte ;
-		private bool[] T006R44_n755SubtipoPredioConstruccionImporte ;
-		private decimal[] T006R44_A756SubtipoPredioCatastralImporte ;
-		private bool[] T006R44_n756SubtipoPredioCatastralImporte ;
 	}
 
 }

@@ -22,7 +22,6 @@ namespace GeneXus.Programs
 		private short nRcdExists_100 ;
 		private short nIsMod_100 ;
 		private short nRcdDeleted_100 ;
-		private int wcpOAV8SolicitudFusionPrediosId ;
 		private int AV8SolicitudFusionPrediosId ;
 		private int edtSubtipoPredioId_Enabled ;
 		private int edtSubtipoPredioCveCatastral_Enabled ;
@@ -35,9 +34,7 @@ namespace GeneXus.Programs
 		private int edtSubtipoPredioConstruccionTotal_Enabled ;
 		private int edtSubtipoPredioConstruccionImporte_Enabled ;
 		private int edtSubtipoPredioCatastralImporte_Enabled ;
-		private int Z757SolicitudFusionPrediosId ;
 		private int defedtSubtipoPredioId_Enabled ;
-		private long A761PredioPrincipalFusionId ;
 		private long A746SubtipoPredioId ;
 		private long Z761PredioPrincipalFusionId ;
 		private long N761PredioPrincipalFusionId ;
@@ -102,7 +99,6 @@ namespace GeneXus.Programs
 		private string A750SubtipoPredioNumExt ;
 		private string A762PredioPrincipalFusionCveCatastral ;
 		private string A765PredioPrincipalFusionNumExt ;
-		private GXWebForm Form ;
 		private short nGXsfl_31_idx ;
 		private string sGXsfl_31_idx ;
 		/// <summary>

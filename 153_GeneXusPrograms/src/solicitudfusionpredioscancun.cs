@@ -17,21 +17,9 @@ namespace GeneXus.Programs {
       private int wcpOAV8SolicitudFusionPrediosId;
       private int A757SolicitudFusionPrediosId;
       private int trnEnded;
-      private int AV8SolicitudFusionPrediosId;
       private int bttEnter_Visible;
       private int bttEnter_Enabled;
       private int bttCancel_Visible;
-      private int edtSubtipoPredioId_Enabled;
-      private int edtSubtipoPredioCveCatastral_Enabled;
-      private int edtSubtipoPredioAltaFecha_Enabled;
-      private int edtSubtipoPredioCalle_Enabled;
-      private int edtSubtipoPredioNumExt_Enabled;
-      private int edtSubtipoPredioPropietario_Enabled;
-      private int edtSubtipoPredioTerrenoTotal_Enabled;
-      private int edtSubtipoPredioTerrenoImporte_Enabled;
-      private int edtSubtipoPredioConstruccionTotal_Enabled;
-      private int edtSubtipoPredioConstruccionImporte_Enabled;
-      private int edtSubtipoPredioCatastralImporte_Enabled;
       private int fRowAdded;
       private int edtCveFteMT_Visible;
       private int edtCveFteMT_Enabled;
@@ -43,19 +31,12 @@ namespace GeneXus.Programs {
       /// </summary>
       private int Z757SolicitudFusionPrediosId;
       private int AV611GXV1;
-      private int AnyError1;
       private int AnyError761;
-      private int AnyError746;
       private int subGriddetalle_Backcolor;
       private int subGriddetalle_Allbackcolor;
-      private int defedtSubtipoPredioId_Enabled;
       private int idxLst;
       private short GxWebError;
       private short nDynComponent;
-      private short nRC_Griddetalle;
-      private short IsConfirmed;
-      private short IsModified;
-      private short AnyError;
       private short nKeyPressed;
       private short initialized;
       private short subGriddetalle_Backcolorstyle;
@@ -63,40 +44,19 @@ namespace GeneXus.Programs {
       private short subGriddetalle_Collapsed;
       private short subGriddetalle_Rows;
       private short nBlankRcdCount100;
-      private short nRcdExists_100;
       private short RcdFound100;
-      private short nIsMod_100;
       private short nBlankRcdUsr100;
       private short nDraw;
       private short nDoneStart;
       private short RcdFound99;
-      private short nRcdDeleted_100;
       private short GX_JID;
       private short Gx_BScreen;
       private short subGriddetalle_Backstyle;
-      private short wbTemp;
       /// <summary>
       /// The parcel identifiers are declared as long. The arrays that receive them from queries are
       /// also long[], so they must change together.
       /// </summary>
       private long A761PredioPrincipalFusionId;
-      private long A746SubtipoPredioId;
-      private long Z761PredioPrincipalFusionId;
-      private long N761PredioPrincipalFusionId;
-      private long AV13Insert_PredioPrincipalFusionId;
-      private long Z746SubtipoPredioId;
-      private decimal A769PredioPrincipalFusionConstruccionTotal;
-      private decimal A767PredioPrincipalFusionTerrenoTotal;
-      private decimal A752SubtipoPredioTerrenoTotal;
-      private decimal A753SubtipoPredioTerrenoImporte;
-      private decimal A754SubtipoPredioConstruccionTotal;
-      private decimal A755SubtipoPredioConstruccionImporte;
-      private decimal A756SubtipoPredioCatastralImporte;
-      private decimal A2433SolicitudFusionPrediosAreaConstTotal;
-      private decimal A2432SolicitudFusionPrediosAreaTotal;
-      private decimal A768PredioPrincipalFusionTerrenoImporte;
-      private decimal A770PredioPrincipalFusionConstruccionImporte;
-      private decimal A771PredioPrincipalFusionCatastralImporte;
       /// <summary>
       /// Each Z-prefixed decimal repeats an A-prefixed area or value field with the same number.
       /// Keep the numbering matched when adding columns, because the pairing relies only on the
@@ -112,23 +72,16 @@ namespace GeneXus.Programs {
       private decimal Z754SubtipoPredioConstruccionTotal;
       private decimal Z755SubtipoPredioConstruccionImporte;
       private decimal Z756SubtipoPredioCatastralImporte;
-      private string sPrefix;
-      private string wcpOGx_mode;
-      private string wcpOAV7CveFteMT;
       private string scmdbuf;
       private string gxfirstwebparm;
       private string gxfirstwebparm_bkp;
       private string sCompPrefix;
       private string sSFPrefix;
-      private string A1CveFteMT;
       private string A758SolicitudFusionPrediosStatus;
       private string PreviousTooltip;
       private string PreviousCaption;
       private string sXEvt;
-      private string GX_FocusControl;
       private string edtCveFteMT_Internalname;
-      private string Gx_mode;
-      private string AV7CveFteMT;
       private string ClassString;
       private string this_Class;
       private string StyleString;
@@ -143,10 +96,7 @@ namespace GeneXus.Programs {
       private string tblK2btabletrndataareacontainer_Internalname;
       private string lblTextblock_header_detalle_Internalname;
       private string lblTextblock_header_detalle_Jsonclick;
-      private string A749SubtipoPredioCalle;
-      private string A751SubtipoPredioPropietario;
       private string sMode100;
-      private string edtSubtipoPredioId_Internalname;
       private string tblTable1_Internalname;
       private string tblTable2_Internalname;
       private string edtCveFteMT_Jsonclick;
@@ -160,28 +110,11 @@ namespace GeneXus.Programs {
       private string edtSolicitudFusionPrediosFechaCreacion_Jsonclick;
       private string cmbSolicitudFusionPrediosStatus_Internalname;
       private string cmbSolicitudFusionPrediosStatus_Jsonclick;
-      private string Z1CveFteMT;
-      private string Z758SolicitudFusionPrediosStatus;
-      private string Z2421SolicitudFusionPrediosusuarioAlta;
-      private string A2421SolicitudFusionPrediosusuarioAlta;
-      private string A764PredioPrincipalFusionCalle;
-      private string A766PredioPrincipalFusionPropietario;
-      private string AV610Pgmname;
       private string sMode99;
       private string sEvt;
       private string EvtGridId;
       private string EvtRowId;
       private string sEvtType;
-      private string edtSubtipoPredioCveCatastral_Internalname;
-      private string edtSubtipoPredioAltaFecha_Internalname;
-      private string edtSubtipoPredioCalle_Internalname;
-      private string edtSubtipoPredioNumExt_Internalname;
-      private string edtSubtipoPredioPropietario_Internalname;
-      private string edtSubtipoPredioTerrenoTotal_Internalname;
-      private string edtSubtipoPredioTerrenoImporte_Internalname;
-      private string edtSubtipoPredioConstruccionTotal_Internalname;
-      private string edtSubtipoPredioConstruccionImporte_Internalname;
-      private string edtSubtipoPredioCatastralImporte_Internalname;
       private string AV607StandardActivityType;
       private string AV605BtnCaption;
       private string Z764PredioPrincipalFusionCalle;
@@ -202,9 +135,6 @@ namespace GeneXus.Programs {
       private string edtSubtipoPredioConstruccionTotal_Jsonclick;
       private string edtSubtipoPredioConstruccionImporte_Jsonclick;
       private string edtSubtipoPredioCatastralImporte_Jsonclick;
-      private string GXCCtl;
-      private string sDynURL;
-      private string FormProcess;
       private string GXt_char15;
       private string GXt_char14;
       private string GXt_char13;
@@ -245,10 +175,7 @@ namespace GeneXus.Programs {
       private string GXt_char35;
       private string subGriddetalle_Internalname;
       private string GXt_char36;
-      private DateTime A748SubtipoPredioAltaFecha;
       private DateTime A871SolicitudFusionPrediosFechaCreacion;
-      private DateTime Z871SolicitudFusionPrediosFechaCreacion;
-      private DateTime A763PredioPrincipalFusionAltaFecha;
       private DateTime Z763PredioPrincipalFusionAltaFecha;
       private DateTime Z748SubtipoPredioAltaFecha;
       private bool entryPointCalled;
@@ -259,7 +186,6 @@ namespace GeneXus.Programs {
       /// </summary>
       private bool n769PredioPrincipalFusionConstruccionTotal;
       private bool n767PredioPrincipalFusionTerrenoTotal;
-      private bool wbErr;
       private bool n871SolicitudFusionPrediosFechaCreacion;
       private bool n2421SolicitudFusionPrediosusuarioAlta;
       private bool n2433SolicitudFusionPrediosAreaConstTotal;
@@ -274,20 +200,6 @@ namespace GeneXus.Programs {
       private bool n771PredioPrincipalFusionCatastralImporte;
       private bool AV609IsAuthorized;
       private bool returnInSub;
-      private bool n747SubtipoPredioCveCatastral;
-      private bool n748SubtipoPredioAltaFecha;
-      private bool n749SubtipoPredioCalle;
-      private bool n750SubtipoPredioNumExt;
-      private bool n751SubtipoPredioPropietario;
-      private bool n752SubtipoPredioTerrenoTotal;
-      private bool n753SubtipoPredioTerrenoImporte;
-      private bool n754SubtipoPredioConstruccionTotal;
-      private bool n755SubtipoPredioConstruccionImporte;
-      private bool n756SubtipoPredioCatastralImporte;
-      private string A747SubtipoPredioCveCatastral;
-      private string A750SubtipoPredioNumExt;
-      private string A762PredioPrincipalFusionCveCatastral;
-      private string A765PredioPrincipalFusionNumExt;
       private string AV608UserActivityType;
       private string AV603DinamicObjToLink;
       private string AV606Url;

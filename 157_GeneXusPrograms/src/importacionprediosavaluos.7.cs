@@ -352,11 +352,9 @@ namespace GeneXus.Programs {
          AV1056Pgmname = "ImportacionPrediosAvaluos";
       }
 
-      private GxFile gxblobfileaux ;
       private int trnEnded ;
       private int A2326ImportacionPrediosAvaluosId ;
       private int edtImportacionPrediosAvaluosId_Enabled ;
-      private int edtImportacionPrediosAvaluosUsosArch_Enabled ;
       private int edtImportacionPrediosAvaluosUsosExt_Enabled ;
       private int edtImportacionPrediosAvaluosUsosNombre_Enabled ;
       private int edtCveFteMT_Enabled ;
@@ -462,7 +460,6 @@ namespace GeneXus.Programs {
       private int AV1055GXV1 ;
       private int AV7ImportacionPrediosAvaluosId ;
       private int Z2326ImportacionPrediosAvaluosId ;
-      private int Gx_BScreen ;
       private int AV1059GXV4 ;
       private int AV1060GXV5 ;
       private int AV1061GXV6 ;
@@ -486,10 +483,8 @@ namespace GeneXus.Programs {
       private string edtImportacionPrediosAvaluosExtension_Internalname ;
       private string edtImportacionPrediosAvaluosNombreArchivo_Internalname ;
       private string scmdbuf ;
-      private string A1CveFteMT ;
       private string A2328ImportacionPrediosAvaluosArchivo_Filename ;
       private string A2328ImportacionPrediosAvaluosArchivo_Filetype ;
-      private string A2327ImportacionPrediosAvaluosStatus ;
       private string Z2327ImportacionPrediosAvaluosStatus ;
       private string Z1CveFteMT ;
       private string N1CveFteMT ;
@@ -508,7 +503,6 @@ namespace GeneXus.Programs {
       private string lblTextblockimportacionprediosavaluosusosarch_Caption ;
       private string lblTextblockimportacionprediosavaluosusosarch_Internalname ;
       private string lblTextblockimportacionprediosavaluosusosarch_Jsonclick ;
-      private string A2410ImportacionPrediosAvaluosUsosExt ;
       private string A2409ImportacionPrediosAvaluosUsosArch ;
       private string lblTextblocksolicitudavaluousos_Internalname ;
       private string lblTextblocksolicitudavaluousos_Caption ;
@@ -520,13 +514,11 @@ namespace GeneXus.Programs {
       private string lblTextblockimportacionprediosavaluosconsarch_Caption ;
       private string lblTextblockimportacionprediosavaluosconsarch_Internalname ;
       private string lblTextblockimportacionprediosavaluosconsarch_Jsonclick ;
-      private string A2332ImportacionPrediosAvaluosConsExt ;
       private string A2333ImportacionPrediosAvaluosConsNombre ;
       private string A2331ImportacionPrediosAvaluosConsArch ;
       private string lblTextblocksolicitudavaluocons_Internalname ;
       private string lblTextblocksolicitudavaluocons_Caption ;
       private string lblTextblocksolicitudavaluocons_Jsonclick ;
-      private string AV596SolicitudAvaluoCons ;
       private string lblTextblocktipoinmueble_Internalname ;
       private string lblTextblocktipoinmueble_Caption ;
       private string lblTextblocktipoinmueble_Jsonclick ;
@@ -553,12 +545,9 @@ namespace GeneXus.Programs {
       private string lblTextblockimportacionprediosavaluosarchivo_Internalname ;
       private string lblTextblockimportacionprediosavaluosarchivo_Jsonclick ;
       private string edtImportacionPrediosAvaluosArchivo_Filetype ;
-      private string A2330ImportacionPrediosAvaluosNombreArchivo ;
-      private string A2329ImportacionPrediosAvaluosExtension ;
       private string lblTextblocksolavaluo_Internalname ;
       private string lblTextblocksolavaluo_Caption ;
       private string lblTextblocksolavaluo_Jsonclick ;
-      private string AV571SolAvaluo ;
       private string lblTextblockcvecatastral_Internalname ;
       private string lblTextblockcvecatastral_Caption ;
       private string lblTextblockcvecatastral_Jsonclick ;
@@ -717,8 +706,6 @@ namespace GeneXus.Programs {
       private bool n2333ImportacionPrediosAvaluosConsNombre ;
       private bool n2411ImportacionPrediosAvaluosUsosNombre ;
       private bool n2331ImportacionPrediosAvaluosConsArch ;
-      private bool n2409ImportacionPrediosAvaluosUsosArch ;
-      private bool returnInSub ;
       private string A2331ImportacionPrediosAvaluosConsArch_Filename ;
       private string A2331ImportacionPrediosAvaluosConsArch_Filetype ;
       private string A2409ImportacionPrediosAvaluosUsosArch_Filename ;
@@ -735,7 +722,6 @@ namespace GeneXus.Programs {
       private string Z2330ImportacionPrediosAvaluosNombreArchivo ;
       private string Z2333ImportacionPrediosAvaluosConsNombre ;
       private string Z2411ImportacionPrediosAvaluosUsosNombre ;
-      private string A2328ImportacionPrediosAvaluosArchivo ;
       private GeneXus.Utils.GxUnknownObjectCollection isValidOutput ;
       private GXWebForm Form ;
       private SdtK2BContext AV1050Context ;
@@ -748,11 +734,6 @@ namespace GeneXus.Programs {
       /// </summary>
       private IDataStoreProvider pr_telsalia ;
       private IDataStoreProvider pr_default ;
-      /// <summary>
-      /// One-element buffers filled by the pr_default cursors of the same name. Index 0 always
-      /// holds the most recently fetched row.
-      /// </summary>
-      private int[] T005R5_A2326ImportacionPrediosAvaluosId ;
       private string[] T005R5_A2327ImportacionPrediosAvaluosStatus ;
       private string[] T005R5_A2329ImportacionPrediosAvaluosExtension ;
       private string[] T005R5_A2332ImportacionPrediosAvaluosConsExt ;
@@ -817,7 +798,6 @@ namespace GeneXus.Programs {
       private int[] T005R17_A2326ImportacionPrediosAvaluosId ;
       private IGxSession AV10WebSession ;
       private string[] T005R18_A1CveFteMT ;
-      private GeneXus.Application.msglist BackMsgLst ;
       private GeneXus.Application.msglist LclMsgLst ;
    }
 

@@ -32,9 +32,6 @@ namespace GeneXus.Programs {
       /// the record's own id. Changing one of these does not change the others.
       /// </summary>
       private int wcpOAV7ImportacionPrediosAvaluosId ;
-      private int A2326ImportacionPrediosAvaluosId ;
-      private int AV7ImportacionPrediosAvaluosId ;
-      private int trnEnded ;
       private int bttEnter_Visible ;
       private int bttEnter_Enabled ;
       private int bttCancel_Visible ;
@@ -45,8 +42,6 @@ namespace GeneXus.Programs {
       private int edtImportacionPrediosAvaluosUsosArch_Enabled ;
       private int edtavSolicitudavaluousos_Enabled ;
       private int edtavTipoinmuebleusos_Enabled ;
-      private int edtImportacionPrediosAvaluosConsArch_Enabled ;
-      private int edtavSolicitudavaluocons_Enabled ;
       private int edtavTipoinmueble_Enabled ;
       private int edtavEstructuraedoconservacion_Enabled ;
       private int edtavAreaconstruccion_Enabled ;
@@ -54,23 +49,12 @@ namespace GeneXus.Programs {
       private int edtavEdadtranscurrida_Enabled ;
       private int edtavCoeficiente_Enabled ;
       private int edtavClaseconstruccion_Enabled ;
-      private int edtImportacionPrediosAvaluosArchivo_Enabled ;
-      private int edtavSolavaluo_Enabled ;
-      private int edtavCvecatastral_Enabled ;
-      private int edtavFechaalta_Enabled ;
-      private int edtavArea_Enabled ;
-      private int edtavTerrenoimporte_Enabled ;
-      private int edtavConstruccionimporte_Enabled ;
-      private int edtavCatastralimporte_Enabled ;
-      private int edtavUbicacioncomercial_Enabled ;
-      private int edtavEjercicioactual_Enabled ;
       private int edtavPobsector_Enabled ;
       private int edtavPobsectorzona_Enabled ;
       private int edtavCoeficientezona_Enabled ;
       private int edtavCoeficienteubi_Enabled ;
       private int edtavCoeficientefrente_Enabled ;
       private int edtavCoeficientesuperficie_Enabled ;
-      private int edtavCoeficienteurbanizacion_Enabled ;
       private int edtavCalculoauto_Enabled ;
       private int edtavTipopredio_Enabled ;
       private int edtavAplicaservicios_Enabled ;
@@ -81,19 +65,10 @@ namespace GeneXus.Programs {
       private int edtavPorcentajeindiviso_Enabled ;
       private int edtavRegimencondominio_Enabled ;
       private int edtImportacionPrediosAvaluosId_Visible ;
-      private int edtImportacionPrediosAvaluosId_Enabled ;
       private int edtCveFteMT_Visible ;
-      private int edtCveFteMT_Enabled ;
-      private int Z2326ImportacionPrediosAvaluosId ;
       private int AV1057GXV1 ;
       private int AnyError1 ;
       private int idxLst ;
-      private int GXt_int3 ;
-      private string sPrefix ;
-      private string wcpOGx_mode ;
-      private string scmdbuf ;
-      private string gxfirstwebparm ;
-      private string gxfirstwebparm_bkp ;
       private string sCompPrefix ;
       private string sSFPrefix ;
       private string Gx_mode ;
@@ -108,22 +83,11 @@ namespace GeneXus.Programs {
       /// form edits it through cmbImportacionPrediosAvaluosStatus.
       /// </summary>
       private string A2327ImportacionPrediosAvaluosStatus ;
-      private string PreviousTooltip ;
-      private string PreviousCaption ;
-      private string sXEvt ;
-      private string GX_FocusControl ;
-      private string edtImportacionPrediosAvaluosId_Internalname ;
-      private string ClassString ;
       private string this_Class ;
-      private string StyleString ;
-      private string sStyleString ;
       private string tblActionscontainerbuttons_Internalname ;
-      private string TempTags ;
       private string bttEnter_Internalname ;
       private string bttEnter_Caption ;
-      private string bttEnter_Jsonclick ;
       private string bttCancel_Internalname ;
-      private string bttCancel_Jsonclick ;
       private string tblK2btabletrndataareacontainer_Internalname ;
       private string tblTable1_Internalname ;
       private string grpDatosgenerales_Internalname ;
@@ -134,15 +98,12 @@ namespace GeneXus.Programs {
       private string grpArchivousos_Internalname ;
       private string grpGrupoordendatosusos_Internalname ;
       private string tblTable8_Internalname ;
-      private string lblTextblockimportacionprediosavaluosusosarch_Internalname ;
-      private string lblTextblockimportacionprediosavaluosusosarch_Jsonclick ;
       /// <summary>
       /// Every upload control has its own set of file type, internal name, extension, content type,
       /// parameters and click script. These must match the ConsArch and Archivo sets at 144 and
       /// 186, so that the three uploads are handled alike.
       /// </summary>
       private string edtImportacionPrediosAvaluosUsosArch_Filetype ;
-      private string edtImportacionPrediosAvaluosUsosArch_Internalname ;
       /// <summary>
       /// The stored extension of the land-use upload. It is kept apart from the upload's content
       /// and name fields.
@@ -152,19 +113,12 @@ namespace GeneXus.Programs {
       private string edtImportacionPrediosAvaluosUsosArch_Parameters ;
       private string edtImportacionPrediosAvaluosUsosArch_Jsonclick ;
       private string tblTable7_Internalname ;
-      private string lblTextblocksolicitudavaluousos_Internalname ;
-      private string lblTextblocksolicitudavaluousos_Jsonclick ;
       private string edtavSolicitudavaluousos_Internalname ;
       private string edtavSolicitudavaluousos_Jsonclick ;
-      private string lblTextblocktipoinmuebleusos_Internalname ;
-      private string lblTextblocktipoinmuebleusos_Jsonclick ;
       private string edtavTipoinmuebleusos_Internalname ;
       private string edtavTipoinmuebleusos_Jsonclick ;
       private string tblTable6_Internalname ;
-      private string lblTextblockimportacionprediosavaluosconsarch_Internalname ;
-      private string lblTextblockimportacionprediosavaluosconsarch_Jsonclick ;
       private string edtImportacionPrediosAvaluosConsArch_Filetype ;
-      private string edtImportacionPrediosAvaluosConsArch_Internalname ;
       /// <summary>
       /// The stored extension of the constructions upload. Its companion null flag is n2332.
       /// </summary>
@@ -173,43 +127,23 @@ namespace GeneXus.Programs {
       private string edtImportacionPrediosAvaluosConsArch_Parameters ;
       private string edtImportacionPrediosAvaluosConsArch_Jsonclick ;
       private string tblTable5_Internalname ;
-      private string lblTextblocksolicitudavaluocons_Internalname ;
-      private string lblTextblocksolicitudavaluocons_Jsonclick ;
       private string edtavSolicitudavaluocons_Internalname ;
       private string edtavSolicitudavaluocons_Jsonclick ;
-      private string lblTextblocktipoinmueble_Internalname ;
-      private string lblTextblocktipoinmueble_Jsonclick ;
       private string edtavTipoinmueble_Internalname ;
       private string edtavTipoinmueble_Jsonclick ;
-      private string lblTextblockestructuraedoconservacion_Internalname ;
-      private string lblTextblockestructuraedoconservacion_Jsonclick ;
       private string edtavEstructuraedoconservacion_Internalname ;
       private string edtavEstructuraedoconservacion_Jsonclick ;
-      private string lblTextblockareaconstruccion_Internalname ;
-      private string lblTextblockareaconstruccion_Jsonclick ;
       private string edtavAreaconstruccion_Internalname ;
       private string edtavAreaconstruccion_Jsonclick ;
-      private string lblTextblockedadtotal_Internalname ;
-      private string lblTextblockedadtotal_Jsonclick ;
       private string edtavEdadtotal_Internalname ;
       private string edtavEdadtotal_Jsonclick ;
-      private string lblTextblockedadtranscurrida_Internalname ;
-      private string lblTextblockedadtranscurrida_Jsonclick ;
       private string edtavEdadtranscurrida_Internalname ;
       private string edtavEdadtranscurrida_Jsonclick ;
-      private string lblTextblockcoeficiente_Internalname ;
-      private string lblTextblockcoeficiente_Jsonclick ;
       private string edtavCoeficiente_Internalname ;
       private string edtavCoeficiente_Jsonclick ;
-      private string lblTextblockclaseconstruccion_Internalname ;
-      private string lblTextblockclaseconstruccion_Jsonclick ;
       private string edtavClaseconstruccion_Internalname ;
       private string edtavClaseconstruccion_Jsonclick ;
       private string tblTable4_Internalname ;
-      private string lblTextblockimportacionprediosavaluosarchivo_Internalname ;
-      private string lblTextblockimportacionprediosavaluosarchivo_Jsonclick ;
-      private string edtImportacionPrediosAvaluosArchivo_Filetype ;
-      private string edtImportacionPrediosAvaluosArchivo_Internalname ;
       /// <summary>
       /// The stored extension of the main upload. Unlike the other two extensions, it has no null
       /// flag.
@@ -219,127 +153,66 @@ namespace GeneXus.Programs {
       private string edtImportacionPrediosAvaluosArchivo_Parameters ;
       private string edtImportacionPrediosAvaluosArchivo_Jsonclick ;
       private string tblTable3_Internalname ;
-      private string lblTextblocksolavaluo_Internalname ;
-      private string lblTextblocksolavaluo_Jsonclick ;
       private string edtavSolavaluo_Internalname ;
       private string edtavSolavaluo_Jsonclick ;
-      private string lblTextblockcvecatastral_Internalname ;
-      private string lblTextblockcvecatastral_Jsonclick ;
       private string edtavCvecatastral_Internalname ;
       private string edtavCvecatastral_Jsonclick ;
-      private string lblTextblockfechaalta_Internalname ;
-      private string lblTextblockfechaalta_Jsonclick ;
       private string edtavFechaalta_Internalname ;
       private string edtavFechaalta_Jsonclick ;
-      private string lblTextblockarea_Internalname ;
-      private string lblTextblockarea_Jsonclick ;
       private string edtavArea_Internalname ;
       private string edtavArea_Jsonclick ;
-      private string lblTextblockterrenoimporte_Internalname ;
-      private string lblTextblockterrenoimporte_Jsonclick ;
       private string edtavTerrenoimporte_Internalname ;
       private string edtavTerrenoimporte_Jsonclick ;
-      private string lblTextblockconstruccionimporte_Internalname ;
-      private string lblTextblockconstruccionimporte_Jsonclick ;
       private string edtavConstruccionimporte_Internalname ;
       private string edtavConstruccionimporte_Jsonclick ;
-      private string lblTextblockcatastralimporte_Internalname ;
-      private string lblTextblockcatastralimporte_Jsonclick ;
       private string edtavCatastralimporte_Internalname ;
       private string edtavCatastralimporte_Jsonclick ;
-      private string lblTextblockubicacioncomercial_Internalname ;
-      private string lblTextblockubicacioncomercial_Jsonclick ;
       private string edtavUbicacioncomercial_Internalname ;
       private string edtavUbicacioncomercial_Jsonclick ;
-      private string lblTextblockejercicioactual_Internalname ;
-      private string lblTextblockejercicioactual_Jsonclick ;
       private string edtavEjercicioactual_Internalname ;
       private string edtavEjercicioactual_Jsonclick ;
-      private string lblTextblockpobsector_Internalname ;
-      private string lblTextblockpobsector_Jsonclick ;
       private string edtavPobsector_Internalname ;
       private string edtavPobsector_Jsonclick ;
-      private string lblTextblockpobsectorzona_Internalname ;
-      private string lblTextblockpobsectorzona_Jsonclick ;
       private string edtavPobsectorzona_Internalname ;
       private string edtavPobsectorzona_Jsonclick ;
-      private string lblTextblockcoeficientezona_Internalname ;
-      private string lblTextblockcoeficientezona_Jsonclick ;
       private string edtavCoeficientezona_Internalname ;
       private string edtavCoeficientezona_Jsonclick ;
-      private string lblTextblockcoeficienteubi_Internalname ;
-      private string lblTextblockcoeficienteubi_Jsonclick ;
       private string edtavCoeficienteubi_Internalname ;
       private string edtavCoeficienteubi_Jsonclick ;
-      private string lblTextblockcoeficientefrente_Internalname ;
-      private string lblTextblockcoeficientefrente_Jsonclick ;
       private string edtavCoeficientefrente_Internalname ;
       private string edtavCoeficientefrente_Jsonclick ;
-      private string lblTextblockcoeficientesuperficie_Internalname ;
-      private string lblTextblockcoeficientesuperficie_Jsonclick ;
       private string edtavCoeficientesuperficie_Internalname ;
       private string edtavCoeficientesuperficie_Jsonclick ;
-      private string lblTextblockcoeficienteurbanizacion_Internalname ;
-      private string lblTextblockcoeficienteurbanizacion_Jsonclick ;
       private string edtavCoeficienteurbanizacion_Internalname ;
       private string edtavCoeficienteurbanizacion_Jsonclick ;
-      private string lblTextblockcalculoauto_Internalname ;
-      private string lblTextblockcalculoauto_Jsonclick ;
       private string edtavCalculoauto_Internalname ;
       private string edtavCalculoauto_Jsonclick ;
-      private string lblTextblocktipopredio_Internalname ;
-      private string lblTextblocktipopredio_Jsonclick ;
       private string edtavTipopredio_Internalname ;
       private string edtavTipopredio_Jsonclick ;
-      private string lblTextblockaplicaservicios_Internalname ;
-      private string lblTextblockaplicaservicios_Jsonclick ;
       private string edtavAplicaservicios_Internalname ;
       private string edtavAplicaservicios_Jsonclick ;
-      private string lblTextblockaplicatodoanio_Internalname ;
-      private string lblTextblockaplicatodoanio_Jsonclick ;
       private string edtavAplicatodoanio_Internalname ;
       private string edtavAplicatodoanio_Jsonclick ;
-      private string lblTextblockcoeficienteurb_Internalname ;
-      private string lblTextblockcoeficienteurb_Jsonclick ;
       private string edtavCoeficienteurb_Internalname ;
       private string edtavCoeficienteurb_Jsonclick ;
-      private string lblTextblockareacomun_Internalname ;
-      private string lblTextblockareacomun_Jsonclick ;
       private string edtavAreacomun_Internalname ;
       private string edtavAreacomun_Jsonclick ;
-      private string lblTextblockareaprivativa_Internalname ;
-      private string lblTextblockareaprivativa_Jsonclick ;
       private string edtavAreaprivativa_Internalname ;
       private string edtavAreaprivativa_Jsonclick ;
-      private string lblTextblockporcentajeindiviso_Internalname ;
-      private string lblTextblockporcentajeindiviso_Jsonclick ;
       private string edtavPorcentajeindiviso_Internalname ;
       private string edtavPorcentajeindiviso_Jsonclick ;
-      private string lblTextblockregimencondominio_Internalname ;
-      private string lblTextblockregimencondominio_Jsonclick ;
       private string edtavRegimencondominio_Internalname ;
       private string edtavRegimencondominio_Jsonclick ;
       private string tblTable2_Internalname ;
       private string edtImportacionPrediosAvaluosId_Jsonclick ;
-      private string edtCveFteMT_Internalname ;
       private string edtCveFteMT_Jsonclick ;
-      private string lblTextblockimportacionprediosavaluosstatus_Internalname ;
-      private string lblTextblockimportacionprediosavaluosstatus_Jsonclick ;
       private string cmbImportacionPrediosAvaluosStatus_Internalname ;
       private string cmbImportacionPrediosAvaluosStatus_Jsonclick ;
-      private string Z2327ImportacionPrediosAvaluosStatus ;
-      private string Z1CveFteMT ;
-      private string N1CveFteMT ;
-      private string AV12Insert_CveFteMT ;
-      private string AV93InsertCveFteMT ;
       /// <summary>
       /// The stored file names of the three uploads. Only the constructions and land-use names have
       /// null flags (n2333, n2411).
       /// </summary>
       private string A2330ImportacionPrediosAvaluosNombreArchivo ;
-      private string A2333ImportacionPrediosAvaluosConsNombre ;
-      private string A2411ImportacionPrediosAvaluosUsosNombre ;
-      private string AV1056Pgmname ;
       /// <summary>
       /// Client-side file names, one per upload control. They are held apart from the stored names
       /// at 306 to 308.
@@ -347,76 +220,12 @@ namespace GeneXus.Programs {
       private string edtImportacionPrediosAvaluosArchivo_Filename ;
       private string edtImportacionPrediosAvaluosConsArch_Filename ;
       private string edtImportacionPrediosAvaluosUsosArch_Filename ;
-      private string sMode238 ;
-      private string sEvt ;
-      private string EvtGridId ;
-      private string EvtRowId ;
-      private string sEvtType ;
-      private string AV1053StandardActivityType ;
-      private string AV1051BtnCaption ;
-      private string Z2329ImportacionPrediosAvaluosExtension ;
-      private string Z2332ImportacionPrediosAvaluosConsExt ;
-      private string Z2410ImportacionPrediosAvaluosUsosExt ;
-      private string Z2330ImportacionPrediosAvaluosNombreArchivo ;
-      private string Z2333ImportacionPrediosAvaluosConsNombre ;
-      private string Z2411ImportacionPrediosAvaluosUsosNombre ;
-      private string sDynURL ;
-      private string FormProcess ;
-      private string GXt_char2 ;
-      private string GXt_char1 ;
-      private string GXt_char4 ;
-      private string GXt_char5 ;
-      private string GXt_char6 ;
-      private string GXt_char7 ;
-      private string GXt_char8 ;
-      private string GXt_char9 ;
-      private string GXt_char10 ;
-      private string GXt_char11 ;
-      private string GXt_char12 ;
-      private string GXt_char13 ;
-      private string GXt_char14 ;
-      private string GXt_char15 ;
-      private string GXt_char16 ;
-      private string GXt_char17 ;
-      private string GXt_char18 ;
-      private string GXt_char19 ;
-      private string GXt_char20 ;
-      private string GXt_char21 ;
-      private string GXt_char22 ;
-      private string GXt_char23 ;
-      private string GXt_char24 ;
-      private string GXt_char25 ;
-      private string GXt_char26 ;
-      private string GXt_char27 ;
-      private string GXt_char28 ;
-      private string GXt_char29 ;
-      private string GXt_char30 ;
-      private string GXt_char31 ;
-      private string GXt_char32 ;
-      private string GXt_char33 ;
-      private string GXt_char34 ;
-      private string GXt_char35 ;
-      private string GXt_char36 ;
-      private string GXt_char37 ;
-      private string i2327ImportacionPrediosAvaluosStatus ;
-      private string i1CveFteMT ;
-      private string sCtrlGx_mode ;
-      private string sCtrlAV7ImportacionPrediosAvaluosId ;
-      private string GXt_char38 ;
-      private string GXt_char39 ;
-      private bool entryPointCalled ;
-      private bool wbErr ;
       /// <summary>
       /// Null flags for the optional constructions and land-use uploads. Each must stay in step
       /// with its value field, because the value alone cannot tell an empty upload from a stored
       /// one. The main-file fields have no such flags.
       /// </summary>
       private bool n2409ImportacionPrediosAvaluosUsosArch ;
-      private bool n2331ImportacionPrediosAvaluosConsArch ;
-      private bool n2332ImportacionPrediosAvaluosConsExt ;
-      private bool n2410ImportacionPrediosAvaluosUsosExt ;
-      private bool n2333ImportacionPrediosAvaluosConsNombre ;
-      private bool n2411ImportacionPrediosAvaluosUsosNombre ;
       /// <summary>
       /// Results of the authorization check and the settings for navigation after the action. These
       /// are kept in fields, so every handler in this request sees the same values.
@@ -432,12 +241,10 @@ namespace GeneXus.Programs {
       /// file, as typed by the user.
       /// </summary>
       private string AV604SolicitudAvaluoUsos ;
-      private string AV605TipoInmuebleUsos ;
       /// <summary>
       /// Column-order inputs for the constructions file, one field per column of that file.
       /// </summary>
       private string AV596SolicitudAvaluoCons ;
-      private string AV597TipoInmueble ;
       private string AV598EstructuraEdoConservacion ;
       private string AV599AreaConstruccion ;
       private string AV600EdadTotal ;
@@ -449,31 +256,18 @@ namespace GeneXus.Programs {
       /// adding a column to that file means adding a field here and a matching editor below.
       /// </summary>
       private string AV571SolAvaluo ;
-      private string AV572CveCatastral ;
       private string AV573FechaAlta ;
-      private string AV574Area ;
       private string AV575TerrenoImporte ;
-      private string AV576ConstruccionImporte ;
-      private string AV577CatastralImporte ;
       private string AV578UbicacionComercial ;
       private string AV579EjercicioActual ;
-      private string AV580PobSector ;
-      private string AV581PobSectorZona ;
       private string AV582CoeficienteZona ;
       private string AV583CoeficienteUbi ;
-      private string AV584CoeficienteFrente ;
       private string AV585CoeficienteSuperficie ;
       private string AV586CoeficienteUrbanizacion ;
       private string AV587CalculoAuto ;
-      private string AV588TipoPredio ;
-      private string AV589AplicaServicios ;
-      private string AV590AplicaTodoAnio ;
       private string AV591CoeficienteUrb ;
       private string AV592AreaComun ;
-      private string AV593AreaPrivativa ;
       private string AV594PorcentajeIndiviso ;
-      private string AV595RegimenCondominio ;
-      private string AV1054UserActivityType ;
       private string AV1049DinamicObjToLink ;
       private string AV1052Url ;
       /// <summary>
@@ -481,8 +275,6 @@ namespace GeneXus.Programs {
       /// Only the land-use and constructions ones have null flags (n2409, n2331).
       /// </summary>
       private string A2328ImportacionPrediosAvaluosArchivo ;
-      private string A2409ImportacionPrediosAvaluosUsosArch ;
-      private string A2331ImportacionPrediosAvaluosConsArch ;
       /// <summary>
       /// Z-prefixed copies of the three upload contents, kept separately from the A-prefixed ones.
       /// Code that changes one set does not change the other.
@@ -490,9 +282,7 @@ namespace GeneXus.Programs {
       private string Z2328ImportacionPrediosAvaluosArchivo ;
       private string Z2331ImportacionPrediosAvaluosConsArch ;
       private string Z2409ImportacionPrediosAvaluosUsosArch ;
-      private GxUnknownObjectCollection isValidOutput ;
       private global::GxFile gxblobfileaux ;
-      private GXWebForm Form ;
       /// <summary>
       /// The page holds four data stores and two providers (pr_default, pr_telsalia). A query must
       /// go through the provider that owns its table.
@@ -502,7 +292,6 @@ namespace GeneXus.Programs {
       private IGxDataStore dsTelsalia ;
       private IGxDataStore dsDefault ;
       private GXCombobox cmbImportacionPrediosAvaluosStatus ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Each T005R* group of arrays is one row buffer. Each array holds one column. Only the
       /// constructions and land-use columns (ConsArch, ConsExt, ConsNombre, UsosArch, UsosExt,
@@ -510,73 +299,11 @@ namespace GeneXus.Programs {
       /// none, so a new nullable column needs its own bool array in every group that reads it.
       /// </summary>
       private int[] T005R5_A2326ImportacionPrediosAvaluosId ;
-      private string[] T005R5_A2327ImportacionPrediosAvaluosStatus ;
-      private string[] T005R5_A2329ImportacionPrediosAvaluosExtension ;
-      private string[] T005R5_A2332ImportacionPrediosAvaluosConsExt ;
-      private bool[] T005R5_n2332ImportacionPrediosAvaluosConsExt ;
-      private string[] T005R5_A2410ImportacionPrediosAvaluosUsosExt ;
-      private bool[] T005R5_n2410ImportacionPrediosAvaluosUsosExt ;
-      private string[] T005R5_A2330ImportacionPrediosAvaluosNombreArchivo ;
-      private string[] T005R5_A2333ImportacionPrediosAvaluosConsNombre ;
-      private bool[] T005R5_n2333ImportacionPrediosAvaluosConsNombre ;
-      private string[] T005R5_A2411ImportacionPrediosAvaluosUsosNombre ;
-      private bool[] T005R5_n2411ImportacionPrediosAvaluosUsosNombre ;
-      private string[] T005R5_A1CveFteMT ;
-      private string[] T005R5_A2328ImportacionPrediosAvaluosArchivo ;
-      private string[] T005R5_A2331ImportacionPrediosAvaluosConsArch ;
-      private bool[] T005R5_n2331ImportacionPrediosAvaluosConsArch ;
-      private string[] T005R5_A2409ImportacionPrediosAvaluosUsosArch ;
-      private bool[] T005R5_n2409ImportacionPrediosAvaluosUsosArch ;
-      private IDataStoreProvider pr_telsalia ;
-      private string[] T005R4_A1CveFteMT ;
-      private string[] T005R6_A1CveFteMT ;
-      private int[] T005R7_A2326ImportacionPrediosAvaluosId ;
-      private int[] T005R3_A2326ImportacionPrediosAvaluosId ;
-      private string[] T005R3_A2327ImportacionPrediosAvaluosStatus ;
-      private string[] T005R3_A2329ImportacionPrediosAvaluosExtension ;
-      private string[] T005R3_A2332ImportacionPrediosAvaluosConsExt ;
-      private bool[] T005R3_n2332ImportacionPrediosAvaluosConsExt ;
-      private string[] T005R3_A2410ImportacionPrediosAvaluosUsosExt ;
-      private bool[] T005R3_n2410ImportacionPrediosAvaluosUsosExt ;
-      private string[] T005R3_A2330ImportacionPrediosAvaluosNombreArchivo ;
-      private string[] T005R3_A2333ImportacionPrediosAvaluosConsNombre ;
-      private bool[] T005R3_n2333ImportacionPrediosAvaluosConsNombre ;
-      private string[] T005R3_A2411ImportacionPrediosAvaluosUsosNombre ;
-      private bool[] T005R3_n2411ImportacionPrediosAvaluosUsosNombre ;
-      private string[] T005R3_A1CveFteMT ;
-      private string[] T005R3_A2328ImportacionPrediosAvaluosArchivo ;
-      private string[] T005R3_A2331ImportacionPrediosAvaluosConsArch ;
-      private bool[] T005R3_n2331ImportacionPrediosAvaluosConsArch ;
-      private string[] T005R3_A2409ImportacionPrediosAvaluosUsosArch ;
-      private bool[] T005R3_n2409ImportacionPrediosAvaluosUsosArch ;
-      private int[] T005R8_A2326ImportacionPrediosAvaluosId ;
-      private int[] T005R9_A2326ImportacionPrediosAvaluosId ;
-      private int[] T005R10_A2326ImportacionPrediosAvaluosId ;
-      private string[] T005R10_A2327ImportacionPrediosAvaluosStatus ;
-      private string[] T005R10_A2329ImportacionPrediosAvaluosExtension ;
-      private string[] T005R10_A2332ImportacionPrediosAvaluosConsExt ;
-      private bool[] T005R10_n2332ImportacionPrediosAvaluosConsExt ;
-      private string[] T005R10_A2410ImportacionPrediosAvaluosUsosExt ;
-      private bool[] T005R10_n2410ImportacionPrediosAvaluosUsosExt ;
-      private string[] T005R10_A2330ImportacionPrediosAvaluosNombreArchivo ;
-      private string[] T005R10_A2333ImportacionPrediosAvaluosConsNombre ;
-      private bool[] T005R10_n2333ImportacionPrediosAvaluosConsNombre ;
-      private string[] T005R10_A2411ImportacionPrediosAvaluosUsosNombre ;
-      private bool[] T005R10_n2411ImportacionPrediosAvaluosUsosNombre ;
-      private string[] T005R10_A1CveFteMT ;
-      private string[] T005R10_A2328ImportacionPrediosAvaluosArchivo ;
-      private string[] T005R10_A2331ImportacionPrediosAvaluosConsArch ;
-      private bool[] T005R10_n2331ImportacionPrediosAvaluosConsArch ;
-      private string[] T005R10_A2409ImportacionPrediosAvaluosUsosArch ;
-      private bool[] T005R10_n2409ImportacionPrediosAvaluosUsosArch ;
-      private int[] T005R17_A2326ImportacionPrediosAvaluosId ;
       /// <summary>
       /// Two separate message lists. A message written to one does not show in the other unless it
       /// is copied across.
       /// </summary>
       private GeneXus.Application.msglist BackMsgLst ;
-      private GeneXus.Application.msglist LclMsgLst ;
-      private string[] T005R18_A1CveFteMT ;
       /// <summary>
       /// The T005R2 group declares the same columns as T005R3, T005R5 and T005R10, with its bool
       /// arrays listed last. Only the names link a value array to its flag, not the declaration
@@ -600,10 +327,6 @@ namespace GeneXus.Programs {
       private bool[] T005R2_n2411ImportacionPrediosAvaluosUsosNombre ;
       private bool[] T005R2_n2331ImportacionPrediosAvaluosConsArch ;
       private bool[] T005R2_n2409ImportacionPrediosAvaluosUsosArch ;
-      private SdtK2BTrnContext AV1046TrnContext ;
-      private SdtK2BTrnContext_Attribute AV1047TrnContextAtt ;
-      private SdtK2BTrnNavigation AV1048Navigation ;
-      private SdtK2BContext AV1050Context ;
 
       /// <summary>
       /// When GxWebError is nonzero the method returns before anything else runs. Any setup added

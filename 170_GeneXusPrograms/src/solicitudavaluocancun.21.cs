@@ -460,105 +460,20 @@ namespace GeneXus.Programs
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
       }
 
-      private short A501SolicitudAvaluoEjercicioAvaluoActual ;
-      private short AnyError ;
-      private short A616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short A617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private short RcdFound81 ;
-      private short Z616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short Z617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private int A529SolicitudAvaluoId ;
-      private int A548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private int A565SolicitudAvaluoConstruccionId ;
-      private int Z529SolicitudAvaluoId ;
-      private int Z565SolicitudAvaluoConstruccionId ;
-      private int Z548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      /// <summary>
-      /// These are per-attribute error flags. They stop a failed foreign-key lookup from
-      /// overwriting the fields that depend on it.
-      /// </summary>
-      private int AnyError1 ;
-      private int AnyError501 ;
-      private int AnyError550 ;
-      private int AnyError548 ;
-      private decimal A552SolicitudAvaluoConstruccionArea ;
-      private decimal A553SolicitudAvaluoConstruccionValor ;
-      private decimal A644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private decimal A3083SolicitudAvaluoTipoTasaTerr ;
-      private decimal A576SolicitudAvaluoTasaImpuestoPredial ;
-      private decimal A647SolicitudAvaluoTasaImpuestoPredialCalculado ;
       /// <summary>
       /// Z fields hold the values as last read. CheckOptimisticConcurrency6P81 compares them with
       /// the database.
       /// </summary>
       private decimal Z644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private decimal Z552SolicitudAvaluoConstruccionArea ;
       /// <summary>
       /// O552 holds the area as it was loaded, before any edit.
       /// </summary>
       private decimal O552SolicitudAvaluoConstruccionArea ;
-      private string sPrefix ;
-      private string Gx_mode ;
-      private string A1CveFteMT ;
-      private string A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private string A2276SolicitudAvaluoConstruccionClase ;
-      private string GX_FocusControl ;
-      private string A549SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-      private string A551SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-      private string sMode81 ;
-      private string Z1CveFteMT ;
-      private string edtSolicitudAvaluoConstruccionTipoInmuebleId_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Internalname ;
-      private string Z2276SolicitudAvaluoConstruccionClase ;
-      private string Z550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
       /// <summary>
       /// Each n flag marks its attribute as null. The flag is passed to the data layer just before
       /// the value it belongs to.
       /// </summary>
       private bool n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private bool n548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private bool n2276SolicitudAvaluoConstruccionClase ;
-      private bool n576SolicitudAvaluoTasaImpuestoPredial ;
-      private bool Gx_longc ;
-      private bool n644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private bool n549SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-      private bool n551SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-      private bool n552SolicitudAvaluoConstruccionArea ;
-      private bool n553SolicitudAvaluoConstruccionValor ;
-      private bool n616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private bool n617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private bool n3083SolicitudAvaluoTipoTasaTerr ;
-      private IDataStoreProvider pr_default ;
-      private string[] T006P82_A551SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-      private bool[] T006P82_n551SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-      private string[] T006P83_A549SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-      private bool[] T006P83_n549SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-      private decimal[] T006P84_A553SolicitudAvaluoConstruccionValor ;
-      private bool[] T006P84_n553SolicitudAvaluoConstruccionValor ;
-      private decimal[] T006P84_A3083SolicitudAvaluoTipoTasaTerr ;
-      private bool[] T006P84_n3083SolicitudAvaluoTipoTasaTerr ;
-      private int[] T006P6_A565SolicitudAvaluoConstruccionId ;
-      private decimal[] T006P6_A644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private bool[] T006P6_n644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private string[] T006P6_A2276SolicitudAvaluoConstruccionClase ;
-      private bool[] T006P6_n2276SolicitudAvaluoConstruccionClase ;
-      private decimal[] T006P6_A552SolicitudAvaluoConstruccionArea ;
-      private bool[] T006P6_n552SolicitudAvaluoConstruccionArea ;
-      private short[] T006P6_A616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private bool[] T006P6_n616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short[] T006P6_A617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private bool[] T006P6_n617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private string[] T006P6_A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private bool[] T006P6_n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private int[] T006P6_A548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private bool[] T006P6_n548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private decimal[] T006P5_A644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private string[] T006P5_A2276SolicitudAvaluoConstruccionClase ;
-      private decimal[] T006P5_A552SolicitudAvaluoConstruccionArea ;
-      private short[] T006P5_A616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short[] T006P5_A617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private string[] T006P5_A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private int[] T006P5_A548SolicitudAvaluoConstruccionTipoInmuebleId ;
    }
 
 }

@@ -639,10 +639,6 @@ namespace GeneXus.Programs {
       private decimal O569SolicitudAvaluoValorCatastralCalculado ;
       private decimal s2879SolicitudAvaluoValorTerrenoM2 ;
       private decimal O2879SolicitudAvaluoValorTerrenoM2 ;
-      /// <summary>
-      /// Z copies of two construction row values. Z552 is the area, also copied to T552 and O552.
-      /// </summary>
-      private decimal Z644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
       private decimal Z552SolicitudAvaluoConstruccionArea ;
       /// <summary>
       /// T and O copies of three row-level values: land m² value, construction calculated value and
@@ -653,7 +649,6 @@ namespace GeneXus.Programs {
       private decimal T552SolicitudAvaluoConstruccionArea ;
       private decimal O3086SolicitudAvaluoValorM2Terreno ;
       private decimal O554SolicitudAvaluoConstruccionValorCalculado ;
-      private decimal O552SolicitudAvaluoConstruccionArea ;
       private decimal Z567SolicitudAvaluoSumaMetrosConstruidos ;
       private decimal Z568SolicitudAvaluoValorConstruccionCalculado ;
       private decimal Z3022UsoSueloSolAvaluoCoef ;
@@ -1421,7 +1416,6 @@ namespace GeneXus.Programs {
       private bool n2766CoefTipoPredioZonaAvaluoId ;
       private bool n3020UsoSueloSolAvaluoId ;
       private bool n2984SubtipoCondicionFisicaAvaluoId ;
-      private bool n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
       private bool n548SolicitudAvaluoConstruccionTipoInmuebleId ;
       private bool n1547SolicitudAvaluoAplicaTodoAnio ;
       private bool n540SolicitudAvaluoPredioUbicacionComercial ;

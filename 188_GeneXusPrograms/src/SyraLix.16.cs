@@ -10,41 +10,6 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-		private short AnyError ;
-		private short RcdFound81 ;
-		private short RcdFound242 ;
-		private int A529SolicitudAvaluoId ;
-		private int A564SolicitudAvaluoUltimoRegistro ;
-		private int O564SolicitudAvaluoUltimoRegistro ;
-		private decimal AV90ImpuestoPredial ;
-		private decimal A562SolicitudAvaluoValorTerrenoBruto ;
-		private decimal A567SolicitudAvaluoSumaMetrosConstruidos ;
-		private decimal A568SolicitudAvaluoValorConstruccionCalculado ;
-		private decimal A579SolicitudAvaluoImpuestoPredial ;
-		private decimal A2446SolicitudAvaluoImporteTerrenoCalculadoSol ;
-		private decimal A2447SolicitudAvaluoImporteCatastralCalculadoSol ;
-		private decimal A647SolicitudAvaluoTasaImpuestoPredialCalculado ;
-		private decimal O568SolicitudAvaluoValorConstruccionCalculado ;
-		private decimal O567SolicitudAvaluoSumaMetrosConstruidos ;
-		private decimal AV2886ValorTerrenoCalculado ;
-		private decimal O2447SolicitudAvaluoImporteCatastralCalculadoSol ;
-		private decimal O2446SolicitudAvaluoImporteTerrenoCalculadoSol ;
-		private decimal O562SolicitudAvaluoValorTerrenoBruto ;
-		private decimal OV2886ValorTerrenoCalculado ;
-		private decimal OV90ImpuestoPredial ;
-		private decimal O647SolicitudAvaluoTasaImpuestoPredialCalculado ;
-		private decimal O579SolicitudAvaluoImpuestoPredial ;
-		private string sPrefix ;
-		private string Gx_mode ;
-		private string A1CveFteMT ;
-		private string sMode78 ;
-		private bool n564SolicitudAvaluoUltimoRegistro ;
-		private bool n568SolicitudAvaluoValorConstruccionCalculado ;
-		private bool AV89ValorTasaEncontrada ;
-		private bool OV89ValorTasaEncontrada ;
-		private string A1292SolicitudAvaluoMensajeAdvertenciaTasa ;
-		private string O1292SolicitudAvaluoMensajeAdvertenciaTasa ;
-		private IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Deletes the appraisal request together with its two detail levels, stopping at the first
 		/// step that sets AnyError. Each stage is guarded by AnyError == 0, so a failed validation,

@@ -14,56 +14,6 @@ using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private short AnyError ;
-      private short RcdFound78 ;
-      private int A529SolicitudAvaluoId ;
-      private int A502SolicitudAvaluoCatastroPoblacionId ;
-      private int A575SolicitudAvaluoEstadoFisicoId ;
-      private int AnyError1 ;
-      private int AnyError502 ;
-      private int AnyError508 ;
-      private int AnyError510 ;
-      private int AnyError575 ;
-      private string sPrefix ;
-      private string A1CveFteMT ;
-      private string A508SolicitudAvaluoPobSectorId ;
-      private string A510SolicitudAvaluoPobSectorZonaId ;
-      private string GX_FocusControl ;
-      private string edtCveFteMT_Internalname ;
-      private string A503SolicitudAvaluoCatastroPoblacionNombre ;
-      private string A578SolicitudAvaluoEstadoFisicoNombre ;
-      private bool n575SolicitudAvaluoEstadoFisicoId ;
-      private bool n503SolicitudAvaluoCatastroPoblacionNombre ;
-      private bool n509SolicitudAvaluoPobSectorDefinicion ;
-      private bool n511SolicitudAvaluoPobSectorZonaDefinicion ;
-      private bool n578SolicitudAvaluoEstadoFisicoNombre ;
-      private bool n504SolicitudAvaluoPobSectorLimiteNorte ;
-      private bool n505SolicitudAvaluoPobSectorLimiteSur ;
-      private bool n506SolicitudAvaluoPobSectorLimiteEste ;
-      private bool n507SolicitudAvaluoPobSectorLimiteOeste ;
-      private string A509SolicitudAvaluoPobSectorDefinicion ;
-      private string A511SolicitudAvaluoPobSectorZonaDefinicion ;
-      private string A504SolicitudAvaluoPobSectorLimiteNorte ;
-      private string A505SolicitudAvaluoPobSectorLimiteSur ;
-      private string A506SolicitudAvaluoPobSectorLimiteEste ;
-      private string A507SolicitudAvaluoPobSectorLimiteOeste ;
-      private IDataStoreProvider pr_default ;
-      private string[] T005L44_A503SolicitudAvaluoCatastroPoblacionNombre ;
-      private bool[] T005L44_n503SolicitudAvaluoCatastroPoblacionNombre ;
-      private string[] T005L45_A509SolicitudAvaluoPobSectorDefinicion ;
-      private bool[] T005L45_n509SolicitudAvaluoPobSectorDefinicion ;
-      private string[] T005L45_A504SolicitudAvaluoPobSectorLimiteNorte ;
-      private bool[] T005L45_n504SolicitudAvaluoPobSectorLimiteNorte ;
-      private string[] T005L45_A505SolicitudAvaluoPobSectorLimiteSur ;
-      private bool[] T005L45_n505SolicitudAvaluoPobSectorLimiteSur ;
-      private string[] T005L45_A506SolicitudAvaluoPobSectorLimiteEste ;
-      private bool[] T005L45_n506SolicitudAvaluoPobSectorLimiteEste ;
-      private string[] T005L45_A507SolicitudAvaluoPobSectorLimiteOeste ;
-      private bool[] T005L45_n507SolicitudAvaluoPobSectorLimiteOeste ;
-      private string[] T005L46_A511SolicitudAvaluoPobSectorZonaDefinicion ;
-      private bool[] T005L46_n511SolicitudAvaluoPobSectorZonaDefinicion ;
-      private string[] T005L47_A578SolicitudAvaluoEstadoFisicoNombre ;
-      private bool[] T005L47_n578SolicitudAvaluoEstadoFisicoNombre ;
 
       /// <summary>
       /// Checks that the locality for this key and id exists. It then returns its name to the page

@@ -365,11 +365,7 @@ namespace GeneXus.Programs
       }
 
       private short AnyError ;
-      private short Gx_BScreen ;
       private short RcdFound232 ;
-      private int A2233SolicitudDatosEscrituralesID ;
-      private int A2230SubtipoTipoDocumentoId ;
-      private int A2227SubtipoPersonaDatosEscId ;
       /// <summary>
       /// AnyError1 and the per-subtype AnyError flags are only ever set to 1 in these methods; once
       /// set, later copy blocks that test them are skipped.
@@ -378,21 +374,9 @@ namespace GeneXus.Programs
       private int AnyError2230 ;
       private int AnyError2227 ;
       private int AnyError2225 ;
-      /// <summary>
-      /// The property subtype id is a long while the other subtype ids are int; the 16-digit
-      /// formatting above depends on this.
-      /// </summary>
-      private long A2225SubtipoPredioDatosEscId ;
-      private string sPrefix ;
-      private string A1CveFteMT ;
       private string AV1124Pgmname ;
-      private string A2234SolicitudDatosEscrituralesStatus ;
-      private string A2235SolicitudDatosEscrituralesOrigen ;
       private string GXt_char3 ;
       private string GX_FocusControl ;
-      private string edtCveFteMT_Internalname ;
-      private DateTime A2280SolicitudDatosEscrituralesFechaEsc ;
-      private DateTime A2251SolicitudDatosEscrituralesFechaReg ;
       /// <summary>
       /// Each n-prefixed flag goes with the A-field of the same number. It is passed to the cursors
       /// next to the id and set false when a value is assigned.
@@ -406,12 +390,7 @@ namespace GeneXus.Programs
       private bool n2237SolicitudDatosEscrituralesNombrePer ;
       private bool n2238SolicitudDatosEscrituralesDireccionPer ;
       private bool n2231SubtipoTipoDocumentoNombre ;
-      private string A2226SubtipoPredioDatosEscCveCatastral ;
-      private string A2228SubtipoPersonaDatosEscNombre ;
-      private string A2229SubtipoPersonaDatosEscDireccion ;
       private string A2255SolicitudDatosEscNombrePerPred ;
-      private string A2237SolicitudDatosEscrituralesNombrePer ;
-      private string A2238SolicitudDatosEscrituralesDireccionPer ;
       private string A2231SubtipoTipoDocumentoNombre ;
       private IDataStoreProvider pr_telsalia ;
       private IDataStoreProvider pr_default ;

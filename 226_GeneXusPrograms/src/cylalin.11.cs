@@ -328,7 +328,6 @@ namespace GeneXus.Programs
 		private short nRC_Gridservicios ;
 		private short nRC_Gridusodestino ;
 		private short IsConfirmed ;
-		private short AnyError ;
 		private short nRcdExists_98 ;
 		private short RcdFound98 ;
 		private short nIsMod_98 ;
@@ -365,10 +364,8 @@ namespace GeneXus.Programs
 		private decimal s1110SolAltaPredioCoeficienteServicio ;
 		private decimal O1110SolAltaPredioCoeficienteServicio ;
 		private decimal O1114SolAltaPredioServiciosFactorDemerito ;
-		private string sPrefix ;
 		private string A637ServiciosMpal ;
 		private string GX_FocusControl ;
-		private string Gx_mode ;
 		private string A635ServiciosDescripcion ;
 		private string edtServiciosPrediosId_Internalname ;
 		private string A2318TipoInmuebleSolAltaDescripcion ;
@@ -379,11 +376,6 @@ namespace GeneXus.Programs
 		private string cmbServiciosMpal_Internalname ;
 		private string edtSolAltaPredioServiciosFactorDemerito_Internalname ;
 		private bool n1111SolAltaPredioSumaFactorDemerito ;
-		private GXCombobox cmbServiciosMpal ;
-		private short nGXsfl_420_idx ;
-		private short nGXsfl_442_idx ;
-		private string sGXsfl_420_idx ;
-		private string sGXsfl_442_idx ;
 	}
 
 }

@@ -14,38 +14,6 @@ using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class cylalin : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      short nRC_Gridcolindancias ;
-      short IsConfirmed ;
-      short AnyError ;
-      short nRcdExists_97 ;
-      short RcdFound97 ;
-      short nIsMod_97 ;
-      short nRcdDeleted_97 ;
-      int A699SolAltaPredioColindanciasId ;
-      int edtSolAltaPredioColindanciasId_Enabled ;
-      int edtSolAltaPredioColindanciasMedidaMts_Enabled ;
-      int edtSolAltaPredioColindanciasDescripcion_Enabled ;
-      int A732SolAltaPredioUltimoRegistro ;
-      int O732SolAltaPredioUltimoRegistro ;
-      int s732SolAltaPredioUltimoRegistro ;
-      int Z699SolAltaPredioColindanciasId ;
-      decimal A701SolAltaPredioColindanciasMedidaMts ;
-      decimal Z701SolAltaPredioColindanciasMedidaMts ;
-      string sPrefix ;
-      string A700SolAltaPredioColindanciasOrientacionGeografica ;
-      string GX_FocusControl ;
-      string Gx_mode ;
-      string edtSolAltaPredioColindanciasId_Internalname ;
-      string cmbSolAltaPredioColindanciasOrientacionGeografica_Internalname ;
-      string edtSolAltaPredioColindanciasMedidaMts_Internalname ;
-      string edtSolAltaPredioColindanciasDescripcion_Internalname ;
-      string Z700SolAltaPredioColindanciasOrientacionGeografica ;
-      bool n732SolAltaPredioUltimoRegistro ;
-      string A702SolAltaPredioColindanciasDescripcion ;
-      string Z702SolAltaPredioColindanciasDescripcion ;
-      GXCombobox cmbSolAltaPredioColindanciasOrientacionGeografica ;
-      short nGXsfl_414_idx=1 ;
-      string sGXsfl_414_idx="0001" ;
       /// <summary>
       /// Confirms every row of the boundaries grid without saving. Each row is sorted into insert,
       /// update or delete and validated, and its values and state flags are posted back to the

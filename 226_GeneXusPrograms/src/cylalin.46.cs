@@ -4,33 +4,6 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
 	public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
-		short nRC_Gridservicios;
-		int A2285SubtipoTipoDocumentoAltaPredioId;
-		string sPrefix;
-		string A1109SolAltaPredioAplicaServicios;
-		string A1070SolAltaPredioTipoPredio;
-		string A721SolAltaPredioRegimenCondominio;
-		string A1075SolAltaPredioUbicacionComercial;
-		string A715SolAltaPredioStatus;
-		string A725SolAltaPredioNacionalidadPropietario;
-		string A1076SolAltaPredioCalculoAutomatico;
-		string GXCCtl;
-		string A700SolAltaPredioColindanciasOrientacionGeografica;
-		string A637ServiciosMpal;
-		string A2310SolAltaPredioClaseConstruccion;
-		string Gx_mode;
-		string edtServiciosPrediosId_Internalname;
-		string edtServiciosDescripcion_Internalname;
-		string edtServiciosFactorDemerito_Internalname;
-		string cmbServiciosMpal_Internalname;
-		string edtSolAltaPredioServiciosFactorDemerito_Internalname;
-		bool n1109SolAltaPredioAplicaServicios;
-		bool n1070SolAltaPredioTipoPredio;
-		bool n721SolAltaPredioRegimenCondominio;
-		bool n1075SolAltaPredioUbicacionComercial;
-		bool n2285SubtipoTipoDocumentoAltaPredioId;
-		bool n1076SolAltaPredioCalculoAutomatico;
-		bool n2310SolAltaPredioClaseConstruccion;
 		GeneXus.WebControls.GXWebGrid GridserviciosContainer;
 		GeneXus.Data.NTier.IDataStoreProvider pr_telsalia;
 		GeneXus.WebControls.GXCombobox cmbSolAltaPredioStatus;
@@ -46,10 +19,6 @@ namespace GeneXus.Programs {
 		GeneXus.WebControls.GXCombobox cmbSolAltaPredioClaseConstruccion;
 		int[] T0063154_A158TipoDocumentoId;
 		string[] T0063154_A159TipoDocumentoNombre;
-		short nGXsfl_420_idx;
-		string sGXsfl_414_idx;
-		string sGXsfl_420_idx;
-		string sGXsfl_427_idx;
 		protected void gxnrGridservicios_newrow( short nRC_Gridservicios ,
 		 short nGXsfl_420_idx ,
 		 string sGXsfl_420_idx ,

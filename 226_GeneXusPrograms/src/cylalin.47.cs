@@ -19,50 +19,13 @@ namespace GeneXus.Programs
     */
     public partial class cylalin : GXWebComponent, IRequiresSessionState
     {
-        private short nRC_Gridusodestino;
-        private int A2285SubtipoTipoDocumentoAltaPredioId;
-        private String sPrefix;
-        private String A1109SolAltaPredioAplicaServicios;
-        private String A1070SolAltaPredioTipoPredio;
-        private String A721SolAltaPredioRegimenCondominio;
-        private String A1075SolAltaPredioUbicacionComercial;
-        private String A715SolAltaPredioStatus;
-        private String A725SolAltaPredioNacionalidadPropietario;
-        private String A1076SolAltaPredioCalculoAutomatico;
         private String GXCCtl;
-        private String A700SolAltaPredioColindanciasOrientacionGeografica;
-        private String A637ServiciosMpal;
         private String A2310SolAltaPredioClaseConstruccion;
-        private String Gx_mode;
-        private String edtTipoInmuebleSolAltaId_Internalname;
-        private String edtTipoInmuebleSolAltaDescripcion_Internalname;
-        private bool n1109SolAltaPredioAplicaServicios;
-        private bool n1070SolAltaPredioTipoPredio;
-        private bool n721SolAltaPredioRegimenCondominio;
-        private bool n1075SolAltaPredioUbicacionComercial;
-        private bool n2285SubtipoTipoDocumentoAltaPredioId;
-        private bool n1076SolAltaPredioCalculoAutomatico;
         private bool n2310SolAltaPredioClaseConstruccion;
         private GXWebGrid GridusodestinoContainer ;
-        private IDataStoreProvider pr_telsalia ;
-        private GXCombobox cmbSolAltaPredioStatus ;
-        private GXCombobox cmbSolAltaPredioTipoPredio ;
-        private GXCombobox cmbSolAltaPredioNacionalidadPropietario ;
-        private GXCombobox dynSubtipoTipoDocumentoAltaPredioId ;
-        private GXCombobox cmbSolAltaPredioCalculoAutomatico ;
-        private GXCombobox cmbSolAltaPredioAplicaServicios ;
-        private GXCombobox cmbSolAltaPredioUbicacionComercial ;
-        private GXCombobox cmbSolAltaPredioRegimenCondominio ;
-        private GXCombobox cmbSolAltaPredioColindanciasOrientacionGeografica ;
-        private GXCombobox cmbServiciosMpal ;
-        private GXCombobox cmbSolAltaPredioClaseConstruccion ;
         private int[] T0063155_A158TipoDocumentoId ;
         private String[] T0063155_A159TipoDocumentoNombre ;
-        private short nGXsfl_442_idx ;
-        private String sGXsfl_414_idx ;
-        private String sGXsfl_420_idx ;
         private String sGXsfl_427_idx ;
-        private String sGXsfl_442_idx ;
         /// <summary>
         /// Renders the new land-use grid rows from nGXsfl_442_idx through nRC_Gridusodestino
         /// inclusive, then sends the whole grid as JavaScript. When the start index is already past

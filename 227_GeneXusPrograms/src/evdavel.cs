@@ -17,58 +17,20 @@ using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public partial class evdavel : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      private short nRC_Grid ;
       private short AV17OrderedBy ;
       private short nDonePA ;
       private short AV8Tareas ;
-      private int subGrid_Islastpage ;
       private string AV13SolicitudAvaluoStatus ;
       private string AV16SolicitudAvaluoTipoPredio ;
       private string GX_FocusControl ;
-      private string chkavSelected_Internalname ;
-      private string edtavDisplay_Internalname ;
-      private string edtavUpdate_Internalname ;
-      private string edtCveFteMT_Internalname ;
-      private string edtSolicitudAvaluoId_Internalname ;
-      private string edtPredioId_Internalname ;
-      private string edtPredioCveCatastral_Internalname ;
-      private string edtSolicitudAvaluoEjercicioAvaluoActual_Internalname ;
-      private string cmbSolicitudAvaluoSolVigente_Internalname ;
-      private string edtSolicitudAvaluoAltaFecha_Internalname ;
-      private string cmbSolicitudAvaluoStatus_Internalname ;
-      private string cmbSolicitudAvaluoTipoPredio_Internalname ;
-      private string edtSolicitudAvaluoArea_Internalname ;
-      private string edtSolicitudAvaluoSumaMetrosConstruidos_Internalname ;
-      private string edtSolicitudAvaluoTerrenoImporte_Internalname ;
-      private string edtSolicitudAvaluoConstruccionImporte_Internalname ;
-      private string edtSolicitudAvaluoCatastralImporte_Internalname ;
-      private string edtSolicitudAvaluoCatastroPoblacionId_Internalname ;
-      private string edtSolicitudAvaluoEstadoFisicoId_Internalname ;
-      private string edtSolicitudAvaluoImpuestoPredialFisico_Internalname ;
-      private string edtPredioUltimoEjericicioPagado_Internalname ;
-      private string edtPredioUltimoPeriodoPagado_Internalname ;
-      private string edtSolicitudAvaluoSolAnterior_Internalname ;
-      private string edtSolicitudAvaluoSolModPago_Internalname ;
-      private string A916SolicitudAvaluoSolVigente ;
-      private string A531SolicitudAvaluoStatus ;
-      private string A574SolicitudAvaluoTipoPredio ;
       private string GXCCtl ;
       private string cmbavOrderedby_Internalname ;
-      private bool n916SolicitudAvaluoSolVigente ;
-      private bool n574SolicitudAvaluoTipoPredio ;
-      private string AV26Update ;
-      private string AV25Display ;
       private GXWebGrid GridContainer ;
       private GXCombobox cmbavOrderedby ;
       private GXCombobox cmbavSolicitudavaluostatus ;
       private GXCombobox cmbavSolicitudavaluotipopredio ;
       private GXCheckbox chkavSelected ;
-      private GXCombobox cmbSolicitudAvaluoSolVigente ;
-      private GXCombobox cmbSolicitudAvaluoStatus ;
-      private GXCombobox cmbSolicitudAvaluoTipoPredio ;
       private GXCombobox cmbavTareas ;
-      private short nGXsfl_79_idx ;
-      private string sGXsfl_79_idx ;
       /// <summary>
       /// Prepares the filter, sort, task and per-row combo and checkbox controls once per request.
       /// nDonePA is set to 1 at the end, so a later call does nothing until it is reset.

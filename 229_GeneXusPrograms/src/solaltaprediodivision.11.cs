@@ -251,52 +251,30 @@ namespace GeneXus.Programs {
       }
 
       private short A39CveEjeMT ;
-      private short AnyError ;
       private short wbTemp ;
       private int A184CatastroPoblacionId ;
-      private int A156EstadoFisicoId ;
       private int AV32Insert_EstadoFisicoId ;
       private int AV1958EstadoBaldio ;
       private int AV1959EstadoEdificado ;
-      private decimal A1102SolAltaPredioValorConstruccionCalculado ;
       private decimal A1079SolAltaPredioConstruccionArea ;
       private decimal A426TiposContruccionValor ;
       private decimal A1083SolAltaPredioConstruccionCoeficiente ;
       private decimal A1106SolAltaPredioConstruccionCoeficienteEdad ;
       private decimal A1107SolAltaPredioConstruccionValorCalculado ;
-      private decimal A1073SolAltaPredioConstruccionImporte ;
-      private decimal A1074SolAltaPredioCatastralImporte ;
-      private decimal A1084SolAltaPredioImpuestoPredial ;
-      private decimal A1112SolAltaPredioTerrenoImporteCalculado ;
-      private decimal A1103SolAltaPredioValorCatastralCalculado ;
-      private decimal A1105SolAltaPredioImpuestoPredialCalculado ;
-      private decimal A1104SolAltaPredioTasaImpuestoPredialCalculado ;
-      private decimal O1102SolAltaPredioValorConstruccionCalculado ;
-      private decimal A1108SolAltaPredioTasaImpuestoPredial ;
       private decimal AV1955VALBALEDOP ;
       private decimal O1107SolAltaPredioConstruccionValorCalculado ;
       private decimal GXt_decimal27 ;
-      private string Gx_mode ;
-      private string A1CveFteMT ;
       private string A1070SolAltaPredioTipoPredio ;
       private string A1076SolAltaPredioCalculoAutomatico ;
       private bool n39CveEjeMT ;
       private bool n1070SolAltaPredioTipoPredio ;
-      private bool n156EstadoFisicoId ;
       private bool n1076SolAltaPredioCalculoAutomatico ;
-      private bool n1102SolAltaPredioValorConstruccionCalculado ;
-      private bool n1073SolAltaPredioConstruccionImporte ;
-      private bool n1074SolAltaPredioCatastralImporte ;
-      private bool n1084SolAltaPredioImpuestoPredial ;
-      private bool n1108SolAltaPredioTasaImpuestoPredial ;
       private bool n1083SolAltaPredioConstruccionCoeficiente ;
       private bool n1079SolAltaPredioConstruccionArea ;
       private bool n1107SolAltaPredioConstruccionValorCalculado ;
       private GxUnknownObjectCollection isValidOutput ;
       private GXCombobox cmbSolAltaPredioTipoPredio ;
       private GXCombobox cmbSolAltaPredioCalculoAutomatico ;
-      private IDataStoreProvider pr_default ;
-      private IDataStoreProvider pr_telsalia ;
    }
 
 }

@@ -841,11 +841,6 @@ namespace GeneXus.Programs {
       /// </summary>
       private String A2838PredioRegimenCondominioTenencia ;
       private String A2839PredioRegimenCondominioCondicionFisica ;
-      /// <summary>
-      /// One half of the pair that every key-only buffer group returns; the Id is the other half.
-      /// </summary>
-      private String A1CveFteMT ;
-      private String A2836PredioRegimenCondominioTipoPredio ;
       private String A2850PredioRegimenCondominioUbicacionComercial ;
       private String AV195Url ;
       /// <summary>
@@ -881,10 +876,6 @@ namespace GeneXus.Programs {
       /// Set to "PredioRegimenCondominio" at the end of initialize, never left empty after it.
       /// </summary>
       private String AV199Pgmname ;
-      /// <summary>
-      /// Message lists created in initialize; neither is null once it has run.
-      /// </summary>
-      private GeneXus.Application.msglist BackMsgLst ;
       private GeneXus.Application.msglist LclMsgLst ;
       private GeneXus.Utils.GxUnknownObjectCollection isValidOutput ;
       private GXWebForm Form ;
@@ -892,7 +883,6 @@ namespace GeneXus.Programs {
       /// K2B objects bound to the context that was current when initialize ran.
       /// </summary>
       private SdtK2BContext AV193Context ;
-      private SdtK2BTrnContext AV189TrnContext ;
       private SdtK2BTrnNavigation AV191Navigation ;
       /// <summary>
       /// The two providers each own a separate set of buffer groups. A buffer registered with one
@@ -900,11 +890,6 @@ namespace GeneXus.Programs {
       /// </summary>
       private IDataStoreProvider pr_telsalia ;
       private IDataStoreProvider pr_default ;
-      /// <summary>
-      /// One-element buffers filled by pr_default. The arrays must be the same objects the provider
-      /// was given in initialize.
-      /// </summary>
-      private long[] T00705_A2819PredioRegimenCondominioId ;
       private String[] T00705_A2820PredioRegimenCondominioCatastral ;
       private short[] T00705_A2821PredioRegimenCondominioEjercicio ;
       private bool[] T00705_n2821PredioRegimenCondominioEjercicio ;
@@ -1010,7 +995,6 @@ namespace GeneXus.Programs {
       /// First of the key-pair groups in pr_default, at position 3.
       /// </summary>
       private String[] T00707_A1CveFteMT ;
-      private long[] T00707_A2819PredioRegimenCondominioId ;
       /// <summary>
       /// Full-row buffers at position 1 of pr_default. Their layout must stay identical to T00705
       /// and T007010.

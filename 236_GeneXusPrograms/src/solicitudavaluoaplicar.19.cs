@@ -23,36 +23,15 @@ namespace GeneXus.Programs {
    {
       private short AnyError ;
       private short RcdFound81 ;
-      private int A529SolicitudAvaluoId ;
       private int A564SolicitudAvaluoUltimoRegistro ;
-      private int O564SolicitudAvaluoUltimoRegistro ;
-      private decimal AV2123ValorTerrenoCalculado ;
-      private decimal A562SolicitudAvaluoValorTerrenoBruto ;
       private decimal A567SolicitudAvaluoSumaMetrosConstruidos ;
-      private decimal A568SolicitudAvaluoValorConstruccionCalculado ;
-      private decimal A579SolicitudAvaluoImpuestoPredial ;
-      private decimal AV2124ValorCatastralCal ;
       private decimal A647SolicitudAvaluoTasaImpuestoPredialCalculado ;
-      private decimal O568SolicitudAvaluoValorConstruccionCalculado ;
-      private decimal O567SolicitudAvaluoSumaMetrosConstruidos ;
-      private decimal A650SolicitudAvaluoImpuestoPredialFisico ;
       private decimal A569SolicitudAvaluoValorCatastralCalculado ;
-      private decimal O562SolicitudAvaluoValorTerrenoBruto ;
-      private decimal OV2123ValorTerrenoCalculado ;
-      private decimal OV2124ValorCatastralCal ;
-      private decimal O579SolicitudAvaluoImpuestoPredial ;
-      private decimal O647SolicitudAvaluoTasaImpuestoPredialCalculado ;
-      private decimal O569SolicitudAvaluoValorCatastralCalculado ;
-      private decimal O650SolicitudAvaluoImpuestoPredialFisico ;
-      private string sPrefix ;
-      private string A1CveFteMT ;
-      private string Gx_mode ;
       private string sMode78 ;
       private bool n564SolicitudAvaluoUltimoRegistro ;
       private bool n568SolicitudAvaluoValorConstruccionCalculado ;
       private bool n650SolicitudAvaluoImpuestoPredialFisico ;
       private bool AV26ValorTasaEncontrada ;
-      private bool OV26ValorTasaEncontrada ;
       private IDataStoreProvider pr_default ;
       /// <summary>
       /// Deletes the request in stages: checks, then the subordinate records, then the request row

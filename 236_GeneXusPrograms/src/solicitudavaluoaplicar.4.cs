@@ -5,8 +5,6 @@ namespace GeneXus.Programs
 {
 	public partial class solicitudavaluoaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		private short edtavReal_Fontbold;
-		private short edtavCalculado_Fontbold;
 		private int edtavReal_Enabled;
 		private int edtavValorvacio_Enabled;
 		private int edtSolicitudAvaluoTerrenoImporte_Enabled;
@@ -19,7 +17,6 @@ namespace GeneXus.Programs
 		private int edtSolicitudAvaluoValorConstruccionCalculado_Enabled;
 		private int edtavValorcatastralcal_Enabled;
 		private int edtSolicitudAvaluoTasaImpuestoPredial_Enabled;
-		private int edtSolicitudAvaluoTasaImpuestoPredial_Visible;
 		private decimal AV2123ValorTerrenoCalculado ;
 		private decimal A562SolicitudAvaluoValorTerrenoBruto ;
 		private decimal A568SolicitudAvaluoValorConstruccionCalculado ;
@@ -29,7 +26,6 @@ namespace GeneXus.Programs
 		private decimal A579SolicitudAvaluoImpuestoPredial ;
 		private decimal AV2124ValorCatastralCal ;
 		private decimal A576SolicitudAvaluoTasaImpuestoPredial ;
-		private string sPrefix ;
 		private string ClassString ;
 		private string StyleString ;
 		private string sStyleString ;
@@ -37,8 +33,6 @@ namespace GeneXus.Programs
 		private string tblTable11_Internalname ;
 		private string lblTextblockreal_Internalname ;
 		private string lblTextblockreal_Jsonclick ;
-		private string AV2125Real ;
-		private string edtavReal_Internalname ;
 		private string edtavReal_Jsonclick ;
 		private string lblTextblockvalorvacio_Internalname ;
 		private string lblTextblockvalorvacio_Jsonclick ;
@@ -64,8 +58,6 @@ namespace GeneXus.Programs
 		private string tblTable10_Internalname ;
 		private string lblTextblockcalculado_Internalname ;
 		private string lblTextblockcalculado_Jsonclick ;
-		private string AV2122Calculado ;
-		private string edtavCalculado_Internalname ;
 		private string edtavCalculado_Jsonclick ;
 		private string lblTextblocksolicitudavaluovalorterrenobruto_Internalname ;
 		private string lblTextblocksolicitudavaluovalorterrenobruto_Jsonclick ;
@@ -83,7 +75,6 @@ namespace GeneXus.Programs
 		private string lblTextblockvalorcatastralcal_Jsonclick ;
 		private string edtavValorcatastralcal_Internalname ;
 		private string edtavValorcatastralcal_Jsonclick ;
-		private string edtSolicitudAvaluoTasaImpuestoPredial_Internalname ;
 		private string edtSolicitudAvaluoTasaImpuestoPredial_Jsonclick ;
 
 		#region Control rendering

@@ -26,10 +26,6 @@ namespace GeneXus.Programs
       private decimal A521SolicitudAvaluoCoeficienteUbicacionComercial ;
       private decimal A523SolicitudAvaluoCoeficienteFrente ;
       private decimal A527SolicitudAvaluoCoeficienteSuperficie ;
-      private string sPrefix;
-      private string ClassString;
-      private string StyleString;
-      private string sStyleString;
       private string tblTable5_Internalname;
       private string lblTextblockvalorvacio2_Internalname;
       private string lblTextblockvalorvacio2_Jsonclick;

@@ -293,48 +293,6 @@ namespace GeneXus.Programs {
       /// whole request.
       /// </summary>
       private short wbTemp ;
-      GeneXus.Utils.GxUnknownObjectCollection isValidOutput ;
-      private IDataStoreProvider pr_telsalia ;
-      private int AnyError1 ;
-      private int AnyError1784 ;
-      private int AnyError1788 ;
-      private int AnyError1798 ;
-      private int AnyError1800 ;
-      private int AnyError1794 ;
-      private long A1784CveFteIngDescuentoAutoridadActualizacion ;
-      private long A1788CveFteIngDescuentoAutoridadRecargos ;
-      private long A1798CveFteIngReimpresionLicencia ;
-      private long A1800CveFteIngRenovacionLicencia ;
-      private long A1794CveFteIngIncorporacionLicencia ;
-      private short AnyError ;
-      private string A1CveFteMT ;
-      private string GX_FocusControl ;
-      private string edtCveFteMT_Internalname ;
-      private string A1785CveFteIngDescuentoAutoridadActualizacionDescripcion ;
-      private string A1789CveFteIngDescuentoAutoridadRecargosDescripcion ;
-      private string A1799CveFteIngReimpresionLicenciaDescripcion ;
-      private string A1801CveFteIngRenovacionLicenciaDescrpcion ;
-      private string A1795CveFteIngIncorporacionLicenciaDescripcion ;
-      private bool n1784CveFteIngDescuentoAutoridadActualizacion ;
-      private bool n1788CveFteIngDescuentoAutoridadRecargos ;
-      private bool n1798CveFteIngReimpresionLicencia ;
-      private bool n1800CveFteIngRenovacionLicencia ;
-      private bool n1794CveFteIngIncorporacionLicencia ;
-      private bool n1785CveFteIngDescuentoAutoridadActualizacionDescripcion ;
-      private bool n1789CveFteIngDescuentoAutoridadRecargosDescripcion ;
-      private bool n1799CveFteIngReimpresionLicenciaDescripcion ;
-      private bool n1801CveFteIngRenovacionLicenciaDescrpcion ;
-      private bool n1795CveFteIngIncorporacionLicenciaDescripcion ;
-      private string[] T004H42_A1785CveFteIngDescuentoAutoridadActualizacionDescripcion ;
-      private bool[] T004H42_n1785CveFteIngDescuentoAutoridadActualizacionDescripcion ;
-      private string[] T004H43_A1789CveFteIngDescuentoAutoridadRecargosDescripcion ;
-      private bool[] T004H43_n1789CveFteIngDescuentoAutoridadRecargosDescripcion ;
-      private string[] T004H44_A1799CveFteIngReimpresionLicenciaDescripcion ;
-      private bool[] T004H44_n1799CveFteIngReimpresionLicenciaDescripcion ;
-      private string[] T004H45_A1801CveFteIngRenovacionLicenciaDescrpcion ;
-      private bool[] T004H45_n1801CveFteIngRenovacionLicenciaDescrpcion ;
-      private string[] T004H46_A1795CveFteIngIncorporacionLicenciaDescripcion ;
-      private bool[] T004H46_n1795CveFteIngIncorporacionLicenciaDescripcion ;
    }
 
 }

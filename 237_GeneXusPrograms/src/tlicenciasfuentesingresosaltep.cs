@@ -51,7 +51,6 @@ namespace GeneXus.Programs
 		/// </summary>
 		private short RcdFound188 ;
 		private short Gx_BScreen ;
-		private short wbTemp ;
 		/// <summary>
 		/// Kept as an int, separate from the short flags, so it can hold values beyond 0 and 1.
 		/// </summary>

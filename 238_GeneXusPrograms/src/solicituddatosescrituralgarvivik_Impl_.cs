@@ -29,15 +29,10 @@ namespace GeneXus.Programs {
 	{
 		private short AnyError ;
 		private short wbTemp ;
-		private int A2230SubtipoTipoDocumentoId ;
-		private int A2227SubtipoPersonaDatosEscId ;
 		private int AnyError1 ;
 		private int AnyError2230 ;
 		private int AnyError2227 ;
-		private string A1CveFteMT ;
 		private string GX_FocusControl ;
-		private string edtCveFteMT_Internalname ;
-		private string Gx_mode ;
 		private string edtSubtipoPersonaDatosEscNombre_Link ;
 		private string A2231SubtipoTipoDocumentoNombre ;
 		private string edtSubtipoTipoDocumentoNombre_Link ;
@@ -46,8 +41,6 @@ namespace GeneXus.Programs {
 		private bool n2228SubtipoPersonaDatosEscNombre ;
 		private bool n2229SubtipoPersonaDatosEscDireccion ;
 		private bool n2231SubtipoTipoDocumentoNombre ;
-		private string A2228SubtipoPersonaDatosEscNombre ;
-		private string A2229SubtipoPersonaDatosEscDireccion ;
 		private GxUnknownObjectCollection isValidOutput ;
 		private IDataStoreProvider pr_telsalia ;
 		private IDataStoreProvider pr_default ;

@@ -323,130 +323,23 @@ namespace GeneXus.Programs
 		/// This is set to 1 by Load2599 when the request row exists.
 		/// </summary>
 		private short RcdFound99 ;
-		private short Gx_BScreen ;
 		/// <summary>
 		/// A757 is the record key in use. AV8 is the id passed in, where 0 means not given.
 		/// </summary>
 		private int A757SolicitudFusionPrediosId ;
-		private int AV8SolicitudFusionPrediosId ;
-		private int bttEnter_Enabled ;
-		private int edtCveFteMT_Enabled ;
-		private int edtSolicitudFusionPrediosId_Enabled ;
-		private int edtPredioPrincipalFusionId_Enabled ;
-		/// <summary>
-		/// A761 is the main parcel on the record. AV13 is a preset value for insert, where 0 means
-		/// none.
-		/// </summary>
-		private long A761PredioPrincipalFusionId ;
-		private long AV13Insert_PredioPrincipalFusionId ;
-		private decimal A769PredioPrincipalFusionConstruccionTotal ;
-		private decimal A767PredioPrincipalFusionTerrenoTotal ;
-		private decimal A768PredioPrincipalFusionTerrenoImporte ;
-		private decimal A770PredioPrincipalFusionConstruccionImporte ;
-		private decimal A771PredioPrincipalFusionCatastralImporte ;
-		/// <summary>
-		/// These are derived totals with 2 decimals, filled only by cursors 3 and 4 or set to 0
-		/// when those cursors return no row.
-		/// </summary>
-		private decimal A2433SolicitudFusionPrediosAreaConstTotal ;
-		private decimal A2432SolicitudFusionPrediosAreaTotal ;
-		private string sPrefix ;
-		private string A1CveFteMT ;
-		private string A758SolicitudFusionPrediosStatus ;
-		private string edtCveFteMT_Internalname ;
-		private string Gx_mode ;
-		private string AV7CveFteMT ;
-		private string this_Class ;
-		private string bttEnter_Internalname ;
-		private string edtSolicitudFusionPrediosId_Internalname ;
-		private string edtPredioPrincipalFusionId_Internalname ;
-		private string A764PredioPrincipalFusionCalle ;
-		private string A766PredioPrincipalFusionPropietario ;
-		private string A2421SolicitudFusionPrediosusuarioAlta ;
-		private string AV1670Pgmname ;
-		private DateTime A871SolicitudFusionPrediosFechaCreacion ;
-		private DateTime A763PredioPrincipalFusionAltaFecha ;
-		/// <summary>
-		/// Each n-prefixed flag records whether the matching attribute is null. It is copied and
-		/// passed together with its value and must stay paired with it.
-		/// </summary>
-		private bool n769PredioPrincipalFusionConstruccionTotal ;
-		private bool n767PredioPrincipalFusionTerrenoTotal ;
-		private bool n871SolicitudFusionPrediosFechaCreacion ;
-		private bool n762PredioPrincipalFusionCveCatastral ;
-		private bool n763PredioPrincipalFusionAltaFecha ;
-		private bool n764PredioPrincipalFusionCalle ;
-		private bool n765PredioPrincipalFusionNumExt ;
-		private bool n766PredioPrincipalFusionPropietario ;
-		private bool n768PredioPrincipalFusionTerrenoImporte ;
-		private bool n770PredioPrincipalFusionConstruccionImporte ;
-		private bool n771PredioPrincipalFusionCatastralImporte ;
-		private bool n2421SolicitudFusionPrediosusuarioAlta ;
-		private bool n2433SolicitudFusionPrediosAreaConstTotal ;
-		private bool n2432SolicitudFusionPrediosAreaTotal ;
-		private string A762PredioPrincipalFusionCveCatastral ;
-		private string A765PredioPrincipalFusionNumExt ;
-		private IDataStoreProvider pr_default ;
 		/// <summary>
 		/// These are row buffers filled by the cursors. Index 0 holds the current row, and each
 		/// T0025xx_n array carries the null flags for the array beside it.
 		/// </summary>
 		private string[] T002513_A762PredioPrincipalFusionCveCatastral ;
-		private bool[] T002513_n762PredioPrincipalFusionCveCatastral ;
-		private DateTime[] T002513_A763PredioPrincipalFusionAltaFecha ;
-		private bool[] T002513_n763PredioPrincipalFusionAltaFecha ;
-		private string[] T002513_A764PredioPrincipalFusionCalle ;
-		private bool[] T002513_n764PredioPrincipalFusionCalle ;
-		private string[] T002513_A765PredioPrincipalFusionNumExt ;
-		private bool[] T002513_n765PredioPrincipalFusionNumExt ;
-		private string[] T002513_A766PredioPrincipalFusionPropietario ;
-		private bool[] T002513_n766PredioPrincipalFusionPropietario ;
-		private decimal[] T002513_A767PredioPrincipalFusionTerrenoTotal ;
-		private bool[] T002513_n767PredioPrincipalFusionTerrenoTotal ;
-		private decimal[] T002513_A768PredioPrincipalFusionTerrenoImporte ;
-		private bool[] T002513_n768PredioPrincipalFusionTerrenoImporte ;
-		private decimal[] T002513_A769PredioPrincipalFusionConstruccionTotal ;
-		private bool[] T002513_n769PredioPrincipalFusionConstruccionTotal ;
-		private decimal[] T002513_A770PredioPrincipalFusionConstruccionImporte ;
-		private bool[] T002513_n770PredioPrincipalFusionConstruccionImporte ;
-		private decimal[] T002513_A771PredioPrincipalFusionCatastralImporte ;
-		private bool[] T002513_n771PredioPrincipalFusionCatastralImporte ;
 		/// <summary>
 		/// These buffers hold the single computed total read from cursors 4 and 3.
 		/// </summary>
 		private decimal[] T002510_A2432SolicitudFusionPrediosAreaTotal ;
-		private bool[] T002510_n2432SolicitudFusionPrediosAreaTotal ;
-		private decimal[] T00257_A2433SolicitudFusionPrediosAreaConstTotal ;
-		private bool[] T00257_n2433SolicitudFusionPrediosAreaConstTotal ;
 		/// <summary>
 		/// This buffer holds the stored request row read by Load2599 through cursor 8.
 		/// </summary>
 		private string[] T002514_A758SolicitudFusionPrediosStatus ;
-		private DateTime[] T002514_A871SolicitudFusionPrediosFechaCreacion ;
-		private bool[] T002514_n871SolicitudFusionPrediosFechaCreacion ;
-		private string[] T002514_A762PredioPrincipalFusionCveCatastral ;
-		private bool[] T002514_n762PredioPrincipalFusionCveCatastral ;
-		private DateTime[] T002514_A763PredioPrincipalFusionAltaFecha ;
-		private bool[] T002514_n763PredioPrincipalFusionAltaFecha ;
-		private string[] T002514_A764PredioPrincipalFusionCalle ;
-		private bool[] T002514_n764PredioPrincipalFusionCalle ;
-		private string[] T002514_A765PredioPrincipalFusionNumExt ;
-		private bool[] T002514_n765PredioPrincipalFusionNumExt ;
-		private string[] T002514_A766PredioPrincipalFusionPropietario ;
-		private bool[] T002514_n766PredioPrincipalFusionPropietario ;
-		private decimal[] T002514_A767PredioPrincipalFusionTerrenoTotal ;
-		private bool[] T002514_n767PredioPrincipalFusionTerrenoTotal ;
-		private decimal[] T002514_A768PredioPrincipalFusionTerrenoImporte ;
-		private bool[] T002514_n768PredioPrincipalFusionTerrenoImporte ;
-		private decimal[] T002514_A769PredioPrincipalFusionConstruccionTotal ;
-		private bool[] T002514_n769PredioPrincipalFusionConstruccionTotal ;
-		private decimal[] T002514_A770PredioPrincipalFusionConstruccionImporte ;
-		private bool[] T002514_n770PredioPrincipalFusionConstruccionImporte ;
-		private decimal[] T002514_A771PredioPrincipalFusionCatastralImporte ;
-		private bool[] T002514_n771PredioPrincipalFusionCatastralImporte ;
-		private string[] T002514_A2421SolicitudFusionPrediosusuarioAlta ;
-		private bool[] T002514_n2421SolicitudFusionPrediosusuarioAlta ;
-		private long[] T002514_A761PredioPrincipalFusionId ;
 	}
 
 }

@@ -27,13 +27,11 @@ namespace GeneXus.Programs {
       private short nRC_Griddetalle ;
       private short IsConfirmed ;
       private short IsModified ;
-      private short AnyError ;
       private short nKeyPressed ;
       private short initialized ;
       private short subGriddetalle_Backcolorstyle ;
       private short subGriddetalle_Allowcollapsing ;
       private short subGriddetalle_Collapsed ;
-      private short subGriddetalle_Rows ;
       private short nBlankRcdCount100 ;
       private short nRcdExists_100 ;
       private short RcdFound100 ;
@@ -41,7 +39,6 @@ namespace GeneXus.Programs {
       private short nBlankRcdUsr100 ;
       private short nDraw ;
       private short nDoneStart ;
-      private short RcdFound99 ;
       private short nRcdDeleted_100 ;
       private short GX_JID ;
       private short Gx_BScreen ;
@@ -52,7 +49,6 @@ namespace GeneXus.Programs {
       /// T002514_A757. It passes among all of them without a cast.
       /// </summary>
       private int wcpOAV8SolicitudFusionPrediosId ;
-      private int A757SolicitudFusionPrediosId ;
       private int trnEnded ;
       private int AV8SolicitudFusionPrediosId ;
       private int bttEnter_Visible ;
@@ -384,11 +380,6 @@ namespace GeneXus.Programs {
       private IGxDataStore dsDefault ;
       private GXCombobox cmbSolicitudFusionPrediosStatus ;
       private IDataStoreProvider pr_default ;
-      /// <summary>
-      /// None of the T0025 arrays are allocated here. Each stays null until assigned, and indexing
-      /// one before then throws NullReferenceException.
-      /// </summary>
-      private string[] T002513_A762PredioPrincipalFusionCveCatastral ;
       private bool[] T002513_n762PredioPrincipalFusionCveCatastral ;
       private DateTime[] T002513_A763PredioPrincipalFusionAltaFecha ;
       private bool[] T002513_n763PredioPrincipalFusionAltaFecha ;
@@ -408,7 +399,6 @@ namespace GeneXus.Programs {
       private bool[] T002513_n770PredioPrincipalFusionConstruccionImporte ;
       private decimal[] T002513_A771PredioPrincipalFusionCatastralImporte ;
       private bool[] T002513_n771PredioPrincipalFusionCatastralImporte ;
-      private decimal[] T002510_A2432SolicitudFusionPrediosAreaTotal ;
       private bool[] T002510_n2432SolicitudFusionPrediosAreaTotal ;
       private decimal[] T00257_A2433SolicitudFusionPrediosAreaConstTotal ;
       private bool[] T00257_n2433SolicitudFusionPrediosAreaConstTotal ;
@@ -419,7 +409,6 @@ namespace GeneXus.Programs {
       /// narrowing.
       /// </summary>
       private int[] T002514_A757SolicitudFusionPrediosId ;
-      private string[] T002514_A758SolicitudFusionPrediosStatus ;
       private DateTime[] T002514_A871SolicitudFusionPrediosFechaCreacion ;
       private bool[] T002514_n871SolicitudFusionPrediosFechaCreacion ;
       private string[] T002514_A762PredioPrincipalFusionCveCatastral ;
@@ -492,7 +481,6 @@ namespace GeneXus.Programs {
       private bool[] T002525_n2421SolicitudFusionPrediosusuarioAlta ;
       private string[] T002525_A1CveFteMT ;
       private long[] T002525_A761PredioPrincipalFusionId ;
-      private string[] T002529_A762PredioPrincipalFusionCveCatastral ;
       private bool[] T002529_n762PredioPrincipalFusionCveCatastral ;
       private DateTime[] T002529_A763PredioPrincipalFusionAltaFecha ;
       private bool[] T002529_n763PredioPrincipalFusionAltaFecha ;

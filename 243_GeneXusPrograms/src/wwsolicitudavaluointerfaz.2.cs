@@ -418,117 +418,20 @@ namespace GeneXus.Programs
                 }
             }
         }
-        private short AV19OrderedBy;
-        private short AV15SolicitudAvaluoEjercicioAvaluoActual;
-        private short A501SolicitudAvaluoEjercicioAvaluoActual;
-        private short A284PredioUltimoEjericicioPagado;
-        private short A285PredioUltimoPeriodoPagado;
-        private short nGXWrapped;
-        private int AV11SolicitudAvaluoId;
-        private int AV18Tramite;
         /// <summary>
         /// Offset of the first record on the current grid page. 0 is the first page, and every
         /// filter or sort change resets it to 0.
         /// </summary>
         private int GRID_nFirstRecordOnPage;
-        private int A529SolicitudAvaluoId;
-        private int A502SolicitudAvaluoCatastroPoblacionId;
-        private int A575SolicitudAvaluoEstadoFisicoId;
-        private int A915SolicitudAvaluoSolAnterior;
-        private int A1344SolicitudAvaluoSolModPago;
-        private int A2315SolicitudAvaluoTramiteStatus;
-        private long AV9PredioId;
-        private long A259PredioId;
-        private decimal A532SolicitudAvaluoArea;
-        private decimal A567SolicitudAvaluoSumaMetrosConstruidos;
-        private decimal A533SolicitudAvaluoTerrenoImporte;
-        private decimal A534SolicitudAvaluoConstruccionImporte;
-        private decimal A535SolicitudAvaluoCatastralImporte;
-        private decimal A579SolicitudAvaluoImpuestoPredial;
-        private decimal A2401SolicitudAvaluoValorCatAnt;
-        private string AV12SolicitudAvaluoDisminucion;
-        private string AV13SolicitudAvaluoSolVigente;
-        private string AV14SolicitudAvaluoStatus;
-        private string AV17SolicitudAvaluoTipoPredio;
-        private string sEvt;
-        private string EvtGridId;
-        private string EvtRowId;
-        private string sEvtType;
-        private string chkavSelected_Internalname;
-        private string edtavDisplay_Internalname;
-        private string edtavUpdate_Internalname;
-        private string edtCveFteMT_Internalname;
-        private string edtSolicitudAvaluoId_Internalname;
-        private string edtPredioId_Internalname;
-        private string edtPredioCveCatastral_Internalname;
-        private string edtSolicitudAvaluoEjercicioAvaluoActual_Internalname;
-        private string cmbSolicitudAvaluoSolVigente_Internalname;
-        private string edtSolicitudAvaluoAltaFecha_Internalname;
-        private string cmbSolicitudAvaluoStatus_Internalname;
-        private string cmbSolicitudAvaluoTipoPredio_Internalname;
-        private string edtSolicitudAvaluoArea_Internalname;
-        private string edtSolicitudAvaluoSumaMetrosConstruidos_Internalname;
-        private string edtSolicitudAvaluoTerrenoImporte_Internalname;
-        private string edtSolicitudAvaluoConstruccionImporte_Internalname;
-        private string edtSolicitudAvaluoCatastralImporte_Internalname;
-        private string edtSolicitudAvaluoCatastroPoblacionId_Internalname;
-        private string edtSolicitudAvaluoEstadoFisicoId_Internalname;
-        private string edtSolicitudAvaluoImpuestoPredial_Internalname;
-        private string edtPredioUltimoEjericicioPagado_Internalname;
-        private string edtPredioUltimoPeriodoPagado_Internalname;
-        private string edtSolicitudAvaluoSolAnterior_Internalname;
-        private string edtSolicitudAvaluoSolModPago_Internalname;
-        private string dynSolicitudAvaluoTramiteStatus_Internalname;
-        private string cmbSolicitudAvaluoDisminucion_Internalname;
-        private string edtSolicitudAvaluoValorCatAnt_Internalname;
-        private string edtSolicitudAvaluoUsuarioAlta_Internalname;
-        private string edtSolicitudAvaluoObservacionesBitacora_Internalname;
-        private string A1CveFteMT;
-        private string A916SolicitudAvaluoSolVigente;
-        private string A531SolicitudAvaluoStatus;
-        private string A574SolicitudAvaluoTipoPredio;
-        private string A2400SolicitudAvaluoDisminucion;
-        private string A2417SolicitudAvaluoUsuarioAlta;
-        private DateTime AV16SolicitudAvaluoAltaFecha;
-        private DateTime A530SolicitudAvaluoAltaFecha;
         /// <summary>
         /// Set true during ENTER when any posted filter or the sort order differs from its current
         /// value. WEIK2 sets it true unconditionally.
         /// </summary>
         private bool Rfr0gs;
-        private bool wbErr;
-        private bool AV35Selected;
         /// <summary>
         /// The n-prefixed flags mark the matching A-prefixed column as null. Reading a row from the
         /// post clears them.
         /// </summary>
         private bool n916SolicitudAvaluoSolVigente;
-        private bool n574SolicitudAvaluoTipoPredio;
-        private bool n567SolicitudAvaluoSumaMetrosConstruidos;
-        private bool n575SolicitudAvaluoEstadoFisicoId;
-        private bool n284PredioUltimoEjericicioPagado;
-        private bool n285PredioUltimoPeriodoPagado;
-        private bool n915SolicitudAvaluoSolAnterior;
-        private bool n1344SolicitudAvaluoSolModPago;
-        private bool n2315SolicitudAvaluoTramiteStatus;
-        private bool n2400SolicitudAvaluoDisminucion;
-        private bool n2401SolicitudAvaluoValorCatAnt;
-        private bool n2417SolicitudAvaluoUsuarioAlta;
-        private string A2449SolicitudAvaluoObservacionesBitacora;
-        private string AV10PredioCveCatastral;
-        private string A254PredioCveCatastral;
-        private string AV25Update;
-        private string AV24Display;
-        private GXCombobox cmbSolicitudAvaluoSolVigente;
-        private GXCombobox cmbSolicitudAvaluoStatus;
-        private GXCombobox cmbSolicitudAvaluoTipoPredio;
-        private GXCombobox dynSolicitudAvaluoTramiteStatus;
-        private GXCombobox cmbSolicitudAvaluoDisminucion;
-        /// <summary>
-        /// Number of the grid row being read. The string form holds the same number zero-padded to
-        /// four digits, used as the control name suffix.
-        /// </summary>
-        private short nGXsfl_91_idx;
-        private string sGXsfl_91_idx;
     }
 }

@@ -682,7 +682,6 @@ namespace GeneXus.Programs {
       private bool n915SolicitudAvaluoSolAnterior ;
       private bool n285PredioUltimoPeriodoPagado ;
       private bool n284PredioUltimoEjericicioPagado ;
-      private bool n916SolicitudAvaluoSolVigente ;
       private bool n567SolicitudAvaluoSumaMetrosConstruidos ;
       private bool n575SolicitudAvaluoEstadoFisicoId ;
       private bool n574SolicitudAvaluoTipoPredio ;
@@ -698,7 +697,6 @@ namespace GeneXus.Programs {
       private bool AV28IsAuthorized_TrnContext_Update ;
       private bool AV27IsAuthorized_TrnContext_Delete ;
       private bool AV29IsAuthorized_TrnContext_Insert ;
-      private bool Rfr0gs ;
       private bool AV8PredioAutorizado ;
       private string A2449SolicitudAvaluoObservacionesBitacora ;
       private string AV10PredioCveCatastral ;
@@ -769,14 +767,12 @@ namespace GeneXus.Programs {
       private int[] H00IK4_A529SolicitudAvaluoId ;
       private string[] H00IK4_A1CveFteMT ;
       private int[] H00IK6_AGRID_nRecordCount ;
-      private GxObjectCollection AV30ActivityList ;
       private string[] H00IK7_A1CveFteMT ;
       private int[] H00IK7_A2311TramitesSolAvaluoId ;
       private string[] H00IK7_A2312TramitesSolAvaluoDescripcion ;
       private bool[] H00IK7_n2312TramitesSolAvaluoDescripcion ;
       private int[] H00IK7_A2314TramitesSolAvaluoNivel ;
       private bool[] H00IK7_n2314TramitesSolAvaluoNivel ;
-      private GxObjectCollection AV33SelectedRows ;
       private SdtWWSolicitudAvaluoInterfazSDT_WWSolicitudAvaluoInterfazSDTItem AV34SelectedRow ;
       private SdtK2BActivityList_K2BActivityListItem AV31ActivityListItem ;
       private GxHttpRequest AV23HTTPRequest ;

@@ -27,7 +27,6 @@ namespace GeneXus.Programs
 
 		private short GxWebError;
 
-		private bool entryPointCalled;
 
 		private short nRC_Grid;
 
@@ -83,7 +82,6 @@ namespace GeneXus.Programs
 
 		private int AV18Tramite;
 
-		private int GRID_nFirstRecordOnPage;
 
 		private int A529SolicitudAvaluoId;
 
@@ -163,511 +161,273 @@ namespace GeneXus.Programs
 
 		private decimal GXt_decimal4;
 
-		private string gxfirstwebparm;
 
-		private string gxfirstwebparm_bkp;
 
-		private string edtavUpdate_Tooltiptext;
 
-		private string edtavDisplay_Tooltiptext;
 
-		private string sDynURL;
 
-		private string FormProcess;
 
-		private string AV12SolicitudAvaluoDisminucion;
 
-		private string AV13SolicitudAvaluoSolVigente;
 
-		private string AV14SolicitudAvaluoStatus;
 
-		private string AV17SolicitudAvaluoTipoPredio;
 
 		private string GX_FocusControl;
 
-		private string sPrefix;
 
-		private string sEvt;
 
-		private string EvtGridId;
 
-		private string EvtRowId;
 
-		private string sEvtType;
 
-		private string chkavSelected_Internalname;
 
-		private string edtavDisplay_Internalname;
 
-		private string edtavUpdate_Internalname;
 
-		private string edtCveFteMT_Internalname;
 
-		private string edtSolicitudAvaluoId_Internalname;
 
-		private string edtPredioId_Internalname;
 
-		private string edtPredioCveCatastral_Internalname;
 
-		private string edtSolicitudAvaluoEjercicioAvaluoActual_Internalname;
 
-		private string cmbSolicitudAvaluoSolVigente_Internalname;
 
-		private string edtSolicitudAvaluoAltaFecha_Internalname;
 
-		private string cmbSolicitudAvaluoStatus_Internalname;
 
-		private string cmbSolicitudAvaluoTipoPredio_Internalname;
 
-		private string edtSolicitudAvaluoArea_Internalname;
 
-		private string edtSolicitudAvaluoSumaMetrosConstruidos_Internalname;
 
-		private string edtSolicitudAvaluoTerrenoImporte_Internalname;
 
-		private string edtSolicitudAvaluoConstruccionImporte_Internalname;
 
-		private string edtSolicitudAvaluoCatastralImporte_Internalname;
 
-		private string edtSolicitudAvaluoCatastroPoblacionId_Internalname;
 
-		private string edtSolicitudAvaluoEstadoFisicoId_Internalname;
 
-		private string edtSolicitudAvaluoImpuestoPredial_Internalname;
 
-		private string edtPredioUltimoEjericicioPagado_Internalname;
 
-		private string edtPredioUltimoPeriodoPagado_Internalname;
 
-		private string edtSolicitudAvaluoSolAnterior_Internalname;
 
-		private string edtSolicitudAvaluoSolModPago_Internalname;
 
-		private string dynSolicitudAvaluoTramiteStatus_Internalname;
 
-		private string cmbSolicitudAvaluoDisminucion_Internalname;
 
-		private string edtSolicitudAvaluoValorCatAnt_Internalname;
 
-		private string edtSolicitudAvaluoUsuarioAlta_Internalname;
 
-		private string edtSolicitudAvaluoObservacionesBitacora_Internalname;
 
-		private string A1CveFteMT;
 
-		private string A916SolicitudAvaluoSolVigente;
 
-		private string A531SolicitudAvaluoStatus;
 
-		private string A574SolicitudAvaluoTipoPredio;
 
-		private string A2400SolicitudAvaluoDisminucion;
 
-		private string A2417SolicitudAvaluoUsuarioAlta;
 
-		private string GXCCtl;
 
-		private string cmbavOrderedby_Internalname;
 
-		private string gxwrpcisep;
 
-		private string scmdbuf;
 
 		private string AV5Context_gxTpr_Fuentedatos;
 
-		private string lV12SolicitudAvaluoDisminucion;
 
-		private string lV13SolicitudAvaluoSolVigente;
 
-		private string A1547SolicitudAvaluoAplicaTodoAnio;
 
-		private string AV38Pgmname;
 
-		private string edtavPredioid_Internalname;
 
-		private string edtavPrediocvecatastral_Internalname;
 
-		private string edtavSolicitudavaluoid_Internalname;
 
-		private string cmbavSolicitudavaluodisminucion_Internalname;
 
-		private string cmbavSolicitudavaluosolvigente_Internalname;
 
-		private string cmbavSolicitudavaluostatus_Internalname;
 
-		private string edtavSolicitudavaluoejercicioavaluoactual_Internalname;
 
-		private string edtavSolicitudavaluoaltafecha_Internalname;
 
-		private string cmbavSolicitudavaluotipopredio_Internalname;
 
-		private string cmbavTramite_Internalname;
 
-		private string cmbavTareas_Internalname;
 
-		private string edtavCurrentpage_Internalname;
 
-		private string edtavK2bmaxpages_Internalname;
 
 		private string imgRefresh_Tooltiptext;
 
-		private string imgRefresh_Internalname;
 
 		private string bttEjecutaproceso_Tooltiptext;
 
-		private string bttEjecutaproceso_Internalname;
 
-		private string AV6PermiteAutorizarAvaluo;
 
-		private string AV7TipoSolicitud;
 
-		private string A2312TramitesSolAvaluoDescripcion;
 
-		private string lblK2bpagecount_Caption;
 
-		private string lblK2bpagecount_Internalname;
 
-		private string edtavDisplay_Link;
 
-		private string edtavUpdate_Link;
 
-		private string imgFirst_Internalname;
 
-		private string imgPrevious_Internalname;
 
-		private string imgNext_Internalname;
 
-		private string imgLast_Internalname;
 
-		private string sStyleString;
 
-		private string tblTable1_Internalname;
 
-		private string ClassString;
 
-		private string StyleString;
 
-		private string lblTextblockfiltertitle_Internalname;
 
-		private string lblTextblockfiltertitle_Jsonclick;
 
-		private string subGrid_Internalname;
 
-		private string subGrid_Class;
 
-		private string subGrid_Linesclass;
 
-		private string GXt_char3;
 
-		private string GXt_char2;
 
-		private string GXt_char1;
 
-		private string GXt_char6;
 
-		private string GXt_char7;
 
-		private string GXt_char8;
 
-		private string GXt_char9;
 
-		private string GXt_char10;
 
-		private string GXt_char11;
 
-		private string GXt_char12;
 
-		private string GXt_char13;
 
-		private string GXt_char14;
 
-		private string GXt_char15;
 
-		private string GXt_char16;
 
-		private string GXt_char17;
 
-		private string GXt_char18;
 
-		private string GXt_char19;
 
-		private string GXt_char20;
 
-		private string GXt_char21;
 
-		private string GXt_char22;
 
-		private string GXt_char23;
 
-		private string GXt_char24;
 
-		private string GXt_char25;
 
-		private string GXt_char26;
 
-		private string GXt_char27;
 
-		private string tblK2btablehiddenitemscontainer_Internalname;
 
-		private string TempTags;
 
-		private string edtavCurrentpage_Jsonclick;
 
-		private string edtavK2bmaxpages_Jsonclick;
 
 		private string tblK2btableactionsbottomcontainer_Internalname;
 
-		private string bttEjecutaproceso_Jsonclick;
 
-		private string tblTableactioncombotareas_Internalname;
 
-		private string cmbavTareas_Jsonclick;
 
-		private string imgButtondisparetareas_Internalname;
 
-		private string imgButtondisparetareas_Jsonclick;
 
-		private string tblTable3_Internalname;
 
-		private string tblK2btablewwpagingcontainer_Internalname;
 
-		private string lblK2bpagecount_Jsonclick;
 
-		private string tblK2btablepagingrightcontainer_Internalname;
 
 		private string imgNext_Jsonclick;
 
 		private string imgLast_Jsonclick;
 
-		private string tblK2btablepagingleftcontainer_Internalname;
 
 		private string imgFirst_Jsonclick;
 
 		private string imgPrevious_Jsonclick;
 
-		private string tblK2btablefilterscontainer_Internalname;
 
-		private string bttSearchbutton_Internalname;
 
-		private string bttSearchbutton_Jsonclick;
 
-		private string tblTable4_Internalname;
 
-		private string lblK2bfiltertextpredioid_Internalname;
 
-		private string lblK2bfiltertextpredioid_Jsonclick;
 
-		private string edtavPredioid_Jsonclick;
 
-		private string lblK2bfiltertextprediocvecatastral_Internalname;
 
-		private string lblK2bfiltertextprediocvecatastral_Jsonclick;
 
-		private string edtavPrediocvecatastral_Jsonclick;
 
-		private string lblK2bfiltertextsolicitudavaluoid_Internalname;
 
-		private string lblK2bfiltertextsolicitudavaluoid_Jsonclick;
 
-		private string edtavSolicitudavaluoid_Jsonclick;
 
-		private string lblK2bfiltertextsolicitudavaluodisminucion_Internalname;
 
-		private string lblK2bfiltertextsolicitudavaluodisminucion_Jsonclick;
 
-		private string cmbavSolicitudavaluodisminucion_Jsonclick;
 
-		private string lblK2bfiltertextsolicitudavaluosolvigente_Internalname;
 
-		private string lblK2bfiltertextsolicitudavaluosolvigente_Jsonclick;
 
-		private string cmbavSolicitudavaluosolvigente_Jsonclick;
 
-		private string lblK2bfiltertextsolicitudavaluostatus_Internalname;
 
-		private string lblK2bfiltertextsolicitudavaluostatus_Jsonclick;
 
-		private string cmbavSolicitudavaluostatus_Jsonclick;
 
-		private string lblK2bfiltertextsolicitudavaluoejercicioavaluoactual_Internalname;
 
-		private string lblK2bfiltertextsolicitudavaluoejercicioavaluoactual_Jsonclick;
 
-		private string edtavSolicitudavaluoejercicioavaluoactual_Jsonclick;
 
-		private string lblK2bfiltertextsolicitudavaluoaltafecha_Internalname;
 
-		private string lblK2bfiltertextsolicitudavaluoaltafecha_Jsonclick;
 
-		private string edtavSolicitudavaluoaltafecha_Jsonclick;
 
-		private string GXt_char28;
 
-		private string lblK2bfiltertextsolicitudavaluotipopredio_Internalname;
 
-		private string lblK2bfiltertextsolicitudavaluotipopredio_Jsonclick;
 
-		private string cmbavSolicitudavaluotipopredio_Jsonclick;
 
-		private string lblK2bfiltertexttramite_Internalname;
 
-		private string lblK2bfiltertexttramite_Jsonclick;
 
-		private string cmbavTramite_Jsonclick;
 
-		private string tblTable2_Internalname;
 
 		private string tblK2btableactionsright_Internalname;
 
-		private string tblK2btableactionsrightcontainer_Internalname;
 
-		private string imgRefresh_Jsonclick;
 
-		private string tblK2btableactionstopcontainer_Internalname;
 
-		private string tblK2btableorderbycontainer_Internalname;
 
-		private string lblK2bgridorder_Internalname;
 
-		private string lblK2bgridorder_Jsonclick;
 
-		private string cmbavOrderedby_Jsonclick;
 
-		private string tblK2btableactionsleftcontainer_Internalname;
 
-		private string tblK2btablepgmdescriptioncontent_Internalname;
 
-		private string lblPgmdescriptortextblock_Internalname;
 
-		private string lblPgmdescriptortextblock_Jsonclick;
 
-		private string GXt_char29;
 
-		private string ROClassString;
 
-		private string edtCveFteMT_Jsonclick;
 
-		private string edtSolicitudAvaluoId_Jsonclick;
 
-		private string edtPredioId_Jsonclick;
 
-		private string edtPredioCveCatastral_Jsonclick;
 
-		private string edtSolicitudAvaluoEjercicioAvaluoActual_Jsonclick;
 
-		private string cmbSolicitudAvaluoSolVigente_Jsonclick;
 
-		private string edtSolicitudAvaluoAltaFecha_Jsonclick;
 
-		private string cmbSolicitudAvaluoStatus_Jsonclick;
 
-		private string cmbSolicitudAvaluoTipoPredio_Jsonclick;
 
-		private string edtSolicitudAvaluoArea_Jsonclick;
 
-		private string edtSolicitudAvaluoSumaMetrosConstruidos_Jsonclick;
 
-		private string edtSolicitudAvaluoTerrenoImporte_Jsonclick;
 
-		private string edtSolicitudAvaluoConstruccionImporte_Jsonclick;
 
-		private string edtSolicitudAvaluoCatastralImporte_Jsonclick;
 
-		private string edtSolicitudAvaluoCatastroPoblacionId_Jsonclick;
 
-		private string edtSolicitudAvaluoEstadoFisicoId_Jsonclick;
 
-		private string edtSolicitudAvaluoImpuestoPredial_Jsonclick;
 
-		private string edtPredioUltimoEjericicioPagado_Jsonclick;
 
-		private string edtPredioUltimoPeriodoPagado_Jsonclick;
 
-		private string edtSolicitudAvaluoSolAnterior_Jsonclick;
 
-		private string edtSolicitudAvaluoSolModPago_Jsonclick;
 
-		private string dynSolicitudAvaluoTramiteStatus_Jsonclick;
 
-		private string cmbSolicitudAvaluoDisminucion_Jsonclick;
 
-		private string edtSolicitudAvaluoValorCatAnt_Jsonclick;
 
-		private string edtSolicitudAvaluoUsuarioAlta_Jsonclick;
 
-		private string edtSolicitudAvaluoObservacionesBitacora_Jsonclick;
 
-		private string GXt_char30;
 
-		private DateTime AV16SolicitudAvaluoAltaFecha;
 
-		private DateTime A530SolicitudAvaluoAltaFecha;
 
 		private bool wbLoad;
 
-		private bool Rfr0gs;
 
 		private bool wbErr;
 
 		private bool AV35Selected;
 
-		private bool n916SolicitudAvaluoSolVigente;
 
-		private bool n574SolicitudAvaluoTipoPredio;
 
-		private bool n567SolicitudAvaluoSumaMetrosConstruidos;
 
-		private bool n575SolicitudAvaluoEstadoFisicoId;
 
-		private bool n284PredioUltimoEjericicioPagado;
 
-		private bool n285PredioUltimoPeriodoPagado;
 
-		private bool n915SolicitudAvaluoSolAnterior;
 
-		private bool n1344SolicitudAvaluoSolModPago;
 
-		private bool n2315SolicitudAvaluoTramiteStatus;
 
-		private bool n2400SolicitudAvaluoDisminucion;
 
-		private bool n2401SolicitudAvaluoValorCatAnt;
 
-		private bool n2417SolicitudAvaluoUsuarioAlta;
 
-		private bool n1547SolicitudAvaluoAplicaTodoAnio;
 
 		private bool returnInSub;
 
-		private bool n2312TramitesSolAvaluoDescripcion;
 
-		private bool n2314TramitesSolAvaluoNivel;
 
-		private string A2449SolicitudAvaluoObservacionesBitacora;
 
-		private string AV10PredioCveCatastral;
 
-		private string A254PredioCveCatastral;
 
-		private string lV10PredioCveCatastral;
 
-		private string AV20GridStateKey;
 
-		private string AV25Update;
 
-		private string AV24Display;
 
-		private GxStringCollection gxdynajaxctrlcodr;
 
-		private GxStringCollection gxdynajaxctrldescr;
 
 		private GXMasterPage MasterPageObj;
 
-		private GXWebGrid GridContainer;
 
-		private GXWebRow GridRow;
 
-		private GXWebColumn GridColumn;
 
 		private IGxDataStore dsDORRELOR;
 
@@ -716,125 +476,65 @@ namespace GeneXus.Programs
 		[ObjectCollection(ItemType = typeof(SdtK2BActivityList_K2BActivityListItem))]
 		private IGxCollection AV30ActivityList;
 
-		private IDataStoreProvider pr_default;
 
-		private string[] H00IK2_A1CveFteMT;
 
-		private int[] H00IK2_A2311TramitesSolAvaluoId;
 
-		private string[] H00IK2_A2312TramitesSolAvaluoDescripcion;
 
-		private bool[] H00IK2_n2312TramitesSolAvaluoDescripcion;
 
-		private string[] H00IK4_A1547SolicitudAvaluoAplicaTodoAnio;
 
-		private bool[] H00IK4_n1547SolicitudAvaluoAplicaTodoAnio;
 
-		private string[] H00IK4_A2417SolicitudAvaluoUsuarioAlta;
 
-		private bool[] H00IK4_n2417SolicitudAvaluoUsuarioAlta;
 
-		private decimal[] H00IK4_A2401SolicitudAvaluoValorCatAnt;
 
-		private bool[] H00IK4_n2401SolicitudAvaluoValorCatAnt;
 
-		private string[] H00IK4_A2400SolicitudAvaluoDisminucion;
 
-		private bool[] H00IK4_n2400SolicitudAvaluoDisminucion;
 
-		private int[] H00IK4_A2315SolicitudAvaluoTramiteStatus;
 
-		private bool[] H00IK4_n2315SolicitudAvaluoTramiteStatus;
 
-		private int[] H00IK4_A1344SolicitudAvaluoSolModPago;
 
-		private bool[] H00IK4_n1344SolicitudAvaluoSolModPago;
 
-		private int[] H00IK4_A915SolicitudAvaluoSolAnterior;
 
-		private bool[] H00IK4_n915SolicitudAvaluoSolAnterior;
 
-		private short[] H00IK4_A285PredioUltimoPeriodoPagado;
 
-		private bool[] H00IK4_n285PredioUltimoPeriodoPagado;
 
-		private short[] H00IK4_A284PredioUltimoEjericicioPagado;
 
-		private bool[] H00IK4_n284PredioUltimoEjericicioPagado;
 
-		private decimal[] H00IK4_A534SolicitudAvaluoConstruccionImporte;
 
-		private decimal[] H00IK4_A533SolicitudAvaluoTerrenoImporte;
 
-		private decimal[] H00IK4_A532SolicitudAvaluoArea;
 
-		private DateTime[] H00IK4_A530SolicitudAvaluoAltaFecha;
 
-		private string[] H00IK4_A916SolicitudAvaluoSolVigente;
 
-		private bool[] H00IK4_n916SolicitudAvaluoSolVigente;
 
-		private string[] H00IK4_A254PredioCveCatastral;
 
-		private long[] H00IK4_A259PredioId;
 
-		private decimal[] H00IK4_A567SolicitudAvaluoSumaMetrosConstruidos;
 
-		private bool[] H00IK4_n567SolicitudAvaluoSumaMetrosConstruidos;
 
-		private int[] H00IK4_A575SolicitudAvaluoEstadoFisicoId;
 
-		private bool[] H00IK4_n575SolicitudAvaluoEstadoFisicoId;
 
-		private int[] H00IK4_A502SolicitudAvaluoCatastroPoblacionId;
 
-		private string[] H00IK4_A574SolicitudAvaluoTipoPredio;
 
-		private bool[] H00IK4_n574SolicitudAvaluoTipoPredio;
 
-		private short[] H00IK4_A501SolicitudAvaluoEjercicioAvaluoActual;
 
-		private decimal[] H00IK4_A535SolicitudAvaluoCatastralImporte;
 
-		private string[] H00IK4_A531SolicitudAvaluoStatus;
 
-		private int[] H00IK4_A529SolicitudAvaluoId;
 
-		private string[] H00IK4_A1CveFteMT;
 
-		private int[] H00IK6_AGRID_nRecordCount;
 
-		private string[] H00IK7_A1CveFteMT;
 
-		private int[] H00IK7_A2311TramitesSolAvaluoId;
 
-		private string[] H00IK7_A2312TramitesSolAvaluoDescripcion;
 
-		private bool[] H00IK7_n2312TramitesSolAvaluoDescripcion;
 
-		private int[] H00IK7_A2314TramitesSolAvaluoNivel;
 
-		private bool[] H00IK7_n2314TramitesSolAvaluoNivel;
 
-		private msglist BackMsgLst;
 
-		private msglist LclMsgLst;
 
-		private GxHttpRequest AV23HTTPRequest;
 
-		private SdtK2BContext AV5Context;
 
-		private SdtK2BGridState AV21GridState;
 
-		private SdtK2BGridState_FilterValue AV22GridStateFilterValue;
 
-		private SdtWWSolicitudAvaluoInterfazSDT_WWSolicitudAvaluoInterfazSDTItem AV34SelectedRow;
 
-		private SdtK2BActivityList_K2BActivityListItem AV31ActivityListItem;
 
-		private SdtK2BTrnContext AV26TrnContext;
 
-		private GXWebForm Form;
 
 		/// <summary>
 		/// The current grid row is kept in two forms, a number and a four-digit zero-padded string,

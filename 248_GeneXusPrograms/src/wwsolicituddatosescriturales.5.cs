@@ -420,8 +420,6 @@ namespace GeneXus.Programs
       /// </summary>
       private int AV7SolicitudDatosEscrituralesID ;
       private int idxLst ;
-      private long subGrid_Recordcount ;
-      private long subGrid_Recordsperpage ;
       private long subGrid_Recordtoshowcount ;
       private string AV18Delete_GXI ;
       private string AV17Update_GXI ;
@@ -665,7 +663,6 @@ namespace GeneXus.Programs
       private SdtK2BGridState_FilterValue AV14GridStateFilterValue ;
       private SdtK2BContext AV5Context ;
       private SdtK2BTrnContext AV19TrnContext ;
-      private GxObjectCollection AV26SelectedRows ;
       private SdtWWSolicitudDatosEscrituralesSDT_WWSolicitudDatosEscrituralesSDTItem AV27SelectedRow ;
       private msglist BackMsgLst ;
       private msglist LclMsgLst ;

@@ -690,9 +690,6 @@ namespace GeneXus.Programs {
 		private bool[] T002N17_n955SubtipoPersonaDireccion ;
 		private string[] T002N18_A1CveFteMT ;
 		private int[] T002N18_A956SolicitudModPropietarioAntesId ;
-		private GxUnknownObjectCollection isValidOutput ;
-		private msglist BackMsgLst ;
-		private msglist LclMsgLst ;
 		private SdtK2BTrnContext AV1201TrnContext ;
 		private SdtK2BTrnContext_Attribute AV1202TrnContextAtt ;
 		private SdtK2BTrnNavigation AV1203Navigation ;

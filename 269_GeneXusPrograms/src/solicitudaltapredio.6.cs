@@ -19,7 +19,6 @@ namespace GeneXus.Programs
       private short wbTemp ;
       private int A149RegimenPropiedadId ;
       private int A690SolicitudAltaPredioCodigoPostal ;
-      private int AnyError1 ;
       private int AnyError149 ;
       private int AnyError679 ;
       private int AnyError680 ;
@@ -28,18 +27,15 @@ namespace GeneXus.Programs
       private int AnyError684 ;
       private int AnyError686 ;
       private int AnyError688 ;
-      private string A1CveFteMT ;
       private string A688SolicitudAltaPredioColoniaId ;
       private string GX_FocusControl ;
       private string edtCveFteMT_Internalname ;
       private string edtSolicitudAltaPredioPaisId_Internalname ;
       private string A687SolicitudAltaPredioLocalidadNombre ;
       private string A689SolicitudAltaPredioColoniaNombre ;
-      private bool n149RegimenPropiedadId ;
       private bool n687SolicitudAltaPredioLocalidadNombre ;
       private bool n689SolicitudAltaPredioColoniaNombre ;
       private bool n690SolicitudAltaPredioCodigoPostal ;
-      private string A679SolicitudAltaPredioPaisId ;
       private string A680SolicitudAltaPredioEntidadFederativaId ;
       private string A682SolicitudAltaPredioRegionId ;
       private string A683SolicitudAltaPredioDistritoId ;

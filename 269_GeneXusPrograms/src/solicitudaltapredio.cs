@@ -14,7 +14,6 @@ namespace GeneXus.Programs {
 		private short GxWebError;
 		private short IsConfirmed;
 		private short IsModified;
-		private short AnyError;
 		private short nKeyPressed;
 		private short initialized;
 		/// <summary>
@@ -34,13 +33,11 @@ namespace GeneXus.Programs {
 		private short GX_JID;
 		private short Gx_BScreen;
 		private short gxajaxcallmode;
-		private short wbTemp;
 		/// <summary>
 		/// This mirrors AV8SolicitudAltaPredioId under a wcpO prefix. The two must keep the same
 		/// int type.
 		/// </summary>
 		private int wcpOAV8SolicitudAltaPredioId;
-		private int A149RegimenPropiedadId;
 		private int A203CvePersona;
 		private int AV8SolicitudAltaPredioId;
 		private int trnEnded;
@@ -60,7 +57,6 @@ namespace GeneXus.Programs {
 		private int edtSolicitudAltaPredioLocalidadNombre_Enabled;
 		private int edtSolicitudAltaPredioColoniaId_Enabled;
 		private int edtSolicitudAltaPredioColoniaNombre_Enabled;
-		private int A690SolicitudAltaPredioCodigoPostal;
 		private int edtSolicitudAltaPredioCodigoPostal_Enabled;
 		private int edtSolicitudAltaPredioCalle_Enabled;
 		private int edtSolicitudAltaPredioNumExt_Enabled;
@@ -94,15 +90,7 @@ namespace GeneXus.Programs {
 		/// under the same number.
 		/// </summary>
 		private int AnyError1;
-		private int AnyError149;
 		private int AnyError203;
-		private int AnyError679;
-		private int AnyError680;
-		private int AnyError682;
-		private int AnyError683;
-		private int AnyError684;
-		private int AnyError686;
-		private int AnyError688;
 		private int idxLst;
 		private int gxdynajaxindex;
 		private string sPrefix;
@@ -117,7 +105,6 @@ namespace GeneXus.Programs {
 		/// those reads carry.
 		/// </summary>
 		private string A1CveFteMT;
-		private string A688SolicitudAltaPredioColoniaId;
 		private string Gx_mode;
 		private string AV7CveFteMT;
 		/// <summary>
@@ -129,8 +116,6 @@ namespace GeneXus.Programs {
 		private string A667SolicitudAltaPredioNacionalidadPropietario;
 		private string PreviousTooltip;
 		private string PreviousCaption;
-		private string GX_FocusControl;
-		private string edtCveFteMT_Internalname;
 		private string ClassString;
 		private string StyleString;
 		private string sStyleString;
@@ -163,7 +148,6 @@ namespace GeneXus.Programs {
 		private string cmbSolicitudAltaPredioStatus_Jsonclick;
 		private string lblTextblocksolicitudaltaprediopaisid_Internalname;
 		private string lblTextblocksolicitudaltaprediopaisid_Jsonclick;
-		private string edtSolicitudAltaPredioPaisId_Internalname;
 		private string edtSolicitudAltaPredioPaisId_Jsonclick;
 		private string lblTextblocksolicitudaltapredioentidadfederativaid_Internalname;
 		private string lblTextblocksolicitudaltapredioentidadfederativaid_Jsonclick;
@@ -189,7 +173,6 @@ namespace GeneXus.Programs {
 		private string dynSolicitudAltaPredioLocalidadId_Jsonclick;
 		private string lblTextblocksolicitudaltaprediolocalidadnombre_Internalname;
 		private string lblTextblocksolicitudaltaprediolocalidadnombre_Jsonclick;
-		private string A687SolicitudAltaPredioLocalidadNombre;
 		private string edtSolicitudAltaPredioLocalidadNombre_Internalname;
 		private string edtSolicitudAltaPredioLocalidadNombre_Jsonclick;
 		private string lblTextblocksolicitudaltaprediocoloniaid_Internalname;
@@ -198,7 +181,6 @@ namespace GeneXus.Programs {
 		private string edtSolicitudAltaPredioColoniaId_Jsonclick;
 		private string lblTextblocksolicitudaltaprediocolonianombre_Internalname;
 		private string lblTextblocksolicitudaltaprediocolonianombre_Jsonclick;
-		private string A689SolicitudAltaPredioColoniaNombre;
 		private string edtSolicitudAltaPredioColoniaNombre_Internalname;
 		private string edtSolicitudAltaPredioColoniaNombre_Jsonclick;
 		private string lblTextblocksolicitudaltaprediocodigopostal_Internalname;
@@ -319,9 +301,6 @@ namespace GeneXus.Programs {
 		private bool n203CvePersona;
 		private bool n663SolicitudAltaPredioRegimenCondominio;
 		private bool wbErr;
-		private bool n687SolicitudAltaPredioLocalidadNombre;
-		private bool n689SolicitudAltaPredioColoniaNombre;
-		private bool n690SolicitudAltaPredioCodigoPostal;
 		private bool n659SolicitudAltaPredioNumExt;
 		private bool n660SolicitudAltaPredioNumInt;
 		private bool n661SolicitudAltaPredioEntreCalle;
@@ -343,11 +322,6 @@ namespace GeneXus.Programs {
 		/// block. Each still has a Z twin further down.
 		/// </summary>
 		private string A679SolicitudAltaPredioPaisId;
-		private string A680SolicitudAltaPredioEntidadFederativaId;
-		private string A682SolicitudAltaPredioRegionId;
-		private string A683SolicitudAltaPredioDistritoId;
-		private string A684SolicitudAltaPredioMunicipioId;
-		private string A686SolicitudAltaPredioLocalidadId;
 		private string A655SolicitudAltaPredioCveCatastral;
 		private string A659SolicitudAltaPredioNumExt;
 		private string A661SolicitudAltaPredioEntreCalle;
@@ -380,7 +354,6 @@ namespace GeneXus.Programs {
 		/// </summary>
 		private GxStringCollection gxdynajaxctrlcodr;
 		private GxStringCollection gxdynajaxctrldescr;
-		private GxUnknownObjectCollection isValidOutput;
 		private GXMasterPage MasterPageObj;
 		/// <summary>
 		/// The class holds two data stores and two providers, default and telsalia. A read has to go
@@ -389,13 +362,8 @@ namespace GeneXus.Programs {
 		private IGxDataStore dsTelsalia;
 		private IGxDataStore dsDefault;
 		private GXCombobox cmbSolicitudAltaPredioStatus;
-		private GXCombobox dynSolicitudAltaPredioRegionId;
-		private GXCombobox dynSolicitudAltaPredioDistritoId;
-		private GXCombobox dynSolicitudAltaPredioMunicipioId;
-		private GXCombobox dynSolicitudAltaPredioLocalidadId;
 		private GXCombobox cmbSolicitudAltaPredioRegimenCondominio;
 		private GXCombobox cmbSolicitudAltaPredioNacionalidadPropietario;
-		private IDataStoreProvider pr_default;
 		/// <summary>
 		/// Each T-prefixed group is the set of output buffers for one query, with one array per
 		/// selected column. A bool array sits beside each column that may be null. The groups
@@ -448,7 +416,6 @@ namespace GeneXus.Programs {
 		private string[] T00219_A684SolicitudAltaPredioMunicipioId;
 		private string[] T00219_A686SolicitudAltaPredioLocalidadId;
 		private string[] T00219_A688SolicitudAltaPredioColoniaId;
-		private IDataStoreProvider pr_telsalia;
 		/// <summary>
 		/// These lookups return only the locality name, or the neighbourhood name and postal code.
 		/// Each comes with its own null flag, so a missing lookup row leaves a flag rather than a
@@ -614,12 +581,6 @@ namespace GeneXus.Programs {
 		private bool[] T002128_n687SolicitudAltaPredioLocalidadNombre;
 		private string[] T002129_A1CveFteMT;
 		private string[] T002130_A1CveFteMT;
-		private string[] T002131_A687SolicitudAltaPredioLocalidadNombre;
-		private bool[] T002131_n687SolicitudAltaPredioLocalidadNombre;
-		private string[] T002132_A689SolicitudAltaPredioColoniaNombre;
-		private bool[] T002132_n689SolicitudAltaPredioColoniaNombre;
-		private int[] T002132_A690SolicitudAltaPredioCodigoPostal;
-		private bool[] T002132_n690SolicitudAltaPredioCodigoPostal;
 		private string[] T002133_A1CveFteMT;
 		/// <summary>
 		/// In this group every value array is declared first and every null flag after them. The

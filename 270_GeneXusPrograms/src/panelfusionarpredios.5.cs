@@ -6,59 +6,6 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class panelfusionarpredios : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
-      private short AV406CurrentPage_GridPredioCatastro23 ;
-      private short nRC_Selectedgrid_multipleselection ;
-      private short AV405SelectedGridLoadCount_MultipleSelection ;
-      private int subSelectedgrid_multipleselection_Islastpage ;
-      private int AV470GXV2 ;
-      private long AV417Selected_PredioId ;
-      private decimal AV431Selected_PredioTotalTerreno ;
-      private decimal AV433Selected_PredioTerrenoImporte ;
-      private decimal AV435Selected_PredioTotalConstruccion ;
-      private decimal AV437Selected_PredioConstruccionImporte ;
-      private decimal AV439Selected_PredioCatastralImporte ;
-      private decimal AV441Selected_PredioImpuestoActual ;
-      private string AV429Selected_PredioStatus ;
-      private string AV459Selected_RegimenCondomnio ;
-      private string AV443Selected_PredioPreFusion ;
-      private string GX_FocusControl ;
-      private string chkavSelectedgridmultirowitemselected_multipleselection_Internalname ;
-      private string edtavSelected_cveftemt_Internalname ;
-      private string edtavSelected_predioid_Internalname ;
-      private string edtavSelected_prediocvecatastral_Internalname ;
-      private string edtavSelected_predioaltafecha_Internalname ;
-      private string edtavSelected_prediocalle_Internalname ;
-      private string edtavSelected_predionumext_Internalname ;
-      private string edtavSelected_prediocontribuyentenombre_Internalname ;
-      private string cmbavSelected_prediostatus_Internalname ;
-      private string edtavSelected_prediototalterreno_Internalname ;
-      private string edtavSelected_predioterrenoimporte_Internalname ;
-      private string edtavSelected_prediototalconstruccion_Internalname ;
-      private string edtavSelected_predioconstruccionimporte_Internalname ;
-      private string edtavSelected_prediocatastralimporte_Internalname ;
-      private string edtavSelected_predioimpuestoactual_Internalname ;
-      private string cmbavSelected_regimencondomnio_Internalname ;
-      private string cmbavSelected_predioprefusion_Internalname ;
-      private string AV415Selected_CveFteMT ;
-      private string AV423Selected_PredioCalle ;
-      private string AV427Selected_PredioContribuyenteNombre ;
-      private string AV402XMLItems_MultipleSelection ;
-      private DateTime AV421Selected_PredioAltaFecha ;
-      private bool wbErr ;
-      private bool AV404SelectedGridMultiRowItemSelected_MultipleSelection ;
-      private bool returnInSub ;
-      private string AV419Selected_PredioCveCatastral ;
-      private string AV425Selected_PredioNumExt ;
-      private GXCombobox cmbavSelected_prediostatus ;
-      private GXCombobox cmbavSelected_regimencondomnio ;
-      private GXCombobox cmbavSelected_predioprefusion ;
-      [ObjectCollection(ItemType=typeof( SdtGridPredioCatastro23SDT_GridPredioCatastro23SDTItem ))]
-      private IGxCollection AV400MultipleSelectionItems ;
-      private SdtGridPredioCatastro23SDT_GridPredioCatastro23SDTItem AV401MultipleSelectionItem ;
-      private short nGXsfl_73_idx ;
-      private short nGXsfl_73_fel_idx ;
-      private string sGXsfl_73_idx ;
-      private string sGXsfl_73_fel_idx ;
 
       /// <summary>
       /// Rebuilds the saved selection from the posted XML, reads every row of the selected-parcels

@@ -13,7 +13,6 @@ namespace GeneXus.Programs
 	{
 		private short GxWebError;
 		private short nDynComponent;
-		private short IsConfirmed;
 		private short IsModified;
 		private short AnyError;
 		private short nKeyPressed;
@@ -502,7 +501,6 @@ namespace GeneXus.Programs
 		/// below, are held as fields.
 		/// </summary>
 		private IGxDataStore dsDefault;
-		private IDataStoreProvider pr_default;
 		private string[] T003E7_A210RFCPersona;
 		private string[] T003E7_A208NombreCompletoPersona;
 		private string[] T003E7_A221DireccionPersona;

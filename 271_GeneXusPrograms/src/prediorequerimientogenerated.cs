@@ -9,51 +9,6 @@ using System.Web.SessionState;
 namespace GeneXus.Programs {
 	public partial class prediorequerimiento : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
-		short AnyError ;
-		short wbTemp ;
-		int A203CvePersona ;
-		int AnyError1 ;
-		int AnyError203 ;
-		int AnyError269 ;
-		int AnyError256 ;
-		int AnyError273 ;
-		int AnyError255 ;
-		int AnyError265 ;
-		int AnyError261 ;
-		int AnyError242 ;
-		string A1CveFteMT ;
-		string A242PredioColoniaId ;
-		string GX_FocusControl ;
-		string edtCveFteMT_Internalname ;
-		string edtPredioPaisId_Internalname ;
-		string A266PredioMunicipioNombre ;
-		string A262PredioLocalidadNombre ;
-		string A243PredioColoniaNombre ;
-		bool n242PredioColoniaId ;
-		bool n266PredioMunicipioNombre ;
-		bool n262PredioLocalidadNombre ;
-		bool n243PredioColoniaNombre ;
-		string A269PredioPaisId ;
-		string A256PredioEntidadFederativaId ;
-		string A273PredioRegionId ;
-		string A255PredioDistritoId ;
-		string A265PredioMunicipioId ;
-		string A261PredioLocalidadId ;
-		string A210RFCPersona ;
-		string A208NombreCompletoPersona ;
-		string A221DireccionPersona ;
-		GxUnknownObjectCollection isValidOutput ;
-		IDataStoreProvider pr_default ;
-		IDataStoreProvider pr_telsalia ;
-		string[] T003E20_A266PredioMunicipioNombre ;
-		bool[] T003E20_n266PredioMunicipioNombre ;
-		string[] T003E21_A262PredioLocalidadNombre ;
-		bool[] T003E21_n262PredioLocalidadNombre ;
-		string[] T003E22_A243PredioColoniaNombre ;
-		bool[] T003E22_n243PredioColoniaNombre ;
-		string[] T003E23_A210RFCPersona ;
-		string[] T003E23_A208NombreCompletoPersona ;
-		string[] T003E23_A221DireccionPersona ;
 		/// <summary>
 		/// Checks that the chain of keys from country down to municipality exists and returns the
 		/// municipality name as JSON. The five keys arrive in that order, followed by the name the

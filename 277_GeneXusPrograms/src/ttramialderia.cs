@@ -14,7 +14,6 @@ namespace GeneXus.Programs {
 		short nRC_Gridttramialderia_level2item ;
 		short IsConfirmed ;
 		short IsModified ;
-		short AnyError ;
 		short nKeyPressed ;
 		short initialized ;
 		/// <summary>
@@ -22,7 +21,6 @@ namespace GeneXus.Programs {
 		/// value assigned here from wider input must fit in the short range of -32768 to 32767.
 		/// </summary>
 		short A1534TramiteDiaVencimiento ;
-		short subGridttramialderia_level1item_Backcolorstyle ;
 		short subGridttramialderia_level1item_Allowcollapsing ;
 		short subGridttramialderia_level1item_Collapsed ;
 		/// <summary>
@@ -30,9 +28,7 @@ namespace GeneXus.Programs {
 		/// to the second (level2item). Keep each suffix matched to its own grid when adding fields.
 		/// </summary>
 		short nBlankRcdCount167 ;
-		short nRcdExists_167 ;
 		short RcdFound167 ;
-		short nIsMod_167 ;
 		short nBlankRcdUsr167 ;
 		short subGridttramialderia_level2item_Backcolorstyle ;
 		short subGridttramialderia_level2item_Allowcollapsing ;
@@ -49,11 +45,9 @@ namespace GeneXus.Programs {
 		/// </summary>
 		short Z1534TramiteDiaVencimiento ;
 		short nRcdDeleted_168 ;
-		short nRcdDeleted_167 ;
 		short GX_JID ;
 		short RcdFound166 ;
 		short Gx_BScreen ;
-		short subGridttramialderia_level1item_Backstyle ;
 		short subGridttramialderia_level2item_Backstyle ;
 		short wbTemp ;
 		int A1186GrupoTramiteId ;
@@ -70,9 +64,6 @@ namespace GeneXus.Programs {
 		int edtTramiteDescripcion_Enabled ;
 		int edtTramiteURL_Enabled ;
 		int edtTramiteDiaVencimiento_Enabled ;
-		int A1535RequisitoId ;
-		int edtRequisitoId_Enabled ;
-		int edtRegistroNombre_Enabled ;
 		int fRowAdded ;
 		int A1537ParametroId ;
 		int edtParametroId_Enabled ;
@@ -100,11 +91,8 @@ namespace GeneXus.Programs {
 		int GRIDTTRAMIALDERIA_LEVEL1ITEM_nFirstRecordOnPage ;
 		int GRIDTTRAMIALDERIA_LEVEL2ITEM_nFirstRecordOnPage ;
 		int Z1537ParametroId ;
-		int Z1535RequisitoId ;
 		int AnyError1 ;
 		int AnyError1186 ;
-		int subGridttramialderia_level1item_Backcolor ;
-		int subGridttramialderia_level1item_Allbackcolor ;
 		int subGridttramialderia_level2item_Backcolor ;
 		int subGridttramialderia_level2item_Allbackcolor ;
 		int defedtParametroId_Enabled ;
@@ -120,20 +108,14 @@ namespace GeneXus.Programs {
 		string A1532TramiteTipoRecibo ;
 		string A1522TramiteIConfigurable ;
 		string A1533TramiteVencimiento ;
-		string GXCCtl ;
-		string A1544TramiteRequisitoObligatorio ;
 		string A1539ParametroTipo ;
 		string PreviousTooltip ;
 		string PreviousCaption ;
-		string GX_FocusControl ;
 		string edtCveFteMT_Internalname ;
 		string sStyleString ;
 		string tblTablemain_Internalname ;
-		string ClassString ;
-		string StyleString ;
 		string grpGroupdata_Internalname ;
 		string tblTable1_Internalname ;
-		string TempTags ;
 		string bttBtn_enter_Internalname ;
 		string bttBtn_enter_Jsonclick ;
 		string bttBtn_cancel_Internalname ;
@@ -192,13 +174,10 @@ namespace GeneXus.Programs {
 		string lblTextblocktramitediavencimiento_Jsonclick ;
 		string edtTramiteDiaVencimiento_Internalname ;
 		string edtTramiteDiaVencimiento_Jsonclick ;
-		string A1536RegistroNombre ;
 		string Gx_mode ;
 		string sMode167 ;
-		string edtRequisitoId_Internalname ;
 		string A1538ParametroNombre ;
 		string sMode168 ;
-		string edtParametroId_Internalname ;
 		string tblTable4_Internalname ;
 		string lblTitleparametros_Internalname ;
 		string lblTitleparametros_Jsonclick ;
@@ -249,22 +228,10 @@ namespace GeneXus.Programs {
 		string EvtGridId ;
 		string EvtRowId ;
 		string sEvtType ;
-		string edtParametroNombre_Internalname ;
-		string cmbParametroTipo_Internalname ;
 		string Z1538ParametroNombre ;
 		string Z1539ParametroTipo ;
-		string edtRegistroNombre_Internalname ;
-		string cmbTramiteRequisitoObligatorio_Internalname ;
-		string Z1536RegistroNombre ;
-		string Z1544TramiteRequisitoObligatorio ;
 		string Z1191GrupoTramiteNombre ;
 		string sMode166 ;
-		string subGridttramialderia_level1item_Class ;
-		string subGridttramialderia_level1item_Linesclass ;
-		string ROClassString ;
-		string edtRequisitoId_Jsonclick ;
-		string edtRegistroNombre_Jsonclick ;
-		string cmbTramiteRequisitoObligatorio_Jsonclick ;
 		string subGridttramialderia_level2item_Class ;
 		string subGridttramialderia_level2item_Linesclass ;
 		string edtParametroId_Jsonclick ;
@@ -293,7 +260,6 @@ namespace GeneXus.Programs {
 		bool n1531TramiteGeneraRecibo ;
 		bool n1532TramiteTipoRecibo ;
 		bool n1522TramiteIConfigurable ;
-		bool wbErr ;
 		bool Gx_longc ;
 		/// <summary>
 		/// A1530TramiteURL and A1516TramiteDescripcion are declared apart from the other string
@@ -304,9 +270,7 @@ namespace GeneXus.Programs {
 		string A1516TramiteDescripcion ;
 		string Z1516TramiteDescripcion ;
 		GxUnknownObjectCollection isValidOutput ;
-		GXWebGrid Gridttramialderia_level1itemContainer ;
 		GXWebGrid Gridttramialderia_level2itemContainer ;
-		GXWebRow Gridttramialderia_level1itemRow ;
 		GXWebRow Gridttramialderia_level2itemRow ;
 		GXWebColumn Gridttramialderia_level1itemColumn ;
 		GXWebColumn Gridttramialderia_level2itemColumn ;
@@ -324,7 +288,6 @@ namespace GeneXus.Programs {
 		GXCombobox cmbTramiteTipoRecibo ;
 		GXCombobox cmbTramiteIConfigurable ;
 		GXCombobox cmbTramiteVencimiento ;
-		GXCombobox cmbTramiteRequisitoObligatorio ;
 		GXCombobox cmbParametroTipo ;
 		IDataStoreProvider pr_telsalia ;
 		/// <summary>

@@ -371,8 +371,6 @@ namespace GeneXus.Programs {
          // it.
          context.SetTheme("K2B");
       }
-      short nGXsfl_142_idx=1 ;
-      string sGXsfl_142_idx="0001" ;
 
       /// <summary>
       /// Used as a top-level page. It owns a new context and loads the data stores itself.

@@ -30,7 +30,6 @@ namespace GeneXus.Programs
       private long A874SolicitudId ;
       private long A1196SolicitudPadronId ;
       private long Z874SolicitudId ;
-      private decimal A1542SolicitudTotalFijo ;
       private decimal A1540SolicitudSubTotalFjo ;
       private decimal A1193SolicitudCantidad ;
       private decimal A1541SolicitudRedondeoFijo ;
@@ -55,7 +54,6 @@ namespace GeneXus.Programs
       private string A1513SolicitudUsuario ;
       private string Z1CveFteMT ;
       private string sMode134 ;
-      private DateTime A1190SolicitudVencimientoFecha ;
       private DateTime A1512SolicitudFecha ;
       /// <summary>
       /// Each n flag records whether its nullable column was null in the row read.

@@ -26,8 +26,6 @@ namespace GeneXus.Programs{
 		short nRC_Gridfuentesingreso ;
 		short IsConfirmed ;
 		short IsModified ;
-		short AnyError ;
-		short nKeyPressed ;
 		short initialized ;
 		short subGridfuentesingreso_Backcolorstyle ;
 		/// <summary>
@@ -47,7 +45,6 @@ namespace GeneXus.Programs{
 		short nBlankRcdUsr135 ;
 		short nDraw ;
 		short nDoneStart ;
-		short RcdFound134 ;
 		short nRcdDeleted_135 ;
 		short Z1208SolicitudDetalleEjericicio ;
 		short Z1209SolicitudDetallePeriodo ;
@@ -57,9 +54,6 @@ namespace GeneXus.Programs{
 		short wbTemp ;
 		int wcpOAV43TramiteId ;
 		int wcpOAV44GrupoTramiteId ;
-		int A1186GrupoTramiteId ;
-		int A1185TramiteId ;
-		int A203CvePersona ;
 		int trnEnded ;
 		int AV43TramiteId ;
 		int AV44GrupoTramiteId ;
@@ -101,8 +95,6 @@ namespace GeneXus.Programs{
 		int edtSolicitudRedondeoFijo_Enabled ;
 		int edtSolicitudTotalFijo_Enabled ;
 		int edtSolicitudReferenciaBancariaDoce_Enabled ;
-		int Z1185TramiteId ;
-		int Z1186GrupoTramiteId ;
 		int Z203CvePersona ;
 		int N203CvePersona ;
 		int AV50Insert_CvePersona ;
@@ -123,12 +115,9 @@ namespace GeneXus.Programs{
 		/// one into an int requires an explicit cast, and that cast can lose the value.
 		/// </summary>
 		long wcpOAV45SolicitudId ;
-		long A874SolicitudId ;
 		long A1199SolicitudDetalleFteIngId ;
 		long AV45SolicitudId ;
 		long A1205SolicitudDetallePrincipal ;
-		long A1196SolicitudPadronId ;
-		long Z874SolicitudId ;
 		long Z1196SolicitudPadronId ;
 		long Z1205SolicitudDetallePrincipal ;
 		long Z1199SolicitudDetalleFteIngId ;
@@ -142,23 +131,16 @@ namespace GeneXus.Programs{
 		decimal A1207SolicitudDetalleImporteFijo ;
 		decimal A1545SolicitudDetalleImporteUnitario ;
 		decimal B1540SolicitudSubTotalFjo ;
-		decimal A1540SolicitudSubTotalFjo ;
-		decimal A1193SolicitudCantidad ;
-		decimal A1541SolicitudRedondeoFijo ;
 		decimal Z1193SolicitudCantidad ;
-		decimal O1540SolicitudSubTotalFjo ;
 		decimal s1540SolicitudSubTotalFjo ;
 		decimal s1541SolicitudRedondeoFijo ;
-		decimal O1541SolicitudRedondeoFijo ;
 		decimal s1542SolicitudTotalFijo ;
-		decimal O1542SolicitudTotalFijo ;
 		decimal Z1204SolicitudDetalleCantidad ;
 		decimal Z1207SolicitudDetalleImporteFijo ;
 		decimal Z1545SolicitudDetalleImporteUnitario ;
 		decimal T1207SolicitudDetalleImporteFijo ;
 		decimal O1207SolicitudDetalleImporteFijo ;
 		decimal Z1540SolicitudSubTotalFjo ;
-		string sPrefix ;
 		string wcpOGx_mode ;
 		string wcpOAV42CveFteMT ;
 		string scmdbuf ;
@@ -166,21 +148,13 @@ namespace GeneXus.Programs{
 		string gxfirstwebparm_bkp ;
 		string sCompPrefix ;
 		string sSFPrefix ;
-		string A1CveFteMT ;
-		string A1188SolicitudEstado ;
-		string A1194SolicitudRedondear ;
-		string A1195SolicitudTipoIngreso ;
 		string GXCCtl ;
 		string A1201SolicitudDetalleProtege ;
 		string A1202SolicitudDetallePermiteEliminar ;
 		string A1203SolicitudDetalleFteIngTipo ;
-		string A1214SolicitudArticulo ;
 		string PreviousTooltip ;
 		string PreviousCaption ;
 		string sXEvt ;
-		string GX_FocusControl ;
-		string edtCveFteMT_Internalname ;
-		string Gx_mode ;
 		string AV42CveFteMT ;
 		string ClassString ;
 		string this_Class ;
@@ -224,7 +198,6 @@ namespace GeneXus.Programs{
 		string edtSolicitudId_Jsonclick ;
 		string lblTextblocksolicituddescripcion_Internalname ;
 		string lblTextblocksolicituddescripcion_Jsonclick ;
-		string A1187SolicitudDescripcion ;
 		string edtSolicitudDescripcion_Internalname ;
 		string lblTextblocksolicitudestado_Internalname ;
 		string lblTextblocksolicitudestado_Jsonclick ;
@@ -232,7 +205,6 @@ namespace GeneXus.Programs{
 		string cmbSolicitudEstado_Jsonclick ;
 		string lblTextblocksolicitudip_Internalname ;
 		string lblTextblocksolicitudip_Jsonclick ;
-		string A1189SolicitudIP ;
 		string edtSolicitudIP_Internalname ;
 		string edtSolicitudIP_Jsonclick ;
 		string lblTextblocksolicitudvencimientofecha_Internalname ;
@@ -288,7 +260,6 @@ namespace GeneXus.Programs{
 		string edtSolicitudFecha_Jsonclick ;
 		string lblTextblocksolicitudusuario_Internalname ;
 		string lblTextblocksolicitudusuario_Jsonclick ;
-		string A1513SolicitudUsuario ;
 		string edtSolicitudUsuario_Internalname ;
 		string edtSolicitudUsuario_Jsonclick ;
 		string lblTextblocksolicitudobservaciones_Internalname ;
@@ -310,7 +281,6 @@ namespace GeneXus.Programs{
 		string lblTextblocksolicitudreferenciabancariadoce_Jsonclick ;
 		string edtSolicitudReferenciaBancariaDoce_Internalname ;
 		string edtSolicitudReferenciaBancariaDoce_Jsonclick ;
-		string Z1CveFteMT ;
 		string Z1187SolicitudDescripcion ;
 		string Z1188SolicitudEstado ;
 		string Z1189SolicitudIP ;
@@ -319,7 +289,6 @@ namespace GeneXus.Programs{
 		string Z1513SolicitudUsuario ;
 		string Z1214SolicitudArticulo ;
 		string AV687Pgmname ;
-		string sMode134 ;
 		string sEvt ;
 		string EvtGridId ;
 		string EvtRowId ;
@@ -410,30 +379,23 @@ namespace GeneXus.Programs{
 		/// that needs to tell "no date" apart from a real date cannot rely on a null check here.
 		/// </summary>
 		DateTime A1190SolicitudVencimientoFecha ;
-		DateTime A1512SolicitudFecha ;
 		DateTime Z1190SolicitudVencimientoFecha ;
 		DateTime Z1512SolicitudFecha ;
 		/// <summary>
 		/// Until they are set, these bool fields default to false.
 		/// </summary>
 		bool entryPointCalled ;
-		bool n1195SolicitudTipoIngreso ;
 		bool n1203SolicitudDetalleFteIngTipo ;
-		bool n1214SolicitudArticulo ;
 		bool wbErr ;
-		bool n1196SolicitudPadronId ;
 		bool AV686IsAuthorized ;
 		bool returnInSub ;
 		bool Gx_longc ;
 		bool n1200SolicitudDetalleFteIngDes ;
-		string A1514SolicitudObservaciones ;
 		string Z1514SolicitudObservaciones ;
 		string A208NombreCompletoPersona ;
 		string A221DireccionPersona ;
 		string A210RFCPersona ;
-		string A1543SolicitudReferenciaBancariaDoce ;
 		string s1543SolicitudReferenciaBancariaDoce ;
-		string O1543SolicitudReferenciaBancariaDoce ;
 		string AV685UserActivityType ;
 		string AV680DinamicObjToLink ;
 		string AV683Url ;
@@ -453,7 +415,6 @@ namespace GeneXus.Programs{
 		GXCombobox cmbSolicitudDetallePermiteEliminar ;
 		GXCombobox cmbSolicitudDetalleFteIngTipo ;
 		GXCombobox cmbSolicitudArticulo ;
-		IDataStoreProvider pr_telsalia ;
 		string[] T005F8_A1191GrupoTramiteNombre ;
 		string[] T005F9_A1192TramiteNombre ;
 		decimal[] T005F11_A1540SolicitudSubTotalFjo ;
@@ -494,34 +455,6 @@ namespace GeneXus.Programs{
 		int[] T005F19_A1185TramiteId ;
 		int[] T005F19_A1186GrupoTramiteId ;
 		long[] T005F19_A874SolicitudId ;
-		long[] T005F6_A874SolicitudId ;
-		string[] T005F6_A1187SolicitudDescripcion ;
-		string[] T005F6_A1188SolicitudEstado ;
-		string[] T005F6_A1189SolicitudIP ;
-		DateTime[] T005F6_A1190SolicitudVencimientoFecha ;
-		decimal[] T005F6_A1193SolicitudCantidad ;
-		string[] T005F6_A1194SolicitudRedondear ;
-		string[] T005F6_A1195SolicitudTipoIngreso ;
-		bool[] T005F6_n1195SolicitudTipoIngreso ;
-		long[] T005F6_A1196SolicitudPadronId ;
-		bool[] T005F6_n1196SolicitudPadronId ;
-		DateTime[] T005F6_A1512SolicitudFecha ;
-		string[] T005F6_A1513SolicitudUsuario ;
-		string[] T005F6_A1514SolicitudObservaciones ;
-		string[] T005F6_A1214SolicitudArticulo ;
-		bool[] T005F6_n1214SolicitudArticulo ;
-		string[] T005F6_A1CveFteMT ;
-		int[] T005F6_A203CvePersona ;
-		int[] T005F6_A1186GrupoTramiteId ;
-		int[] T005F6_A1185TramiteId ;
-		string[] T005F20_A1CveFteMT ;
-		int[] T005F20_A1185TramiteId ;
-		int[] T005F20_A1186GrupoTramiteId ;
-		long[] T005F20_A874SolicitudId ;
-		string[] T005F21_A1CveFteMT ;
-		int[] T005F21_A1185TramiteId ;
-		int[] T005F21_A1186GrupoTramiteId ;
-		long[] T005F21_A874SolicitudId ;
 		long[] T005F22_A874SolicitudId ;
 		string[] T005F22_A1187SolicitudDescripcion ;
 		string[] T005F22_A1188SolicitudEstado ;
