@@ -4,7 +4,6 @@ using System.Web.Services.Protocols;
 using GeneXus.XML;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	[Serializable]
    public partial class SdtSDTLimRepPres : GxUserType
    {
       /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   [Serializable]
    public partial class SdtWWContratosSDT_WWContratosSDTItem : GeneXus.Utils.GxUserType
    {
       /// <summary>

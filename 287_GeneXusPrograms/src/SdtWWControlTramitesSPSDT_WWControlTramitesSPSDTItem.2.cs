@@ -6,7 +6,6 @@ using GeneXus.XML;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {
-	[Serializable]
 	public partial class SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem : GxUserType {
 		/// <summary>
 		/// Fills this item from the reader, starting on its opening tag. It returns the last reader

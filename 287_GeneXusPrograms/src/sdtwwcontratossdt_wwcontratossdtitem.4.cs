@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	[Serializable]
 	public partial class SdtWWContratosSDT_WWContratosSDTItem : GeneXus.Utils.GxUserType
 	{
 		/// <summary>

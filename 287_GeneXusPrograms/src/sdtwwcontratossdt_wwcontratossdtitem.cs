@@ -22,7 +22,6 @@ using System.Xml.Serialization;
 
 namespace GeneXus.Programs
 {
-	[Serializable]
 	public partial class SdtWWContratosSDT_WWContratosSDTItem : GxUserType
 	{
 		/// <summary>
