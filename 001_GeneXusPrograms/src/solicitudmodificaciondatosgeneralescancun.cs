@@ -19,7 +19,7 @@ namespace GeneXus.Programs
 	/// state, and it holds the header fields plus three grids: construction, boundaries and
 	/// services.
 	/// </summary>
-	public class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Short flags and counters. Fields suffixed 107, 106 and 283 belong to the services,
@@ -73,7 +73,6 @@ namespace GeneXus.Programs
 		private short nRcdExists_107 ;
 		private short RcdFound107 ;
 		private short nBlankRcdUsr107 ;
-		private short A2914SolicitudModificacionDatosGeneralesNivel ;
 		private short nDraw ;
 		private short nDoneStart ;
 		/// <summary>
@@ -309,7 +308,6 @@ namespace GeneXus.Programs
 		private decimal A3191SolicitudDatosGeneralesConsImporte ;
 		private decimal A851SolicitudModificacionDatosGeneralesColMedida ;
 		private decimal A847SubtipoServiciosSolModPredioFactor ;
-		private decimal A3184SolicitudModificacionDatosGeneralesAreaTotal ;
 		private decimal A3185SolicitudModificacionDatosGeneralesAreaPrivativa ;
 		private decimal A3186SolicitudModificacionDatosGeneralesAreaComun ;
 		private decimal A3193SolicitudModificacionDatosGeneralesAreaTotalSum ;
@@ -348,7 +346,6 @@ namespace GeneXus.Programs
 		private string A826SubtipoColoniaId ;
 		private string A806SolicitudModificacionDatosGeneralesStatus ;
 		private string A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private string ClassString ;
 		private string this_Class ;
 		private string chkSolicitudModificacionDatosGeneralesTodosServicios_Internalname ;
 		private string StyleString ;

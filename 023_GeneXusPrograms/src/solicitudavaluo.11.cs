@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
 	/// Web component for appraisal requests. It serves per-field lookups that validate references
 	/// and return descriptive values to the browser.
 	/// </summary>
-	public class solicitudavaluo : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicitudavaluo : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		private short AnyError ;
 		private short RcdFound78 ;
@@ -42,7 +42,6 @@ namespace GeneXus.Programs {
 		private string A505SolicitudAvaluoPobSectorLimiteSur ;
 		private string A506SolicitudAvaluoPobSectorLimiteEste ;
 		private string A507SolicitudAvaluoPobSectorLimiteOeste ;
-		private IDataStoreProvider pr_default ;
 		private string[] T001R41_A503SolicitudAvaluoCatastroPoblacionNombre ;
 		private bool[] T001R41_n503SolicitudAvaluoCatastroPoblacionNombre ;
 		private string[] T001R42_A509SolicitudAvaluoPobSectorDefinicion ;

@@ -14,7 +14,7 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-   public class predio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class predio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       private short nRC_Gridcalles ;
       private short nRC_Gridesquinas ;
@@ -104,12 +104,6 @@ namespace GeneXus.Programs
       private string Z329EsquinaNombre ;
       private string edtPredioCalleFrente_Internalname ;
       private string edtPredioCalleProfundidad_Internalname ;
-      private short nGXsfl_317_idx=1 ;
-      private short nGXsfl_381_idx=1 ;
-      private short nGXsfl_387_idx=1 ;
-      private string sGXsfl_317_idx="0001" ;
-      private string sGXsfl_381_idx="0001" ;
-      private string sGXsfl_387_idx="0001" ;
       protected void set_caption( )
       {
          // The prompt appears only for a record that passed confirmation with no error. Delete

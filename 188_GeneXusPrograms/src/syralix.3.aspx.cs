@@ -20,85 +20,8 @@ namespace GeneXus.Programs {
    /// Web component for the construction section of a vallelix appraisal request. It needs
    /// session state, as the IRequiresSessionState marker declares.
    /// </summary>
-   public class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      private short nIsMod_81 ;
-      private short AnyError ;
-      private short A616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short A617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private short nRcdExists_81 ;
-      private short nRcdDeleted_81 ;
-      private short Z616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private short Z617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private int A575SolicitudAvaluoEstadoFisicoId ;
-      private int A548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private int A565SolicitudAvaluoConstruccionId ;
-      private int edtSolicitudAvaluoConstruccionId_Enabled ;
-      private int edtSolicitudAvaluoConstruccionTipoInmuebleId_Enabled ;
-      private int edtSolicitudAvaluoConstruccionTipoInmuebleDescripcion_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion_Enabled ;
-      private int edtSolicitudAvaluoConstruccionArea_Enabled ;
-      private int edtSolicitudAvaluoConstruccionValor_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEdadTotalInmueble_Enabled ;
-      private int edtSolicitudAvaluoConstruccionEdadTranscurridaInmueble_Enabled ;
-      private int edtSolicitudAvaluoConstruccionCoeficienteConstruccion_Enabled ;
-      private int edtSolicitudAvaluoConstruccionCoeficienteEdad_Enabled ;
-      private int edtSolicitudAvaluoConstruccionValorCalculado_Enabled ;
-      private int edtTipoInmuebleSolAvaluoId_Enabled ;
-      private int N575SolicitudAvaluoEstadoFisicoId ;
-      private int Z565SolicitudAvaluoConstruccionId ;
-      private int Z548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private int defedtTipoInmuebleSolAvaluoId_Enabled ;
-      private int defedtSolicitudAvaluoConstruccionId_Enabled ;
-      private decimal A552SolicitudAvaluoConstruccionArea ;
-      private decimal A553SolicitudAvaluoConstruccionValor ;
-      private decimal A644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private decimal A645SolicitudAvaluoConstruccionCoeficienteEdad ;
-      private decimal A554SolicitudAvaluoConstruccionValorCalculado ;
-      private decimal Z644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private decimal Z552SolicitudAvaluoConstruccionArea ;
-      private decimal O554SolicitudAvaluoConstruccionValorCalculado ;
-      private decimal O552SolicitudAvaluoConstruccionArea ;
-      private string sPrefix ;
-      private string A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private string GXCCtl ;
-      private string A2276SolicitudAvaluoConstruccionClase ;
-      private string GX_FocusControl ;
-      private string A549SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-      private string A551SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-      private string imgprompt_1_259_Link ;
-      private string edtSolicitudAvaluoConstruccionId_Internalname ;
-      private string edtSolicitudAvaluoConstruccionTipoInmuebleId_Internalname ;
-      private string edtSolicitudAvaluoConstruccionTipoInmuebleDescripcion_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion_Internalname ;
-      private string edtSolicitudAvaluoConstruccionArea_Internalname ;
-      private string edtSolicitudAvaluoConstruccionValor_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEdadTotalInmueble_Internalname ;
-      private string edtSolicitudAvaluoConstruccionEdadTranscurridaInmueble_Internalname ;
-      private string edtSolicitudAvaluoConstruccionCoeficienteConstruccion_Internalname ;
-      private string edtSolicitudAvaluoConstruccionCoeficienteEdad_Internalname ;
-      private string edtSolicitudAvaluoConstruccionValorCalculado_Internalname ;
-      private string cmbSolicitudAvaluoConstruccionClase_Internalname ;
-      private string Z2276SolicitudAvaluoConstruccionClase ;
-      private string Z550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private string imgprompt_548_Internalname ;
-      private string imgprompt_550_Internalname ;
-      private bool n575SolicitudAvaluoEstadoFisicoId ;
-      private bool n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId ;
-      private bool n548SolicitudAvaluoConstruccionTipoInmuebleId ;
-      private bool n2276SolicitudAvaluoConstruccionClase ;
-      private bool wbErr ;
-      private bool n644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
-      private bool n549SolicitudAvaluoConstruccionTipoInmuebleDescripcion ;
-      private bool n551SolicitudAvaluoConstruccionEstructuraEdoConservacionDescripcion ;
-      private bool n552SolicitudAvaluoConstruccionArea ;
-      private bool n553SolicitudAvaluoConstruccionValor ;
-      private bool n616SolicitudAvaluoConstruccionEdadTotalInmueble ;
-      private bool n617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
-      private bool n554SolicitudAvaluoConstruccionValorCalculado ;
-      private GXCombobox cmbSolicitudAvaluoConstruccionClase ;
       private short nGXsfl_195_idx ;
       private string sGXsfl_195_idx ;
       /// <summary>

@@ -12,67 +12,17 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
-	public class solicituddatosescriturales : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class solicituddatosescriturales : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		short IsConfirmed;
 		short IsModified;
-		short Z2279SolicitudDatosEscrituralesNotaria;
-		short Gx_BScreen;
 		int wcpOAV8SolicitudDatosEscrituralesID;
-		int AV8SolicitudDatosEscrituralesID;
-		int A2230SubtipoTipoDocumentoId;
-		int A2227SubtipoPersonaDatosEscId;
-		int Z2233SolicitudDatosEscrituralesID;
-		int Z2230SubtipoTipoDocumentoId;
-		int Z2227SubtipoPersonaDatosEscId;
 		int N2227SubtipoPersonaDatosEscId;
 		int N2230SubtipoTipoDocumentoId;
-		int AV14Insert_SubtipoPersonaDatosEscId;
-		int AV15Insert_SubtipoTipoDocumentoId;
-		long A2225SubtipoPredioDatosEscId;
-		long Z2254SolicitudDatosEscrituralesReciboFolio;
-		long Z2225SubtipoPredioDatosEscId;
 		long N2225SubtipoPredioDatosEscId;
-		long AV13Insert_SubtipoPredioDatosEscId;
-		string sPrefix;
 		string wcpOGx_mode;
 		string wcpOAV7CveFteMT;
 		string AV42Insert_CveFteMT;
-		string Gx_mode;
-		String GX_FocusControl;
-		string AV7CveFteMT;
-		string Z1CveFteMT;
-		string Z2420SolicitudDatosEscrituralesUsuarioAlta;
-		string Z2234SolicitudDatosEscrituralesStatus;
-		string Z2235SolicitudDatosEscrituralesOrigen;
-		string Z2253SolicitudDatosEscrituralesReciboSerie;
-		string Z2442SolicitudDatosEscrituralesUsuarioAutoriza;
-		string A2420SolicitudDatosEscrituralesUsuarioAlta;
-		string A2442SolicitudDatosEscrituralesUsuarioAutoriza;
-		string A2231SubtipoTipoDocumentoNombre;
-		string AV1124Pgmname;
-		DateTime Z2251SolicitudDatosEscrituralesFechaReg;
-		DateTime Z2280SolicitudDatosEscrituralesFechaEsc;
-		DateTime Z2443SolicitudDatosEscrituralesFechaAutoriza;
-		DateTime A2443SolicitudDatosEscrituralesFechaAutoriza;
-		string Z2237SolicitudDatosEscrituralesNombrePer;
-		string Z2238SolicitudDatosEscrituralesDireccionPer;
-		string Z2236SolicitudDatosEscrituralesNumDoc;
-		string Z2239SolicitudDatosEscrituralesVolDoc;
-		string Z2240SolicitudDatosEscrituralesTomoDoc;
-		string Z2241SolicitudDatosEscrituralesLibroDoc;
-		string Z2242SolicitudDatosEscrituralesFolioDoc;
-		string Z2243SolicitudDatosEscrituralesNoBoleta;
-		string Z2244SolicitudDatosEscrituralesFolioBoleta;
-		string Z2245SolicitudDatosEscrituralesPartidaBol;
-		string Z2246SolicitudDatosEscrituralesAFojasBol;
-		string Z2247SolicitudDatosEscrituralesTomoBol;
-		string Z2248SolicitudDatosEscrituralesSeccionBol;
-		string Z2249SolicitudDatosEscrituralesActoBoleta;
-		string Z2250SolicitudDatosEscrituralesLugarReg;
-		string Z2252SolicitudDatosEscrituralesEntCorett;
-		string Z2334SolicitudDatosEscrituralesDatosEsc;
-		string Z2335SolicitudDatosEscrituralesDatosEscAnt;
 		/// <summary>
 		/// Writes this form's saved values, call parameters and keys as hidden fields. Only when
 		/// the prefix is empty, meaning a standalone page, does it also close the form, body and
