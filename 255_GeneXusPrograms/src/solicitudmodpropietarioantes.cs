@@ -3,7 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Search;
 using System;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
@@ -26,10 +25,8 @@ using System.Threading;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using System.Net.Security;
 using GeneXus.Management;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Removes the top item from a navigation stack and hands the result to k2bsetstack.

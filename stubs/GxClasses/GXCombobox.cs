@@ -22,6 +22,19 @@ namespace GeneXus.WebControls
       public string getItemValue(int i) { return items[i - 1].Key; }
       public string getItemText(int i) { return items[i - 1].Value; }
 
+      /// <summary>The values and texts as a script array, [["value","text"],…], the form in which a
+      /// page sends a combo's values to the browser.</summary>
+      public string ToJavascriptSource()
+      {
+         var sb = new System.Text.StringBuilder("[");
+         for (int i = 0; i < items.Count; i++)
+         {
+            if (i > 0) sb.Append(',');
+            sb.Append("[\"").Append(GXUtil.EncodeJSConstant(items[i].Key)).Append("\",\"").Append(GXUtil.EncodeJSConstant(items[i].Value)).Append("\"]");
+         }
+         return sb.Append(']').ToString();
+      }
+
       /// <summary>The value when the combo holds it, else its first value.</summary>
       public string getValidValue(string value)
       {

@@ -32,7 +32,7 @@ namespace GeneXus.Http
          httpContext.Response.ContentType = "text/html; charset=utf-8";
          try
          {
-            webExecute();
+            ExecuteUrlRequest();
          }
          finally
          {
@@ -41,6 +41,9 @@ namespace GeneXus.Http
       }
 
       public virtual void webExecute() { }
+
+      /// <summary>The answer to a request for the object's own URL: its webExecute.</summary>
+      protected virtual void ExecuteUrlRequest() { webExecute(); }
 
       protected virtual void createObjects() { }
 

@@ -79,7 +79,12 @@ namespace GeneXus.Http
       public static void gx_single_line_edit(IGxContext context, string id, string value, string formatted, string tags, params object[] rest)
       {
          if (!On(Arg(rest, 9)))
+         {
+            // An invisible field (such as the key of a record screen) still carries its value to the
+            // next post, where the code reads it back.
+            context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(StringUtil.RTrim(formatted)) + "\"/>");
             return;
+         }
          bool enabled = On(Arg(rest, 10));
          object maxLength = Arg(rest, 16);
          context.WriteHtmlText("<input type=\"text\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(StringUtil.RTrim(formatted)) + "\""

@@ -145,6 +145,15 @@ namespace GeneXus.Utils
       public static double Random() { lock (random) return random.NextDouble(); }
 
       /// <summary>The number at the start of the text ("." or the given decimal point); 0 when there is none.</summary>
+      /// <summary>A number as XML writes it (the SDTs' readxml): '.' as decimal point, an exponent
+      /// allowed; else the leading number of the text, as Val reads it.</summary>
+      public static decimal Val(string s, bool xmlNumber)
+      {
+         if (decimal.TryParse((s ?? "").Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d))
+            return d;
+         return Val(s, ".");
+      }
+
       public static decimal Val(string s, string decimalPoint = ".")
       {
          s = (s ?? "").Trim();
