@@ -61,3 +61,110 @@ CREATE TABLE PredioCedulaCatastral (
    PredioCedulaCatastralFechaCan TEXT,
    PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
 );
+
+-- Municipal services with the demerit factor they take off a property's value (servicios;
+-- ultimoservicio numbers them).
+CREATE TABLE AL23Servicios (
+   CveFteMT TEXT NOT NULL,
+   ServiciosPrediosId INTEGER NOT NULL,
+   ServiciosDescripcion TEXT,
+   ServiciosFactorDemerito REAL,
+   ServiciosMpal TEXT,
+   ServiciosEDC TEXT,
+   ServiciosIDO TEXT,
+   PRIMARY KEY (CveFteMT, ServiciosPrediosId)
+);
+
+-- Services of properties and of the requests on them: a row here stops the delete of its service (servicios).
+CREATE TABLE ServiciosPredios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   ServiciosPrediosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, ServiciosPrediosId)
+);
+
+CREATE TABLE AL23SolAltaPredioServicios (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   ServiciosPrediosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, ServiciosPrediosId)
+);
+
+CREATE TABLE SolicitudDivisionPrediosAntesServicios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
+   ServiciosSolDivisionId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId, ServiciosSolDivisionId)
+);
+
+CREATE TABLE SolicitudDivisionPrediosServicios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   ServiciosSolDivisionId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, ServiciosSolDivisionId)
+);
+
+CREATE TABLE SolicitudModDatosGralesAntesServicios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModDatosGralesAntesId INTEGER NOT NULL,
+   SubtipoServiciosSolModPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId, SubtipoServiciosSolModPredioId)
+);
+
+CREATE TABLE SolicitudModificacionDatosGeneralesServicios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionDatosGeneralesId INTEGER NOT NULL,
+   SubtipoServiciosSolModPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId, SubtipoServiciosSolModPredioId)
+);
+
+-- Records that name a document type: a row here stops the delete of its type (tipodocumento).
+CREATE TABLE ConstanciasNomenclatura (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ConstanciasNomenclaturaId INTEGER NOT NULL,
+   TipoDocumentoId INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ConstanciasNomenclaturaId)
+);
+
+CREATE TABLE CTSolicitudDatosEscrituralesT2 (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDatosEscrituralesID INTEGER NOT NULL,
+   SubtipoTipoDocumentoId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDatosEscrituralesID)
+);
+
+CREATE TABLE AL23SolicitudDivisionPredios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   TipoDocumentoId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
+);
+
+CREATE TABLE SolicitudModificacionPropietario (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionPropietarioId INTEGER NOT NULL,
+   SubtipoTipoDocumentoModificacionPropId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
+);
+
+CREATE TABLE AL23SolicitudModificacionDatosGenerales (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionDatosGeneralesId INTEGER NOT NULL,
+   TipoDocumentoId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId)
+);
+
+CREATE TABLE AL23SolAltaPredio (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SubtipoTipoDocumentoAltaPredioId INTEGER,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId)
+);
+
+CREATE TABLE AlPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   TipoDocumentoId INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId)
+);

@@ -122,3 +122,18 @@ CREATE TABLE COQRECIBOS (
    CveCajero TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
+
+-- Data sources ('Fuentes de datos'): the screens check that a CveFteMT exists here (tipodocumento, servicios).
+CREATE TABLE XI000003 (
+   CveFteMT TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT)
+);
+
+-- Document types of each data source (tipodocumento; obtieneultimotipodocumento numbers them).
+CREATE TABLE ALTIPODOCUMENTO (
+   CveFteMT TEXT NOT NULL,
+   TipoDocumentoId INTEGER,
+   TipoDocumentoNombre TEXT,
+   TipoDocumentoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, TipoDocumentoId)
+);

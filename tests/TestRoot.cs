@@ -79,12 +79,23 @@ namespace GeneXus.Programs.Tests
          }
       }
 
+      /// <summary>The cookies that the requests bring ("name=value; name=value"), such as the MT_* cookies
+      /// that the sign-in leaves for the user's context; null for none.</summary>
+      public static string Cookies;
+
       /// <summary>GET (no form) or POST (form fields) of /page.aspx?query, answered by the handler factory; the page's HTML.</summary>
       public static string Request(string page, string query, NameValueCollection form = null)
       {
          var output = new StringWriter();
          var request = new WorkerRequest(page, query ?? "", form, output);
          var httpContext = new HttpContext(request);
+         if (Cookies != null)
+            foreach (string pair in Cookies.Split(';'))
+            {
+               int eq = pair.IndexOf('=');
+               if (eq > 0)
+                  httpContext.Request.Cookies.Add(new HttpCookie(pair.Substring(0, eq).Trim(), pair.Substring(eq + 1).Trim()));
+            }
          HttpContext.Current = httpContext;
          try
          {
@@ -141,7 +152,8 @@ namespace GeneXus.Programs.Tests
          public override string GetQueryString() { return query; }
          public override string GetRawUrl() { return "/" + page + (query.Length > 0 ? "?" + query : ""); }
          public override string GetHttpVerbName() { return body == null ? "GET" : "POST"; }
-         public override string GetHttpVersion() { return "HTTP/1.1"; }
+         // HTTP/1.0: the response comes whole, not in chunks, even when the page flushes it on the way.
+         public override string GetHttpVersion() { return "HTTP/1.0"; }
          public override string GetRemoteAddress() { return "127.0.0.1"; }
          public override int GetRemotePort() { return 40000; }
          public override string GetLocalAddress() { return "127.0.0.1"; }

@@ -4,7 +4,6 @@ using GeneXus.Http;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.SessionState;
