@@ -168,3 +168,7 @@ CREATE TABLE AlPredio (
    TipoDocumentoId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId)
 );
+
+-- The workstation login and machine name of a printed certificate (prediocedulacatastralvallelix).
+ALTER TABLE PredioCedulaCatastral ADD COLUMN PredioCedulaCatastralUsuarioWin TEXT;
+ALTER TABLE PredioCedulaCatastral ADD COLUMN PredioCedulaCatastralComputerName TEXT;

@@ -14,7 +14,10 @@ namespace GeneXus.Programs.Tests
          // The option that decides the status is looked up under the year of the user's context.
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES "
             + "('MTULUM', 2024, 'ALTEP', 'ACTSISCANC', '', 0, 'S'), ('MTULUM', 2023, 'ALTEP', 'ACTSISCANC', '', 0, 'N')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO PredioCedulaCatastral VALUES "
+         TestRoot.Execute("DEFAULT", "INSERT INTO PredioCedulaCatastral (CveFteMT, PredioCedulaCatastralId, PredioId, PredioCedulaCatastralClaveCat, PredioCedulaCatastralNombre, "
+            + "PredioCedulaCatastralFechaImpresion, PredioCedulaCatastralUsuario, PredioCedulaCatastralHoraImpresion, PredioCedulaCatastralEstructuraEdoConserv, "
+            + "PredioCedulaCatastralTipoInmueble, PredioCedulaCatastralStatus, PredioCedulaCatastralFolioFisico, PredioCedulaCatastralObsCan, "
+            + "PredioCedulaCatastralUsuarioCan, PredioCedulaCatastralFechaCan) VALUES "
             + "('MTULUM', 7, 1, 'A0001', 'ANTERIOR', '2020-01-01 00:00:00', 'X', '10:00', NULL, NULL, 'C', 55, 'cancelada', 'Y', '2020-02-01 00:00:00'), "
             + "('MTULUM', 8, 2, 'R0002', 'OTRO', '2020-01-01 00:00:00', 'X', '10:00', NULL, NULL, 'C', 56, 'cancelada', 'Y', '2020-02-01 00:00:00')");
          // A request from a signed-in user: the sign-in leaves the user's context in MT_* cookies.
