@@ -58,6 +58,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancellingLeavesTheScreenWithoutSaving()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,41");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,41", form, "E'DOCANCEL'.", "TIPODOCUMENTONOMBRE", "Otro");
+
+         // Cancel goes back through the navigation stack: the form is not drawn again.
+         Assert.DoesNotContain("name=\"TIPODOCUMENTONOMBRE\"", html);
+         Assert.Equal("Escritura|ESCRITURA PUBLICA", Row(41));
+      }
+
+      [Fact]
       public void TheFirstTypeOfADataSourceIsNumberOne()
       {
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 VALUES ('MCANCUN')");

@@ -42,7 +42,12 @@ namespace GeneXus.Http
          if (!string.IsNullOrEmpty(StringUtil.RTrim(context.wjLoc)))
          {
             if (context.HttpContext != null && !context.isAjaxRequest())
-               context.HttpContext.Response.Redirect(StringUtil.RTrim(context.wjLoc), false);
+            {
+               // A 302 to the address as the code built it (Response.Redirect would first map it
+               // through the application's configuration).
+               context.HttpContext.Response.StatusCode = 302;
+               context.HttpContext.Response.RedirectLocation = StringUtil.RTrim(context.wjLoc);
+            }
             return true;
          }
          return context.nUserReturn == 1;
