@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using System;
 namespace GeneXus.Programs
 {
-	public class creaedocuentapredioatrivallelixadmin : GXProcedure
+	public partial class creaedocuentapredioatrivallelixadmin : GXProcedure
 	{
 		/// <summary>
 		/// Standalone entry point: this procedure creates and owns its context and data stores, and

@@ -11,6 +11,12 @@ namespace GeneXus.Utils
 {
    public static class GXUtil
    {
+      /// <summary>A value as a URL parameter (UTF-8, spaces as +), as the pages' UrlEncode.</summary>
+      public static string UrlEncode(string s)
+      {
+         return System.Web.HttpUtility.UrlEncode(s ?? "");
+      }
+
       /// <summary>Appends the error to logs/events.log under the program's root (and standard error).</summary>
       public static void SaveToEventLog(string source, Exception e)
       {

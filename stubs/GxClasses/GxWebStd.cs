@@ -41,8 +41,7 @@ namespace GeneXus.Http
       {
          if (!string.IsNullOrEmpty(StringUtil.RTrim(context.wjLoc)))
          {
-            if (context.HttpContext != null && !context.isAjaxRequest())
-               context.HttpContext.Response.Redirect(StringUtil.RTrim(context.wjLoc), false);
+            context.Redirect(StringUtil.RTrim(context.wjLoc));
             return true;
          }
          return context.nUserReturn == 1;

@@ -183,11 +183,21 @@ namespace GeneXus.Application
          return 0;
       }
 
+      /// <summary>
+      /// Sends the browser to the URL: a 302 with its Location and the usual "object moved" body, in
+      /// place of whatever was written before (a later redirect in the same request wins).
+      /// </summary>
       public void Redirect(string url)
       {
          wjLoc = url;
          if (httpContext != null && !isAjaxRequest())
-            httpContext.Response.Redirect(url, false);
+         {
+            HttpResponse response = httpContext.Response;
+            response.Clear();
+            response.StatusCode = 302;
+            response.RedirectLocation = url;
+            response.Write("<html><head><title>Object moved</title></head><body><h2>Object moved to <a href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">here</a>.</h2></body></html>");
+         }
       }
 
       public void DispatchAjaxCommands()

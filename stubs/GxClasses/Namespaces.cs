@@ -1,17 +1,24 @@
 // Stand-in for the runtime: namespaces that the generated files import and from which nothing is
 // used. A namespace only exists for the importing assembly when it holds a type, so each holds one
 // empty marker.
+namespace GeneXus.Attributes { internal static class NamespaceMarker { } }
+namespace GeneXus.Controls { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.ADO { internal static class NamespaceMarker { } }
+namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Encryption { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server { internal static class NamespaceMarker { } }
+namespace GeneXus.Mail { internal static class NamespaceMarker { } }
 namespace GeneXus.Management { internal static class NamespaceMarker { } }
 namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
+namespace GeneXus.Mime { internal static class NamespaceMarker { } }
+namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
+namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }

@@ -160,5 +160,11 @@ namespace GeneXus.Utils
          }
          return decimal.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
       }
+
+      /// <summary>The number at the start of a text written by the program itself (XML, parameters): "." as decimal point.</summary>
+      public static decimal Val(string s, bool invariant)
+      {
+         return Val(s, ".");
+      }
    }
 }
