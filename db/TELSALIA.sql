@@ -122,3 +122,68 @@ CREATE TABLE COQRECIBOS (
    CveCajero TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
+
+-- Data sources (observacionesautorizarsolavaluo checks the one it is given).
+CREATE TABLE gxm_fuenteconexion (
+   CveFteMT TEXT NOT NULL PRIMARY KEY
+);
+
+-- Tax account of each property: one charge per year and bimester, and its movements.
+CREATE TABLE ALPREDIOEDOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaImporte REAL,
+   PredioEdoCuentaVencimientoFecha TEXT,
+   PredioEdoCuentaActualizacionFecha TEXT,
+   PredioEdoCuentaSaldo REAL,
+   PredioEdoCuentaEstatus TEXT,
+   PredioEdoCuentaTasa REAL,
+   PredioEdoCuentaCatastralImporte REAL,
+   PredioEdoCuentaNumVecesRequerido INTEGER,
+   PredioEdoCuentaAccesorio1Importe REAL,
+   PredioEdoCuentaSerie TEXT,
+   PredioEdoCuentaFolio INTEGER,
+   PredioEdoCuentaSCuotaMinimaId INTEGER,
+   PredioEdoCuentaAnteriorImporte REAL,
+   PredioEdoCuentaAnteriorSaldo REAL,
+   PredioEdoCuentaRecargos REAL,
+   PredioEdoCuentaSpagoPredialId INTEGER,
+   PredioEdoCuentaPagado INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
+);
+
+CREATE TABLE ALPREDIOEDOCUENTAMOV (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaMovId INTEGER NOT NULL,
+   PredioEdoCuentaMovFecha TEXT,
+   PredioEdoCuentaMovUsuario TEXT,
+   PredioEdoCuentaMovTasa REAL,
+   PredioEdoCuentaMovValorCat REAL,
+   PredioEdoCuentaMovOrigen INTEGER,
+   PredioEdoCuentaMovReferenciaId INTEGER,
+   PredioEdoCuentaMovObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaMovId)
+);
+
+-- Cash passes for property-tax payments and payment requests (cancelapasescajaanteriores).
+CREATE TABLE ALSPAGOPREDIAL (
+   CveFteMT TEXT NOT NULL,
+   SPagoPredialId INTEGER NOT NULL,
+   PredioId INTEGER,
+   SPagoPredialEstatus TEXT,
+   PRIMARY KEY (CveFteMT, SPagoPredialId)
+);
+
+CREATE TABLE TLSOLICITUD (
+   CveFteMT TEXT NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   SolicitudEstado TEXT,
+   SolicitudTipoIngreso TEXT,
+   SolicitudPadronId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudId)
+);

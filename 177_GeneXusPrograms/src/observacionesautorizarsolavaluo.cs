@@ -998,6 +998,11 @@ namespace GeneXus.Programs {
        }
     }
 
+    public string getDataStoreName( )
+    {
+       return "TELSALIA";
+    }
+
  }
 
 }
