@@ -80,11 +80,15 @@ namespace GeneXus.Programs.Tests
       }
 
       /// <summary>GET (no form) or POST (form fields) of /page.aspx?query, answered by the handler factory; the page's HTML.</summary>
-      public static string Request(string page, string query, NameValueCollection form = null)
+      public static string Request(string page, string query, NameValueCollection form = null, string cookies = null)
       {
          var output = new StringWriter();
-         var request = new WorkerRequest(page, query ?? "", form, output);
+         var request = new WorkerRequest(page, query ?? "", form, output, cookies);
          var httpContext = new HttpContext(request);
+         // Cookies are parsed before the context is current: parsing one reads the cookie
+         // configuration, which the in-process request cannot map to a path.
+         if (cookies != null)
+            httpContext.Request.Cookies.ToString();
          HttpContext.Current = httpContext;
          try
          {
@@ -104,10 +108,11 @@ namespace GeneXus.Programs.Tests
          readonly string page, query;
          readonly byte[] body;
          readonly TextWriter output;
+         readonly string cookies;
 
-         public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output)
+         public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output, string cookies = null)
          {
-            this.page = page; this.query = query; this.output = output;
+            this.page = page; this.query = query; this.output = output; this.cookies = cookies;
             if (form != null)
             {
                var sb = new StringBuilder();
@@ -135,6 +140,7 @@ namespace GeneXus.Programs.Tests
 
          public override string GetKnownRequestHeader(int index)
          {
+            if (index == HeaderCookie) return cookies;
             if (body == null) return index == HeaderHost ? "localhost" : null;
             switch (index)
             {
