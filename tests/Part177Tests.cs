@@ -65,6 +65,8 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("mensaje.aspx?", answer);
          Assert.Contains(HttpUtility.UrlEncode("Adeudos generados, Solicitud aplicada"), answer);
+         string window = System.Text.RegularExpressions.Regex.Match(answer, "mensaje\\.aspx\\?([^\"<\\s]*)").Groups[1].Value;
+         Assert.Contains("<p class=\"TextBlock\" id=\"MENSAJE\">Adeudos generados, Solicitud aplicada</p>", TestRoot.Request("mensaje.aspx", HttpUtility.HtmlDecode(window)));
          // The whole year 2024 is charged: 120000 × 0.002 / 6 = 40 per bimester, with one movement each.
          Assert.Equal("6|240.0", TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) || '|' || SUM(PredioEdoCuentaSaldo) FROM ALPREDIOEDOCUENTA WHERE CveFteMT = 'MTULUM' AND PredioId = 41 AND PredioEdoCuentaEjercicio = 2024 AND PredioEdoCuentaEstatus = 'NVO'"));
          Assert.Equal(6L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALPREDIOEDOCUENTAMOV WHERE PredioId = 41 AND PredioEdoCuentaMovUsuario = 'CATASTRO1'"));
