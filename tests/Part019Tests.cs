@@ -1,0 +1,145 @@
+using System;
+using System.IO;
+using System.Web;
+using GeneXus.Application;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>
+   /// aplicasolaltaprediosolicituddivisioncancun has no caller in the build (its caller
+   /// aplicarsolicituddivisionatributoscancun is not yet complete), so it runs through execute as
+   /// that caller calls it: source, registration request id, observations; out the new folio and
+   /// cadastral key.
+   /// </summary>
+   public class Part019Tests : IDisposable
+   {
+      public Part019Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MCUN', 41, 'X-41')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, CvePersona, SolAltaPredioCalle, "
+            + "SolAltaPredioPropietario, SolAltaPredioArea, SolAltaPredioCatastralImporte, CveEjeMT, SolAltaPredioTodosServicios, SolAltaPredioUbicacion, SolAltaPredioStatus, "
+            + "SolAltaPredioNotaria, SolAltaPredioNumDoc) VALUES "
+            + "('MCUN', 7, '0105-NUEVA', '2024-02-10 00:00:00', 88, 'AV TULUM', 'PEREZ ANA', 250, 120000, 2024, 0, 'SM 5 MZ 2', 'E', 12, 'ESC-900')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
+            + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 12.5, 'CALLE 3'), ('MCUN', 7, 2, 'S', 12.5, 'LOTE 9')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios VALUES ('MCUN', 7, 3), ('MCUN', 7, 5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion VALUES ('MCUN', 2024, 4, 'B', 2000)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, "
+            + "SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente) "
+            + "VALUES ('MCUN', 7, 1, 4, 'B', 100, 50, 10, 0.9)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioUso (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId, SolAltaPredioUsoM2, SolAltaPredioUsoValorTerreno, "
+            + "SolAltaPredioUsoDesc) VALUES ('MCUN', 7, 2, 1, 120, 1000, 'HABITACIONAL'), ('MCUN', 7, 2, 2, 80, 500, 'HABITACIONAL'), ('MCUN', 7, 6, 3, 50, 300, 'COMERCIAL')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO ValorTerrenoM2 VALUES ('MCUN', 2024, '01', 300), ('MCUN', 2024, '0105', 450), ('MCUN', 2023, '0105', 999)");
+         var request = new HttpRequest("x.aspx", "http://localhost/x.aspx", "");
+         request.Cookies.Add(new HttpCookie("MT_User", "CATASTRO1"));
+         request.Cookies.Add(new HttpCookie("MT_Fuente", "MCUN"));
+         request.Cookies.Add(new HttpCookie("MT_Ejercicio", "2024"));
+         request.Cookies.Add(new HttpCookie("MT_Entidad", "23"));
+         request.Cookies.Add(new HttpCookie("MT_Fecha", "15/03/2024"));
+         HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+      }
+
+      public void Dispose()
+      {
+         HttpContext.Current = null;
+      }
+
+      static void Apply(int request, out long folio, out string clave)
+      {
+         // As its caller does: one context for the run, committed at the end.
+         IGxContext context = new GxContext();
+         new aplicasolaltaprediosolicituddivisioncancun(context).execute("MCUN", request, "division 12", out folio, out clave);
+         context.CommitDataStores("AplicarSolicitudDivisionAtributosCancun");
+         context.CloseConnections();
+      }
+
+      static object Q(string sql) { return TestRoot.Scalar("DEFAULT", sql); }
+
+      [Fact]
+      public void TheApprovedRequestBecomesANewPropertyUnderTheNextFolio()
+      {
+         long folio; string clave;
+         Apply(7, out folio, out clave);
+
+         Assert.Equal(42L, folio);
+         Assert.Equal("0105-NUEVA", clave.Trim());
+         Assert.Equal("0105-NUEVA|A|88|AV TULUM|PEREZ ANA|250|120000", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
+            + "|| PredioContribuyenteNombre || '|' || PredioArea || '|' || PredioCatastralImporte FROM Predio WHERE CveFteMT = 'MCUN' AND PredioId = 42"));
+         // The land value per m2 is taken anew: the longest zone key of the request's year.
+         Assert.Equal(450L, Q("SELECT PredioValorTerrenoM2 FROM Predio WHERE PredioId = 42"));
+         Assert.Equal("A", Q("SELECT SolAltaPredioStatus FROM SolAltaPredio WHERE SolAltaPredioId = 7"));
+      }
+
+      [Fact]
+      public void TheChildrenOfTheRequestAreCopiedToThePropertyAndItsValuationRequest()
+      {
+         long folio; string clave;
+         Apply(7, out folio, out clave);
+
+         Assert.Equal("1:N:CALLE 3,2:S:LOTE 9", Q("SELECT group_concat(PredioColindanciasId || ':' || PredioColindanciasOrientacionGeografica || ':' || PredioColindanciasDescripcion, ',') "
+            + "FROM (SELECT * FROM PredioColindancias WHERE PredioId = 42 ORDER BY PredioColindanciasId)"));
+         Assert.Equal("3,5", Q("SELECT group_concat(ServiciosPrediosId, ',') FROM (SELECT * FROM PredioServicios WHERE PredioId = 42 ORDER BY ServiciosPrediosId)"));
+         // 100 m2 x 2000 x 0.9 x (1 - 10/50) = 144000.
+         Assert.Equal(144000.0, Convert.ToDouble(Q("SELECT PredioConstruccionValorCalculado FROM PredioConstruccion WHERE PredioId = 42")));
+         Assert.Equal("1|42|E|250", Q("SELECT SolicitudAvaluoId || '|' || PredioId || '|' || SolicitudAvaluoStatus || '|' || SolicitudAvaluoArea FROM SolicitudAvaluo"));
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM SolicitudAvaluoConstruccion WHERE SolicitudAvaluoId = 1"));
+         // Uses grouped by use: 120 + 80 m2 for use 2 (numbered 1), 50 for use 6 (numbered 2).
+         Assert.Equal("1:2:200:1500,2:6:50:300", Q("SELECT group_concat(PredioUsoConId || ':' || UsoId || ':' || PredioUsoM2 || ':' || PredioUsoValorTerreno, ',') "
+            + "FROM (SELECT * FROM PredioUso WHERE PredioId = 42 ORDER BY PredioUsoConId)"));
+         Assert.Equal(2L, Q("SELECT COUNT(*) FROM SolicitudAvaluoUso WHERE SolicitudAvaluoId = 1"));
+         Assert.Equal("12|ESC-900", Q("SELECT PredioNotaria || '|' || PredioNumDoc FROM PredioDatosEscritura WHERE PredioId = 42"));
+      }
+
+      [Fact]
+      public void TwoLogEntriesRecordTheRegistrationAndTheValuationRequest()
+      {
+         long folio; string clave;
+         Apply(7, out folio, out clave);
+
+         Assert.Equal("1:ALTA:7:A:CATASTRO1,2:AVALUO:1:E:CATASTRO1", Q("SELECT group_concat(SolicitudId || ':' || SolicitudTipoSolicitud || ':' || SolicitudNumeroSol || ':' "
+            + "|| SolicitudEstadoSolicitud || ':' || SolicitudUsuario, ',') FROM (SELECT * FROM Solicitud WHERE PredioId = 42 ORDER BY SolicitudId)"));
+         Assert.Equal("division 12", Q("SELECT SolicitudObservaciones FROM Solicitud WHERE SolicitudId = 1"));
+      }
+
+      [Fact]
+      public void ARequestThatDoesNotExistWritesNothing()
+      {
+         long folio; string clave;
+         Apply(99, out folio, out clave);
+
+         Assert.Equal(42L, folio);
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM Predio"));
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM SolicitudAvaluo"));
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM Solicitud"));
+         Assert.Equal("E", Q("SELECT SolAltaPredioStatus FROM SolAltaPredio WHERE SolAltaPredioId = 7"));
+      }
+
+      [Fact]
+      public void TheFirstPropertyOfASourceTakesFolioOne()
+      {
+         TestRoot.Execute("DEFAULT", "DELETE FROM Predio");
+         long folio; string clave;
+         Apply(7, out folio, out clave);
+
+         Assert.Equal(1L, folio);
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM Predio WHERE PredioId = 1"));
+      }
+
+      [Fact]
+      public void TheKeyGoesToTheLinkedSystemOnlyWhenThePreferenceIsS()
+      {
+         long folio; string clave;
+         Apply(7, out folio, out clave);
+         Assert.Equal(0L, TestRoot.Scalar("DORRELOR", "SELECT COUNT(*) FROM CLAVESCATASTRALES"));
+
+         TestRoot.Execute("DEFAULT", "UPDATE SolAltaPredio SET SolAltaPredioStatus = 'E', SolAltaPredioCveCatastral = '0105-NUEVA-LARGA-0001'");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MCUN', 2024, 'ALTEP', 'ACTCONEGMX', '', 0, 'S')");
+         Apply(7, out folio, out clave);
+
+         // The key is cut to its first 18 characters.
+         Assert.Equal("0105-NUEVA-LARGA-0|88|SM 5 MZ 2|A", TestRoot.Scalar("DORRELOR", "SELECT CVECATAS || '|' || CVEPERSONA || '|' || UBIPRE || '|' || STATUS FROM CLAVESCATASTRALES"));
+      }
+   }
+}
