@@ -122,3 +122,231 @@ CREATE TABLE COQRECIBOS (
    CveCajero TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
+
+-- Data sources (lookup 'Fuentes de datos' of the income-source screen, tfteingresoslimpia).
+CREATE TABLE IF NOT EXISTS XI000003 (
+   CveFteMT TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT)
+);
+
+-- Income sources of a data source (tfteingresoslimpia).
+CREATE TABLE IF NOT EXISTS COQFTEINGRESOS (
+   CveFteMT TEXT NOT NULL,
+   CveFteIng INTEGER NOT NULL,
+   ClasFteIng INTEGER,
+   DesFteIng TEXT,
+   ImpFteIng REAL,
+   PerModImpCto TEXT,
+   TpoFteIng TEXT,
+   PorcentajeImpBaseFteIng REAL,
+   FteIngresoDescuento TEXT,
+   FtoLFteIng TEXT,
+   DiaVenCto INTEGER,
+   PRIMARY KEY (CveFteMT, CveFteIng)
+);
+
+-- Tables that name an income source, each with the key it is read by and the columns that hold
+-- CveFteIng (the probes that keep tfteingresoslimpia from deleting a source still in use).
+CREATE TABLE IF NOT EXISTS TESPAGOINFRACCIONTRANSITOFTEINGMOV (
+   CveFteMT TEXT NOT NULL,
+   SPagoInfraccionTransitoId INTEGER NOT NULL,
+   SPagoInfraccionTransitoFuenteIngresoMovId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, SPagoInfraccionTransitoId, SPagoInfraccionTransitoFuenteIngresoMovId)
+);
+CREATE TABLE IF NOT EXISTS TEINFRACCIONTRANSITODESCUENTO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionTransitoDescuentoTipo TEXT NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, InfraccionTransitoDescuentoTipo)
+);
+CREATE TABLE IF NOT EXISTS TEINFRACCIONCONCEPTOFUENTEINGRESO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionConceptoId INTEGER NOT NULL,
+   InfraccionConceptoFuenteIngresoId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, InfraccionConceptoId, InfraccionConceptoFuenteIngresoId)
+);
+CREATE TABLE IF NOT EXISTS TEFUENTEINGRESOTRANSITO (
+   CveFteMT TEXT NOT NULL,
+   FuenteIngresoTransitoEjercicio INTEGER NOT NULL,
+   FuenteIngresoTransitoCveFteIng1 INTEGER,
+   FuenteIngresoTransitoCveFteIng2 INTEGER,
+   PRIMARY KEY (CveFteMT, FuenteIngresoTransitoEjercicio)
+);
+CREATE TABLE IF NOT EXISTS TECOMERCIOFTEINGRESO (
+   CveFteMT TEXT NOT NULL,
+   ComercioFteIngresoEjercicio INTEGER NOT NULL,
+   ComercioFteIngresoCveFteIng1 INTEGER,
+   ComercioFteIngresoCveFteIng2 INTEGER,
+   PRIMARY KEY (CveFteMT, ComercioFteIngresoEjercicio)
+);
+CREATE TABLE IF NOT EXISTS TEGIROACTIVIDADIMPORTES (
+   CveFteMT TEXT NOT NULL,
+   GiroActividadId INTEGER NOT NULL,
+   GiroActividadEjercicio INTEGER NOT NULL,
+   GiroActividadTipoImpuesto TEXT NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, GiroActividadId, GiroActividadEjercicio, GiroActividadTipoImpuesto)
+);
+CREATE TABLE IF NOT EXISTS TECOMERCIOOBLIGACION (
+   CveFteMT TEXT NOT NULL,
+   ComercioId INTEGER NOT NULL,
+   ComercioObligacionId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, ComercioId, ComercioObligacionId)
+);
+CREATE TABLE IF NOT EXISTS TEEXPEDIENTESZOFEDFTEINGRESOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ExpedientesZOFEDFteIngresosTipo TEXT NOT NULL,
+   ExpedientesZOFEDFteIngresosCveFteIng1 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng2 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng3 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng4 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng5 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng6 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng7 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng8 INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ExpedientesZOFEDFteIngresosTipo)
+);
+CREATE TABLE IF NOT EXISTS TEEXPEDIENTESZOFEDOBLIGACION (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDId INTEGER NOT NULL,
+   ExpedientesZOFEDObligacionId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDObligacionId)
+);
+CREATE TABLE IF NOT EXISTS TEEXPEDIENTESZOFEDDESCUENTOS (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDDescuentoTipoId TEXT NOT NULL,
+   ExpedientesZOFEDDescuentosFuenteIngreso INTEGER,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDDescuentoTipoId)
+);
+CREATE TABLE IF NOT EXISTS TETARIFASLICENCIASBASURA (
+   CveFteMT TEXT NOT NULL,
+   TarifasLicenciasBasuraEjercicio INTEGER NOT NULL,
+   TarifasLicenciasBasuraGiroId INTEGER NOT NULL,
+   TarifasLicenciasBasuraCveFteIng1 INTEGER,
+   TarifasLicenciasBasuraCveFteIng2 INTEGER,
+   PRIMARY KEY (CveFteMT, TarifasLicenciasBasuraEjercicio, TarifasLicenciasBasuraGiroId)
+);
+CREATE TABLE IF NOT EXISTS TELICENCIASFUENTESINGRESOSDESCUENTOS (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuentesIngresosDescuentosEjercicio INTEGER NOT NULL,
+   LicenciasFuentesIngresosDescuentosTipo TEXT NOT NULL,
+   LicenciasFuentesIngresosDescuentosConcepto INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, LicenciasFuentesIngresosDescuentosEjercicio, LicenciasFuentesIngresosDescuentosTipo, LicenciasFuentesIngresosDescuentosConcepto)
+);
+CREATE TABLE IF NOT EXISTS TELICENCIASFUENTESINGRESOS (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuentesIngresosEjercicio INTEGER NOT NULL,
+   LicenciasFuentesIngresosTipo TEXT NOT NULL,
+   CveFteIngActualizacion INTEGER,
+   CveFteIngRecargos INTEGER,
+   CveFteIngImpuesto INTEGER,
+   CveFteIngDescuentoActualizacion INTEGER,
+   CveFteIngDescuentoRecargos INTEGER,
+   CveFteIngDescuentoAutoridadImpuesto INTEGER,
+   CveFteIngDescuentoAutoridadActualizacion INTEGER,
+   CveFteIngDescuentoAutoridadRecargos INTEGER,
+   CveFteIngReimpresionLicencia INTEGER,
+   CveFteIngRenovacionLicencia INTEGER,
+   CveFteIngIncorporacionLicencia INTEGER,
+   PRIMARY KEY (CveFteMT, LicenciasFuentesIngresosEjercicio, LicenciasFuentesIngresosTipo)
+);
+CREATE TABLE IF NOT EXISTS TELICENCIASFUNCIONAMIENTOOBLIGACION (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   LicenciasFuncionamientoObligacionId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
+);
+CREATE TABLE IF NOT EXISTS TEACCESORIOFISCAL (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ProcesoFiscalId INTEGER NOT NULL,
+   TipoAccesorioId TEXT NOT NULL,
+   AccesorioFiscalId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId, TipoAccesorioId, AccesorioFiscalId)
+);
+CREATE TABLE IF NOT EXISTS ALPREDIOOBLIGACIONES (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioObligacionesId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
+);
+CREATE TABLE IF NOT EXISTS ALFTEINGRESOPREDIAL (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   FteIngresoPredialPredioTipo TEXT NOT NULL,
+   FteIngresoPredialTipoId TEXT NOT NULL,
+   EstadoFisicoId INTEGER NOT NULL,
+   FteIngresoPredialCveFteIng01 INTEGER,
+   FteIngresoPredialCveFteIng02 INTEGER,
+   FteIngresoPredialCveFteIng03 INTEGER,
+   FteIngresoPredialCveFteIng04 INTEGER,
+   FteIngresoPredialCveFteIng05 INTEGER,
+   FteIngresoPredialCveFteIng06 INTEGER,
+   FteIngresoPredialCveFteIng07 INTEGER,
+   FteIngresoPredialCveFteIng08 INTEGER,
+   FteIngresoPredialCveFteIng09 INTEGER,
+   FteIngresoPredialCveFteIng10 INTEGER,
+   FteIngresoPredialCveFteIng11 INTEGER,
+   FteIngresoPredialCveFteIng12 INTEGER,
+   FteIngresoPredialCveFteIng13 INTEGER,
+   FteIngresoPredialCveFteIng14 INTEGER,
+   FteIngresoPredialCveFteIng15 INTEGER,
+   FteIngresoPredialCveFteIng16 INTEGER,
+   FteIngresoPredialCveFteIng17 INTEGER,
+   FteIngresoPredialCveFteIng18 INTEGER,
+   FteIngresoPredialCveFteIng19 INTEGER,
+   FteIngresoPredialCveFteIng20 INTEGER,
+   FteIngresoPredialCveFteIng21 INTEGER,
+   FteIngresoPredialCveFteIng22 INTEGER,
+   FteIngresoPredialCveFteIng23 INTEGER,
+   FteIngresoPredialCveFteIng24 INTEGER,
+   FteIngresoPredialCveFteIng25 INTEGER,
+   FteIngresoPredialCveFteIng26 INTEGER,
+   FteIngresoPredialCveFteIng27 INTEGER,
+   FteIngresoPredialCveFteIng28 INTEGER,
+   FteIngresoPredialCveFteIng29 INTEGER,
+   FteIngresoPredialCveFteIng30 INTEGER,
+   FteIngresoPredialCveFteIng31 INTEGER,
+   FteIngresoPredialCveFteIng32 INTEGER,
+   FteIngresoPredialCveFteIng33 INTEGER,
+   FteIngresoPredialCveFteIng34 INTEGER,
+   FteIngresoPredialCveFteIng35 INTEGER,
+   FteIngresoPredialCveFteIng36 INTEGER,
+   FteIngresoPredialCveFteIng37 INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId)
+);
+CREATE TABLE IF NOT EXISTS SOLICITUDDETALLEFTEINGRESO (
+   CveFteMT TEXT NOT NULL,
+   TramiteId INTEGER NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   SolicitudDetalleId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudDetalleId)
+);
+CREATE TABLE IF NOT EXISTS COQRECIBODETALLE (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveSerFol TEXT NOT NULL,
+   CveFolio INTEGER NOT NULL,
+   CveDetFolio INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio)
+);
+CREATE TABLE IF NOT EXISTS ALPREDIALDESCUENTOS (
+   CveFteMT TEXT NOT NULL,
+   PredialDescuentoTipoId TEXT NOT NULL,
+   PredialDescuentoId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId)
+);

@@ -2,7 +2,6 @@ namespace GeneXus.Programs {
    using System;
         using GeneXus.Http;
       using GeneXus.Procedure;
-      using GeneXus.XMLSerialize;
       using GeneXus.Utils;
 using GeneXus.Web.Security;
    using GeneXus.Application;
