@@ -61,3 +61,20 @@ CREATE TABLE PredioCedulaCatastral (
    PredioCedulaCatastralFechaCan TEXT,
    PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
 );
+
+-- Requests to modify the valuation of a paid property, and the valuation requests they refer to
+-- (wwsolicitudmodavaluopagaplicar).
+CREATE TABLE AL23SolicitudModificacionAvaluoPag (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionAvaluoPagId INTEGER NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   SolicitudModificacionAvaluoPagStatus TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionAvaluoPagId)
+);
+
+CREATE TABLE AL23SolicitudAvaluo (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
+);

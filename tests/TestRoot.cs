@@ -79,12 +79,23 @@ namespace GeneXus.Programs.Tests
          }
       }
 
+      /// <summary>The cookies of each Request ("MT_Fuente=MTULUM; MT_User=…": the user's context that
+      /// the sign-in leaves); none when empty.</summary>
+      public static string Cookies = "";
+
       /// <summary>GET (no form) or POST (form fields) of /page.aspx?query, answered by the handler factory; the page's HTML.</summary>
       public static string Request(string page, string query, NameValueCollection form = null)
       {
          var output = new StringWriter();
          var request = new WorkerRequest(page, query ?? "", form, output);
          var httpContext = new HttpContext(request);
+         // Made before the request is current: outside a hosted application Mono reads the cookie
+         // settings from the configuration, which it only finds while no request is current.
+         foreach (string pair in (Cookies ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+         {
+            string[] kv = pair.Trim().Split(new[] { '=' }, 2);
+            httpContext.Request.Cookies.Add(new HttpCookie(kv[0], kv.Length > 1 ? kv[1] : ""));
+         }
          HttpContext.Current = httpContext;
          try
          {
@@ -151,6 +162,7 @@ namespace GeneXus.Programs.Tests
          public override string GetAppPath() { return "/"; }
          public override string GetAppPathTranslated() { return TestRoot.Path; }
          public override string GetFilePathTranslated() { return System.IO.Path.Combine(TestRoot.Path, page); }
+         public override string MapPath(string virtualPath) { return System.IO.Path.Combine(TestRoot.Path, (virtualPath ?? "").TrimStart('/')); }
 
          public override string GetKnownRequestHeader(int index)
          {

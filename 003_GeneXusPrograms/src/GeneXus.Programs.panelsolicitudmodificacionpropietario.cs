@@ -1,5 +1,3 @@
-using GeneXus.Core.genexus.common;
-using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System;

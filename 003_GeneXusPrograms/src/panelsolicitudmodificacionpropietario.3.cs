@@ -1,15 +1,12 @@
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Cache;
 using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Mail;
 using GeneXus.WebControls;
 using System;
 using System.Web;

@@ -6,12 +6,9 @@ using System;
         using GeneXus.Http;
         using GeneXus.Http.Client;
         using GeneXus.Http.Server;
-        using GeneXus.Http.WebSocket;
         using GeneXus.Utils;
         using GeneXus.WebControls;
         using GeneXus.Programs;
-        using GeneXus.Programs.genexussecurity;
-        using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs {
         public partial class panelsolicitudmodificacionpropietario : GXDataArea, System.Web.SessionState.IRequiresSessionState
         {

@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
 using System.Web.SessionState;
-using Excel;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class wwsolicitudmodavaluopagaplicar : GXDataArea, IRequiresSessionState

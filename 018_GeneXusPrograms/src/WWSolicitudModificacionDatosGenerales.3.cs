@@ -8,12 +8,10 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class wwsolicitudmodificaciondatosgenerales : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -164,7 +164,16 @@ namespace GeneXus.WebControls
                return sb.Append("</select>").ToString();
             }
             case "bitmap":
-               return string.IsNullOrEmpty(Value) ? "" : "<img src=\"" + H(Value) + "\" alt=\"\"/>";
+            {
+               // A bitmap with a link (a row action such as Display) is drawn as a link; its
+               // tooltip is the text when there is no image to show.
+               string img = string.IsNullOrEmpty(Value) ? "" : "<img src=\"" + H(Value) + "\" alt=\"\"/>";
+               string link = Convert.ToString(At(2));
+               if (string.IsNullOrEmpty(link))
+                  return img;
+               string text = img.Length > 0 ? img : HttpUtility.HtmlEncode(Convert.ToString(At(9)));
+               return "<a href=\"" + H(link) + "\">" + text + "</a>";
+            }
             default:
                return HttpUtility.HtmlEncode(Value) + Hidden();
          }
