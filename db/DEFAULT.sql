@@ -241,3 +241,13 @@ CREATE TABLE SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredio
 CREATE TABLE SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId, PRIMARY KEY (CveFteMT, SolAltaPredioId, ServiciosPrediosId));
 CREATE TABLE SolAltaPredioUso (UsoSolAltaId, SolAltaPredioUsoM2, SolAltaPredioUsoValorTerreno, SolAltaPredioUsoFactor, SolAltaPredioUsoValor, SolAltaPredioUsoCoef, SolAltaPredioUsoDesc, SolAltaPredioUsoRT, SolAltaPredioUsoClase, SolAltaPredioUsoConId, CveFteMT, SolAltaPredioId, PRIMARY KEY (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId));
 CREATE TABLE ValorTerrenoM2 (CveFteMT, CveEjeMT, ValorTerrenoM2Zona, ValorTerrenoM2Importe, PRIMARY KEY (CveFteMT, CveEjeMT, ValorTerrenoM2Zona));
+
+-- Requests to modify the valuation of a paid property, and the valuation requests they refer to
+-- (wwsolicitudmodavaluopagaplicar).
+CREATE TABLE AL23SolicitudModificacionAvaluoPag (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionAvaluoPagId INTEGER NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   SolicitudModificacionAvaluoPagStatus TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionAvaluoPagId)
+);
