@@ -122,3 +122,27 @@ CREATE TABLE COQRECIBOS (
    CveCajero TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
+
+-- Property-tax discounts with their dates (rcalculaimpuestopredialporperiodocondescuento: the
+-- early-payment ones, type 'PAG').
+CREATE TABLE ALPREDIALDESCUENTOS (
+   CveFteMT TEXT NOT NULL,
+   PredialDescuentoId INTEGER NOT NULL,
+   PredialDescuentoTipoId TEXT,
+   PredialDescuentosEjercicio INTEGER,
+   PredialDescuentoInicialFecha TEXT,
+   PredialDescuentoFinalFecha TEXT,
+   PredialDescuentoTasa REAL,
+   PRIMARY KEY (CveFteMT, PredialDescuentoId)
+);
+
+-- Property-tax charges by year and period (rcalculaimpuestopredialporperiodocondescuento).
+CREATE TABLE ALPREDIOEDOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaEstatus TEXT,
+   PredioEdoCuentaSaldo REAL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
+);

@@ -1,10 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;

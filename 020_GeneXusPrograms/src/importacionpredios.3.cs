@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.Security;
 using GeneXus;
-using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

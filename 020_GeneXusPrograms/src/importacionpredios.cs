@@ -13,11 +13,8 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus;
-using GeneXus.Base;
 using GeneXus.WebControls;
-using GeneXus.Http.GxValidation;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Data.ADO;
 
 

@@ -260,13 +260,13 @@ namespace GeneXus.Programs {
 
    public class obtienetasaimpuestopredial__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
 
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+          new GeneXus.Data.NTier.ForEachCursor(def[0])
          }
          ;
       }
@@ -285,8 +285,8 @@ namespace GeneXus.Programs {
             };
             // Every filter is an equality on the ORDER BY columns, so the ordering only matters
             // when duplicate keys exist.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("P002S2", "SELECT [EstadoFisicoId], [CatastroPoblacionId], [TasaImpuestoPredialTipoPredio], [TasaImpuestoPredialEjericicio], [CveFteMT], [TasaImpuestoPredialTasa] FROM [AlTasaImpuestoPredial] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [TasaImpuestoPredialEjericicio] = @AV9CveEjeMT and [TasaImpuestoPredialTipoPredio] = @AV10TipoPredio and [CatastroPoblacionId] = @AV11CatastroPoblacionId and [EstadoFisicoId] = @AV12EstadoFisicoId ORDER BY [CveFteMT], [TasaImpuestoPredialEjericicio], [TasaImpuestoPredialTipoPredio], [CatastroPoblacionId], [EstadoFisicoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002S2, 1, 0 ,false,true )
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("P002S2", "SELECT [EstadoFisicoId], [CatastroPoblacionId], [TasaImpuestoPredialTipoPredio], [TasaImpuestoPredialEjericicio], [CveFteMT], [TasaImpuestoPredialTasa] FROM [AlTasaImpuestoPredial] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [TasaImpuestoPredialEjericicio] = @AV9CveEjeMT and [TasaImpuestoPredialTipoPredio] = @AV10TipoPredio and [CatastroPoblacionId] = @AV11CatastroPoblacionId and [EstadoFisicoId] = @AV12EstadoFisicoId ORDER BY [CveFteMT], [TasaImpuestoPredialEjericicio], [TasaImpuestoPredialTipoPredio], [CatastroPoblacionId], [EstadoFisicoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002S2, 1, 0 ,false,true )
              }
              ;
          }

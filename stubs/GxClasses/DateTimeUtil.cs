@@ -16,6 +16,13 @@ namespace GeneXus.Utils
       public static int Month(DateTime d) { return d == DateTime.MinValue ? 0 : d.Month; }
       public static int Day(DateTime d) { return d == DateTime.MinValue ? 0 : d.Day; }
 
+      /// <summary>The last day of the date's month; the empty date stays empty.</summary>
+      public static DateTime DateEndOfMonth(DateTime d)
+      {
+         if (d == DateTime.MinValue) return DateTime.MinValue;
+         return new DateTime(d.Year, d.Month, DateTime.DaysInMonth(d.Year, d.Month));
+      }
+
       /// <summary>The date of the year, month and day; the empty date when they make none.</summary>
       public static DateTime YMDToD(int year, int month, int day)
       {
@@ -27,6 +34,12 @@ namespace GeneXus.Utils
       public static string FormatDateParm(DateTime d)
       {
          return d == DateTime.MinValue ? "" : d.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+      }
+
+      /// <summary>The seconds from b to a (negative when a is earlier), whole seconds.</summary>
+      public static long TDiff(DateTime a, DateTime b)
+      {
+         return (long)Math.Floor((a - b).TotalSeconds);
       }
    }
 }

@@ -14,6 +14,8 @@ namespace GeneXus.Data.NTier
       static readonly Regex ConvertInt = new Regex(@"convert\(\s*(int|bigint|smallint|tinyint)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDec = new Regex(@"convert\(\s*(decimal|numeric|float|money)\s*(\(\s*\d+\s*(,\s*\d+\s*)?\))?\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertChar = new Regex(@"convert\(\s*(n?var)?char\s*(\(\s*\d+\s*\))?\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex Str = new Regex(@"\bSTR\(\s*([^(),]+?)\s*,\s*(\d+)\s*,\s*0\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex StrConcat = new Regex(@"(printf\('%\d+d', [^()]*\))\s*\+\s*(?=printf\()");
       static readonly Regex Functions = new Regex(@"\b(ISNULL|LEN|SUBSTRING|GETDATE)\s*\(", RegexOptions.IgnoreCase);
 
       public static string Translate(string sql)
@@ -24,6 +26,10 @@ namespace GeneXus.Data.NTier
          s = ConvertInt.Replace(s, "CAST($2 AS INTEGER)");
          s = ConvertDec.Replace(s, "CAST($4 AS REAL)");
          s = ConvertChar.Replace(s, "CAST($3 AS TEXT)");
+         // STR(number, length, 0): the number right-aligned in length characters; "+" between two
+         // of them joins the texts.
+         s = Str.Replace(s, "printf('%$2d', $1)");
+         s = StrConcat.Replace(s, "$1 || ");
          s = Functions.Replace(s, m =>
          {
             switch (m.Groups[1].Value.ToUpperInvariant())
