@@ -432,5 +432,9 @@ CREATE TABLE ALPREDIALDESCUENTOS (
    PredialDescuentoTipoId TEXT NOT NULL,
    PredialDescuentoId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   PredialDescuentosEjercicio INTEGER,
+   PredialDescuentoInicialFecha TEXT,
+   PredialDescuentoFinalFecha TEXT,
+   PredialDescuentoTasa REAL,
    PRIMARY KEY (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId)
 );

@@ -35,5 +35,11 @@ namespace GeneXus.Utils
       {
          return d == DateTime.MinValue ? "" : d.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
       }
+
+      /// <summary>The seconds from b to a (negative when a is earlier), whole seconds.</summary>
+      public static long TDiff(DateTime a, DateTime b)
+      {
+         return (long)Math.Floor((a - b).TotalSeconds);
+      }
    }
 }
