@@ -61,3 +61,20 @@ CREATE TABLE PredioCedulaCatastral (
    PredioCedulaCatastralFechaCan TEXT,
    PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
 );
+
+-- Land values per population and super-block/block/lot/division ranges (valoresterrenocancun__default).
+CREATE TABLE AL23ValoresTerrenoCan (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ValorTerrenoId INTEGER NOT NULL,
+   ValorTerrenoPoblacion INTEGER,
+   ValorTerrenoSM TEXT,
+   ValorTerrenoIniMZ TEXT,
+   ValorTerrenoFinMZ TEXT,
+   ValorTerrenoIniLote TEXT,
+   ValorTerrenoFinLote TEXT,
+   ValorTerrenoIniDIV TEXT,
+   ValorTerrenoFinDIV TEXT,
+   ValorTerrenoImporte REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ValorTerrenoId)
+);

@@ -122,3 +122,10 @@ CREATE TABLE COQRECIBOS (
    CveCajero TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
+
+-- Tax office and fiscal year (valoresterrenocancun__telsalia: existence of CveFteMT, CveEjeMT).
+CREATE TABLE XI000004 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT)
+);

@@ -7,10 +7,8 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Security;
 using GxClasses.Web;
-using GxClasses.Helpers;
 
 namespace GeneXus.Programs {
    public partial class valoresterrenocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,8 +1,5 @@
 using GeneXus.Application;
-using GeneXus.Controller;
-using GeneXus.Db;
 using GeneXus.Http;
-using GeneXus.Processes;
 using GeneXus.Utils;
 using System;
 using System.Web.UI;

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data.SqlClient;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using System.Web.Services;
 using GeneXus.Http;
@@ -15,8 +14,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Randomizer;
-using GeneXus.Mime;
 using GeneXus.Utils;
 using GeneXus;
 

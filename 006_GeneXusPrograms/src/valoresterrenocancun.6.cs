@@ -1,10 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Searchable;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System;

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class valoresterrenocancun__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;

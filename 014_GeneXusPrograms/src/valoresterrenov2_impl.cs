@@ -10,7 +10,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Data.Database;
 using System.Security.Principal;
 namespace GeneXus.Programs {
 	public partial class valoresterrenov2 : GXWebComponent, IRequiresSessionState

@@ -32,7 +32,10 @@ namespace GeneXus.Http
          httpContext.Response.ContentType = "text/html; charset=utf-8";
          try
          {
-            webExecute();
+            if (this is GXWebComponent component && component.IsRequestedOnItsOwn())
+               component.ServeOnItsOwn();
+            else
+               webExecute();
          }
          finally
          {

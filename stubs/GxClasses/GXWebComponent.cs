@@ -1,5 +1,6 @@
 // Stand-in for the runtime: the base of the components (record screens and panels), answered on
-// their own at /name.aspx or drawn inside a page with a prefix for their controls.
+// their own at /name.aspx (held as a host page holds them, with the prefix W0001) or drawn inside
+// a page with a prefix for their controls.
 using GeneXus.Application;
 
 namespace GeneXus.Http
@@ -15,5 +16,53 @@ namespace GeneXus.Http
       public virtual string getstring(string sGXControl) { return ""; }
       public virtual void componentjscripts() { }
       public virtual void componentthemes() { }
+
+      /// <summary>The prefix of the controls of a component answered on its own, as a host page names its first component.</summary>
+      public const string OwnPrefix = "W0001";
+
+      /// <summary>A component requested at /name.aspx?parms… (not by a page script's dyncall or dyncomponent).</summary>
+      internal bool IsRequestedOnItsOwn()
+      {
+         string first = (context.HttpContext?.Request.Url.Query ?? "").TrimStart('?').Split(',')[0];
+         return first != "dyncall" && first != "dyncomponent" && !first.StartsWith("gxajax", System.StringComparison.Ordinal);
+      }
+
+      /// <summary>
+      /// Answers a component requested at /name.aspx?parms… as a host page holds it: the URL parameters
+      /// after the prefix go to componentprepare; a GET starts it anew (it loads what its parameters
+      /// name); a POST of one of its events (_EventName with the prefix) runs componentprocess with
+      /// the event, the posted fields restoring its parameters and values; then componentdraw draws
+      /// its controls inside a form that posts back to the same URL.
+      /// </summary>
+      internal void ServeOnItsOwn()
+      {
+         var request = context.HttpContext.Request;
+         string query = request.Url.Query.TrimStart('?');
+         var obj = new System.Collections.Generic.List<object> { OwnPrefix, "" };
+         if (query.Length > 0)
+            foreach (string p in query.Split(','))
+               obj.Add(System.Web.HttpUtility.UrlDecode(p));
+         bool post = request.HttpMethod == "POST";
+         string evt = post ? cgiGet("_EventName") : "";
+         if (!post)
+            setjustcreated();
+         componentprepare(obj.ToArray());
+         if (post && evt.StartsWith(OwnPrefix, System.StringComparison.Ordinal))
+            componentprocess(OwnPrefix, "", evt.Substring(OwnPrefix.Length));
+         else
+            componentstart();
+         if (!string.IsNullOrEmpty(context.wjLoc))
+         {
+            context.HttpContext.Response.Redirect(context.wjLoc, false);
+            return;
+         }
+         string self = request.Path.TrimStart('/');
+         context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/><title>" + System.Web.HttpUtility.HtmlEncode(System.IO.Path.GetFileNameWithoutExtension(self)) + "</title></head>\n<body class=\"Form\">\n");
+         context.WriteHtmlText("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + System.Web.HttpUtility.HtmlAttributeEncode(self + (query.Length > 0 ? "?" + query : "")) + "\" class=\"Form\">\n");
+         GxWebStd.gx_hidden_field(context, "_EventName", "");
+         GxWebStd.gx_hidden_field(context, OwnPrefix, GetType().Name);
+         componentdraw();
+         context.WriteHtmlText("\n</form>\n</body></html>\n");
+      }
    }
 }

@@ -23,6 +23,7 @@ namespace GeneXus.Resources
          { "GXM_badnum", "Número no válido." },
          { "GXM_faildate", "Fecha no válida: {0}" },
          { "GXM_lock", "El registro está bloqueado por otro usuario ({0})." },
+         { "GXM_waschg", "El registro fue modificado por otro usuario ({0})." },
          { "GXM_del", "No se puede eliminar: el registro tiene {0} asociados." },
          { "GXM_captcha", "El texto no coincide." },
          { "GXM_nofilter", "No hay registros que cumplan con el filtro." },
