@@ -345,3 +345,20 @@ CREATE TABLE [Catastro.Predio] (
    CntUpd REAL,
    PRIMARY KEY (CveFteMT, PredioId)
 );
+
+-- Land values per population and super-block/block/lot/division ranges (valoresterrenocancun__default).
+CREATE TABLE AL23ValoresTerrenoCan (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ValorTerrenoId INTEGER NOT NULL,
+   ValorTerrenoPoblacion INTEGER,
+   ValorTerrenoSM TEXT,
+   ValorTerrenoIniMZ TEXT,
+   ValorTerrenoFinMZ TEXT,
+   ValorTerrenoIniLote TEXT,
+   ValorTerrenoFinLote TEXT,
+   ValorTerrenoIniDIV TEXT,
+   ValorTerrenoFinDIV TEXT,
+   ValorTerrenoImporte REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ValorTerrenoId)
+);

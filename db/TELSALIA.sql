@@ -438,3 +438,10 @@ CREATE TABLE ALPREDIALDESCUENTOS (
    PredialDescuentoTasa REAL,
    PRIMARY KEY (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId)
 );
+
+-- Tax office and fiscal year (valoresterrenocancun__telsalia: existence of CveFteMT, CveEjeMT).
+CREATE TABLE XI000004 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT)
+);

@@ -33,6 +33,24 @@ namespace GeneXus.Http
          try
          {
             webExecute();
+            // A component that refuses to answer as a page (it marks the response 404 and stops) is
+            // answered the way a page holds it, by a fresh instance.
+            if (this is GXWebComponent component && httpContext.Response.StatusDescription == "404" && component.IsRequestedOnItsOwn())
+            {
+               httpContext.Response.ClearContent();
+               httpContext.Response.StatusCode = 200;
+               httpContext.Response.StatusDescription = "OK";
+               var host = (GXWebComponent)Activator.CreateInstance(GetType());
+               host.context.HttpContext = httpContext;
+               try
+               {
+                  host.ServeOnItsOwn();
+               }
+               finally
+               {
+                  host.context.CloseConnections();
+               }
+            }
          }
          finally
          {
@@ -115,9 +133,9 @@ namespace GeneXus.Http
       /// <summary>A dynamic call (dyncall,Object,parms…) from a page script: not made without the script library.</summary>
       protected void dyncall(string objectName) { }
 
+      /// <summary>The answer is kept whole until the object ends, so that a redirect or a refusal can still replace it.</summary>
       protected void flushBuffer()
       {
-         context.HttpContext?.Response.Flush();
       }
 
       protected void enableOutput() { context.EnableOutput(true); }
