@@ -123,10 +123,327 @@ CREATE TABLE COQRECIBOS (
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
 
--- Data sources ('Fuentes de datos'): the screens check that a CveFteMT exists here (tipodocumento, servicios).
+-- Data sources (observacionesautorizarsolavaluo checks the one it is given).
+CREATE TABLE gxm_fuenteconexion (
+   CveFteMT TEXT NOT NULL PRIMARY KEY
+);
+
+-- Tax account of each property: one charge per year and bimester, and its movements.
+CREATE TABLE ALPREDIOEDOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaImporte REAL,
+   PredioEdoCuentaVencimientoFecha TEXT,
+   PredioEdoCuentaActualizacionFecha TEXT,
+   PredioEdoCuentaSaldo REAL,
+   PredioEdoCuentaEstatus TEXT,
+   PredioEdoCuentaTasa REAL,
+   PredioEdoCuentaCatastralImporte REAL,
+   PredioEdoCuentaNumVecesRequerido INTEGER,
+   PredioEdoCuentaAccesorio1Importe REAL,
+   PredioEdoCuentaSerie TEXT,
+   PredioEdoCuentaFolio INTEGER,
+   PredioEdoCuentaSCuotaMinimaId INTEGER,
+   PredioEdoCuentaAnteriorImporte REAL,
+   PredioEdoCuentaAnteriorSaldo REAL,
+   PredioEdoCuentaRecargos REAL,
+   PredioEdoCuentaSpagoPredialId INTEGER,
+   PredioEdoCuentaPagado INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
+);
+
+CREATE TABLE ALPREDIOEDOCUENTAMOV (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaMovId INTEGER NOT NULL,
+   PredioEdoCuentaMovFecha TEXT,
+   PredioEdoCuentaMovUsuario TEXT,
+   PredioEdoCuentaMovTasa REAL,
+   PredioEdoCuentaMovValorCat REAL,
+   PredioEdoCuentaMovOrigen INTEGER,
+   PredioEdoCuentaMovReferenciaId INTEGER,
+   PredioEdoCuentaMovObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaMovId)
+);
+
+-- Cash passes for property-tax payments and payment requests (cancelapasescajaanteriores).
+CREATE TABLE ALSPAGOPREDIAL (
+   CveFteMT TEXT NOT NULL,
+   SPagoPredialId INTEGER NOT NULL,
+   PredioId INTEGER,
+   SPagoPredialEstatus TEXT,
+   PRIMARY KEY (CveFteMT, SPagoPredialId)
+);
+
+CREATE TABLE TLSOLICITUD (
+   CveFteMT TEXT NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   SolicitudEstado TEXT,
+   SolicitudTipoIngreso TEXT,
+   SolicitudPadronId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudId)
+);
+
+-- Data sources (lookup 'Fuentes de datos' of the income-source screen, tfteingresoslimpia).
 CREATE TABLE XI000003 (
    CveFteMT TEXT NOT NULL,
    PRIMARY KEY (CveFteMT)
+);
+
+-- Income sources of a data source (tfteingresoslimpia).
+CREATE TABLE COQFTEINGRESOS (
+   CveFteMT TEXT NOT NULL,
+   CveFteIng INTEGER NOT NULL,
+   ClasFteIng INTEGER,
+   DesFteIng TEXT,
+   ImpFteIng REAL,
+   PerModImpCto TEXT,
+   TpoFteIng TEXT,
+   PorcentajeImpBaseFteIng REAL,
+   FteIngresoDescuento TEXT,
+   FtoLFteIng TEXT,
+   DiaVenCto INTEGER,
+   PRIMARY KEY (CveFteMT, CveFteIng)
+);
+
+-- Tables that name an income source, each with the key it is read by and the columns that hold
+-- CveFteIng (the probes that keep tfteingresoslimpia from deleting a source still in use).
+CREATE TABLE TESPAGOINFRACCIONTRANSITOFTEINGMOV (
+   CveFteMT TEXT NOT NULL,
+   SPagoInfraccionTransitoId INTEGER NOT NULL,
+   SPagoInfraccionTransitoFuenteIngresoMovId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, SPagoInfraccionTransitoId, SPagoInfraccionTransitoFuenteIngresoMovId)
+);
+
+CREATE TABLE TEINFRACCIONTRANSITODESCUENTO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionTransitoDescuentoTipo TEXT NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, InfraccionTransitoDescuentoTipo)
+);
+
+CREATE TABLE TEINFRACCIONCONCEPTOFUENTEINGRESO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionConceptoId INTEGER NOT NULL,
+   InfraccionConceptoFuenteIngresoId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, InfraccionConceptoId, InfraccionConceptoFuenteIngresoId)
+);
+
+CREATE TABLE TEFUENTEINGRESOTRANSITO (
+   CveFteMT TEXT NOT NULL,
+   FuenteIngresoTransitoEjercicio INTEGER NOT NULL,
+   FuenteIngresoTransitoCveFteIng1 INTEGER,
+   FuenteIngresoTransitoCveFteIng2 INTEGER,
+   PRIMARY KEY (CveFteMT, FuenteIngresoTransitoEjercicio)
+);
+
+CREATE TABLE TECOMERCIOFTEINGRESO (
+   CveFteMT TEXT NOT NULL,
+   ComercioFteIngresoEjercicio INTEGER NOT NULL,
+   ComercioFteIngresoCveFteIng1 INTEGER,
+   ComercioFteIngresoCveFteIng2 INTEGER,
+   PRIMARY KEY (CveFteMT, ComercioFteIngresoEjercicio)
+);
+
+CREATE TABLE TEGIROACTIVIDADIMPORTES (
+   CveFteMT TEXT NOT NULL,
+   GiroActividadId INTEGER NOT NULL,
+   GiroActividadEjercicio INTEGER NOT NULL,
+   GiroActividadTipoImpuesto TEXT NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, GiroActividadId, GiroActividadEjercicio, GiroActividadTipoImpuesto)
+);
+
+CREATE TABLE TECOMERCIOOBLIGACION (
+   CveFteMT TEXT NOT NULL,
+   ComercioId INTEGER NOT NULL,
+   ComercioObligacionId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, ComercioId, ComercioObligacionId)
+);
+
+CREATE TABLE TEEXPEDIENTESZOFEDFTEINGRESOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ExpedientesZOFEDFteIngresosTipo TEXT NOT NULL,
+   ExpedientesZOFEDFteIngresosCveFteIng1 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng2 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng3 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng4 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng5 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng6 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng7 INTEGER,
+   ExpedientesZOFEDFteIngresosCveFteIng8 INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ExpedientesZOFEDFteIngresosTipo)
+);
+
+CREATE TABLE TEEXPEDIENTESZOFEDOBLIGACION (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDId INTEGER NOT NULL,
+   ExpedientesZOFEDObligacionId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDObligacionId)
+);
+
+CREATE TABLE TEEXPEDIENTESZOFEDDESCUENTOS (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDDescuentoTipoId TEXT NOT NULL,
+   ExpedientesZOFEDDescuentosFuenteIngreso INTEGER,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDDescuentoTipoId)
+);
+
+CREATE TABLE TETARIFASLICENCIASBASURA (
+   CveFteMT TEXT NOT NULL,
+   TarifasLicenciasBasuraEjercicio INTEGER NOT NULL,
+   TarifasLicenciasBasuraGiroId INTEGER NOT NULL,
+   TarifasLicenciasBasuraCveFteIng1 INTEGER,
+   TarifasLicenciasBasuraCveFteIng2 INTEGER,
+   PRIMARY KEY (CveFteMT, TarifasLicenciasBasuraEjercicio, TarifasLicenciasBasuraGiroId)
+);
+
+CREATE TABLE TELICENCIASFUENTESINGRESOSDESCUENTOS (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuentesIngresosDescuentosEjercicio INTEGER NOT NULL,
+   LicenciasFuentesIngresosDescuentosTipo TEXT NOT NULL,
+   LicenciasFuentesIngresosDescuentosConcepto INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, LicenciasFuentesIngresosDescuentosEjercicio, LicenciasFuentesIngresosDescuentosTipo, LicenciasFuentesIngresosDescuentosConcepto)
+);
+
+CREATE TABLE TELICENCIASFUENTESINGRESOS (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuentesIngresosEjercicio INTEGER NOT NULL,
+   LicenciasFuentesIngresosTipo TEXT NOT NULL,
+   CveFteIngActualizacion INTEGER,
+   CveFteIngRecargos INTEGER,
+   CveFteIngImpuesto INTEGER,
+   CveFteIngDescuentoActualizacion INTEGER,
+   CveFteIngDescuentoRecargos INTEGER,
+   CveFteIngDescuentoAutoridadImpuesto INTEGER,
+   CveFteIngDescuentoAutoridadActualizacion INTEGER,
+   CveFteIngDescuentoAutoridadRecargos INTEGER,
+   CveFteIngReimpresionLicencia INTEGER,
+   CveFteIngRenovacionLicencia INTEGER,
+   CveFteIngIncorporacionLicencia INTEGER,
+   PRIMARY KEY (CveFteMT, LicenciasFuentesIngresosEjercicio, LicenciasFuentesIngresosTipo)
+);
+
+CREATE TABLE TELICENCIASFUNCIONAMIENTOOBLIGACION (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   LicenciasFuncionamientoObligacionId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
+);
+
+CREATE TABLE TEACCESORIOFISCAL (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ProcesoFiscalId INTEGER NOT NULL,
+   TipoAccesorioId TEXT NOT NULL,
+   AccesorioFiscalId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId, TipoAccesorioId, AccesorioFiscalId)
+);
+
+CREATE TABLE ALPREDIOOBLIGACIONES (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioObligacionesId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
+);
+
+CREATE TABLE ALFTEINGRESOPREDIAL (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   FteIngresoPredialPredioTipo TEXT NOT NULL,
+   FteIngresoPredialTipoId TEXT NOT NULL,
+   EstadoFisicoId INTEGER NOT NULL,
+   FteIngresoPredialCveFteIng01 INTEGER,
+   FteIngresoPredialCveFteIng02 INTEGER,
+   FteIngresoPredialCveFteIng03 INTEGER,
+   FteIngresoPredialCveFteIng04 INTEGER,
+   FteIngresoPredialCveFteIng05 INTEGER,
+   FteIngresoPredialCveFteIng06 INTEGER,
+   FteIngresoPredialCveFteIng07 INTEGER,
+   FteIngresoPredialCveFteIng08 INTEGER,
+   FteIngresoPredialCveFteIng09 INTEGER,
+   FteIngresoPredialCveFteIng10 INTEGER,
+   FteIngresoPredialCveFteIng11 INTEGER,
+   FteIngresoPredialCveFteIng12 INTEGER,
+   FteIngresoPredialCveFteIng13 INTEGER,
+   FteIngresoPredialCveFteIng14 INTEGER,
+   FteIngresoPredialCveFteIng15 INTEGER,
+   FteIngresoPredialCveFteIng16 INTEGER,
+   FteIngresoPredialCveFteIng17 INTEGER,
+   FteIngresoPredialCveFteIng18 INTEGER,
+   FteIngresoPredialCveFteIng19 INTEGER,
+   FteIngresoPredialCveFteIng20 INTEGER,
+   FteIngresoPredialCveFteIng21 INTEGER,
+   FteIngresoPredialCveFteIng22 INTEGER,
+   FteIngresoPredialCveFteIng23 INTEGER,
+   FteIngresoPredialCveFteIng24 INTEGER,
+   FteIngresoPredialCveFteIng25 INTEGER,
+   FteIngresoPredialCveFteIng26 INTEGER,
+   FteIngresoPredialCveFteIng27 INTEGER,
+   FteIngresoPredialCveFteIng28 INTEGER,
+   FteIngresoPredialCveFteIng29 INTEGER,
+   FteIngresoPredialCveFteIng30 INTEGER,
+   FteIngresoPredialCveFteIng31 INTEGER,
+   FteIngresoPredialCveFteIng32 INTEGER,
+   FteIngresoPredialCveFteIng33 INTEGER,
+   FteIngresoPredialCveFteIng34 INTEGER,
+   FteIngresoPredialCveFteIng35 INTEGER,
+   FteIngresoPredialCveFteIng36 INTEGER,
+   FteIngresoPredialCveFteIng37 INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId)
+);
+
+CREATE TABLE SOLICITUDDETALLEFTEINGRESO (
+   CveFteMT TEXT NOT NULL,
+   TramiteId INTEGER NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   SolicitudDetalleId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudDetalleId)
+);
+
+CREATE TABLE COQRECIBODETALLE (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveSerFol TEXT NOT NULL,
+   CveFolio INTEGER NOT NULL,
+   CveDetFolio INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio)
+);
+
+CREATE TABLE ALPREDIALDESCUENTOS (
+   CveFteMT TEXT NOT NULL,
+   PredialDescuentoTipoId TEXT NOT NULL,
+   PredialDescuentoId INTEGER NOT NULL,
+   CveFteIng INTEGER,
+   PredialDescuentosEjercicio INTEGER,
+   PredialDescuentoInicialFecha TEXT,
+   PredialDescuentoFinalFecha TEXT,
+   PredialDescuentoTasa REAL,
+   PRIMARY KEY (CveFteMT, PredialDescuentoTipoId, PredialDescuentoId)
+);
+
+-- Tax office and fiscal year (valoresterrenocancun__telsalia: existence of CveFteMT, CveEjeMT).
+CREATE TABLE XI000004 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT)
 );
 
 -- Document types of each data source (tipodocumento; obtieneultimotipodocumento numbers them).

@@ -18,7 +18,7 @@ namespace GeneXus.Programs.Tests
 
       public void Dispose()
       {
-         TestRoot.Cookies = null;
+         TestRoot.Cookies = "";
       }
 
       static object Row(int id)
@@ -29,11 +29,11 @@ namespace GeneXus.Programs.Tests
 
       static string Insert(params string[] fields)
       {
-         var values = new string[] { "SERVICIOSDESCRIPCION", "Drenaje", "SERVICIOSFACTORDEMERITO", "0.10", "SERVICIOSMPAL", "D", "SERVICIOSEDC", "A", "SERVICIOSIDO", "N" };
+         var values = new string[] { "W0001SERVICIOSDESCRIPCION", "Drenaje", "W0001SERVICIOSFACTORDEMERITO", "0.10", "W0001SERVICIOSMPAL", "D", "W0001SERVICIOSEDC", "A", "W0001SERVICIOSIDO", "N" };
          var all = new string[values.Length + fields.Length];
          values.CopyTo(all, 0);
          fields.CopyTo(all, values.Length);
-         return TestRoot.Submit(Page, "INS,,0", TestRoot.Request(Page, "INS,,0"), "EENTER.", all);
+         return TestRoot.Submit(Page, "INS,,0", TestRoot.Request(Page, "INS,,0"), "W0001EENTER.", all);
       }
 
       [Fact]
@@ -52,7 +52,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"Agua potable\"", form);
          Assert.Contains("<option value=\"A\" selected", form);
 
-         TestRoot.Submit(Page, "UPD,MTULUM,7", form, "EENTER.", "SERVICIOSFACTORDEMERITO", "0.08", "SERVICIOSEDC", "I");
+         TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001SERVICIOSFACTORDEMERITO", "0.08", "W0001SERVICIOSEDC", "I");
 
          Assert.Equal("Agua potable|0.08|AIS", Row(7));
       }
@@ -60,7 +60,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void AnUnusedServiceIsDeleted()
       {
-         TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "EENTER.");
+         TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "W0001EENTER.");
 
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23Servicios"));
       }
@@ -68,16 +68,16 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void ADemeritFactorAboveTheLimitIsRefused()
       {
-         string html = Insert("SERVICIOSFACTORDEMERITO", "12.5");
+         string html = Insert("W0001SERVICIOSFACTORDEMERITO", "12.5");
 
          Assert.Contains("Número no válido.", System.Web.HttpUtility.HtmlDecode(html));
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23Servicios"));
       }
 
       [Theory]
-      [InlineData("SERVICIOSMPAL", "Campo Servicios municipales fuera de rango")]
-      [InlineData("SERVICIOSEDC", "Campo Estado fuera de rango")]
-      [InlineData("SERVICIOSIDO", "Campo Por omisión fuera de rango")]
+      [InlineData("W0001SERVICIOSMPAL", "Campo Servicios municipales fuera de rango")]
+      [InlineData("W0001SERVICIOSEDC", "Campo Estado fuera de rango")]
+      [InlineData("W0001SERVICIOSIDO", "Campo Por omisión fuera de rango")]
       public void ACodeOutsideItsListIsRefused(string field, string message)
       {
          string html = Insert(field, "X");
@@ -103,7 +103,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.Execute("DEFAULT", insert);
 
-         string html = TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "EENTER.");
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "W0001EENTER.");
 
          Assert.Contains("No se puede eliminar: el registro tiene Servicios asociados.", html);
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23Servicios"));

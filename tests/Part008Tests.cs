@@ -18,7 +18,7 @@ namespace GeneXus.Programs.Tests
 
       public void Dispose()
       {
-         TestRoot.Cookies = null;
+         TestRoot.Cookies = "";
       }
 
       static object Row(int id)
@@ -30,9 +30,9 @@ namespace GeneXus.Programs.Tests
       public void ANewDocumentTypeTakesTheNextNumberOfTheUsersDataSource()
       {
          string form = TestRoot.Request(Page, "INS,,0");
-         Assert.Contains("name=\"TIPODOCUMENTONOMBRE\"", form);
+         Assert.Contains("name=\"W0001TIPODOCUMENTONOMBRE\"", form);
 
-         string html = TestRoot.Submit(Page, "INS,,0", form, "EENTER.", "TIPODOCUMENTONOMBRE", "Contrato", "TIPODOCUMENTODESCRIPCION", "contrato privado");
+         string html = TestRoot.Submit(Page, "INS,,0", form, "W0001EENTER.", "W0001TIPODOCUMENTONOMBRE", "Contrato", "W0001TIPODOCUMENTODESCRIPCION", "contrato privado");
 
          Assert.Contains("Datos agregados.", html);
          Assert.Equal("Contrato|CONTRATO PRIVADO", Row(42));
@@ -44,7 +44,7 @@ namespace GeneXus.Programs.Tests
          string form = TestRoot.Request(Page, "UPD,MTULUM,41");
          Assert.Contains("value=\"Escritura\"", form);
 
-         TestRoot.Submit(Page, "UPD,MTULUM,41", form, "EENTER.", "TIPODOCUMENTONOMBRE", "Escritura publica");
+         TestRoot.Submit(Page, "UPD,MTULUM,41", form, "W0001EENTER.", "W0001TIPODOCUMENTONOMBRE", "Escritura publica");
 
          Assert.Equal("Escritura publica|ESCRITURA PUBLICA", Row(41));
       }
@@ -52,7 +52,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void AnUnusedDocumentTypeIsDeleted()
       {
-         TestRoot.Submit(Page, "DLT,MTULUM,41", TestRoot.Request(Page, "DLT,MTULUM,41"), "EENTER.");
+         TestRoot.Submit(Page, "DLT,MTULUM,41", TestRoot.Request(Page, "DLT,MTULUM,41"), "W0001EENTER.");
 
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALTIPODOCUMENTO"));
       }
@@ -62,10 +62,10 @@ namespace GeneXus.Programs.Tests
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,41");
 
-         string html = TestRoot.Submit(Page, "UPD,MTULUM,41", form, "E'DOCANCEL'.", "TIPODOCUMENTONOMBRE", "Otro");
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,41", form, "W0001E'DOCANCEL'.", "W0001TIPODOCUMENTONOMBRE", "Otro");
 
          // Cancel goes back through the navigation stack: the form is not drawn again.
-         Assert.DoesNotContain("name=\"TIPODOCUMENTONOMBRE\"", html);
+         Assert.DoesNotContain("name=\"W0001TIPODOCUMENTONOMBRE\"", html);
          Assert.Equal("Escritura|ESCRITURA PUBLICA", Row(41));
       }
 
@@ -75,7 +75,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 VALUES ('MCANCUN')");
          TestRoot.Cookies = TestRoot.Cookies.Replace("MTULUM", "MCANCUN");
 
-         TestRoot.Submit(Page, "INS,,0", TestRoot.Request(Page, "INS,,0"), "EENTER.", "TIPODOCUMENTONOMBRE", "Boleta", "TIPODOCUMENTODESCRIPCION", "BOLETA");
+         TestRoot.Submit(Page, "INS,,0", TestRoot.Request(Page, "INS,,0"), "W0001EENTER.", "W0001TIPODOCUMENTONOMBRE", "Boleta", "W0001TIPODOCUMENTODESCRIPCION", "BOLETA");
 
          Assert.Equal("MCANCUN|1|Boleta", TestRoot.Scalar("TELSALIA", "SELECT CveFteMT || '|' || TipoDocumentoId || '|' || TipoDocumentoNombre FROM ALTIPODOCUMENTO WHERE CveFteMT = 'MCANCUN'"));
       }
@@ -85,7 +85,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.Cookies = TestRoot.Cookies.Replace("MTULUM", "MNOEXISTE");
 
-         string html = TestRoot.Submit(Page, "INS,,0", TestRoot.Request(Page, "INS,,0"), "EENTER.", "TIPODOCUMENTONOMBRE", "Boleta");
+         string html = TestRoot.Submit(Page, "INS,,0", TestRoot.Request(Page, "INS,,0"), "W0001EENTER.", "W0001TIPODOCUMENTONOMBRE", "Boleta");
 
          Assert.Contains("No existe &#39;Fuentes de datos&#39;.", html);
          Assert.Equal(1L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALTIPODOCUMENTO"));
@@ -100,7 +100,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Theory]
-      [InlineData("AlPredio", "INSERT INTO AlPredio VALUES ('MTULUM', 5, 41)")]
+      [InlineData("AlPredio", "INSERT INTO AlPredio (CveFteMT, PredioId, TipoDocumentoId) VALUES ('MTULUM', 5, 41)")]
       [InlineData("Sol Alta Predio", "INSERT INTO AL23SolAltaPredio VALUES ('MTULUM', 7, 41)")]
       [InlineData("Solicitud Modificación Propietario", "INSERT INTO SolicitudModificacionPropietario VALUES ('MTULUM', 3, 41)")]
       [InlineData("Constancias Nomenclatura", "INSERT INTO ConstanciasNomenclatura VALUES ('MTULUM', 2024, 1, 41)")]
@@ -109,7 +109,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", insert);
 
          string opened = TestRoot.Request(Page, "DLT,MTULUM,41");
-         string html = TestRoot.Submit(Page, "DLT,MTULUM,41", opened, "EENTER.");
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,41", opened, "W0001EENTER.");
 
          string message = System.Web.HttpUtility.HtmlEncode("No se puede eliminar: el registro tiene " + records + " asociados.");
          Assert.Contains(message, opened);

@@ -21,7 +21,7 @@ namespace GeneXus.Programs.Tests
 
       public void Dispose()
       {
-         TestRoot.Cookies = null;
+         TestRoot.Cookies = "";
       }
 
       static object Row(int id)
@@ -33,13 +33,13 @@ namespace GeneXus.Programs.Tests
 
       static string Insert(params string[] fields)
       {
-         var values = new[] { "PREDIOCEDULACATASTRALID", "8", "PREDIOID", "42", "PREDIOCEDULACATASTRALCLAVECAT", "B0002", "PREDIOCEDULACATASTRALNOMBRE", "lopez ana",
-            "PREDIOCEDULACATASTRALFECHAIMPRESION", "16/03/2024", "PREDIOCEDULACATASTRALUSUARIO", "CATASTRO2", "PREDIOCEDULACATASTRALHORAIMPRESION", "09:00:00",
-            "PREDIOCEDULACATASTRALFOLIOFISICO", "56" };
+         var values = new[] { "W0001PREDIOCEDULACATASTRALID", "8", "W0001PREDIOID", "42", "W0001PREDIOCEDULACATASTRALCLAVECAT", "B0002", "W0001PREDIOCEDULACATASTRALNOMBRE", "lopez ana",
+            "W0001PREDIOCEDULACATASTRALFECHAIMPRESION", "16/03/2024", "W0001PREDIOCEDULACATASTRALUSUARIO", "CATASTRO2", "W0001PREDIOCEDULACATASTRALHORAIMPRESION", "09:00:00",
+            "W0001PREDIOCEDULACATASTRALFOLIOFISICO", "56" };
          var all = new string[values.Length + fields.Length];
          values.CopyTo(all, 0);
          fields.CopyTo(all, values.Length);
-         return TestRoot.Submit(Page, "INS,MTULUM,0", TestRoot.Request(Page, "INS,MTULUM,0"), "EENTER.", all);
+         return TestRoot.Submit(Page, "INS,MTULUM,0", TestRoot.Request(Page, "INS,MTULUM,0"), "W0001EENTER.", all);
       }
 
       [Fact]
@@ -50,7 +50,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"PEREZ JUAN\"", html);
          Assert.Contains("value=\"A0001\"", html);
          Assert.Contains("<option value=\"A\" selected", html);
-         Assert.DoesNotContain("id=\"ENTER\"", html);
+         Assert.DoesNotContain("id=\"W0001ENTER\"", html);
       }
 
       [Fact]
@@ -58,7 +58,7 @@ namespace GeneXus.Programs.Tests
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,7");
 
-         TestRoot.Submit(Page, "UPD,MTULUM,7", form, "EENTER.", "PREDIOCEDULACATASTRALSTATUS", "C", "PREDIOCEDULACATASTRALOBSCAN", "reimpresa");
+         TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001PREDIOCEDULACATASTRALSTATUS", "C", "W0001PREDIOCEDULACATASTRALOBSCAN", "reimpresa");
 
          Assert.Equal("41|A0001|PEREZ JUAN|2024-03-15|CATASTRO1|C|55|REIMPRESA", Row(7));
          Assert.Equal("jperez|PC-CAJA1", TestRoot.Scalar("DEFAULT", "SELECT PredioCedulaCatastralUsuarioWin || '|' || PredioCedulaCatastralComputerName FROM PredioCedulaCatastral WHERE PredioCedulaCatastralId = 7"));
@@ -76,7 +76,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void ACertificateIsDeleted()
       {
-         TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "EENTER.");
+         TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "W0001EENTER.");
 
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PredioCedulaCatastral"));
       }
@@ -84,7 +84,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void APropertyThatDoesNotExistIsRefused()
       {
-         string html = Insert("PREDIOID", "99");
+         string html = Insert("W0001PREDIOID", "99");
 
          Assert.Contains("No existe &#39;AlPredio&#39;.", html);
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PredioCedulaCatastral"));
@@ -93,7 +93,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void APrintDateThatIsNotADateIsRefused()
       {
-         string html = Insert("PREDIOCEDULACATASTRALFECHAIMPRESION", "31/02/2024");
+         string html = Insert("W0001PREDIOCEDULACATASTRALFECHAIMPRESION", "31/02/2024");
 
          Assert.Contains("Fecha no válida: Fecha de impresión", System.Web.HttpUtility.HtmlDecode(html));
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PredioCedulaCatastral"));
@@ -102,7 +102,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void AKeyThatIsAlreadyRecordedIsNotInsertedAgain()
       {
-         string html = Insert("PREDIOCEDULACATASTRALID", "7");
+         string html = Insert("W0001PREDIOCEDULACATASTRALID", "7");
 
          Assert.Contains("El registro ya existe.", html);
          Assert.Equal("41|A0001|PEREZ JUAN|2024-03-15|CATASTRO1|A|55|", Row(7));
@@ -122,7 +122,7 @@ namespace GeneXus.Programs.Tests
          string form = TestRoot.Request(Page, "UPD,MTULUM,7");
          TestRoot.Execute("DEFAULT", "UPDATE PredioCedulaCatastral SET PredioCedulaCatastralFolioFisico = 60 WHERE PredioCedulaCatastralId = 7");
 
-         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "EENTER.", "PREDIOCEDULACATASTRALSTATUS", "C");
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001PREDIOCEDULACATASTRALSTATUS", "C");
 
          Assert.Contains("El registro fue modificado por otro usuario (PredioCedulaCatastral).", html);
          Assert.Equal("41|A0001|PEREZ JUAN|2024-03-15|CATASTRO1|A|60|", Row(7));

@@ -79,23 +79,27 @@ namespace GeneXus.Programs.Tests
          }
       }
 
-      /// <summary>The cookies that the requests bring ("name=value; name=value"), such as the MT_* cookies
-      /// that the sign-in leaves for the user's context; null for none.</summary>
-      public static string Cookies;
+      /// <summary>The cookies of each Request ("MT_Fuente=MTULUM; MT_User=…": the user's context that
+      /// the sign-in leaves); none when empty.</summary>
+      public static string Cookies = "";
 
       /// <summary>GET (no form) or POST (form fields) of /page.aspx?query, answered by the handler factory; the page's HTML.</summary>
-      public static string Request(string page, string query, NameValueCollection form = null)
+      public static string Request(string page, string query, NameValueCollection form = null, string cookies = null)
       {
          var output = new StringWriter();
-         var request = new WorkerRequest(page, query ?? "", form, output);
+         var request = new WorkerRequest(page, query ?? "", form, output, cookies);
          var httpContext = new HttpContext(request);
-         if (Cookies != null)
-            foreach (string pair in Cookies.Split(';'))
-            {
-               int eq = pair.IndexOf('=');
-               if (eq > 0)
-                  httpContext.Request.Cookies.Add(new HttpCookie(pair.Substring(0, eq).Trim(), pair.Substring(eq + 1).Trim()));
-            }
+         // Cookies are parsed before the context is current: parsing one reads the cookie
+         // configuration, which the in-process request cannot map to a path.
+         if (cookies != null)
+            httpContext.Request.Cookies.ToString();
+         // Made before the request is current: outside a hosted application Mono reads the cookie
+         // settings from the configuration, which it only finds while no request is current.
+         foreach (string pair in (Cookies ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+         {
+            string[] kv = pair.Trim().Split(new[] { '=' }, 2);
+            httpContext.Request.Cookies.Add(new HttpCookie(kv[0], kv.Length > 1 ? kv[1] : ""));
+         }
          HttpContext.Current = httpContext;
          try
          {
@@ -134,10 +138,11 @@ namespace GeneXus.Programs.Tests
          readonly string page, query;
          readonly byte[] body;
          readonly TextWriter output;
+         readonly string cookies;
 
-         public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output)
+         public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output, string cookies = null)
          {
-            this.page = page; this.query = query; this.output = output;
+            this.page = page; this.query = query; this.output = output; this.cookies = cookies;
             if (form != null)
             {
                var sb = new StringBuilder();
@@ -152,8 +157,7 @@ namespace GeneXus.Programs.Tests
          public override string GetQueryString() { return query; }
          public override string GetRawUrl() { return "/" + page + (query.Length > 0 ? "?" + query : ""); }
          public override string GetHttpVerbName() { return body == null ? "GET" : "POST"; }
-         // HTTP/1.0: the response comes whole, not in chunks, even when the page flushes it on the way.
-         public override string GetHttpVersion() { return "HTTP/1.0"; }
+         public override string GetHttpVersion() { return "HTTP/1.1"; }
          public override string GetRemoteAddress() { return "127.0.0.1"; }
          public override int GetRemotePort() { return 40000; }
          public override string GetLocalAddress() { return "127.0.0.1"; }
@@ -163,9 +167,11 @@ namespace GeneXus.Programs.Tests
          public override string GetAppPath() { return "/"; }
          public override string GetAppPathTranslated() { return TestRoot.Path; }
          public override string GetFilePathTranslated() { return System.IO.Path.Combine(TestRoot.Path, page); }
+         public override string MapPath(string virtualPath) { return System.IO.Path.Combine(TestRoot.Path, (virtualPath ?? "").TrimStart('/')); }
 
          public override string GetKnownRequestHeader(int index)
          {
+            if (index == HeaderCookie) return cookies;
             if (body == null) return index == HeaderHost ? "localhost" : null;
             switch (index)
             {

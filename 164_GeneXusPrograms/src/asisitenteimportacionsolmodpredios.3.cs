@@ -271,4 +271,7 @@ namespace GeneXus.Programs
       }
    }
 
+
+
+
 }

@@ -131,6 +131,7 @@ namespace GeneXus.Programs {
 	}
 
 
+
 	public class verificastatusantescansolaltaprediointerfazcoz : GeneXus.Procedure.GXProcedure
 	{
 		public verificastatusantescansolaltaprediointerfazcoz( )

@@ -32,7 +32,25 @@ namespace GeneXus.Http
          httpContext.Response.ContentType = "text/html; charset=utf-8";
          try
          {
-            ExecuteUrlRequest();
+            webExecute();
+            // A component that refuses to answer as a page (it marks the response 404 and stops) is
+            // answered the way a page holds it, by a fresh instance.
+            if (this is GXWebComponent component && httpContext.Response.StatusDescription == "404" && component.IsRequestedOnItsOwn())
+            {
+               httpContext.Response.ClearContent();
+               httpContext.Response.StatusCode = 200;
+               httpContext.Response.StatusDescription = "OK";
+               var host = (GXWebComponent)Activator.CreateInstance(GetType());
+               host.context.HttpContext = httpContext;
+               try
+               {
+                  host.ServeOnItsOwn();
+               }
+               finally
+               {
+                  host.context.CloseConnections();
+               }
+            }
          }
          finally
          {
@@ -41,9 +59,6 @@ namespace GeneXus.Http
       }
 
       public virtual void webExecute() { }
-
-      /// <summary>The answer to a request for the object's own URL: its webExecute.</summary>
-      protected virtual void ExecuteUrlRequest() { webExecute(); }
 
       protected virtual void createObjects() { }
 
@@ -118,9 +133,9 @@ namespace GeneXus.Http
       /// <summary>A dynamic call (dyncall,Object,parms…) from a page script: not made without the script library.</summary>
       protected void dyncall(string objectName) { }
 
+      /// <summary>The answer is kept whole until the object ends, so that a redirect or a refusal can still replace it.</summary>
       protected void flushBuffer()
       {
-         context.HttpContext?.Response.Flush();
       }
 
       protected void enableOutput() { context.EnableOutput(true); }

@@ -1,11 +1,10 @@
-// Stand-in for the runtime: the attribute that the code puts on a collection field
-// (`[ObjectCollection(ItemType=typeof( SdtK2BStack_K2BStackItem ))] private IGxCollection AV8Stack ;`)
-// to name the class of its items. It only records that type, readable by reflection.
+// Stand-in for the runtime: names the item type of a collection field ([ObjectCollection(ItemType=typeof(…))]);
+// the collections themselves make their items from the type name they are given.
 using System;
 
 namespace GeneXus.Utils
 {
-   [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.Parameter, AllowMultiple = false)]
+   [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
    public class ObjectCollectionAttribute : Attribute
    {
       public Type ItemType { get; set; }
