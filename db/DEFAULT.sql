@@ -61,3 +61,41 @@ CREATE TABLE PredioCedulaCatastral (
    PredioCedulaCatastralFechaCan TEXT,
    PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
 );
+
+-- Parcels: the cadastral key of each property (solicitud, wwsolicitudrestablecerpredio).
+CREATE TABLE AlPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCveCatastral TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+
+-- Requests filed on a parcel, one log line per request and state (solicitud).
+CREATE TABLE AL23Solicitud (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   SolicitudTipoSolicitud TEXT NOT NULL,
+   SolicitudNumeroSol INTEGER NOT NULL,
+   SolicitudEstadoSolicitud TEXT NOT NULL,
+   SolicitudFechaCreacion TEXT NOT NULL,
+   SolicitudAltepUsuario TEXT NOT NULL,
+   SolicitudAltepFecha TEXT NOT NULL,
+   SolicitudAltepHora TEXT NOT NULL,
+   SolicitudAltepConcepto TEXT,
+   SolicitudAltepObservaciones TEXT,
+   SolicitudAltepAddressIP TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
+);
+
+-- Requests to restore a parcel that was taken off the register (wwsolicitudrestablecerpredio).
+CREATE TABLE AL23SolicitudRestablecerPredio (
+   CveFteMT TEXT NOT NULL,
+   SolicitudRestablecerPredioId INTEGER NOT NULL,
+   SolicitudRestablecerPredioFechaCreacion TEXT NOT NULL,
+   SolicitudRestablecerPredioStatus TEXT NOT NULL,
+   SolicitudRestablecerPredioObservacionesRestablecer TEXT NOT NULL,
+   SubtipoRestablecerPredioId INTEGER NOT NULL,
+   SolicitudRestablecerPredioUsuarioAlta TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudRestablecerPredioId)
+);

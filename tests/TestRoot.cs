@@ -79,12 +79,19 @@ namespace GeneXus.Programs.Tests
          }
       }
 
+      /// <summary>The Cookie header the requests send ("name=value; name=value"), as a browser signed in sends it.</summary>
+      public static string Cookies { get; set; } = "";
+
       /// <summary>GET (no form) or POST (form fields) of /page.aspx?query, answered by the handler factory; the page's HTML.</summary>
       public static string Request(string page, string query, NameValueCollection form = null)
       {
          var output = new StringWriter();
          var request = new WorkerRequest(page, query ?? "", form, output);
          var httpContext = new HttpContext(request);
+         // The cookies are read before the request becomes the current one: reading them consults
+         // the configuration, which maps paths through the current request.
+         if (!string.IsNullOrEmpty(Cookies))
+            httpContext.Request.Cookies.ToString();
          HttpContext.Current = httpContext;
          try
          {
@@ -154,6 +161,7 @@ namespace GeneXus.Programs.Tests
 
          public override string GetKnownRequestHeader(int index)
          {
+            if (index == HeaderCookie) return string.IsNullOrEmpty(Cookies) ? null : Cookies;
             if (body == null) return index == HeaderHost ? "localhost" : null;
             switch (index)
             {

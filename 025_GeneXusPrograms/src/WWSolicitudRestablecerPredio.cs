@@ -12,25 +12,14 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Mime;
 using GeneXus.Metadata;
-using GeneXus.Midlet;
-using GeneXus.Printer.Prototype;
 using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Services.Prototype;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.Services;
 using GeneXus.WebControls;
-using GeneXus.WebControls.Prototype;
-using GeneXus.WebServices;
-using GeneXus.WebServices.Security;
 using GeneXus.XML;
-using GeneXus.Xml;
-using GxClasses.Web.Middleware;
 namespace GeneXus.Programs {
    public partial class wwsolicitudrestablecerpredio : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -7,15 +7,12 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System;
 using System.Xml.Serialization;
 using System.Web.UI;
 using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Mail;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs {

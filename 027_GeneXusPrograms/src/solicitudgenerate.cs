@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -12,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.GXNetCollections;
 using System.Web.Security;
 namespace GeneXus.Programs
 {

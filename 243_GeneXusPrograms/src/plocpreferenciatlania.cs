@@ -7,15 +7,12 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Services;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Looks up one preference of the fixed module "TLANIA" for a given CveFteMT and CveEjeMT. It

@@ -24,6 +24,8 @@ namespace GeneXus.Http
       public string BaseURL => request == null ? "" : request.Url.GetLeftPart(System.UriPartial.Authority) + "/";
       public string Referrer => request?.UrlReferrer?.ToString() ?? "";
       public string RemoteAddress => request?.UserHostAddress ?? "";
+      public string ServerHost => request?.Url.Host ?? "";
+      public int ServerPort => request?.Url.Port ?? 80;
 
       public string GetHeader(string name) { return request?.Headers[name] ?? ""; }
       public string GetValue(string name) { return request?[name] ?? ""; }

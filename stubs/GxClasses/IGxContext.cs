@@ -141,11 +141,29 @@ namespace GeneXus.Application
          outputEnabled = enabled;
       }
 
+      System.Text.StringBuilder capture;
+
+      /// <summary>From here on, what the object writes is kept apart (for its host to place) until EndCapture.</summary>
+      public void BeginCapture()
+      {
+         capture = new System.Text.StringBuilder();
+      }
+
+      /// <summary>What was written since BeginCapture; writing goes to the response again.</summary>
+      public string EndCapture()
+      {
+         string text = capture?.ToString() ?? "";
+         capture = null;
+         return text;
+      }
+
       public void WriteHtmlText(string text)
       {
          if (!outputEnabled || text == null)
             return;
-         if (httpContext != null)
+         if (capture != null)
+            capture.Append(text);
+         else if (httpContext != null)
             httpContext.Response.Write(text);
          else
             Output.Append(text);

@@ -160,5 +160,12 @@ namespace GeneXus.Utils
          }
          return decimal.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
       }
+
+      /// <summary>The number of a value read from XML: "." is its decimal point whatever the flag says
+      /// (the flag asks for the invariant notation that XML values are written in).</summary>
+      public static decimal Val(string s, bool invariantNotation)
+      {
+         return Val(s, ".");
+      }
    }
 }
