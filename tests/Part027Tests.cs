@@ -32,5 +32,69 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("<option value=\"SRP\" selected=\"selected\">Solicitud Restablecer Predios</option>", html);
          Assert.DoesNotContain("name=\"_EventName\" id=\"ENTER\"", html);
       }
+   
+      [Fact]
+      public void UpdateSavesTheChangedStateAndRemarks()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,41,1");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,41,1", form, "EENTER.", "SOLICITUDESTADOSOLICITUD", "A", "SOLICITUDALTEPOBSERVACIONES", "aplicada en ventanilla");
+
+         Assert.Equal("A|aplicada en ventanilla|SRP|7", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudEstadoSolicitud || '|' || SolicitudAltepObservaciones || '|' || SolicitudTipoSolicitud || '|' || SolicitudNumeroSol FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 41 AND SolicitudId = 1"));
+      }
+
+      [Fact]
+      public void DeleteRemovesTheRequest()
+      {
+         string form = TestRoot.Request(Page, "DLT,MTULUM,41,1");
+
+         TestRoot.Submit(Page, "DLT,MTULUM,41,1", form, "EENTER.");
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23Solicitud"));
+      }
+
+      [Fact]
+      public void InsertFilesANewRequestOnTheParcelOfTheKey()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,42,0");
+
+         TestRoot.Submit(Page, "INS,MTULUM,42,0", form, "EENTER.", "SOLICITUDID", "3", "SOLICITUDTIPOSOLICITUD", "SBP", "SOLICITUDNUMEROSOL", "12",
+            "SOLICITUDFECHACREACION", "02/04/2024", "SOLICITUDALTEPUSUARIO", "catastro2", "SOLICITUDALTEPFECHA", "02/04/2024", "SOLICITUDALTEPHORA", "09:00:00");
+
+         Assert.Equal("SBP|12|N|CATASTRO2|2024-04-02", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud || '|' || SolicitudAltepUsuario || '|' || substr(SolicitudFechaCreacion, 1, 10) FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 42 AND SolicitudId = 3"));
+      }
+
+      [Fact]
+      public void AKeyThatDoesNotExistIsReportedAndNothingIsSaved()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,41,99");
+
+         Assert.Contains("No se pudo agregar el registro.", html);
+         Assert.DoesNotContain("alta de restablecimiento", html);
+      }
+
+      [Fact]
+      public void ARequestOnAParcelThatIsNotRegisteredIsRefused()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,77,0");
+
+         string html = TestRoot.Submit(Page, "INS,MTULUM,77,0", form, "EENTER.", "SOLICITUDID", "1", "SOLICITUDFECHACREACION", "02/04/2024", "SOLICITUDALTEPFECHA", "02/04/2024");
+
+         Assert.Contains("No existe &#39;AlPredio&#39;.", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23Solicitud WHERE PredioId = 77"));
+      }
+
+      [Fact]
+      public void ABadDateIsReportedWithTheScreensMessage()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,41,1");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,41,1", form, "EENTER.", "SOLICITUDFECHACREACION", "31/02/2024");
+
+         Assert.Contains("Fecha de creaci", html);
+         Assert.Equal("2024-03-01", ((string)TestRoot.Scalar("DEFAULT", "SELECT SolicitudFechaCreacion FROM AL23Solicitud WHERE SolicitudId = 1")).Substring(0, 10));
+      }
    }
 }
