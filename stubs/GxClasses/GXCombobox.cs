@@ -22,6 +22,15 @@ namespace GeneXus.WebControls
       public string getItemValue(int i) { return items[i - 1].Key; }
       public string getItemText(int i) { return items[i - 1].Value; }
 
+      /// <summary>The text of the item whose value is the given one (blanks at the end aside); the value itself when none is.</summary>
+      public string getDescription(string value)
+      {
+         foreach (var item in items)
+            if (StringUtil.StrCmp(item.Key, value) == 0)
+               return item.Value;
+         return value ?? "";
+      }
+
       /// <summary>The value when the combo holds it, else its first value.</summary>
       public string getValidValue(string value)
       {

@@ -39,6 +39,12 @@ namespace GeneXus.Utils
          return 0;
       }
 
+      /// <summary>The text encoded for a URL's parameter (spaces as "+", reserved characters as %XX).</summary>
+      public static string UrlEncode(string s)
+      {
+         return System.Web.HttpUtility.UrlEncode(s ?? "");
+      }
+
       /// <summary>The text as a quoted JavaScript/JSON string constant.</summary>
       public static string EncodeJSConstant(string s)
       {
