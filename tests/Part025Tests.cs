@@ -34,5 +34,87 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Aplicada", html);
          Assert.DoesNotContain("OTRA OFICINA", html);
       }
+   
+      [Fact]
+      public void SearchingByStatusKeepsOnlyTheRequestsInThatStatus()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDRESTABLECERPREDIOSTATUS", "A");
+
+         Assert.Contains("BAJA DUPLICADA", html);
+         Assert.DoesNotContain("PREDIO DADO DE BAJA POR ERROR", html);
+      }
+
+      [Fact]
+      public void SearchingByCadastralKeyAndDatesNarrowsTheList()
+      {
+         string list = TestRoot.Request(Page, "");
+
+         string byKey = TestRoot.Submit(Page, "", list, "EENTER.", "vSUBTIPORESTABLECERPREDIOCLAVECATASTRAL", "901");
+         string byDates = TestRoot.Submit(Page, "", list, "EENTER.", "vFROMSOLICITUDRESTABLECERPREDIOFECHACREACION", "05/03/2024", "vTOSOLICITUDRESTABLECERPREDIOFECHACREACION", "31/03/2024");
+
+         Assert.Contains("PREDIO DADO DE BAJA POR ERROR", byKey);
+         Assert.DoesNotContain("BAJA DUPLICADA", byKey);
+         Assert.Contains("BAJA DUPLICADA", byDates);
+         Assert.DoesNotContain("PREDIO DADO DE BAJA POR ERROR", byDates);
+      }
+
+      [Fact]
+      public void AFilterThatMatchesNothingLeavesTheGridEmpty()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDRESTABLECERPREDIOOBSERVACIONESRESTABLECER", "no existe");
+
+         Assert.DoesNotContain("PREDIO DADO DE BAJA POR ERROR", html);
+         Assert.DoesNotContain("BAJA DUPLICADA", html);
+         Assert.DoesNotContain("name=\"vSELECTED_0001\"", html);
+      }
+
+      [Fact]
+      public void ABadDateInTheFilterIsReportedAndIgnored()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vFROMSOLICITUDRESTABLECERPREDIOFECHACREACION", "31/02/2024");
+
+         Assert.Contains("From Solicitud Restablecer Predio Fecha Creacion", html);
+         Assert.Contains("PREDIO DADO DE BAJA POR ERROR", html);
+      }
+
+      [Fact]
+      public void ApplyingASelectedNewRequestKeepsItForTheRemarksWindow()
+      {
+         string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDRESTABLECERPREDIOSTATUS", "N");
+
+         string html = TestRoot.Submit(Page, "", list, "EVTAREAS.CLICK.", "vTAREAS", "1", "vSELECTED_0001", "true");
+
+         Assert.Contains("observacionesbitacora.aspx?SRP,A,A", html);
+         Assert.DoesNotContain("Debe seleccionar", html);
+      }
+
+      [Fact]
+      public void ARequestThatIsNotNewCannotBeAppliedOrCancelled()
+      {
+         string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDRESTABLECERPREDIOSTATUS", "A");
+
+         string apply = TestRoot.Submit(Page, "", list, "EVTAREAS.CLICK.", "vTAREAS", "1", "vSELECTED_0001", "true");
+         string cancel = TestRoot.Submit(Page, "", list, "EVTAREAS.CLICK.", "vTAREAS", "2", "vSELECTED_0001", "true");
+
+         Assert.Contains("No se puede(n) aplicar la(s) solicitud(es), verifique que se encuentre(n) en Status &quot;Nueva&quot;", apply);
+         Assert.Contains("No se puede(n) cancelar la(s) solicitud(es)", cancel);
+         Assert.DoesNotContain("observacionesbitacora.aspx", apply + cancel);
+      }
+
+      [Fact]
+      public void ATaskWithoutSelectedRowsIsRefused()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVTAREAS.CLICK.", "vTAREAS", "2");
+
+         Assert.Contains("Error : Debe seleccionar alguna l", html);
+      }
+
+      [Fact]
+      public void TheCreateActionOpensThePanelForANewRequest()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EIMGCREARSOLICITUDRESTABLECER.CLICK.");
+
+         Assert.Contains("panelrestablecerpredio.aspx", html);
+      }
    }
 }

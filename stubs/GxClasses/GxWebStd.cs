@@ -41,8 +41,16 @@ namespace GeneXus.Http
       {
          if (!string.IsNullOrEmpty(StringUtil.RTrim(context.wjLoc)))
          {
-            if (context.HttpContext != null && !context.isAjaxRequest())
-               context.HttpContext.Response.Redirect(StringUtil.RTrim(context.wjLoc), false);
+            if (context.HttpContext != null && !context.isAjaxRequest() && context.HttpContext.Response.StatusCode != 302)
+            {
+               // The redirect as the browser sees it: 302 with the location, and a body that links
+               // to it (written here, so the location is not mapped through the configuration).
+               string url = StringUtil.RTrim(context.wjLoc);
+               var response = context.HttpContext.Response;
+               response.StatusCode = 302;
+               response.RedirectLocation = url;
+               response.Write("<html><body>Object moved to <a href=\"" + H(url) + "\">" + T(url) + "</a>.</body></html>");
+            }
             return true;
          }
          return context.nUserReturn == 1;

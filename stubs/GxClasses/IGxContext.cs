@@ -204,8 +204,7 @@ namespace GeneXus.Application
       public void Redirect(string url)
       {
          wjLoc = url;
-         if (httpContext != null && !isAjaxRequest())
-            httpContext.Response.Redirect(url, false);
+         GeneXus.Http.GxWebStd.gx_redirect(this);
       }
 
       public void DispatchAjaxCommands()
