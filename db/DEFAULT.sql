@@ -92,6 +92,7 @@ CREATE TABLE AlPredio (
    PredioCoeficienteUrbComun REAL,
    PredioRegimenCondominio TEXT,
    PredioNombreCondominio TEXT,
+   PredioCveCatastral TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -361,4 +362,16 @@ CREATE TABLE AL23ValoresTerrenoCan (
    ValorTerrenoFinDIV TEXT,
    ValorTerrenoImporte REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, ValorTerrenoId)
+);
+
+-- Requests to restore a parcel that was taken off the register (wwsolicitudrestablecerpredio).
+CREATE TABLE AL23SolicitudRestablecerPredio (
+   CveFteMT TEXT NOT NULL,
+   SolicitudRestablecerPredioId INTEGER NOT NULL,
+   SolicitudRestablecerPredioFechaCreacion TEXT NOT NULL,
+   SolicitudRestablecerPredioStatus TEXT NOT NULL,
+   SolicitudRestablecerPredioObservacionesRestablecer TEXT NOT NULL,
+   SubtipoRestablecerPredioId INTEGER NOT NULL,
+   SolicitudRestablecerPredioUsuarioAlta TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudRestablecerPredioId)
 );

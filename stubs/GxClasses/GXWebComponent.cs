@@ -1,6 +1,7 @@
-// Stand-in for the runtime: the base of the components (record screens and panels), answered on
-// their own at /name.aspx (one that refuses to answer as a page is held as a host page holds it,
-// with the prefix W0001) or drawn inside a page with a prefix for their controls.
+// Stand-in for the runtime: the base of the components (record screens and panels). At its own URL
+// /name.aspx?parms a component is answered through its component members, as the page (no prefix);
+// one that refuses to be the page (it marks the answer 404) is held as a host page holds it, with
+// the prefix W0001. Inside a page it is drawn with a prefix for its controls.
 using GeneXus.Application;
 
 namespace GeneXus.Http
@@ -25,6 +26,46 @@ namespace GeneXus.Http
       {
          string first = (context.HttpContext?.Request.Url.Query ?? "").TrimStart('?').Split(',')[0];
          return first != "dyncall" && first != "dyncomponent" && !first.StartsWith("gxajax", System.StringComparison.Ordinal);
+      }
+
+      /// <summary>
+      /// A component answered at its own URL (/name.aspx?MODE,key…) as the page: prepared with the
+      /// URL's parameters after the two (empty) prefixes, started (which reads the posted form and
+      /// runs the posted event) and drawn. The fields that carry its parameters, which it writes
+      /// before its page, are placed inside its form so that a post brings them back.
+      /// </summary>
+      internal void ServeAsPage()
+      {
+         var parms = new System.Collections.Generic.List<object> { "", "" };
+         string query = context.HttpContext.Request.Url.Query.TrimStart('?');
+         if (query.Length > 0)
+            foreach (string p in query.Split(','))
+               parms.Add(System.Web.HttpUtility.UrlDecode(p));
+         componentprepare(parms.ToArray());
+         componentstart();
+         context.BeginCapture();
+         string html;
+         try
+         {
+            componentdraw();
+         }
+         finally
+         {
+            html = context.EndCapture();
+         }
+         context.WriteHtmlText(PlaceParametersInForm(html));
+      }
+
+      static string PlaceParametersInForm(string html)
+      {
+         int page = html.IndexOf("<!DOCTYPE", System.StringComparison.OrdinalIgnoreCase);
+         if (page < 0)
+            page = html.IndexOf("<html", System.StringComparison.OrdinalIgnoreCase);
+         int form = html.IndexOf("<form", System.StringComparison.OrdinalIgnoreCase);
+         if (page <= 0 || form < page)
+            return html;
+         int formEnd = html.IndexOf('>', form) + 1;
+         return html.Substring(page, formEnd - page) + html.Substring(0, page) + html.Substring(formEnd);
       }
 
       /// <summary>
