@@ -35,6 +35,15 @@ namespace GeneXus.WebControls
          return sb.Append(']').ToString();
       }
 
+      /// <summary>The text of the item whose value is the given one (blanks at the end aside); the value itself when none is.</summary>
+      public string getDescription(string value)
+      {
+         foreach (var item in items)
+            if (StringUtil.StrCmp(item.Key, value) == 0)
+               return item.Value;
+         return value ?? "";
+      }
+
       /// <summary>The value when the combo holds it, else its first value.</summary>
       public string getValidValue(string value)
       {

@@ -32,9 +32,12 @@ namespace GeneXus.Http
          httpContext.Response.ContentType = "text/html; charset=utf-8";
          try
          {
-            webExecute();
-            // A component that refuses to answer as a page (it marks the response 404 and stops) is
-            // answered the way a page holds it, by a fresh instance.
+            if (this is GXWebComponent page && page.IsRequestedOnItsOwn())
+               page.ServeAsPage();
+            else
+               webExecute();
+            // A component that refuses to be the page (it marks the answer 404 and stops) is answered
+            // the way a page holds it, by a fresh instance.
             if (this is GXWebComponent component && httpContext.Response.StatusDescription == "404" && component.IsRequestedOnItsOwn())
             {
                httpContext.Response.ClearContent();
