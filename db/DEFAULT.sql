@@ -231,7 +231,7 @@ CREATE TABLE PredioDatosEscritura (CveFteMT, PredioId, PredioFechaEsc, PredioNot
 CREATE TABLE PredioColindancias (CveFteMT, PredioId, PredioColindanciasId, PredioColindanciasMedidaMts, PredioColindanciasDescripcion, PredioColindanciasOrientacionGeografica, PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId));
 CREATE TABLE PredioServicios (CveFteMT, PredioId, ServiciosPrediosId, PRIMARY KEY (CveFteMT, PredioId, ServiciosPrediosId));
 CREATE TABLE PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, PredioConstruccionArea, PredioConstruccionEdadTotalInmueble, PredioConstruccionEdadTranscurrida, PredioConstruccionCoeficiente, PredioClaseConstruccion, PredioConstruccionValorCalculado, PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId));
-CREATE TABLE SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionArea, SolicitudAvaluoConstruccionEdadTotalInmueble, SolicitudAvaluoConstruccionEdadTranscurridaInmueble, SolicitudAvaluoConstruccionCoeficienteConstruccion, PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId));
+CREATE TABLE SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionArea, SolicitudAvaluoConstruccionEdadTotalInmueble, SolicitudAvaluoConstruccionEdadTranscurridaInmueble, SolicitudAvaluoConstruccionCoeficienteConstruccion, SolicitudAvaluoConstruccionValorEstruc1, PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId));
 CREATE TABLE PredioUso (CveFteMT, PredioId, PredioUsoConId, UsoId, PredioUsoM2, PredioUsoValorTerreno, PredioUsoFactor, PredioUsoValor, PredioUsoCoef, PredioUsoDesc, PredioUsoRT, PredioUsoClase, PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId));
 CREATE TABLE SolicitudAvaluoUso (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId, UsoId, SolicitudAvaluoUsoM2, SolicitudAvaluoUsoValorTerreno, SolicitudAvaluoUsoFactor, SolicitudAvaluoUsoValor, SolicitudAvaluoUsoCoef, SolicitudAvaluoUsoDesc, SolicitudAvaluoUsoRT, SolicitudAvaluoUsoClase, PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId));
 CREATE TABLE Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud, SolicitudFechaCreacion, SolicitudObservaciones, SolicitudUsuario, SolicitudFecha, PRIMARY KEY (CveFteMT, PredioId, SolicitudId));
@@ -374,4 +374,40 @@ CREATE TABLE AL23SolicitudRestablecerPredio (
    SubtipoRestablecerPredioId INTEGER NOT NULL,
    SolicitudRestablecerPredioUsuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudRestablecerPredioId)
+);
+
+-- Conservation states of a building structure per data source (estructuraedoconservacion); EDC is
+-- the state of the entry (A, I, M, N), IDO 'S' marks the source's default entry.
+CREATE TABLE EstructuraEdoConservacion (
+   CveFteMT TEXT NOT NULL,
+   EstructuraEdoConservacionId TEXT,
+   EstructuraEdoConservacionDescripcion TEXT,
+   EstructuraEdoConservacionEDC TEXT,
+   EstructuraEdoConservacionIDO TEXT,
+   PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+-- Buildings of the parcels of a division request, before and after (they name a conservation state).
+CREATE TABLE SolicitudDivisionPrediosAntesConstruccion (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
+   SolicitudDivisionPrediosAntesConstruccionId INTEGER NOT NULL,
+   SolicitudDivisionPrediosAntesConstruccionValorEstruc1 TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId, SolicitudDivisionPrediosAntesConstruccionId)
+);
+CREATE TABLE SolicitudDivisionPrediosConstruccion (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosConstruccionId INTEGER NOT NULL,
+   SolicitudDivisionPrediosConstruccionValorEstruc1 TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosConstruccionId)
+);
+
+-- Value of a kind of building per year, property type and conservation state.
+CREATE TABLE ValoresTiposConstruccion (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
 );

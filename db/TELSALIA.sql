@@ -445,3 +445,8 @@ CREATE TABLE XI000004 (
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
+
+-- Data sources (tax offices) that the catalogues belong to (estructuraedoconservacion__telsalia).
+CREATE TABLE Fuentedatosmt (
+   CveFteMT TEXT NOT NULL PRIMARY KEY
+);

@@ -12,6 +12,11 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class estructuraedoconservacion__telsalia : DataStoreHelperBase, IDataStoreHelper {
 
+	public string getDataStoreName( )
+	{
+		return "TELSALIA";
+	}
+
 	public ICursor[] getCursors( )
 	{
 		cursorDefinitions();

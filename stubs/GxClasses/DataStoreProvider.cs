@@ -115,6 +115,9 @@ namespace GeneXus.Data.NTier
          this.names = names;
       }
 
+      /// <summary>The statement whose parameters this sets.</summary>
+      public CursorDef Definition => def;
+
       void Set(int id, object value)
       {
          string name = names != null && id - 1 < names.Count ? names[id - 1] : def.ParameterName(id);

@@ -13,8 +13,15 @@ namespace GeneXus.WebControls
       public string CurrentValue { get; set; } = "";
       public int ItemCount => items.Count;
 
+      /// <summary>Adds an item; a value the combo already holds keeps its place and takes the new text.</summary>
       public void addItem(string value, string text, int index)
       {
+         for (int i = 0; i < items.Count; i++)
+            if (items[i].Key == value)
+            {
+               items[i] = new KeyValuePair<string, string>(value, text);
+               return;
+            }
          items.Add(new KeyValuePair<string, string>(value, text));
       }
 
@@ -38,6 +45,15 @@ namespace GeneXus.WebControls
             if (StringUtil.StrCmp(kv.Key, value) == 0)
                return kv.Key;
          return items.Count > 0 ? items[0].Key : value;
+      }
+
+      /// <summary>The items and the current value as JSON: {"v":[[value,text],…],"s":current}.</summary>
+      public string ToJavascriptSource()
+      {
+         var sb = new System.Text.StringBuilder("{\"v\":[");
+         for (int k = 0; k < items.Count; k++)
+            sb.Append(k > 0 ? "," : "").Append('[').Append(GXUtil.EncodeJSConstant(items[k].Key)).Append(',').Append(GXUtil.EncodeJSConstant(items[k].Value)).Append(']');
+         return sb.Append("],\"s\":").Append(GXUtil.EncodeJSConstant(CurrentValue ?? "")).Append('}').ToString();
       }
    }
 }

@@ -78,7 +78,11 @@ namespace GeneXus.Http
       public static void gx_single_line_edit(IGxContext context, string id, string value, string formatted, string tags, params object[] rest)
       {
          if (!On(Arg(rest, 9)))
+         {
+            // An invisible field still carries its value, so that a post brings it back.
+            gx_hidden_field(context, id, StringUtil.RTrim(formatted));
             return;
+         }
          bool enabled = On(Arg(rest, 10));
          object maxLength = Arg(rest, 16);
          context.WriteHtmlText("<input type=\"text\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(StringUtil.RTrim(formatted)) + "\""

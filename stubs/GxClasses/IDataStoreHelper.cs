@@ -1,4 +1,6 @@
 // Stand-in for the runtime: the shape of a generated data helper (`*__default`, `*__telsalia`…).
+using System;
+
 namespace GeneXus.Data.NTier
 {
    public interface IDataStoreHelper
@@ -29,8 +31,27 @@ namespace GeneXus.Data.NTier
          return null;
       }
 
+      /// <summary>The values in order; a parameter defined Nullable (ParDef) comes as two values, its
+      /// null flag (true: null) and then its value.</summary>
       public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
       {
+         object[] defs = (stmt as FieldSetter)?.Definition?.ParameterDefinitions;
+         int nullable = 0;
+         if (defs != null)
+            foreach (object d in defs)
+               if (d is ParDef p && p.Nullable)
+                  nullable++;
+         if (nullable > 0 && parms.Length == defs.Length + nullable)
+         {
+            int k = 0;
+            for (int i = 0; i < defs.Length; i++)
+            {
+               bool isNull = defs[i] is ParDef p && p.Nullable && Convert.ToBoolean(parms[k++]);
+               stmt.SetParameterObject(i + 1, isNull ? null : parms[k]);
+               k++;
+            }
+            return;
+         }
          for (int i = 0; i < parms.Length; i++)
             stmt.SetParameterObject(i + 1, parms[i]);
       }
