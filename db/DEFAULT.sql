@@ -411,3 +411,32 @@ CREATE TABLE ValoresTiposConstruccion (
    EstructuraEdoConservacionId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
 );
+
+-- Surface coefficients per data source and fiscal year (coeficientesuperficie); EDC is the state
+-- of the entry (A, I, M, N), IDO 'S' marks the default of the source and year.
+CREATE TABLE AL23CoeficienteSuperficie (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteSuperficieId INTEGER NOT NULL,
+   CoeficienteSuperficieDescripcion TEXT,
+   CoeficienteSuperficie REAL,
+   CoeficienteSuperficieEDC TEXT,
+   CoeficienteSuperficieIDO TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteSuperficieId)
+);
+
+-- Division requests, the parcels before and after (they name a surface coefficient of a year).
+CREATE TABLE SolicitudDivisionPrediosAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   CoeficienteSuperficieId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId)
+);
+CREATE TABLE SolicitudDivisionPredios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   CoeficienteSuperficieId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
+);

@@ -7,19 +7,15 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Http;
 using GeneXus.Management;
 using GeneXus.Services;
-using GeneXus.SecurityApi;
-using GAM;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

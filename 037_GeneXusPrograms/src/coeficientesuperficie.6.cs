@@ -11,17 +11,12 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Caching;
 using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Security;
-using GeneXus.SOAP;
-using GeneXus.SOAP.xsd;
-using GeneXus.Diagnostics;
-using GeneXus.WebServices;
 namespace GeneXus.Programs {
 	public partial class coeficientesuperficie : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>
