@@ -481,3 +481,71 @@ ALTER TABLE AlPredio ADD COLUMN TipoDocumentoId INTEGER;
 -- The workstation login and machine name of a printed certificate (prediocedulacatastralvallelix).
 ALTER TABLE PredioCedulaCatastral ADD COLUMN PredioCedulaCatastralUsuarioWin TEXT;
 ALTER TABLE PredioCedulaCatastral ADD COLUMN PredioCedulaCatastralComputerName TEXT;
+
+-- Conservation states of a building structure per data source (estructuraedoconservacion); EDC is
+-- the state of the entry (A, I, M, N), IDO 'S' marks the source's default entry.
+CREATE TABLE EstructuraEdoConservacion (
+   CveFteMT TEXT NOT NULL,
+   EstructuraEdoConservacionId TEXT,
+   EstructuraEdoConservacionDescripcion TEXT,
+   EstructuraEdoConservacionEDC TEXT,
+   EstructuraEdoConservacionIDO TEXT,
+   PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+-- Buildings of the parcels of a division request, before and after (they name a conservation state).
+CREATE TABLE SolicitudDivisionPrediosAntesConstruccion (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
+   SolicitudDivisionPrediosAntesConstruccionId INTEGER NOT NULL,
+   SolicitudDivisionPrediosAntesConstruccionValorEstruc1 TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId, SolicitudDivisionPrediosAntesConstruccionId)
+);
+
+CREATE TABLE SolicitudDivisionPrediosConstruccion (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosConstruccionId INTEGER NOT NULL,
+   SolicitudDivisionPrediosConstruccionValorEstruc1 TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosConstruccionId)
+);
+
+-- Value of a kind of building per year, property type and conservation state.
+CREATE TABLE ValoresTiposConstruccion (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
+);
+
+-- Surface coefficients per data source and fiscal year (coeficientesuperficie); EDC is the state
+-- of the entry (A, I, M, N), IDO 'S' marks the default of the source and year.
+CREATE TABLE AL23CoeficienteSuperficie (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteSuperficieId INTEGER NOT NULL,
+   CoeficienteSuperficieDescripcion TEXT,
+   CoeficienteSuperficie REAL,
+   CoeficienteSuperficieEDC TEXT,
+   CoeficienteSuperficieIDO TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteSuperficieId)
+);
+
+-- Division requests, the parcels before and after (they name a surface coefficient of a year).
+CREATE TABLE SolicitudDivisionPrediosAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   CoeficienteSuperficieId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId)
+);
+
+CREATE TABLE SolicitudDivisionPredios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   CoeficienteSuperficieId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
+);
+ALTER TABLE SolicitudAvaluoConstruccion ADD COLUMN SolicitudAvaluoConstruccionValorEstruc1;

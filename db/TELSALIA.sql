@@ -454,3 +454,8 @@ CREATE TABLE ALTIPODOCUMENTO (
    TipoDocumentoDescripcion TEXT,
    PRIMARY KEY (CveFteMT, TipoDocumentoId)
 );
+
+-- Data sources (tax offices) that the catalogues belong to (estructuraedoconservacion__telsalia).
+CREATE TABLE Fuentedatosmt (
+   CveFteMT TEXT NOT NULL PRIMARY KEY
+);
