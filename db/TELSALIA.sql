@@ -445,3 +445,9 @@ CREATE TABLE XI000004 (
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
+
+-- Part 033: aactualizatablasconsultapredio names the parcel's document type and place.
+CREATE TABLE TipoDocumento (CveFteMT, TipoDocumentoId, TipoDocumentoNombre, PRIMARY KEY (CveFteMT, TipoDocumentoId));
+CREATE TABLE Predio_Municipio (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioMunicipioNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId));
+CREATE TABLE Predio_Localidad (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioLocalidadNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId));
+CREATE TABLE Predio_Colonia (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId, PredioColoniaNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId));

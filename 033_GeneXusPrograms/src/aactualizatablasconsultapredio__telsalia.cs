@@ -10,7 +10,7 @@ namespace GeneXus.Programs
    /// Cursor definitions and row readers for the Telsalia store: the document-type and place-name
    /// lookups.
    /// </summary>
-   public class aactualizatablasconsultapredio__telsalia : DataStoreHelperBase, IDataStoreHelper
+   public partial class aactualizatablasconsultapredio__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

@@ -10,7 +10,7 @@ namespace GeneXus.Programs
    /// Insert cursors for the TransaccionesCatastro store. One UpdateCursor is defined per target
    /// table.
    /// </summary>
-   public class aactualizatablasconsultapredio__transaccionescatastro : DataStoreHelperBase, IDataStoreHelper
+   public partial class aactualizatablasconsultapredio__transaccionescatastro : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

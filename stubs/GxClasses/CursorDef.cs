@@ -29,6 +29,18 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
+                       object[] parmDefs)
+         : this(name, sql, currentOf, errMask, hold, helper, parmDefs, 0, 0, false, false)
+      {
+      }
+
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
+                       object[] parmDefs, bool hasNested, bool isForFirst)
+         : this(name, sql, currentOf, errMask, hold, helper, parmDefs, 0, 0, hasNested, isForFirst)
+      {
+      }
+
       /// <summary>
       /// A statement given without parameter definitions: its parameters are the @names of the SQL,
       /// in the order they first appear, and bind to the values given to execute in that order.

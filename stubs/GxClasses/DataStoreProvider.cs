@@ -115,6 +115,14 @@ namespace GeneXus.Data.NTier
          this.names = names;
       }
 
+      /// <summary>The definition of the parameter at that 1-based position, when the statement is the
+      /// cursor's own (not one made at run time that leaves some out).</summary>
+      public object ParameterDefinition(int id)
+      {
+         object[] defs = def.ParameterDefinitions;
+         return names == null && id - 1 < defs.Length ? defs[id - 1] : null;
+      }
+
       void Set(int id, object value)
       {
          string name = names != null && id - 1 < names.Count ? names[id - 1] : def.ParameterName(id);

@@ -29,10 +29,25 @@ namespace GeneXus.Data.NTier
          return null;
       }
 
+      /// <summary>A parameter defined as nullable (ParDef Nullable) takes two values: its null flag, then
+      /// its value; a flag true binds a null.</summary>
       public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
       {
-         for (int i = 0; i < parms.Length; i++)
-            stmt.SetParameterObject(i + 1, parms[i]);
+         FieldSetter setter = stmt as FieldSetter;
+         int id = 1;
+         for (int i = 0; i < parms.Length; i++, id++)
+         {
+            if (setter != null && setter.ParameterDefinition(id) is ParDef p && p.Nullable && parms[i] is bool isNull && i + 1 < parms.Length)
+            {
+               i++;
+               if (isNull)
+               {
+                  stmt.setNull(id, System.Data.SqlDbType.VarChar);
+                  continue;
+               }
+            }
+            stmt.SetParameterObject(id, parms[i]);
+         }
       }
    }
 }
