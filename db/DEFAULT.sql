@@ -93,6 +93,9 @@ CREATE TABLE AlPredio (
    PredioRegimenCondominio TEXT,
    PredioNombreCondominio TEXT,
    PredioCveCatastral TEXT,
+   CatastroDatosEscriturales TEXT,
+   CatastroDatosEscrituralesAnteriores TEXT,
+   PredioObservaciones TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -404,3 +407,11 @@ CREATE TABLE Predio_Tipo_InmuebleCS_Uso_Destino (CveFteMT, PredioTipoInmuebleId,
 CREATE TABLE Predio_Construccion (CveFteMT, PredioId, PredioConstruccionId, PredioTipoInmuebleId, PredioEdoConservacionSoporteId, PredioConstruccionAreaMts, PredioConstruccionValor, PredioConstruccionEdadTotalInmueble, PredioConstruccionEdadTranscurrida, PredioConstruccionCoeficiente, PredioConstruccionClase, PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId));
 CREATE TABLE Predio_Tipo_Inmueble (CveFteMT, PredioTipoInmuebleId, PredioTipoInmuebleDescripcion, PRIMARY KEY (CveFteMT, PredioTipoInmuebleId));
 CREATE TABLE Predio_Edo_Conservacion_Soporte (CveFteMT, PredioEdoConservacionSoporteId, PredioEdoConservacionSoporteDescripcion, PRIMARY KEY (CveFteMT, PredioEdoConservacionSoporteId));
+
+-- Part 047: the deed, former-deed and remarks files (leearchivodatosescriturales and siblings) name
+-- each property by its folio in the former system; this maps that folio to the property's id.
+CREATE TABLE AL23ConversionIDs (
+   nFolioPredio INTEGER NOT NULL,
+   PredioIdConversion INTEGER,
+   PRIMARY KEY (nFolioPredio)
+);

@@ -8,6 +8,9 @@ namespace GeneXus.Procedure
       protected IGxContext context;
       protected bool IsMain;
 
+      /// <summary>The messages of the run: the context's list, so that they reach the caller.</summary>
+      protected msglist GX_msglist => context.GX_msglist;
+
       public virtual void initialize()
       {
       }

@@ -112,6 +112,11 @@ namespace GeneXus.Application
 
       public HttpRequest Request => httpContext?.Request;
 
+      GxFileIO fileIO;
+
+      /// <summary>The delimited text file that the running object reads (DFROpen and the like).</summary>
+      public GxFileIO FileIOInstance => fileIO ?? (fileIO = new GxFileIO());
+
       public string GetRequestMethod()
       {
          return Request?.HttpMethod ?? "GET";
