@@ -2,10 +2,12 @@
 // used. A namespace only exists for the importing assembly when it holds a type, so each holds one
 // empty marker.
 namespace GeneXus.Attributes { internal static class NamespaceMarker { } }
+namespace GeneXus.Cache { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.NTier.ADO { internal static class NamespaceMarker { } }
+namespace GeneXus.Database { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Encryption { internal static class NamespaceMarker { } }
@@ -24,6 +26,7 @@ namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.WebRemote { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServiceClient { internal static class NamespaceMarker { } }
 namespace GeneXus.Windows { internal static class NamespaceMarker { } }
 namespace GeneXus.XBase { internal static class NamespaceMarker { } }
