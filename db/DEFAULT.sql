@@ -549,3 +549,154 @@ CREATE TABLE SolicitudDivisionPredios (
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 ALTER TABLE SolicitudAvaluoConstruccion ADD COLUMN SolicitudAvaluoConstruccionValorEstruc1;
+ALTER TABLE AlPredio ADD COLUMN CatastroDatosEscriturales TEXT;
+ALTER TABLE AlPredio ADD COLUMN CatastroDatosEscrituralesAnteriores TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioObservaciones TEXT;
+ALTER TABLE AlPredio ADD COLUMN CatastroPoblacionId INTEGER;
+ALTER TABLE AlPredio ADD COLUMN PredioSeccionCUP TEXT;
+ALTER TABLE AlPredio ADD COLUMN CondicionFisicaId INTEGER;
+ALTER TABLE AlPredio ADD COLUMN UsoSueloId INTEGER;
+ALTER TABLE AlPredio ADD COLUMN PredioNivel INTEGER;
+ALTER TABLE AlPredio ADD COLUMN PredioNota TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioValorDeclarado REAL;
+ALTER TABLE AlPredio ADD COLUMN PredioValorDeclaradoFecha TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioAreaMangle REAL;
+ALTER TABLE AlPredio ADD COLUMN PredioTieneGolf TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioAreaGolfAlto REAL;
+ALTER TABLE AlPredio ADD COLUMN PredioAreaGolfBajo REAL;
+ALTER TABLE AlPredio ADD COLUMN PredioTieneSascabera TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioAreaSasInu REAL;
+ALTER TABLE AlPredio ADD COLUMN PredioAreaSasAgo REAL;
+ALTER TABLE AlPredio ADD COLUMN PredioAreaSasProd REAL;
+ALTER TABLE AlPredio ADD COLUMN PredioTerrProdAgricola TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoCalculoAutomatico TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAplicaServicios TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoSolModPago INTEGER;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAplicaTodoAnio TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoUsuarioAlta TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoObservaciones TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SubtipoCondicionFisicaAvaluoId INTEGER;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN UsoSueloSolAvaluoId INTEGER;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaMangle REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTieneGolf TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaGolfAlto REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaGolfBajo REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaConstruccion REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoNivel INTEGER;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoFechaValorDec TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoImporteCatastralDec REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaSasInu REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTieneSascabera TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaSasAgo REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaSasProd REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTerrProdAgricola TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoUltimoRegistro INTEGER;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTasaImpuestoPredial REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoImpuestoPredialFisico REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTramiteStatus TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoDisminucion TEXT;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoValorCatAnt REAL;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoEjercicioAnt INTEGER;
+ALTER TABLE AL23SolicitudAvaluo ADD COLUMN CoefTipoPredioZonaAvaluoId INTEGER;
+ALTER TABLE Predio ADD COLUMN PredioEstadoFisicoId;
+ALTER TABLE Predio ADD COLUMN PredioCatastroPoblacionId;
+ALTER TABLE Predio ADD COLUMN CveEjeMT;
+ALTER TABLE Predio ADD COLUMN PredioRegimenPropiedadId;
+ALTER TABLE Predio ADD COLUMN PredioTenenciaId;
+ALTER TABLE Predio ADD COLUMN PredioCondicionFisicaId;
+ALTER TABLE Predio ADD COLUMN PredioUbicacionComercial;
+ALTER TABLE Predio ADD COLUMN PredioSectorId;
+ALTER TABLE Predio ADD COLUMN PredioValorM2;
+ALTER TABLE Predio ADD COLUMN PredioTotalTerreno;
+ALTER TABLE Predio ADD COLUMN PredioUltimoEjericicioPagado;
+ALTER TABLE Predio ADD COLUMN PredioUltimoPeriodoPagado;
+ALTER TABLE Predio ADD COLUMN PredioImpuestoActual;
+ALTER TABLE Predio ADD COLUMN PredioFechaUltimoPago;
+ALTER TABLE Predio ADD COLUMN PredioNotaria;
+ALTER TABLE Predio ADD COLUMN PredioFechaEscritura;
+ALTER TABLE Predio ADD COLUMN PredioCategoriaId;
+ALTER TABLE Predio ADD COLUMN PredioCategoriaDescripcion;
+ALTER TABLE Predio ADD COLUMN PredioTipoDocumentoId;
+ALTER TABLE Predio ADD COLUMN PredioEscNumDoc;
+ALTER TABLE Predio ADD COLUMN PredioEscVolDoc;
+ALTER TABLE Predio ADD COLUMN PredioEscTomoDoc;
+ALTER TABLE Predio ADD COLUMN PredioEscLibroDoc;
+ALTER TABLE Predio ADD COLUMN PredioEscFolioDoc;
+ALTER TABLE Predio ADD COLUMN PredioEscNoBoleta;
+ALTER TABLE Predio ADD COLUMN PredioEscFolioBol;
+ALTER TABLE Predio ADD COLUMN PredioEscPartidaBol;
+ALTER TABLE Predio ADD COLUMN PredioEscAFojasBol;
+ALTER TABLE Predio ADD COLUMN PredioEscTomoBol;
+ALTER TABLE Predio ADD COLUMN PredioEscSeccionBol;
+ALTER TABLE Predio ADD COLUMN PredioEscActoBol;
+ALTER TABLE Predio ADD COLUMN PredioEscLugarReg;
+ALTER TABLE Predio ADD COLUMN PredioEscFechaReg;
+ALTER TABLE Predio ADD COLUMN PredioEscEntidadCorett;
+ALTER TABLE Predio ADD COLUMN PredioCoeficienteUrbComun;
+ALTER TABLE Predio ADD COLUMN PredioCoeficienteZonaId;
+ALTER TABLE Predio ADD COLUMN PredioCoeficienteUbicacionId;
+ALTER TABLE Predio ADD COLUMN PredioCoeficienteFrenteId;
+ALTER TABLE Predio ADD COLUMN PredioCoeficienteSuperficieId;
+ALTER TABLE Predio ADD COLUMN PredioCoeficienteUrbanizacionId;
+
+-- Part 033: aactualizatablasconsultapredio reads every parcel (Predio, with the columns above from
+-- "PredioEstadoFisicoId" on) joined to its catalogs, and its boundaries, services, uses and buildings.
+CREATE TABLE Predio_EstadoFisico (CveFteMT, PredioEstadoFisicoId, PredioEstadoFisicoNombre, PRIMARY KEY (CveFteMT, PredioEstadoFisicoId));
+
+CREATE TABLE Predio_RegimenPropiedad (CveFteMT, PredioRegimenPropiedadId, PredioRegimenPropiedadNombre, PRIMARY KEY (CveFteMT, PredioRegimenPropiedadId));
+
+CREATE TABLE Predio_Tenencia (CveFteMT, PredioTenenciaId, PredioTenenciaNombre, PRIMARY KEY (CveFteMT, PredioTenenciaId));
+
+CREATE TABLE Predio_CondicionFisica (CveFteMT, PredioCondicionFisicaId, PredioCondicionFisicaNombre, PRIMARY KEY (CveFteMT, PredioCondicionFisicaId));
+
+CREATE TABLE Catastro_Poblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre, PRIMARY KEY (CveFteMT, CatastroPoblacionId));
+
+CREATE TABLE Catastro_CoeficienteZona (CveFteMT, CatastroPoblacionId, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZonaCoeficiente, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteZonaId));
+
+CREATE TABLE Catastro_CoeficienteUbicacion (CveFteMT, CatastroPoblacionId, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteUbicacionId));
+
+CREATE TABLE Catastro_CoeficienteFrente (CveFteMT, CatastroPoblacionId, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteFrenteId));
+
+CREATE TABLE Catastro_CoeficienteSuperficie (CveFteMT, CatastroPoblacionId, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteSuperficieId));
+
+CREATE TABLE Catastro_CoeficienteUrbanizacion (CveFteMT, CatastroPoblacionId, CoeficienteUrbanizacionId, CoeficienteUrbanizacionDescripcion, CoeficienteUrbanizacion, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteUrbanizacionId));
+
+CREATE TABLE Catastro_Sector (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorDefinicion, PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId));
+
+CREATE TABLE Catastro_Sector_Zona (CveFteMT, CatastroPoblacionId, PobSectorZonaId, PobSectorZonaDefinicion, PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorZonaId));
+
+CREATE TABLE Predio_Catastro (CveFteMT, PredioId, CatastroNombrePropietarioAnterior, CatastroDatosEscriturales, CatastroNacionalidadPropietario, CatastroEntreCalle, CatastroYCalle, CatastroDatosEscrituralesAnteriores, PredioObservacionesCatastro, PredioDireccionPropietario, PredioRegimenCondominio, PredioNombreCondominio, PRIMARY KEY (CveFteMT, PredioId));
+
+CREATE TABLE Predio_ContribuyenteInf (CveFteMT, PredioId, PredioContribuyenteNombre, PRIMARY KEY (CveFteMT, PredioId));
+
+CREATE TABLE Predio_ContribuyenteSup (CveFteMT, PredioId, PredioAnteriorCveCatastral, PRIMARY KEY (CveFteMT, PredioId));
+
+CREATE TABLE Persona (CveFteMT, CvePersona, PersonaRFC, PersonaNombreCompleto, PRIMARY KEY (CveFteMT, CvePersona));
+
+CREATE TABLE Persona_Domicilio (CveFteMT, CvePersona, PersonaResidenciaDomicilio, PRIMARY KEY (CveFteMT, CvePersona));
+
+CREATE TABLE Predio_Colindancias (CveFteMT, PredioId, PredioColindanciasId, PredioColindanciasOrientacionGeografica, PredioColindanciasMedidaMts, PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId));
+
+CREATE TABLE Catastro_Colindancias (CveFteMT, PredioColindanciasId, PredioColindanciasDescripcion, PRIMARY KEY (CveFteMT, PredioColindanciasId));
+
+CREATE TABLE Catalogo_Servicios_Predios (CveFteMT, PredioId, CatalogoServiciosPrediosId, CatalogoServiciosFactorDemerito, CatalogoServiciosMpal, PRIMARY KEY (CveFteMT, PredioId, CatalogoServiciosPrediosId));
+
+CREATE TABLE Catalogo_Servicios (CveFteMT, CatalogoServiciosPrediosId, CatalogoServiciosDescripcion, PRIMARY KEY (CveFteMT, CatalogoServiciosPrediosId));
+
+CREATE TABLE Predio_Tipo_InmuebleCS (CveFteMT, PredioId, PredioTipoInmuebleId, PredioCsUsoDestinoId, PRIMARY KEY (CveFteMT, PredioId, PredioTipoInmuebleId, PredioCsUsoDestinoId));
+
+CREATE TABLE Predio_Tipo_InmuebleCS_Uso_Destino (CveFteMT, PredioTipoInmuebleId, PredioCsUsoDestinoId, PredioCsUsoDestinoDescripcion, PRIMARY KEY (CveFteMT, PredioTipoInmuebleId, PredioCsUsoDestinoId));
+
+CREATE TABLE Predio_Construccion (CveFteMT, PredioId, PredioConstruccionId, PredioTipoInmuebleId, PredioEdoConservacionSoporteId, PredioConstruccionAreaMts, PredioConstruccionValor, PredioConstruccionEdadTotalInmueble, PredioConstruccionEdadTranscurrida, PredioConstruccionCoeficiente, PredioConstruccionClase, PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId));
+
+CREATE TABLE Predio_Tipo_Inmueble (CveFteMT, PredioTipoInmuebleId, PredioTipoInmuebleDescripcion, PRIMARY KEY (CveFteMT, PredioTipoInmuebleId));
+
+CREATE TABLE Predio_Edo_Conservacion_Soporte (CveFteMT, PredioEdoConservacionSoporteId, PredioEdoConservacionSoporteDescripcion, PRIMARY KEY (CveFteMT, PredioEdoConservacionSoporteId));
+
+-- Part 047: the deed, former-deed and remarks files (leearchivodatosescriturales and siblings) name
+-- each property by its folio in the former system; this maps that folio to the property's id.
+CREATE TABLE AL23ConversionIDs (
+   nFolioPredio INTEGER NOT NULL,
+   PredioIdConversion INTEGER,
+   PRIMARY KEY (nFolioPredio)
+);
