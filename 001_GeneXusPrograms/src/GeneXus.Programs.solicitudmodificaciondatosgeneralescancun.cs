@@ -1,3 +1,5 @@
+using System;
+
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
@@ -5,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
@@ -13,8 +14,6 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Programs;
-using GeneXus.Resorces;
-using GeneXus.Storage;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -9,7 +9,6 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Procedure;
    using GeneXus.XML;

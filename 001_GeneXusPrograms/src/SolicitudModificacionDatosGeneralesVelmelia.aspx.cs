@@ -1,3 +1,5 @@
+using GeneXus.WebControls;
+
 using System;
 using GeneXus.Application;
 using GeneXus.Cryptography;

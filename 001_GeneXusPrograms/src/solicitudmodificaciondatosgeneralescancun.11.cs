@@ -1,3 +1,6 @@
+using GeneXus.Application;
+using GeneXus.WebControls;
+
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;

@@ -1,3 +1,5 @@
+using GeneXus.WebControls;
+
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
@@ -10,11 +12,8 @@ using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Programs;
-using GeneXus.Programs.reportede.solicitud;
 using GeneXus.Reorg;
-using GeneXus.Webservice;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

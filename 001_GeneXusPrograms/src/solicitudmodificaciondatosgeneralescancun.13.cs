@@ -1,3 +1,5 @@
+using GeneXus.WebControls;
+
 namespace GeneXus.Programs {
    using System;
    using System.Web.SessionState;
@@ -5,7 +7,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Http;
    using GeneXus.Utils;
-   using GeneXus.Xml;
    public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, IRequiresSessionState {
 
       protected void getEqualNoModal( )

@@ -1,3 +1,5 @@
+using GeneXus.WebControls;
+
 using System;
 using System.Web;
 using System.Web.SessionState;
@@ -8,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.SecurityApi;
 namespace GeneXus.Programs {
    public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

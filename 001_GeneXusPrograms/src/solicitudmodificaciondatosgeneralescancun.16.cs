@@ -1,3 +1,5 @@
+using GeneXus.Application;
+
 using GeneXus;
 using GeneXus.Http;
 using GeneXus.Data.NTier;

@@ -1,5 +1,9 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Http;
+using GeneXus.WebControls;
+
 namespace GeneXus.Programs {
-   using GeneXus.DataAccess;
    using GeneXus.Security;
    using GeneXus.Utils;
    using System.Drawing.Imaging;

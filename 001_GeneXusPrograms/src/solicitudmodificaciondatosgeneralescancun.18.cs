@@ -1,3 +1,6 @@
+using GeneXus.Application;
+using GeneXus.WebControls;
+
 using System;
 using System.Web.SessionState;
 using GeneXus.Http;

@@ -1,10 +1,12 @@
+using System;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
 using GeneXus.Http.Server;
-using GeneXus.Http.Process;
 using GeneXus.Application;
 using GeneXus.Resources;
 using GeneXus.Data;
 using System.Data.SqlClient;
-using GeneXus.Data.PseudoCursors.SqlServerClient;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;

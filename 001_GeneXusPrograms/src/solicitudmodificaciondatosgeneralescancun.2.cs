@@ -1,3 +1,6 @@
+using System;
+using GeneXus.WebControls;
+
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;

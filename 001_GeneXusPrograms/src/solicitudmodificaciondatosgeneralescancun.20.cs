@@ -8,7 +8,6 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Xml;
 using GeneXus.WebControls;
 using GeneXus.Security;
 namespace GeneXus.Programs {

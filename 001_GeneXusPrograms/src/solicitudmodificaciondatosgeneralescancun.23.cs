@@ -1,3 +1,6 @@
+using System;
+using GeneXus.WebControls;
+
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
@@ -7,7 +10,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Web.Services.Protocols;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;

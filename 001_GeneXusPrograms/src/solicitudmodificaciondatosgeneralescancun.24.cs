@@ -1,3 +1,5 @@
+using GeneXus.WebControls;
+
 using System;
 using System.Drawing.Drawing2D;
 using System.Resources;
@@ -7,11 +9,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

@@ -1,3 +1,6 @@
+using GeneXus.Http;
+using GeneXus.WebControls;
+
 using System;
 using System.Drawing.Imaging;
 using GeneXus.Application;
@@ -10,7 +13,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using GeneXus.Reorg;
-using GeneXus.Segmentation;
 
 namespace GeneXus.Programs {
 	public partial class solicitudmodificaciondatosgeneralescancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

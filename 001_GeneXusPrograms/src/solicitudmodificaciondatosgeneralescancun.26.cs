@@ -1,25 +1,23 @@
+using GeneXus.WebControls;
+
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Session;
-using GeneXus.Web.Theme;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Search;
 using System.Xml.XPath;
-using GeneXus.Base;
 using GeneXus.Metadata;
 namespace GeneXus.Programs
 {

@@ -13,7 +13,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http.Client;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.WebComponents;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class solicitudmodificaciondatosgeneralescancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

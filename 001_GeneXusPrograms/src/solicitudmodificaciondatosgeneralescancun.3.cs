@@ -1,3 +1,5 @@
+using GeneXus.WebControls;
+
 using System;
 using System.ComponentModel;
 using System.Drawing.Printing;

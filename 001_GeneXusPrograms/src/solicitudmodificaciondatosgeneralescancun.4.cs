@@ -1,3 +1,7 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Http;
+
 using GeneXus.Utils;
 using GeneXus.WebControls;
 

@@ -1,3 +1,6 @@
+using System;
+using GeneXus.WebControls;
+
 using System.Web;
 using System.Web.Security;
 using System.Web.SessionState;
@@ -11,7 +14,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Search;

@@ -1,3 +1,5 @@
+using System;
+
 using System.Drawing.Printing;
 using System.Web;
 using System.Web.UI;
@@ -6,14 +8,12 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Culture;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Programs;

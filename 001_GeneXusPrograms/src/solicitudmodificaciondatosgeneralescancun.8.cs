@@ -1,3 +1,5 @@
+using GeneXus.WebControls;
+
 using GeneXus.Application;
 using GeneXus.Notifications;
 using GeneXus.Http;

@@ -1,3 +1,6 @@
+using System;
+using GeneXus.WebControls;
+
 using System.Web;
 using System.Web.Services;
 using System.Web.UI;
@@ -6,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -1,12 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
-using Newtonsoft.Json;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
@@ -14,17 +12,11 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.SOAPClient;
-using GeneXus.SOAPClient.XMLSchema;
-using GeneXus.SOAPClient.Enums;
 using GeneXus.Management;
 using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Security;
 using GeneXus.WebControls;
-using GeneXus.Http.HttpClient;
-using GeneXus.Activities.Api;
-using GeneXus.Activities;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

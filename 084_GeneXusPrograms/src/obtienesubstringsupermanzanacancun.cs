@@ -4,8 +4,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Novell;
-using GeneXus.Data.NTier.MySql;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class obtienesubstringsupermanzanacancun : GXProcedure

@@ -6,14 +6,13 @@ using GeneXus.Utils;
 
 namespace GeneXus.WebControls
 {
-   public class GXCombobox : GXWebControl
+   public class GXCombobox : GXWebListControl
    {
       readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
-      public string CurrentValue { get; set; } = "";
       public int ItemCount => items.Count;
 
-      public void addItem(string value, string text, int index)
+      public new void addItem(string value, string text, int index)
       {
          items.Add(new KeyValuePair<string, string>(value, text));
       }
@@ -29,6 +28,15 @@ namespace GeneXus.WebControls
             if (StringUtil.StrCmp(item.Key, value) == 0)
                return item.Value;
          return value ?? "";
+      }
+
+      /// <summary>The items as the page script reads them: [[value, text], ...].</summary>
+      public string ToJavascriptSource()
+      {
+         var sb = new System.Text.StringBuilder("[");
+         for (int i = 0; i < items.Count; i++)
+            sb.Append(i > 0 ? "," : "").Append('[').Append(GXUtil.EncodeJSConstant(items[i].Key)).Append(',').Append(GXUtil.EncodeJSConstant(items[i].Value)).Append(']');
+         return sb.Append(']').ToString();
       }
 
       /// <summary>The value when the combo holds it, else its first value.</summary>

@@ -96,6 +96,8 @@ namespace GeneXus.Http
       /// button that sets it), the last non-empty one.</summary>
       protected string cgiGet(string name)
       {
+         if (changedPostValues.TryGetValue(name, out string changed))
+            return changed;
          string[] values = context.HttpContext?.Request.Form.GetValues(name);
          if (values == null)
             return "";
@@ -103,6 +105,26 @@ namespace GeneXus.Http
             if (!string.IsNullOrEmpty(values[i]))
                return values[i];
          return "";
+      }
+
+      readonly Dictionary<string, string> changedPostValues = new Dictionary<string, string>();
+
+      /// <summary>Replaces a posted value for the rest of the request: later reads of the field get this one.</summary>
+      protected void ChangePostValue(string name, string value)
+      {
+         changedPostValues[name] = value ?? "";
+      }
+
+      /// <summary>An attribute's new value, for the ajax answer (the drawn page shows it anyway).</summary>
+      protected void AssignAttri(string prefix, bool sendAjax, string name, string value)
+      {
+         context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
+      }
+
+      /// <summary>A control's new property value, for the ajax answer.</summary>
+      protected void AssignProp(string prefix, bool sendAjax, string control, string property, string value, bool sendProperty = true)
+      {
+         context.httpAjaxContext.ajax_rsp_assign_prop(prefix, sendAjax, control, property, value);
       }
 
       protected msglist GX_msglist

@@ -1,8 +1,12 @@
-// Stand-in for the runtime: a list of named values of a form (its meta data).
+// Stand-in for the runtime: a list of named values: a form's meta data, and the base of the list
+// controls (a combo box), whose selected value is CurrentValue.
 namespace GeneXus.WebControls
 {
-   public class GXWebListControl
+   public class GXWebListControl : GXWebControl
    {
+      /// <summary>The selected value of a list control.</summary>
+      public string CurrentValue { get; set; } = "";
+
       public System.Collections.Generic.List<System.Tuple<string, string>> Items { get; } = new System.Collections.Generic.List<System.Tuple<string, string>>();
 
       public void addItem(string name, string value, int index)

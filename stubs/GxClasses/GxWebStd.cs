@@ -92,6 +92,19 @@ namespace GeneXus.Http
          context.WriteHtmlText("<textarea name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled != 0 ? "" : " readonly=\"readonly\"") + ">" + T(value) + "</textarea>");
       }
 
+      /// <summary>A check box posting checkedValue when checked; a hidden field before it posts "false" when it is not
+      /// (cgiGet reads the last non-empty value, the box's when checked).</summary>
+      public static void gx_checkbox_ctrl(IGxContext context, string id, string value, string link, int visible, int enabled, string checkedValue, string tooltip, string style, string cls, string tags)
+      {
+         if (visible == 0)
+            return;
+         context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(id) + "\" value=\"false\"/>");
+         context.WriteHtmlText("<input type=\"checkbox\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(checkedValue) + "\""
+            + (StringUtil.StrCmp(value, checkedValue) == 0 ? " checked=\"checked\"" : "") + (enabled != 0 ? "" : " disabled=\"disabled\"") + "/>");
+         if (enabled == 0)
+            context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(id) + "\" value=\"" + H(value) + "\"/>");
+      }
+
       public static void gx_button_ctrl(IGxContext context, string id, string image, string caption, string jsonclick, int type, string tooltip, string link, string style, string cls, int visible, int enabled, string buttonClass, string eventName, params object[] rest)
       {
          if (visible == 0)

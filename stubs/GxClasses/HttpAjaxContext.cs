@@ -28,6 +28,21 @@ namespace GeneXus.Http
          attributes[component + name] = sdt?.ToString() ?? "";
       }
 
+      /// <summary>A grid whose rows an ajax answer carries (the page draws it again when it is not an ajax request).</summary>
+      public void ajax_rsp_assign_grid(string name, GeneXus.WebControls.GXWebGrid grid)
+      {
+         grids[name] = grid;
+      }
+
+      /// <summary>The row whose values the assignments that follow belong to (null: the grid's own values again).</summary>
+      public void ajax_sending_grid_row(GeneXus.WebControls.GXWebRow row)
+      {
+         sendingRow = row;
+      }
+
+      readonly Dictionary<string, GeneXus.WebControls.GXWebGrid> grids = new Dictionary<string, GeneXus.WebControls.GXWebGrid>();
+      GeneXus.WebControls.GXWebRow sendingRow;
+
       /// <summary>A component's part of the answer starts and ends (nothing to mark without the page script).</summary>
       public void ajax_rspStartCmp(string prefix) { }
       public void ajax_rspEndCmp() { }
