@@ -445,3 +445,11 @@ CREATE TABLE XI000004 (
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
+
+-- solicitudmodificaciondatosgeneralescancun (001): the change request on a property's general data, its levels and the catalogues it names
+CREATE TABLE TipoDocumento (TipoDocumentoNombre, CveFteMT, TipoDocumentoId);
+CREATE TABLE XIMUNICIPIOS (NombreMunicipio, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio);
+CREATE TABLE XILOCALIDADES (NombreLocalidad, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad);
+CREATE TABLE XICOLONIAS (NombreColonia, CodigoPostalColonia, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia);
+CREATE TABLE XIREGIONES (CvePais, CveEntidadFederativa, CveRegion, NombreRegion);
+CREATE TABLE XIDISTRITOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, NombreDistrito);

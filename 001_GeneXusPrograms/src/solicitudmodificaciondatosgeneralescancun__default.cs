@@ -423,7 +423,7 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmT007355 ;
             prmT007355 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             Object[] prmT007356 ;
             prmT007356 = new Object[] {
@@ -2298,9 +2298,6 @@ namespace GeneXus.Programs {
                   }
                   stmt.SetParameter(2, (string)parms[2]);
                   stmt.SetParameter(3, (int)parms[3]);
-                  return;
-               case 40 :
-                  stmt.SetParameter(1, (string)parms[0]);
                   return;
                case 41 :
                   stmt.SetParameter(1, (string)parms[0]);

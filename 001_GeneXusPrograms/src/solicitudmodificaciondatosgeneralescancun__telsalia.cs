@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmT007322 ;
             prmT007322 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             Object[] prmT007326 ;
             prmT007326 = new Object[] {
@@ -145,27 +145,27 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmT007375 ;
             prmT007375 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             Object[] prmT007376 ;
             prmT007376 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             Object[] prmT007377 ;
             prmT007377 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             Object[] prmT007378 ;
             prmT007378 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             Object[] prmT007379 ;
             prmT007379 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             Object[] prmT007380 ;
             prmT007380 = new Object[] {
-            new Object[] {"@",SqlDbType.VarChar,100,0}
+
             } ;
             def= new CursorDef[] {
                 new CursorDef("T007313", "SELECT [TipoDocumentoNombre] AS SubtipoTipoDocumentoDatosGNombre FROM [TipoDocumento] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoDatosGId ",true, GxErrorMask.GX_NOMASK, false, this,prmT007313,1,0,true,false )
@@ -339,9 +339,6 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(6, (string)parms[5]);
                   stmt.SetParameter(7, (string)parms[6]);
                   return;
-               case 4 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  return;
                case 5 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -411,24 +408,6 @@ namespace GeneXus.Programs {
                   {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
-                  return;
-               case 13 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  return;
-               case 14 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  return;
-               case 15 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  return;
-               case 16 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  return;
-               case 17 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  return;
-               case 18 :
-                  stmt.SetParameter(1, (string)parms[0]);
                   return;
          }
       }

@@ -77,8 +77,12 @@ namespace GeneXus.Http
 
       public static void gx_single_line_edit(IGxContext context, string id, string value, string formatted, string tags, params object[] rest)
       {
+         // An invisible field is still part of the form (the page hides it), so its value posts back.
          if (!On(Arg(rest, 9)))
+         {
+            gx_hidden_field(context, id, StringUtil.RTrim(value));
             return;
+         }
          bool enabled = On(Arg(rest, 10));
          object maxLength = Arg(rest, 16);
          context.WriteHtmlText("<input type=\"text\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(StringUtil.RTrim(formatted)) + "\""
@@ -116,7 +120,10 @@ namespace GeneXus.Http
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string id, string value, params object[] rest)
       {
          if (!On(Arg(rest, 6)))
+         {
+            gx_hidden_field(context, id, value);
             return;
+         }
          bool enabled = On(Arg(rest, 7));
          context.WriteHtmlText("<select name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled ? "" : " disabled=\"disabled\"") + ">");
          for (int i = 1; i <= combo.ItemCount; i++)
