@@ -63,5 +63,62 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("AV. COBA|40|Esc. 455", TestRoot.Scalar("DEFAULT",
             "SELECT SolicitudModificacionDatosGeneralesCalle || '|' || SolicitudModificacionDatosGeneralesNumero || '|' || SolicitudModificacionDatosGeneralesEscrituras FROM AL23SolicitudModificacionDatosGenerales WHERE CveFteMT = 'MCANCUN' AND SolicitudModificacionDatosGeneralesId = 5"));
       }
+
+      [Fact]
+      public void DeleteRemovesTheRequest()
+      {
+         InsertPlaces();
+         string form = TestRoot.Request(Page, "DLT,MCANCUN,5");
+
+         TestRoot.Submit(Page, "DLT,MCANCUN,5", form, "W0001EENTER.");
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGenerales"));
+      }
+
+      [Fact]
+      public void AnUnknownRequestIsReportedAndNotShown()
+      {
+         string html = TestRoot.Request(Page, "UPD,MCANCUN,99");
+
+         Assert.Contains("No se pudo agregar el registro.", html);
+         Assert.DoesNotContain("value=\"Av. Tulum\"", html);
+      }
+
+      [Fact]
+      public void AnInvalidDeedDateIsRejectedAndNothingIsSaved()
+      {
+         InsertPlaces();
+         string form = TestRoot.Request(Page, "UPD,MCANCUN,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MCANCUN,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESFECHAESC", "31/02/2024", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba");
+
+         Assert.Contains("Fecha no v&#225;lida: Fecha de Escritura", html);
+         Assert.Equal("Av. Tulum", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesCalle FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 5"));
+      }
+
+      [Fact]
+      public void APlaceThatDoesNotExistStopsTheSave()
+      {
+         string form = TestRoot.Request(Page, "UPD,MCANCUN,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MCANCUN,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba");
+
+         Assert.Contains("No existe &#39;Subtipo Ubicacion Geografica Sol Mod P&#39;.", html);
+         Assert.Equal("Av. Tulum", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesCalle FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 5"));
+      }
+
+      [Fact]
+      public void TheKeySegmentsOfACancunCadastralKey()
+      {
+         var context = new GeneXus.Application.GxContext();
+         string key = "1094045012003004017";
+
+         Assert.Equal("094", new obtienesubstringzona(context).executeUdp(key));
+         Assert.Equal("045", new obtienesubstringsupermanzanacancun(context).executeUdp(key));
+         Assert.Equal("012", new obtienesubstringmanzanacancun(context).executeUdp(key));
+         Assert.Equal("003", new obtienesubstringlotecancun(context).executeUdp(key));
+         Assert.Equal("004", new obtienesubstringsubdivisioncancun(context).executeUdp(key));
+         Assert.Equal("017", new obtienesubstringcondominiocancun(context).executeUdp(key));
+      }
    }
 }
