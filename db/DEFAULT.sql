@@ -93,6 +93,8 @@ CREATE TABLE AlPredio (
    PredioRegimenCondominio TEXT,
    PredioNombreCondominio TEXT,
    PredioCveCatastral TEXT,
+   PredioUltimoEjericicioPagado INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -153,6 +155,14 @@ CREATE TABLE AL23SolicitudAvaluo (
    SolicitudAvaluoCatastroPoblacionId INTEGER,
    SolicitudAvaluoTipoPredio TEXT,
    SolicitudAvaluoCatastralImporte REAL,
+   SolicitudAvaluoTramiteStatus INTEGER,
+   SolicitudAvaluoDisminucion TEXT,
+   SolicitudAvaluoValorCatAnt REAL,
+   SolicitudAvaluoUsuarioAlta TEXT,
+   SolicitudAvaluoSolModPago INTEGER,
+   SolicitudAvaluoAplicaTodoAnio TEXT,
+   SolicitudAvaluoCalculoAutomatico TEXT,
+   SolicitudAvaluoAplicaServicios TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );
 
@@ -185,6 +195,7 @@ CREATE TABLE AL23TramitesSolAvaluo (
    TramitesSolAvaluoAutorizacion INTEGER,
    TramitesSolAvaluoAutorizacionBaja INTEGER,
    TramitesSolAvaluoNivel INTEGER,
+   TramitesSolAvaluoDescripcion TEXT,
    PRIMARY KEY (CveFteMT, TramitesSolAvaluoId)
 );
 
@@ -374,4 +385,14 @@ CREATE TABLE AL23SolicitudRestablecerPredio (
    SubtipoRestablecerPredioId INTEGER NOT NULL,
    SolicitudRestablecerPredioUsuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudRestablecerPredioId)
+);
+
+-- Attributes (permissions, "S"/"N") of each user by tax office and year (verificaatributousuario).
+CREATE TABLE AL23UsuariosAltepAtributos (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   SubtipoUsuarioAltepCve TEXT NOT NULL,
+   UsuariosAltepAtributosId TEXT NOT NULL,
+   UsuariosAltepAtributosValor TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId)
 );

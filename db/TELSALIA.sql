@@ -445,3 +445,10 @@ CREATE TABLE XI000004 (
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
+
+-- Users of the system and their type (verificaatributousuario).
+CREATE TABLE XI000063 (
+   CveUsr TEXT NOT NULL,
+   TpoUsr TEXT,
+   PRIMARY KEY (CveUsr)
+);

@@ -8,10 +8,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
-using GeneXus.Drawing;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.WebServices;
 
 namespace GeneXus.Programs {
    public class enviarsolicitudavaluomasivovallelixadmin : GXProcedure

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI.WebControls;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -14,7 +13,6 @@ using GeneXus.Management;
 using GeneXus.Security;
 using GeneXus.Search;
 using GeneXus.Services;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    public partial class ixdeza : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

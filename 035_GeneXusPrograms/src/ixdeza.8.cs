@@ -3,7 +3,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.XML;
 using GeneXus.WebControls;

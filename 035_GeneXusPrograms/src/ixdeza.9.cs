@@ -10,9 +10,6 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Web.Security;
-using GeneXus.Web.ajax;
-using GeneXus.Web.Caching;
-using GeneXus.Web.UI;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Encryption;
@@ -20,7 +17,6 @@ using GeneXus.Http.Client;
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Skins;
 
 	using GeneXus.Programs;
 

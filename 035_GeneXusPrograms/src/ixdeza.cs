@@ -3,7 +3,6 @@ using GeneXus.Mail;
 namespace GeneXus.Programs {
 	using System;
 	using System.Drawing.Printing;
-	using GeneXus.Builder;
 	using GeneXus.Data.NTier;
 	using GeneXus.Reorg;
 	using GeneXus.Procedure;
@@ -69,7 +68,7 @@ namespace GeneXus.Programs {
 		int edtavDisplay_Visible ;
 		int AV12SolicitudAvaluoId ;
 		int AV18Tramite ;
-		int GRID_nFirstRecordOnPage ;
+		long GRID_nFirstRecordOnPage ;
 		int A529SolicitudAvaluoId ;
 		int A502SolicitudAvaluoCatastroPoblacionId ;
 		int A575SolicitudAvaluoEstadoFisicoId ;

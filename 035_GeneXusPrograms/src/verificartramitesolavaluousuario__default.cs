@@ -17,13 +17,13 @@ namespace GeneXus.Programs {
       /// Shared by all instances; filled once on first use and never rebuilt, so the query text and
       /// parameter list are fixed for the process lifetime.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
 
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+          new GeneXus.Data.NTier.ForEachCursor(def[0])
          }
          ;
       }
@@ -39,8 +39,8 @@ namespace GeneXus.Programs {
             };
             // TOP 1 with an ORDER BY means at most one row is read; callers can only learn whether
             // a matching user record exists, not how many there are.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("P00JR2", "SELECT TOP 1 [CveUsr], [CveFteMT], [TramitesSolAvaluoId] FROM [AL23TramitesSolAvaluoUsuarios] WITH (NOLOCK) WHERE ([CveFteMT] = @AV10CveFteMT) AND ([CveUsr] = @AV9Usuario) ORDER BY [CveFteMT], [TramitesSolAvaluoId], [CveUsr] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JR2, 1, 0 ,false,true )
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("P00JR2", "SELECT TOP 1 [CveUsr], [CveFteMT], [TramitesSolAvaluoId] FROM [AL23TramitesSolAvaluoUsuarios] WITH (NOLOCK) WHERE ([CveFteMT] = @AV10CveFteMT) AND ([CveUsr] = @AV9Usuario) ORDER BY [CveFteMT], [TramitesSolAvaluoId], [CveUsr] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JR2, 1, 0 ,false,true )
              }
              ;
          }

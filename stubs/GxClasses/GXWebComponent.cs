@@ -17,6 +17,15 @@ namespace GeneXus.Http
       public virtual string getstring(string sGXControl) { return ""; }
       public virtual void componentjscripts() { }
       public virtual void componentthemes() { }
+      /// <summary>Gives the component the prefix of its controls; each component keeps it in its own field.</summary>
+      public virtual void SetPrefix(string sPPrefix) { }
+
+      /// <summary>What a host does with a component it creates, before it prepares it: its controls and fields.</summary>
+      public void ComponentInit()
+      {
+         createObjects();
+         initialize();
+      }
 
       /// <summary>The prefix of the controls of a component answered on its own, as a host page names its first component.</summary>
       public const string OwnPrefix = "W0001";
@@ -41,6 +50,7 @@ namespace GeneXus.Http
          if (query.Length > 0)
             foreach (string p in query.Split(','))
                parms.Add(System.Web.HttpUtility.UrlDecode(p));
+         ComponentInit();
          componentprepare(parms.ToArray());
          componentstart();
          context.BeginCapture();
@@ -52,6 +62,13 @@ namespace GeneXus.Http
          finally
          {
             html = context.EndCapture();
+         }
+         // A component that draws no page of its own (no form) can only be held by a page: it
+         // refuses to be the page and is answered as a host holds it.
+         if (html.IndexOf("<form", System.StringComparison.OrdinalIgnoreCase) < 0)
+         {
+            context.HttpContext.Response.StatusDescription = "404";
+            return;
          }
          context.WriteHtmlText(PlaceParametersInForm(html));
       }
@@ -87,6 +104,7 @@ namespace GeneXus.Http
          string evt = post ? cgiGet("_EventName") : "";
          if (!post)
             setjustcreated();
+         ComponentInit();
          componentprepare(obj.ToArray());
          if (post && evt.StartsWith(OwnPrefix, System.StringComparison.Ordinal))
             componentprocess(OwnPrefix, "", evt.Substring(OwnPrefix.Length));

@@ -11,6 +11,7 @@ namespace GeneXus.Utils
       public int Count => items.Count;
       public string Item(int i) { return items[i - 1]; }
       public void Add(string s) { items.Add(s); }
+      public void Clear() { items.Clear(); }
    }
 
    public class GxUnknownObjectCollection

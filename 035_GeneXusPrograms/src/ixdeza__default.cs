@@ -1,0 +1,328 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The SQL of the valuation-request list of a property (ixdeza): the procedure steps for the
+   /// row's step list (H00H12) and for the step filter by level (H00H17), and the requests of the
+   /// property with the property's cadastral key and last paid period (H00H14), counted with the
+   /// same filters for the pager (H00H16). An empty filter (0, "", the empty date) leaves its
+   /// condition out; the order is the year or the request number.
+   /// </summary>
+   public class ixdeza__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      private static CursorDef[] def;
+
+      protected Object[] conditional_H00H14( IGxContext context ,
+                                             int AV12SolicitudAvaluoId ,
+                                             string AV13SolicitudAvaluoDisminucion ,
+                                             string AV14SolicitudAvaluoStatus ,
+                                             short AV15SolicitudAvaluoEjercicioAvaluoActual ,
+                                             DateTime AV16SolicitudAvaluoAltaFecha ,
+                                             string AV17SolicitudAvaluoTipoPredio ,
+                                             int AV18Tramite ,
+                                             string AV37SolicitudAvaluoSolVigente ,
+                                             short AV38OrderedBy ,
+                                             bool count )
+      {
+         string sWhereString = "";
+         string scmdbuf;
+         short[] GXv_int1 = new short[10] ;
+         Object[] GXv_Object2 = new Object[2] ;
+         if ( count )
+         {
+            scmdbuf = "SELECT COUNT(*)";
+         }
+         else
+         {
+            scmdbuf = "SELECT T1.[SolicitudAvaluoAplicaTodoAnio], T1.[SolicitudAvaluoUsuarioAlta], T1.[SolicitudAvaluoValorCatAnt], T1.[SolicitudAvaluoDisminucion], T1.[SolicitudAvaluoTramiteStatus], T1.[SolicitudAvaluoSolModPago], T1.[SolicitudAvaluoSolAnterior], T2.[PredioUltimoPeriodoPagado], T2.[PredioUltimoEjericicioPagado], T1.[SolicitudAvaluoConstruccionImporte], T1.[SolicitudAvaluoTerrenoImporte], T1.[SolicitudAvaluoArea], T1.[SolicitudAvaluoAltaFecha], T1.[SolicitudAvaluoSolVigente], T2.[PredioCveCatastral], T1.[PredioId], T1.[SolicitudAvaluoSumaMetrosConstruidos], T1.[SolicitudAvaluoEstadoFisicoId], T1.[SolicitudAvaluoCatastroPoblacionId], T1.[SolicitudAvaluoTipoPredio], T1.[SolicitudAvaluoEjercicioAvaluoActual], T1.[SolicitudAvaluoCatastralImporte], T1.[SolicitudAvaluoStatus], T1.[SolicitudAvaluoId], T1.[CveFteMT]";
+         }
+         scmdbuf = scmdbuf + " FROM ([AL23SolicitudAvaluo] T1 WITH (NOLOCK) LEFT JOIN [AlPredio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId])";
+         scmdbuf = scmdbuf + " WHERE (T1.[CveFteMT] = @AV8CveFteMT and T1.[PredioId] = @AV9PredioId)";
+         if ( ! (0==AV12SolicitudAvaluoId) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoId] = @AV12SolicitudAvaluoId)";
+         }
+         else
+         {
+            GXv_int1[2] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV13SolicitudAvaluoDisminucion)) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoDisminucion] like @lV13SolicitudAvaluoDisminucion)";
+         }
+         else
+         {
+            GXv_int1[3] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV14SolicitudAvaluoStatus)) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoStatus] = @AV14SolicitudAvaluoStatus)";
+         }
+         else
+         {
+            GXv_int1[4] = 1;
+         }
+         if ( ! (0==AV15SolicitudAvaluoEjercicioAvaluoActual) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoEjercicioAvaluoActual] = @AV15SolicitudAvaluoEjercicioAvaluoActual)";
+         }
+         else
+         {
+            GXv_int1[5] = 1;
+         }
+         if ( ! (DateTime.MinValue==AV16SolicitudAvaluoAltaFecha) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoAltaFecha] = @AV16SolicitudAvaluoAltaFecha)";
+         }
+         else
+         {
+            GXv_int1[6] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV17SolicitudAvaluoTipoPredio)) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoTipoPredio] = @AV17SolicitudAvaluoTipoPredio)";
+         }
+         else
+         {
+            GXv_int1[7] = 1;
+         }
+         if ( ! (0==AV18Tramite) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoTramiteStatus] = @AV18Tramite)";
+         }
+         else
+         {
+            GXv_int1[8] = 1;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV37SolicitudAvaluoSolVigente)) )
+         {
+            sWhereString = sWhereString + " and (T1.[SolicitudAvaluoSolVigente] like @lV37SolicitudAvaluoSolVigente)";
+         }
+         else
+         {
+            GXv_int1[9] = 1;
+         }
+         scmdbuf = scmdbuf + sWhereString;
+         if ( ! count )
+         {
+            if ( AV38OrderedBy == 1 )
+            {
+               scmdbuf = scmdbuf + " ORDER BY T1.[CveFteMT], T1.[SolicitudAvaluoId]";
+            }
+            else
+            {
+               scmdbuf = scmdbuf + " ORDER BY T1.[CveFteMT], T1.[SolicitudAvaluoEjercicioAvaluoActual], T1.[SolicitudAvaluoId]";
+            }
+         }
+         GXv_Object2[0] = scmdbuf;
+         GXv_Object2[1] = GXv_int1;
+         return GXv_Object2 ;
+      }
+
+      /// <summary>
+      /// The constraints come as dynParam gives them: the filters (0–7), the row's attributes
+      /// (8–15), the order (16), then the keys.
+      /// </summary>
+      public override Object [] getDynamicStatement( int cursor ,
+                                                     IGxContext context ,
+                                                     Object [] dynConstraints )
+      {
+         switch ( cursor )
+         {
+               case 1 :
+                     return conditional_H00H14(context, (int)dynConstraints[0] , (string)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (DateTime)dynConstraints[4] , (string)dynConstraints[5] , (int)dynConstraints[6] , (string)dynConstraints[7] , (short)dynConstraints[16] , false );
+               case 2 :
+                     return conditional_H00H14(context, (int)dynConstraints[0] , (string)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (DateTime)dynConstraints[4] , (string)dynConstraints[5] , (int)dynConstraints[6] , (string)dynConstraints[7] , (short)dynConstraints[16] , true );
+         }
+         return base.getDynamicStatement(cursor, context, dynConstraints);
+      }
+
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+         ,new ForEachCursor(def[2])
+         ,new ForEachCursor(def[3])
+        };
+      }
+
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmH00H12;
+            prmH00H12 = new Object[] {
+            } ;
+            Object[] prmH00H14;
+            prmH00H14 = new Object[] {
+            new Object[] {"@AV8CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@AV9PredioId",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@AV12SolicitudAvaluoId",SqlDbType.Int,8,0} ,
+            new Object[] {"@lV13SolicitudAvaluoDisminucion",SqlDbType.Char,1,0} ,
+            new Object[] {"@AV14SolicitudAvaluoStatus",SqlDbType.Char,1,0} ,
+            new Object[] {"@AV15SolicitudAvaluoEjercicioAvaluoActual",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV16SolicitudAvaluoAltaFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV17SolicitudAvaluoTipoPredio",SqlDbType.Char,10,0} ,
+            new Object[] {"@AV18Tramite",SqlDbType.Int,8,0} ,
+            new Object[] {"@lV37SolicitudAvaluoSolVigente",SqlDbType.Char,1,0}
+            } ;
+            Object[] prmH00H17;
+            prmH00H17 = new Object[] {
+            } ;
+            def= new CursorDef[] {
+                new CursorDef("H00H12", "SELECT [CveFteMT], [TramitesSolAvaluoId], [TramitesSolAvaluoDescripcion] FROM [AL23TramitesSolAvaluo] WITH (NOLOCK) ORDER BY [TramitesSolAvaluoDescripcion] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00H12,0,0,true,false )
+               ,new CursorDef("H00H14", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00H14,11,0,true,false )
+               ,new CursorDef("H00H16", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00H14,1,0,true,false )
+               ,new CursorDef("H00H17", "SELECT [CveFteMT], [TramitesSolAvaluoId], [TramitesSolAvaluoDescripcion], [TramitesSolAvaluoNivel] FROM [AL23TramitesSolAvaluo] WITH (NOLOCK) ORDER BY [TramitesSolAvaluoNivel] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00H17,100,0,false,false )
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 10) ;
+                  ((int[]) buf[1])[0] = rslt.getInt(2) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  ((bool[]) buf[3])[0] = rslt.wasNull(3);
+                  return;
+               case 1 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 1) ;
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((string[]) buf[2])[0] = rslt.getString(2, 10) ;
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(3) ;
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((string[]) buf[6])[0] = rslt.getString(4, 1) ;
+                  ((bool[]) buf[7])[0] = rslt.wasNull(4);
+                  ((int[]) buf[8])[0] = rslt.getInt(5) ;
+                  ((bool[]) buf[9])[0] = rslt.wasNull(5);
+                  ((int[]) buf[10])[0] = rslt.getInt(6) ;
+                  ((bool[]) buf[11])[0] = rslt.wasNull(6);
+                  ((int[]) buf[12])[0] = rslt.getInt(7) ;
+                  ((bool[]) buf[13])[0] = rslt.wasNull(7);
+                  ((short[]) buf[14])[0] = rslt.getShort(8) ;
+                  ((bool[]) buf[15])[0] = rslt.wasNull(8);
+                  ((short[]) buf[16])[0] = rslt.getShort(9) ;
+                  ((bool[]) buf[17])[0] = rslt.wasNull(9);
+                  ((decimal[]) buf[18])[0] = rslt.getDecimal(10) ;
+                  ((decimal[]) buf[19])[0] = rslt.getDecimal(11) ;
+                  ((decimal[]) buf[20])[0] = rslt.getDecimal(12) ;
+                  ((DateTime[]) buf[21])[0] = rslt.getGXDate(13) ;
+                  ((string[]) buf[22])[0] = rslt.getString(14, 1) ;
+                  ((bool[]) buf[23])[0] = rslt.wasNull(14);
+                  ((string[]) buf[24])[0] = rslt.getString(15, 25) ;
+                  ((long[]) buf[25])[0] = rslt.getLong(16) ;
+                  ((decimal[]) buf[26])[0] = rslt.getDecimal(17) ;
+                  ((bool[]) buf[27])[0] = rslt.wasNull(17);
+                  ((int[]) buf[28])[0] = rslt.getInt(18) ;
+                  ((bool[]) buf[29])[0] = rslt.wasNull(18);
+                  ((int[]) buf[30])[0] = rslt.getInt(19) ;
+                  ((string[]) buf[31])[0] = rslt.getString(20, 10) ;
+                  ((bool[]) buf[32])[0] = rslt.wasNull(20);
+                  ((short[]) buf[33])[0] = rslt.getShort(21) ;
+                  ((decimal[]) buf[34])[0] = rslt.getDecimal(22) ;
+                  ((string[]) buf[35])[0] = rslt.getString(23, 1) ;
+                  ((int[]) buf[36])[0] = rslt.getInt(24) ;
+                  ((string[]) buf[37])[0] = rslt.getString(25, 10) ;
+                  return;
+               case 2 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  return;
+               case 3 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 10) ;
+                  ((int[]) buf[1])[0] = rslt.getInt(2) ;
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  ((bool[]) buf[3])[0] = rslt.wasNull(3);
+                  ((int[]) buf[4])[0] = rslt.getInt(4) ;
+                  ((bool[]) buf[5])[0] = rslt.wasNull(4);
+                  return;
+         }
+      }
+
+      /// <summary>
+      /// The keys always; each filter only when the statement keeps it (its flag 0), in the order
+      /// of the statement.
+      /// </summary>
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         short sIdx ;
+         switch ( cursor )
+         {
+               case 1 :
+               case 2 :
+                  sIdx = 0;
+                  if ( (short)parms[0] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (string)parms[10]);
+                  }
+                  if ( (short)parms[1] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (long)parms[11]);
+                  }
+                  if ( (short)parms[2] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[12]);
+                  }
+                  if ( (short)parms[3] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (string)parms[13]);
+                  }
+                  if ( (short)parms[4] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (string)parms[14]);
+                  }
+                  if ( (short)parms[5] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (short)parms[15]);
+                  }
+                  if ( (short)parms[6] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (DateTime)parms[16]);
+                  }
+                  if ( (short)parms[7] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (string)parms[17]);
+                  }
+                  if ( (short)parms[8] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (int)parms[18]);
+                  }
+                  if ( (short)parms[9] == 0 )
+                  {
+                     sIdx = (short)(sIdx+1);
+                     stmt.SetParameter(sIdx, (string)parms[19]);
+                  }
+                  return;
+         }
+      }
+
+      public string getDataStoreName( )
+      {
+         return "DEFAULT";
+      }
+
+   }
+
+}

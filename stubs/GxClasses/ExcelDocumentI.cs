@@ -1,0 +1,167 @@
+// Stand-in for the runtime: a spreadsheet written by a procedure (GeneXus.Office.ExcelDocumentI).
+// Open names the file (relative paths from the program's root), the cells are filled by row and
+// column, Save writes the sheet as an Excel 2003 XML workbook (which Excel opens under the .xls
+// name) and Close ends it. ErrCode/ErrDescription tell a file that could not be written.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Security;
+using System.Text;
+using GeneXus.Configuration;
+
+namespace GeneXus.Office
+{
+   public class ExcelDocumentI
+   {
+      readonly SortedDictionary<long, ExcelCells> cells = new SortedDictionary<long, ExcelCells>();
+      string path;
+
+      public short ErrCode { get; private set; }
+      public string ErrDescription { get; private set; } = "";
+
+      /// <summary>Names the file; a file of that name is read no further (Clear starts the sheet anew).</summary>
+      public short Open(string fileName)
+      {
+         ErrCode = 0;
+         ErrDescription = "";
+         if (string.IsNullOrEmpty(fileName))
+         {
+            ErrCode = 4;
+            ErrDescription = "Invalid file name";
+            return ErrCode;
+         }
+         path = Path.IsPathRooted(fileName) ? fileName : Path.Combine(Config.RootPath, fileName);
+         cells.Clear();
+         return ErrCode;
+      }
+
+      public short Clear()
+      {
+         cells.Clear();
+         return 0;
+      }
+
+      /// <summary>The cell at row, column (1-based); a range of height×width is addressed by its first cell.</summary>
+      public ExcelCells get_Cells(int row, int column, int height, int width)
+      {
+         long key = (long)row * 100000 + column;
+         if (!cells.TryGetValue(key, out ExcelCells c))
+         {
+            c = new ExcelCells(row, column);
+            cells[key] = c;
+         }
+         return c;
+      }
+
+      public short Save()
+      {
+         if (path == null)
+         {
+            ErrCode = 1;
+            ErrDescription = "The document is not open";
+            return ErrCode;
+         }
+         try
+         {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, ToXml(), new UTF8Encoding(false));
+         }
+         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+         {
+            ErrCode = 10;
+            ErrDescription = e.Message;
+         }
+         return ErrCode;
+      }
+
+      public short Close()
+      {
+         path = null;
+         cells.Clear();
+         return 0;
+      }
+
+      string ToXml()
+      {
+         var sb = new StringBuilder();
+         sb.Append("<?xml version=\"1.0\"?>\n<?mso-application progid=\"Excel.Sheet\"?>\n");
+         sb.Append("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">\n");
+         sb.Append("<Styles><Style ss:ID=\"b\"><Font ss:Bold=\"1\"/></Style><Style ss:ID=\"d\"><NumberFormat ss:Format=\"Short Date\"/></Style></Styles>\n");
+         sb.Append("<Worksheet ss:Name=\"Sheet1\"><Table>\n");
+         int row = 0;
+         foreach (ExcelCells c in cells.Values)
+         {
+            if (c.Row != row)
+            {
+               if (row != 0)
+                  sb.Append("</Row>\n");
+               row = c.Row;
+               sb.Append("<Row ss:Index=\"").Append(row).Append("\">");
+            }
+            sb.Append(c.ToXml());
+         }
+         if (row != 0)
+            sb.Append("</Row>\n");
+         sb.Append("</Table></Worksheet>\n</Workbook>\n");
+         return sb.ToString();
+      }
+   }
+
+   /// <summary>A cell: its value (text, number or date, the last one given) and its font.</summary>
+   public class ExcelCells
+   {
+      object value;
+
+      internal ExcelCells(int row, int column)
+      {
+         Row = row;
+         Column = column;
+      }
+
+      internal int Row { get; }
+      internal int Column { get; }
+
+      public string Text
+      {
+         get { return value == null ? "" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+         set { this.value = value ?? ""; }
+      }
+
+      public double Number
+      {
+         get { return value is double d ? d : 0; }
+         set { this.value = value; }
+      }
+
+      public DateTime Date
+      {
+         get { return value is DateTime d ? d : DateTime.MinValue; }
+         set { this.value = value; }
+      }
+
+      public short Bold { get; set; }
+      public double Size { get; set; }
+
+      internal string ToXml()
+      {
+         string style = value is DateTime ? " ss:StyleID=\"d\"" : (Bold != 0 ? " ss:StyleID=\"b\"" : "");
+         string type, text;
+         if (value is double d)
+         {
+            type = "Number";
+            text = d.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
+         }
+         else if (value is DateTime t)
+         {
+            type = t == DateTime.MinValue ? "String" : "DateTime";
+            text = t == DateTime.MinValue ? "" : t.ToString("yyyy-MM-dd'T'HH:mm:ss.fff");
+         }
+         else
+         {
+            type = "String";
+            text = Text;
+         }
+         return "<Cell ss:Index=\"" + Column + "\"" + style + "><Data ss:Type=\"" + type + "\">" + SecurityElement.Escape(text) + "</Data></Cell>";
+      }
+   }
+}
