@@ -41,5 +41,105 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("name=\"W0001SOLICITUDAVALUOID_0001\"", html);
          Assert.Contains("901-001-0041", html);
       }
+
+      static string Post(string eventName, params string[] nameValues)
+      {
+         return TestRoot.Submit(Page, Query, TestRoot.Request(Page, Query), eventName, nameValues);
+      }
+
+      static string Task(string task, params string[] nameValues)
+      {
+         var all = new System.Collections.Generic.List<string> { "W0001vTAREAS", task };
+         all.AddRange(nameValues);
+         return Post("W0001EBUTTONDISPARETAREAS.CLICK.", all.ToArray());
+      }
+
+      [Fact]
+      public void SearchingByStatusListsOnlyTheRequestsInThatStatus()
+      {
+         string html = Post("W0001EENTER.", "W0001vSOLICITUDAVALUOSTATUS", "E");
+
+         Assert.Contains("name=\"W0001SOLICITUDAVALUOID_0001\" value=\"8\"", html);
+         Assert.DoesNotContain("W0001SOLICITUDAVALUOID_0002", html);
+      }
+
+      [Fact]
+      public void OrderingByRequestListsTheRequestsByNumber()
+      {
+         string html = Post("W0001EVORDEREDBY.CLICK.", "W0001vORDEREDBY", "1");
+
+         Assert.Contains("name=\"W0001SOLICITUDAVALUOID_0001\" value=\"7\"", html);
+         Assert.Contains("name=\"W0001SOLICITUDAVALUOID_0003\" value=\"9\"", html);
+      }
+
+      [Fact]
+      public void AYearThatIsNotANumberIsRefused()
+      {
+         string html = Post("W0001EENTER.", "W0001vSOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "-5");
+
+         Assert.Contains("N&#250;mero no v&#225;lido.", html);
+      }
+
+      [Fact]
+      public void NewSendsToTheRequestScreenInInsertMode()
+      {
+         string html = Post("W0001E'DOINSERT'.");
+
+         Assert.Contains("entitymanagersyralix.aspx?INS%2cMTULUM%2c0%2c".Replace("%2c", ","), System.Web.HttpUtility.UrlDecode(html));
+      }
+
+      [Fact]
+      public void ATaskWithNoRowSelectedAsksForOne()
+      {
+         string html = Task("   5");
+
+         Assert.Contains("Error : Debe seleccionar alguna l&#237;nea", html);
+      }
+
+      [Fact]
+      public void CancellingANewRequestOpensTheObservationsWindowWithTheSelection()
+      {
+         string html = Task("   5", "W0001vSELECTED_0003", "true");
+
+         Assert.Contains("observacionesbitacoravallelix.aspx?SA,C,A", System.Web.HttpUtility.UrlDecode(html));
+      }
+
+      [Fact]
+      public void AnAppliedRequestCannotBeCancelledOrReturned()
+      {
+         string cancel = Task("   5", "W0001vSELECTED_0001", "true");
+         string back = Task("   4", "W0001vSELECTED_0001", "true");
+
+         Assert.Contains("No se puede(n) cancelar la(s) solicitud(es)", cancel);
+         Assert.Contains("No se puede(n) regresar la(s) solicitud(es)", back);
+      }
+
+      [Fact]
+      public void CreatingFromAntecedentsNeedsExactlyOneRow()
+      {
+         string html = Task("   2", "W0001vSELECTED_0001", "true", "W0001vSELECTED_0002", "true");
+
+         Assert.Contains("Error : Debe seleccionar solo una l&#237;nea", html);
+      }
+
+      [Fact]
+      public void ExportWritesTheSpreadsheetAndSendsToIt()
+      {
+         string html = System.Web.HttpUtility.UrlDecode(Post("W0001E'DOEXPORT'."));
+
+         var m = System.Text.RegularExpressions.Regex.Match(html, "ExportacionSolicitudAvaluoExcel-[0-9]+\\.xls");
+         Assert.True(m.Success, html);
+         string file = System.IO.Path.Combine(TestRoot.Path, m.Value);
+         Assert.Contains("901-001-0041", System.IO.File.ReadAllText(file));
+         System.IO.File.Delete(file);
+      }
+
+      [Fact]
+      public void TheStepFilterListsTheStepsOfTheProcedure()
+      {
+         string html = TestRoot.Request(Page, Query);
+
+         Assert.Contains("<option value=\"       2\">Autorizaci&#243;n</option>", html);
+      }
    }
 }
