@@ -782,3 +782,16 @@ CREATE TABLE SUBTIPOPERSONA (SubtipoPersonaNombre, RFC, SubtipoPersonaDireccion,
 CREATE TABLE AL23CategoriaPredio (CategoriaPredioDescripcion, CveFteMT, CategoriaPredioId);
 
 CREATE TABLE AL23SolicitudModificacionDatosSolUsoDes (CveFteMT, SolicitudModificacionDatosGeneralesId, TipoInmuebleSolModPId);
+ALTER TABLE AlPredio ADD COLUMN PredioUltimoEjericicioPagado INTEGER;
+ALTER TABLE AlPredio ADD COLUMN PredioUltimoPeriodoPagado INTEGER;
+ALTER TABLE AL23TramitesSolAvaluo ADD COLUMN TramitesSolAvaluoDescripcion TEXT;
+
+-- Attributes (permissions, "S"/"N") of each user by tax office and year (verificaatributousuario).
+CREATE TABLE AL23UsuariosAltepAtributos (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   SubtipoUsuarioAltepCve TEXT NOT NULL,
+   UsuariosAltepAtributosId TEXT NOT NULL,
+   UsuariosAltepAtributosValor TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId)
+);

@@ -478,3 +478,10 @@ CREATE TABLE XICOLONIAS (NombreColonia, CodigoPostalColonia, CvePais, CveEntidad
 CREATE TABLE XIREGIONES (CvePais, CveEntidadFederativa, CveRegion, NombreRegion);
 
 CREATE TABLE XIDISTRITOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, NombreDistrito);
+
+-- Users of the system and their type (verificaatributousuario).
+CREATE TABLE XI000063 (
+   CveUsr TEXT NOT NULL,
+   TpoUsr TEXT,
+   PRIMARY KEY (CveUsr)
+);
