@@ -93,6 +93,27 @@ CREATE TABLE AlPredio (
    PredioRegimenCondominio TEXT,
    PredioNombreCondominio TEXT,
    PredioCveCatastral TEXT,
+   PredioValorDeclarado REAL,
+   PredioBloqueado TEXT,
+   PredioObservacionesBloqueo TEXT,
+   UsoSueloId INTEGER,
+   CondicionFisicaId INTEGER,
+   CategoriaPredioId INTEGER,
+   CoeficienteTipoPredioZonaPredioId INTEGER,
+   PredioAreaMangle REAL,
+   PredioTieneGolf TEXT,
+   PredioAreaGolfAlto REAL,
+   PredioAreaGolfBajo REAL,
+   PredioEsHabitacional TEXT,
+   PredioNivel INTEGER,
+   PredioNota TEXT,
+   PredioObservaciones TEXT,
+   PredioFechaModificacion TEXT,
+   PredioTieneSascabera TEXT,
+   PredioAreaSasInu REAL,
+   PredioAreaSasAgo REAL,
+   PredioAreaSasProd REAL,
+   PredioTerrProdAgricola TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -153,6 +174,20 @@ CREATE TABLE AL23SolicitudAvaluo (
    SolicitudAvaluoCatastroPoblacionId INTEGER,
    SolicitudAvaluoTipoPredio TEXT,
    SolicitudAvaluoCatastralImporte REAL,
+   SolicitudAvaluoImpuestoPredialFisico REAL,
+   SubtipoCondicionFisicaAvaluoId INTEGER,
+   CoefTipoPredioZonaAvaluoId INTEGER,
+   SolicitudAvaluoAreaMangle REAL,
+   SolicitudAvaluoTieneGolf TEXT,
+   SolicitudAvaluoAreaGolfAlto REAL,
+   SolicitudAvaluoAreaGolfBajo REAL,
+   SolicitudAvaluoNivel INTEGER,
+   SolicitudAvaluoObservaciones TEXT,
+   SolicitudAvaluoTieneSascabera TEXT,
+   SolicitudAvaluoAreaSasInu REAL,
+   SolicitudAvaluoAreaSasAgo REAL,
+   SolicitudAvaluoAreaSasProd REAL,
+   SolicitudAvaluoTerrProdAgricola TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );
 
@@ -221,6 +256,7 @@ CREATE TABLE AlTasaImpuestoPredial (
    CatastroPoblacionId INTEGER NOT NULL,
    EstadoFisicoId INTEGER NOT NULL,
    TasaImpuestoPredialTasa REAL,
+   TasaImpuestoPredialTasaVD REAL,
    PRIMARY KEY (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId)
 );
 -- Part 019: aplicasolaltaprediosolicituddivisioncancun (the approved registration request copied
@@ -374,4 +410,43 @@ CREATE TABLE AL23SolicitudRestablecerPredio (
    SubtipoRestablecerPredioId INTEGER NOT NULL,
    SolicitudRestablecerPredioUsuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudRestablecerPredioId)
+);
+-- Part 049: creaedocuentapredioatributoscancun, the building types (habitational or not) and the land uses
+-- of an appraisal request and of a property.
+CREATE TABLE AL23TipoInmueble (
+   CveFteMT TEXT NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   TipoInmuebleDescripcion TEXT,
+   TipoInmuebleEsHabitacional TEXT,
+   PRIMARY KEY (CveFteMT, TipoInmuebleId)
+);
+CREATE TABLE AL23SolicitudAvaluoUsoTerr (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   SolicitudAvaluoUsoConId INTEGER NOT NULL,
+   UsoSolAvaluoId INTEGER,
+   SolicitudAvaluoUsoM2 REAL,
+   SolicitudAvaluoUsoValorTerreno REAL,
+   SolicitudAvaluoUsoFactor REAL,
+   SolicitudAvaluoUsoValor REAL,
+   SolicitudAvaluoUsoCoef REAL,
+   SolicitudAvaluoUsoDesc TEXT,
+   SolicitudAvaluoUsoRT REAL,
+   SolicitudAvaluoUsoClase TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId)
+);
+CREATE TABLE AL23PredioUsoTerreno (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioUsoConId INTEGER NOT NULL,
+   UsoPredioId INTEGER,
+   PredioUsoFactor REAL,
+   PredioUsoM2 REAL,
+   PredioUsoValor REAL,
+   PredioUsoCoef REAL,
+   PredioUsoValorTerreno REAL,
+   PredioUsoDesc TEXT,
+   PredioUsoRT REAL,
+   PredioUsoClase TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
 );

@@ -54,7 +54,7 @@ namespace GeneXus.Data.NTier
       {
          object def = position - 1 < ParameterDefinitions.Length ? ParameterDefinitions[position - 1] : null;
          if (def is object[] d)
-            return (string)d[0];
+            return ((string)d[0]).StartsWith("@") ? (string)d[0] : "@" + (string)d[0];
          if (def is ParDef p)
             return p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
          return "@p" + position;

@@ -73,6 +73,8 @@ namespace GeneXus.Data.NTier
             Array.Copy(parms, 0, all, flags.Length, parms.Length);
             parms = all;
          }
+         if (names == null)
+            sql = SqlDialect.NamePositional(sql, c.Definition.ParameterName);
          var command = new SqliteCommand(SqlDialect.Translate(sql), ds.Connection, ds.Transaction);
          helper.setParameters(cursor, new FieldSetter(command, c.Definition, names), parms);
          c.Execute(command);

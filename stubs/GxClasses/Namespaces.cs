@@ -2,6 +2,7 @@
 // used. A namespace only exists for the importing assembly when it holds a type, so each holds one
 // empty marker.
 namespace GeneXus.Attributes { internal static class NamespaceMarker { } }
+namespace GeneXus.Cache { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
@@ -9,6 +10,8 @@ namespace GeneXus.Data.NTier.ADO { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Encryption { internal static class NamespaceMarker { } }
+namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
+namespace GeneXus.Html { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static class NamespaceMarker { } }
@@ -21,6 +24,7 @@ namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Services { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServiceClient { internal static class NamespaceMarker { } }

@@ -49,5 +49,28 @@ namespace GeneXus.Data.NTier
          }
          return s;
       }
+
+      /// <summary>
+      /// A statement written with positional "?" placeholders (the helpers of the MySQL datastores): each
+      /// "?" outside quotes becomes the name of the parameter at that position, so it binds like the others.
+      /// </summary>
+      public static string NamePositional(string sql, Func<int, string> nameAt)
+      {
+         if (sql.IndexOf('?') < 0)
+            return sql;
+         var sb = new System.Text.StringBuilder();
+         bool quoted = false;
+         int position = 0;
+         foreach (char ch in sql)
+         {
+            if (ch == '\'')
+               quoted = !quoted;
+            if (ch == '?' && !quoted)
+               sb.Append(nameAt(++position));
+            else
+               sb.Append(ch);
+         }
+         return sb.ToString();
+      }
    }
 }
