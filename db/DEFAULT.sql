@@ -795,3 +795,52 @@ CREATE TABLE AL23UsuariosAltepAtributos (
    UsuariosAltepAtributosValor TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId)
 );
+ALTER TABLE AlPredio ADD COLUMN PredioBloqueado TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioObservacionesBloqueo TEXT;
+ALTER TABLE AlPredio ADD COLUMN CategoriaPredioId INTEGER;
+ALTER TABLE AlPredio ADD COLUMN CoeficienteTipoPredioZonaPredioId INTEGER;
+ALTER TABLE AlPredio ADD COLUMN PredioEsHabitacional TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioFechaModificacion TEXT;
+ALTER TABLE AlTasaImpuestoPredial ADD COLUMN TasaImpuestoPredialTasaVD REAL;
+
+-- Part 049: creaedocuentapredioatributoscancun, the building types (habitational or not) and the land uses
+-- of an appraisal request and of a property.
+CREATE TABLE AL23TipoInmueble (
+   CveFteMT TEXT NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   TipoInmuebleDescripcion TEXT,
+   TipoInmuebleEsHabitacional TEXT,
+   PRIMARY KEY (CveFteMT, TipoInmuebleId)
+);
+
+CREATE TABLE AL23SolicitudAvaluoUsoTerr (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   SolicitudAvaluoUsoConId INTEGER NOT NULL,
+   UsoSolAvaluoId INTEGER,
+   SolicitudAvaluoUsoM2 REAL,
+   SolicitudAvaluoUsoValorTerreno REAL,
+   SolicitudAvaluoUsoFactor REAL,
+   SolicitudAvaluoUsoValor REAL,
+   SolicitudAvaluoUsoCoef REAL,
+   SolicitudAvaluoUsoDesc TEXT,
+   SolicitudAvaluoUsoRT REAL,
+   SolicitudAvaluoUsoClase TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId)
+);
+
+CREATE TABLE AL23PredioUsoTerreno (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioUsoConId INTEGER NOT NULL,
+   UsoPredioId INTEGER,
+   PredioUsoFactor REAL,
+   PredioUsoM2 REAL,
+   PredioUsoValor REAL,
+   PredioUsoCoef REAL,
+   PredioUsoValorTerreno REAL,
+   PredioUsoDesc TEXT,
+   PredioUsoRT REAL,
+   PredioUsoClase TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
+);

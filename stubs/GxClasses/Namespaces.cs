@@ -11,6 +11,8 @@ namespace GeneXus.Database { internal static class NamespaceMarker { } }
 namespace GeneXus.Db { internal static class NamespaceMarker { } }
 namespace GeneXus.Deploy { internal static class NamespaceMarker { } }
 namespace GeneXus.Encryption { internal static class NamespaceMarker { } }
+namespace GeneXus.Graphics { internal static class NamespaceMarker { } }
+namespace GeneXus.Html { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Client { internal static class NamespaceMarker { } }
 namespace GeneXus.Http.Server { internal static class NamespaceMarker { } }
 namespace GeneXus.Mail { internal static class NamespaceMarker { } }
