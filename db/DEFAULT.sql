@@ -185,6 +185,7 @@ CREATE TABLE AL23TramitesSolAvaluo (
    TramitesSolAvaluoAutorizacion INTEGER,
    TramitesSolAvaluoAutorizacionBaja INTEGER,
    TramitesSolAvaluoNivel INTEGER,
+   TramitesSolAvaluoDescripcion TEXT,
    PRIMARY KEY (CveFteMT, TramitesSolAvaluoId)
 );
 

@@ -194,6 +194,13 @@ CREATE TABLE XI000003 (
    PRIMARY KEY (CveFteMT)
 );
 
+-- Users of the system (their key and name).
+CREATE TABLE XI000063 (
+   CveUsr TEXT NOT NULL,
+   NomUsr TEXT,
+   PRIMARY KEY (CveUsr)
+);
+
 -- Income sources of a data source (tfteingresoslimpia).
 CREATE TABLE COQFTEINGRESOS (
    CveFteMT TEXT NOT NULL,

@@ -6,7 +6,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Telsalia;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
@@ -15,8 +14,6 @@ using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using Telsalia.Db.Util;
-using GeneXus.Html5;
 
 namespace GeneXus.Programs
 {

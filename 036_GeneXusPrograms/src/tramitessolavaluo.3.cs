@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
@@ -584,7 +583,7 @@ namespace GeneXus.Programs
 		{
 			// Row suffixes are the 1-based index padded to four digits, e.g. row 7 gives "0007",
 			// so control names such as CVEUSR_0007 stay unique per row.
-			nGXsfl_30_idx = (int)(nGXsfl_30_idx+1);
+			nGXsfl_30_idx = (short)(nGXsfl_30_idx+1);
 			sGXsfl_30_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_30_idx), 4, 0), 4, "0");
 			edtCveUsr_Internalname = sPrefix+"CVEUSR_"+sGXsfl_30_idx;
 			imgprompt_16_Internalname = sPrefix+"PROMPT_16_"+sGXsfl_30_idx;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Http;
 using System.Xml.Serialization;
-using GeneXus.Data.Types;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

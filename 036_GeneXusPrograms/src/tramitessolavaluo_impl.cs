@@ -4,6 +4,7 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class tramitessolavaluo : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {
 		GeneXus.WebControls.GXWebGrid GridusuariosContainer ;

@@ -96,6 +96,8 @@ namespace GeneXus.Http
       /// button that sets it), the last non-empty one.</summary>
       protected string cgiGet(string name)
       {
+         if (changedPostValues != null && changedPostValues.TryGetValue(name, out string changed))
+            return changed;
          string[] values = context.HttpContext?.Request.Form.GetValues(name);
          if (values == null)
             return "";
@@ -103,6 +105,17 @@ namespace GeneXus.Http
             if (!string.IsNullOrEmpty(values[i]))
                return values[i];
          return "";
+      }
+
+      Dictionary<string, string> changedPostValues;
+
+      /// <summary>Replaces a posted field's value for the rest of the request (what cgiGet reads
+      /// from then on), as a record screen keeps the state of the grid rows it has saved.</summary>
+      protected void ChangePostValue(string name, string value)
+      {
+         if (changedPostValues == null)
+            changedPostValues = new Dictionary<string, string>();
+         changedPostValues[name] = value;
       }
 
       protected msglist GX_msglist

@@ -94,7 +94,7 @@ namespace GeneXus.Http
             componentstart();
          if (!string.IsNullOrEmpty(context.wjLoc))
          {
-            context.HttpContext.Response.Redirect(context.wjLoc, false);
+            context.Redirect(context.wjLoc);
             return;
          }
          string self = request.Path.TrimStart('/');

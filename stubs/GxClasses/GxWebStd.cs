@@ -100,6 +100,18 @@ namespace GeneXus.Http
             + (enabled != 0 ? "" : " disabled=\"disabled\"") + ">" + T(caption) + "</button>");
       }
 
+      /// <summary>A check box posting checkedValue when ticked; when disabled, its value travels in a hidden field.</summary>
+      public static void gx_checkbox_ctrl(IGxContext context, string id, string value, string link, int visible, int enabled, string checkedValue, string text, string style, string cls, string tags)
+      {
+         if (visible == 0)
+            return;
+         bool isChecked = StringUtil.StrCmp(value, checkedValue) == 0;
+         context.WriteHtmlText("<input type=\"checkbox\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(checkedValue) + "\" class=\"" + H(cls) + "\""
+            + (isChecked ? " checked=\"checked\"" : "") + (enabled != 0 ? "" : " disabled=\"disabled\"") + "/>" + T(text));
+         if (enabled == 0)
+            gx_hidden_field(context, id, value);
+      }
+
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string id, string value, params object[] rest)
       {
          if (!On(Arg(rest, 6)))

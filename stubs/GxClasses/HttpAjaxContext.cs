@@ -28,6 +28,13 @@ namespace GeneXus.Http
          attributes[component + name] = sdt?.ToString() ?? "";
       }
 
+      /// <summary>The grid row whose cells the next assignments belong to (null: none); an ajax
+      /// answer sends a row's values with the grid, which the page draws.</summary>
+      public void ajax_sending_grid_row(GeneXus.WebControls.GXWebRow row) { }
+
+      /// <summary>A grid sent with the answer: the page draws it where its data goes.</summary>
+      public void ajax_rsp_assign_grid(string name, GeneXus.WebControls.GXWebGrid grid) { }
+
       /// <summary>A component's part of the answer starts and ends (nothing to mark without the page script).</summary>
       public void ajax_rspStartCmp(string prefix) { }
       public void ajax_rspEndCmp() { }
