@@ -222,7 +222,25 @@ CREATE TABLE AlTasaImpuestoPredial (
    CatastroPoblacionId INTEGER NOT NULL,
    EstadoFisicoId INTEGER NOT NULL,
    TasaImpuestoPredialTasa REAL,
+   TasaImpuestoPredialTasaVD REAL,
+   TasaImpuestoPredialBaseImp REAL,
    PRIMARY KEY (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId)
+);
+
+-- Towns of the cadastre ('Catastro-Población') and physical states of a property ('Estado Fisico'),
+-- by tax office (tasaimpuestopredial).
+CREATE TABLE AlCatastroPoblacion (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   CatastroPoblacionNombre TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId)
+);
+
+CREATE TABLE AlEstadoFisico (
+   CveFteMT TEXT NOT NULL,
+   EstadoFisicoId INTEGER NOT NULL,
+   EstadoFisicoNombre TEXT,
+   PRIMARY KEY (CveFteMT, EstadoFisicoId)
 );
 -- Part 019: aplicasolaltaprediosolicituddivisioncancun (the approved registration request copied
 -- into a new property with its valuation request) and obtenervalorterrenocancun.

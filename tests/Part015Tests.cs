@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
             + "('MVALLE', 2, 'ACT', 1, 10, 'URB', 80000, 95000, 0, 2000), "
             + "('MVALLE', 3, 'BAJ', 1, 10, 'URB', 50000, 0, 0, 2000), "
             + "('OTRA', 4, 'ACT', 1, 10, 'URB', 50000, 0, 0, 2000)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial VALUES ('MVALLE', @p0, 'URB', 10, 1, 0.002)", Next);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MVALLE', @p0, 'URB', 10, 1, 0.002)", Next);
       }
 
       static int Run()

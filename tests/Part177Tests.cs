@@ -25,7 +25,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SyraLixUsoDestino VALUES ('MTULUM', 12, 4)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23TramitesSolAvaluo (CveFteMT, TramitesSolAvaluoId, TramitesSolAvaluoAutorizacion, TramitesSolAvaluoAutorizacionBaja, TramitesSolAvaluoNivel) VALUES ('MTULUM', 3, 1, 0, 5)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23TramitesSolAvaluoUsuarios (CveFteMT, TramitesSolAvaluoId, CveUsr) VALUES ('MTULUM', 3, 'CATASTRO1')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial VALUES ('MTULUM', 2024, 'U', 1, 2, 0.002)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MTULUM', 2024, 'U', 1, 2, 0.002)");
       }
 
       /// <summary>The form's fields as the page wrote them, to post back.</summary>

@@ -10,7 +10,6 @@ using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Http.Session;
 using System.Security.Principal;
 using System.Xml.Serialization;
 

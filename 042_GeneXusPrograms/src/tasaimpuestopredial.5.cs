@@ -5,8 +5,6 @@ using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Storage;
 
 namespace GeneXus.Programs {
    public partial class tasaimpuestopredial : GXWebComponent, System.Web.SessionState.IRequiresSessionState
