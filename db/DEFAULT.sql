@@ -59,6 +59,8 @@ CREATE TABLE PredioCedulaCatastral (
    PredioCedulaCatastralObsCan TEXT,
    PredioCedulaCatastralUsuarioCan TEXT,
    PredioCedulaCatastralFechaCan TEXT,
+   PredioCedulaCatastralUsuarioWin TEXT,
+   PredioCedulaCatastralComputerName TEXT,
    PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
 );
 
@@ -93,6 +95,35 @@ CREATE TABLE AlPredio (
    PredioRegimenCondominio TEXT,
    PredioNombreCondominio TEXT,
    PredioCveCatastral TEXT,
+   TipoDocumentoId INTEGER,
+   CatastroDatosEscriturales TEXT,
+   CatastroDatosEscrituralesAnteriores TEXT,
+   PredioObservaciones TEXT,
+   CatastroPoblacionId INTEGER,
+   PredioSeccionCUP TEXT,
+   CondicionFisicaId INTEGER,
+   UsoSueloId INTEGER,
+   PredioNivel INTEGER,
+   PredioNota TEXT,
+   PredioValorDeclarado REAL,
+   PredioValorDeclaradoFecha TEXT,
+   PredioAreaMangle REAL,
+   PredioTieneGolf TEXT,
+   PredioAreaGolfAlto REAL,
+   PredioAreaGolfBajo REAL,
+   PredioTieneSascabera TEXT,
+   PredioAreaSasInu REAL,
+   PredioAreaSasAgo REAL,
+   PredioAreaSasProd REAL,
+   PredioTerrProdAgricola TEXT,
+   PredioUltimoEjericicioPagado INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioBloqueado TEXT,
+   PredioObservacionesBloqueo TEXT,
+   CategoriaPredioId INTEGER,
+   CoeficienteTipoPredioZonaPredioId INTEGER,
+   PredioEsHabitacional TEXT,
+   PredioFechaModificacion TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -153,6 +184,35 @@ CREATE TABLE AL23SolicitudAvaluo (
    SolicitudAvaluoCatastroPoblacionId INTEGER,
    SolicitudAvaluoTipoPredio TEXT,
    SolicitudAvaluoCatastralImporte REAL,
+   SolicitudAvaluoCalculoAutomatico TEXT,
+   SolicitudAvaluoAplicaServicios TEXT,
+   SolicitudAvaluoSolModPago INTEGER,
+   SolicitudAvaluoAplicaTodoAnio TEXT,
+   SolicitudAvaluoUsuarioAlta TEXT,
+   SolicitudAvaluoObservaciones TEXT,
+   SubtipoCondicionFisicaAvaluoId INTEGER,
+   UsoSueloSolAvaluoId INTEGER,
+   SolicitudAvaluoAreaMangle REAL,
+   SolicitudAvaluoTieneGolf TEXT,
+   SolicitudAvaluoAreaGolfAlto REAL,
+   SolicitudAvaluoAreaGolfBajo REAL,
+   SolicitudAvaluoAreaConstruccion REAL,
+   SolicitudAvaluoNivel INTEGER,
+   SolicitudAvaluoFechaValorDec TEXT,
+   SolicitudAvaluoImporteCatastralDec REAL,
+   SolicitudAvaluoAreaSasInu REAL,
+   SolicitudAvaluoTieneSascabera TEXT,
+   SolicitudAvaluoAreaSasAgo REAL,
+   SolicitudAvaluoAreaSasProd REAL,
+   SolicitudAvaluoTerrProdAgricola TEXT,
+   SolicitudAvaluoUltimoRegistro INTEGER,
+   SolicitudAvaluoTasaImpuestoPredial REAL,
+   SolicitudAvaluoImpuestoPredialFisico REAL,
+   SolicitudAvaluoTramiteStatus TEXT,
+   SolicitudAvaluoDisminucion TEXT,
+   SolicitudAvaluoValorCatAnt REAL,
+   SolicitudAvaluoEjercicioAnt INTEGER,
+   CoefTipoPredioZonaAvaluoId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );
 
@@ -185,6 +245,7 @@ CREATE TABLE AL23TramitesSolAvaluo (
    TramitesSolAvaluoAutorizacion INTEGER,
    TramitesSolAvaluoAutorizacionBaja INTEGER,
    TramitesSolAvaluoNivel INTEGER,
+   TramitesSolAvaluoDescripcion TEXT,
    PRIMARY KEY (CveFteMT, TramitesSolAvaluoId)
 );
 
@@ -221,27 +282,413 @@ CREATE TABLE AlTasaImpuestoPredial (
    CatastroPoblacionId INTEGER NOT NULL,
    EstadoFisicoId INTEGER NOT NULL,
    TasaImpuestoPredialTasa REAL,
+   TasaImpuestoPredialTasaVD REAL,
+   TasaImpuestoPredialBaseImp REAL,
    PRIMARY KEY (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId)
+);
+
+-- Towns of the cadastre ('Catastro-Población') and physical states of a property ('Estado Fisico'),
+-- by tax office (tasaimpuestopredial).
+CREATE TABLE AlCatastroPoblacion (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   CatastroPoblacionNombre TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId)
+);
+
+CREATE TABLE AlEstadoFisico (
+   CveFteMT TEXT NOT NULL,
+   EstadoFisicoId INTEGER NOT NULL,
+   EstadoFisicoNombre TEXT,
+   PRIMARY KEY (CveFteMT, EstadoFisicoId)
 );
 -- Part 019: aplicasolaltaprediosolicituddivisioncancun (the approved registration request copied
 -- into a new property with its valuation request) and obtenervalorterrenocancun.
-CREATE TABLE Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioStatus, EjercicioAvaluoActual, PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId, PredioCodigoPostal, PredioCalle, PredioNumExt, PredioNumInt, CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, CatastroPoblacionId, CatastroEntreCalle, CatastroYCalle, CatastroNombrePropietarioAnterior, CatastroDatosEscriturales, CatastroDatosEscrituralesAnteriores, CatastroNacionalidadPropietario, PredioContribuyenteNombre, PredioAnteriorCveCatastral, PredioObservaciones, PredioDireccionPropietario, PredioRegimenCondominio, PredioNombreCondominio, CategoriaPredioId, PredioTipo, PobSectorId, PobSectorZonaId, PredioArea, PredioTerrenoImporte, PredioConstruccionImporte, PredioCatastralImporte, PredioImpuestoPredial, PredioValorTerrenoM2, PredioTotalConstruccion, EstadoFisicoId, UsoSueloId, PredioUbicacion, PredioAreaPrivativo, PredioAreaComun, PredioPorcentajeIndiviso, PredioNivel, PRIMARY KEY (CveFteMT, PredioId));
-CREATE TABLE SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoAltaFecha, SolicitudAvaluoStatus, SolicitudAvaluoArea, SolicitudAvaluoTerrenoImporte, SolicitudAvaluoConstruccionImporte, SolicitudAvaluoCatastralImporte, SolicitudAvaluoPredioUbicacionComercial, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoCatastroPoblacionId, SolicitudAvaluoPobSectorId, SolicitudAvaluoPobSectorZonaId, SolicitudAvaluoCoeficienteZonaId, SolicitudAvaluoCoeficienteUbicacionId, SolicitudAvaluoCoeficienteFrenteId, SolicitudAvaluoCoeficienteSuperficieId, SolicitudAvaluoCalculoAutomatico, SolicitudAvaluoTipoPredio, SolicitudAvaluoEstadoFisicoId, SolicitudAvaluoTasaImpuestoPredial, SolicitudAvaluoAplicaServicios, SolicitudAvaluoImpuestoPredialFisico, SolicitudAvaluoAplicaTodoAnio, PRIMARY KEY (CveFteMT, SolicitudAvaluoId));
-CREATE TABLE PredioDatosEscritura (CveFteMT, PredioId, PredioFechaEsc, PredioNotaria, PredioNotariaTxt, SubtipoTipoDocumentoAltaPredioId, PredioNumDoc, PredioVolDoc, PredioTomoDoc, PredioLibroDoc, PredioFolioDoc, PredioNoBoleta, PredioFolioBol, PredioPartidaBol, PredioAFojasBol, PredioTomoBol, PredioSeccionBol, PredioActoBol, PredioLugarReg, PredioFechaReg, PredioFechaFolioEsc, PRIMARY KEY (CveFteMT, PredioId));
-CREATE TABLE PredioColindancias (CveFteMT, PredioId, PredioColindanciasId, PredioColindanciasMedidaMts, PredioColindanciasDescripcion, PredioColindanciasOrientacionGeografica, PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId));
-CREATE TABLE PredioServicios (CveFteMT, PredioId, ServiciosPrediosId, PRIMARY KEY (CveFteMT, PredioId, ServiciosPrediosId));
-CREATE TABLE PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, PredioConstruccionArea, PredioConstruccionEdadTotalInmueble, PredioConstruccionEdadTranscurrida, PredioConstruccionCoeficiente, PredioClaseConstruccion, PredioConstruccionValorCalculado, PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId));
-CREATE TABLE SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionArea, SolicitudAvaluoConstruccionEdadTotalInmueble, SolicitudAvaluoConstruccionEdadTranscurridaInmueble, SolicitudAvaluoConstruccionCoeficienteConstruccion, PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId));
-CREATE TABLE PredioUso (CveFteMT, PredioId, PredioUsoConId, UsoId, PredioUsoM2, PredioUsoValorTerreno, PredioUsoFactor, PredioUsoValor, PredioUsoCoef, PredioUsoDesc, PredioUsoRT, PredioUsoClase, PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId));
-CREATE TABLE SolicitudAvaluoUso (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId, UsoId, SolicitudAvaluoUsoM2, SolicitudAvaluoUsoValorTerreno, SolicitudAvaluoUsoFactor, SolicitudAvaluoUsoValor, SolicitudAvaluoUsoCoef, SolicitudAvaluoUsoDesc, SolicitudAvaluoUsoRT, SolicitudAvaluoUsoClase, PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId));
-CREATE TABLE Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud, SolicitudFechaCreacion, SolicitudObservaciones, SolicitudUsuario, SolicitudFecha, PRIMARY KEY (CveFteMT, PredioId, SolicitudId));
-CREATE TABLE SolAltaPredio (SolAltaPredioId, SolAltaPredioAltaFecha, CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, CatastroPoblacionId, SolAltaPredioCveCatastralAnterior, SolAltaPredioSubtipoPais, SolAltaPredioSubtipoEntidad, SolAltaPredioSubtipoRegion, SolaltaPredioSubtipoDistrito, SolAltaPredioSubtipoMunicipio, SolAltaPredioSubtipoLocalidad, SolAltaPredioSubtipoColonia, SolAltaPredioCodigoPostal, SolAltaPredioCalle, SolAltaPredioNumExt, SolAltaPredioNumInt, SolAltaPredioEntreCalle, SolAltaPredioYCalle, SolAltaPredioRegimenCondominio, SolAltaPredioCondominio, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, SolAltaPredioNacionalidadPropietario, SolAltaPredioPropietarioAnterior, SolAltaPredioDatosEscriturales, SolAltaPredioDatosEscrituralesAnteriores, SolAltaPredioObservaciones, CategoriaPredioId, SolAltaPredioTipoPredio, PobSectorId, PobSectorZonaId, SolAltaPredioArea, SolAltaPredioTerrenoImporte, SolAltaPredioConstruccionImporte, SolAltaPredioCatastralImporte, SolAltaPredioImpuestoPredial, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, SolAltaPredioUbicacionComercial, EstadoFisicoId, SolAltaPredioCalculoAutomatico, SolAltaPredioTasaImpuestoPredial, SolAltaPredioAplicaServicios, SolAltaPredioFechaEsc, SolAltaPredioNotaria, SolAltaPredioNotariaTxt, SubtipoTipoDocumentoAltaPredioId, SolAltaPredioNumDoc, SolAltaPredioVolDoc, SolAltaPredioTomoDoc, SolAltaPredioLibroDoc, SolAltaPredioFolioDoc, SolAltaPredioNoBoleta, SolAltaPredioFolioBol, SolAltaPredioPartidaBol, SolAltaPredioAFojasBol, SolAltaPredioTomoBol, SolAltaPredioSeccionBol, SolAltaPredioActoBol, SolAltaPredioLugarReg, SolAltaPredioFechaReg, SolAltaPredioColonia, SolAltaPredioSeccionCUP, SolAltaPredioManzanaCUP, SolAltaPredioLoteCUP, SolAltaPredioAreaPrivativo, SolAltaPredioAreaComun, SolAltaPredioPorcentajeIndiviso, SolAltaPredioNivel, SolAltaPredioCopropietarios, SolAltaPredioTodosServicios, UsoSueloId, SolAltaPredioFechaFolioEsc, SolAltaPredioAreaMangle, SolAltaPredioTieneGolf, SolAltaPredioAreaGolfAlto, SolAltaPredioAreaGolfBajo, SolAltaPredioUbicacion, SolAltaPredioTieneSascabera, SolAltaPredioAreaSasInu, SolAltaPredioAreaSasAgo, SolAltaPredioAreaSasProd, SolAltaPredioTerrProdAgricola, SolAltaPredioStatus, CveEjeMT, SolAltaPredioCveCatastral, CveFteMT, PRIMARY KEY (CveFteMT, SolAltaPredioId));
-CREATE TABLE SolAltaPredioConstruccion (TipoInmuebleId, EstructuraEdoConservacionId, SolAltaPredioClaseConstruccion, SolAltaPredioConstruccionId, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente, SolAltaPredioConstruccionArea, CveFteMT, SolAltaPredioId, PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId));
-CREATE TABLE TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor, PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId));
-CREATE TABLE SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion, SolAltaPredioColindanciasId, PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId));
-CREATE TABLE SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId, PRIMARY KEY (CveFteMT, SolAltaPredioId, ServiciosPrediosId));
-CREATE TABLE SolAltaPredioUso (UsoSolAltaId, SolAltaPredioUsoM2, SolAltaPredioUsoValorTerreno, SolAltaPredioUsoFactor, SolAltaPredioUsoValor, SolAltaPredioUsoCoef, SolAltaPredioUsoDesc, SolAltaPredioUsoRT, SolAltaPredioUsoClase, SolAltaPredioUsoConId, CveFteMT, SolAltaPredioId, PRIMARY KEY (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId));
-CREATE TABLE ValorTerrenoM2 (CveFteMT, CveEjeMT, ValorTerrenoM2Zona, ValorTerrenoM2Importe, PRIMARY KEY (CveFteMT, CveEjeMT, ValorTerrenoM2Zona));
+CREATE TABLE Predio (
+   CveFteMT,
+   PredioId,
+   PredioCveCatastral,
+   PredioAltaFecha,
+   PredioStatus,
+   EjercicioAvaluoActual,
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
+   PredioColoniaId,
+   PredioCodigoPostal,
+   PredioCalle,
+   PredioNumExt,
+   PredioNumInt,
+   CvePersona,
+   RegimenPropiedadId,
+   TenenciaId,
+   CondicionFisicaId,
+   CatastroPoblacionId,
+   CatastroEntreCalle,
+   CatastroYCalle,
+   CatastroNombrePropietarioAnterior,
+   CatastroDatosEscriturales,
+   CatastroDatosEscrituralesAnteriores,
+   CatastroNacionalidadPropietario,
+   PredioContribuyenteNombre,
+   PredioAnteriorCveCatastral,
+   PredioObservaciones,
+   PredioDireccionPropietario,
+   PredioRegimenCondominio,
+   PredioNombreCondominio,
+   CategoriaPredioId,
+   PredioTipo,
+   PobSectorId,
+   PobSectorZonaId,
+   PredioArea,
+   PredioTerrenoImporte,
+   PredioConstruccionImporte,
+   PredioCatastralImporte,
+   PredioImpuestoPredial,
+   PredioValorTerrenoM2,
+   PredioTotalConstruccion,
+   EstadoFisicoId,
+   UsoSueloId,
+   PredioUbicacion,
+   PredioAreaPrivativo,
+   PredioAreaComun,
+   PredioPorcentajeIndiviso,
+   PredioNivel,
+   PredioEstadoFisicoId,
+   PredioCatastroPoblacionId,
+   CveEjeMT,
+   PredioRegimenPropiedadId,
+   PredioTenenciaId,
+   PredioCondicionFisicaId,
+   PredioUbicacionComercial,
+   PredioSectorId,
+   PredioValorM2,
+   PredioTotalTerreno,
+   PredioUltimoEjericicioPagado,
+   PredioUltimoPeriodoPagado,
+   PredioImpuestoActual,
+   PredioFechaUltimoPago,
+   PredioNotaria,
+   PredioFechaEscritura,
+   PredioCategoriaId,
+   PredioCategoriaDescripcion,
+   PredioTipoDocumentoId,
+   PredioEscNumDoc,
+   PredioEscVolDoc,
+   PredioEscTomoDoc,
+   PredioEscLibroDoc,
+   PredioEscFolioDoc,
+   PredioEscNoBoleta,
+   PredioEscFolioBol,
+   PredioEscPartidaBol,
+   PredioEscAFojasBol,
+   PredioEscTomoBol,
+   PredioEscSeccionBol,
+   PredioEscActoBol,
+   PredioEscLugarReg,
+   PredioEscFechaReg,
+   PredioEscEntidadCorett,
+   PredioCoeficienteUrbComun,
+   PredioCoeficienteZonaId,
+   PredioCoeficienteUbicacionId,
+   PredioCoeficienteFrenteId,
+   PredioCoeficienteSuperficieId,
+   PredioCoeficienteUrbanizacionId,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE SolicitudAvaluo (
+   CveFteMT,
+   SolicitudAvaluoId,
+   PredioId,
+   SolicitudAvaluoAltaFecha,
+   SolicitudAvaluoStatus,
+   SolicitudAvaluoArea,
+   SolicitudAvaluoTerrenoImporte,
+   SolicitudAvaluoConstruccionImporte,
+   SolicitudAvaluoCatastralImporte,
+   SolicitudAvaluoPredioUbicacionComercial,
+   SolicitudAvaluoEjercicioAvaluoActual,
+   SolicitudAvaluoCatastroPoblacionId,
+   SolicitudAvaluoPobSectorId,
+   SolicitudAvaluoPobSectorZonaId,
+   SolicitudAvaluoCoeficienteZonaId,
+   SolicitudAvaluoCoeficienteUbicacionId,
+   SolicitudAvaluoCoeficienteFrenteId,
+   SolicitudAvaluoCoeficienteSuperficieId,
+   SolicitudAvaluoCalculoAutomatico,
+   SolicitudAvaluoTipoPredio,
+   SolicitudAvaluoEstadoFisicoId,
+   SolicitudAvaluoTasaImpuestoPredial,
+   SolicitudAvaluoAplicaServicios,
+   SolicitudAvaluoImpuestoPredialFisico,
+   SolicitudAvaluoAplicaTodoAnio,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
+);
+CREATE TABLE PredioDatosEscritura (
+   CveFteMT,
+   PredioId,
+   PredioFechaEsc,
+   PredioNotaria,
+   PredioNotariaTxt,
+   SubtipoTipoDocumentoAltaPredioId,
+   PredioNumDoc,
+   PredioVolDoc,
+   PredioTomoDoc,
+   PredioLibroDoc,
+   PredioFolioDoc,
+   PredioNoBoleta,
+   PredioFolioBol,
+   PredioPartidaBol,
+   PredioAFojasBol,
+   PredioTomoBol,
+   PredioSeccionBol,
+   PredioActoBol,
+   PredioLugarReg,
+   PredioFechaReg,
+   PredioFechaFolioEsc,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE PredioColindancias (
+   CveFteMT,
+   PredioId,
+   PredioColindanciasId,
+   PredioColindanciasMedidaMts,
+   PredioColindanciasDescripcion,
+   PredioColindanciasOrientacionGeografica,
+   PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId)
+);
+CREATE TABLE PredioServicios (
+   CveFteMT,
+   PredioId,
+   ServiciosPrediosId,
+   PRIMARY KEY (CveFteMT, PredioId, ServiciosPrediosId)
+);
+CREATE TABLE PredioConstruccion (
+   CveFteMT,
+   PredioId,
+   PredioConstruccionId,
+   TipoInmuebleId,
+   EstructuraEdoConservacionId,
+   PredioConstruccionArea,
+   PredioConstruccionEdadTotalInmueble,
+   PredioConstruccionEdadTranscurrida,
+   PredioConstruccionCoeficiente,
+   PredioClaseConstruccion,
+   PredioConstruccionValorCalculado,
+   PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId)
+);
+CREATE TABLE SolicitudAvaluoConstruccion (
+   CveFteMT,
+   SolicitudAvaluoId,
+   SolicitudAvaluoConstruccionId,
+   SolicitudAvaluoConstruccionTipoInmuebleId,
+   SolicitudAvaluoConstruccionEstructuraEdoConservacionId,
+   SolicitudAvaluoConstruccionArea,
+   SolicitudAvaluoConstruccionEdadTotalInmueble,
+   SolicitudAvaluoConstruccionEdadTranscurridaInmueble,
+   SolicitudAvaluoConstruccionCoeficienteConstruccion,
+   SolicitudAvaluoConstruccionValorEstruc1,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
+);
+CREATE TABLE PredioUso (
+   CveFteMT,
+   PredioId,
+   PredioUsoConId,
+   UsoId,
+   PredioUsoM2,
+   PredioUsoValorTerreno,
+   PredioUsoFactor,
+   PredioUsoValor,
+   PredioUsoCoef,
+   PredioUsoDesc,
+   PredioUsoRT,
+   PredioUsoClase,
+   PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
+);
+CREATE TABLE SolicitudAvaluoUso (
+   CveFteMT,
+   SolicitudAvaluoId,
+   SolicitudAvaluoUsoConId,
+   UsoId,
+   SolicitudAvaluoUsoM2,
+   SolicitudAvaluoUsoValorTerreno,
+   SolicitudAvaluoUsoFactor,
+   SolicitudAvaluoUsoValor,
+   SolicitudAvaluoUsoCoef,
+   SolicitudAvaluoUsoDesc,
+   SolicitudAvaluoUsoRT,
+   SolicitudAvaluoUsoClase,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId)
+);
+CREATE TABLE Solicitud (
+   CveFteMT,
+   PredioId,
+   SolicitudId,
+   SolicitudTipoSolicitud,
+   SolicitudNumeroSol,
+   SolicitudEstadoSolicitud,
+   SolicitudFechaCreacion,
+   SolicitudObservaciones,
+   SolicitudUsuario,
+   SolicitudFecha,
+   PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
+);
+CREATE TABLE SolAltaPredio (
+   SolAltaPredioId,
+   SolAltaPredioAltaFecha,
+   CvePersona,
+   RegimenPropiedadId,
+   TenenciaId,
+   CondicionFisicaId,
+   CatastroPoblacionId,
+   SolAltaPredioCveCatastralAnterior,
+   SolAltaPredioSubtipoPais,
+   SolAltaPredioSubtipoEntidad,
+   SolAltaPredioSubtipoRegion,
+   SolaltaPredioSubtipoDistrito,
+   SolAltaPredioSubtipoMunicipio,
+   SolAltaPredioSubtipoLocalidad,
+   SolAltaPredioSubtipoColonia,
+   SolAltaPredioCodigoPostal,
+   SolAltaPredioCalle,
+   SolAltaPredioNumExt,
+   SolAltaPredioNumInt,
+   SolAltaPredioEntreCalle,
+   SolAltaPredioYCalle,
+   SolAltaPredioRegimenCondominio,
+   SolAltaPredioCondominio,
+   SolAltaPredioPropietario,
+   SolAltaPredioDireccionPropietario,
+   SolAltaPredioNacionalidadPropietario,
+   SolAltaPredioPropietarioAnterior,
+   SolAltaPredioDatosEscriturales,
+   SolAltaPredioDatosEscrituralesAnteriores,
+   SolAltaPredioObservaciones,
+   CategoriaPredioId,
+   SolAltaPredioTipoPredio,
+   PobSectorId,
+   PobSectorZonaId,
+   SolAltaPredioArea,
+   SolAltaPredioTerrenoImporte,
+   SolAltaPredioConstruccionImporte,
+   SolAltaPredioCatastralImporte,
+   SolAltaPredioImpuestoPredial,
+   CoeficienteZonaId,
+   CoeficienteUbicacionId,
+   CoeficienteFrenteId,
+   CoeficienteSuperficieId,
+   SolAltaPredioUbicacionComercial,
+   EstadoFisicoId,
+   SolAltaPredioCalculoAutomatico,
+   SolAltaPredioTasaImpuestoPredial,
+   SolAltaPredioAplicaServicios,
+   SolAltaPredioFechaEsc,
+   SolAltaPredioNotaria,
+   SolAltaPredioNotariaTxt,
+   SubtipoTipoDocumentoAltaPredioId,
+   SolAltaPredioNumDoc,
+   SolAltaPredioVolDoc,
+   SolAltaPredioTomoDoc,
+   SolAltaPredioLibroDoc,
+   SolAltaPredioFolioDoc,
+   SolAltaPredioNoBoleta,
+   SolAltaPredioFolioBol,
+   SolAltaPredioPartidaBol,
+   SolAltaPredioAFojasBol,
+   SolAltaPredioTomoBol,
+   SolAltaPredioSeccionBol,
+   SolAltaPredioActoBol,
+   SolAltaPredioLugarReg,
+   SolAltaPredioFechaReg,
+   SolAltaPredioColonia,
+   SolAltaPredioSeccionCUP,
+   SolAltaPredioManzanaCUP,
+   SolAltaPredioLoteCUP,
+   SolAltaPredioAreaPrivativo,
+   SolAltaPredioAreaComun,
+   SolAltaPredioPorcentajeIndiviso,
+   SolAltaPredioNivel,
+   SolAltaPredioCopropietarios,
+   SolAltaPredioTodosServicios,
+   UsoSueloId,
+   SolAltaPredioFechaFolioEsc,
+   SolAltaPredioAreaMangle,
+   SolAltaPredioTieneGolf,
+   SolAltaPredioAreaGolfAlto,
+   SolAltaPredioAreaGolfBajo,
+   SolAltaPredioUbicacion,
+   SolAltaPredioTieneSascabera,
+   SolAltaPredioAreaSasInu,
+   SolAltaPredioAreaSasAgo,
+   SolAltaPredioAreaSasProd,
+   SolAltaPredioTerrProdAgricola,
+   SolAltaPredioStatus,
+   CveEjeMT,
+   SolAltaPredioCveCatastral,
+   CveFteMT,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId)
+);
+CREATE TABLE SolAltaPredioConstruccion (
+   TipoInmuebleId,
+   EstructuraEdoConservacionId,
+   SolAltaPredioClaseConstruccion,
+   SolAltaPredioConstruccionId,
+   SolAltaPredioConstruccionEdadTotalInmueble,
+   SolAltaPredioConstruccionEdadTranscurrida,
+   SolAltaPredioConstruccionCoeficiente,
+   SolAltaPredioConstruccionArea,
+   CveFteMT,
+   SolAltaPredioId,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId)
+);
+CREATE TABLE TiposContruccion (
+   CveFteMT,
+   CveEjeMT,
+   TipoInmuebleId,
+   EstructuraEdoConservacionId,
+   TiposContruccionValor,
+   PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
+);
+CREATE TABLE SolAltaPredioColindancias (
+   CveFteMT,
+   SolAltaPredioId,
+   SolAltaPredioColindanciasOrientacionGeografica,
+   SolAltaPredioColindanciasMedidaMts,
+   SolAltaPredioColindanciasDescripcion,
+   SolAltaPredioColindanciasId,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId)
+);
+CREATE TABLE SolAltaPredioServicios (
+   CveFteMT,
+   SolAltaPredioId,
+   ServiciosPrediosId,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, ServiciosPrediosId)
+);
+CREATE TABLE SolAltaPredioUso (
+   UsoSolAltaId,
+   SolAltaPredioUsoM2,
+   SolAltaPredioUsoValorTerreno,
+   SolAltaPredioUsoFactor,
+   SolAltaPredioUsoValor,
+   SolAltaPredioUsoCoef,
+   SolAltaPredioUsoDesc,
+   SolAltaPredioUsoRT,
+   SolAltaPredioUsoClase,
+   SolAltaPredioUsoConId,
+   CveFteMT,
+   SolAltaPredioId,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId)
+);
+CREATE TABLE ValorTerrenoM2 (
+   CveFteMT,
+   CveEjeMT,
+   ValorTerrenoM2Zona,
+   ValorTerrenoM2Importe,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ValorTerrenoM2Zona)
+);
 
 -- Requests to modify the valuation of a paid property, and the valuation requests they refer to
 -- (wwsolicitudmodavaluopagaplicar).
@@ -465,6 +912,67 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
    CveFteMT TEXT NOT NULL,
    SolicitudModificacionDatosGeneralesId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
+   SolicitudModificacionDatosGeneralesStatus,
+   SolicitudModificacionDatosGeneralesFechaCreacion,
+   SolicitudModificacionDatosGeneralesAltaFecha,
+   SolicitudModificacionDatosGeneralesCveCatastralAnt,
+   SolicitudModificacionDatosGeneralesCodigoPostal,
+   SolicitudModificacionDatosGeneralesPropietarioActual,
+   SolicitudModificacionDatosGeneralesCopropietarios,
+   SolicitudModificacionDatosGeneralesCalle,
+   SolicitudModificacionDatosGeneralesNumero,
+   SolicitudModificacionDatosGeneralesNumInt,
+   SolicitudModificacionDatosGeneralesEntreCalle,
+   SolicitudModificacionDatosGeneralesYCalle,
+   SolicitudModificacionDatosGeneralesRegimenCondominio,
+   SolicitudModificacionDatosGeneralesCondominio,
+   SolicitudModificacionDatosGeneralesEscrituras,
+   SolicitudModificacionDatosGeneralesEscriturasAnt,
+   SolicitudModificacionDatosGeneralesObservaciones,
+   SolicitudModificacionDatosGeneralesFechaUltimoPago,
+   SolicitudModificacionDatosGeneralesUltReg,
+   SolicitudModificacionDatosGeneralesNivel,
+   SolicitudModificacionDatosGeneralesTodosServicios,
+   SolicitudModificacionDatosGeneralesNotaria,
+   SolicitudModificacionDatosGeneralesNotariaTxt,
+   SolicitudModificacionDatosGeneralesFechaEsc,
+   SolicitudModificacionDatosGeneralesNumDoc,
+   SolicitudModificacionDatosGeneralesVolDoc,
+   SolicitudModificacionDatosGeneralesTomoDoc,
+   SolicitudModificacionDatosGeneralesLibroDoc,
+   SolicitudModificacionDatosGeneralesFolioDoc,
+   SolicitudModificacionDatosGeneralesNoBoleta,
+   SolicitudModificacionDatosGeneralesFolioBol,
+   SolicitudModificacionDatosGeneralesPartidaBol,
+   SolicitudModificacionDatosGeneralesAFojasBol,
+   SolicitudModificacionDatosGeneralesTomoBol,
+   SolicitudModificacionDatosGeneralesSeccionBol,
+   SolicitudModificacionDatosGeneralesActoBol,
+   SolicitudModificacionDatosGeneralesLugarReg,
+   SolicitudModificacionDatosGeneralesFechaReg,
+   SolicitudModificacionDatosGeneralesFechaFolioEsc,
+   SolicitudModificacionDatosGeneralesEntidadCorett,
+   SolicitudModificacionDatosGUbicacion,
+   SolicitudModificacionDatosGUsuarioAlta,
+   SolicitudModificacionDatosGeneralesNota,
+   SolicitudModificacionDatosGeneralesAreaTotal,
+   SolicitudModificacionDatosGeneralesAreaPrivativa,
+   SolicitudModificacionDatosGeneralesAreaComun,
+   SubtipoRegimenPropSolModPredioId,
+   SubtipoTenenciaSolModPredioId,
+   SubtipoTipoDocumentoDatosGId,
+   SubtipoCondicionFisicaSolModPId,
+   SubtipoPoblacionSolModPredioId,
+   SubtipoPersonaSolModDatosId,
+   SubtipoPredioModificacionId,
+   SubtipoMunicipioId,
+   SubtipoLocalidadId,
+   SubtipoPaisId,
+   SubtipoEntidadFederativaId,
+   SubtipoRegionId,
+   SubtipoDistritoId,
+   SubtipoColoniaId,
+   SolicitudModDatosCategoriaID,
    PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId)
 );
 
@@ -476,11 +984,8 @@ CREATE TABLE AL23SolAltaPredio (
 );
 
 -- The document type of a property, checked before a type is deleted (tipodocumento).
-ALTER TABLE AlPredio ADD COLUMN TipoDocumentoId INTEGER;
 
 -- The workstation login and machine name of a printed certificate (prediocedulacatastralvallelix).
-ALTER TABLE PredioCedulaCatastral ADD COLUMN PredioCedulaCatastralUsuarioWin TEXT;
-ALTER TABLE PredioCedulaCatastral ADD COLUMN PredioCedulaCatastralComputerName TEXT;
 
 -- Conservation states of a building structure per data source (estructuraedoconservacion); EDC is
 -- the state of the entry (A, I, M, N), IDO 'S' marks the source's default entry.
@@ -548,150 +1053,227 @@ CREATE TABLE SolicitudDivisionPredios (
    CoeficienteSuperficieId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
-ALTER TABLE SolicitudAvaluoConstruccion ADD COLUMN SolicitudAvaluoConstruccionValorEstruc1;
-ALTER TABLE AlPredio ADD COLUMN CatastroDatosEscriturales TEXT;
-ALTER TABLE AlPredio ADD COLUMN CatastroDatosEscrituralesAnteriores TEXT;
-ALTER TABLE AlPredio ADD COLUMN PredioObservaciones TEXT;
-ALTER TABLE AlPredio ADD COLUMN CatastroPoblacionId INTEGER;
-ALTER TABLE AlPredio ADD COLUMN PredioSeccionCUP TEXT;
-ALTER TABLE AlPredio ADD COLUMN CondicionFisicaId INTEGER;
-ALTER TABLE AlPredio ADD COLUMN UsoSueloId INTEGER;
-ALTER TABLE AlPredio ADD COLUMN PredioNivel INTEGER;
-ALTER TABLE AlPredio ADD COLUMN PredioNota TEXT;
-ALTER TABLE AlPredio ADD COLUMN PredioValorDeclarado REAL;
-ALTER TABLE AlPredio ADD COLUMN PredioValorDeclaradoFecha TEXT;
-ALTER TABLE AlPredio ADD COLUMN PredioAreaMangle REAL;
-ALTER TABLE AlPredio ADD COLUMN PredioTieneGolf TEXT;
-ALTER TABLE AlPredio ADD COLUMN PredioAreaGolfAlto REAL;
-ALTER TABLE AlPredio ADD COLUMN PredioAreaGolfBajo REAL;
-ALTER TABLE AlPredio ADD COLUMN PredioTieneSascabera TEXT;
-ALTER TABLE AlPredio ADD COLUMN PredioAreaSasInu REAL;
-ALTER TABLE AlPredio ADD COLUMN PredioAreaSasAgo REAL;
-ALTER TABLE AlPredio ADD COLUMN PredioAreaSasProd REAL;
-ALTER TABLE AlPredio ADD COLUMN PredioTerrProdAgricola TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoCalculoAutomatico TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAplicaServicios TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoSolModPago INTEGER;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAplicaTodoAnio TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoUsuarioAlta TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoObservaciones TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SubtipoCondicionFisicaAvaluoId INTEGER;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN UsoSueloSolAvaluoId INTEGER;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaMangle REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTieneGolf TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaGolfAlto REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaGolfBajo REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaConstruccion REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoNivel INTEGER;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoFechaValorDec TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoImporteCatastralDec REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaSasInu REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTieneSascabera TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaSasAgo REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoAreaSasProd REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTerrProdAgricola TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoUltimoRegistro INTEGER;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTasaImpuestoPredial REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoImpuestoPredialFisico REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoTramiteStatus TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoDisminucion TEXT;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoValorCatAnt REAL;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN SolicitudAvaluoEjercicioAnt INTEGER;
-ALTER TABLE AL23SolicitudAvaluo ADD COLUMN CoefTipoPredioZonaAvaluoId INTEGER;
-ALTER TABLE Predio ADD COLUMN PredioEstadoFisicoId;
-ALTER TABLE Predio ADD COLUMN PredioCatastroPoblacionId;
-ALTER TABLE Predio ADD COLUMN CveEjeMT;
-ALTER TABLE Predio ADD COLUMN PredioRegimenPropiedadId;
-ALTER TABLE Predio ADD COLUMN PredioTenenciaId;
-ALTER TABLE Predio ADD COLUMN PredioCondicionFisicaId;
-ALTER TABLE Predio ADD COLUMN PredioUbicacionComercial;
-ALTER TABLE Predio ADD COLUMN PredioSectorId;
-ALTER TABLE Predio ADD COLUMN PredioValorM2;
-ALTER TABLE Predio ADD COLUMN PredioTotalTerreno;
-ALTER TABLE Predio ADD COLUMN PredioUltimoEjericicioPagado;
-ALTER TABLE Predio ADD COLUMN PredioUltimoPeriodoPagado;
-ALTER TABLE Predio ADD COLUMN PredioImpuestoActual;
-ALTER TABLE Predio ADD COLUMN PredioFechaUltimoPago;
-ALTER TABLE Predio ADD COLUMN PredioNotaria;
-ALTER TABLE Predio ADD COLUMN PredioFechaEscritura;
-ALTER TABLE Predio ADD COLUMN PredioCategoriaId;
-ALTER TABLE Predio ADD COLUMN PredioCategoriaDescripcion;
-ALTER TABLE Predio ADD COLUMN PredioTipoDocumentoId;
-ALTER TABLE Predio ADD COLUMN PredioEscNumDoc;
-ALTER TABLE Predio ADD COLUMN PredioEscVolDoc;
-ALTER TABLE Predio ADD COLUMN PredioEscTomoDoc;
-ALTER TABLE Predio ADD COLUMN PredioEscLibroDoc;
-ALTER TABLE Predio ADD COLUMN PredioEscFolioDoc;
-ALTER TABLE Predio ADD COLUMN PredioEscNoBoleta;
-ALTER TABLE Predio ADD COLUMN PredioEscFolioBol;
-ALTER TABLE Predio ADD COLUMN PredioEscPartidaBol;
-ALTER TABLE Predio ADD COLUMN PredioEscAFojasBol;
-ALTER TABLE Predio ADD COLUMN PredioEscTomoBol;
-ALTER TABLE Predio ADD COLUMN PredioEscSeccionBol;
-ALTER TABLE Predio ADD COLUMN PredioEscActoBol;
-ALTER TABLE Predio ADD COLUMN PredioEscLugarReg;
-ALTER TABLE Predio ADD COLUMN PredioEscFechaReg;
-ALTER TABLE Predio ADD COLUMN PredioEscEntidadCorett;
-ALTER TABLE Predio ADD COLUMN PredioCoeficienteUrbComun;
-ALTER TABLE Predio ADD COLUMN PredioCoeficienteZonaId;
-ALTER TABLE Predio ADD COLUMN PredioCoeficienteUbicacionId;
-ALTER TABLE Predio ADD COLUMN PredioCoeficienteFrenteId;
-ALTER TABLE Predio ADD COLUMN PredioCoeficienteSuperficieId;
-ALTER TABLE Predio ADD COLUMN PredioCoeficienteUrbanizacionId;
 
 -- Part 033: aactualizatablasconsultapredio reads every parcel (Predio, with the columns above from
 -- "PredioEstadoFisicoId" on) joined to its catalogs, and its boundaries, services, uses and buildings.
-CREATE TABLE Predio_EstadoFisico (CveFteMT, PredioEstadoFisicoId, PredioEstadoFisicoNombre, PRIMARY KEY (CveFteMT, PredioEstadoFisicoId));
+CREATE TABLE Predio_EstadoFisico (
+   CveFteMT,
+   PredioEstadoFisicoId,
+   PredioEstadoFisicoNombre,
+   PRIMARY KEY (CveFteMT, PredioEstadoFisicoId)
+);
 
-CREATE TABLE Predio_RegimenPropiedad (CveFteMT, PredioRegimenPropiedadId, PredioRegimenPropiedadNombre, PRIMARY KEY (CveFteMT, PredioRegimenPropiedadId));
+CREATE TABLE Predio_RegimenPropiedad (
+   CveFteMT,
+   PredioRegimenPropiedadId,
+   PredioRegimenPropiedadNombre,
+   PRIMARY KEY (CveFteMT, PredioRegimenPropiedadId)
+);
 
-CREATE TABLE Predio_Tenencia (CveFteMT, PredioTenenciaId, PredioTenenciaNombre, PRIMARY KEY (CveFteMT, PredioTenenciaId));
+CREATE TABLE Predio_Tenencia (
+   CveFteMT,
+   PredioTenenciaId,
+   PredioTenenciaNombre,
+   PRIMARY KEY (CveFteMT, PredioTenenciaId)
+);
 
-CREATE TABLE Predio_CondicionFisica (CveFteMT, PredioCondicionFisicaId, PredioCondicionFisicaNombre, PRIMARY KEY (CveFteMT, PredioCondicionFisicaId));
+CREATE TABLE Predio_CondicionFisica (
+   CveFteMT,
+   PredioCondicionFisicaId,
+   PredioCondicionFisicaNombre,
+   PRIMARY KEY (CveFteMT, PredioCondicionFisicaId)
+);
 
-CREATE TABLE Catastro_Poblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre, PRIMARY KEY (CveFteMT, CatastroPoblacionId));
+CREATE TABLE Catastro_Poblacion (
+   CveFteMT,
+   CatastroPoblacionId,
+   CatastroPoblacionNombre,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId)
+);
 
-CREATE TABLE Catastro_CoeficienteZona (CveFteMT, CatastroPoblacionId, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZonaCoeficiente, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteZonaId));
+CREATE TABLE Catastro_CoeficienteZona (
+   CveFteMT,
+   CatastroPoblacionId,
+   CoeficienteZonaId,
+   CoeficienteZonaDescripcion,
+   CoeficienteZonaCoeficiente,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteZonaId)
+);
 
-CREATE TABLE Catastro_CoeficienteUbicacion (CveFteMT, CatastroPoblacionId, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteUbicacionId));
+CREATE TABLE Catastro_CoeficienteUbicacion (
+   CveFteMT,
+   CatastroPoblacionId,
+   CoeficienteUbicacionId,
+   CoeficienteUbicacionDescripcion,
+   CoeficienteUbicacionHabitacional,
+   CoeficienteUbicacionComercial,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteUbicacionId)
+);
 
-CREATE TABLE Catastro_CoeficienteFrente (CveFteMT, CatastroPoblacionId, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteFrenteId));
+CREATE TABLE Catastro_CoeficienteFrente (
+   CveFteMT,
+   CatastroPoblacionId,
+   CoeficienteFrenteId,
+   CoeficienteFrenteDescripcion,
+   CoeficienteFrente,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteFrenteId)
+);
 
-CREATE TABLE Catastro_CoeficienteSuperficie (CveFteMT, CatastroPoblacionId, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteSuperficieId));
+CREATE TABLE Catastro_CoeficienteSuperficie (
+   CveFteMT,
+   CatastroPoblacionId,
+   CoeficienteSuperficieId,
+   CoeficienteSuperficieDescripcion,
+   CoeficienteSuperficie,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteSuperficieId)
+);
 
-CREATE TABLE Catastro_CoeficienteUrbanizacion (CveFteMT, CatastroPoblacionId, CoeficienteUrbanizacionId, CoeficienteUrbanizacionDescripcion, CoeficienteUrbanizacion, PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteUrbanizacionId));
+CREATE TABLE Catastro_CoeficienteUrbanizacion (
+   CveFteMT,
+   CatastroPoblacionId,
+   CoeficienteUrbanizacionId,
+   CoeficienteUrbanizacionDescripcion,
+   CoeficienteUrbanizacion,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, CoeficienteUrbanizacionId)
+);
 
-CREATE TABLE Catastro_Sector (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorDefinicion, PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId));
+CREATE TABLE Catastro_Sector (
+   CveFteMT,
+   CatastroPoblacionId,
+   PobSectorId,
+   PobSectorDefinicion,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
+);
 
-CREATE TABLE Catastro_Sector_Zona (CveFteMT, CatastroPoblacionId, PobSectorZonaId, PobSectorZonaDefinicion, PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorZonaId));
+CREATE TABLE Catastro_Sector_Zona (
+   CveFteMT,
+   CatastroPoblacionId,
+   PobSectorZonaId,
+   PobSectorZonaDefinicion,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorZonaId)
+);
 
-CREATE TABLE Predio_Catastro (CveFteMT, PredioId, CatastroNombrePropietarioAnterior, CatastroDatosEscriturales, CatastroNacionalidadPropietario, CatastroEntreCalle, CatastroYCalle, CatastroDatosEscrituralesAnteriores, PredioObservacionesCatastro, PredioDireccionPropietario, PredioRegimenCondominio, PredioNombreCondominio, PRIMARY KEY (CveFteMT, PredioId));
+CREATE TABLE Predio_Catastro (
+   CveFteMT,
+   PredioId,
+   CatastroNombrePropietarioAnterior,
+   CatastroDatosEscriturales,
+   CatastroNacionalidadPropietario,
+   CatastroEntreCalle,
+   CatastroYCalle,
+   CatastroDatosEscrituralesAnteriores,
+   PredioObservacionesCatastro,
+   PredioDireccionPropietario,
+   PredioRegimenCondominio,
+   PredioNombreCondominio,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
 
-CREATE TABLE Predio_ContribuyenteInf (CveFteMT, PredioId, PredioContribuyenteNombre, PRIMARY KEY (CveFteMT, PredioId));
+CREATE TABLE Predio_ContribuyenteInf (
+   CveFteMT,
+   PredioId,
+   PredioContribuyenteNombre,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
 
-CREATE TABLE Predio_ContribuyenteSup (CveFteMT, PredioId, PredioAnteriorCveCatastral, PRIMARY KEY (CveFteMT, PredioId));
+CREATE TABLE Predio_ContribuyenteSup (
+   CveFteMT,
+   PredioId,
+   PredioAnteriorCveCatastral,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
 
-CREATE TABLE Persona (CveFteMT, CvePersona, PersonaRFC, PersonaNombreCompleto, PRIMARY KEY (CveFteMT, CvePersona));
+CREATE TABLE Persona (
+   CveFteMT,
+   CvePersona,
+   PersonaRFC,
+   PersonaNombreCompleto,
+   PRIMARY KEY (CveFteMT, CvePersona)
+);
 
-CREATE TABLE Persona_Domicilio (CveFteMT, CvePersona, PersonaResidenciaDomicilio, PRIMARY KEY (CveFteMT, CvePersona));
+CREATE TABLE Persona_Domicilio (
+   CveFteMT,
+   CvePersona,
+   PersonaResidenciaDomicilio,
+   PRIMARY KEY (CveFteMT, CvePersona)
+);
 
-CREATE TABLE Predio_Colindancias (CveFteMT, PredioId, PredioColindanciasId, PredioColindanciasOrientacionGeografica, PredioColindanciasMedidaMts, PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId));
+CREATE TABLE Predio_Colindancias (
+   CveFteMT,
+   PredioId,
+   PredioColindanciasId,
+   PredioColindanciasOrientacionGeografica,
+   PredioColindanciasMedidaMts,
+   PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId)
+);
 
-CREATE TABLE Catastro_Colindancias (CveFteMT, PredioColindanciasId, PredioColindanciasDescripcion, PRIMARY KEY (CveFteMT, PredioColindanciasId));
+CREATE TABLE Catastro_Colindancias (
+   CveFteMT,
+   PredioColindanciasId,
+   PredioColindanciasDescripcion,
+   PRIMARY KEY (CveFteMT, PredioColindanciasId)
+);
 
-CREATE TABLE Catalogo_Servicios_Predios (CveFteMT, PredioId, CatalogoServiciosPrediosId, CatalogoServiciosFactorDemerito, CatalogoServiciosMpal, PRIMARY KEY (CveFteMT, PredioId, CatalogoServiciosPrediosId));
+CREATE TABLE Catalogo_Servicios_Predios (
+   CveFteMT,
+   PredioId,
+   CatalogoServiciosPrediosId,
+   CatalogoServiciosFactorDemerito,
+   CatalogoServiciosMpal,
+   PRIMARY KEY (CveFteMT, PredioId, CatalogoServiciosPrediosId)
+);
 
-CREATE TABLE Catalogo_Servicios (CveFteMT, CatalogoServiciosPrediosId, CatalogoServiciosDescripcion, PRIMARY KEY (CveFteMT, CatalogoServiciosPrediosId));
+CREATE TABLE Catalogo_Servicios (
+   CveFteMT,
+   CatalogoServiciosPrediosId,
+   CatalogoServiciosDescripcion,
+   PRIMARY KEY (CveFteMT, CatalogoServiciosPrediosId)
+);
 
-CREATE TABLE Predio_Tipo_InmuebleCS (CveFteMT, PredioId, PredioTipoInmuebleId, PredioCsUsoDestinoId, PRIMARY KEY (CveFteMT, PredioId, PredioTipoInmuebleId, PredioCsUsoDestinoId));
+CREATE TABLE Predio_Tipo_InmuebleCS (
+   CveFteMT,
+   PredioId,
+   PredioTipoInmuebleId,
+   PredioCsUsoDestinoId,
+   PRIMARY KEY (CveFteMT, PredioId, PredioTipoInmuebleId, PredioCsUsoDestinoId)
+);
 
-CREATE TABLE Predio_Tipo_InmuebleCS_Uso_Destino (CveFteMT, PredioTipoInmuebleId, PredioCsUsoDestinoId, PredioCsUsoDestinoDescripcion, PRIMARY KEY (CveFteMT, PredioTipoInmuebleId, PredioCsUsoDestinoId));
+CREATE TABLE Predio_Tipo_InmuebleCS_Uso_Destino (
+   CveFteMT,
+   PredioTipoInmuebleId,
+   PredioCsUsoDestinoId,
+   PredioCsUsoDestinoDescripcion,
+   PRIMARY KEY (CveFteMT, PredioTipoInmuebleId, PredioCsUsoDestinoId)
+);
 
-CREATE TABLE Predio_Construccion (CveFteMT, PredioId, PredioConstruccionId, PredioTipoInmuebleId, PredioEdoConservacionSoporteId, PredioConstruccionAreaMts, PredioConstruccionValor, PredioConstruccionEdadTotalInmueble, PredioConstruccionEdadTranscurrida, PredioConstruccionCoeficiente, PredioConstruccionClase, PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId));
+CREATE TABLE Predio_Construccion (
+   CveFteMT,
+   PredioId,
+   PredioConstruccionId,
+   PredioTipoInmuebleId,
+   PredioEdoConservacionSoporteId,
+   PredioConstruccionAreaMts,
+   PredioConstruccionValor,
+   PredioConstruccionEdadTotalInmueble,
+   PredioConstruccionEdadTranscurrida,
+   PredioConstruccionCoeficiente,
+   PredioConstruccionClase,
+   PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId)
+);
 
-CREATE TABLE Predio_Tipo_Inmueble (CveFteMT, PredioTipoInmuebleId, PredioTipoInmuebleDescripcion, PRIMARY KEY (CveFteMT, PredioTipoInmuebleId));
+CREATE TABLE Predio_Tipo_Inmueble (
+   CveFteMT,
+   PredioTipoInmuebleId,
+   PredioTipoInmuebleDescripcion,
+   PRIMARY KEY (CveFteMT, PredioTipoInmuebleId)
+);
 
-CREATE TABLE Predio_Edo_Conservacion_Soporte (CveFteMT, PredioEdoConservacionSoporteId, PredioEdoConservacionSoporteDescripcion, PRIMARY KEY (CveFteMT, PredioEdoConservacionSoporteId));
+CREATE TABLE Predio_Edo_Conservacion_Soporte (
+   CveFteMT,
+   PredioEdoConservacionSoporteId,
+   PredioEdoConservacionSoporteDescripcion,
+   PRIMARY KEY (CveFteMT, PredioEdoConservacionSoporteId)
+);
 
 -- Part 047: the deed, former-deed and remarks files (leearchivodatosescriturales and siblings) name
 -- each property by its folio in the former system; this maps that folio to the property's id.
@@ -702,89 +1284,72 @@ CREATE TABLE AL23ConversionIDs (
 );
 
 -- solicitudmodificaciondatosgeneralescancun (001): the change request on a property's general data, its levels and the catalogues it names
-CREATE TABLE AL23SolicitudModificacionDatosGeneralesServicios (SolicitudModificacionDatosGeneralesId, CveFteMT, SubtipoServiciosSolModPredioId, PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId, SubtipoServiciosSolModPredioId));
+CREATE TABLE AL23SolicitudModificacionDatosGeneralesServicios (
+   SolicitudModificacionDatosGeneralesId,
+   CveFteMT,
+   SubtipoServiciosSolModPredioId,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId, SubtipoServiciosSolModPredioId)
+);
 
-CREATE TABLE AL23SolicitudModificacionDatosGeneralesColindancias (SolicitudModificacionDatosGeneralesId, SolicitudModificacionDatosGeneralesColId, SolicitudModificacionDatosGeneralesColOrientacion, SolicitudModificacionDatosGeneralesColMedida, SolicitudModificacionDatosGeneralesColDescripcion, CveFteMT, PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId, SolicitudModificacionDatosGeneralesColId));
+CREATE TABLE AL23SolicitudModificacionDatosGeneralesColindancias (
+   SolicitudModificacionDatosGeneralesId,
+   SolicitudModificacionDatosGeneralesColId,
+   SolicitudModificacionDatosGeneralesColOrientacion,
+   SolicitudModificacionDatosGeneralesColMedida,
+   SolicitudModificacionDatosGeneralesColDescripcion,
+   CveFteMT,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId, SolicitudModificacionDatosGeneralesColId)
+);
 
-CREATE TABLE AL23SolicitudDatosGeneralesConstruccion (SolicitudModificacionDatosGeneralesId, SolicitudDatosGeneralesConsId, SolicitudDatosGeneralesConsDesTipo, SolicitudDatosGeneralesConsEst, SolicitudDatosGeneralesConsArea, SolicitudDatosGeneralesConsImporte, SolicitudDatosGeneralesConsClase, CveFteMT, PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId, SolicitudDatosGeneralesConsId));
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesStatus;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesFechaCreacion;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesAltaFecha;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesCveCatastralAnt;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesCodigoPostal;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesPropietarioActual;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesCopropietarios;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesCalle;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNumero;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNumInt;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesEntreCalle;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesYCalle;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesRegimenCondominio;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesCondominio;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesEscrituras;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesEscriturasAnt;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesObservaciones;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesFechaUltimoPago;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesUltReg;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNivel;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesTodosServicios;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNotaria;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNotariaTxt;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesFechaEsc;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNumDoc;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesVolDoc;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesTomoDoc;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesLibroDoc;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesFolioDoc;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNoBoleta;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesFolioBol;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesPartidaBol;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesAFojasBol;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesTomoBol;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesSeccionBol;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesActoBol;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesLugarReg;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesFechaReg;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesFechaFolioEsc;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesEntidadCorett;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGUbicacion;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGUsuarioAlta;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNota;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesAreaTotal;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesAreaPrivativa;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesAreaComun;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoRegimenPropSolModPredioId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoTenenciaSolModPredioId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoTipoDocumentoDatosGId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoCondicionFisicaSolModPId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoPoblacionSolModPredioId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoPersonaSolModDatosId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoPredioModificacionId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoMunicipioId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoLocalidadId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoPaisId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoEntidadFederativaId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoRegionId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoDistritoId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoColoniaId;
-ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModDatosCategoriaID;
+CREATE TABLE AL23SolicitudDatosGeneralesConstruccion (
+   SolicitudModificacionDatosGeneralesId,
+   SolicitudDatosGeneralesConsId,
+   SolicitudDatosGeneralesConsDesTipo,
+   SolicitudDatosGeneralesConsEst,
+   SolicitudDatosGeneralesConsArea,
+   SolicitudDatosGeneralesConsImporte,
+   SolicitudDatosGeneralesConsClase,
+   CveFteMT,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId, SolicitudDatosGeneralesConsId)
+);
 
-CREATE TABLE AlRegimenPropiedad (RegimenPropiedadNombre, CveFteMT, RegimenPropiedadId);
+CREATE TABLE AlRegimenPropiedad (
+   RegimenPropiedadNombre,
+   CveFteMT,
+   RegimenPropiedadId
+);
 
-CREATE TABLE AlTenencia (TenenciaNombre, CveFteMT, TenenciaId);
+CREATE TABLE AlTenencia (
+   TenenciaNombre,
+   CveFteMT,
+   TenenciaId
+);
 
-CREATE TABLE AlCondicionFisica (CondicionFisicaNombre, CveFteMT, CondicionFisicaId);
+CREATE TABLE AlCondicionFisica (
+   CondicionFisicaNombre,
+   CveFteMT,
+   CondicionFisicaId
+);
 
-CREATE TABLE AlCatastroPoblacion (CatastroPoblacionNombre, CveFteMT, CatastroPoblacionId);
+CREATE TABLE SUBTIPOPERSONA (
+   SubtipoPersonaNombre,
+   RFC,
+   SubtipoPersonaDireccion,
+   CveFteMT,
+   SubtipoPersonaId
+);
 
-CREATE TABLE SUBTIPOPERSONA (SubtipoPersonaNombre, RFC, SubtipoPersonaDireccion, CveFteMT, SubtipoPersonaId);
+CREATE TABLE AL23CategoriaPredio (
+   CategoriaPredioDescripcion,
+   CveFteMT,
+   CategoriaPredioId
+);
 
-CREATE TABLE AL23CategoriaPredio (CategoriaPredioDescripcion, CveFteMT, CategoriaPredioId);
-
-CREATE TABLE AL23SolicitudModificacionDatosSolUsoDes (CveFteMT, SolicitudModificacionDatosGeneralesId, TipoInmuebleSolModPId);
-ALTER TABLE AlPredio ADD COLUMN PredioUltimoEjericicioPagado INTEGER;
-ALTER TABLE AlPredio ADD COLUMN PredioUltimoPeriodoPagado INTEGER;
-ALTER TABLE AL23TramitesSolAvaluo ADD COLUMN TramitesSolAvaluoDescripcion TEXT;
+CREATE TABLE AL23SolicitudModificacionDatosSolUsoDes (
+   CveFteMT,
+   SolicitudModificacionDatosGeneralesId,
+   TipoInmuebleSolModPId
+);
 
 -- Attributes (permissions, "S"/"N") of each user by tax office and year (verificaatributousuario).
 CREATE TABLE AL23UsuariosAltepAtributos (
@@ -795,13 +1360,6 @@ CREATE TABLE AL23UsuariosAltepAtributos (
    UsuariosAltepAtributosValor TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId)
 );
-ALTER TABLE AlPredio ADD COLUMN PredioBloqueado TEXT;
-ALTER TABLE AlPredio ADD COLUMN PredioObservacionesBloqueo TEXT;
-ALTER TABLE AlPredio ADD COLUMN CategoriaPredioId INTEGER;
-ALTER TABLE AlPredio ADD COLUMN CoeficienteTipoPredioZonaPredioId INTEGER;
-ALTER TABLE AlPredio ADD COLUMN PredioEsHabitacional TEXT;
-ALTER TABLE AlPredio ADD COLUMN PredioFechaModificacion TEXT;
-ALTER TABLE AlTasaImpuestoPredial ADD COLUMN TasaImpuestoPredialTasaVD REAL;
 
 -- Part 049: creaedocuentapredioatributoscancun, the building types (habitational or not) and the land uses
 -- of an appraisal request and of a property.

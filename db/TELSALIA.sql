@@ -1,7 +1,6 @@
 -- Datastore TELSALIA: the tables and columns that the SQL of the parts in the build reads and writes.
 -- Dates are TEXT 'yyyy-MM-dd HH:mm:ss' (1753-01-01 is the empty date).
 
-
 -- Preferences, all columns named by INSERT INTO [XI000005] (padipreferencia__telsalia).
 CREATE TABLE XI000005 (
    CveFteMT TEXT NOT NULL,
@@ -192,6 +191,14 @@ CREATE TABLE TLSOLICITUD (
 CREATE TABLE XI000003 (
    CveFteMT TEXT NOT NULL,
    PRIMARY KEY (CveFteMT)
+);
+
+-- Users of the system (their key and name).
+CREATE TABLE XI000063 (
+   CveUsr TEXT NOT NULL,
+   NomUsr TEXT,
+   TpoUsr TEXT,
+   PRIMARY KEY (CveUsr)
 );
 
 -- Income sources of a data source (tfteingresoslimpia).
@@ -461,27 +468,91 @@ CREATE TABLE Fuentedatosmt (
 );
 
 -- Part 033: aactualizatablasconsultapredio names the parcel's document type and place.
-CREATE TABLE TipoDocumento (CveFteMT, TipoDocumentoId, TipoDocumentoNombre, PRIMARY KEY (CveFteMT, TipoDocumentoId));
+CREATE TABLE TipoDocumento (
+   CveFteMT,
+   TipoDocumentoId,
+   TipoDocumentoNombre,
+   PRIMARY KEY (CveFteMT, TipoDocumentoId)
+);
 
-CREATE TABLE Predio_Municipio (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioMunicipioNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId));
+CREATE TABLE Predio_Municipio (
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioMunicipioNombre,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId)
+);
 
-CREATE TABLE Predio_Localidad (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioLocalidadNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId));
+CREATE TABLE Predio_Localidad (
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
+   PredioLocalidadNombre,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId)
+);
 
-CREATE TABLE Predio_Colonia (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId, PredioColoniaNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId));
+CREATE TABLE Predio_Colonia (
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
+   PredioColoniaId,
+   PredioColoniaNombre,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
+);
 
-CREATE TABLE XIMUNICIPIOS (NombreMunicipio, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio);
+CREATE TABLE XIMUNICIPIOS (
+   NombreMunicipio,
+   CvePais,
+   CveEntidadFederativa,
+   CveRegion,
+   CveDistrito,
+   CveMunicipio
+);
 
-CREATE TABLE XILOCALIDADES (NombreLocalidad, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad);
+CREATE TABLE XILOCALIDADES (
+   NombreLocalidad,
+   CvePais,
+   CveEntidadFederativa,
+   CveRegion,
+   CveDistrito,
+   CveMunicipio,
+   CveLocalidad
+);
 
-CREATE TABLE XICOLONIAS (NombreColonia, CodigoPostalColonia, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia);
+CREATE TABLE XICOLONIAS (
+   NombreColonia,
+   CodigoPostalColonia,
+   CvePais,
+   CveEntidadFederativa,
+   CveRegion,
+   CveDistrito,
+   CveMunicipio,
+   CveLocalidad,
+   CveColonia
+);
 
-CREATE TABLE XIREGIONES (CvePais, CveEntidadFederativa, CveRegion, NombreRegion);
+CREATE TABLE XIREGIONES (
+   CvePais,
+   CveEntidadFederativa,
+   CveRegion,
+   NombreRegion
+);
 
-CREATE TABLE XIDISTRITOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, NombreDistrito);
+CREATE TABLE XIDISTRITOS (
+   CvePais,
+   CveEntidadFederativa,
+   CveRegion,
+   CveDistrito,
+   NombreDistrito
+);
 
 -- Users of the system and their type (verificaatributousuario).
-CREATE TABLE XI000063 (
-   CveUsr TEXT NOT NULL,
-   TpoUsr TEXT,
-   PRIMARY KEY (CveUsr)
-);
+
