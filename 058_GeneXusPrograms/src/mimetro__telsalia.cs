@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
       /// Shared by every instance of this helper. It is built once on first use and never rebuilt,
       /// so an edit to a definition only takes effect in a new process.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       /// <summary>
       /// Wraps each definition in a ForEachCursor. The array length and the index of every entry
       /// must match the 29 definitions, because callers address cursors by position.
@@ -26,36 +26,36 @@ namespace GeneXus.Programs {
          cursorDefinitions();
          // The size must equal the def array size. If it is larger, the extra slots stay null; if
          // it is smaller, the copies below throw IndexOutOfRangeException.
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[29];
-         cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-         cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-         cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-         cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-         cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-         cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-         cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-         cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
-         cursors[8] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]);
-         cursors[9] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]);
-         cursors[10] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[10]);
-         cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-         cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
-         cursors[13] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]);
-         cursors[14] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]);
-         cursors[15] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]);
-         cursors[16] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[16]);
-         cursors[17] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[17]);
-         cursors[18] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]);
-         cursors[19] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[19]);
-         cursors[20] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[20]);
-         cursors[21] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[21]);
-         cursors[22] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[22]);
-         cursors[23] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[23]);
-         cursors[24] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[24]);
-         cursors[25] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[25]);
-         cursors[26] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[26]);
-         cursors[27] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[27]);
-         cursors[28] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[28]);
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[29];
+         cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+         cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+         cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+         cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+         cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+         cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+         cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+         cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
+         cursors[8] = new GeneXus.Data.NTier.ForEachCursor(def[8]);
+         cursors[9] = new GeneXus.Data.NTier.ForEachCursor(def[9]);
+         cursors[10] = new GeneXus.Data.NTier.ForEachCursor(def[10]);
+         cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+         cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
+         cursors[13] = new GeneXus.Data.NTier.ForEachCursor(def[13]);
+         cursors[14] = new GeneXus.Data.NTier.ForEachCursor(def[14]);
+         cursors[15] = new GeneXus.Data.NTier.ForEachCursor(def[15]);
+         cursors[16] = new GeneXus.Data.NTier.ForEachCursor(def[16]);
+         cursors[17] = new GeneXus.Data.NTier.ForEachCursor(def[17]);
+         cursors[18] = new GeneXus.Data.NTier.ForEachCursor(def[18]);
+         cursors[19] = new GeneXus.Data.NTier.ForEachCursor(def[19]);
+         cursors[20] = new GeneXus.Data.NTier.ForEachCursor(def[20]);
+         cursors[21] = new GeneXus.Data.NTier.ForEachCursor(def[21]);
+         cursors[22] = new GeneXus.Data.NTier.ForEachCursor(def[22]);
+         cursors[23] = new GeneXus.Data.NTier.ForEachCursor(def[23]);
+         cursors[24] = new GeneXus.Data.NTier.ForEachCursor(def[24]);
+         cursors[25] = new GeneXus.Data.NTier.ForEachCursor(def[25]);
+         cursors[26] = new GeneXus.Data.NTier.ForEachCursor(def[26]);
+         cursors[27] = new GeneXus.Data.NTier.ForEachCursor(def[27]);
+         cursors[28] = new GeneXus.Data.NTier.ForEachCursor(def[28]);
          return cursors ;
       }
 
@@ -71,11 +71,11 @@ namespace GeneXus.Programs {
          {
             // The length 29 is tied to the cursors array in getCursors and to the highest case
             // label (28) in getResults and setParameters.
-            def = new GeneXus.Data.NTier.ADO.CursorDef[29] ;
+            def = new GeneXus.Data.NTier.CursorDef[29] ;
             // Fetches one document-type name by source key and type id. The same SQL appears again
             // at indices 4, 11 and 28, each under its own name. Editing one entry does not change
             // the others.
-            def[0] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q19", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[0] = new GeneXus.Data.NTier.CursorDef("T006Q19", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@TipoDocumentoId",SqlDbType.Int,8,0}
                }
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
             // Each parameter row gives the name, SQL type, size and scale in that order. The names
             // must match the @ placeholders in the SQL text. Binding in setParameters is by
             // position, so the row order must follow the order of the placeholders.
-            def[1] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q32", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[1] = new GeneXus.Data.NTier.CursorDef("T006Q32", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
                , 1, 0 , true, false );
             // Locality lookup. The first five keys are the same as the municipality lookup, so the
             // caller passes the same five values first and the locality code sixth.
-            def[2] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q33", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[2] = new GeneXus.Data.NTier.CursorDef("T006Q33", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
             // Neighbourhood lookup. It adds a seventh key, declared as Char(10), while the other
             // keys are VarChar. Char pads to its full length, so the value is compared as a padded
             // string.
-            def[3] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q34", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[3] = new GeneXus.Data.NTier.CursorDef("T006Q34", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -115,12 +115,12 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioColoniaId",SqlDbType.Char,10,0}
                }
                , 1, 0 , true, false );
-            def[4] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q40", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[4] = new GeneXus.Data.NTier.CursorDef("T006Q40", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@TipoDocumentoId",SqlDbType.Int,8,0}
                }
                , 1, 0 , true, false );
-            def[5] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q54", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[5] = new GeneXus.Data.NTier.CursorDef("T006Q54", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioMunicipioId",SqlDbType.VarChar,3,3}
                }
                , 1, 0 , true, false );
-            def[6] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q55", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[6] = new GeneXus.Data.NTier.CursorDef("T006Q55", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioLocalidadId",SqlDbType.VarChar,4,0}
                }
                , 1, 0 , true, false );
-            def[7] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q56", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[7] = new GeneXus.Data.NTier.CursorDef("T006Q56", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioColoniaId",SqlDbType.Char,10,0}
                }
                , 1, 0 , true, false );
-            def[8] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q64", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[8] = new GeneXus.Data.NTier.CursorDef("T006Q64", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioMunicipioId",SqlDbType.VarChar,3,3}
                }
                , 1, 0 , true, false );
-            def[9] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q65", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[9] = new GeneXus.Data.NTier.CursorDef("T006Q65", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioLocalidadId",SqlDbType.VarChar,4,0}
                }
                , 1, 0 , true, false );
-            def[10] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q66", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[10] = new GeneXus.Data.NTier.CursorDef("T006Q66", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioColoniaId",SqlDbType.Char,10,0}
                }
                , 1, 0 , true, false );
-            def[11] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q82", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[11] = new GeneXus.Data.NTier.CursorDef("T006Q82", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@TipoDocumentoId",SqlDbType.Int,8,0}
                }
@@ -183,42 +183,42 @@ namespace GeneXus.Programs {
             // Only the presence of a row matters, not its contents. PredioId is declared as
             // Decimal(16,0) and bound from a long. Any 16-digit value fits in a long, whose
             // maximum has 19 digits.
-            def[12] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q88", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId] FROM [ALSTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[12] = new GeneXus.Data.NTier.CursorDef("T006Q88", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId] FROM [ALSTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[13] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q92", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDId] FROM [TEEXPEDIENTESZOFED] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[13] = new GeneXus.Data.NTier.CursorDef("T006Q92", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDId] FROM [TEEXPEDIENTESZOFED] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[14] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q93", "SELECT TOP 1 [CveFteMT], [LicenciasFuncionamientoId] FROM [TELICENCIASFUNCIONAMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[14] = new GeneXus.Data.NTier.CursorDef("T006Q93", "SELECT TOP 1 [CveFteMT], [LicenciasFuncionamientoId] FROM [TELICENCIASFUNCIONAMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[15] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q94", "SELECT TOP 1 [CveFteMT], [SCobroPrediosBaldiosId] FROM [ALSCOBROPREDIOSBALDIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[15] = new GeneXus.Data.NTier.CursorDef("T006Q94", "SELECT TOP 1 [CveFteMT], [SCobroPrediosBaldiosId] FROM [ALSCOBROPREDIOSBALDIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
             // Unlike the probes at indices 12 to 15 and 17, this one returns PredioId as a second
             // column. Its third column therefore sits at position 3, and getResults reads the
             // values in that order.
-            def[16] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q95", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioObligacionesId] FROM [ALPREDIOOBLIGACIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[16] = new GeneXus.Data.NTier.CursorDef("T006Q95", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioObligacionesId] FROM [ALPREDIOOBLIGACIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[17] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q100", "SELECT TOP 1 [CveFteMT], [SPagoPredialId] FROM [ALSPAGOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[17] = new GeneXus.Data.NTier.CursorDef("T006Q100", "SELECT TOP 1 [CveFteMT], [SPagoPredialId] FROM [ALSPAGOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
             // Returns two small-integer columns, the fiscal year and the period, which getResults
             // reads as short. Values outside the short range would not fit that read.
-            def[18] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q114", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] FROM [ALPREDIOEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[18] = new GeneXus.Data.NTier.CursorDef("T006Q114", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] FROM [ALPREDIOEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[19] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q115", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEtiqueta] FROM [ALPREDIOCONSTRUCCIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[19] = new GeneXus.Data.NTier.CursorDef("T006Q115", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEtiqueta] FROM [ALPREDIOCONSTRUCCIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[20] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q116", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEsquina] FROM [ALPREDIOESQUINAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[20] = new GeneXus.Data.NTier.CursorDef("T006Q116", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEsquina] FROM [ALPREDIOESQUINAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[21] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q117", "SELECT TOP 1 [CveFteMT], [PredioId], [CalleId] FROM [ALPREDIOCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[21] = new GeneXus.Data.NTier.CursorDef("T006Q117", "SELECT TOP 1 [CveFteMT], [PredioId], [CalleId] FROM [ALPREDIOCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[22] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q118", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNoTipoSuelo] FROM [ALPREDIOTERRENOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[22] = new GeneXus.Data.NTier.CursorDef("T006Q118", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNoTipoSuelo] FROM [ALPREDIOTERRENOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
-            def[23] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q119", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNumeroRegistro] FROM [ALPREDIOREGISTROPUBLICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
+            def[23] = new GeneXus.Data.NTier.CursorDef("T006Q119", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNumeroRegistro] FROM [ALPREDIOREGISTROPUBLICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ", true, GxErrorMask.GX_NOMASK, false, this, new Object[] {new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@PredioId",SqlDbType.Decimal,16,0}} , 1, 0 , true, true );
             // The only multi-row cursor here. It lists every document type for one source key,
             // sorted by name. An unknown key gives an empty list, not an error.
-            def[24] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q152", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [TipoDocumentoNombre] ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[24] = new GeneXus.Data.NTier.CursorDef("T006Q152", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [TipoDocumentoNombre] ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@CveFteMT",SqlDbType.Char,10,0}
                }
                , 0, 0 , true, false );
-            def[25] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q156", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[25] = new GeneXus.Data.NTier.CursorDef("T006Q156", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioMunicipioId",SqlDbType.VarChar,3,3}
                }
                , 1, 0 , true, false );
-            def[26] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q157", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[26] = new GeneXus.Data.NTier.CursorDef("T006Q157", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioLocalidadId",SqlDbType.VarChar,4,0}
                }
                , 1, 0 , true, false );
-            def[27] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q158", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[27] = new GeneXus.Data.NTier.CursorDef("T006Q158", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@PredioPaisId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioEntidadFederativaId",SqlDbType.VarChar,3,3} ,
                new Object[]{"@PredioRegionId",SqlDbType.VarChar,3,3} ,
@@ -245,7 +245,7 @@ namespace GeneXus.Programs {
                new Object[]{"@PredioColoniaId",SqlDbType.Char,10,0}
                }
                , 1, 0 , true, false );
-            def[28] = new GeneXus.Data.NTier.ADO.CursorDef("T006Q167", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
+            def[28] = new GeneXus.Data.NTier.CursorDef("T006Q167", "SELECT [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @TipoDocumentoId ", true, GxErrorMask.GX_NOMASK, false, this,new Object[] {
                new Object[]{"@CveFteMT",SqlDbType.Char,10,0} ,
                new Object[]{"@TipoDocumentoId",SqlDbType.Int,8,0}
                }

@@ -14,7 +14,7 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class promptpobsectorzonalotev2__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		protected  object[] conditional_H00L52( GeneXus.Application.IGxContext context ,
 													 string AV11PobSectorZonaLoteId ,
@@ -157,8 +157,8 @@ namespace GeneXus.Programs
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ICursor[] {
-					new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-					,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+					new GeneXus.Data.NTier.ForEachCursor(def[0])
+					,new GeneXus.Data.NTier.ForEachCursor(def[1])
 			};
 		}
 
@@ -187,9 +187,9 @@ namespace GeneXus.Programs
 				, new Object[]{"@lV11PobSectorZonaLoteId",SqlDbType.Char,5,0}
 				, new Object[]{"@lV12PobSectorZonaLoteDefinicion",SqlDbType.VarChar,1000,0}
 				};
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					  new GeneXus.Data.NTier.ADO.CursorDef("H00L52", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object4,11, 0,true,false )
-					 ,new GeneXus.Data.NTier.ADO.CursorDef("H00L53", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object5,1, 0,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					  new GeneXus.Data.NTier.CursorDef("H00L52", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object4,11, 0,true,false )
+					 ,new GeneXus.Data.NTier.CursorDef("H00L53", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object5,1, 0,true,false )
 				};
 			}
 		}

@@ -12,7 +12,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    public class exportarsolicitudavaluo__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       protected Object[] conditional_P00KC2( IGxContext context ,
                                              string AV12PredioCveCatastral ,
                                              short AV26InicialEjercicio ,
@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
-            def = new GeneXus.Data.NTier.ADO.CursorDef[] {
+            def = new GeneXus.Data.NTier.CursorDef[] {
                 new CursorDef("P00KC2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, new Object[][] { new Object[] {"@AV8Context__Fuentedatos",SqlDbType.Char,10,0} , new Object[] {"@lV12PredioCveCatastral",SqlDbType.VarChar,25,0} , new Object[] {"@AV26InicialEjercicio",SqlDbType.SmallInt,4,0} , new Object[] {"@AV27FinalEjercicio",SqlDbType.SmallInt,4,0} }, 100, 0, true, false )
             };
          }

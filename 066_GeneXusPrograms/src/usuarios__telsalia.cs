@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class usuarios__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Builds a fresh cursor array on each call, but every cursor wraps the shared static
 		/// definitions. Indexes 7 to 9 are the insert, update and delete statements and return no
@@ -21,25 +21,25 @@ namespace GeneXus.Programs {
 			// The definitions must exist before the cursors are built, because each cursor reads
 			// its def entry directly.
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[14];
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-			cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-			cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-			cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[14];
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+			cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+			cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+			cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+			cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
 			// The insert, update and delete cursors have no case in getResults, since they produce
 			// no result set.
-			cursors[7] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[7]);
-			cursors[8] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]);
-			cursors[9] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]);
-			cursors[10] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[10]);
-			cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-			cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
+			cursors[7] = new GeneXus.Data.NTier.UpdateCursor(def[7]);
+			cursors[8] = new GeneXus.Data.NTier.UpdateCursor(def[8]);
+			cursors[9] = new GeneXus.Data.NTier.UpdateCursor(def[9]);
+			cursors[10] = new GeneXus.Data.NTier.ForEachCursor(def[10]);
+			cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+			cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
 			// Cursor 13 takes no parameters, so setParameters has no case for it, and a call for
 			// it simply does nothing.
-			cursors[13] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]);
+			cursors[13] = new GeneXus.Data.NTier.ForEachCursor(def[13]);
 			return cursors;
 		}
 
@@ -172,21 +172,21 @@ namespace GeneXus.Programs {
 				 // table that still holds the user's key. One row is enough to block the delete,
 				 // hence TOP 1. T000218 scans all keys in order. The fetch size of 100 for cursors
 				 // 2 and 13 matches their FAST 100 hint.
-				 def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("T00022", "SELECT [CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario] FROM [XI000063] WITH (UPDLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00022,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00023", "SELECT [CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario] FROM [XI000063] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00023,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00024", "SELECT TM1.[CveUsr], TM1.[UsuarioTelsalia], TM1.[NomUsr], TM1.[PuestoUsuario], TM1.[ClaveSeg], TM1.[ClaveCrip], TM1.[TpoAutUsr], TM1.[FecAUsu], TM1.[HorAUsu], TM1.[AccPerUsu], TM1.[TpoUsr], TM1.[CtaDesUsr], TM1.[ModContUsr], TM1.[FecVIUsr], TM1.[FecVFUsr], TM1.[CorreoEUsuario], TM1.[CveCalendario], TM1.[ActorSustituto], TM1.[UsuarioSustituto], TM1.[TiempoExpSesionUsuario], TM1.[CveIdioma], TM1.[ObsUsr], TM1.[HorasSesionUsuario], TM1.[Control1Usuario], TM1.[Control2Usuario] FROM [XI000063] TM1 WITH (NOLOCK) WHERE TM1.[CveUsr] = @CveUsr ORDER BY TM1.[CveUsr]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00024,100, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00025", "SELECT [CveUsr] FROM [XI000063] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00025,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00026", "SELECT TOP 1 [CveUsr] FROM [XI000063] WITH (NOLOCK) WHERE ( [CveUsr] > @CveUsr) ORDER BY [CveUsr]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00026,1, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00027", "SELECT TOP 1 [CveUsr] FROM [XI000063] WITH (NOLOCK) WHERE ( [CveUsr] < @CveUsr) ORDER BY [CveUsr] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00027,1, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00028", "SELECT [CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario] FROM [XI000063] WITH (UPDLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00028,1, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00029", "INSERT INTO [XI000063] ([CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario]) VALUES (@CveUsr, @UsuarioTelsalia, @NomUsr, @PuestoUsuario, @ClaveSeg, @ClaveCrip, @TpoAutUsr, @FecAUsu, @HorAUsu, @AccPerUsu, @TpoUsr, @CtaDesUsr, @ModContUsr, @FecVIUsr, @FecVFUsr, @CorreoEUsuario, @CveCalendario, @ActorSustituto, @UsuarioSustituto, @TiempoExpSesionUsuario, @CveIdioma, @ObsUsr, @HorasSesionUsuario, @Control1Usuario, @Control2Usuario)", GxErrorMask.GX_NOMASK,prmT00029)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T000210", "UPDATE [XI000063] SET [UsuarioTelsalia]=@UsuarioTelsalia, [NomUsr]=@NomUsr, [PuestoUsuario]=@PuestoUsuario, [ClaveSeg]=@ClaveSeg, [ClaveCrip]=@ClaveCrip, [TpoAutUsr]=@TpoAutUsr, [FecAUsu]=@FecAUsu, [HorAUsu]=@HorAUsu, [AccPerUsu]=@AccPerUsu, [TpoUsr]=@TpoUsr, [CtaDesUsr]=@CtaDesUsr, [ModContUsr]=@ModContUsr, [FecVIUsr]=@FecVIUsr, [FecVFUsr]=@FecVFUsr, [CorreoEUsuario]=@CorreoEUsuario, [CveCalendario]=@CveCalendario, [ActorSustituto]=@ActorSustituto, [UsuarioSustituto]=@UsuarioSustituto, [TiempoExpSesionUsuario]=@TiempoExpSesionUsuario, [CveIdioma]=@CveIdioma, [ObsUsr]=@ObsUsr, [HorasSesionUsuario]=@HorasSesionUsuario, [Control1Usuario]=@Control1Usuario, [Control2Usuario]=@Control2Usuario  WHERE [CveUsr] = @CveUsr", GxErrorMask.GX_NOMASK,prmT000210)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T000211", "DELETE FROM [XI000063]  WHERE [CveUsr] = @CveUsr", GxErrorMask.GX_NOMASK,prmT000211)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T000214", "SELECT TOP 1 [CveUsr], [CveDirect] FROM [XI000030] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT000214,1, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T000216", "SELECT TOP 1 [CveUsr], [CveFecAcc], [CveTieAcc] FROM [XI000065] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT000216,1, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T000217", "SELECT TOP 1 [CveUsr], [CveFteMT], [CveEjeMT] FROM [XI000032] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT000217,1, 0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T000218", "SELECT [CveUsr] FROM [XI000063] WITH (NOLOCK) ORDER BY [CveUsr]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT000218,100, 0,true,false )
+				 def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("T00022", "SELECT [CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario] FROM [XI000063] WITH (UPDLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00022,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00023", "SELECT [CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario] FROM [XI000063] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00023,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00024", "SELECT TM1.[CveUsr], TM1.[UsuarioTelsalia], TM1.[NomUsr], TM1.[PuestoUsuario], TM1.[ClaveSeg], TM1.[ClaveCrip], TM1.[TpoAutUsr], TM1.[FecAUsu], TM1.[HorAUsu], TM1.[AccPerUsu], TM1.[TpoUsr], TM1.[CtaDesUsr], TM1.[ModContUsr], TM1.[FecVIUsr], TM1.[FecVFUsr], TM1.[CorreoEUsuario], TM1.[CveCalendario], TM1.[ActorSustituto], TM1.[UsuarioSustituto], TM1.[TiempoExpSesionUsuario], TM1.[CveIdioma], TM1.[ObsUsr], TM1.[HorasSesionUsuario], TM1.[Control1Usuario], TM1.[Control2Usuario] FROM [XI000063] TM1 WITH (NOLOCK) WHERE TM1.[CveUsr] = @CveUsr ORDER BY TM1.[CveUsr]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00024,100, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00025", "SELECT [CveUsr] FROM [XI000063] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00025,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00026", "SELECT TOP 1 [CveUsr] FROM [XI000063] WITH (NOLOCK) WHERE ( [CveUsr] > @CveUsr) ORDER BY [CveUsr]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00026,1, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T00027", "SELECT TOP 1 [CveUsr] FROM [XI000063] WITH (NOLOCK) WHERE ( [CveUsr] < @CveUsr) ORDER BY [CveUsr] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00027,1, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T00028", "SELECT [CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario] FROM [XI000063] WITH (UPDLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00028,1, 0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00029", "INSERT INTO [XI000063] ([CveUsr], [UsuarioTelsalia], [NomUsr], [PuestoUsuario], [ClaveSeg], [ClaveCrip], [TpoAutUsr], [FecAUsu], [HorAUsu], [AccPerUsu], [TpoUsr], [CtaDesUsr], [ModContUsr], [FecVIUsr], [FecVFUsr], [CorreoEUsuario], [CveCalendario], [ActorSustituto], [UsuarioSustituto], [TiempoExpSesionUsuario], [CveIdioma], [ObsUsr], [HorasSesionUsuario], [Control1Usuario], [Control2Usuario]) VALUES (@CveUsr, @UsuarioTelsalia, @NomUsr, @PuestoUsuario, @ClaveSeg, @ClaveCrip, @TpoAutUsr, @FecAUsu, @HorAUsu, @AccPerUsu, @TpoUsr, @CtaDesUsr, @ModContUsr, @FecVIUsr, @FecVFUsr, @CorreoEUsuario, @CveCalendario, @ActorSustituto, @UsuarioSustituto, @TiempoExpSesionUsuario, @CveIdioma, @ObsUsr, @HorasSesionUsuario, @Control1Usuario, @Control2Usuario)", GxErrorMask.GX_NOMASK,prmT00029)
+					,new GeneXus.Data.NTier.CursorDef("T000210", "UPDATE [XI000063] SET [UsuarioTelsalia]=@UsuarioTelsalia, [NomUsr]=@NomUsr, [PuestoUsuario]=@PuestoUsuario, [ClaveSeg]=@ClaveSeg, [ClaveCrip]=@ClaveCrip, [TpoAutUsr]=@TpoAutUsr, [FecAUsu]=@FecAUsu, [HorAUsu]=@HorAUsu, [AccPerUsu]=@AccPerUsu, [TpoUsr]=@TpoUsr, [CtaDesUsr]=@CtaDesUsr, [ModContUsr]=@ModContUsr, [FecVIUsr]=@FecVIUsr, [FecVFUsr]=@FecVFUsr, [CorreoEUsuario]=@CorreoEUsuario, [CveCalendario]=@CveCalendario, [ActorSustituto]=@ActorSustituto, [UsuarioSustituto]=@UsuarioSustituto, [TiempoExpSesionUsuario]=@TiempoExpSesionUsuario, [CveIdioma]=@CveIdioma, [ObsUsr]=@ObsUsr, [HorasSesionUsuario]=@HorasSesionUsuario, [Control1Usuario]=@Control1Usuario, [Control2Usuario]=@Control2Usuario  WHERE [CveUsr] = @CveUsr", GxErrorMask.GX_NOMASK,prmT000210)
+					,new GeneXus.Data.NTier.CursorDef("T000211", "DELETE FROM [XI000063]  WHERE [CveUsr] = @CveUsr", GxErrorMask.GX_NOMASK,prmT000211)
+					,new GeneXus.Data.NTier.CursorDef("T000214", "SELECT TOP 1 [CveUsr], [CveDirect] FROM [XI000030] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT000214,1, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T000216", "SELECT TOP 1 [CveUsr], [CveFecAcc], [CveTieAcc] FROM [XI000065] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT000216,1, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T000217", "SELECT TOP 1 [CveUsr], [CveFteMT], [CveEjeMT] FROM [XI000032] WITH (NOLOCK) WHERE [CveUsr] = @CveUsr ",true, GxErrorMask.GX_NOMASK, false, this,prmT000217,1, 0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T000218", "SELECT [CveUsr] FROM [XI000063] WITH (NOLOCK) ORDER BY [CveUsr]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT000218,100, 0,true,false )
 				};
 			}
 		}

@@ -11,19 +11,19 @@ namespace GeneXus.Programs
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[6] ;
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[6] ;
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.UpdateCursor(def[1]);
 			// Cursor indexes are a contract: getResults and setParameters switch on the same
 			// numbers, so inserting or reordering an entry here shifts every case below.
-			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-			cursors[3] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[3]);
-			cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-			cursors[5] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[5]);
+			cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+			cursors[3] = new GeneXus.Data.NTier.UpdateCursor(def[3]);
+			cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+			cursors[5] = new GeneXus.Data.NTier.UpdateCursor(def[5]);
 			return cursors ;
 		}
 
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		
 		private void cursorDefinitions( )
 		{
@@ -75,13 +75,13 @@ namespace GeneXus.Programs
 				} ;
 				// def is static and built once for all instances; the null check is not locked, so
 				// two first callers may each build the array, and the last assignment wins.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00652", "SELECT [SolicitudBajaPredioId], [CveFteMT], [SubtipoBajaPredioId], [SolicitudBajaPredioFechaCreacion], [SolicitudBajaPredioObservacionesBaja], [SolicitudBajaPredioStatus] FROM [AL23SolicitudBajaPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @AV19CveFteMT and [SolicitudBajaPredioId] = @AV20SolicitudBajaPredioId ORDER BY [CveFteMT], [SolicitudBajaPredioId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00652,1, 0 ,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00653", "UPDATE [AL23SolicitudBajaPredio] SET [SolicitudBajaPredioStatus]=@SolicitudBajaPredioStatus  WHERE [CveFteMT] = @CveFteMT AND [SolicitudBajaPredioId] = @SolicitudBajaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00653)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00654", "SELECT [PredioId], [CveFteMT], [PredioObservaciones], [PredioStatus], [PredioFechaModificacion], [PredioCveCatastral] FROM [AlPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @AV19CveFteMT and [PredioId] = @AV8PredioId ORDER BY [CveFteMT], [PredioId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00654,1, 0 ,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00655", "UPDATE [AlPredio] SET [PredioObservaciones]=@PredioObservaciones, [PredioStatus]=@PredioStatus, [PredioFechaModificacion]=@PredioFechaModificacion  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00655)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00656", "SELECT [PredioId], [CveFteMT], [SolicitudId], [SolicitudId] AS GXC1 FROM [AL23Solicitud] WITH (NOLOCK) WHERE [CveFteMT] = @AV19CveFteMT and [PredioId] = @AV8PredioId ORDER BY [CveFteMT], [PredioId], [SolicitudId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00656,100, 0 ,false,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00657", "INSERT INTO [AL23Solicitud] ([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudAltepObservaciones], [SolicitudAltepUsuario], [SolicitudAltepFecha], [SolicitudAltepHora], [SolicitudAltepAddressIP], [SolicitudAltepConcepto]) VALUES (@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudAltepObservaciones, @SolicitudAltepUsuario, @SolicitudAltepFecha, @SolicitudAltepHora, @SolicitudAltepAddressIP, '')", GxErrorMask.GX_NOMASK,prmP00657)
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00652", "SELECT [SolicitudBajaPredioId], [CveFteMT], [SubtipoBajaPredioId], [SolicitudBajaPredioFechaCreacion], [SolicitudBajaPredioObservacionesBaja], [SolicitudBajaPredioStatus] FROM [AL23SolicitudBajaPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @AV19CveFteMT and [SolicitudBajaPredioId] = @AV20SolicitudBajaPredioId ORDER BY [CveFteMT], [SolicitudBajaPredioId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00652,1, 0 ,true,true )
+					,new GeneXus.Data.NTier.CursorDef("P00653", "UPDATE [AL23SolicitudBajaPredio] SET [SolicitudBajaPredioStatus]=@SolicitudBajaPredioStatus  WHERE [CveFteMT] = @CveFteMT AND [SolicitudBajaPredioId] = @SolicitudBajaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00653)
+					,new GeneXus.Data.NTier.CursorDef("P00654", "SELECT [PredioId], [CveFteMT], [PredioObservaciones], [PredioStatus], [PredioFechaModificacion], [PredioCveCatastral] FROM [AlPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @AV19CveFteMT and [PredioId] = @AV8PredioId ORDER BY [CveFteMT], [PredioId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00654,1, 0 ,true,true )
+					,new GeneXus.Data.NTier.CursorDef("P00655", "UPDATE [AlPredio] SET [PredioObservaciones]=@PredioObservaciones, [PredioStatus]=@PredioStatus, [PredioFechaModificacion]=@PredioFechaModificacion  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00655)
+					,new GeneXus.Data.NTier.CursorDef("P00656", "SELECT [PredioId], [CveFteMT], [SolicitudId], [SolicitudId] AS GXC1 FROM [AL23Solicitud] WITH (NOLOCK) WHERE [CveFteMT] = @AV19CveFteMT and [PredioId] = @AV8PredioId ORDER BY [CveFteMT], [PredioId], [SolicitudId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00656,100, 0 ,false,false )
+					,new GeneXus.Data.NTier.CursorDef("P00657", "INSERT INTO [AL23Solicitud] ([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudAltepObservaciones], [SolicitudAltepUsuario], [SolicitudAltepFecha], [SolicitudAltepHora], [SolicitudAltepAddressIP], [SolicitudAltepConcepto]) VALUES (@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudAltepObservaciones, @SolicitudAltepUsuario, @SolicitudAltepFecha, @SolicitudAltepHora, @SolicitudAltepAddressIP, '')", GxErrorMask.GX_NOMASK,prmP00657)
 				};
 			}
 		}

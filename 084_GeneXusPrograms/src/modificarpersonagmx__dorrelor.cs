@@ -4,18 +4,18 @@ using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
    public class modificarpersonagmx__dorrelor : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+      private static GeneXus.Data.NTier.CursorDef[] def ;
 
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
          // Each slot wraps the definition at the same index, so a select must stay a ForEachCursor
          // and the writes UpdateCursors.
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[4];
-         cursors[0] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]);
-         cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-         cursors[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);
-         cursors[3] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[3]);
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[4];
+         cursors[0] = new GeneXus.Data.NTier.UpdateCursor(def[0]);
+         cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+         cursors[2] = new GeneXus.Data.NTier.UpdateCursor(def[2]);
+         cursors[3] = new GeneXus.Data.NTier.UpdateCursor(def[3]);
          return cursors ;
       }
 
@@ -51,11 +51,11 @@ namespace GeneXus.Programs {
             // Order here fixes each cursor's index: 0 updates the register row, 1 reads
             // previous-owner rows with a lock, 2 renames one previous owner, 3 inserts one;
             // getCursors, getResults and setParameters all switch on these positions.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("P00U03", "UPDATE `PADRON_CATASTRAL` SET `NOMCON`=?, `APE_PAT`=?, `APE_MAT`=?, `TIP_PROP`=?  WHERE `CVECATAS` = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00U03)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00U04", "SELECT `CVECATAS`, `NOM_PROANT`, `TIPO_PROP` FROM `PREDIO_PROP_ANTERIOR` WHERE `CVECATAS` = ? ORDER BY `CVECATAS`  FOR UPDATE ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00U04,1,0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00U05", "UPDATE `PREDIO_PROP_ANTERIOR` SET `NOM_PROANT`=?  WHERE `CVECATAS` = ? AND `TIPO_PROP` = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00U05)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00U06", "INSERT INTO `PREDIO_PROP_ANTERIOR` (`CVECATAS`, `TIPO_PROP`, `NOM_PROANT`, `APPAPROANT`, `APMAPROANT`) VALUES (?, ?, ?, '', '')", GxErrorMask.GX_NOMASK,prmP00U06)
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("P00U03", "UPDATE `PADRON_CATASTRAL` SET `NOMCON`=?, `APE_PAT`=?, `APE_MAT`=?, `TIP_PROP`=?  WHERE `CVECATAS` = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00U03)
+               ,new GeneXus.Data.NTier.CursorDef("P00U04", "SELECT `CVECATAS`, `NOM_PROANT`, `TIPO_PROP` FROM `PREDIO_PROP_ANTERIOR` WHERE `CVECATAS` = ? ORDER BY `CVECATAS`  FOR UPDATE ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00U04,1,0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("P00U05", "UPDATE `PREDIO_PROP_ANTERIOR` SET `NOM_PROANT`=?  WHERE `CVECATAS` = ? AND `TIPO_PROP` = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00U05)
+               ,new GeneXus.Data.NTier.CursorDef("P00U06", "INSERT INTO `PREDIO_PROP_ANTERIOR` (`CVECATAS`, `TIPO_PROP`, `NOM_PROANT`, `APPAPROANT`, `APMAPROANT`) VALUES (?, ?, ?, '', '')", GxErrorMask.GX_NOMASK,prmP00U06)
             };
          }
       }

@@ -209,13 +209,13 @@ namespace GeneXus.Programs {
 
 	public class obtieneimportebasuramensualpredio__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ICursor[] {
-					new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+					new GeneXus.Data.NTier.ForEachCursor(def[0])
 				};
 		}
 
@@ -236,8 +236,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@PobSectorZonaId",SqlDbType.Char,5,0}
 				} ;
 				// The query reads with NOLOCK, so it can see rows from uncommitted transactions.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00QG2", "SELECT [CveFteMT], [CveEjeMT], [CatastroPoblacionId], [PobSectorId], [PobSectorZonaId], [PobSectorZonaValorBasuraMensual] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeMT] = @CveEjeMT and [CatastroPoblacionId] = @CatastroPoblacionId and [PobSectorId] = @PobSectorId and [PobSectorZonaId] = @PobSectorZonaId ORDER BY [CveFteMT], [CveEjeMT], [CatastroPoblacionId], [PobSectorId], [PobSectorZonaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QG2,1, GxCacheFrequency.OFF ,false,true )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00QG2", "SELECT [CveFteMT], [CveEjeMT], [CatastroPoblacionId], [PobSectorId], [PobSectorZonaId], [PobSectorZonaValorBasuraMensual] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeMT] = @CveEjeMT and [CatastroPoblacionId] = @CatastroPoblacionId and [PobSectorId] = @PobSectorId and [PobSectorZonaId] = @PobSectorZonaId ORDER BY [CveFteMT], [CveEjeMT], [CatastroPoblacionId], [PobSectorId], [PobSectorZonaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00QG2,1, GxCacheFrequency.OFF ,false,true )
 				};
 			}
 		}

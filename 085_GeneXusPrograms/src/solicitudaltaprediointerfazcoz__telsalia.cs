@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class solicitudaltaprediointerfazcoz__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper 
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Returns a fresh array of cursor wrappers on each call, all built over the shared
 		/// definitions. The array length of 24 must equal def.Length; a smaller array drops
@@ -38,31 +38,31 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// A size of 24 covers indices 0 through 23, matching the case labels in getResults and
 			// setParameters.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[24];
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ;
-			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]) ;
-			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]) ;
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]) ;
-			cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]) ;
-			cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]) ;
-			cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]) ;
-			cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]) ;
-			cursors[8] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]) ;
-			cursors[9] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]) ;
-			cursors[10] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[10]) ;
-			cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]) ;
-			cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]) ;
-			cursors[13] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]) ;
-			cursors[14] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]) ;
-			cursors[15] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]) ;
-			cursors[16] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[16]) ;
-			cursors[17] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[17]) ;
-			cursors[18] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]) ;
-			cursors[19] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[19]) ;
-			cursors[20] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[20]) ;
-			cursors[21] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[21]) ;
-			cursors[22] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[22]) ;
-			cursors[23] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[23]) ;
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[24];
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]) ;
+			cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]) ;
+			cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]) ;
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]) ;
+			cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]) ;
+			cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]) ;
+			cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]) ;
+			cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]) ;
+			cursors[8] = new GeneXus.Data.NTier.ForEachCursor(def[8]) ;
+			cursors[9] = new GeneXus.Data.NTier.ForEachCursor(def[9]) ;
+			cursors[10] = new GeneXus.Data.NTier.ForEachCursor(def[10]) ;
+			cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]) ;
+			cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]) ;
+			cursors[13] = new GeneXus.Data.NTier.ForEachCursor(def[13]) ;
+			cursors[14] = new GeneXus.Data.NTier.ForEachCursor(def[14]) ;
+			cursors[15] = new GeneXus.Data.NTier.ForEachCursor(def[15]) ;
+			cursors[16] = new GeneXus.Data.NTier.ForEachCursor(def[16]) ;
+			cursors[17] = new GeneXus.Data.NTier.ForEachCursor(def[17]) ;
+			cursors[18] = new GeneXus.Data.NTier.ForEachCursor(def[18]) ;
+			cursors[19] = new GeneXus.Data.NTier.ForEachCursor(def[19]) ;
+			cursors[20] = new GeneXus.Data.NTier.ForEachCursor(def[20]) ;
+			cursors[21] = new GeneXus.Data.NTier.ForEachCursor(def[21]) ;
+			cursors[22] = new GeneXus.Data.NTier.ForEachCursor(def[22]) ;
+			cursors[23] = new GeneXus.Data.NTier.ForEachCursor(def[23]) ;
 			return cursors;
 		}
 
@@ -304,31 +304,31 @@ namespace GeneXus.Programs {
 				// Every query uses WITH (NOLOCK), so a lookup can see rows written by other
 				// transactions that are not yet committed, or miss rows being moved during the
 				// read.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("T006L20", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L2,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L30", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIPAISES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L3,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L31", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIENTIDADESFEDERATIVAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L4,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L32", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIREGIONES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L5,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L33", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIDISTRITOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L6,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L34", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L7,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L35", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L8,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L36", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L9,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L55", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L26,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L72", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIPAISES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L32,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L73", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIENTIDADESFEDERATIVAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L33,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L74", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIREGIONES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L34,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L75", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIDISTRITOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L35,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L76", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L36,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L77", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L37,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L78", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L38,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L98", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L98,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L99", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L99,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L100", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L100,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L143", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIPAISES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L143,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L144", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIENTIDADESFEDERATIVAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L144,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L145", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIREGIONES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L145,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L146", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIDISTRITOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L146,1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T006L147", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L147,1,0,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("T006L20", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L2,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L30", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIPAISES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L3,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L31", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIENTIDADESFEDERATIVAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L4,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L32", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIREGIONES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L5,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L33", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIDISTRITOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L6,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L34", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L7,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L35", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L8,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L36", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L9,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L55", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L26,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L72", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIPAISES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L32,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L73", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIENTIDADESFEDERATIVAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L33,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L74", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIREGIONES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L34,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L75", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIDISTRITOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L35,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L76", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L36,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L77", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L37,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L78", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L38,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L98", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L98,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L99", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L99,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L100", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L100,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L143", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIPAISES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L143,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L144", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIENTIDADESFEDERATIVAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L144,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L145", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIREGIONES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L145,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L146", "SELECT [CvePais] AS SolAltaPredioSubtipoPais FROM [XIDISTRITOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L146,1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T006L147", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ", true, GxErrorMask.GX_NOMASK, false, this,prmT006L147,1,0,true,false )
 				};
 			}
 		}

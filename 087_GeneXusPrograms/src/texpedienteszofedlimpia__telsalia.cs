@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 		/// Static and built once, on the first call to cursorDefinitions. Every instance shares the
 		/// same definitions afterwards.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+		private static GeneXus.Data.NTier.CursorDef[] def ;
 		/// <summary>
 		/// Builds one cursor object per entry in def. Entry i here must wrap def[i]. Callers
 		/// address cursors by position, so inserting or removing an entry shifts every later index
@@ -40,56 +40,56 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// The size must equal the number of CursorDef entries in def. A larger array leaves
 			// null slots, and a smaller one throws IndexOutOfRangeException.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[44] ;
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ;
-			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]) ;
-			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]) ;
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]) ;
-			cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]) ;
-			cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]) ;
-			cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]) ;
-			cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]) ;
-			cursors[8] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]) ;
-			cursors[9] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]) ;
-			cursors[10] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[10]) ;
-			cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]) ;
-			cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]) ;
-			cursors[13] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]) ;
-			cursors[14] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]) ;
-			cursors[15] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]) ;
-			cursors[16] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[16]) ;
-			cursors[17] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[17]) ;
-			cursors[18] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]) ;
-			cursors[19] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[19]) ;
-			cursors[20] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[20]) ;
-			cursors[21] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[21]) ;
-			cursors[22] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[22]) ;
-			cursors[23] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[23]) ;
-			cursors[24] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[24]) ;
-			cursors[25] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[25]) ;
-			cursors[26] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[26]) ;
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[44] ;
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]) ;
+			cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]) ;
+			cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]) ;
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]) ;
+			cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]) ;
+			cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]) ;
+			cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]) ;
+			cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]) ;
+			cursors[8] = new GeneXus.Data.NTier.ForEachCursor(def[8]) ;
+			cursors[9] = new GeneXus.Data.NTier.ForEachCursor(def[9]) ;
+			cursors[10] = new GeneXus.Data.NTier.ForEachCursor(def[10]) ;
+			cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]) ;
+			cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]) ;
+			cursors[13] = new GeneXus.Data.NTier.ForEachCursor(def[13]) ;
+			cursors[14] = new GeneXus.Data.NTier.ForEachCursor(def[14]) ;
+			cursors[15] = new GeneXus.Data.NTier.ForEachCursor(def[15]) ;
+			cursors[16] = new GeneXus.Data.NTier.ForEachCursor(def[16]) ;
+			cursors[17] = new GeneXus.Data.NTier.ForEachCursor(def[17]) ;
+			cursors[18] = new GeneXus.Data.NTier.ForEachCursor(def[18]) ;
+			cursors[19] = new GeneXus.Data.NTier.ForEachCursor(def[19]) ;
+			cursors[20] = new GeneXus.Data.NTier.ForEachCursor(def[20]) ;
+			cursors[21] = new GeneXus.Data.NTier.ForEachCursor(def[21]) ;
+			cursors[22] = new GeneXus.Data.NTier.ForEachCursor(def[22]) ;
+			cursors[23] = new GeneXus.Data.NTier.ForEachCursor(def[23]) ;
+			cursors[24] = new GeneXus.Data.NTier.ForEachCursor(def[24]) ;
+			cursors[25] = new GeneXus.Data.NTier.ForEachCursor(def[25]) ;
+			cursors[26] = new GeneXus.Data.NTier.ForEachCursor(def[26]) ;
 			// Positions 27 to 29 run statements with no result set: insert, update and delete of
 			// the main record. That is why they are UpdateCursor and why getResults has no case
 			// for them.
-			cursors[27] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[27]) ;
-			cursors[28] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[28]) ;
-			cursors[29] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[29]) ;
-			cursors[30] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[30]) ;
-			cursors[31] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[31]) ;
-			cursors[32] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[32]) ;
-			cursors[33] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[33]) ;
-			cursors[34] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[34]) ;
-			cursors[35] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[35]) ;
-			cursors[36] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[36]) ;
-			cursors[37] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[37]) ;
-			cursors[38] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[38]) ;
-			cursors[39] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[39]) ;
+			cursors[27] = new GeneXus.Data.NTier.UpdateCursor(def[27]) ;
+			cursors[28] = new GeneXus.Data.NTier.UpdateCursor(def[28]) ;
+			cursors[29] = new GeneXus.Data.NTier.UpdateCursor(def[29]) ;
+			cursors[30] = new GeneXus.Data.NTier.ForEachCursor(def[30]) ;
+			cursors[31] = new GeneXus.Data.NTier.ForEachCursor(def[31]) ;
+			cursors[32] = new GeneXus.Data.NTier.ForEachCursor(def[32]) ;
+			cursors[33] = new GeneXus.Data.NTier.ForEachCursor(def[33]) ;
+			cursors[34] = new GeneXus.Data.NTier.ForEachCursor(def[34]) ;
+			cursors[35] = new GeneXus.Data.NTier.ForEachCursor(def[35]) ;
+			cursors[36] = new GeneXus.Data.NTier.ForEachCursor(def[36]) ;
+			cursors[37] = new GeneXus.Data.NTier.ForEachCursor(def[37]) ;
+			cursors[38] = new GeneXus.Data.NTier.ForEachCursor(def[38]) ;
+			cursors[39] = new GeneXus.Data.NTier.ForEachCursor(def[39]) ;
 			// Positions 40 to 42 are the insert, update and delete for the concession child rows.
 			// Like 27 to 29, they have no result-set case in getResults.
-			cursors[40] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[40]) ;
-			cursors[41] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[41]) ;
-			cursors[42] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[42]) ;
-			cursors[43] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[43]) ;
+			cursors[40] = new GeneXus.Data.NTier.UpdateCursor(def[40]) ;
+			cursors[41] = new GeneXus.Data.NTier.UpdateCursor(def[41]) ;
+			cursors[42] = new GeneXus.Data.NTier.UpdateCursor(def[42]) ;
+			cursors[43] = new GeneXus.Data.NTier.ForEachCursor(def[43]) ;
 			return cursors ;
 		}
 

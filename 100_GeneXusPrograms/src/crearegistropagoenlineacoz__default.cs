@@ -8,15 +8,15 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public class crearegistropagoenlineacoz__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			// Slot order is the cursor number used by getResults and setParameters: 0 inserts, 1
 			// reads the pending row, 2 updates it. Reordering this array breaks both switches.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.UpdateCursor(def[0])
-			,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
-			,new GeneXus.Data.NTier.ADO.UpdateCursor(def[2])
+			return new GeneXus.Data.NTier.Cursor[] {new GeneXus.Data.NTier.UpdateCursor(def[0])
+			,new GeneXus.Data.NTier.ForEachCursor(def[1])
+			,new GeneXus.Data.NTier.UpdateCursor(def[2])
 			};
 		}
 
@@ -63,10 +63,10 @@ namespace GeneXus.Programs {
 				 // The INSERT fills the response, approval, receipt and e-mail columns with empty
 				 // strings and the receipt folio with zero, so a new row never holds nulls there
 				 // before the gateway responds.
-				 def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					  new GeneXus.Data.NTier.ADO.CursorDef("P00U22", "INSERT INTO [PagoEnLinea] ([PagoEnLineaOrdenId], [PagoEnLineaReferencia], [PagoEnLineaImporte], [PagoEnLineaGrupoTramiteId], [PagoEnLineaTramiteId], [PagoEnLineaPase], [PagoEnLineaConceptoPago], [PagoEnLineaCategoriaCobranza], [PagoEnLineaFecha], [PagoEnLineaHora], [PagoEnLineaEstadoPago], [PagoEnLineaHMACGenerado], [PagoEnLineaHMACRecibido], [PagoEnLineaCodigoRespuesta], [PagoEnLineaNumeroAprobacion], [PagoEnLineaReciboOperSerie], [PagoEnLineaReciboOperFolio], [PagoEnLineaCorreoElectronico]) VALUES (@PagoEnLineaOrdenId, @PagoEnLineaReferencia, @PagoEnLineaImporte, @PagoEnLineaGrupoTramiteId, @PagoEnLineaTramiteId, @PagoEnLineaPase, @PagoEnLineaConceptoPago, @PagoEnLineaCategoriaCobranza, @PagoEnLineaFecha, @PagoEnLineaHora, @PagoEnLineaEstadoPago, @PagoEnLineaHMACGenerado, '', '', '', '', convert(int, 0), '')", GxErrorMask.GX_NOMASK,cmdBufferP00U22)
-					 ,new GeneXus.Data.NTier.ADO.CursorDef("P00U23", "SELECT [PagoEnLineaOrdenId], [PagoEnLineaReferencia], [PagoEnLineaEstadoPago], [PagoEnLineaImporte], [PagoEnLineaGrupoTramiteId], [PagoEnLineaTramiteId], [PagoEnLineaPase], [PagoEnLineaFecha], [PagoEnLineaHora], [PagoEnLineaHMACGenerado] FROM [PagoEnLinea] WITH (UPDLOCK) WHERE ([PagoEnLineaOrdenId] = @PagoEnLineaOrdenId and [PagoEnLineaReferencia] = @PagoEnLineaReferencia) AND ([PagoEnLineaEstadoPago] = 'P') ORDER BY [PagoEnLineaOrdenId], [PagoEnLineaReferencia] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP00U23,1,0,true,true)
-					 ,new GeneXus.Data.NTier.ADO.CursorDef("P00U24", "UPDATE [PagoEnLinea] SET [PagoEnLineaImporte]=@PagoEnLineaImporte, [PagoEnLineaGrupoTramiteId]=@PagoEnLineaGrupoTramiteId, [PagoEnLineaTramiteId]=@PagoEnLineaTramiteId, [PagoEnLineaPase]=@PagoEnLineaPase, [PagoEnLineaFecha]=@PagoEnLineaFecha, [PagoEnLineaHora]=@PagoEnLineaHora, [PagoEnLineaHMACGenerado]=@PagoEnLineaHMACGenerado  WHERE [PagoEnLineaOrdenId] = @PagoEnLineaOrdenId AND [PagoEnLineaReferencia] = @PagoEnLineaReferencia", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,cmdBufferP00U24)
+				 def= new GeneXus.Data.NTier.CursorDef[] {
+					  new GeneXus.Data.NTier.CursorDef("P00U22", "INSERT INTO [PagoEnLinea] ([PagoEnLineaOrdenId], [PagoEnLineaReferencia], [PagoEnLineaImporte], [PagoEnLineaGrupoTramiteId], [PagoEnLineaTramiteId], [PagoEnLineaPase], [PagoEnLineaConceptoPago], [PagoEnLineaCategoriaCobranza], [PagoEnLineaFecha], [PagoEnLineaHora], [PagoEnLineaEstadoPago], [PagoEnLineaHMACGenerado], [PagoEnLineaHMACRecibido], [PagoEnLineaCodigoRespuesta], [PagoEnLineaNumeroAprobacion], [PagoEnLineaReciboOperSerie], [PagoEnLineaReciboOperFolio], [PagoEnLineaCorreoElectronico]) VALUES (@PagoEnLineaOrdenId, @PagoEnLineaReferencia, @PagoEnLineaImporte, @PagoEnLineaGrupoTramiteId, @PagoEnLineaTramiteId, @PagoEnLineaPase, @PagoEnLineaConceptoPago, @PagoEnLineaCategoriaCobranza, @PagoEnLineaFecha, @PagoEnLineaHora, @PagoEnLineaEstadoPago, @PagoEnLineaHMACGenerado, '', '', '', '', convert(int, 0), '')", GxErrorMask.GX_NOMASK,cmdBufferP00U22)
+					 ,new GeneXus.Data.NTier.CursorDef("P00U23", "SELECT [PagoEnLineaOrdenId], [PagoEnLineaReferencia], [PagoEnLineaEstadoPago], [PagoEnLineaImporte], [PagoEnLineaGrupoTramiteId], [PagoEnLineaTramiteId], [PagoEnLineaPase], [PagoEnLineaFecha], [PagoEnLineaHora], [PagoEnLineaHMACGenerado] FROM [PagoEnLinea] WITH (UPDLOCK) WHERE ([PagoEnLineaOrdenId] = @PagoEnLineaOrdenId and [PagoEnLineaReferencia] = @PagoEnLineaReferencia) AND ([PagoEnLineaEstadoPago] = 'P') ORDER BY [PagoEnLineaOrdenId], [PagoEnLineaReferencia] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP00U23,1,0,true,true)
+					 ,new GeneXus.Data.NTier.CursorDef("P00U24", "UPDATE [PagoEnLinea] SET [PagoEnLineaImporte]=@PagoEnLineaImporte, [PagoEnLineaGrupoTramiteId]=@PagoEnLineaGrupoTramiteId, [PagoEnLineaTramiteId]=@PagoEnLineaTramiteId, [PagoEnLineaPase]=@PagoEnLineaPase, [PagoEnLineaFecha]=@PagoEnLineaFecha, [PagoEnLineaHora]=@PagoEnLineaHora, [PagoEnLineaHMACGenerado]=@PagoEnLineaHMACGenerado  WHERE [PagoEnLineaOrdenId] = @PagoEnLineaOrdenId AND [PagoEnLineaReferencia] = @PagoEnLineaReferencia", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,cmdBufferP00U24)
 			 	};
 			 }
 		}

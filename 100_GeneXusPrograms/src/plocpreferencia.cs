@@ -264,11 +264,11 @@ namespace GeneXus.Programs {
 
 	public class plocpreferencia__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+			return new GeneXus.Data.NTier.Cursor[] {new GeneXus.Data.NTier.ForEachCursor(def[0])
 			};
 		}
 
@@ -285,8 +285,8 @@ namespace GeneXus.Programs {
 				 } ;
 				 // NOLOCK reads without taking shared locks, so a preference changed in an
 				 // uncommitted transaction can be seen.
-				 def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					  new GeneXus.Data.NTier.ADO.CursorDef("P001A2", "SELECT [CvePref], [CveModApl], [CveEjeMT], [CveFteMT], [ValTexPref], [ValNumPref], [ValOpcPref] FROM [XI000005] WITH (NOLOCK) WHERE [CveFteMT] = @AV18CveFteMT and [CveEjeMT] = @AV19CveEjeMT and [CveModApl] = @AV10Modulo and [CvePref] = @AV12Preferen ORDER BY [CveFteMT], [CveEjeMT], [CveModApl], [CvePref] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP001A2,1,0,false,true)
+				 def= new GeneXus.Data.NTier.CursorDef[] {
+					  new GeneXus.Data.NTier.CursorDef("P001A2", "SELECT [CvePref], [CveModApl], [CveEjeMT], [CveFteMT], [ValTexPref], [ValNumPref], [ValOpcPref] FROM [XI000005] WITH (NOLOCK) WHERE [CveFteMT] = @AV18CveFteMT and [CveEjeMT] = @AV19CveEjeMT and [CveModApl] = @AV10Modulo and [CvePref] = @AV12Preferen ORDER BY [CveFteMT], [CveEjeMT], [CveModApl], [CvePref] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP001A2,1,0,false,true)
 			 	};
 			 }
 		}

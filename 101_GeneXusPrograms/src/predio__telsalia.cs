@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 			cursorDefinitions();
 			// The length must equal the highest def index used plus one. Every slot is assigned
 			// below, so no entry is returned null.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[98];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[98];
 			cursors[0] = new ForEachCursor(def[0]);
 			cursors[1] = new ForEachCursor(def[1]);
 			cursors[2] = new ForEachCursor(def[2]);
@@ -144,7 +144,7 @@ namespace GeneXus.Programs
 		/// Static, so every instance shares one table, and each getCursors call builds its cursors
 		/// from whatever the table holds at that moment.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 	}
 
 }

@@ -14,7 +14,7 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class prediocatastro23solicitudbitacorawc__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Builds the row query. Returns the SQL text plus eight skip flags, one per declared
 		/// parameter. A flag of 1 tells setParameters not to bind that parameter because its clause
@@ -231,9 +231,9 @@ namespace GeneXus.Programs
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
-				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+			return new GeneXus.Data.NTier.Cursor[] {
+				new GeneXus.Data.NTier.ForEachCursor(def[0])
+				,new GeneXus.Data.NTier.ForEachCursor(def[1])
 			};
 		}
 
@@ -268,9 +268,9 @@ namespace GeneXus.Programs
 				} ;
 				// The statement text given here is not the SQL that runs. The real text comes from
 				// getDynamicStatement on each call.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("H00A62", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00A62, 11,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("H00A63", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00A63, 1,0,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("H00A62", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00A62, 11,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("H00A63", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00A63, 1,0,true,false )
 				};
 			}
 		}

@@ -18,7 +18,7 @@ using System.Data.SqlClient;
 namespace GeneXus.Programs {
    public class wwsolicitudmodificacionavaluopagado__default : DataStoreHelperBase, IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       /// <summary>
       /// Builds the list query at run time. Only filters with a non-zero or non-blank value are
       /// added, and the key in CveFteMT is always applied. Slot 0 of the returned array holds the
@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV30PredioId",SqlDbType.Decimal,16,0} ,
             new Object[] {"@lV8SolicitudModificacionAvaluoPagStatus",SqlDbType.Char,1,0}
             } ;
-            def = new GeneXus.Data.NTier.ADO.CursorDef[] {
+            def = new GeneXus.Data.NTier.CursorDef[] {
                 new CursorDef("H00DY2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00DY2, 11, 0, true, false )
                ,new CursorDef("H00DY3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00DY3, 1, 0, true, false )
             };

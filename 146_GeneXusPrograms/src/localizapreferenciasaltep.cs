@@ -250,12 +250,12 @@ namespace GeneXus.Programs
 
 	public class localizapreferenciasaltep__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ICursor[] {
-					new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+					new GeneXus.Data.NTier.ForEachCursor(def[0])
 			   };
 		}
 
@@ -267,8 +267,8 @@ namespace GeneXus.Programs
 				// Each text parameter is declared as fixed-width Char, so values are padded to 10,
 				// 6 and 25 characters for the comparison.
 				cmdBufferP003M2 = new Object[] {new Object[] {"@CveFteMT",System.Data.SqlDbType.Char,10,0} ,new Object[] {"@CveEjeMT",System.Data.SqlDbType.SmallInt,4,0} ,new Object[] {"@AV14Modulo",System.Data.SqlDbType.Char,6,0} ,new Object[] {"@AV12Preferen",System.Data.SqlDbType.Char,25,0}} ;
-				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P003M2", "SELECT [CveFteMT], [CveEjeMT], [CvePref], [CveModApl], [ValTexPref], [ValNumPref], [ValOpcPref] FROM [ALPREFERENCIA] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT and [CveEjeMT] = @CveEjeMT) AND ([CveModApl] = @AV14Modulo and [CvePref] = @AV12Preferen) ORDER BY [CveFteMT], [CveEjeMT], [CvePref], [CveModApl]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferP003M2,1, GxCacheFrequency.OFF ,true,false )
+				def = new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P003M2", "SELECT [CveFteMT], [CveEjeMT], [CvePref], [CveModApl], [ValTexPref], [ValNumPref], [ValOpcPref] FROM [ALPREFERENCIA] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT and [CveEjeMT] = @CveEjeMT) AND ([CveModApl] = @AV14Modulo and [CvePref] = @AV12Preferen) ORDER BY [CveFteMT], [CveEjeMT], [CvePref], [CveModApl]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,cmdBufferP003M2,1, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

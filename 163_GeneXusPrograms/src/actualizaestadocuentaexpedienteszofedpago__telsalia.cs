@@ -15,15 +15,15 @@ namespace GeneXus.Programs {
       /// Built once per process and shared by every instance; cursor indexes 0 to 4 here must match
       /// the indexes the calling procedure passes to execute.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
          // Only cursor 0 reads rows; cursors 1 to 4 are statements that change data and return
          // nothing to getResults.
-         return new GeneXus.Data.NTier.ICursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
-         ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]) ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[3])
-         ,new GeneXus.Data.NTier.ADO.UpdateCursor(def[4]) };
+         return new GeneXus.Data.NTier.ICursor[] {new GeneXus.Data.NTier.ForEachCursor(def[0]) ,new GeneXus.Data.NTier.UpdateCursor(def[1])
+         ,new GeneXus.Data.NTier.UpdateCursor(def[2]) ,new GeneXus.Data.NTier.UpdateCursor(def[3])
+         ,new GeneXus.Data.NTier.UpdateCursor(def[4]) };
       }
 
       private void cursorDefinitions( )
@@ -69,12 +69,12 @@ namespace GeneXus.Programs {
             };
             // Cursor 0 takes update locks on both the payment row and its file so the later
             // updates in the same transaction see rows nobody else can change meanwhile.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("P00HZ2", "SELECT T1.[CveFteMT], T1.[SPagoExpedientesZOFEDId], T1.[SPagoExpedientesZOFEDFinalEjercicio], T1.[ExpedientesZOFEDId], T1.[SPagoExpedientesZOFEDFecha], T1.[SPagoExpedientesZOFEDReciboFecha], T1.[SPagoExpedientesZOFEDReciboSerie], T1.[SPagoExpedientesZOFEDReciboFolio], T1.[SPagoExpedientesZOFEDEstatus], T2.[ExpedientesZOFEDUltimoEjericicioPagado], T1.[SPagoExpedientesZOFEDFinalPeriodo], T2.[ExpedientesZOFEDUltimoPeriodoPagado] FROM ([TESPAGOEXPEDIENTESZOFED] T1 WITH (UPDLOCK) INNER JOIN [TEEXPEDIENTESZOFED] T2 WITH (UPDLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ExpedientesZOFEDId] = T1.[ExpedientesZOFEDId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SPagoExpedientesZOFEDId] = @SPagoExpedientesZOFEDId ORDER BY T1.[CveFteMT], T1.[SPagoExpedientesZOFEDId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00HZ2,1,0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00HZ3", "UPDATE [TEEXPEDIENTESZOFEDEDOCUENTA] SET [ExpedientesZOFEDEdoCuentaEstatus]='PAG'  WHERE ([CveFteMT] = @CveFteMT and [ExpedientesZOFEDId] = @ExpedientesZOFEDId) AND (RTRIM(LTRIM(CONVERT( char(4), CAST([ExpedientesZOFEDEdoCuentaEjercicio] AS decimal(4,0))))) + '-' + RTRIM(LTRIM(CONVERT( char(1), CAST([ExpedientesZOFEDEdoCuentaPeriodo] AS decimal(1,0))))) <= @AV12FinalExpedientesZOFEDEdoCuentaConEjerPer) AND ([ExpedientesZOFEDEdoCuentaEstatus] = 'NVO')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ3)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00HZ4", "UPDATE [TEEXPEDIENTESZOFEDOBLIGACION] SET [ExpedientesZOFEDObligacionEstatus]='PAG'  WHERE ([CveFteMT] = @CveFteMT and [ExpedientesZOFEDId] = @ExpedientesZOFEDId) AND ([ExpedientesZOFEDObligacionEstatus] = 'NVO') AND ([ExpedientesZOFEDObligacionEjercicio] <= @SPagoExpedientesZOFEDFinalEjercicio)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ4)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00HZ5", "UPDATE [TEEXPEDIENTESZOFED] SET [ExpedientesZOFEDUltimoEjericicioPagado]=@ExpedientesZOFEDUltimoEjericicioPagado, [ExpedientesZOFEDUltimoPeriodoPagado]=@ExpedientesZOFEDUltimoPeriodoPagado  WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDId] = @ExpedientesZOFEDId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ5)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("P00HZ6", "UPDATE [TESPAGOEXPEDIENTESZOFED] SET [SPagoExpedientesZOFEDReciboFecha]=@SPagoExpedientesZOFEDReciboFecha, [SPagoExpedientesZOFEDReciboSerie]=@SPagoExpedientesZOFEDReciboSerie, [SPagoExpedientesZOFEDReciboFolio]=@SPagoExpedientesZOFEDReciboFolio, [SPagoExpedientesZOFEDEstatus]=@SPagoExpedientesZOFEDEstatus  WHERE [CveFteMT] = @CveFteMT AND [SPagoExpedientesZOFEDId] = @SPagoExpedientesZOFEDId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ6)
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("P00HZ2", "SELECT T1.[CveFteMT], T1.[SPagoExpedientesZOFEDId], T1.[SPagoExpedientesZOFEDFinalEjercicio], T1.[ExpedientesZOFEDId], T1.[SPagoExpedientesZOFEDFecha], T1.[SPagoExpedientesZOFEDReciboFecha], T1.[SPagoExpedientesZOFEDReciboSerie], T1.[SPagoExpedientesZOFEDReciboFolio], T1.[SPagoExpedientesZOFEDEstatus], T2.[ExpedientesZOFEDUltimoEjericicioPagado], T1.[SPagoExpedientesZOFEDFinalPeriodo], T2.[ExpedientesZOFEDUltimoPeriodoPagado] FROM ([TESPAGOEXPEDIENTESZOFED] T1 WITH (UPDLOCK) INNER JOIN [TEEXPEDIENTESZOFED] T2 WITH (UPDLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ExpedientesZOFEDId] = T1.[ExpedientesZOFEDId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SPagoExpedientesZOFEDId] = @SPagoExpedientesZOFEDId ORDER BY T1.[CveFteMT], T1.[SPagoExpedientesZOFEDId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00HZ2,1,0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("P00HZ3", "UPDATE [TEEXPEDIENTESZOFEDEDOCUENTA] SET [ExpedientesZOFEDEdoCuentaEstatus]='PAG'  WHERE ([CveFteMT] = @CveFteMT and [ExpedientesZOFEDId] = @ExpedientesZOFEDId) AND (RTRIM(LTRIM(CONVERT( char(4), CAST([ExpedientesZOFEDEdoCuentaEjercicio] AS decimal(4,0))))) + '-' + RTRIM(LTRIM(CONVERT( char(1), CAST([ExpedientesZOFEDEdoCuentaPeriodo] AS decimal(1,0))))) <= @AV12FinalExpedientesZOFEDEdoCuentaConEjerPer) AND ([ExpedientesZOFEDEdoCuentaEstatus] = 'NVO')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ3)
+               ,new GeneXus.Data.NTier.CursorDef("P00HZ4", "UPDATE [TEEXPEDIENTESZOFEDOBLIGACION] SET [ExpedientesZOFEDObligacionEstatus]='PAG'  WHERE ([CveFteMT] = @CveFteMT and [ExpedientesZOFEDId] = @ExpedientesZOFEDId) AND ([ExpedientesZOFEDObligacionEstatus] = 'NVO') AND ([ExpedientesZOFEDObligacionEjercicio] <= @SPagoExpedientesZOFEDFinalEjercicio)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ4)
+               ,new GeneXus.Data.NTier.CursorDef("P00HZ5", "UPDATE [TEEXPEDIENTESZOFED] SET [ExpedientesZOFEDUltimoEjericicioPagado]=@ExpedientesZOFEDUltimoEjericicioPagado, [ExpedientesZOFEDUltimoPeriodoPagado]=@ExpedientesZOFEDUltimoPeriodoPagado  WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDId] = @ExpedientesZOFEDId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ5)
+               ,new GeneXus.Data.NTier.CursorDef("P00HZ6", "UPDATE [TESPAGOEXPEDIENTESZOFED] SET [SPagoExpedientesZOFEDReciboFecha]=@SPagoExpedientesZOFEDReciboFecha, [SPagoExpedientesZOFEDReciboSerie]=@SPagoExpedientesZOFEDReciboSerie, [SPagoExpedientesZOFEDReciboFolio]=@SPagoExpedientesZOFEDReciboFolio, [SPagoExpedientesZOFEDEstatus]=@SPagoExpedientesZOFEDEstatus  WHERE [CveFteMT] = @CveFteMT AND [SPagoExpedientesZOFEDId] = @SPagoExpedientesZOFEDId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HZ6)
              };
          }
       }

@@ -18,21 +18,21 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Static and built lazily once, so every instance shares the same cursor definitions.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			// Array positions must match the def order: 0 reads the request, 1 and 2 insert
 			// package rows, 3 locks the package, 4 updates it, 5 finds pending requests, 6 changes
 			// their state.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new  GeneXus.Data.NTier.ADO.Cursor[7];
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
-			cursors[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-			cursors[4] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[4]);
-			cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-			cursors[6] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[6]);
+			GeneXus.Data.NTier.Cursor[] cursors = new  GeneXus.Data.NTier.Cursor[7];
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.UpdateCursor(def[1]);
+			cursors[2] = new GeneXus.Data.NTier.UpdateCursor(def[2]);
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+			cursors[4] = new GeneXus.Data.NTier.UpdateCursor(def[4]);
+			cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+			cursors[6] = new GeneXus.Data.NTier.UpdateCursor(def[6]);
 			return cursors;
 		}
 
@@ -107,14 +107,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@GrupoTramiteId",SqlDbType.Int,8,0} ,
 				new Object[] {"@SolicitudId",SqlDbType.Decimal,16,0}
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00FQ3", "SELECT T1.[CvePersona], T1.[CveFteMT], T1.[GrupoTramiteId], T1.[TramiteId], T1.[SolicitudId], T1.[SolicitudDescripcion], T1.[SolicitudTipoIngreso], T1.[SolicitudPadronId], T1.[SolicitudRedondear], COALESCE( T2.[SolicitudSubTotalFjo], 0) AS SolicitudSubTotalFjo FROM ([TLSOLICITUD] T1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], SUM([SolicitudDetalleImporteFijo]) AS SolicitudSubTotalFjo FROM [TLSOLICITUDFUENTESINGRESO] WITH (NOLOCK) GROUP BY [CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId] ) T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TramiteId] = T1.[TramiteId] AND T2.[GrupoTramiteId] = T1.[GrupoTramiteId] AND T2.[SolicitudId] = T1.[SolicitudId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[GrupoTramiteId] = @AV8GrupoTramiteId and T1.[TramiteId] = @AV9TramiteId and T1.[SolicitudId] = @AV10SolicitudId ORDER BY T1.[CveFteMT], T1.[GrupoTramiteId], T1.[TramiteId], T1.[SolicitudId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ3, 100,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00FQ5", "INSERT INTO [COQPAGOPAQUETESOLICITUDES] ([CveFteMT], [CveCaja], [CveFecAsi], [CveCajero], [PagoPaqueteId], [PagoPaqueteGrupoId], [PagoPaqueteTramiteId], [PagoPaqueteSolicitudId], [PagoPaqueteContribuyente], [PagoPaqueteDescripcion], [PagoPaqueteImporte], [PagoPaqueteTipoCobro], [PagoPaqueteSerie], [PagoPaqueteFolio]) VALUES (@CveFteMT, @CveCaja, @CveFecAsi, @CveCajero, @PagoPaqueteId, @PagoPaqueteGrupoId, @PagoPaqueteTramiteId, @PagoPaqueteSolicitudId, @PagoPaqueteContribuyente, @PagoPaqueteDescripcion, @PagoPaqueteImporte, @PagoPaqueteTipoCobro, '', convert(int, 0))", GxErrorMask.GX_NOMASK,prmP00FQ5)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00FQ6", "INSERT INTO [COQFORMASPAGOPAQUETE] ([CveFteMT], [CveCaja], [CveFecAsi], [CveCajero], [PagoPaqueteId], [FormaPagoPaqueteId], [FormaPagoPaqueteFormaPago], [FormaPagoPaqueteCuentaBancaria], [FormaPagoPaqueteReferencia], [FormaPagoPaqueteImporte], [FormaPagoPaqueteBanco]) VALUES (@CveFteMT, @CveCaja, @CveFecAsi, @CveCajero, @PagoPaqueteId, @FormaPagoPaqueteId, @FormaPagoPaqueteFormaPago, @FormaPagoPaqueteCuentaBancaria, @FormaPagoPaqueteReferencia, @FormaPagoPaqueteImporte, '')", GxErrorMask.GX_NOMASK,prmP00FQ6)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00FQ7", "SELECT [CveFteMT], [PagoPaqueteId], [CveCajero], [CveFecAsi], [CveCaja], [PagoPaqueteRecibidoImporte], [PagoPaqueteFormaPago] FROM [COQPAGOPAQUETE] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [CveCaja] = @AV11CveCaja and [CveFecAsi] = @AV13CveFecAsi and [CveCajero] = @AV12CveCajero and [PagoPaqueteId] = @AV14PagoPaqueteId ORDER BY [CveFteMT], [CveCaja], [CveFecAsi], [CveCajero], [PagoPaqueteId] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ7, 1,0,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00FQ8", "UPDATE [COQPAGOPAQUETE] SET [PagoPaqueteRecibidoImporte]=@PagoPaqueteRecibidoImporte, [PagoPaqueteFormaPago]=@PagoPaqueteFormaPago  WHERE [CveFteMT] = @CveFteMT AND [CveCaja] = @CveCaja AND [CveFecAsi] = @CveFecAsi AND [CveCajero] = @CveCajero AND [PagoPaqueteId] = @PagoPaqueteId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00FQ8)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00FQ9", "SELECT [CveFteMT], [SolicitudTipoIngreso], [SolicitudEstado], [SolicitudPadronId], [SolicitudId], [TramiteId], [GrupoTramiteId] FROM [TLSOLICITUD] WITH (UPDLOCK) WHERE ([CveFteMT] = @CveFteMT) AND ([SolicitudTipoIngreso] = @AV16SolicitudTipoIngreso) AND ([SolicitudEstado] = 'PP') AND ([SolicitudPadronId] = @AV17SolicitudPadronId) ORDER BY [CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ9, 1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00FQ10", "UPDATE [TLSOLICITUD] SET [SolicitudEstado]=@SolicitudEstado  WHERE [CveFteMT] = @CveFteMT AND [TramiteId] = @TramiteId AND [GrupoTramiteId] = @GrupoTramiteId AND [SolicitudId] = @SolicitudId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00FQ10)
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00FQ3", "SELECT T1.[CvePersona], T1.[CveFteMT], T1.[GrupoTramiteId], T1.[TramiteId], T1.[SolicitudId], T1.[SolicitudDescripcion], T1.[SolicitudTipoIngreso], T1.[SolicitudPadronId], T1.[SolicitudRedondear], COALESCE( T2.[SolicitudSubTotalFjo], 0) AS SolicitudSubTotalFjo FROM ([TLSOLICITUD] T1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], SUM([SolicitudDetalleImporteFijo]) AS SolicitudSubTotalFjo FROM [TLSOLICITUDFUENTESINGRESO] WITH (NOLOCK) GROUP BY [CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId] ) T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TramiteId] = T1.[TramiteId] AND T2.[GrupoTramiteId] = T1.[GrupoTramiteId] AND T2.[SolicitudId] = T1.[SolicitudId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[GrupoTramiteId] = @AV8GrupoTramiteId and T1.[TramiteId] = @AV9TramiteId and T1.[SolicitudId] = @AV10SolicitudId ORDER BY T1.[CveFteMT], T1.[GrupoTramiteId], T1.[TramiteId], T1.[SolicitudId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ3, 100,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("P00FQ5", "INSERT INTO [COQPAGOPAQUETESOLICITUDES] ([CveFteMT], [CveCaja], [CveFecAsi], [CveCajero], [PagoPaqueteId], [PagoPaqueteGrupoId], [PagoPaqueteTramiteId], [PagoPaqueteSolicitudId], [PagoPaqueteContribuyente], [PagoPaqueteDescripcion], [PagoPaqueteImporte], [PagoPaqueteTipoCobro], [PagoPaqueteSerie], [PagoPaqueteFolio]) VALUES (@CveFteMT, @CveCaja, @CveFecAsi, @CveCajero, @PagoPaqueteId, @PagoPaqueteGrupoId, @PagoPaqueteTramiteId, @PagoPaqueteSolicitudId, @PagoPaqueteContribuyente, @PagoPaqueteDescripcion, @PagoPaqueteImporte, @PagoPaqueteTipoCobro, '', convert(int, 0))", GxErrorMask.GX_NOMASK,prmP00FQ5)
+					,new GeneXus.Data.NTier.CursorDef("P00FQ6", "INSERT INTO [COQFORMASPAGOPAQUETE] ([CveFteMT], [CveCaja], [CveFecAsi], [CveCajero], [PagoPaqueteId], [FormaPagoPaqueteId], [FormaPagoPaqueteFormaPago], [FormaPagoPaqueteCuentaBancaria], [FormaPagoPaqueteReferencia], [FormaPagoPaqueteImporte], [FormaPagoPaqueteBanco]) VALUES (@CveFteMT, @CveCaja, @CveFecAsi, @CveCajero, @PagoPaqueteId, @FormaPagoPaqueteId, @FormaPagoPaqueteFormaPago, @FormaPagoPaqueteCuentaBancaria, @FormaPagoPaqueteReferencia, @FormaPagoPaqueteImporte, '')", GxErrorMask.GX_NOMASK,prmP00FQ6)
+					,new GeneXus.Data.NTier.CursorDef("P00FQ7", "SELECT [CveFteMT], [PagoPaqueteId], [CveCajero], [CveFecAsi], [CveCaja], [PagoPaqueteRecibidoImporte], [PagoPaqueteFormaPago] FROM [COQPAGOPAQUETE] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [CveCaja] = @AV11CveCaja and [CveFecAsi] = @AV13CveFecAsi and [CveCajero] = @AV12CveCajero and [PagoPaqueteId] = @AV14PagoPaqueteId ORDER BY [CveFteMT], [CveCaja], [CveFecAsi], [CveCajero], [PagoPaqueteId] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ7, 1,0,true,true )
+					,new GeneXus.Data.NTier.CursorDef("P00FQ8", "UPDATE [COQPAGOPAQUETE] SET [PagoPaqueteRecibidoImporte]=@PagoPaqueteRecibidoImporte, [PagoPaqueteFormaPago]=@PagoPaqueteFormaPago  WHERE [CveFteMT] = @CveFteMT AND [CveCaja] = @CveCaja AND [CveFecAsi] = @CveFecAsi AND [CveCajero] = @CveCajero AND [PagoPaqueteId] = @PagoPaqueteId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00FQ8)
+					,new GeneXus.Data.NTier.CursorDef("P00FQ9", "SELECT [CveFteMT], [SolicitudTipoIngreso], [SolicitudEstado], [SolicitudPadronId], [SolicitudId], [TramiteId], [GrupoTramiteId] FROM [TLSOLICITUD] WITH (UPDLOCK) WHERE ([CveFteMT] = @CveFteMT) AND ([SolicitudTipoIngreso] = @AV16SolicitudTipoIngreso) AND ([SolicitudEstado] = 'PP') AND ([SolicitudPadronId] = @AV17SolicitudPadronId) ORDER BY [CveFteMT], [GrupoTramiteId], [TramiteId], [SolicitudId] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ9, 1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("P00FQ10", "UPDATE [TLSOLICITUD] SET [SolicitudEstado]=@SolicitudEstado  WHERE [CveFteMT] = @CveFteMT AND [TramiteId] = @TramiteId AND [GrupoTramiteId] = @GrupoTramiteId AND [SolicitudId] = @SolicitudId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00FQ10)
 				};
 			}
 		}
@@ -318,12 +318,12 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class agregarsolicitudpaquetepagocajero__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new  GeneXus.Data.NTier.ADO.Cursor[1];
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
+			GeneXus.Data.NTier.Cursor[] cursors = new  GeneXus.Data.NTier.Cursor[1];
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
 			return cursors;
 		}
 
@@ -338,8 +338,8 @@ namespace GeneXus.Programs {
 				} ;
 				// NOLOCK reads can see uncommitted rows; the name is only read for display, and at
 				// most one row is fetched.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00FQ4", "SELECT [NombreCompletoPersona] FROM [XiPersonas] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ4, 1,0,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00FQ4", "SELECT [NombreCompletoPersona] FROM [XiPersonas] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FQ4, 1,0,true,false )
 				};
 			}
 		}

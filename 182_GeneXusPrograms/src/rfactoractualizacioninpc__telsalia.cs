@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// The definitions are static, built once on first use and then shared by all instances.
 		/// </summary>
-		static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Each cursor's index in this array is the number the caller uses to open it, so the order
 		/// must stay 0, 1, 2.
@@ -16,10 +16,10 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] c = new GeneXus.Data.NTier.ADO.Cursor[3] ;
-			c[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			c[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-			c[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
+			GeneXus.Data.NTier.Cursor[] c = new GeneXus.Data.NTier.Cursor[3] ;
+			c[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			c[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+			c[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
 			return c;
 		}
 
@@ -47,10 +47,10 @@ namespace GeneXus.Programs {
 				};
 				// The three queries share one shape: a single tasa row chosen by source key, year
 				// and month.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-				new GeneXus.Data.NTier.ADO.CursorDef("P00372", "SELECT [CveFteMT], [CveMesTasa], [CveEjeTasa], [INPCMes] FROM [COQTASAS1] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeTasa] = @AV17PrimerEjercicio and [CveMesTasa] = @AV16PrimerPeriodo ORDER BY [CveFteMT], [CveEjeTasa], [CveMesTasa] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00372,1, 0,false,true )
-				,new GeneXus.Data.NTier.ADO.CursorDef("P00373", "SELECT [CveFteMT], [CveMesTasa], [CveEjeTasa], [INPCMes] FROM [COQTASAS1] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeTasa] = @AV19SegundoEjercicio and [CveMesTasa] = @AV18SegundoPeriodo ORDER BY [CveFteMT], [CveEjeTasa], [CveMesTasa] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00373,1, 0,false,true )
-				,new GeneXus.Data.NTier.ADO.CursorDef("P00374", "SELECT [CveFteMT], [CveMesTasa], [CveEjeTasa], [INPCMes] FROM [COQTASAS1] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeTasa] = @AV19SegundoEjercicio and [CveMesTasa] = @AV18SegundoPeriodo ORDER BY [CveFteMT], [CveEjeTasa], [CveMesTasa] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00374,1, 0,false,true )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+				new GeneXus.Data.NTier.CursorDef("P00372", "SELECT [CveFteMT], [CveMesTasa], [CveEjeTasa], [INPCMes] FROM [COQTASAS1] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeTasa] = @AV17PrimerEjercicio and [CveMesTasa] = @AV16PrimerPeriodo ORDER BY [CveFteMT], [CveEjeTasa], [CveMesTasa] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00372,1, 0,false,true )
+				,new GeneXus.Data.NTier.CursorDef("P00373", "SELECT [CveFteMT], [CveMesTasa], [CveEjeTasa], [INPCMes] FROM [COQTASAS1] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeTasa] = @AV19SegundoEjercicio and [CveMesTasa] = @AV18SegundoPeriodo ORDER BY [CveFteMT], [CveEjeTasa], [CveMesTasa] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00373,1, 0,false,true )
+				,new GeneXus.Data.NTier.CursorDef("P00374", "SELECT [CveFteMT], [CveMesTasa], [CveEjeTasa], [INPCMes] FROM [COQTASAS1] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [CveEjeTasa] = @AV19SegundoEjercicio and [CveMesTasa] = @AV18SegundoPeriodo ORDER BY [CveFteMT], [CveEjeTasa], [CveMesTasa] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00374,1, 0,false,true )
 				};
 			}
 		}

@@ -364,15 +364,15 @@ namespace GeneXus.Programs {
 
 	public class robtienerecargoslicenciaestadocuenta__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		static GeneXus.Data.NTier.CursorDef[] def;
 		/// <summary>
 		/// Cursor index 0 here is the index passed to execute, readNext and close by the procedure.
 		/// </summary>
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] c = new GeneXus.Data.NTier.ADO.Cursor[1] ;
-			c[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
+			GeneXus.Data.NTier.Cursor[] c = new GeneXus.Data.NTier.Cursor[1] ;
+			c[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
 			return c;
 		}
 
@@ -390,8 +390,8 @@ namespace GeneXus.Programs {
 				// Ejercicio and Periodo are each turned into text and joined before comparing
 				// against the bounds, so the range test is a string comparison, not a numeric one.
 				// Only 'BAS' rows with status 'NVO' are read, in year-then-period order.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-				new GeneXus.Data.NTier.ADO.CursorDef("P00GN2", "SELECT [CveFteMT], [LicenciasFuncionamientoId], [LicenciasFuncionamientoEstadoCuentaTipo], [LicenciasFuncionamientoEstadoCuentaVencimiento], [LicenciasFuncionamientoEstadoCuentaEstatus], [LicenciasFuncionamientoEstadoCuentaPeriodo], [LicenciasFuncionamientoEstadoCuentaEjercicio], [LicenciasFuncionamientoEstadoCuentaSaldo] FROM [TELICENCIASFUNCIONAMIENTOESTADOCUENTA] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT and [LicenciasFuncionamientoId] = @LicenciasFuncionamientoId and [LicenciasFuncionamientoEstadoCuentaTipo] = 'BAS') AND (CONVERT( char(4), CAST([LicenciasFuncionamientoEstadoCuentaEjercicio] AS decimal(4,0))) + CONVERT( char(2), CAST([LicenciasFuncionamientoEstadoCuentaPeriodo] AS decimal(2,0))) >= @AV13EjercicioPeriodoInicial) AND (CONVERT( char(4), CAST([LicenciasFuncionamientoEstadoCuentaEjercicio] AS decimal(4,0))) + CONVERT( char(2), CAST([LicenciasFuncionamientoEstadoCuentaPeriodo] AS decimal(2,0))) <= @AV14EjercicioPeriodoFinal) AND ([LicenciasFuncionamientoEstadoCuentaEstatus] = 'NVO') ORDER BY [CveFteMT], [LicenciasFuncionamientoId], [LicenciasFuncionamientoEstadoCuentaTipo], [LicenciasFuncionamientoEstadoCuentaEjercicio], [LicenciasFuncionamientoEstadoCuentaPeriodo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00GN2,100, 0,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+				new GeneXus.Data.NTier.CursorDef("P00GN2", "SELECT [CveFteMT], [LicenciasFuncionamientoId], [LicenciasFuncionamientoEstadoCuentaTipo], [LicenciasFuncionamientoEstadoCuentaVencimiento], [LicenciasFuncionamientoEstadoCuentaEstatus], [LicenciasFuncionamientoEstadoCuentaPeriodo], [LicenciasFuncionamientoEstadoCuentaEjercicio], [LicenciasFuncionamientoEstadoCuentaSaldo] FROM [TELICENCIASFUNCIONAMIENTOESTADOCUENTA] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT and [LicenciasFuncionamientoId] = @LicenciasFuncionamientoId and [LicenciasFuncionamientoEstadoCuentaTipo] = 'BAS') AND (CONVERT( char(4), CAST([LicenciasFuncionamientoEstadoCuentaEjercicio] AS decimal(4,0))) + CONVERT( char(2), CAST([LicenciasFuncionamientoEstadoCuentaPeriodo] AS decimal(2,0))) >= @AV13EjercicioPeriodoInicial) AND (CONVERT( char(4), CAST([LicenciasFuncionamientoEstadoCuentaEjercicio] AS decimal(4,0))) + CONVERT( char(2), CAST([LicenciasFuncionamientoEstadoCuentaPeriodo] AS decimal(2,0))) <= @AV14EjercicioPeriodoFinal) AND ([LicenciasFuncionamientoEstadoCuentaEstatus] = 'NVO') ORDER BY [CveFteMT], [LicenciasFuncionamientoId], [LicenciasFuncionamientoEstadoCuentaTipo], [LicenciasFuncionamientoEstadoCuentaEjercicio], [LicenciasFuncionamientoEstadoCuentaPeriodo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00GN2,100, 0,true,false )
 				};
 			}
 		}

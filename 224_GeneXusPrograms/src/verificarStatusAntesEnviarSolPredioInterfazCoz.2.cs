@@ -11,14 +11,14 @@ namespace GeneXus.Programs {
 	using GeneXus.WebControls;
 	public class verificarstatusantesenviarsolprediointerfazcoz__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			Cursor[] cmd=new Cursor[3];
-			cmd[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cmd[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-			cmd[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);
+			cmd[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cmd[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+			cmd[2] = new GeneXus.Data.NTier.UpdateCursor(def[2]);
 			return cmd ;
 		}
 
@@ -346,13 +346,13 @@ namespace GeneXus.Programs {
 
 	public class verificastatusantescansolaltaprediointerfazcoz__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			Cursor[] cmd=new Cursor[2];
-			cmd[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cmd[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
+			cmd[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cmd[1] = new GeneXus.Data.NTier.UpdateCursor(def[1]);
 			return cmd ;
 		}
 

@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
 				// concurrently may be reported either way. Parameter sizes: the source code is a
 				// fixed 10 characters and the key is up to 25.
 				def= new CursorDef[] {
-				new GeneXus.Data.NTier.ADO.CursorDef("P002N2", "SELECT [PredioCveCatastral], [CveFteMT], [PredioId] FROM [AlPredio] WITH (NOLOCK) WHERE ([CveFteMT] = @AV8CveFteMT) AND ([PredioCveCatastral] = @AV9PredioCveCatastral) ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP002N2,100, GxCacheFrequency.OFF ,false,false )
+				new GeneXus.Data.NTier.CursorDef("P002N2", "SELECT [PredioCveCatastral], [CveFteMT], [PredioId] FROM [AlPredio] WITH (NOLOCK) WHERE ([CveFteMT] = @AV8CveFteMT) AND ([PredioCveCatastral] = @AV9PredioCveCatastral) ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP002N2,100, GxCacheFrequency.OFF ,false,false )
 			 };
 			}
 		}

@@ -6,42 +6,42 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class prediorequerimiento__telsalia : GeneXus.Data.NTier.DataStoreHelperBase , GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
          // The cursor count must equal the number of entries in def. Each slot i wraps def[i], and
          // getResults and setParameters use the same i as their case label. Reordering or
          // inserting one definition means renumbering all three places together.
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[21];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[21];
          // Cursors 0 to 8 each look up a single name row, one cursor per level of the location
          // key: municipality, locality, then neighbourhood.
-         cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-         cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
+         cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+         cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
          // Cursors 3 to 5 and 6 to 8 run exactly the same SQL as 0 to 2. They are kept as separate
          // cursors so that each keeps its own index and its own open state.
-         cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-         cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-         cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-         cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-         cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-         cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
-         cursors[8] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]);
+         cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+         cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+         cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+         cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+         cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+         cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
+         cursors[8] = new GeneXus.Data.NTier.ForEachCursor(def[8]);
          // Cursors 9 to 20 are the reference checks that run before a property record is removed.
          // Each returns at most one row, and any row at all means the property is still
          // referenced.
-         cursors[9] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]);
-         cursors[10] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[10]);
-         cursors[11] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[11]);
-         cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
-         cursors[13] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]);
-         cursors[14] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[14]);
-         cursors[15] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[15]);
-         cursors[16] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[16]);
-         cursors[17] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[17]);
-         cursors[18] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[18]);
-         cursors[19] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[19]);
-         cursors[20] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[20]);
+         cursors[9] = new GeneXus.Data.NTier.ForEachCursor(def[9]);
+         cursors[10] = new GeneXus.Data.NTier.ForEachCursor(def[10]);
+         cursors[11] = new GeneXus.Data.NTier.ForEachCursor(def[11]);
+         cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
+         cursors[13] = new GeneXus.Data.NTier.ForEachCursor(def[13]);
+         cursors[14] = new GeneXus.Data.NTier.ForEachCursor(def[14]);
+         cursors[15] = new GeneXus.Data.NTier.ForEachCursor(def[15]);
+         cursors[16] = new GeneXus.Data.NTier.ForEachCursor(def[16]);
+         cursors[17] = new GeneXus.Data.NTier.ForEachCursor(def[17]);
+         cursors[18] = new GeneXus.Data.NTier.ForEachCursor(def[18]);
+         cursors[19] = new GeneXus.Data.NTier.ForEachCursor(def[19]);
+         cursors[20] = new GeneXus.Data.NTier.ForEachCursor(def[20]);
          return cursors ;
       }
 
@@ -207,28 +207,28 @@ namespace GeneXus.Programs {
             // Every statement reads WITH (NOLOCK), so it may see rows from transactions that have
             // not committed. A reference check can therefore count a row that is later rolled
             // back.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("T003E4", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E4,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E5", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E5,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E6", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E6,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E10", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E10,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E11", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E11,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E12", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E12,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E20", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E20,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E21", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E21,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E22", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E22,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E28", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId] FROM [ALSTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E28,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E32", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDId] FROM [TEEXPEDIENTESZOFED] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E32,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E33", "SELECT TOP 1 [CveFteMT], [LicenciasFuncionamientoId] FROM [TELICENCIASFUNCIONAMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E33,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E34", "SELECT TOP 1 [CveFteMT], [SCobroPrediosBaldiosId] FROM [ALSCOBROPREDIOSBALDIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E34,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E35", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioObligacionesId] FROM [ALPREDIOOBLIGACIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E35,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E40", "SELECT TOP 1 [CveFteMT], [SPagoPredialId] FROM [ALSPAGOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E40,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E57", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] FROM [ALPREDIOEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E57,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E58", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEtiqueta] FROM [ALPREDIOCONSTRUCCIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E58,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E59", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEsquina] FROM [ALPREDIOESQUINAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E59,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E60", "SELECT TOP 1 [CveFteMT], [PredioId], [CalleId] FROM [ALPREDIOCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E60,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E61", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNoTipoSuelo] FROM [ALPREDIOTERRENOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E61,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T003E62", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNumeroRegistro] FROM [ALPREDIOREGISTROPUBLICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E62,1, 0,true,true )
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("T003E4", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E4,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E5", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E5,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E6", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E6,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E10", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E10,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E11", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E11,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E12", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E12,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E20", "SELECT [NombreMunicipio] AS PredioMunicipioNombre FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E20,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E21", "SELECT [NombreLocalidad] AS PredioLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E21,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E22", "SELECT [NombreColonia] AS PredioColoniaNombre FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @PredioPaisId AND [CveEntidadFederativa] = @PredioEntidadFederativaId AND [CveRegion] = @PredioRegionId AND [CveDistrito] = @PredioDistritoId AND [CveMunicipio] = @PredioMunicipioId AND [CveLocalidad] = @PredioLocalidadId AND [CveColonia] = @PredioColoniaId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E22,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T003E28", "SELECT TOP 1 [CveFteMT], [STrasladoDominioId] FROM [ALSTRASLADODOMINIO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E28,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E32", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDId] FROM [TEEXPEDIENTESZOFED] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E32,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E33", "SELECT TOP 1 [CveFteMT], [LicenciasFuncionamientoId] FROM [TELICENCIASFUNCIONAMIENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E33,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E34", "SELECT TOP 1 [CveFteMT], [SCobroPrediosBaldiosId] FROM [ALSCOBROPREDIOSBALDIOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E34,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E35", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioObligacionesId] FROM [ALPREDIOOBLIGACIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E35,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E40", "SELECT TOP 1 [CveFteMT], [SPagoPredialId] FROM [ALSPAGOPREDIAL] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E40,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E57", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] FROM [ALPREDIOEDOCUENTA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E57,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E58", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEtiqueta] FROM [ALPREDIOCONSTRUCCIONES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E58,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E59", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioEsquina] FROM [ALPREDIOESQUINAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E59,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E60", "SELECT TOP 1 [CveFteMT], [PredioId], [CalleId] FROM [ALPREDIOCALLES] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E60,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E61", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNoTipoSuelo] FROM [ALPREDIOTERRENOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E61,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T003E62", "SELECT TOP 1 [CveFteMT], [PredioId], [PredioNumeroRegistro] FROM [ALPREDIOREGISTROPUBLICO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003E62,1, 0,true,true )
             };
          }
       }

@@ -5,13 +5,13 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier;
 	public class generatablasproximoanioconborrado__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors()
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursorList = new GeneXus.Data.NTier.ADO.Cursor[2];
-			cursorList[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursorList[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
+			GeneXus.Data.NTier.Cursor[] cursorList = new GeneXus.Data.NTier.Cursor[2];
+			cursorList[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursorList[1] = new GeneXus.Data.NTier.UpdateCursor(def[1]);
 			return cursorList;
 		}
 
@@ -32,9 +32,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CveEjeMT",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@ObsEjeMT",SqlDbType.VarChar,1000,70}
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00E92", "SELECT [CveEjeMT], [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [CveEjeMT] = @AV11EjercicioGenerar ORDER BY [CveFteMT], [CveEjeMT] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00E92,1,0,false,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00E93", "INSERT INTO [XI000004] ([CveFteMT], [CveEjeMT], [ObsEjeMT], [EjeActMT], [FecAEjeMT], [UsuAEjeMT]) VALUES (@CveFteMT, @CveEjeMT, @ObsEjeMT, '', convert( DATETIME, '17530101', 112 ), '')", GxErrorMask.GX_NOMASK,prmP00E93)
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00E92", "SELECT [CveEjeMT], [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [CveEjeMT] = @AV11EjercicioGenerar ORDER BY [CveFteMT], [CveEjeMT] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00E92,1,0,false,true )
+					,new GeneXus.Data.NTier.CursorDef("P00E93", "INSERT INTO [XI000004] ([CveFteMT], [CveEjeMT], [ObsEjeMT], [EjeActMT], [FecAEjeMT], [UsuAEjeMT]) VALUES (@CveFteMT, @CveEjeMT, @ObsEjeMT, '', convert( DATETIME, '17530101', 112 ), '')", GxErrorMask.GX_NOMASK,prmP00E93)
 				};
 			}
 		}

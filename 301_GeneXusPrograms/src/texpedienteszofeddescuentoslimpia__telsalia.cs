@@ -10,26 +10,26 @@ namespace GeneXus.Programs {
    /// </summary>
    public class texpedienteszofeddescuentoslimpia__telsalia : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       public GeneXus.Data.NTier.ICursor [] getCursors( ) {
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[ 14];
-         cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-         cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-         cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-         cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-         cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-         cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-         cursors[6] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[6]);
-         cursors[7] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[7]);
-         cursors[8] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[8]);
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[ 14];
+         cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+         cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+         cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+         cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+         cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+         cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+         cursors[6] = new GeneXus.Data.NTier.ForEachCursor(def[6]);
+         cursors[7] = new GeneXus.Data.NTier.ForEachCursor(def[7]);
+         cursors[8] = new GeneXus.Data.NTier.ForEachCursor(def[8]);
          // Slots 9, 10 and 11 are the insert, update and delete, so they are built as UpdateCursor
          // rather than ForEachCursor.
-         cursors[9] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[9]);
-         cursors[10] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[10]);
-         cursors[11] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[11]);
-         cursors[12] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[12]);
-         cursors[13] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[13]);
+         cursors[9] = new GeneXus.Data.NTier.UpdateCursor(def[9]);
+         cursors[10] = new GeneXus.Data.NTier.UpdateCursor(def[10]);
+         cursors[11] = new GeneXus.Data.NTier.UpdateCursor(def[11]);
+         cursors[12] = new GeneXus.Data.NTier.ForEachCursor(def[12]);
+         cursors[13] = new GeneXus.Data.NTier.ForEachCursor(def[13]);
          return cursors ;
       }
 
@@ -126,21 +126,21 @@ namespace GeneXus.Programs {
             } ;
             // Slot order here fixes the cursor numbers used everywhere else: 0 to 8 and 12 to 13
             // are reads, 9 is the insert, 10 the update and 11 the delete.
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("T004L2", "SELECT [ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L2,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L3", "SELECT [ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L3,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L4", "SELECT [DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveFteIng] = @ExpedientesZOFEDDescuentosFuenteIngreso ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L4,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L5", "SELECT TM1.[ExpedientesZOFEDDescuentoTipoId], TM1.[ExpedientesZOFEDDescuentoInicialFecha], TM1.[ExpedientesZOFEDDescuentoFinalFecha], TM1.[ExpedientesZOFEDDescuentoTasa], T2.[DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng, TM1.[CveFteMT], TM1.[ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM ([TEEXPEDIENTESZOFEDDESCUENTOS] TM1 WITH (NOLOCK) INNER JOIN [COQFTEINGRESOS] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[CveFteIng] = TM1.[ExpedientesZOFEDDescuentosFuenteIngreso]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ORDER BY TM1.[CveFteMT], TM1.[ExpedientesZOFEDDescuentoTipoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L5,100, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L6", "SELECT [DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveFteIng] = @ExpedientesZOFEDDescuentosFuenteIngreso ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L6,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L7", "SELECT [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L7,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L8", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [ExpedientesZOFEDDescuentoTipoId] > @ExpedientesZOFEDDescuentoTipoId) ORDER BY [CveFteMT], [ExpedientesZOFEDDescuentoTipoId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L8,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L9", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [ExpedientesZOFEDDescuentoTipoId] < @ExpedientesZOFEDDescuentoTipoId) ORDER BY [CveFteMT] DESC, [ExpedientesZOFEDDescuentoTipoId] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L9,1, 0,true,true )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L10", "SELECT [ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L10,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L11", "INSERT INTO [TEEXPEDIENTESZOFEDDESCUENTOS] ([ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso]) VALUES (@ExpedientesZOFEDDescuentoTipoId, @ExpedientesZOFEDDescuentoInicialFecha, @ExpedientesZOFEDDescuentoFinalFecha, @ExpedientesZOFEDDescuentoTasa, @CveFteMT, @ExpedientesZOFEDDescuentosFuenteIngreso)", GxErrorMask.GX_NOMASK,prmT004L11)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L12", "UPDATE [TEEXPEDIENTESZOFEDDESCUENTOS] SET [ExpedientesZOFEDDescuentoInicialFecha]=@ExpedientesZOFEDDescuentoInicialFecha, [ExpedientesZOFEDDescuentoFinalFecha]=@ExpedientesZOFEDDescuentoFinalFecha, [ExpedientesZOFEDDescuentoTasa]=@ExpedientesZOFEDDescuentoTasa, [ExpedientesZOFEDDescuentosFuenteIngreso]=@ExpedientesZOFEDDescuentosFuenteIngreso  WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId", GxErrorMask.GX_NOMASK,prmT004L12)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L13", "DELETE FROM [TEEXPEDIENTESZOFEDDESCUENTOS]  WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId", GxErrorMask.GX_NOMASK,prmT004L13)
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L14", "SELECT [DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveFteIng] = @ExpedientesZOFEDDescuentosFuenteIngreso ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L14,1, 0,true,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("T004L15", "SELECT [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) ORDER BY [CveFteMT], [ExpedientesZOFEDDescuentoTipoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L15,100, 0,true,false )
+            def= new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("T004L2", "SELECT [ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L2,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L3", "SELECT [ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L3,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L4", "SELECT [DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveFteIng] = @ExpedientesZOFEDDescuentosFuenteIngreso ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L4,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L5", "SELECT TM1.[ExpedientesZOFEDDescuentoTipoId], TM1.[ExpedientesZOFEDDescuentoInicialFecha], TM1.[ExpedientesZOFEDDescuentoFinalFecha], TM1.[ExpedientesZOFEDDescuentoTasa], T2.[DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng, TM1.[CveFteMT], TM1.[ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM ([TEEXPEDIENTESZOFEDDESCUENTOS] TM1 WITH (NOLOCK) INNER JOIN [COQFTEINGRESOS] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[CveFteIng] = TM1.[ExpedientesZOFEDDescuentosFuenteIngreso]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ORDER BY TM1.[CveFteMT], TM1.[ExpedientesZOFEDDescuentoTipoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L5,100, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L6", "SELECT [DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveFteIng] = @ExpedientesZOFEDDescuentosFuenteIngreso ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L6,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L7", "SELECT [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L7,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L8", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [ExpedientesZOFEDDescuentoTipoId] > @ExpedientesZOFEDDescuentoTipoId) ORDER BY [CveFteMT], [ExpedientesZOFEDDescuentoTipoId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L8,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T004L9", "SELECT TOP 1 [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [ExpedientesZOFEDDescuentoTipoId] < @ExpedientesZOFEDDescuentoTipoId) ORDER BY [CveFteMT] DESC, [ExpedientesZOFEDDescuentoTipoId] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L9,1, 0,true,true )
+               ,new GeneXus.Data.NTier.CursorDef("T004L10", "SELECT [ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso] AS ExpedientesZOFEDDescuentosFuenteIngreso FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L10,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L11", "INSERT INTO [TEEXPEDIENTESZOFEDDESCUENTOS] ([ExpedientesZOFEDDescuentoTipoId], [ExpedientesZOFEDDescuentoInicialFecha], [ExpedientesZOFEDDescuentoFinalFecha], [ExpedientesZOFEDDescuentoTasa], [CveFteMT], [ExpedientesZOFEDDescuentosFuenteIngreso]) VALUES (@ExpedientesZOFEDDescuentoTipoId, @ExpedientesZOFEDDescuentoInicialFecha, @ExpedientesZOFEDDescuentoFinalFecha, @ExpedientesZOFEDDescuentoTasa, @CveFteMT, @ExpedientesZOFEDDescuentosFuenteIngreso)", GxErrorMask.GX_NOMASK,prmT004L11)
+               ,new GeneXus.Data.NTier.CursorDef("T004L12", "UPDATE [TEEXPEDIENTESZOFEDDESCUENTOS] SET [ExpedientesZOFEDDescuentoInicialFecha]=@ExpedientesZOFEDDescuentoInicialFecha, [ExpedientesZOFEDDescuentoFinalFecha]=@ExpedientesZOFEDDescuentoFinalFecha, [ExpedientesZOFEDDescuentoTasa]=@ExpedientesZOFEDDescuentoTasa, [ExpedientesZOFEDDescuentosFuenteIngreso]=@ExpedientesZOFEDDescuentosFuenteIngreso  WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId", GxErrorMask.GX_NOMASK,prmT004L12)
+               ,new GeneXus.Data.NTier.CursorDef("T004L13", "DELETE FROM [TEEXPEDIENTESZOFEDDESCUENTOS]  WHERE [CveFteMT] = @CveFteMT AND [ExpedientesZOFEDDescuentoTipoId] = @ExpedientesZOFEDDescuentoTipoId", GxErrorMask.GX_NOMASK,prmT004L13)
+               ,new GeneXus.Data.NTier.CursorDef("T004L14", "SELECT [DesFteIng] AS ExpedientesZOFEDDescuentosDescripcionFteIng FROM [COQFTEINGRESOS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveFteIng] = @ExpedientesZOFEDDescuentosFuenteIngreso ",true, GxErrorMask.GX_NOMASK, false, this,prmT004L14,1, 0,true,false )
+               ,new GeneXus.Data.NTier.CursorDef("T004L15", "SELECT [CveFteMT], [ExpedientesZOFEDDescuentoTipoId] FROM [TEEXPEDIENTESZOFEDDESCUENTOS] WITH (NOLOCK) ORDER BY [CveFteMT], [ExpedientesZOFEDDescuentoTipoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT004L15,100, 0,true,false )
             };
          }
       }
