@@ -375,3 +375,12 @@ CREATE TABLE AL23SolicitudRestablecerPredio (
    SolicitudRestablecerPredioUsuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudRestablecerPredioId)
 );
+
+-- People (owners, taxpayers).
+CREATE TABLE XiPersonas (
+   CveFteMT TEXT NOT NULL,
+   CvePersona INTEGER NOT NULL,
+   NombreCompletoPersona TEXT,
+   RFCPersona TEXT,
+   PRIMARY KEY (CveFteMT, CvePersona)
+);

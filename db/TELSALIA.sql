@@ -265,6 +265,10 @@ CREATE TABLE TECOMERCIOOBLIGACION (
    ComercioId INTEGER NOT NULL,
    ComercioObligacionId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   ComercioObligacionEjercicio INTEGER,
+   ComercioObligacionPeriodo INTEGER,
+   ComercioObligacionImporte NUMERIC,
+   ComercioObligacionEstatus TEXT,
    PRIMARY KEY (CveFteMT, ComercioId, ComercioObligacionId)
 );
 
@@ -444,4 +448,42 @@ CREATE TABLE XI000004 (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
+);
+
+-- Businesses (tspagocomerciopasetaltep) and their payment requests.
+CREATE TABLE TECOMERCIO (
+   CveFteMT TEXT NOT NULL,
+   ComercioId INTEGER NOT NULL,
+   ComercioNombre TEXT,
+   ComercioUbicacion TEXT,
+   ComercioUltimoPagadoEjercicio INTEGER,
+   ComercioUltimoPagadoPeriodo INTEGER,
+   ComercioEstatus TEXT,
+   CvePersona INTEGER,
+   PRIMARY KEY (CveFteMT, ComercioId)
+);
+
+CREATE TABLE TESPAGOCOMERCIO (
+   CveFteMT TEXT NOT NULL,
+   SPagoComercioId INTEGER NOT NULL,
+   ComercioId INTEGER,
+   SPagoComercioFecha TEXT,
+   SPagoComercioUsuario TEXT,
+   SPagoComercioStatus TEXT,
+   SPagoComercioInicialEjercicio INTEGER,
+   SPagoComercioInicialPeriodo INTEGER,
+   SPagoComercioFinalEjercicio INTEGER,
+   SPagoComercioFinalPeriodo INTEGER,
+   SPagoComercioTotalImporte NUMERIC,
+   PRIMARY KEY (CveFteMT, SPagoComercioId)
+);
+
+-- Monthly rates: price index (INPCMes) and surcharge rate in percent (TasaRecMes).
+CREATE TABLE COQTASAS1 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeTasa INTEGER NOT NULL,
+   CveMesTasa INTEGER NOT NULL,
+   INPCMes NUMERIC,
+   TasaRecMes NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeTasa, CveMesTasa)
 );

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -10,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Storage;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class tspagocomerciopasetaltep : GXHttpHandler, IRequiresSessionState

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -10,9 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Services;
-using GeneXus.Transactions;
 using GeneXus.Utils;
-using GeneXus.WebComponents;
 using GeneXus.WebControls;
 using System;
 using System.Web.SessionState;
