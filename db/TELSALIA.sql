@@ -487,3 +487,26 @@ CREATE TABLE COQTASAS1 (
    TasaRecMes NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeTasa, CveMesTasa)
 );
+
+-- Document types of each data source (tipodocumento; obtieneultimotipodocumento numbers them).
+CREATE TABLE ALTIPODOCUMENTO (
+   CveFteMT TEXT NOT NULL,
+   TipoDocumentoId INTEGER,
+   TipoDocumentoNombre TEXT,
+   TipoDocumentoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, TipoDocumentoId)
+);
+
+-- Data sources (tax offices) that the catalogues belong to (estructuraedoconservacion__telsalia).
+CREATE TABLE Fuentedatosmt (
+   CveFteMT TEXT NOT NULL PRIMARY KEY
+);
+
+-- Part 033: aactualizatablasconsultapredio names the parcel's document type and place.
+CREATE TABLE TipoDocumento (CveFteMT, TipoDocumentoId, TipoDocumentoNombre, PRIMARY KEY (CveFteMT, TipoDocumentoId));
+
+CREATE TABLE Predio_Municipio (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioMunicipioNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId));
+
+CREATE TABLE Predio_Localidad (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioLocalidadNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId));
+
+CREATE TABLE Predio_Colonia (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId, PredioColoniaNombre, PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId));
