@@ -710,3 +710,20 @@ CREATE TABLE AL23ConversionIDs (
    PredioIdConversion INTEGER,
    PRIMARY KEY (nFolioPredio)
 );
+
+-- What a general data change request asks to change (exportarsolmodpredios exports them).
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoPredioModificacionId INTEGER;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoLocalidadId TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoColoniaId TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesCodigoPostal INTEGER;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesCalle TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNumero TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesNumInt TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesEntreCalle TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesYCalle TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesEscrituras TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModificacionDatosGeneralesEscriturasAnt TEXT;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoRegimenPropSolModPredioId INTEGER;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoTenenciaSolModPredioId INTEGER;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SubtipoCondicionFisicaSolModPId INTEGER;
+ALTER TABLE AL23SolicitudModificacionDatosGenerales ADD COLUMN SolicitudModDatosCategoriaID INTEGER;
