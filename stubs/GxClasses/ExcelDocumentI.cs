@@ -1,10 +1,9 @@
-// Stand-in for the runtime: a spreadsheet written by the export procedures. Open names the file
-// (relative names from the program's root), get_Cells addresses one cell (row and column from 1),
-// Save writes the sheet as an Excel 2003 XML workbook (SpreadsheetML, which Excel opens from an
-// .xls name). Failures are reported through ErrCode / ErrDescription, never thrown.
+// Stand-in for the runtime: a spreadsheet written by a procedure (GeneXus.Office.ExcelDocumentI).
+// Open names the file (relative paths from the program's root), the cells are filled by row and
+// column, Save writes the sheet as an Excel 2003 XML workbook (which Excel opens under the .xls
+// name) and Close ends it. ErrCode/ErrDescription tell a file that could not be written.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Security;
 using System.Text;
@@ -20,16 +19,19 @@ namespace GeneXus.Office
       public short ErrCode { get; private set; }
       public string ErrDescription { get; private set; } = "";
 
+      /// <summary>Names the file; a file of that name is read no further (Clear starts the sheet anew).</summary>
       public short Open(string fileName)
       {
          ErrCode = 0;
          ErrDescription = "";
+         if (string.IsNullOrEmpty(fileName))
+         {
+            ErrCode = 4;
+            ErrDescription = "Invalid file name";
+            return ErrCode;
+         }
+         path = Path.IsPathRooted(fileName) ? fileName : Path.Combine(Config.RootPath, fileName);
          cells.Clear();
-         path = Path.IsPathRooted(fileName ?? "") ? fileName : Path.Combine(Config.RootPath, fileName ?? "");
-         if (string.IsNullOrWhiteSpace(fileName))
-            Fail(1, "No file name given.");
-         else if (!Directory.Exists(Path.GetDirectoryName(path)))
-            Fail(1, "Could not open file " + fileName + ": the folder does not exist.");
          return ErrCode;
       }
 
@@ -39,31 +41,35 @@ namespace GeneXus.Office
          return 0;
       }
 
+      /// <summary>The cell at row, column (1-based); a range of height×width is addressed by its first cell.</summary>
       public ExcelCells get_Cells(int row, int column, int height, int width)
       {
-         long key = ((long)row << 20) + column;
-         ExcelCells cell;
-         if (!cells.TryGetValue(key, out cell))
+         long key = (long)row * 100000 + column;
+         if (!cells.TryGetValue(key, out ExcelCells c))
          {
-            cell = new ExcelCells(row, column);
-            cells[key] = cell;
+            c = new ExcelCells(row, column);
+            cells[key] = c;
          }
-         return cell;
+         return c;
       }
 
       public short Save()
       {
-         if (ErrCode != 0)
-            return ErrCode;
          if (path == null)
-            return Fail(1, "The document is not open.");
+         {
+            ErrCode = 1;
+            ErrDescription = "The document is not open";
+            return ErrCode;
+         }
          try
          {
-            File.WriteAllText(path, Xml(), new UTF8Encoding(false));
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, ToXml(), new UTF8Encoding(false));
          }
-         catch (Exception e)
+         catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
          {
-            Fail(1, "Could not save file " + Path.GetFileName(path) + ": " + e.Message);
+            ErrCode = 10;
+            ErrDescription = e.Message;
          }
          return ErrCode;
       }
@@ -75,93 +81,87 @@ namespace GeneXus.Office
          return 0;
       }
 
-      short Fail(short code, string description)
-      {
-         ErrCode = code;
-         ErrDescription = description;
-         return code;
-      }
-
-      string Xml()
+      string ToXml()
       {
          var sb = new StringBuilder();
-         sb.Append("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<?mso-application progid=\"Excel.Sheet\"?>\n");
+         sb.Append("<?xml version=\"1.0\"?>\n<?mso-application progid=\"Excel.Sheet\"?>\n");
          sb.Append("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">\n");
-         var styles = new List<string>();
-         foreach (ExcelCells c in cells.Values)
-            if (c.StyleId != null && !styles.Contains(c.StyleId))
-               styles.Add(c.StyleId);
-         if (styles.Count > 0)
-         {
-            sb.Append("<Styles>\n");
-            foreach (string s in styles)
-            {
-               string[] p = s.Split('_');
-               sb.Append("<Style ss:ID=\"").Append(s).Append("\"><Font");
-               if (p[1] == "b") sb.Append(" ss:Bold=\"1\"");
-               if (p[2] != "0") sb.Append(" ss:Size=\"").Append(p[2]).Append("\"");
-               sb.Append("/></Style>\n");
-            }
-            sb.Append("</Styles>\n");
-         }
-         sb.Append("<Worksheet ss:Name=\"Sheet1\">\n<Table>\n");
+         sb.Append("<Styles><Style ss:ID=\"b\"><Font ss:Bold=\"1\"/></Style><Style ss:ID=\"d\"><NumberFormat ss:Format=\"Short Date\"/></Style></Styles>\n");
+         sb.Append("<Worksheet ss:Name=\"Sheet1\"><Table>\n");
          int row = 0;
          foreach (ExcelCells c in cells.Values)
          {
             if (c.Row != row)
             {
-               if (row != 0) sb.Append("</Row>\n");
-               sb.Append("<Row ss:Index=\"").Append(c.Row).Append("\">");
+               if (row != 0)
+                  sb.Append("</Row>\n");
                row = c.Row;
+               sb.Append("<Row ss:Index=\"").Append(row).Append("\">");
             }
-            sb.Append("<Cell ss:Index=\"").Append(c.Column).Append("\"");
-            if (c.StyleId != null) sb.Append(" ss:StyleID=\"").Append(c.StyleId).Append("\"");
-            sb.Append(">");
-            if (c.IsNumber)
-               sb.Append("<Data ss:Type=\"Number\">").Append(c.Number.ToString("R", CultureInfo.InvariantCulture)).Append("</Data>");
-            else
-               sb.Append("<Data ss:Type=\"String\">").Append(SecurityElement.Escape(c.Text ?? "")).Append("</Data>");
-            sb.Append("</Cell>");
+            sb.Append(c.ToXml());
          }
-         if (row != 0) sb.Append("</Row>\n");
-         sb.Append("</Table>\n</Worksheet>\n</Workbook>\n");
+         if (row != 0)
+            sb.Append("</Row>\n");
+         sb.Append("</Table></Worksheet>\n</Workbook>\n");
          return sb.ToString();
       }
    }
 
-   /// <summary>One cell of an ExcelDocumentI: its value (text or number) and font.</summary>
+   /// <summary>A cell: its value (text, number or date, the last one given) and its font.</summary>
    public class ExcelCells
    {
-      string text = "";
-      double number;
+      object value;
 
-      public ExcelCells(int row, int column) { Row = row; Column = column; }
+      internal ExcelCells(int row, int column)
+      {
+         Row = row;
+         Column = column;
+      }
 
-      public int Row { get; }
-      public int Column { get; }
-      public bool IsNumber { get; private set; }
-      public int Bold { get; set; }
-      public double Size { get; set; }
+      internal int Row { get; }
+      internal int Column { get; }
 
       public string Text
       {
-         get { return IsNumber ? number.ToString(CultureInfo.InvariantCulture) : text; }
-         set { text = value ?? ""; IsNumber = false; }
+         get { return value == null ? "" : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture); }
+         set { this.value = value ?? ""; }
       }
 
       public double Number
       {
-         get { return IsNumber ? number : 0; }
-         set { number = value; IsNumber = true; }
+         get { return value is double d ? d : 0; }
+         set { this.value = value; }
       }
 
-      internal string StyleId
+      public DateTime Date
       {
-         get
+         get { return value is DateTime d ? d : DateTime.MinValue; }
+         set { this.value = value; }
+      }
+
+      public short Bold { get; set; }
+      public double Size { get; set; }
+
+      internal string ToXml()
+      {
+         string style = value is DateTime ? " ss:StyleID=\"d\"" : (Bold != 0 ? " ss:StyleID=\"b\"" : "");
+         string type, text;
+         if (value is double d)
          {
-            if (Bold == 0 && Size == 0) return null;
-            return "s_" + (Bold != 0 ? "b" : "n") + "_" + Size.ToString(CultureInfo.InvariantCulture);
+            type = "Number";
+            text = d.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
          }
+         else if (value is DateTime t)
+         {
+            type = t == DateTime.MinValue ? "String" : "DateTime";
+            text = t == DateTime.MinValue ? "" : t.ToString("yyyy-MM-dd'T'HH:mm:ss.fff");
+         }
+         else
+         {
+            type = "String";
+            text = Text;
+         }
+         return "<Cell ss:Index=\"" + Column + "\"" + style + "><Data ss:Type=\"" + type + "\">" + SecurityElement.Escape(text) + "</Data></Cell>";
       }
    }
 }

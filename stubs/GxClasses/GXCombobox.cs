@@ -6,15 +6,14 @@ using GeneXus.Utils;
 
 namespace GeneXus.WebControls
 {
-   public class GXCombobox : GXWebControl
+   public class GXCombobox : GXWebListControl
    {
       readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
-      public string CurrentValue { get; set; } = "";
       public int ItemCount => items.Count;
 
       /// <summary>Adds an item; a value the combo already holds keeps its place and takes the new text.</summary>
-      public void addItem(string value, string text, int index)
+      public new void addItem(string value, string text, int index)
       {
          for (int i = 0; i < items.Count; i++)
             if (items[i].Key == value)

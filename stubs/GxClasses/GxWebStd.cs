@@ -77,11 +77,10 @@ namespace GeneXus.Http
 
       public static void gx_single_line_edit(IGxContext context, string id, string value, string formatted, string tags, params object[] rest)
       {
+         // An invisible field is still part of the form (the page hides it), so its value posts back.
          if (!On(Arg(rest, 9)))
          {
-            // An invisible field (such as the key of a record screen) still carries its value to the
-            // next post, where the code reads it back.
-            context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(StringUtil.RTrim(formatted)) + "\"/>");
+            gx_hidden_field(context, id, StringUtil.RTrim(value));
             return;
          }
          bool enabled = On(Arg(rest, 10));
@@ -97,6 +96,19 @@ namespace GeneXus.Http
          context.WriteHtmlText("<textarea name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled != 0 ? "" : " readonly=\"readonly\"") + ">" + T(value) + "</textarea>");
       }
 
+      /// <summary>A check box posting checkedValue when checked; a hidden field before it posts "false" when it is not
+      /// (cgiGet reads the last non-empty value, the box's when checked).</summary>
+      public static void gx_checkbox_ctrl(IGxContext context, string id, string value, string link, int visible, int enabled, string checkedValue, string tooltip, string style, string cls, string tags)
+      {
+         if (visible == 0)
+            return;
+         context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(id) + "\" value=\"false\"/>");
+         context.WriteHtmlText("<input type=\"checkbox\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(checkedValue) + "\""
+            + (StringUtil.StrCmp(value, checkedValue) == 0 ? " checked=\"checked\"" : "") + (enabled != 0 ? "" : " disabled=\"disabled\"") + "/>");
+         if (enabled == 0)
+            context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(id) + "\" value=\"" + H(value) + "\"/>");
+      }
+
       public static void gx_button_ctrl(IGxContext context, string id, string image, string caption, string jsonclick, int type, string tooltip, string link, string style, string cls, int visible, int enabled, string buttonClass, string eventName, params object[] rest)
       {
          if (visible == 0)
@@ -108,7 +120,10 @@ namespace GeneXus.Http
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string id, string value, params object[] rest)
       {
          if (!On(Arg(rest, 6)))
+         {
+            gx_hidden_field(context, id, value);
             return;
+         }
          bool enabled = On(Arg(rest, 7));
          context.WriteHtmlText("<select name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled ? "" : " disabled=\"disabled\"") + ">");
          for (int i = 1; i <= combo.ItemCount; i++)
