@@ -822,6 +822,16 @@ CREATE TABLE AL23SolicitudRestablecerPredio (
    SolicitudRestablecerPredioUsuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudRestablecerPredioId)
 );
+
+-- People (owners, taxpayers).
+CREATE TABLE XiPersonas (
+   CveFteMT TEXT NOT NULL,
+   CvePersona INTEGER NOT NULL,
+   NombreCompletoPersona TEXT,
+   RFCPersona TEXT,
+   PRIMARY KEY (CveFteMT, CvePersona)
+);
+
 -- Municipal services with the demerit factor they take off a property's value (servicios;
 -- ultimoservicio numbers them).
 CREATE TABLE AL23Servicios (
