@@ -1412,3 +1412,23 @@ CREATE TABLE AL23PredioUsoTerreno (
    PredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
 );
+
+-- Requirements of a registration request and the catalogue of requirements (export of part 050).
+CREATE TABLE AL23Requisitos (
+   CveFteMT TEXT NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   RequisitosNombre TEXT,
+   PRIMARY KEY (CveFteMT, RequisitosId)
+);
+
+CREATE TABLE AL23SolAltaPredioRequisitos (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolAltaPredioRequisitosNombreArc TEXT,
+   SolAltaPredioRequisitosTipoArc TEXT,
+   SolAltaPredioRequisitosRequisitoObligatorio TEXT,
+   SolAltaPredioRequisitosRequisitoCubierto TEXT,
+   SolAltaPredioRequisitosArchivo BLOB,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, RequisitosId)
+);

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 
 
@@ -322,13 +321,13 @@ namespace GeneXus.Programs
 /// </summary>
 public class exportpridetrasolaltaprediorequisitoswc__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 {
-	private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+	private static GeneXus.Data.NTier.CursorDef[] def;
 	public GeneXus.Data.NTier.ICursor[] getCursors( )
 	{
 		cursorDefinitions();
-		return new GeneXus.Data.NTier.ADO.Cursor[] {
-			new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,
-			new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+		return new GeneXus.Data.NTier.Cursor[] {
+			new GeneXus.Data.NTier.ForEachCursor(def[0]) ,
+			new GeneXus.Data.NTier.ForEachCursor(def[1])
 		};
 	}
 
@@ -346,9 +345,9 @@ public class exportpridetrasolaltaprediorequisitoswc__default : GeneXus.Data.NTi
 			new Object[] {"@AV9CveFteMT",SqlDbType.Char,10,0} ,
 			new Object[] {"@AV10SolAltaPredioId",SqlDbType.Int,8,0}
 			} ;
-			def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00J42", "SELECT TOP 1 [SolAltaPredioId], [CveFteMT] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV9CveFteMT and [SolAltaPredioId] = @AV10SolAltaPredioId ORDER BY [CveFteMT], [SolAltaPredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00J42, 1,0,false,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00J43", "SELECT T1.[SolAltaPredioId], T1.[CveFteMT], T2.[RequisitosNombre], T1.[SolAltaPredioRequisitosRequisitoCubierto], T1.[SolAltaPredioRequisitosRequisitoObligatorio], T1.[RequisitosId] FROM ([AL23SolAltaPredioRequisitos] T1 WITH (NOLOCK) INNER JOIN [AL23Requisitos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[RequisitosId] = T1.[RequisitosId]) WHERE T1.[CveFteMT] = @AV9CveFteMT and T1.[SolAltaPredioId] = @AV10SolAltaPredioId ORDER BY T1.[CveFteMT], T1.[SolAltaPredioId], T1.[RequisitosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00J43, 100,0,false,false )
+			def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00J42", "SELECT TOP 1 [SolAltaPredioId], [CveFteMT] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV9CveFteMT and [SolAltaPredioId] = @AV10SolAltaPredioId ORDER BY [CveFteMT], [SolAltaPredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00J42, 1,0,false,true )
+					,new GeneXus.Data.NTier.CursorDef("P00J43", "SELECT T1.[SolAltaPredioId], T1.[CveFteMT], T2.[RequisitosNombre], T1.[SolAltaPredioRequisitosRequisitoCubierto], T1.[SolAltaPredioRequisitosRequisitoObligatorio], T1.[RequisitosId] FROM ([AL23SolAltaPredioRequisitos] T1 WITH (NOLOCK) INNER JOIN [AL23Requisitos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[RequisitosId] = T1.[RequisitosId]) WHERE T1.[CveFteMT] = @AV9CveFteMT and T1.[SolAltaPredioId] = @AV10SolAltaPredioId ORDER BY T1.[CveFteMT], T1.[SolAltaPredioId], T1.[RequisitosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00J43, 100,0,false,false )
 			};
 		}
 	}

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
   using PhysicalFile = System.IO.File;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 	using System.Data;
@@ -17,13 +16,13 @@ using GeneXus.Data.NTier;
 /// </summary>
 public class pridetrasolaltaprediorequisitoswc__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 {
-	private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+	private static GeneXus.Data.NTier.CursorDef[] def;
 	public GeneXus.Data.NTier.ICursor[] getCursors( )
 	{
 		cursorDefinitions();
-		return new GeneXus.Data.NTier.ADO.Cursor[] {
-			new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,
-			new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+		return new GeneXus.Data.NTier.Cursor[] {
+			new GeneXus.Data.NTier.ForEachCursor(def[0]) ,
+			new GeneXus.Data.NTier.ForEachCursor(def[1])
 		};
 	}
 
@@ -43,9 +42,9 @@ public class pridetrasolaltaprediorequisitoswc__default : GeneXus.Data.NTier.Dat
 			new Object[] {"@AV6CveFteMT",SqlDbType.Char,10,0} ,
 			new Object[] {"@AV7SolAltaPredioId",SqlDbType.Int,8,0}
 			} ;
-			def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("H00FO2", "SELECT T1.[SolAltaPredioRequisitosNombreArc], T1.[SolAltaPredioRequisitosTipoArc], T1.[SolAltaPredioRequisitosRequisitoObligatorio], T1.[SolAltaPredioRequisitosRequisitoCubierto], T2.[RequisitosNombre], T1.[RequisitosId], T1.[SolAltaPredioId], T1.[CveFteMT], T1.[SolAltaPredioRequisitosArchivo] FROM ([AL23SolAltaPredioRequisitos] T1 WITH (NOLOCK) INNER JOIN [AL23Requisitos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[RequisitosId] = T1.[RequisitosId]) WHERE T1.[CveFteMT] = @AV6CveFteMT and T1.[SolAltaPredioId] = @AV7SolAltaPredioId ORDER BY T1.[CveFteMT], T1.[SolAltaPredioId], T1.[RequisitosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FO2, 1,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("H00FO3", "SELECT COUNT(*) FROM ([AL23SolAltaPredioRequisitos] T1 WITH (NOLOCK) INNER JOIN [AL23Requisitos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[RequisitosId] = T1.[RequisitosId]) WHERE T1.[CveFteMT] = @AV6CveFteMT and T1.[SolAltaPredioId] = @AV7SolAltaPredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FO3, 1,0,true,false )
+			def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("H00FO2", "SELECT T1.[SolAltaPredioRequisitosNombreArc], T1.[SolAltaPredioRequisitosTipoArc], T1.[SolAltaPredioRequisitosRequisitoObligatorio], T1.[SolAltaPredioRequisitosRequisitoCubierto], T2.[RequisitosNombre], T1.[RequisitosId], T1.[SolAltaPredioId], T1.[CveFteMT], T1.[SolAltaPredioRequisitosArchivo] FROM ([AL23SolAltaPredioRequisitos] T1 WITH (NOLOCK) INNER JOIN [AL23Requisitos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[RequisitosId] = T1.[RequisitosId]) WHERE T1.[CveFteMT] = @AV6CveFteMT and T1.[SolAltaPredioId] = @AV7SolAltaPredioId ORDER BY T1.[CveFteMT], T1.[SolAltaPredioId], T1.[RequisitosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FO2, 1,0,true,false )
+					,new GeneXus.Data.NTier.CursorDef("H00FO3", "SELECT COUNT(*) FROM ([AL23SolAltaPredioRequisitos] T1 WITH (NOLOCK) INNER JOIN [AL23Requisitos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[RequisitosId] = T1.[RequisitosId]) WHERE T1.[CveFteMT] = @AV6CveFteMT and T1.[SolAltaPredioId] = @AV7SolAltaPredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00FO3, 1,0,true,false )
 			};
 		}
 	}
