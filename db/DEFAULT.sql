@@ -124,6 +124,16 @@ CREATE TABLE AlPredio (
    CoeficienteTipoPredioZonaPredioId INTEGER,
    PredioEsHabitacional TEXT,
    PredioFechaModificacion TEXT,
+   PredioPaisId TEXT,
+   PredioEntidadFederativaId TEXT,
+   PredioRegionId TEXT,
+   PredioDistritoId TEXT,
+   PredioMunicipioId TEXT,
+   PredioNotificacionPaisId TEXT,
+   PredioNotificacionEntidadFederativaId TEXT,
+   PredioNotificacionRegionId TEXT,
+   PredioNotificacionDistritoId TEXT,
+   PredioNotificacionMunicipioId TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -1401,4 +1411,16 @@ CREATE TABLE AL23PredioUsoTerreno (
    PredioUsoRT REAL,
    PredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
+);
+
+-- The data of a property before a change of general data, with its location (ugmunicipios' delete checks).
+CREATE TABLE SolicitudModDatosGralesAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModDatosGralesAntesId INTEGER NOT NULL,
+   SubtipoPaisId TEXT,
+   SubtipoEntidadFederativaId TEXT,
+   SubtipoRegionId TEXT,
+   SubtipoDistritoId TEXT,
+   SubtipoMunicipioId TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
 );

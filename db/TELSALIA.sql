@@ -514,7 +514,55 @@ CREATE TABLE XIMUNICIPIOS (
    CveEntidadFederativa,
    CveRegion,
    CveDistrito,
-   CveMunicipio
+   CveMunicipio,
+   NombreOficialMunicipio,
+   NombrePopularMunicipio,
+   ReferenciaMunicipio01,
+   ReferenciaMunicipio02,
+   ReferenciaMunicipio03
+);
+
+-- Countries and states, parents of the regions, districts and municipalities (ugmunicipios).
+CREATE TABLE XIPAISES (
+   CvePais,
+   NombrePais
+);
+
+CREATE TABLE XIENTIDADESFEDERATIVAS (
+   CvePais,
+   CveEntidadFederativa,
+   NombreEntidadFederativa
+);
+
+-- Businesses, ZOFEMAT files and operating licences, by the municipality they lie in (ugmunicipios' delete checks).
+CREATE TABLE TECOMERCIO (
+   CveFteMT,
+   ComercioId,
+   ComercioPais,
+   ComercioEntidadFederativa,
+   ComercioRegion,
+   ComercioDistrito,
+   ComercioMunicipio
+);
+
+CREATE TABLE TEEXPEDIENTESZOFED (
+   CveFteMT,
+   ExpedientesZOFEDId,
+   ExpedientesZOFEDPais,
+   ExpedientesZOFEDEntidadFederativa,
+   ExpedientesZOFEDRegion,
+   ExpedientesZOFEDDistrito,
+   ExpedientesZOFEDMunicipio
+);
+
+CREATE TABLE TELICENCIASFUNCIONAMIENTO (
+   CveFteMT,
+   LicenciasFuncionamientoId,
+   LicenciasFuncionamientoEstablecimientoPais,
+   LicenciasFuncionamientoEstablecimientoEntidadFederativa,
+   LicenciasFuncionamientoEstablecimientoRegion,
+   LicenciasFuncionamientoEstablecimientoDistrito,
+   LicenciasFuncionamientoEstablecimientoMunicipio
 );
 
 CREATE TABLE XILOCALIDADES (

@@ -8,8 +8,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.XML;
-using GeneXus.Deploy.AzureCloudStorage;
-using GeneXus.Deploy.AmazonS3;
 using GeneXus.Search;
 using System;
 using System.Web.SessionState;

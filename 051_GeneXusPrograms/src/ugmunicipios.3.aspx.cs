@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Definitions;
 using GeneXus.Http;
 using GeneXus.Notifications;
 using GeneXus.Procedure;

@@ -15,7 +15,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using System.Collections.Generic;
 using GeneXus.Http.Server;
-using GeneXus.Server.Client;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.XPath;
@@ -23,8 +22,6 @@ using GeneXus.Reorg;
 using System.Security.Claims;
 using GeneXus.Security;
 using GeneXus.Mail;
-using GeneXus.Mail.Client;
-using System.Net.Http;
 using GeneXus.Management;
 
 
