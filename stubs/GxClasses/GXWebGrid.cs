@@ -147,7 +147,7 @@ namespace GeneXus.WebControls
             case "edit":
             {
                string shown = Convert.ToString(At(2));
-               bool enabled = On(At(15));
+               bool enabled = On(At(14));
                if (!enabled)
                   return HttpUtility.HtmlEncode(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + Hidden();
                return "<input type=\"text\" name=\"" + H(Name) + "\" value=\"" + H(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + "\"/>";
