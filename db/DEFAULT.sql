@@ -1402,3 +1402,28 @@ CREATE TABLE AL23PredioUsoTerreno (
    PredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
 );
+
+-- Condominium properties kept as history (wwpredioregimencondominio and its export): key, cadastral
+-- key, year, address, owner, type, super-block/block/lot, unit value, areas and amounts
+CREATE TABLE PredioRegimenCondominio (
+   CveFteMT TEXT NOT NULL,
+   PredioRegimenCondominioId INTEGER NOT NULL,
+   PredioRegimenCondominioCatastral TEXT NOT NULL,
+   PredioRegimenCondominioEjercicio INTEGER,
+   PredioRegimenCondominioCalle TEXT,
+   PredioRegimenCondominioNumExt TEXT,
+   PredioRegimenCondominioNumInt TEXT,
+   PredioRegimenCondominioNombreProp TEXT,
+   PredioRegimenCondominioTipoPredio TEXT,
+   PredioRegimenCondominioSM TEXT,
+   PredioRegimenCondominioMZ TEXT,
+   PredioRegimenCondominioLote TEXT,
+   PredioRegimenCondominioValorM2 REAL,
+   PredioRegimenCondominioTotalTerreno REAL,
+   PredioRegimenCondominioTotalConstruccion REAL,
+   PredioRegimenCondominioTerrenoImporte REAL,
+   PredioRegimenCondominioConstruccionImporte REAL,
+   PredioRegimenCondominioCatastralImporte REAL,
+   PredioRegimenCondominioImpuestoAct REAL,
+   PRIMARY KEY (CveFteMT, PredioRegimenCondominioId)
+);

@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.WebControls;
-using GeneXus.XMLSerializer;
 using GeneXus.Encryption;
 using System.Web.SessionState;
 namespace GeneXus.Programs

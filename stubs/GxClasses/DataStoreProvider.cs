@@ -182,6 +182,10 @@ namespace GeneXus.Data.NTier
       {
          lastRead = id;
          object v = record.GetValue(id - 1);
+         // A REAL column comes back from Mono.Data.Sqlite as a float, which keeps seven digits
+         // (1234567.25 would read 1234567); it is read again as the double SQLite holds.
+         if (v is float)
+            return record.GetDouble(id - 1);
          return v is DBNull ? null : v;
       }
 
