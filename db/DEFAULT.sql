@@ -1402,3 +1402,27 @@ CREATE TABLE AL23PredioUsoTerreno (
    PredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
 );
+
+-- Online payments sent to the bank's gateway (crearegistropagoenlinea writes them pending 'P';
+-- the gateway's answer marks them 'T' with the receipt, retornarecibooperotrospagos).
+CREATE TABLE PagoEnLinea (
+   PagoEnLineaOrdenId TEXT NOT NULL,
+   PagoEnLineaReferencia TEXT NOT NULL,
+   PagoEnLineaImporte REAL,
+   PagoEnLineaGrupoTramiteId INTEGER,
+   PagoEnLineaTramiteId INTEGER,
+   PagoEnLineaPase INTEGER,
+   PagoEnLineaConceptoPago TEXT,
+   PagoEnLineaCategoriaCobranza TEXT,
+   PagoEnLineaFecha TEXT,
+   PagoEnLineaHora TEXT,
+   PagoEnLineaEstadoPago TEXT,
+   PagoEnLineaHMACGenerado TEXT,
+   PagoEnLineaHMACRecibido TEXT,
+   PagoEnLineaCodigoRespuesta TEXT,
+   PagoEnLineaNumeroAprobacion TEXT,
+   PagoEnLineaReciboOperSerie TEXT,
+   PagoEnLineaReciboOperFolio INTEGER,
+   PagoEnLineaCorreoElectronico TEXT,
+   PRIMARY KEY (PagoEnLineaOrdenId, PagoEnLineaReferencia)
+);

@@ -184,7 +184,20 @@ CREATE TABLE TLSOLICITUD (
    SolicitudEstado TEXT,
    SolicitudTipoIngreso TEXT,
    SolicitudPadronId INTEGER,
+   GrupoTramiteId INTEGER,
+   TramiteId INTEGER,
+   SolicitudRedondear TEXT,
    PRIMARY KEY (CveFteMT, SolicitudId)
+);
+
+-- Income-source lines of a request (pase de caja): their fixed amounts add up to what it charges
+-- (retornaimportepagarsolicitud).
+CREATE TABLE TLSOLICITUDFUENTESINGRESO (
+   CveFteMT TEXT NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   TramiteId INTEGER NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   SolicitudDetalleImporteFijo REAL
 );
 
 -- Data sources (lookup 'Fuentes de datos' of the income-source screen, tfteingresoslimpia).

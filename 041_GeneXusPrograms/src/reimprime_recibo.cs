@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Remoting;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Procedure;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Runtime.Remoting;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

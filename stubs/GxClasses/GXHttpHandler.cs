@@ -147,6 +147,20 @@ namespace GeneXus.Http
       {
       }
 
+      /// <summary>
+      /// The component a page or component holds in one of its slots, made by name: the class
+      /// nameSpace.name (any case) of the caller's assembly, built with the given constructor
+      /// arguments (the host's context). A name that no class answers gives an empty component, which
+      /// draws nothing.
+      /// </summary>
+      protected GXWebComponent getWebComponent(Type caller, string nameSpace, string name, object[] ctorArgs)
+      {
+         Type t = caller.Assembly.GetType(nameSpace + "." + (name ?? "").Trim(), false, true);
+         if (t == null || t.IsAbstract || !typeof(GXWebComponent).IsAssignableFrom(t))
+            return new GXNullWebComponent(context);
+         return (GXWebComponent)Activator.CreateInstance(t, ctorArgs);
+      }
+
       protected string DecryptAjaxCall(string value, string level = "") { return value; }
       protected bool IsValidAjaxCall(bool insideAjaxCall = true) { return true; }
       protected void setAjaxCallMode() { ajaxCallMode = true; }

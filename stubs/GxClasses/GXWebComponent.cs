@@ -20,6 +20,13 @@ namespace GeneXus.Http
       /// <summary>Gives the component the prefix of its controls; each component keeps it in its own field.</summary>
       public virtual void SetPrefix(string sPPrefix) { }
 
+      /// <summary>The name under which a host holds the component in one of its slots.</summary>
+      public string Name { get; set; } = "";
+
+      /// <summary>A host marks a component it has just put in a slot: it starts anew rather than read a
+      /// post meant for the component that was there before.</summary>
+      public new void setjustcreated() { base.setjustcreated(); }
+
       /// <summary>What a host does with a component it creates, before it prepares it: its controls and fields.</summary>
       public void ComponentInit()
       {
@@ -53,6 +60,13 @@ namespace GeneXus.Http
          ComponentInit();
          componentprepare(parms.ToArray());
          componentstart();
+         // An event that sends the browser elsewhere (a link or a message window) is answered with
+         // the redirect, not with a page.
+         if (!string.IsNullOrEmpty(context.wjLoc))
+         {
+            context.Redirect(context.wjLoc);
+            return;
+         }
          context.BeginCapture();
          string html;
          try

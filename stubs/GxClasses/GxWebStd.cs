@@ -136,6 +136,28 @@ namespace GeneXus.Http
             gx_hidden_field(context, id, value);
       }
 
+      /// <summary>A radio group: one radio input per item of the control, the one of the value checked
+      /// (a browser posts the checked one's value under the group's name); an invisible group keeps its
+      /// value in a hidden field.</summary>
+      public static void gx_radio_ctrl(IGxContext context, GXRadio radio, string id, string value, string link, params object[] rest)
+      {
+         if (!On(Arg(rest, 0)))
+         {
+            gx_hidden_field(context, id, value);
+            return;
+         }
+         bool enabled = On(Arg(rest, 1));
+         context.WriteHtmlText("<span id=\"" + H(id) + "\">");
+         for (int i = 1; i <= radio.ItemCount; i++)
+         {
+            string v = radio.getItemValue(i);
+            context.WriteHtmlText("<label><input type=\"radio\" name=\"" + H(id) + "\" value=\"" + H(v) + "\"" + (StringUtil.StrCmp(v, value) == 0 ? " checked=\"checked\"" : "") + (enabled ? "" : " disabled=\"disabled\"") + "/>" + T(radio.getItemText(i)) + "</label>");
+         }
+         context.WriteHtmlText("</span>");
+         if (!enabled)
+            gx_hidden_field(context, id, value);
+      }
+
       public static void gx_blob_field(IGxContext context, string id, string value, string url, string contentType, bool display, string link, string parameters, int type, int enabled, int visible, params object[] rest)
       {
          if (visible == 0)
