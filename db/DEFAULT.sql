@@ -1479,3 +1479,27 @@ CREATE TABLE PredioRegimenCondominio (
    PredioRegimenCondominioImpuestoAct REAL,
    PRIMARY KEY (CveFteMT, PredioRegimenCondominioId)
 );
+
+-- Online payments sent to the bank's gateway (crearegistropagoenlinea writes them pending 'P';
+-- the gateway's answer marks them 'T' with the receipt, retornarecibooperotrospagos).
+CREATE TABLE PagoEnLinea (
+   PagoEnLineaOrdenId TEXT NOT NULL,
+   PagoEnLineaReferencia TEXT NOT NULL,
+   PagoEnLineaImporte REAL,
+   PagoEnLineaGrupoTramiteId INTEGER,
+   PagoEnLineaTramiteId INTEGER,
+   PagoEnLineaPase INTEGER,
+   PagoEnLineaConceptoPago TEXT,
+   PagoEnLineaCategoriaCobranza TEXT,
+   PagoEnLineaFecha TEXT,
+   PagoEnLineaHora TEXT,
+   PagoEnLineaEstadoPago TEXT,
+   PagoEnLineaHMACGenerado TEXT,
+   PagoEnLineaHMACRecibido TEXT,
+   PagoEnLineaCodigoRespuesta TEXT,
+   PagoEnLineaNumeroAprobacion TEXT,
+   PagoEnLineaReciboOperSerie TEXT,
+   PagoEnLineaReciboOperFolio INTEGER,
+   PagoEnLineaCorreoElectronico TEXT,
+   PRIMARY KEY (PagoEnLineaOrdenId, PagoEnLineaReferencia)
+);
