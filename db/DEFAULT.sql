@@ -1004,6 +1004,11 @@ CREATE TABLE SolicitudDivisionPrediosAntesConstruccion (
    SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
    SolicitudDivisionPrediosAntesConstruccionId INTEGER NOT NULL,
    SolicitudDivisionPrediosAntesConstruccionValorEstruc1 TEXT,
+   SolicitudDivisionPrediosAntesConstruccionArea REAL,
+   SolicitudDivisionPrediosAntesConstruccionEdadTotal INTEGER,
+   SolicitudDivisionPrediosAntesConstruccionEdadTrasncurrida INTEGER,
+   SolicitudDivisionPrediosAntesConstruccionCoeficiente REAL,
+   TipoInmuebleId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId, SolicitudDivisionPrediosAntesConstruccionId)
 );
 
@@ -1021,6 +1026,7 @@ CREATE TABLE ValoresTiposConstruccion (
    CveEjeMT INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
+   ValorConstruccion REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
 );
 
@@ -1043,6 +1049,21 @@ CREATE TABLE SolicitudDivisionPrediosAntes (
    SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
    CveEjeMT INTEGER,
    CoeficienteSuperficieId INTEGER,
+   SolicitudDivisionPrediosAntesFechaCreacion TEXT,
+   SolicitudDivisionPrediosAntesCalle TEXT,
+   SolicitudDivisionPrediosAntesNumeroExterior TEXT,
+   SolicitudDivisionPrediosAntesEntreCalle TEXT,
+   SolicitudDivisionPrediosAntesYCalle TEXT,
+   SolicitudDivisionPrediosAntesDatosEscriturales TEXT,
+   SolicitudDivisionPrediosAntesDatosEscrituralesAnteriores TEXT,
+   SolicitudDivisionPrediosAntesObservaciones TEXT,
+   SolicitudDivisionPrediosAntesUbicacionComercial TEXT,
+   SolicitudDivisionPrediosAntesArea REAL,
+   SolicitudDivisionPrediosAntesAplicarServicios TEXT,
+   PredioPrincipalDivisionId INTEGER,
+   CoeficienteZonaId INTEGER,
+   CoeficienteUbicacionId INTEGER,
+   CoeficienteFrenteId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId)
 );
 
@@ -1401,4 +1422,45 @@ CREATE TABLE AL23PredioUsoTerreno (
    PredioUsoRT REAL,
    PredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
+);
+
+-- Part 054: the record screen solicituddivisionprediosantes (the parcel of a division request as it
+-- was before: the columns of SolicitudDivisionPrediosAntes and …Construccion above, its boundaries
+-- here) and the coefficients of a year that it looks up.
+CREATE TABLE SolicitudDivisionPrediosAntesColindancias (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
+   SolicitudDivisionPrediosAntesColindanciasId INTEGER NOT NULL,
+   SolicitudDivisionPrediosAntesColindanciasOrientacion TEXT,
+   SolicitudDivisionPrediosAntesColindanciasMedidaMts REAL,
+   SolicitudDivisionPrediosAntesColindanciasDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId, SolicitudDivisionPrediosAntesColindanciasId)
+);
+
+CREATE TABLE AL23CoeficienteZona (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteZonaId INTEGER NOT NULL,
+   CoeficienteZonaDescripcion TEXT,
+   CoeficienteZona REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
+);
+
+CREATE TABLE AL23CoeficienteUbicacion (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteUbicacionId INTEGER NOT NULL,
+   CoeficienteUbicacionDescripcion TEXT,
+   CoeficienteUbicacionHabitacional REAL,
+   CoeficienteUbicacionComercial REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUbicacionId)
+);
+
+CREATE TABLE AL23CoeficienteFrente (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteFrenteId INTEGER NOT NULL,
+   CoeficienteFrenteDescripcion TEXT,
+   CoeficienteFrente REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteFrenteId)
 );

@@ -12,6 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class solicituddivisionprediosantes : GXWebComponent , System.Web.SessionState.IRequiresSessionState
    {

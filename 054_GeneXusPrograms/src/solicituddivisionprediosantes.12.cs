@@ -1,10 +1,8 @@
 using GeneXus.Configuration;
 using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.SD.Model;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Web.Events;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using System;

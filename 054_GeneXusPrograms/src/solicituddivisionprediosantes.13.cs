@@ -9,11 +9,9 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.WebSocket;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Workers;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

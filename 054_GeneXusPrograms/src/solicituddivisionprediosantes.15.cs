@@ -5,21 +5,16 @@ using System.Security.Cryptography;
 using System.Security;
 using System.Data.SqlClient;
 using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Http;
-using GeneXus.Segmentation;
 using GeneXus.Reorg;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.XMLSerializer;
 using GeneXus.Search;
 using GeneXus.Notifications;
 using GeneXus.Programs;
 using System.Web.SessionState;
-using GeneXus.Db.DynamicSQL;
 using GeneXus.Http.Client;
 
 namespace GeneXus.Programs {

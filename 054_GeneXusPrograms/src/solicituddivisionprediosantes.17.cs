@@ -4,6 +4,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Storage;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
 	public partial class solicituddivisionprediosantes : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

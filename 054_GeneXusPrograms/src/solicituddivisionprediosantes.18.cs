@@ -18,7 +18,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.WebServer;
 using GeneXus.Reorg;
 
 namespace GeneXus.Programs

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Core.genexus.resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Db;
@@ -7,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XMLTransform;
 namespace GeneXus.Programs {
    public partial class solicituddivisionprediosantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -14,26 +14,19 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.HttpSimple;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Resources;
 using GeneXus.Mail;
-using GeneXus.Mail.Message;
 using GeneXus.Reorg;
 using GeneXus.Services;
-using GeneXus.Storage.GXAmazonS3;
-using GeneXus.Storage.GXAzure;
-using GeneXus.Storage.GXGoogleCloud;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebControls.ExtControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.WebRemoting;
 namespace GeneXus.Programs
 {
 	public partial class solicituddivisionprediosantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

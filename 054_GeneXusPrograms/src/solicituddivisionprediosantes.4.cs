@@ -8,7 +8,6 @@ using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.predioscedulasmunicipales;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class solicituddivisionprediosantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

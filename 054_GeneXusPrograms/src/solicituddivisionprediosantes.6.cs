@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using GeneXus;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Html;
 using GeneXus.Http;

@@ -5,12 +5,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using GeneXus.Http.Client;
 
 namespace GeneXus.Programs

@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.WebControls;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs
 {
    public partial class solicituddivisionprediosantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

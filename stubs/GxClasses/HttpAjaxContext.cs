@@ -23,6 +23,12 @@ namespace GeneXus.Http
          props[property] = value;
       }
 
+      /// <summary>The same, with whether the property is to be sent at all (the drawn page shows it anyway).</summary>
+      public void ajax_rsp_assign_prop(string component, bool sendAjax, string control, string property, string value, bool sendProperty)
+      {
+         ajax_rsp_assign_prop(component, sendAjax, control, property, value);
+      }
+
       public void ajax_rsp_assign_sdt_attri(string component, bool sendAjax, string name, object sdt)
       {
          attributes[component + name] = sdt?.ToString() ?? "";
