@@ -69,6 +69,7 @@ CREATE TABLE PredioCedulaCatastral (
 CREATE TABLE AlPredio (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
+   PredioFechaAlta TEXT,
    PredioStatus TEXT,
    EjercicioAvaluoActual INTEGER,
    PredioTipo TEXT,
@@ -1401,4 +1402,49 @@ CREATE TABLE AL23PredioUsoTerreno (
    PredioUsoRT REAL,
    PredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
+);
+
+CREATE TABLE AL23SolicitudModDatosGralesAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModDatosGralesAntesId INTEGER NOT NULL,
+   SolicitudModDatosGralesAntesStatusPredio TEXT,
+   SolicitudModDatosGralesAntesCveCatastralAnterior TEXT,
+   SolicitudModDatosGralesAntesCodigoPostal INTEGER,
+   SolicitudModDatosGralesAntesPropietario TEXT,
+   SolicitudModDatosGralesAntesCalle TEXT,
+   SolicitudModDatosGralesAntesNumero TEXT,
+   SolicitudModDatosGralesAntesNumInt TEXT,
+   SolicitudModDatosGralesAntesEntreCalle TEXT,
+   SolicitudModDatosGralesAntesYCalle TEXT,
+   SolicitudModDatosGralesAntesRegimenCondominio TEXT,
+   SolicitudModDatosGralesAntesCondominio TEXT,
+   SolicitudModDatosGralesAntesEscrituras TEXT,
+   SolicitudModDatosGralesAntesEscriturasAnt TEXT,
+   SolicitudModDatosGralesAntesObservaciones TEXT,
+   SolicitudModDatosGralesAntesFechaUltimoPago TEXT,
+   SubtipoRegimenPropSolModPredioId INTEGER,
+   SubtipoTenenciaSolModPredioId INTEGER,
+   SubtipoCondicionFisicaSolModPId INTEGER,
+   SubtipoPoblacionSolModPredioId INTEGER,
+   SubtipoPersonaSolModDatosId INTEGER,
+   PredioSubtipoId INTEGER,
+   SubtipoMunicipioId TEXT,
+   SubtipoLocalidadId TEXT,
+   SubtipoPaisId TEXT,
+   SubtipoEntidadFederativaId TEXT,
+   SubtipoRegionId TEXT,
+   SubtipoDistritoId TEXT,
+   SubtipoColoniaId TEXT,
+   SolicitudModDatosAntesCategoriaID INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
+);
+
+CREATE TABLE AL23SolicitudModDatosGralesAntesColindancias (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModDatosGralesAntesId INTEGER NOT NULL,
+   SolicitudModDatosGralesAntesColindanciasId INTEGER NOT NULL,
+   SolicitudModDatosGralesAntesColOrientacion TEXT,
+   SolicitudModDatosGralesAntesColMedida REAL,
+   SolicitudModDatosGralesAntesColDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId, SolicitudModDatosGralesAntesColindanciasId)
 );

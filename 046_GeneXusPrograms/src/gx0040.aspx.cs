@@ -496,7 +496,7 @@ namespace GeneXus.Programs {
          context.GX_msglist.DisplayMode = 1;
       }
 
-      protected override void dynload_actions( )
+      protected void dynload_actions( )
       {
       }
 

@@ -3,14 +3,12 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Attributes;
-using GeneXus.Core.genexus.common;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Programs.solicitudmoddatosgralesantes_impl;
 using System.Web.UI;
 namespace GeneXus.Programs
 {

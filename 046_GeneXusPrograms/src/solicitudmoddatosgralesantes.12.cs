@@ -16,8 +16,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Businesscomponent;
-using GeneXus.Xml;
 
 namespace GeneXus.Programs {
 	public partial class solicitudmoddatosgralesantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState {

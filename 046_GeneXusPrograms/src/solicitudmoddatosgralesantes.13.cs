@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Common;
 namespace GeneXus.Programs {
    public partial class solicitudmoddatosgralesantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

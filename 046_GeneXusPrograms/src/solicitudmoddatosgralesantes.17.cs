@@ -12,7 +12,6 @@ using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
-using GAMSecurityLevel = GeneXus.Application.GAMSecurityLevel;
 namespace GeneXus.Programs
 {
    public partial class solicitudmoddatosgralesantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Members;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -7,9 +7,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Caching;
 using GeneXus.XML;
-using GeneXus.SD.Common;
 namespace GeneXus.Programs
 {
 	public partial class solicitudmoddatosgralesantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

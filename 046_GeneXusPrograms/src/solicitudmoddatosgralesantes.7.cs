@@ -4,7 +4,6 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data;
 using System.Collections;
-using GeneXus.Data.PostgreSqlClient;
 /// <summary>
 /// solicitudmoddatosgralesantes
 /// </summary>

@@ -9,9 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.WebSocket.SignalR;
-using GeneXus.Http.WebSocket;
-using GeneXus.Http.Window;
 using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Procedure;
@@ -23,8 +20,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebSocket;
-using GeneXus.Web.WebSocket;
 namespace GeneXus.Programs
 {
 	public partial class solicitudmoddatosgralesantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

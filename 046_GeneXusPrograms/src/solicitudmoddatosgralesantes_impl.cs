@@ -15,7 +15,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Data.SqlClient;
-using GeneXus.Reports;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {

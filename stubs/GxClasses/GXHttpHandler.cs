@@ -115,6 +115,12 @@ namespace GeneXus.Http
          changedPostValues[name] = value ?? "";
       }
 
+      /// <summary>Removes a posted value for the rest of the request: later reads of the field get nothing.</summary>
+      protected void DeletePostValue(string name)
+      {
+         changedPostValues[name] = "";
+      }
+
       /// <summary>An attribute's new value, for the ajax answer (the drawn page shows it anyway).</summary>
       protected void AssignAttri(string prefix, bool sendAjax, string name, string value)
       {
