@@ -128,6 +128,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancelGoesBackWithoutSaving()
+      {
+         InsertPlaces();
+         string form = TestRoot.Request(Page, "UPD,MCANCUN,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MCANCUN,5", form, "W0001E'DOCANCEL'.", Calle, "Otra");
+
+         Assert.Contains("Object moved", html);
+         Assert.Equal("AV. TULUM", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModDatosGralesAntesCalle FROM AL23SolicitudModDatosGralesAntes"));
+      }
+
+      [Fact]
       public void AnUnknownRequestIsNotShown()
       {
          string html = TestRoot.Request(Page, "DSP,MCANCUN,99");
