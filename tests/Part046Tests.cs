@@ -117,14 +117,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void DeleteRemovesTheRequest()
+      public void DeleteRemovesTheRequestWithItsBoundaries()
       {
          InsertPlaces();
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModDatosGralesAntesColindancias (CveFteMT, SolicitudModDatosGralesAntesId, SolicitudModDatosGralesAntesColindanciasId, "
+            + "SolicitudModDatosGralesAntesColOrientacion, SolicitudModDatosGralesAntesColMedida, SolicitudModDatosGralesAntesColDescripcion) VALUES ('MCANCUN', 5, 1, 'N', 20, 'Con lote 4')");
          string form = TestRoot.Request(Page, "DLT,MCANCUN,5");
 
          TestRoot.Submit(Page, "DLT,MCANCUN,5", form, "W0001EENTER.");
 
          Assert.Equal(0L, Count("AL23SolicitudModDatosGralesAntes"));
+         Assert.Equal(0L, Count("AL23SolicitudModDatosGralesAntesColindancias"));
       }
 
       [Fact]
