@@ -134,6 +134,7 @@ CREATE TABLE AlPredio (
    PredioNotificacionRegionId TEXT,
    PredioNotificacionDistritoId TEXT,
    PredioNotificacionMunicipioId TEXT,
+   PredioFechaAlta TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -1564,4 +1565,49 @@ CREATE TABLE AL23CoeficienteFrente (
    CoeficienteFrenteDescripcion TEXT,
    CoeficienteFrente REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteFrenteId)
+);
+
+CREATE TABLE AL23SolicitudModDatosGralesAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModDatosGralesAntesId INTEGER NOT NULL,
+   SolicitudModDatosGralesAntesStatusPredio TEXT,
+   SolicitudModDatosGralesAntesCveCatastralAnterior TEXT,
+   SolicitudModDatosGralesAntesCodigoPostal INTEGER,
+   SolicitudModDatosGralesAntesPropietario TEXT,
+   SolicitudModDatosGralesAntesCalle TEXT,
+   SolicitudModDatosGralesAntesNumero TEXT,
+   SolicitudModDatosGralesAntesNumInt TEXT,
+   SolicitudModDatosGralesAntesEntreCalle TEXT,
+   SolicitudModDatosGralesAntesYCalle TEXT,
+   SolicitudModDatosGralesAntesRegimenCondominio TEXT,
+   SolicitudModDatosGralesAntesCondominio TEXT,
+   SolicitudModDatosGralesAntesEscrituras TEXT,
+   SolicitudModDatosGralesAntesEscriturasAnt TEXT,
+   SolicitudModDatosGralesAntesObservaciones TEXT,
+   SolicitudModDatosGralesAntesFechaUltimoPago TEXT,
+   SubtipoRegimenPropSolModPredioId INTEGER,
+   SubtipoTenenciaSolModPredioId INTEGER,
+   SubtipoCondicionFisicaSolModPId INTEGER,
+   SubtipoPoblacionSolModPredioId INTEGER,
+   SubtipoPersonaSolModDatosId INTEGER,
+   PredioSubtipoId INTEGER,
+   SubtipoMunicipioId TEXT,
+   SubtipoLocalidadId TEXT,
+   SubtipoPaisId TEXT,
+   SubtipoEntidadFederativaId TEXT,
+   SubtipoRegionId TEXT,
+   SubtipoDistritoId TEXT,
+   SubtipoColoniaId TEXT,
+   SolicitudModDatosAntesCategoriaID INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
+);
+
+CREATE TABLE AL23SolicitudModDatosGralesAntesColindancias (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModDatosGralesAntesId INTEGER NOT NULL,
+   SolicitudModDatosGralesAntesColindanciasId INTEGER NOT NULL,
+   SolicitudModDatosGralesAntesColOrientacion TEXT,
+   SolicitudModDatosGralesAntesColMedida REAL,
+   SolicitudModDatosGralesAntesColDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId, SolicitudModDatosGralesAntesColindanciasId)
 );
