@@ -29,7 +29,24 @@ CREATE TABLE SolicitudFusionPredioRequisitos (
    SolicitudFusionPredioRequisitosNombreArc TEXT,
    SolicitudFusionPredioRequisitosTipoArc TEXT,
    SolicitudFusionPredioRequisitosArchivo BLOB,
+   SolicitudFusionPredioRequisitosCubierto TEXT,
+   SolicitudFusionPredioRequisitosObligatorio TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, RequisitosId)
+);
+
+-- The property-merge requests whose requirements solicitudfusionprediorequisitos records.
+CREATE TABLE SolicitudFusionPredios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
+);
+
+-- The catalogue of requirements (documents) that a request asks for.
+CREATE TABLE AL23Requisitos (
+   CveFteMT TEXT NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   RequisitosNombre TEXT,
+   PRIMARY KEY (CveFteMT, RequisitosId)
 );
 
 CREATE TABLE SolicitudDivisionPredioRequisitos (

@@ -10,7 +10,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void VisorDocumentoGuardadoShowsTheSavedFileOfTheRequirement()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredioRequisitos VALUES ('MTULUM', 12, 3, 'escritura', 'txt', @p0)", System.Text.Encoding.UTF8.GetBytes("contenido de la escritura"));
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredioRequisitos (CveFteMT, SolicitudFusionPrediosId, RequisitosId, SolicitudFusionPredioRequisitosNombreArc, SolicitudFusionPredioRequisitosTipoArc, SolicitudFusionPredioRequisitosArchivo) VALUES ('MTULUM', 12, 3, 'escritura', 'txt', @p0)", System.Text.Encoding.UTF8.GetBytes("contenido de la escritura"));
 
          string html = TestRoot.Request("visordocumentoguardado.aspx", "MTULUM,SFP,12,3");
 
@@ -22,7 +22,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void VisorDocumentoGuardadoShowsNoFileForAnotherRequestType()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioRequisitos VALUES ('MTULUM', 12, 3, 'plano', 'pdf', x'25504446')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId, SolAltaPredioRequisitosNombreArc, SolAltaPredioRequisitosTipoArc, SolAltaPredioRequisitosArchivo) VALUES ('MTULUM', 12, 3, 'plano', 'pdf', x'25504446')");
 
          string html = TestRoot.Request("visordocumentoguardado.aspx", "MTULUM,SMP,12,3");
 

@@ -133,12 +133,31 @@ namespace GeneXus.Programs.Tests
          return Request(page, query, form);
       }
 
+      /// <summary>The file that SubmitFile posts with the form, while it posts it.</summary>
+      static Tuple<string, string, byte[]> upload;
+
+      /// <summary>Submit with a file chosen in a file field (field name, file name, its bytes): the form
+      /// posts as multipart/form-data, as a browser posts a form with a file.</summary>
+      public static string SubmitFile(string page, string query, string html, string eventName, string fileField, string fileName, byte[] content, params string[] nameValues)
+      {
+         upload = Tuple.Create(fileField, fileName, content);
+         try
+         {
+            return Submit(page, query, html, eventName, nameValues);
+         }
+         finally
+         {
+            upload = null;
+         }
+      }
+
       class WorkerRequest : HttpWorkerRequest
       {
          readonly string page, query;
          readonly byte[] body;
          readonly TextWriter output;
          readonly string cookies;
+         readonly string contentType = "application/x-www-form-urlencoded";
 
          public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output, string cookies = null)
          {
@@ -150,6 +169,20 @@ namespace GeneXus.Programs.Tests
                   foreach (string v in form.GetValues(key))
                      sb.Append(sb.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(key)).Append('=').Append(HttpUtility.UrlEncode(v));
                body = Encoding.UTF8.GetBytes(sb.ToString());
+               if (upload != null)
+               {
+                  string boundary = "----gxtest" + Guid.NewGuid().ToString("N");
+                  contentType = "multipart/form-data; boundary=" + boundary;
+                  var part = new MemoryStream();
+                  Action<string> text = t => { byte[] b = Encoding.UTF8.GetBytes(t); part.Write(b, 0, b.Length); };
+                  foreach (string key in form)
+                     foreach (string v in form.GetValues(key))
+                        text("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + key + "\"\r\n\r\n" + v + "\r\n");
+                  text("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + upload.Item1 + "\"; filename=\"" + upload.Item2 + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+                  part.Write(upload.Item3, 0, upload.Item3.Length);
+                  text("\r\n--" + boundary + "--\r\n");
+                  body = part.ToArray();
+               }
             }
          }
 
@@ -175,7 +208,7 @@ namespace GeneXus.Programs.Tests
             if (body == null) return index == HeaderHost ? "localhost" : null;
             switch (index)
             {
-               case HeaderContentType: return "application/x-www-form-urlencoded";
+               case HeaderContentType: return contentType;
                case HeaderContentLength: return body.Length.ToString();
                case HeaderHost: return "localhost";
                default: return null;

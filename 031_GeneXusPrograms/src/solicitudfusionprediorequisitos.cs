@@ -1,4 +1,3 @@
-using GeneXus.Server;
 using System;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;

@@ -100,7 +100,7 @@ namespace GeneXus.Http
             return changed;
          string[] values = context.HttpContext?.Request.Form.GetValues(name);
          if (values == null)
-            return "";
+            return UploadedFile(name);
          for (int i = values.Length - 1; i >= 0; i--)
             if (!string.IsNullOrEmpty(values[i]))
                return values[i];
@@ -108,6 +108,41 @@ namespace GeneXus.Http
       }
 
       readonly Dictionary<string, string> changedPostValues = new Dictionary<string, string>();
+
+      readonly Dictionary<string, string> uploadedFiles = new Dictionary<string, string>();
+
+      /// <summary>A file posted in a file field (a multipart form): kept under PrivateTempStorage/ of the
+      /// program's root, in a folder of its own under its own name; the path, or "" when none came.</summary>
+      string UploadedFile(string name)
+      {
+         if (uploadedFiles.TryGetValue(name, out string path))
+            return path;
+         HttpPostedFile file = context.HttpContext?.Request.Files[name];
+         path = "";
+         if (file != null && !string.IsNullOrEmpty(file.FileName))
+         {
+            string dir = System.IO.Path.Combine(GeneXus.Configuration.Config.RootPath, "PrivateTempStorage", Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            path = System.IO.Path.Combine(dir, System.IO.Path.GetFileName(file.FileName.Replace('\\', '/')));
+            file.SaveAs(path);
+         }
+         uploadedFiles[name] = path;
+         return path;
+      }
+
+      /// <summary>The name of the file posted in a file field, without its extension ("" when none came).</summary>
+      protected string CGIGetFileName(string name)
+      {
+         HttpPostedFile file = context.HttpContext?.Request.Files[name];
+         return file == null ? "" : System.IO.Path.GetFileNameWithoutExtension(file.FileName.Replace('\\', '/'));
+      }
+
+      /// <summary>The extension of the file posted in a file field, without its dot ("" when none came).</summary>
+      protected string CGIGetFileType(string name)
+      {
+         HttpPostedFile file = context.HttpContext?.Request.Files[name];
+         return file == null ? "" : System.IO.Path.GetExtension(file.FileName.Replace('\\', '/')).TrimStart('.');
+      }
 
       /// <summary>Replaces a posted value for the rest of the request: later reads of the field get this one.</summary>
       protected void ChangePostValue(string name, string value)

@@ -117,7 +117,7 @@ namespace GeneXus.Http
          }
          string self = request.Path.TrimStart('/');
          context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/><title>" + System.Web.HttpUtility.HtmlEncode(System.IO.Path.GetFileNameWithoutExtension(self)) + "</title></head>\n<body class=\"Form\">\n");
-         context.WriteHtmlText("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + System.Web.HttpUtility.HtmlAttributeEncode(self + (query.Length > 0 ? "?" + query : "")) + "\" class=\"Form\">\n");
+         context.WriteHtmlText("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + System.Web.HttpUtility.HtmlAttributeEncode(self + (query.Length > 0 ? "?" + query : "")) + "\" class=\"Form\" enctype=\"multipart/form-data\">\n");
          GxWebStd.gx_hidden_field(context, "_EventName", "");
          GxWebStd.gx_hidden_field(context, OwnPrefix, GetType().Name);
          componentdraw();

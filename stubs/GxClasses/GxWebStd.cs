@@ -144,6 +144,9 @@ namespace GeneXus.Http
             context.WriteHtmlText("<a id=\"" + H(id) + "\" href=\"" + H(url) + "\" type=\"" + H(contentType) + "\">" + T(System.IO.Path.GetFileName(value)) + "</a>");
          else
             context.WriteHtmlText("<span id=\"" + H(id) + "\"></span>");
+         // An enabled field takes a new file: the form posts it as multipart (cgiGet gives its path).
+         if (enabled != 0)
+            context.WriteHtmlText("<input type=\"file\" name=\"" + H(id) + "\"/>");
       }
 
       public static void gx_bitmap(IGxContext context, string id, string image, string imageUri, string link, string target, string alt, int enabled, params object[] rest)
