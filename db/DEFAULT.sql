@@ -9,6 +9,8 @@ CREATE TABLE SolicitudModificacionPropietarioRequisitos (
    SolicitudModificacionPropietarioRequisitosNombreArc TEXT,
    SolicitudModificacionPropietarioRequisitosTipoArc TEXT,
    SolicitudModificacionPropietarioRequisitosArchivo BLOB,
+   SolicitudModificacionPropietarioRequisitosCubierto TEXT,
+   SolicitudModificacionPropietarioRequisitosObligatorio TEXT,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId, RequisitosId)
 );
 
