@@ -9,6 +9,8 @@ CREATE TABLE SolicitudModificacionPropietarioRequisitos (
    SolicitudModificacionPropietarioRequisitosNombreArc TEXT,
    SolicitudModificacionPropietarioRequisitosTipoArc TEXT,
    SolicitudModificacionPropietarioRequisitosArchivo BLOB,
+   SolicitudModificacionPropietarioRequisitosCubierto TEXT,
+   SolicitudModificacionPropietarioRequisitosObligatorio TEXT,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId, RequisitosId)
 );
 
@@ -29,7 +31,24 @@ CREATE TABLE SolicitudFusionPredioRequisitos (
    SolicitudFusionPredioRequisitosNombreArc TEXT,
    SolicitudFusionPredioRequisitosTipoArc TEXT,
    SolicitudFusionPredioRequisitosArchivo BLOB,
+   SolicitudFusionPredioRequisitosCubierto TEXT,
+   SolicitudFusionPredioRequisitosObligatorio TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, RequisitosId)
+);
+
+-- The property-merge requests whose requirements solicitudfusionprediorequisitos records.
+CREATE TABLE SolicitudFusionPredios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
+);
+
+-- The catalogue of requirements (documents) that a request asks for.
+CREATE TABLE AL23Requisitos (
+   CveFteMT TEXT NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   RequisitosNombre TEXT,
+   PRIMARY KEY (CveFteMT, RequisitosId)
 );
 
 CREATE TABLE SolicitudDivisionPredioRequisitos (
@@ -1446,12 +1465,6 @@ CREATE TABLE AL23PredioUsoTerreno (
 );
 
 -- Requirements of a registration request and the catalogue of requirements (export of part 050).
-CREATE TABLE AL23Requisitos (
-   CveFteMT TEXT NOT NULL,
-   RequisitosId INTEGER NOT NULL,
-   RequisitosNombre TEXT,
-   PRIMARY KEY (CveFteMT, RequisitosId)
-);
 
 CREATE TABLE AL23SolAltaPredioRequisitos (
    CveFteMT TEXT NOT NULL,
