@@ -1402,3 +1402,48 @@ CREATE TABLE AL23PredioUsoTerreno (
    PredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
 );
+
+-- Owner-change requests of the Cancún screens (solicitudmodificacionpropietariocancun): the parcel
+-- (AlPredio), the new owner (SUBTIPOPERSONA) and the document type (TELSALIA TipoDocumento) by their keys.
+CREATE TABLE AL23SolicitudModificacionPropietario (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionPropietarioId INTEGER NOT NULL,
+   SolicitudModificacionPropietarioNacionalidad TEXT,
+   SolicitudModificacionPropietarioNuevo TEXT,
+   SolicitudModificacionPropietarioNuevaDireccion TEXT,
+   SolicitudModificacionPropietarioStatus TEXT,
+   SolicitudModificacionPropietarioFechaCreacion TEXT,
+   SolicitudModificacionPropietarioAnterior TEXT,
+   SolicitudModificacionPropietarioAnteriorPredio TEXT,
+   SolicitudModificacionPropietarioActual TEXT,
+   SolicitudModificacionPropietarioActualDireccion TEXT,
+   SolicitudModificacionPropietarioDatosEscriturales TEXT,
+   SolicitudModificacionPropietarioDatosEscrituralesAnt TEXT,
+   SolicitudModificacionPropietarioChar1 TEXT,
+   SolicitudModificacionPropietarioUsuarioAlta TEXT,
+   SolicitudModificacionPropietarioCopropietarios TEXT,
+   SolicitudModificacionPropietarioNotaria INTEGER,
+   SolicitudModificacionPropietarioNotariaTxt TEXT,
+   SolicitudModificacionPropietarioFechaEsc TEXT,
+   SolicitudModificacionPropietarioNumDoc TEXT,
+   SolicitudModificacionPropietarioVolDoc TEXT,
+   SolicitudModificacionPropietarioTomoDoc TEXT,
+   SolicitudModificacionPropietarioLibroDoc TEXT,
+   SolicitudModificacionPropietarioFolioDoc TEXT,
+   SolicitudModificacionPropietarioNoBoleta TEXT,
+   SolicitudModificacionPropietarioFolioBol TEXT,
+   SolicitudModificacionPropietarioPartidaBol TEXT,
+   SolicitudModificacionPropietarioAFojasBol TEXT,
+   SolicitudModificacionPropietarioTomoBol TEXT,
+   SolicitudModificacionPropietarioSeccionBol TEXT,
+   SolicitudModificacionPropietarioActoBol TEXT,
+   SolicitudModificacionPropietarioLugarReg TEXT,
+   SolicitudModificacionPropietarioFechaReg TEXT,
+   SolicitudModificacionPropietarioFechaFolio TEXT,
+   SolicitudModificacionPropietarioEntidadCorett TEXT,
+   SolicitudModificacionPropietarioNota TEXT,
+   SubtipoTipoDocumentoModificacionPropId INTEGER,
+   SubtipoPersonaModPropietarioId INTEGER,
+   SubtipoPredioModPropietarioId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
+);

@@ -3,7 +3,6 @@ using GeneXus.Programs;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Mock;
 using System.Web.SessionState;
 using GeneXus.Http.Server;
 

@@ -9,17 +9,13 @@ using System.Web.Security;
 using System.Security.Cryptography;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Trn;
-using GeneXus.Data.NTier.QueryDefs;
 using GeneXus.Security;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
    public partial class solicitudmodificacionpropietariocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Webpanels;
 using System.Web.SessionState;
 using GeneXus.WebControls;
 using GeneXus.Security;

@@ -1,5 +1,4 @@
 using System;
-using System.Transactions;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus;

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.HttpHandlerFactory;
 using System.Security;
 using GeneXus.Http;
 using GeneXus.WebControls;

@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Resources;

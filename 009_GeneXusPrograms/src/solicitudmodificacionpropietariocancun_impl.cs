@@ -11,7 +11,6 @@ using GeneXus.Http;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.WebControls;
-using GeneXus.Art.Model;
 using System.Web.UI;
 using System.Web;
 using System.Web.UI.HtmlControls;
