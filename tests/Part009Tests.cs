@@ -21,7 +21,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionPropietario (CveFteMT, SolicitudModificacionPropietarioId, SolicitudModificacionPropietarioStatus, SolicitudModificacionPropietarioFechaCreacion, "
             + "SolicitudModificacionPropietarioNacionalidad, SolicitudModificacionPropietarioNuevo, SolicitudModificacionPropietarioNuevaDireccion, SolicitudModificacionPropietarioAnterior, SolicitudModificacionPropietarioActual, "
             + "SolicitudModificacionPropietarioActualDireccion, SolicitudModificacionPropietarioNumDoc, SubtipoTipoDocumentoModificacionPropId, SubtipoPersonaModPropietarioId, SubtipoPredioModPropietarioId) "
-            + "VALUES ('MCANCUN', 5, 'N', '2024-03-01 00:00:00', 'M', 'ANA LOPEZ', 'CALLE 5 NUM 3', 'JUAN PEREZ', 'JUAN PEREZ', 'AV. TULUM 12', 'E-455', 4, 31, 7)");
+            + "VALUES ('MCANCUN', 5, 'N', '2024-03-01 00:00:00', 'M', 'PENDIENTE', 'CALLE 5 NUM 3', 'JUAN PEREZ', 'JUAN PEREZ', 'AV. TULUM 12', 'E-455', 4, 31, 7)");
       }
 
       public void Dispose()
@@ -42,7 +42,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void UpdateSavesTheDeedDataAndTheNewOwnersAddress()
+      public void UpdateSavesTheDeedDataAndTheNewOwnersNameAndAddress()
       {
          string form = TestRoot.Request(Page, "UPD,MCANCUN,5");
 
