@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;

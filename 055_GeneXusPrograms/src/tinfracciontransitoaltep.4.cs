@@ -13,7 +13,6 @@ using GeneXus.Http;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using Artech.Security;
 using GxClasses.Web;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs

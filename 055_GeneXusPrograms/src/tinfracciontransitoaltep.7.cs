@@ -7,9 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Application;
-using GeneXus.Workers;
-using GeneXus.Data.SqlClient;
-using GeneXus.Data.SqlClient.Helpers;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {

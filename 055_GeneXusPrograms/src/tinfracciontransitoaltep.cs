@@ -12,15 +12,12 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
-using GeneXus.XMLSerializer;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

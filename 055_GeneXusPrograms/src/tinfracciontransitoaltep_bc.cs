@@ -23,7 +23,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.GXNetCompatibility;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class tinfracciontransitoaltep : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

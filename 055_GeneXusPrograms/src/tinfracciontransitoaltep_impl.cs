@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Sec;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
@@ -139,7 +138,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		protected override void RenderHtmlHeaders( )
+		protected void RenderHtmlHeaders( )
 		{
 			GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, "");
 		}
@@ -148,7 +147,7 @@ namespace GeneXus.Programs {
 		/// Writes the page head, script includes and the opening of the main form; must run before
 		/// any control markup is emitted.
 		/// </summary>
-		protected override void RenderHtmlOpenForm( )
+		protected void RenderHtmlOpenForm( )
 		{
 			context.WriteHtmlText( "<title>") ;
 			context.WriteHtmlText( "Infraccion Transito Galvelix") ;
