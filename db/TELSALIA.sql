@@ -328,7 +328,18 @@ CREATE TABLE TETARIFASLICENCIASBASURA (
    TarifasLicenciasBasuraGiroId INTEGER NOT NULL,
    TarifasLicenciasBasuraCveFteIng1 INTEGER,
    TarifasLicenciasBasuraCveFteIng2 INTEGER,
+   TarifasLicenciasBasuraImpoteLicencia REAL,
+   TarifasLicenciasBasuraImporteBasura REAL,
    PRIMARY KEY (CveFteMT, TarifasLicenciasBasuraEjercicio, TarifasLicenciasBasuraGiroId)
+);
+
+-- Part 029: ttarifaslicenciasbasuraaltep, the tariff of a business type (giro) in a year: the licence
+-- and waste amounts (above, with the income sources Ing1 = licence, Ing2 = waste) and the giro it names.
+CREATE TABLE TEGIROSCOMERCIALES (
+   CveFteMT TEXT NOT NULL,
+   GirosComercialesId INTEGER NOT NULL,
+   GirosComercialesDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, GirosComercialesId)
 );
 
 CREATE TABLE TELICENCIASFUENTESINGRESOSDESCUENTOS (

@@ -1,4 +1,3 @@
-using GeneXus.Expressions;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;

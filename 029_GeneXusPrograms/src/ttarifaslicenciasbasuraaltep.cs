@@ -2,7 +2,6 @@ using GeneXus.Mime;
 using System;
 using System.Web;
 using System.Web.UI;
-using System.Web.Script.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Configuration;

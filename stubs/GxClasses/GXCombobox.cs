@@ -51,8 +51,8 @@ namespace GeneXus.WebControls
       {
          var sb = new System.Text.StringBuilder("{\"v\":[");
          for (int k = 0; k < items.Count; k++)
-            sb.Append(k > 0 ? "," : "").Append('[').Append(GXUtil.EncodeJSConstant(items[k].Key)).Append(',').Append(GXUtil.EncodeJSConstant(items[k].Value)).Append(']');
-         return sb.Append("],\"s\":").Append(GXUtil.EncodeJSConstant(CurrentValue ?? "")).Append('}').ToString();
+            sb.Append(k > 0 ? "," : "").Append('[').Append(GXUtil.QuoteJSConstant(items[k].Key)).Append(',').Append(GXUtil.QuoteJSConstant(items[k].Value)).Append(']');
+         return sb.Append("],\"s\":").Append(GXUtil.QuoteJSConstant(CurrentValue ?? "")).Append('}').ToString();
       }
    }
 }

@@ -46,9 +46,16 @@ namespace GeneXus.Utils
       }
 
       /// <summary>The text as a quoted JavaScript/JSON string constant.</summary>
+      public static string QuoteJSConstant(string s)
+      {
+         return "\"" + EncodeJSConstant(s) + "\"";
+      }
+
+      /// <summary>The text escaped for the inside of a JavaScript/JSON string constant; the callers write the
+      /// quotes around it.</summary>
       public static string EncodeJSConstant(string s)
       {
-         var sb = new StringBuilder("\"");
+         var sb = new StringBuilder();
          foreach (char c in s ?? "")
          {
             switch (c)
@@ -65,7 +72,7 @@ namespace GeneXus.Utils
                   break;
             }
          }
-         return sb.Append('"').ToString();
+         return sb.ToString();
       }
    }
 }

@@ -46,7 +46,7 @@ namespace GeneXus.WebControls
          {
             sb.Append(r > 0 ? "," : "").Append('[');
             for (int c = 0; c < rows[r].Cells.Count; c++)
-               sb.Append(c > 0 ? "," : "").Append(GXUtil.EncodeJSConstant(rows[r].Cells[c].Value));
+               sb.Append(c > 0 ? "," : "").Append(GXUtil.QuoteJSConstant(rows[r].Cells[c].Value));
             sb.Append(']');
          }
          return sb.Append("]}").ToString();

@@ -27,7 +27,7 @@ namespace GeneXus.Utils
       {
          var sb = new System.Text.StringBuilder("[");
          for (int i = 0; i < items.Count; i++)
-            sb.Append(i > 0 ? "," : "").Append(items[i] is string s ? GXUtil.EncodeJSConstant(s) : Convert.ToString(items[i], System.Globalization.CultureInfo.InvariantCulture));
+            sb.Append(i > 0 ? "," : "").Append(items[i] is string s ? GXUtil.QuoteJSConstant(s) : Convert.ToString(items[i], System.Globalization.CultureInfo.InvariantCulture));
          return sb.Append(']').ToString();
       }
    }

@@ -22,18 +22,21 @@ namespace GeneXus.Http
       public static void gx_html_headers(IGxContext context, int mode, string encoding, string title, GXWebListControl meta, GXWebListControl metaequiv, string extra)
       {
          set_html_headers(context, mode, encoding, title);
-         foreach (var item in meta?.Items ?? new System.Collections.Generic.List<Tuple<string, string>>())
-            context.WriteHtmlTextNl("<meta name=\"" + H(item.Item1) + "\" content=\"" + H(item.Item2) + "\"/>");
-      }
-
-      public static void set_html_headers(IGxContext context, int mode, string encoding, string title)
-      {
          context.WriteHtmlTextNl("<!DOCTYPE html>");
          context.WriteHtmlTextNl("<html>");
          context.WriteHtmlTextNl("<head>");
          context.WriteHtmlTextNl("<meta charset=\"utf-8\"/>");
          // The pages hide their body until the client script shows it; without that script they show at once.
          context.WriteHtmlTextNl("<style>body { opacity: 1 !important; }</style>");
+         foreach (var item in meta?.Items ?? new System.Collections.Generic.List<Tuple<string, string>>())
+            context.WriteHtmlTextNl("<meta name=\"" + H(item.Item1) + "\" content=\"" + H(item.Item2) + "\"/>");
+      }
+
+      public static void set_html_headers(IGxContext context, int mode, string encoding, string title)
+      {
+         // The headers of the answer only: a lookup (gxLoad_N) writes its JavaScript literal right after,
+         // and a page writes its document head in gx_html_headers.
+         context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
       }
 
       /// <summary>True when the page is leaving (a redirect, or a return to its caller): nothing more is drawn.</summary>

@@ -60,7 +60,7 @@ namespace GeneXus.Http
          foreach (var kv in attributes)
          {
             if (!first) sb.Append(',');
-            sb.Append(GXUtil.EncodeJSConstant(kv.Key)).Append(':').Append(GXUtil.EncodeJSConstant(kv.Value));
+            sb.Append(GXUtil.QuoteJSConstant(kv.Key)).Append(':').Append(GXUtil.QuoteJSConstant(kv.Value));
             first = false;
          }
          sb.Append("},\"gxProps\":{");
@@ -68,12 +68,12 @@ namespace GeneXus.Http
          foreach (var kv in properties)
          {
             if (!first) sb.Append(',');
-            sb.Append(GXUtil.EncodeJSConstant(kv.Key)).Append(":{");
+            sb.Append(GXUtil.QuoteJSConstant(kv.Key)).Append(":{");
             bool f2 = true;
             foreach (var p in kv.Value)
             {
                if (!f2) sb.Append(',');
-               sb.Append(GXUtil.EncodeJSConstant(p.Key)).Append(':').Append(GXUtil.EncodeJSConstant(p.Value));
+               sb.Append(GXUtil.QuoteJSConstant(p.Key)).Append(':').Append(GXUtil.QuoteJSConstant(p.Value));
                f2 = false;
             }
             sb.Append('}');

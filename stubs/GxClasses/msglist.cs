@@ -58,8 +58,8 @@ namespace GeneXus.Application
          for (int k = 0; k < items.Count; k++)
          {
             if (k > 0) sb.Append(',');
-            sb.Append("{\"text\":").Append(GXUtil.EncodeJSConstant(items[k].Text)).Append(",\"type\":").Append(items[k].Type)
-              .Append(",\"att\":").Append(GXUtil.EncodeJSConstant(items[k].Attribute)).Append('}');
+            sb.Append("{\"text\":").Append(GXUtil.QuoteJSConstant(items[k].Text)).Append(",\"type\":").Append(items[k].Type)
+              .Append(",\"att\":").Append(GXUtil.QuoteJSConstant(items[k].Attribute)).Append('}');
          }
          return sb.Append(']').ToString();
       }
