@@ -88,6 +88,11 @@ CREATE TABLE PredioCedulaCatastral (
 CREATE TABLE AlPredio (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
+   PredioAltaFecha TEXT,
+   CatastroNombrePropietarioAnterior TEXT,
+   PredioContribuyenteNombre TEXT,
+   PredioDireccionPropietario TEXT,
+   CvePersona INTEGER,
    PredioStatus TEXT,
    EjercicioAvaluoActual INTEGER,
    PredioTipo TEXT,
@@ -859,6 +864,7 @@ CREATE TABLE XiPersonas (
    CvePersona INTEGER NOT NULL,
    NombreCompletoPersona TEXT,
    RFCPersona TEXT,
+   DireccionPersona TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -1668,4 +1674,13 @@ CREATE TABLE AL23SolicitudModificacionPropietario (
    SubtipoPersonaModPropietarioId INTEGER,
    SubtipoPredioModPropietarioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
+);
+
+-- Boundaries of a property (prediocolindancias); a row here stops the delete of its property
+-- (prediosolicitudpropietarioactual).
+CREATE TABLE AL23PredioColindancias (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioColindanciasId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId)
 );
