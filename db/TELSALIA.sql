@@ -655,3 +655,32 @@ CREATE TABLE XIDISTRITOS (
 
 -- Users of the system and their type (verificaatributousuario).
 
+
+-- Traffic-fine concepts (tinfraccionconceptoaltep): a concept of a data source, its revenue
+-- sources (income sources of COQFTEINGRESOS) with the units of minimum wage and the amount, and
+-- the fines that name the concept (they keep it from being deleted).
+CREATE TABLE NEINFRACCIONCONCEPTO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionConceptoId INTEGER NOT NULL,
+   InfraccionConceptoDescripcion TEXT,
+   InfraccionConceptoFundamentoLegal TEXT,
+   InfraccionConceptoDescuentoProntoPago TEXT,
+   PRIMARY KEY (CveFteMT, InfraccionConceptoId)
+);
+
+CREATE TABLE NEINFRACCIONCONCEPTOFUENTESINGRESO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionConceptoId INTEGER NOT NULL,
+   InfraccionConceptoFuenteIngresoId INTEGER NOT NULL,
+   InfraccionConceptoFuenteIngresoNoSalMin REAL,
+   InfraccionConceptoImporte REAL,
+   PRIMARY KEY (CveFteMT, InfraccionConceptoId, InfraccionConceptoFuenteIngresoId)
+);
+
+CREATE TABLE NEINFRACCIONTRANSITOCONCEPTO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionTransitoSerieId TEXT NOT NULL,
+   InfraccionTransitoFolioId INTEGER NOT NULL,
+   InfraccionConceptoId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, InfraccionTransitoSerieId, InfraccionTransitoFolioId, InfraccionConceptoId)
+);

@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Encryption;
 using System;
 using System.Web;

@@ -17,7 +17,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Data.SqlClient;
 using System.Web.SessionState;
-using Artech.Security;
 namespace GeneXus.Programs
 {
 	public partial class tinfraccionconceptoaltep : GXHttpHandler, IRequiresSessionState
