@@ -156,6 +156,21 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void NextMovesToTheFollowingConceptUntilThereIsNoMore()
+      {
+         StoredConcept();
+         TestRoot.Execute("TELSALIA", "INSERT INTO NEINFRACCIONCONCEPTO (CveFteMT, InfraccionConceptoId, InfraccionConceptoDescripcion, InfraccionConceptoFundamentoLegal, InfraccionConceptoDescuentoProntoPago) VALUES ('MTULUM', 9, 'Estacionarse en doble fila', 'Art. 50', 'N')");
+         string first = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EFIRST.");
+
+         string next = TestRoot.Submit(Page, "", first, "ENEXT.");
+         string last = TestRoot.Submit(Page, "", next, "ENEXT.");
+
+         Assert.Contains("Estacionarse en doble fila", next);
+         Assert.Contains("name=\"INFRACCIONCONCEPTOTOTNOSALMIN\" id=\"INFRACCIONCONCEPTOTOTNOSALMIN\" value=\"0.0000\"", next);
+         Assert.Contains("No hay m&#225;s registros.", last);
+      }
+
+      [Fact]
       public void GettingAKeyWithNoConceptSaysSo()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "INFRACCIONCONCEPTOID", "8");
