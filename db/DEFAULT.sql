@@ -1020,6 +1020,19 @@ CREATE TABLE AL23SolAltaPredio (
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
+   SolAltaPredioCveCatastral TEXT,
+   SolAltaPredioAltaFecha TEXT,
+   SolAltaPredioStatus TEXT,
+   SolAltaPredioCalle TEXT,
+   SolAltaPredioCodigoPostal INTEGER,
+   SolAltaPredioNumExt TEXT,
+   SolAltaPredioPropietario TEXT,
+   SolAltaPredioDireccionPropietario TEXT,
+   SolAltaPredioUsuarioEnviaSol TEXT,
+   SolAltaPredioFechaEnviaSol TEXT,
+   SolAltaPredioHoraEnviaSol TEXT,
+   SolAltaPredioLoteImportacion INTEGER,
+   SolAltaPredioOrigen TEXT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 

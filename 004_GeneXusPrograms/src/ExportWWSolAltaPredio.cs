@@ -1,11 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Xml;
 using System;
 using System.Collections.Generic;
 using System.Web;

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Core;
 using GeneXus.Management;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -1,3 +1,8 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Http.Server;
+using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class wwsolaltapredio : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

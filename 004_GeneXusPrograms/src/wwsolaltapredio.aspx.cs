@@ -14,7 +14,6 @@ using GeneXus.Http;
 using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
-using GeneXus.SOAP;
 
 namespace GeneXus.Programs
 {

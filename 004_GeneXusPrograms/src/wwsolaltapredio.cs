@@ -12,9 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.Webservice;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs
