@@ -40,6 +40,8 @@ CREATE TABLE SolicitudFusionPredioRequisitos (
 CREATE TABLE SolicitudFusionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
+   PredioPrincipalFusionId INTEGER,
+   SubtipoPredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -427,6 +429,13 @@ CREATE TABLE Predio (
    PredioCoeficienteFrenteId,
    PredioCoeficienteSuperficieId,
    PredioCoeficienteUrbanizacionId,
+   CoeficienteZonaId,
+   CoeficienteUbicacionId,
+   CoeficienteFrenteId,
+   CoeficienteSuperficieId,
+   PredioSeccionCUP,
+   PredioManzanaCUP,
+   PredioLoteCUP,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -508,6 +517,8 @@ CREATE TABLE PredioConstruccion (
    PredioConstruccionCoeficiente,
    PredioClaseConstruccion,
    PredioConstruccionValorCalculado,
+   PredioConstruccionAreaMts,
+   PredioConstruccionClase,
    PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId)
 );
 CREATE TABLE SolicitudAvaluoConstruccion (
@@ -659,6 +670,11 @@ CREATE TABLE SolAltaPredio (
    CveEjeMT,
    SolAltaPredioCveCatastral,
    CveFteMT,
+   SolAltaPredioUltimoEjercicioPagado,
+   SolAltaPredioUltimoPeriodoPagado,
+   SolAltaPredioUltimoValorConstruccion,
+   SolAltaPredioUsuarioAlta,
+   SolAltaPredioAreaConstruccion,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 CREATE TABLE SolAltaPredioConstruccion (
@@ -1019,6 +1035,7 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 CREATE TABLE AL23SolAltaPredio (
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioCveCatastral TEXT,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
@@ -1668,4 +1685,39 @@ CREATE TABLE AL23SolicitudModificacionPropietario (
    SubtipoPersonaModPropietarioId INTEGER,
    SubtipoPredioModPropietarioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
+);
+
+-- Property-merge requests as the list of their new properties reads them (status N new, E sent…)
+-- and the new properties that result from each merge, each naming its new-property request
+-- (solicitudfusionpredioscancunsolicitudfusionprediosnuevoswc, creapredionuevosolicitudfusion).
+CREATE TABLE AL23SolicitudFusionPredios (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   SolicitudFusionPrediosStatus TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
+);
+CREATE TABLE AL23SolicitudFusionPrediosNuevos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   SolicitudFusionPrediosNuevosId INTEGER NOT NULL,
+   SolicitudFusionPrediosNuevosFechaCreacion TEXT,
+   SolicitudFusionPrediosNuevosUsuario TEXT,
+   SolicitudFusionPrediosNuevosNumeroSolAlta INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
+);
+
+-- The properties that a merge joins, with their land (llamarsolicitudaltaprediodesdefusionv2), and
+-- the new properties already made from a merge, which refuse a second one.
+CREATE TABLE SolicitudFusionPrediosSubtipoPredio (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   SubtipoPredioId INTEGER NOT NULL,
+   SubtipoPredioTerrenoTotal REAL,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
+);
+CREATE TABLE SolicitudFusionPrediosNuevos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   SolicitudFusionPrediosNuevosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
 );

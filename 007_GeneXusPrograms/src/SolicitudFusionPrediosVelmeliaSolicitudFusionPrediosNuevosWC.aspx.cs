@@ -13,6 +13,7 @@ using GeneXus.Procedure;
 using GeneXus.Management;
 using GeneXus.WebControls;
 using GeneXus.Security;
+using GeneXus.Http;
 #pragma warning disable GX1650
 namespace GeneXus.Programs
 {

@@ -4,7 +4,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Procedure;

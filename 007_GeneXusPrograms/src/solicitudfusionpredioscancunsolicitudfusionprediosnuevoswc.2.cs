@@ -12,8 +12,6 @@ namespace GeneXus.Programs {
    using System.Xml.Serialization;
    using GeneXus.Search;
    using GeneXus.WebControls;
-   using GeneXus.HTMLText;
-   using GeneXus.Diagnostics;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using Microsoft.Win32;

@@ -21,7 +21,6 @@ using GeneXus.Programs;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs {
    public partial class solicitudfusionpredioscancunsolicitudfusionprediosnuevoswc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -29,6 +29,12 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      /// <summary>An update statement (INSERT/UPDATE/DELETE) with its parameter definitions.</summary>
+      public CursorDef(string name, string sql, int errMask, bool hold, IDataStoreHelper helper, object[] parmDefs)
+         : this(name, sql, false, errMask, hold, helper, parmDefs, 0, 0, false, false)
+      {
+      }
+
       public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
                        object[] parmDefs)
          : this(name, sql, currentOf, errMask, hold, helper, parmDefs, 0, 0, false, false)

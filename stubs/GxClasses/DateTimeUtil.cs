@@ -12,6 +12,13 @@ namespace GeneXus.Utils
       public static DateTime ServerNow(IGxContext context, string dataStore) { return DateTime.Now; }
       public static DateTime ServerDate(IGxContext context, string dataStore) { return DateTime.Today; }
       public static DateTime ResetTime(DateTime d) { return d.Date; }
+
+      /// <summary>The date moved by a number of days; the empty date stays empty.</summary>
+      public static DateTime DAdd(DateTime d, int days)
+      {
+         if (d == DateTime.MinValue) return DateTime.MinValue;
+         return d.AddDays(days);
+      }
       public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
       public static int Month(DateTime d) { return d == DateTime.MinValue ? 0 : d.Month; }
       public static int Day(DateTime d) { return d == DateTime.MinValue ? 0 : d.Day; }

@@ -17,10 +17,14 @@ namespace GeneXus.Data.NTier
       static readonly Regex Str = new Regex(@"\bSTR\(\s*([^(),]+?)\s*,\s*(\d+)\s*,\s*0\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex StrConcat = new Regex(@"(printf\('%\d+d', [^()]*\))\s*\+\s*(?=printf\()");
       static readonly Regex Functions = new Regex(@"\b(ISNULL|LEN|SUBSTRING|GETDATE)\s*\(", RegexOptions.IgnoreCase);
+      // A table named with its owner, or with its database and owner (TransaccionesCatastro.dbo.SolAltaPredio):
+      // the datastores of one server are the one SQLite file of the datastore, so the name stands alone.
+      static readonly Regex OwnerPrefix = new Regex(@"\b(\w+\.)?dbo\.(?=\[?\w)", RegexOptions.IgnoreCase);
 
       public static string Translate(string sql)
       {
          string s = TableHints.Replace(sql, "");
+         s = OwnerPrefix.Replace(s, "");
          s = QueryHints.Replace(s, "");
          s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
          s = ConvertInt.Replace(s, "CAST($2 AS INTEGER)");
