@@ -1035,7 +1035,6 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 CREATE TABLE AL23SolAltaPredio (
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
-   SolAltaPredioCveCatastral TEXT,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
