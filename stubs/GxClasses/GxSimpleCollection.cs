@@ -97,27 +97,12 @@ namespace GeneXus.Utils
       public bool FromXml(string s, string sName)
       {
          items.Clear();
-         var reader = new GXXMLReader();
-         reader.OpenFromString(s);
-         if (reader.Read() <= 0)
-            return false;
-         short rc = 1;
-         if (reader.IsSimple == 0)
-            rc = readxml(reader, sName);
-         reader.Close();
-         return rc > 0;
+         return XmlText.Read(s, reader => readxml(reader, sName));
       }
 
       public string ToXml(bool includeHeader, string sName, string sNameSpace)
       {
-         var writer = new GXXMLWriter();
-         writer.OpenToString();
-         if (includeHeader)
-            writer.WriteStartDocument("utf-8");
-         writexml(writer, sName, sNameSpace);
-         string s = writer.ResultingString;
-         writer.Close();
-         return s;
+         return XmlText.Write(includeHeader, writer => writexml(writer, sName, sNameSpace));
       }
    }
 }

@@ -20,25 +20,41 @@ namespace GeneXus.Utils
       /// </summary>
       public bool FromXml(string s, string sName)
       {
-         var reader = new GXXMLReader();
-         reader.OpenFromString(s);
-         if (reader.Read() <= 0)
-            return false;
-         short rc = 1;
-         if (reader.IsSimple == 0)
-            rc = readxml(reader, sName);
-         reader.Close();
-         return rc > 0;
+         return XmlText.Read(s, reader => readxml(reader, sName));
       }
 
       /// <summary>The SDT as XML text, with the XML declaration first when includeHeader.</summary>
       public string ToXml(bool includeHeader, string sName, string sNameSpace)
       {
-         var writer = new GXXMLWriter();
+         return XmlText.Write(includeHeader, writer => writexml(writer, sName, sNameSpace));
+      }
+   }
+
+   /// <summary>An SDT or collection read from, and written as, XML text.</summary>
+   internal static class XmlText
+   {
+      /// <summary>False when the text is no XML; else whether the object's own reading succeeded.</summary>
+      public static bool Read(string s, System.Func<GeneXus.XML.GXXMLReader, short> readxml)
+      {
+         var reader = new GeneXus.XML.GXXMLReader();
+         reader.OpenFromString(s);
+         if (reader.Read() <= 0)
+            return false;
+         short rc = 1;
+         if (reader.IsSimple == 0)
+            rc = readxml(reader);
+         reader.Close();
+         return rc > 0;
+      }
+
+      /// <summary>The object written by writexml, with the XML declaration first when includeHeader.</summary>
+      public static string Write(bool includeHeader, System.Action<GeneXus.XML.GXXMLWriter> writexml)
+      {
+         var writer = new GeneXus.XML.GXXMLWriter();
          writer.OpenToString();
          if (includeHeader)
             writer.WriteStartDocument("utf-8");
-         writexml(writer, sName, sNameSpace);
+         writexml(writer);
          string s = writer.ResultingString;
          writer.Close();
          return s;
