@@ -742,12 +742,21 @@ CREATE TABLE ValorTerrenoM2 (
 );
 
 -- Requests to modify the valuation of a paid property, and the valuation requests they refer to
--- (wwsolicitudmodavaluopagaplicar).
+-- (wwsolicitudmodavaluopagaplicar; the record screen solicitudmodificacionavaluopagado, not yet in the build, reads
+-- and writes the date and amount columns).
 CREATE TABLE AL23SolicitudModificacionAvaluoPag (
    CveFteMT TEXT NOT NULL,
    SolicitudModificacionAvaluoPagId INTEGER NOT NULL,
    SolicitudAvaluoId INTEGER NOT NULL,
    SolicitudModificacionAvaluoPagStatus TEXT,
+   SolicitudModificacionAvaluoPagFecha TEXT,
+   SolicitudModificacionAvaluoPagArea REAL,
+   SolicitudModificacionAvaluoPagImpTerreno REAL,
+   SolicitudModificacionAvaluoPagImpConstruccion REAL,
+   SolicitudModificacionAvaluoPagImpCat REAL,
+   SolicitudModificacionAvaluoPagImpPredial REAL,
+   SolicitudModificacionAvaluoPagDiferencia REAL,
+   SolicitudModificacionAvaluoPagImpTotal REAL,
    PRIMARY KEY (CveFteMT, SolicitudModificacionAvaluoPagId)
 );
 

@@ -15,7 +15,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.ResetDatabases();
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15/03/2024";
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId) VALUES ('MTULUM', 500, 7001), ('MTULUM', 501, 7002), ('OTRO', 500, 9999)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionAvaluoPag VALUES "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionAvaluoPag (CveFteMT, SolicitudModificacionAvaluoPagId, SolicitudAvaluoId, SolicitudModificacionAvaluoPagStatus) VALUES "
             + "('MTULUM', 11, 500, 'E'), ('MTULUM', 12, 501, 'N'), ('OTRO', 13, 500, 'E')");
       }
 
@@ -87,7 +87,7 @@ namespace GeneXus.Programs.Tests
          var sql = new StringBuilder();
          for (int i = 100; i < 160; i++)
             sql.Append(i == 100 ? "" : ", ").Append("('MTULUM', ").Append(i).Append(", 500, 'A')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionAvaluoPag VALUES " + sql);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionAvaluoPag (CveFteMT, SolicitudModificacionAvaluoPagId, SolicitudAvaluoId, SolicitudModificacionAvaluoPagStatus) VALUES " + sql);
 
          string first = Get();
          Assert.Contains("Página 1 de 2", first);
@@ -106,7 +106,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void OrderingByStatusPutsTheAppliedRequestsFirst()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionAvaluoPag VALUES ('MTULUM', 20, 500, 'A')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionAvaluoPag (CveFteMT, SolicitudModificacionAvaluoPagId, SolicitudAvaluoId, SolicitudModificacionAvaluoPagStatus) VALUES ('MTULUM', 20, 500, 'A')");
 
          string html = Post(Get(), "EVORDEREDBY.CLICK.", "vORDEREDBY", "1");
 
