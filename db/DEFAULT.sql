@@ -1750,3 +1750,25 @@ CREATE TABLE SolicitudFusionPrediosNuevos (
    SolicitudFusionPrediosNuevosId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
 );
+
+-- Messages of the users to each other (mensajes), keyed by user, date and hour.
+CREATE TABLE XI000001 (
+   CveUsr TEXT NOT NULL,
+   CveFecMen DATE NOT NULL,
+   CveHorMen TEXT NOT NULL,
+   UsuRecEnv TEXT,
+   TpoMen TEXT,
+   AsuMen TEXT,
+   TextoMen TEXT,
+   IndMenVis INTEGER,
+   EdoMen TEXT,
+   FecEnvMen DATE,
+   HorEnvMen TEXT,
+   FecLecMen DATE,
+   HorLecMen TEXT,
+   FecEliMen DATE,
+   HorEliMen TEXT,
+   FecMenOri DATE,
+   HorMenOri TEXT,
+   PRIMARY KEY (CveUsr, CveFecMen, CveHorMen)
+);
