@@ -52,5 +52,87 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("LUIS|E|Avaluo|Revisar el predio 7|1|N|10:30:00", TestRoot.Scalar("DEFAULT",
             "SELECT UsuRecEnv || '|' || TpoMen || '|' || AsuMen || '|' || TextoMen || '|' || IndMenVis || '|' || EdoMen || '|' || HorEnvMen FROM XI000001 WHERE CveUsr = 'ANA' AND CveHorMen = '10:30:00'"));
       }
+
+      [Fact]
+      public void TheFirstMessageIsShownAndCanBeUpdated()
+      {
+         Add("ANA", "10:30:00", "Avaluo");
+         string loaded = Post(TestRoot.Request(Page, ""), "EFIRST.");
+         Assert.Contains("value=\"Avaluo\"", loaded);
+         Assert.Contains("Revisar el predio 7</textarea>", loaded);
+
+         string html = Post(loaded, "EENTER.", "EDOMEN", "L", "FECLECMEN", "14/12/2026", "HORLECMEN", "09:00:00");
+
+         Assert.Contains("Datos actualizados.", html);
+         Assert.Equal("L|09:00:00|1", TestRoot.Scalar("DEFAULT", "SELECT EdoMen || '|' || HorLecMen || '|' || COUNT(*) FROM XI000001 WHERE FecLecMen IS NOT NULL"));
+      }
+
+      [Fact]
+      public void ALoadedMessageIsDeleted()
+      {
+         Add("ANA", "10:30:00", "Avaluo");
+         string loaded = Post(TestRoot.Request(Page, ""), "ELAST.");
+
+         string html = Post(loaded, "EDELETE.");
+
+         Assert.Contains("Datos eliminados.", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM XI000001"));
+      }
+
+      [Fact]
+      public void NextAndPreviousWalkTheMessagesInKeyOrder()
+      {
+         Add("ANA", "10:30:00", "Primero");
+         Add("ANA", "11:00:00", "Segundo");
+         string first = Post(TestRoot.Request(Page, ""), "EFIRST.");
+         Assert.Contains("value=\"Primero\"", first);
+
+         string next = Post(first, "ENEXT.");
+         Assert.Contains("value=\"Segundo\"", next);
+         Assert.Contains("No hay más registros.", Post(next, "ENEXT."));
+         Assert.Contains("value=\"Primero\"", Post(next, "EPREVIOUS."));
+      }
+
+      [Fact]
+      public void TypingAStoredKeyAndSelectingLoadsThatMessage()
+      {
+         Add("ANA", "10:30:00", "Avaluo");
+
+         string html = Post(TestRoot.Request(Page, ""), "ESELECT.", "CVEUSR", "ANA", "CVEFECMEN", "13/12/2026", "CVEHORMEN", "10:30:00");
+
+         Assert.Contains("value=\"Avaluo\"", html);
+         Assert.Contains("name=\"Mode\" id=\"Mode\" value=\"UPD\"", html);
+      }
+
+      [Fact]
+      public void AMessageOfAUserWhoDoesNotExistIsRefused()
+      {
+         string html = Add("NADIE", "10:30:00", "Avaluo");
+
+         Assert.Contains("No existe 'Usuarios sistema'.", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM XI000001"));
+      }
+
+      [Fact]
+      public void AnInvalidDateOrVisibilityFlagIsReportedAndNothingIsSaved()
+      {
+         string html = Post(TestRoot.Request(Page, ""), "EENTER.", "CVEUSR", "ANA", "CVEFECMEN", "31/02/2026", "CVEHORMEN", "10:30:00", "INDMENVIS", "12");
+
+         Assert.DoesNotContain("Datos agregados.", html);
+         Assert.Contains("Fecha no válida: Fecha", html);
+         Assert.Contains("Número no válido.", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM XI000001"));
+      }
+
+      [Fact]
+      public void AddingAKeyThatIsAlreadyStoredIsRefused()
+      {
+         Add("ANA", "10:30:00", "Avaluo");
+
+         string html = Add("ANA", "10:30:00", "Otro");
+
+         Assert.DoesNotContain("Datos agregados.", html);
+         Assert.Equal("Avaluo|1", TestRoot.Scalar("DEFAULT", "SELECT AsuMen || '|' || COUNT(*) FROM XI000001"));
+      }
    }
 }
