@@ -1750,3 +1750,19 @@ CREATE TABLE SolicitudFusionPrediosNuevos (
    SolicitudFusionPrediosNuevosId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
 );
+
+CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
+   CveFteMT TEXT NOT NULL,
+   SPagoPredialPaseBasuraOnlineId INTEGER NOT NULL,
+   SPagoPredialPaseBasuraOnlineFecha TEXT,
+   PredioId INTEGER,
+   SPagoPredialPaseBasuraOnlineIniEjercicio INTEGER,
+   SPagoPredialPaseBasuraOnlineFinEjercicio INTEGER,
+   SPagoPredialPaseBasuraOnlineIniPeriodo INTEGER,
+   SPagoPredialPaseBasuraOnlineFinPeriodo INTEGER,
+   SPagoPredialPaseBasuraOnlineEstatus TEXT,
+   SPagoPredialPaseBasuraOnlineTotal NUMERIC,
+   SPagoPredialPaseBasuraOnlineUsuario TEXT,
+   SPagoPredialPaseBasuraOnlineFechaPago TEXT,
+   PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
+);

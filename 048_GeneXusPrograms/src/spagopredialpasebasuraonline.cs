@@ -16,7 +16,6 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlServer;
 using GeneXus.Data.NTier.ADO;
 using System.Data.SqlTypes;
 namespace GeneXus.Programs
