@@ -1781,3 +1781,19 @@ CREATE TABLE XI000001 (
    HorMenOri TEXT,
    PRIMARY KEY (CveUsr, CveFecMen, CveHorMen)
 );
+
+CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
+   CveFteMT TEXT NOT NULL,
+   SPagoPredialPaseBasuraOnlineId INTEGER NOT NULL,
+   SPagoPredialPaseBasuraOnlineFecha TEXT,
+   PredioId INTEGER,
+   SPagoPredialPaseBasuraOnlineIniEjercicio INTEGER,
+   SPagoPredialPaseBasuraOnlineFinEjercicio INTEGER,
+   SPagoPredialPaseBasuraOnlineIniPeriodo INTEGER,
+   SPagoPredialPaseBasuraOnlineFinPeriodo INTEGER,
+   SPagoPredialPaseBasuraOnlineEstatus TEXT,
+   SPagoPredialPaseBasuraOnlineTotal NUMERIC,
+   SPagoPredialPaseBasuraOnlineUsuario TEXT,
+   SPagoPredialPaseBasuraOnlineFechaPago TEXT,
+   PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
+);
