@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Localization;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -5,7 +5,6 @@
 using System;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Db;
 using GeneXus.Http;

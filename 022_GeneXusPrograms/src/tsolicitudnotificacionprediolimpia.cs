@@ -13,7 +13,6 @@ using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Security.Types;
 using GeneXus.Security;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

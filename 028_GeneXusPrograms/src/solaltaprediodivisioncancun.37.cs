@@ -12,7 +12,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Web.Notifications;
-using GeneXus.Web.Utils;
 using System;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -14,9 +14,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
 using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Search;
@@ -26,7 +24,6 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Services;
-using GeneXus.Diagnostics;
 namespace GeneXus.Programs {
    public partial class jaldara : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

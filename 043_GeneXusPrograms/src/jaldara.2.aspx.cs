@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
-using GeneXus.Common;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web;

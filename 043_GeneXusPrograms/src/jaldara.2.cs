@@ -10,7 +10,6 @@ using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
-using Artech.Security;
 
 namespace GeneXus.Programs {
 	public partial class jaldara : GXWebComponent, System.Web.SessionState.IRequiresSessionState {

@@ -1,6 +1,4 @@
 using System;
-using System.Buffers;
-using System.Buffers.Text;
 using System.Web;
 using System.Runtime.Caching;
 using System.Web.UI;
@@ -20,16 +18,12 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Web.Notifications;
-using GeneXus.Weblink;
 using GeneXus.WebControls;
-using GeneXus.Base;
 using System.Net.NetworkInformation;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.XML;
-using GeneXus.XML.SoapXml;
 using GeneXus.Encryption;
-using GeneXus.GXRegion;
 namespace GeneXus.Programs {
    public partial class jaldara : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -10,9 +10,7 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.SoapHttpClient;
 using GeneXus.Mime;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Http;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Data.NTier;

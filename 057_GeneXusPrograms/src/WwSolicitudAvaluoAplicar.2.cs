@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Html;
-using GeneXus.Models;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Security;

@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

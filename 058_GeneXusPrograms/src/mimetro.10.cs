@@ -6,19 +6,13 @@ using GeneXus.Encryption;
 using GeneXus.WebControls;
 using System;
 using System.Data.SqlClient;
-using GeneXus.Json;
-using GeneXus.Grids;
-using GeneXus.Xml;
 using GeneXus.XML;
 using System.Drawing.Drawing2D;
-using GeneXus.Utils.SdtMessages;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Media;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data.Common;
-using MySql.Data.MySqlClient;
 using System.Web.SessionState;
 namespace GeneXus.Programs	
 {

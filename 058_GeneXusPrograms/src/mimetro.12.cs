@@ -14,7 +14,6 @@ using GeneXus.Programs;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web;
-using GxWebStd = GeneXus.Http.GXWebStd;
 namespace GeneXus.Programs
 {
 	public partial class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Totp;
 using GeneXus.Utils;
 using GeneXus.Mail;
 using GeneXus.WebControls;

@@ -10,11 +10,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Reorg;
 using GeneXus.Search;
-using GeneXus.Storage.GXSimpleStorage;
-using GeneXus.Storage.GXStorage;
-using GeneXus.Storage.GXStorageProvider;
-using GeneXus.Support.HealthCheck;
-using GeneXus.Support.Usage;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

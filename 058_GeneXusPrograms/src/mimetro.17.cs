@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Metadata;

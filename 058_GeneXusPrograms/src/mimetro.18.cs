@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Reports;
    using GeneXus.XML;
    using GeneXus.Encryption;
    using GeneXus.Http;

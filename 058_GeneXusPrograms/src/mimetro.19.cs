@@ -1,19 +1,13 @@
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.GXMessages;
-using GeneXus.Controllers;
-using GeneXus.Controllers.GXMessages;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Placeless;
 using GeneXus.Security;
 using GeneXus.Web;
-using GeneXus.Web.Controllers;
 using GeneXus.Application;
 using GeneXus.Encryption;
-using GeneXus.Localization;
 using System;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
@@ -23,7 +17,6 @@ using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Objects;
 using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
@@ -32,7 +25,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Mail;
 using GeneXus.Management;
-using GeneXus.Api;
 namespace GeneXus.Programs {
    public partial class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

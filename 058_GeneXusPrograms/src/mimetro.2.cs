@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Migration;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;

@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.GAM;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -20,8 +19,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using Artech.Security;
-using Artech.Common.Properties;
 using System.Web.SessionState;
 using String=System.String;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Application;
-using GeneXus.Http.WebSession;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

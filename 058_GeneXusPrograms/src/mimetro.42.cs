@@ -1,4 +1,3 @@
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -3,11 +3,9 @@ using System.Drawing.Imaging;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -17,14 +15,11 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.Information;
 using GeneXus.Mail;
 using GeneXus.Printer;
-using GeneXus.Webservice;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Reorg;
-using GeneXus.Xml;
 using GeneXus.Cache;
 namespace GeneXus.Programs {
    public partial class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState

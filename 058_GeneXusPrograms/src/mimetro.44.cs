@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Data.NTier.ADO;
-using GxRestWrappers = GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs
 {
 	public partial class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState

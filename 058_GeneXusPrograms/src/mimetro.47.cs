@@ -6,8 +6,6 @@ using GeneXus.Application;
 using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Db;
-using GeneXus.Images;
-using GeneXus.Localization;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;

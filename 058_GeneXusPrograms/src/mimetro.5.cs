@@ -19,8 +19,6 @@ using System.Net.Http;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.XML;
-using GeneXus.Base64;
-using GeneXus.Themes;
 namespace GeneXus.Programs {
    public partial class mimetro : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

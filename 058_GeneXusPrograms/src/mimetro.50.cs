@@ -7,7 +7,6 @@ using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Procedures;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs

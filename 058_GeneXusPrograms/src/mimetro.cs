@@ -15,7 +15,6 @@ using GeneXus.Search;
 using GeneXus.XML;
 using GeneXus.Security;
 using GeneXus.WebControls;
-using GeneXus.Diagnostics;
 using GeneXus.Utils;
 using System.Web.SessionState;
 using System.Web;

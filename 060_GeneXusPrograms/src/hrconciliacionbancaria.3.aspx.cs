@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Images;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -17,7 +17,6 @@ using GeneXus.Html;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Search;
-using GeneXus.Messaging;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

@@ -8,8 +8,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.Application;
-using GeneXus.Web.UI;
 using GeneXus.Web;
 using GeneXus;
 using GeneXus.Http;

@@ -1,5 +1,4 @@
 using GeneXus.Data;
-using GeneXus.Data.Fun;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -13,7 +13,6 @@ using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Secure;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;

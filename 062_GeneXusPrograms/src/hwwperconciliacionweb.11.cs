@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
-using GeneXus.Webpanel;
 namespace GeneXus.Programs
 {
    public partial class hwwperconciliacionweb : GXDataArea

@@ -11,7 +11,6 @@ using System.Web.Services;
 
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Application.Integration;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;

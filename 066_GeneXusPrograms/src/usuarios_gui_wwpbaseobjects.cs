@@ -11,7 +11,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
-using GeneXus.WebComponents;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class usuarios : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -11,8 +11,6 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
-using GeneXus.Xml;
 using GeneXus.Mail;
 using GeneXus.Management;
 using System.Data.SqlTypes;

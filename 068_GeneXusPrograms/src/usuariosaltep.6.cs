@@ -9,10 +9,8 @@ using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Razor;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class usuariosaltep : GXWebComponent, System.Web.SessionState.IRequiresSessionState

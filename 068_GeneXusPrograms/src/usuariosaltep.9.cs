@@ -19,9 +19,7 @@ using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.Metadata;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs
 {
    public partial class usuariosaltep : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -17,9 +17,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
 using GeneXus.XML;
-using GeneXus.Xml;
 using GeneXus.Encryption;
 using System.Security.Principal;
 namespace GeneXus.Programs

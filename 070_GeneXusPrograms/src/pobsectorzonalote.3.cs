@@ -16,7 +16,6 @@ using GeneXus.Programs;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
-using GeneXus.Properties;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

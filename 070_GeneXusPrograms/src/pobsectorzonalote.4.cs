@@ -1,6 +1,5 @@
 using System;
 using System.Web.UI;
-using match = GxSearch.match;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
@@ -8,10 +7,7 @@ using GeneXus.Configuration;
 using GeneXus.Mail;
 using GeneXus.Cache;
 using GeneXus.Http;
-using Model;
 using GeneXus.Procedure;
-using Artech.Security;
-using com.genexus.distributed;
 using System.Web.SessionState;
 using GeneXus.Metadata;
 using GeneXus.Programs;

@@ -17,8 +17,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.WebControls;
 using GeneXus.Mail;
-using GeneXus.Deploy.AgentJobs;
-using GeneXus.WebServices;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

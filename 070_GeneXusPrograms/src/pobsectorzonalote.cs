@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Security;
-using GeneXus.HttpHandler;
 using GeneXus.Reorg;
 using GeneXus.Http;
 using GeneXus.WebControls;

@@ -9,7 +9,6 @@ using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Security;
-using GeneXus.WebServices;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {

@@ -14,13 +14,11 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Sessions;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using System.Xml.Schema;
-using Model;
 namespace GeneXus.Programs {
    public partial class tscobroprediosbaldiosversionx : GXHttpHandler, IRequiresSessionState
    {

@@ -13,13 +13,11 @@ using GeneXus.Http.Client;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Data.Encryption;
 using GeneXus.Security;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
    public partial class solavaluo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

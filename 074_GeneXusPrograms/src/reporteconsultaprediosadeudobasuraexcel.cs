@@ -6,7 +6,6 @@ using GeneXus.Resources;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;

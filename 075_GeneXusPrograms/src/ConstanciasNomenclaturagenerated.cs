@@ -10,7 +10,6 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using System;
 using System.Web;
 using System.Web.UI;

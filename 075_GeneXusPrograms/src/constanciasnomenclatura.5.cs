@@ -13,7 +13,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Web;
 using GeneXus.XML;
-using GxClassR=GeneXus.Data.NTier.GxClass;
 namespace GeneXus.Programs {
    public partial class constanciasnomenclatura : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

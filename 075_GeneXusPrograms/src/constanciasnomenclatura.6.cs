@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using System;
 using System.Xml.Serialization;
 

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Resources;

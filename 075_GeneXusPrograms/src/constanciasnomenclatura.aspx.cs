@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Web.SessionState;
 using System.Security;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
 using System.Web.Security;

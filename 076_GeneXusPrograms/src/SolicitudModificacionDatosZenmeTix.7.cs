@@ -7,7 +7,6 @@ namespace GeneXus.Programs {
    using GeneXus.Http.Client;
    using GeneXus.Procedure;
    using GeneXus.Data;
-   using GeneXus.XtendedRules;
    using GeneXus.Data.NTier;
    using GeneXus.WebControls;
    using System.Xml.Serialization;

@@ -1,10 +1,8 @@
 using GeneXus.Configuration;
 using GeneXus.Http;
-using GeneXus.Mock;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.WebComponents;
 using System;
 using System.Resources;
 using System.Web;

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Processes;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Utils;

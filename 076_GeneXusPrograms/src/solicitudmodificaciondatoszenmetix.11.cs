@@ -22,10 +22,8 @@
  using GeneXus.Storage;
  using GeneXus.Utils;
  using GeneXus.WebControls;
- using GeneXus.WebServices;
  using GeneXus.Encryption;
  using GeneXus.XML;
- using GeneXus.Xml;
  using System.Web.Services.Protocols;
  using System.Xml.Serialization;
  using GeneXus.Programs;

@@ -9,14 +9,12 @@ using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Webpanels;
 using GeneXus.Search;
 using GeneXus.Mime;
 using System.Xml.Serialization ;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
-using GeneXus.EncryptionInternal;
 namespace GeneXus.Programs {
    public partial class solicitudmodificaciondatoszenmetix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

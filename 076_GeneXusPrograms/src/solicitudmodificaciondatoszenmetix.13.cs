@@ -8,21 +8,18 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Images;
 using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using System.Runtime.CompilerServices;
 using GeneXus.Programs;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI.HtmlControls;
-using Artech.Security;
 namespace GeneXus.Programs
 {
 	public partial class solicitudmodificaciondatoszenmetix : GXWebComponent, System.Web.SessionState.IRequiresSessionState

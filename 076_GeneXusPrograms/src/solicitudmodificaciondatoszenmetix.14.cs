@@ -10,8 +10,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using Pelderia.Common.SecurityAD;
-using com.pelderia;
 namespace GeneXus.Programs{
    public partial class solicitudmodificaciondatoszenmetix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -2,8 +2,6 @@ using GeneXus.Configuration;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.NTier;
-using GeneXus.NTier.SilverlightServiceProxy;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;

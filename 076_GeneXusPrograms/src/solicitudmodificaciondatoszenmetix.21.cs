@@ -1,6 +1,5 @@
 using System.Web.UI;
 using GeneXus.Application;
-using GeneXus.Caching;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Mail;

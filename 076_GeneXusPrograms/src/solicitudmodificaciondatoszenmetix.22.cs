@@ -11,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.WebControls;
-using GeneXus.Webpanels;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Mail;
@@ -20,8 +19,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Security;
-using GeneXus.Security.Common;
-using GeneXus.Diagnostics;
 
 namespace GeneXus.Programs {
    public partial class solicitudmodificaciondatoszenmetix : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -4,14 +4,11 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Reliable;
 using GeneXus.XML;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {

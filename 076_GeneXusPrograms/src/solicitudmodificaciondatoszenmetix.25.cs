@@ -14,8 +14,6 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Data.ADO;
-using GeneXus.Data.ADO.MySqlClient;
-using MySql.Data.MySqlClient;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class solicitudmodificaciondatoszenmetix : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using com.genexus;
 namespace GeneXus.Programs
 {
    public partial class solicitudmodificaciondatoszenmetix : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Security.Cryptography;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Http.Client;

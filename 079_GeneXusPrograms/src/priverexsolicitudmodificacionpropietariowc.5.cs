@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

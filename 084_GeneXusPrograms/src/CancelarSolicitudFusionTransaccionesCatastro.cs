@@ -12,7 +12,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Preferences.Default;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using GeneXus;
 using GeneXus.Data;
-using GeneXus.Objects;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs

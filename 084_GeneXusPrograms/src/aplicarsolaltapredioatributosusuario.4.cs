@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -2,8 +2,6 @@ using GeneXus;
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.GXTypes;
-using GeneXus.Data.Synchronizer;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

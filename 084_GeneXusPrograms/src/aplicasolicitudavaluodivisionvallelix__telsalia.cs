@@ -6,7 +6,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
@@ -17,7 +16,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.Security.Auth.Clients;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

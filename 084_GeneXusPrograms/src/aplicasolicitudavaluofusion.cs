@@ -3,7 +3,6 @@ using System.Threading;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;

@@ -7,8 +7,6 @@ using GeneXus.Http.Server;
 using System;
 using System.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Novell;
-using GeneXus.Data.NTier.MySql;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class cancelarsolavaluopanelenvia : GXProcedure

@@ -8,7 +8,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Models;
 using System;
 using System.Web;
 using System.Web.UI;

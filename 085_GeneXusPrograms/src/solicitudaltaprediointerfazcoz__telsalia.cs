@@ -13,9 +13,6 @@ using System.Web.Services;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Web.Services.Protocols;
-using GeneXus.SoapHttpClient;
-using GeneXus.Comm;
-using GeneXus.SoapHttpClient.Handlers;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	/// <summary>

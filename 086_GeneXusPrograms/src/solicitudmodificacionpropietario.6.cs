@@ -14,7 +14,6 @@ using System.Web;
 using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.WebComponents;
 namespace GeneXus.Programs {
 	public partial class solicitudmodificacionpropietario : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

@@ -13,7 +13,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using Mono.Web;
 namespace GeneXus.Programs {
    public partial class solicitudmodificacionpropietario : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

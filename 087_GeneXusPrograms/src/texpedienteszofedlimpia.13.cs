@@ -7,16 +7,13 @@ using System.Web;
 using System.Web.UI;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Deploy.AzureCloudStorage;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.XMLSerializer;
 using GeneXus.Encryption;
-using GeneXus.Http.GXSoapHTTPRequest;
 namespace GeneXus.Programs
 {
 	public partial class texpedienteszofedlimpia : GXWebComponent, System.Web.SessionState.IRequiresSessionState

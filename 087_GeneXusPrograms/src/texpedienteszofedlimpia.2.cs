@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Servlet;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;

@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Gam;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.XML;

@@ -7,16 +7,13 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs
 {
 	public partial class wwsolicitudfusionpredios : GXDataArea, System.Web.SessionState.IRequiresSessionState

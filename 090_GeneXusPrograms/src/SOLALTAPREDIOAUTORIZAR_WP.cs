@@ -15,7 +15,6 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -5,13 +5,11 @@ using GeneXus.Utils;
 using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Programs;
-using GxEncryptionKey;
 using System.Net.Mail;
 using GxClasses;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Xml;
 using GeneXus.Mail;
 namespace GeneXus.Programs
 {

@@ -1,13 +1,9 @@
 using  System;
 using  GeneXus.Reorg;
-using  MSCatastro;
-using  MsCatastro.GX_WWCSInfo;
 using  GeneXus.WebControls;
 using  GeneXus.Http;
 using  System.Resources;
 using  GeneXus.Encryption;
-using  GeneXus.Showtimes;
-using  GeneXus.Json;
 using  System.Web;
 using  GeneXus.Procedure;
 using  GeneXus.Data;
@@ -15,7 +11,6 @@ using  GeneXus.XML;
 using  System.Xml.Serialization;
 using  GeneXus.Search;
 using  GeneXus.Mail;
-using  GeneXus.TaskScheduling;
 using  GeneXus.Programs;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;

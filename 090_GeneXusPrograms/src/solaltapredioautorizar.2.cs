@@ -14,7 +14,6 @@ using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSpeedKit;
 using GeneXus.XML;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

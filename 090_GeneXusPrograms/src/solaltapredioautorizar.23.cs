@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using GeneXus.Http.Client;
    using GeneXus.Http.Server;
-   using GeneXus.Http.Session;
    using GeneXus.Search;
    using GeneXus.Programs;
    public partial class solaltapredioautorizar : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;

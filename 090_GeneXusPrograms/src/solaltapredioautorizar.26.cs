@@ -12,7 +12,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;

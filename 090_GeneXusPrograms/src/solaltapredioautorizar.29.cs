@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.WebControls;
-using GxEncryptionKey = GeneXus.Encryption.GxEncryptionKey;
 using System.Security.Cryptography;
 using System.Web.UI;
 using GeneXus.Procedure;

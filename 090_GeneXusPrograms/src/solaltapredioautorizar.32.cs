@@ -10,7 +10,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Configuration;
-using GeneXus.Xml;
 using System.Web.SessionState;
 using System.Web;
 namespace GeneXus.Programs {

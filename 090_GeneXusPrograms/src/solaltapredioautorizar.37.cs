@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using GeneXus.SD;
 using GeneXus.Reorg;
 namespace GeneXus.Programs {
 	public partial class solaltapredioautorizar : GXWebComponent, System.Web.SessionState.IRequiresSessionState

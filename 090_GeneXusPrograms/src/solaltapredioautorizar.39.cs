@@ -8,19 +8,12 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using MSXML2 ;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
-using PdfSharp.Drawing.Layout;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using com.welronia;
 using GeneXus.WebControls;
-using GeneXus.Programs.localizacionbuscarcalleseleccionar;
 
 namespace GeneXus.Programs
 {

@@ -5,8 +5,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Metadata;
-using Model;
-using Model.SolDemolicionPredioTO;
 using GeneXus.XML;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -8,7 +8,6 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.WS;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;

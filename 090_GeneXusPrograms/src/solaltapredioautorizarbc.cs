@@ -16,7 +16,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.Reports.Pdf;
 using GeneXus;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Export;
 using GeneXus.Http.Server;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;

@@ -2,15 +2,12 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Base;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs
 {
 	public partial class wwtasaimpuestopredial : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;

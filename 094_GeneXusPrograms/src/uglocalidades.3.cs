@@ -13,7 +13,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebServices.WSDL;
 using GeneXus.Programs;
 using System;
 using System.Xml.Serialization;

@@ -17,9 +17,7 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XMLSerializer;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

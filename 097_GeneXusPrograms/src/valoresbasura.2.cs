@@ -14,7 +14,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Security;

@@ -1,16 +1,12 @@
 using System ;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.ContentStorage;
 using GeneXus.XML;
-using GeneXus.Reorganization;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
 using System.Xml.Serialization;
 using System.Web.SessionState ;
 using GeneXus.Http.Server ;
-using GeneXus.Programs.common;
-using GeneXus.Programs.genexussecurity;
 namespace GeneXus.Programs
 {
 	public partial class coeficienteurbanizacion : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Db;
-using GeneXus.O2;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.SoapClientServer;
 using GeneXus.XML;
 using GeneXus.WebControls;
 using GeneXus.Encryption;

@@ -9,7 +9,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;

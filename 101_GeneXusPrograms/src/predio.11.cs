@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Mock;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -12,10 +11,8 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Xml;
 using System.Drawing.Imaging;
 using GeneXus.Metadata;
-using GeneXus.Reports;
 using System.Web;
 namespace GeneXus.Programs {
 	public partial class predio : GXWebComponent, System.Web.SessionState.IRequiresSessionState {

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.XMLSerializer;
 
 namespace GeneXus.Programs {
 	public partial class predio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -11,8 +11,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebForm;
-using GeneXus.Entities;
 using GeneXus.Http;
 using System.Web.SessionState;
 namespace GeneXus.Programs

@@ -8,7 +8,6 @@
 		using GeneXus.Procedure;
 		using GeneXus.Utils;
 		using GeneXus.Application;
-		using GeneXus.Web.GX;
 		using GeneXus.WebControls;
 		using GeneXus.Http.Server;
 		using GeneXus.Http;
@@ -21,7 +20,6 @@
 		using GeneXus.Data.ADO;
 		using GeneXus.Web.Security;
 		using GeneXus.Programs;
-		using GeneXus.Messages;
 
 namespace GeneXus.Programs {
 	public partial class predio : GXWebComponent, IRequiresSessionState

@@ -13,14 +13,11 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Reports;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.Xml;
 
 namespace GeneXus.Programs
 {

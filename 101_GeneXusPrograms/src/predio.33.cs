@@ -10,13 +10,11 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.SecurityApi;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Data.SqlClient;
-using Model;
 namespace GeneXus.Programs {
    public partial class predio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,6 +1,5 @@
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Data.Common;
 using GeneXus.Db;
 using GeneXus.Application;
 using GeneXus.Utils;

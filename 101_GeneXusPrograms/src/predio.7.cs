@@ -9,7 +9,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System.Web.SessionState;
 using System.Web.Security;
 

@@ -1,7 +1,6 @@
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Mock;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http.Server;

@@ -5,19 +5,15 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Controls.WebControls;
 using GeneXus.Data;
 using GeneXus.Configuration;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Management;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Services;
-using GeneXus.Themes;
 using GeneXus.Utils;
-using GeneXus.WebComponents;
 
 namespace GeneXus.Programs
 {

@@ -1,5 +1,4 @@
 using GeneXus.Data;
-using GeneXus.Data.Engine;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -10,7 +9,6 @@ using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.XML;
-using GeneXus.XML.Xsd;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

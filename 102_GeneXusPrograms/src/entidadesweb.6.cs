@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Http;
 using GeneXus.Storage;
 using GeneXus.Metadata;

@@ -15,12 +15,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
-using GeneXus.Web.Localization;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.WebControls.SignalR;
-using GeneXus.WebControls.SignalR.Messages;
 namespace GeneXus.Programs
 {
    public partial class entidadesweb : GXHttpHandler, IRequiresSessionState

@@ -18,7 +18,6 @@ using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.Programs;
 using System;
 using System.Collections.Generic;

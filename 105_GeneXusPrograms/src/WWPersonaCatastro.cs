@@ -14,7 +14,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Web;
 using GeneXus.Resources;
-using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Metadata;
 using GeneXus.XML;
 using GeneXus.Search;

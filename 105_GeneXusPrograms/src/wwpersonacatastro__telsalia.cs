@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

@@ -1,15 +1,12 @@
 using System;
 using System.Xml.Serialization;
-using GeneXus.Core.genexus.common;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Mail;
-using GeneXus.Properties;
 using GeneXus.Reorg;
 using GeneXus.Storage;
 using GeneXus.XML;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Controls.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
@@ -11,7 +10,6 @@ using GeneXus.Services;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GxClasses.Helpers;
 
 namespace GeneXus.Programs
 {

@@ -1,5 +1,4 @@
 using GeneXus.Http.Client;
-using GeneXus.IO;
 using GeneXus.Application;
 using System;
 using System.Web;

@@ -10,14 +10,11 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.VisualStudio;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
-using GeneXus.Databases;
 using GeneXus.Notifications;
 
 namespace GeneXus.Programs

@@ -15,7 +15,6 @@ using GeneXus.Http.Client;
 using GeneXus.XML;
 using GeneXus.Search;
 using GxClasses.Web;
-using GeneXus.Programs.common;
 namespace GeneXus.Programs {
    public partial class solicituddatosgeneralesrespaldo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,13 +1,11 @@
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebUtils;
 using System;
 using System.Web.SessionState;
 using System.Web.UI;

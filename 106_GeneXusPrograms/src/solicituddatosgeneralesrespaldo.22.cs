@@ -10,10 +10,8 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Encryption;
-using GeneXus.Localization;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -22,7 +20,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs {
 	public partial class solicituddatosgeneralesrespaldo : GXWebComponent, IRequiresSessionState
 	{

@@ -14,9 +14,7 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs

@@ -7,7 +7,6 @@ using System.Runtime.Serialization.Json;
 using System.Web.Services.Protocols;
 using GeneXus;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
@@ -17,10 +16,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Proc;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
-using GeneXus.Data.NTier.Authentication;
 using GeneXus.Mail;
 namespace GeneXus.Programs {
    public partial class solicituddatosgeneralesrespaldo : GXWebComponent, IRequiresSessionState

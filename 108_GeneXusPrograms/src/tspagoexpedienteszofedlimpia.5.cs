@@ -8,12 +8,8 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Xml;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security.Api;
-using com.genexus.sql;
-using Artech.Security;
 namespace GeneXus.Programs {
    public partial class tspagoexpedienteszofedlimpia : GXHttpHandler, IRequiresSessionState
    {

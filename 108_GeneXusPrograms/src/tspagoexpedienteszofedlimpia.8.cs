@@ -18,7 +18,6 @@ using GeneXus.Application;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
-using GeneXus.WebUtils ;
 
 namespace GeneXus.Programs
 {

@@ -19,8 +19,6 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Filters;
-using GeneXus.WebSpeech;
 using GeneXus.Encryption;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -10,7 +10,6 @@ using GeneXus.Http;
 using System.Data.SqlClient;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.GxBanks;
 using GeneXus.Security;
 /// <summary>
 /// texpedienteszofedfteingresoslimpia

@@ -11,7 +11,6 @@ using System.Security;
 using System.Web;
 using System.Web.Services;
 using System.Xml.Serialization;
-using GeneXus.XtendedEncryption;
 using GeneXus.Http.Server;
 using System.Threading;
 using System.Web.SessionState;

@@ -18,7 +18,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Security;
 using GeneXus.Application;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;

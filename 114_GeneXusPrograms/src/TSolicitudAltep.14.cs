@@ -6,7 +6,6 @@ using GeneXus.WebControls;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Utils;

@@ -1,7 +1,6 @@
 using System;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using GeneXus.Presentation;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;

@@ -12,7 +12,6 @@ using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs

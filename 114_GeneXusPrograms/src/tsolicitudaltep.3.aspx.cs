@@ -18,9 +18,7 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Expressions;
 using GeneXus.XML;
-using GeneXus.Http.Security;
 using GeneXus.Web;
 using GeneXus.Data.ADO;
 namespace GeneXus.Programs {

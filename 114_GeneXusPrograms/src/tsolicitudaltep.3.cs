@@ -9,7 +9,6 @@ using GeneXus.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Security;

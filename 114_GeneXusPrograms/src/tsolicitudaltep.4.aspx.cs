@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controllers;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
@@ -16,7 +15,6 @@ using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Webpanels;
 namespace GeneXus.Programs {
    public partial class tsolicitudaltep : GXWebComponent, IRequiresSessionState
    {

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

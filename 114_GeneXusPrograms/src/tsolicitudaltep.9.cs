@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Encryption;
-using GeneXus.Http.Util;
 using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Utils;

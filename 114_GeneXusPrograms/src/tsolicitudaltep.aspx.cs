@@ -18,9 +18,7 @@ using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web.WebSockets;
 using GeneXus.Web.Security;
-using GeneXus.Web.WebStandard;
 using GeneXus.WebControls;
 using GeneXus.XML;
 namespace GeneXus.Programs {

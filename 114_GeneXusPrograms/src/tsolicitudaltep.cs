@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;

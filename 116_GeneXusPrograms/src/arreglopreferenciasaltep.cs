@@ -8,7 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs

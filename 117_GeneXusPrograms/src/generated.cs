@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.Webservice;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using System.Web.Services;

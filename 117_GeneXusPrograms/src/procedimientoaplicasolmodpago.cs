@@ -12,7 +12,6 @@ using GxClasses.Web;
 using GeneXus.Programs;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.Programs.k2bgeneral;
 
 
 namespace GeneXus.Programs {

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Model;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Builder;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

@@ -1,11 +1,9 @@
 using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.WebService;
 using GeneXus.Mail;
 using GeneXus.Cryptography;
 using GeneXus.XML;
-using GeneXus.Xml;
 using GeneXus.Management;
 using GeneXus.Security;
 using GeneXus.Printer;

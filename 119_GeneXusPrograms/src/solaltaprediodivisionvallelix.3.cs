@@ -6,14 +6,11 @@ using GeneXus.Metadata;
 using System;
 using System.Web;
 using System.Web.UI;
-using GeneXus.Grids ;
-using GeneXus.Prompts ;
 using GeneXus.WebControls ;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Razor;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivisionvallelix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

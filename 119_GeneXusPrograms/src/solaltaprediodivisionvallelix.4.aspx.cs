@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Mail;

@@ -3,7 +3,6 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivisionvallelix : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -4,7 +4,6 @@ using GeneXus.Procedure;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Web.Login;
  using System.Web.SessionState;
  using System.Web;
 using System.Web.UI;

@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Db;
-using GeneXus.Process;
 using GeneXus.Http.Server;
 using GeneXus.Security;
 using GeneXus.Procedure;

@@ -9,8 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
-using com.genexus.reports;
-using com.genexus;
 
 namespace GeneXus.Programs
 {

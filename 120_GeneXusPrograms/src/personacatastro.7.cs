@@ -10,8 +10,6 @@ using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GeneXus.Storage.GXObjectStore;
-using GeneXus.WebModel;
 using GeneXus;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -18,9 +18,7 @@ using GeneXus.Mail;
 using GeneXus.XML;
 namespace GeneXus.Programs {
     using GeneXus.Programs;
-    using GeneXus.HttpHandlerFactory;
     using GeneXus.WebControls;
-    using GeneXus.Http.wrapper;
     using GeneXus.Encryption;
     public partial class personacatastro : GXWebComponent, System.Web.SessionState.IRequiresSessionState
     {

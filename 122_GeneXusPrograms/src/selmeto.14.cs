@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 
-using GeneXus.Core;
 
 using GeneXus.Utils;
 
@@ -12,7 +11,6 @@ using GeneXus.Db;
 
 using GeneXus.Http.Server;
 
-using GeneXus.Link;
 
 using GeneXus.Security;
 

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Web;
 using GeneXus.Http;

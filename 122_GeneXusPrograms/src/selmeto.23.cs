@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.Caching;

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.IO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
@@ -14,7 +13,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Web.Services;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.Resources;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs

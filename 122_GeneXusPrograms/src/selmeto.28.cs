@@ -7,7 +7,6 @@ namespace GeneXus.Programs
 	using GeneXus.Web;
 	using GeneXus.Http;
 	using GeneXus.Procedure;
-	using GeneXus.XMLSerialize;
 	using GeneXus.WebControls;
 	using GeneXus.Db;
 	using System.Web.SessionState;

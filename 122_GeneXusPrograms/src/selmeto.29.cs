@@ -14,7 +14,6 @@ using System.Web.SessionState;
 using System.Web;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Webservice;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Programs;

@@ -6,27 +6,20 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Configuration;
    using GeneXus.Procedure;
-   using GeneXus.XMLSerialize;
    using System.Web;
    using System.Web.UI;
    using System.Web.UI.HtmlControls;
    using System.Web.SessionState;
-   using GeneXus.SOAPClient;
-   using GeneXus.SOAPClient.Types;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.WebControls;
    using GeneXus.Metadata;
-   using GeneXus.Activities;
    using GeneXus.Encryption;
    using GeneXus.Reorg;
    using GeneXus.Notifications;
-   using GeneXus.WebSockets;
    using GeneXus.Mail;
    using GeneXus.Security;
    using GeneXus.Printer;
-   using GeneXus.Threads;
-   using wwpbaseobjects;
    public partial class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

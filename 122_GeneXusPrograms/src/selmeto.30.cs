@@ -9,8 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Messaging.Common;
-using GeneXus.Messaging.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -20,7 +18,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -3,7 +3,6 @@ using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Utils;

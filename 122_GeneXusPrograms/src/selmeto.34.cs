@@ -24,7 +24,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Programs.exportdata;
 namespace GeneXus.Programs {
    public partial class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

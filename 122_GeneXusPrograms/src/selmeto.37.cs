@@ -16,7 +16,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Definitions;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;
@@ -25,12 +24,9 @@ using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Webservice;
-using GeneXus.WebComponents;
 using GeneXus.Metadata;
 using GeneXus.Mime;
 using GeneXus.XML;
-using GxEncryptionKey ;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,24 +1,17 @@
 using System;
-using Artech.Architecture.Common.Objects;
 using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Messages;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using Artech.Security;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Data.NTier;
-using GeneXus.Drawing;
-using GeneXus.Xml;
-using GeneXus.XtendedInterfaces;
 using GeneXus.Programs;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GxEncryptionName=Artech.Security.GxEncryption;
 namespace GeneXus.Programs {
 	public partial class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

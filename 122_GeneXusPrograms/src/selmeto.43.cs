@@ -18,8 +18,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.Diagnostics;
 namespace GeneXus.Programs {
    public partial class selmeto : GXWebComponent, IRequiresSessionState
    {

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using System.Web.UI;
 
 namespace GeneXus.Programs

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http.Server;

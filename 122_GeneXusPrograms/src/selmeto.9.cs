@@ -3,13 +3,11 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.wwpbaseobjects;
 using System;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs

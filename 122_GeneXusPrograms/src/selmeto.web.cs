@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
    using System.Web.SessionState;
    using System.Web.UI;
    using System.Web.UI.WebControls;
-   using GeneXus.XMLSerialize;
    public partial class selmeto : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       protected void E115U2( )

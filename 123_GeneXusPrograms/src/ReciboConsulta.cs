@@ -17,7 +17,6 @@ using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.WebServices;
 using GeneXus.Security;
 namespace GeneXus.Programs {
 	public partial class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -19,7 +19,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.WebServices;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;

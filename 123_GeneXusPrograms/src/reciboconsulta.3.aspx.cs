@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;

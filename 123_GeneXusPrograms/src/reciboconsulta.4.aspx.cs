@@ -7,7 +7,6 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using System.Web.Services;
-using GeneXus.Reports;
 namespace GeneXus.Programs
 {
     public partial class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState

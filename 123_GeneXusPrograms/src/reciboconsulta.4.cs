@@ -24,8 +24,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Services;
-using GeneXus.Web.WorkWithPlus;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
 using System.IO.Compression;

@@ -13,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.PrinterFileHandler;
 namespace GeneXus.Programs {
    public partial class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

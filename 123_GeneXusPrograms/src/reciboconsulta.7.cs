@@ -13,7 +13,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Reports;
 namespace GeneXus.Programs {
    public partial class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

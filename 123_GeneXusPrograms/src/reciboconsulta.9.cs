@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 namespace GeneXus.Programs {
    public partial class reciboconsulta : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -17,10 +17,8 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using GeneXus.WebControls;
-using GeneXus.Base;
 using GeneXus.Metadata;
 using GeneXus.Reorg;
-using GeneXus.XMLSchema;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

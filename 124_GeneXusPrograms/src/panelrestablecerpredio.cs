@@ -11,7 +11,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
@@ -20,7 +19,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 namespace GeneXus.Programs {
    public partial class panelrestablecerpredio : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

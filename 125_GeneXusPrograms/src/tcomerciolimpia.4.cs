@@ -16,7 +16,6 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Localization;
 
 namespace GeneXus.Programs {
    public partial class tcomerciolimpia : GXHttpHandler, IRequiresSessionState

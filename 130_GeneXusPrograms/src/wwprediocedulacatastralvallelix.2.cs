@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Programs;

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Metadata;

@@ -5,7 +5,6 @@ using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSpecificImpl;
 using System;
 using System.Web.UI;
 using System.Xml.Serialization;

@@ -14,7 +14,6 @@ using GeneXus.WebControls;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Http;
-using GxWebSocketWrapper;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class prediocatastro23 : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -10,7 +10,6 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Core.Headers;
 using GeneXus.WebControls;
 using GeneXus.Security;
 using System.Web.SessionState;
@@ -21,7 +20,6 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
-using GeneXus.WebServices;
 namespace GeneXus.Programs {
    public partial class prediocatastro23 : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -3,7 +3,6 @@ using GeneXus;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Xml;
 using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Mail;

@@ -18,17 +18,14 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using GeneXus.Programs;
-using Artech.Resources;
 namespace GeneXus.Programs
 {
     public partial class prediocatastro23 : GXWebComponent, System.Web.SessionState.IRequiresSessionState

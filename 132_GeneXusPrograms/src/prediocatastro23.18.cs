@@ -10,7 +10,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Webpanels;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;

@@ -7,7 +7,6 @@ using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Configuration;
 using GeneXus.Http.Server;
 using GeneXus.Http;

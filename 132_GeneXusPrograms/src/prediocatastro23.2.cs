@@ -11,7 +11,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.XML;
-using GeneXus.XML.XMLDoc;
 
 namespace GeneXus.Programs
 {

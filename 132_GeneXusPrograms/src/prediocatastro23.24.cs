@@ -10,18 +10,14 @@ using GeneXus.Data.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Localization;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XMLSerializer;
 
 namespace GeneXus.Programs {
    public partial class prediocatastro23 : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Reorg;

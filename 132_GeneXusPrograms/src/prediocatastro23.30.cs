@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Core.genexus.common;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;

@@ -16,7 +16,6 @@ using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Drawing.Imaging;
-using GeneXus.Drawing;
 using GeneXus.WebControls;
 using GeneXus.Storage;
 

@@ -6,7 +6,6 @@ using GeneXus.Cryptography;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using System;
-using com.genexus;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class prediocatastro23 : GXWebComponent, System.Web.SessionState.IRequiresSessionState

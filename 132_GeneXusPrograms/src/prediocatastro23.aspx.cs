@@ -20,7 +20,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Mail;
-using GeneXus.Report;
 using GeneXus.Security;
 namespace GeneXus.Programs {
 	public partial class prediocatastro23 : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -12,8 +12,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Messages;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

@@ -13,7 +13,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Domain;
 using GeneXus.Web.Security;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;

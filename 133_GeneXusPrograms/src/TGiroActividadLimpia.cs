@@ -15,10 +15,8 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using Artech.Core.Grid;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebComponents;
 
 namespace GeneXus.Programs
 {

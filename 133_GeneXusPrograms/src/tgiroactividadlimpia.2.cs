@@ -5,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 using System.Web.UI;

@@ -2,12 +2,10 @@ using System;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Reports;
 namespace GeneXus.Programs
 {
 	public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState

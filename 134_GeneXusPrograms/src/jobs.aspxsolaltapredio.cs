@@ -9,7 +9,6 @@ namespace GeneXus.Programs {
    using GeneXus.Http.Server;
    using System.Web;
    using GeneXus.Configuration;
-   using GeneXus.Secure;
    using System.Security.Principal;
    using GeneXus.Application;
    public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Webpanels;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Files;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

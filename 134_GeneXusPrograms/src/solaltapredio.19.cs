@@ -4,14 +4,12 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Http.Server;
-using Newtonsoft.Json;
 using GeneXus.XML;
 using GeneXus.Data;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using GeneXus;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Configuration;
 using System.Web.SessionState;
 namespace GeneXus.Programs

@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;

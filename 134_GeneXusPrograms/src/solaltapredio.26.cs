@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
    using GeneXus.Application;
-   using GeneXus.Blobs;
    using GeneXus.Data.NTier;
    using GeneXus.Graphics;
    using GeneXus.Programs;

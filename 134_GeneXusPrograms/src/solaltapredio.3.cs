@@ -6,8 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Secframework;
-using GeneXus.GUID;
 namespace GeneXus.Programs {
    public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -22,13 +22,11 @@ using GeneXus.Notifications;
 using GeneXus.Printer;
 using GeneXus.Resources;
 using GeneXus.Search;
-using GeneXus.Selenium;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

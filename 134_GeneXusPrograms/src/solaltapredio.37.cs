@@ -14,8 +14,6 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Xml;
-using GeneXus.Httpclient;
 using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState

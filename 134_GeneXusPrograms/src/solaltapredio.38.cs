@@ -17,13 +17,9 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Session;
 using GeneXus.XML;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.Programs.solaltapredio_services;
-using GeneXus.Programs.urlparam_services;
-using GeneXus.Programs.usuario_perfil_services;
 namespace GeneXus.Programs {
 public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {

@@ -19,7 +19,6 @@ using GeneXus.Management;
 using GeneXus.Configuration;
 using GeneXus.XML;
 using GeneXus.Mime;
-using GeneXus.Speech;
 namespace GeneXus.Programs {
 	public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

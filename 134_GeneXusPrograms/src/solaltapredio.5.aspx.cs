@@ -13,19 +13,14 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Rest;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Services;
 using GeneXus.Metadata;
-using GeneXus.Channels;
-using GeneXus.Localization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState

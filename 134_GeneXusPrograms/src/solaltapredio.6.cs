@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using GeneXus.DataAccess;
 using GeneXus.Utils;
 using GeneXus.Http;
 using System.Web;

@@ -1,11 +1,9 @@
 using GeneXus.Http;
-using GeneXus.Http.WebSession;
 using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;

@@ -1,10 +1,7 @@
 using GeneXus.Data;
-using GeneXus.Data.SqlGuards;
 using GeneXus.Data.NTier;
-using GeneXus.Apis;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorganization;
 using GeneXus.Http.Server;
 using System.Web.Security;
 namespace GeneXus.Programs

@@ -12,7 +12,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Webparts;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -16,7 +16,6 @@ using GeneXus.Mail;
 using GeneXus.Management;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Model;
 namespace GeneXus.Programs {
    public partial class paneldivisionpredios : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

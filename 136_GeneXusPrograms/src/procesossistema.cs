@@ -10,8 +10,6 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.Web.DynamicSessionState;
-using GeneXus.Web.Theme;
 namespace GeneXus.Programs
 {
 	/// <summary>

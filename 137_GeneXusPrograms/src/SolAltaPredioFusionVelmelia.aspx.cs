@@ -4,9 +4,7 @@ using GeneXus.Http.Server;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Utils;
-using GeneXus.Secure;
 using GeneXus.Data.NTier;
-using GeneXus.Xml;
 
 
 namespace GeneXus.Programs {

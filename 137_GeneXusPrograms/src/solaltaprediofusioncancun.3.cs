@@ -12,9 +12,6 @@ using GeneXus.Http.Server;
 using GeneXus.Reorg;
 using GeneXus.Http.Client;
 using GeneXus.Configuration;
-using GeneXus.Http.Server.WorkerRequest;
-using GeneXus.Json;
-using GxEncryptionCryptography = GeneXus.Encryption.GxEncryptionCryptography;
 namespace GeneXus.Programs {
    public partial class solaltaprediofusioncancun : GXWebComponent, IRequiresSessionState
    {

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using GeneXus.WebControls;
 using GeneXus.Data;
-using GeneXus.Security.Web;
 using GeneXus.Security;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs

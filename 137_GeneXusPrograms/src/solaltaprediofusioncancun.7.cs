@@ -8,14 +8,11 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GxClasses.Web;
-using GxEncryptionLib;
-using GxReportUtils;
 using System.Data.Common;
 namespace GeneXus.Programs
 {

@@ -8,9 +8,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Data.NTier.SqlServer;
 using GeneXus.Metadata;
-using GeneXus.Utils.Logging;
 using GeneXus.Office;
 using GeneXus.Printer;
 namespace GeneXus.Programs

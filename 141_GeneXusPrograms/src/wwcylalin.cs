@@ -6,24 +6,19 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Caching;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Midpoint;
 using GeneXus.Printer;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Resorces;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WWH;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs {
    public partial class wwcylalin : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -16,7 +16,6 @@ using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
-using GeneXus.Reports;
 namespace GeneXus.Programs
 {
    public partial class meltanor : GXDataArea , System.Web.SessionState.IRequiresSessionState

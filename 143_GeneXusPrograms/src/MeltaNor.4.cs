@@ -6,7 +6,6 @@ using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Builder;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class meltanor : GXDataArea , System.Web.SessionState.IRequiresSessionState

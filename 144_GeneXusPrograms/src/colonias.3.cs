@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
@@ -14,8 +13,6 @@ using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.DataAccess;
-using GeneXus.SOAP;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class colonias : GXWebComponent, IRequiresSessionState

@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
       using GeneXus.Data;
       using GeneXus.Http;
       using GeneXus.Http.Client;
-      using GeneXus.Http.GXServerEvents;
       using GeneXus.Http.Server;
       using GeneXus.Management;
       using GeneXus.Reorg;
@@ -17,11 +16,6 @@ namespace GeneXus.Programs {
       using GeneXus.Storage;
       using GeneXus.Utils;
       using GeneXus.WebControls;
-      using GeneXus.WebServices;
-      using GeneXus.WebServices.WSLibrary;
-      using GeneXus.WebUI;
-      using Model;
-      using SpecialRoutines;
       using System.Web.SessionState;
 
    public partial class colonias : GXWebComponent, System.Web.SessionState.IRequiresSessionState

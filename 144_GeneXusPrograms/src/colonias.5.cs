@@ -17,7 +17,6 @@ using GeneXus;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.ADO.MsSql;
 namespace GeneXus.Programs
 {
 	public partial class colonias : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -21,8 +21,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XMLSchema;
-using GeneXus.XMLSchema.GXXMLSerializer;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {

@@ -8,8 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Localization;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
@@ -19,13 +17,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
-using GeneXus.WebServices;
-using GeneXus.WebServices.Security;
-using GeneXus.WebSockets;
 using GeneXus.XML;
-using GeneXus.XMLSerialize;
-using GeneXus.XMLSerialize.Controls;
 namespace GeneXus.Programs
 {
 	public partial class colonias : GXWebComponent, System.Web.SessionState.IRequiresSessionState

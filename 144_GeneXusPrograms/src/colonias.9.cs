@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.XMLSerialize;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Webpanels;
 using GeneXus.Data;
 using GeneXus.WebControls;
 using System.Web;

@@ -8,8 +8,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Messages;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;

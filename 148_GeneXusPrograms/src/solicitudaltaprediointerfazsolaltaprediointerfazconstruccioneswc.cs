@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Webpanels;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using GeneXus.Data;

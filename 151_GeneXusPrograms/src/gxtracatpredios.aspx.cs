@@ -19,7 +19,6 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 namespace GeneXus.Programs {
    public partial class wwtracatpredios : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Resources;
 using System;
 using System.Data.SqlTypes;
@@ -7,7 +6,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.WebComponents;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;

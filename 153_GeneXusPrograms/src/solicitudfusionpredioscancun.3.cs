@@ -5,7 +5,6 @@ using GeneXus.Cryptography;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Preferences;
 using GeneXus.Resources;
 using GeneXus.Mail;
 using GeneXus.Procedure;
@@ -13,7 +12,6 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Data.SqlTypes ;
 using GeneXus.WebControls;
-using GeneXus.DataAccess;
 namespace GeneXus.Programs {
 	public partial class solicitudfusionpredioscancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,12 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Date;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Message;
 using GeneXus.Metadata;
 using GeneXus.Reorg;
-using GeneXus.Sessions;
 using GeneXus.Utils;
 using GeneXus.Web.Notifications;
 using GeneXus.Web;

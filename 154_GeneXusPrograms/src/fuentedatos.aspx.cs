@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlClient;
 using GeneXus.Data;
 using System.Data.SqlClient;
 using System.Web.UI;

@@ -27,18 +27,9 @@ using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
-using GeneXus.Storage.GXAmazonS3;
-using GeneXus.Storage.GXAzureBlobStorage;
-using GeneXus.Storage.GXGoogleCloudStorage;
-using GeneXus.Storage.GXLocalStorage;
-using GeneXus.Storage.GXSftp;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
-using GeneXus.Webpanels;
-using GeneXus.WorkWith;
 using GeneXus.XML;
-using GeneXus.XSD;
 using GxClasses.Web;
 namespace GeneXus.Programs {
    public partial class valorestiposcontruccion : GXWebComponent, System.Web.SessionState.IRequiresSessionState

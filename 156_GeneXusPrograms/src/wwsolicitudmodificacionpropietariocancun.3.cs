@@ -3,7 +3,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
-using GeneXus.WWH;
 using GeneXus.Web;
 using System.Web;
 using System.Web.SessionState;
@@ -11,7 +10,6 @@ using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Utils.Commons;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {

@@ -19,8 +19,6 @@ using System.Web.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Grid;
-using com.genexus;
 namespace GeneXus.Programs {
    public partial class wwsolicitudmodificacionpropietariocancun : GXDataArea, IRequiresSessionState
    {

@@ -8,7 +8,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Procedure ;
-using GeneXus.XtendedComponents ;
 namespace GeneXus.Programs
 {
    public partial class importacionprediosavaluos : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,6 +1,5 @@
 using System;
 using GeneXus;
-using com.genexus;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Http;

@@ -5,7 +5,6 @@ using GeneXus.Mime;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Localization;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Search;

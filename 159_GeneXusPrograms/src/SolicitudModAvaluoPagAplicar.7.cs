@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Special.Providers;
 using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Utils;

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Security;
 using GeneXus.Services;
@@ -14,7 +13,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.Reports;
 using GeneXus.Data.NTier;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -17,8 +17,6 @@ using System.Web.SessionState;
 using GeneXus.Security;
 using GeneXus.WebControls;
 using GeneXus.Storage;
-using GeneXus.Data.Patterns;
-using GeneXus.Http.Client.Auxiliary;
 using System.Runtime.Caching;
 namespace GeneXus.Programs {
    public partial class solicitudmodavaluopagaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -8,7 +8,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Wrapper;
 using System.Web.UI;
 using System.Xml.Serialization;
 using System.Web.SessionState;

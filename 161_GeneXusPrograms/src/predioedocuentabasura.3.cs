@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Gx;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;

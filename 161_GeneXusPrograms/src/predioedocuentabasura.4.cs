@@ -6,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Webpanels;
 using System.Web.UI;
 
 namespace GeneXus.Programs

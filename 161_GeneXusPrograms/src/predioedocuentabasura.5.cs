@@ -5,10 +5,8 @@ using GeneXus.Http;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Db;
 using System.Data.SqlClient;
-using GeneXus.Data.NTier.SqlServer;
 namespace GeneXus.Programs {
    public partial class predioedocuentabasura : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

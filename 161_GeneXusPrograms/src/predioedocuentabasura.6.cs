@@ -10,7 +10,6 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
@@ -22,7 +21,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
-using Jayrock.Json;
 using System.Web.SessionState;
 using System.Runtime.Caching;
 #pragma warning disable 162

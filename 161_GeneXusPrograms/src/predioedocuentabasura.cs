@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.GxSearch;
 using GeneXus.Application;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.Data.ADODB;
 using GeneXus.Data;
 using System.Data;
 namespace GeneXus.Programs

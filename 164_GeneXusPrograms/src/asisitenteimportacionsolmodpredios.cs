@@ -10,12 +10,9 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Http.WebSocket;
 using GeneXus.Mime;
-using GeneXus.Sockets;
 using GeneXus.XML;
 using GeneXus.Notifications;
-using GeneXus.Serialization;
 namespace GeneXus.Programs
 {
 	public partial class asisitenteimportacionsolmodpredios : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

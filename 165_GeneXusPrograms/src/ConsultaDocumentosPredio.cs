@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using com.genexus;
 using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Data;

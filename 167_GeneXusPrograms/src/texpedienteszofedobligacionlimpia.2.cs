@@ -1,15 +1,11 @@
 namespace GeneXus.Programs {
    using System;
    using System.Web.UI;
-   using GeneXus.MetaData;
-   using GeneXus.Gemini;
    using GeneXus.Security;
    using GeneXus.Utils;
    using GeneXus.Http;
    using GeneXus.WebControls;
    using GeneXus.Http.Server;
-   using GeneXus.SOAP;
-   using GeneXus.Wrapper;
    using GeneXus.Configuration;
    public partial class texpedienteszofedobligacionlimpia : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

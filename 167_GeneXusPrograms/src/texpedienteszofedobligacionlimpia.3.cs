@@ -6,7 +6,6 @@ using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXusX.JSONC;
 namespace GeneXus.Programs {
 	public partial class texpedienteszofedobligacionlimpia : GXHttpHandler, IRequiresSessionState {
 		protected void EndLevel4P196( )

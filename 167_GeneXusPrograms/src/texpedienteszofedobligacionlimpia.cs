@@ -1,6 +1,5 @@
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Forms;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;

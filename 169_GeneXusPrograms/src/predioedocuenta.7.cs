@@ -12,7 +12,6 @@ using GeneXus.Http;
 using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Mail;
-using GeneXus.Mail.Message;
 using GeneXus.Management;
 using GeneXus.XML;
 using GeneXus.WebControls;

@@ -7,7 +7,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Definitions;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.WebControls;

@@ -8,8 +8,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;
-using GeneXus.Data.NTier.ServerCursor;
-using GeneXus.Data.NTier.BulkInsert;
 using GeneXus.Data;
 using GeneXus.Services;
 using GeneXus.Http;

@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
@@ -18,7 +17,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.WebServices;
 namespace GeneXus.Programs
 {
 	public partial class solicitudavaluocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -7,7 +7,6 @@ using System.Web.SessionState;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;

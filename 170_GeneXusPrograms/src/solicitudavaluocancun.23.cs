@@ -13,7 +13,6 @@ using GeneXus.Configuration;
 using GeneXus.XML;
 using GeneXus.Services;
 using GeneXus.Programs;
-using GeneXus.Mock.Web;
 using GeneXus.Storage;
 using GeneXus.Encryption;
 using GeneXus.Http;
@@ -23,7 +22,6 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
-using Jayrock.Json;
 
 namespace GeneXus.Programs
 {

@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs {
 	public partial class solicitudavaluocancun : GeneXus.Http.GXWebComponent , System.Web.SessionState.IRequiresSessionState
 	{

@@ -6,25 +6,20 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
-using GeneXus.Storage.GXServices;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Services;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using Model;
 namespace GeneXus.Programs {
    public partial class solicitudavaluocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

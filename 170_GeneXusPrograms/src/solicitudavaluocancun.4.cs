@@ -9,8 +9,6 @@ using GeneXus.Procedure ;
 using GeneXus.Utils ;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Management;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs {
    public partial class solicitudavaluocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,9 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cf;
 using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.HttpHandlerFactory;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -13,8 +11,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data.OleDb;
 using GeneXus.Data;
-using GeneXus.Images;
-using GxClasses.Data;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using System.Xml.Serialization;

@@ -11,11 +11,8 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Localization;
 using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
-using GeneXus.Preferences;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -24,9 +21,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XMI;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

@@ -3,7 +3,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Process;
 using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Web.Security;

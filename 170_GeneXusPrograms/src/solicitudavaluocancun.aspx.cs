@@ -4,13 +4,9 @@ using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Webpanel;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Db;
-using GeneXus.Debugging;
-using GxEncryptionKey ;
-using Graphics;
 using GeneXus.Security;
 using GeneXus.Reorg;
 namespace GeneXus.Programs {

@@ -14,7 +14,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server.IIS;
 using GxClasses.Web;
 using GeneXus.WebControls;
 using GeneXus.Programs;

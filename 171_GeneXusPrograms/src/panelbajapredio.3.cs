@@ -6,7 +6,6 @@ using System.Security;
 using System.Web.SessionState;
 using GeneXus.Procedure;
 using System.Web;
-using GxEncryptionKey ;
 using System;
 using GeneXus.XML;
 using System.Xml.Serialization;

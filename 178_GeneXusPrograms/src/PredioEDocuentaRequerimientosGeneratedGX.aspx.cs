@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.UI;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;

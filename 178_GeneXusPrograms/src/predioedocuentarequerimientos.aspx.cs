@@ -11,7 +11,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Reports;
 using GeneXus.Db;
 using GeneXus.Programs;
 

@@ -9,7 +9,6 @@ using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
 using GeneXus.XML;
 using System.Web;
 using System.Web.Services.Protocols;

@@ -5,7 +5,6 @@ using System.Web.UI;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GxEncryptionKey;
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.Web;

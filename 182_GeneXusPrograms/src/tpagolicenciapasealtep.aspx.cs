@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.Services;
 using GeneXus.Reorg;
 using GeneXus.Http;
 using GeneXus.Programs;

@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
 using GeneXus.XML;
 using GeneXus.Resources;
 using System.Web.SessionState;

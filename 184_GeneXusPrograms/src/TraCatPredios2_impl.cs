@@ -11,7 +11,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.WebPanels;
 
 namespace GeneXus.Programs
 {

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Data.RDBMS;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Properties;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.SoapClient;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

@@ -12,7 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Resources;
@@ -23,11 +22,9 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.XML;
-using GeneXus.Print;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 using System.Xml.Linq;
-using Artech.Security;
 namespace GeneXus.Programs {
    public partial class tracatpredios : GXWebComponent , System.Web.SessionState.IRequiresSessionState
    {

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XtendedWeb;
 using GeneXus.Application;
 namespace GeneXus.Programs {
    public partial class spagopredialonline : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Web.Services;
-using GeneXus.XMLSerialization;
 using GeneXus.Utils;
 using GeneXus.Http;
 using System.Data.SqlClient;

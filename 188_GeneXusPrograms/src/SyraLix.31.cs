@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.SoapWebService;
 namespace GeneXus.Programs
 {
 	public partial class syralix : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

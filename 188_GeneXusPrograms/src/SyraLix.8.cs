@@ -17,11 +17,9 @@ using System.Security.Cryptography;
 using System.Runtime;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GxClasses.Helpers;
 using GeneXus.Programs;
 using System.Data.SqlClient;
 using GeneXus.Procedure;
-using GeneXus.Builtin;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

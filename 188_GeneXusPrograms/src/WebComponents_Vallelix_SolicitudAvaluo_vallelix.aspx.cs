@@ -1,9 +1,7 @@
 using System;
 using System.Security.Principal;
 using System.Web;
-using GeneXus.SystemOperations;
 using GeneXus.Application;
-using GeneXus.Data.DB;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;

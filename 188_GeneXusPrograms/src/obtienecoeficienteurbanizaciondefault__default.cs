@@ -7,8 +7,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
-using GeneXus.Web.PP;
 using System.Data;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {

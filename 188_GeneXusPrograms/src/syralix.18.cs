@@ -21,10 +21,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.Agents;
-using GeneXus.Base;
-using GeneXus.WebServer;
 
 namespace GeneXus.Programs
 {

@@ -15,15 +15,9 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Reports;
 using GeneXus.Services;
 using GeneXus.Printer;
-using GxClasses.Web.JSGenUtilities;
-using Model;
 using System.Web.Services.Protocols;
-using Services.Mail;
-using GeneXusMail;
-using Services.Rest;
 
 namespace GeneXus.Programs
 {

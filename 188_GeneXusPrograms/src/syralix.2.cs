@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Mail;
-using GeneXus.Media;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;

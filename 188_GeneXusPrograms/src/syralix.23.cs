@@ -18,23 +18,18 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Webservice;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Application;
-using GeneXus.Diagnostics;
-using GeneXus.Server;
 using GeneXus.Reorg;
 using GeneXus.Metadata;
-using GeneXus.Data.NTier.ADO.MsSql;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {

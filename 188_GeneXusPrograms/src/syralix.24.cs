@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Search;
-using GxWebStd;
 using GeneXus.Http;
 using GeneXus.Programs;
 using System.Web.UI;

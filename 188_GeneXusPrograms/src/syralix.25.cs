@@ -14,7 +14,6 @@ using GeneXus.XML;
 using GeneXus.Search ;
 using GeneXus.Reorg;
 using GeneXus.Services ;
-using GeneXus.Secure;
 namespace GeneXus.Programs
 {
 	public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState

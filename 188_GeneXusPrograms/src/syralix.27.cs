@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Http.Server;
-using GeneXus.Preferences;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -13,8 +13,6 @@ using GeneXus.Encryption;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Security;
-using GxEncryptionKey = GeneXus.Security.GxEncryptionKey;
-using GxUserType = GeneXus.Programs.GxUserType;
 using System.Web;
 namespace GeneXus.Programs {
    public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState

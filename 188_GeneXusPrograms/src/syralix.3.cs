@@ -6,15 +6,12 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server.Session;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.XMLSerialization;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Web;
-using GeneXus.Web.Http;
 using GeneXus.Security;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.XMLSerialize;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Mime;
 using GeneXus.Procedure;

@@ -12,7 +12,6 @@ using System;
    using GeneXus.Http.Server;
    using GeneXus.Utils;
    using GeneXus.Search;
-   using GeneXus.Artech;
    using GeneXus.Storage;
    using GeneXus.Reorg;
 

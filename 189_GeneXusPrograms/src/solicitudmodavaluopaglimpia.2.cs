@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Resources;
 using GeneXus.Http;
-using GeneXus.Web.UI;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Http;
    using GeneXus.Procedure;
-   using GeneXus.DataAccess;
    using GeneXus.Data;
    using System.Web.UI.WebControls;
    using System.Xml.Serialization;

@@ -3,13 +3,10 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Search;
 using GeneXus.Http.Server;
-using GeneXus.Http.Server.WebSockets;
-using GeneXus.Http.Server.WebSockets.Abstractions;
 using System.Data.Common;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Securi;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
@@ -17,8 +14,6 @@ using System.Web.UI;
 using GeneXus.Mime;
 using System.Web;
 using GeneXus.Application;
-using GeneXus.Http.Handler;
-using GeneXus.Http.Filters;
 namespace GeneXus.Programs {
    public partial class trecibolimpia : GXHttpHandler, IRequiresSessionState
    {

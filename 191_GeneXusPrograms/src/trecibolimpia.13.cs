@@ -16,8 +16,6 @@ using GeneXus.Reorg;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Artech;
-using GeneXus.Web.Server;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 

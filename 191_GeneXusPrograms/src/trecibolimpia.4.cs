@@ -3,11 +3,9 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.SOAPServer;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Search;
 namespace GeneXus.Programs
 {

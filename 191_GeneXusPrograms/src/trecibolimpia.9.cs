@@ -8,7 +8,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Web;

@@ -7,9 +7,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Definitions;
 using GeneXus.WebControls;
-using GeneXus.Security.API ;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class trecibolimpia : GXHttpHandler, IRequiresSessionState

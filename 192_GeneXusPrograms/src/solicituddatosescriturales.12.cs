@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Db;
 using GeneXus.Application;
 namespace GeneXus.Programs {

@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WWHelpers;
 namespace GeneXus.Programs {
    public partial class solicituddatosescriturales : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
       /// <summary>

@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.Security;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Webpanels;
 using GeneXus.WebControls;
 using GeneXus.Http;
 namespace GeneXus.Programs {

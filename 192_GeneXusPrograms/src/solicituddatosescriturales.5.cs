@@ -9,7 +9,6 @@ using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Db;
-using GeneXus.Db.DB2as;
 using GeneXus.Data;
 using System.Web.SessionState;
 using GeneXus;

@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Web;

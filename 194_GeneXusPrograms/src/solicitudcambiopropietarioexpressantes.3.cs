@@ -4,7 +4,6 @@ using GeneXus.Data;
 using System;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server.WebSocket;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Storage;

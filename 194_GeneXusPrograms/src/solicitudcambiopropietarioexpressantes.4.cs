@@ -9,7 +9,6 @@ using GeneXus.Http.Client ;
 using GeneXus.Encryption ;
 using GeneXus.Http ;
 using GeneXus.Search ;
-using GeneXus.Db.Ef ;
 using GeneXus.Db ;
 using System.Data.Common ;
 using System.Data.SqlClient ;
@@ -17,7 +16,6 @@ using System.Data.OleDb ;
 using GeneXus.Data ;
 using GeneXus.Mime ;
 using GeneXus.Mail ;
-using GeneXus.Date ;
 using GeneXus.Utils ;
 namespace GeneXus.Programs {
    public partial class solicitudcambiopropietarioexpressantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -5,7 +5,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Reports;
 using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Utils;

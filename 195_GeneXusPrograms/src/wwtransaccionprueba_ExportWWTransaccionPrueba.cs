@@ -10,7 +10,6 @@ using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.IO;
 using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Procedure;

@@ -10,7 +10,6 @@ using GeneXus.Encryption;
 using GeneXus.Attributes;
 using GeneXus.Metadata;
 using GeneXus.Mime;
-using GeneXus.Properties;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {

@@ -11,7 +11,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using System;
 using System.Data.SqlTypes;

@@ -14,7 +14,6 @@ namespace GeneXus.Programs {
     using GeneXus.Encryption;
     using GeneXus.WebControls;
     using GeneXus.Http.Client;
-    using GeneXus.WebServices;
     public partial class texpedienteszofededocuentalimpia : GXHttpHandler, IRequiresSessionState
     {
         protected void move_previous( )

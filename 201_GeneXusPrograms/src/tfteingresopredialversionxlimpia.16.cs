@@ -16,8 +16,6 @@ using GeneXus.Http.Server;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.SOAP;
-using GeneXus.Xml;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;

@@ -11,7 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http.Client;
 using GeneXus.Data;
-using GeneXus.Data.SqlDataTypes;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {

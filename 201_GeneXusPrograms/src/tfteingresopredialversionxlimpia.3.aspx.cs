@@ -9,7 +9,6 @@ using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Classes;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using System.Xml.Serialization;

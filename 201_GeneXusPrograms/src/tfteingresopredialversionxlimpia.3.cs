@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Http;
-using GeneXus.Reports;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class tfteingresopredialversionxlimpia : GXHttpHandler, IRequiresSessionState

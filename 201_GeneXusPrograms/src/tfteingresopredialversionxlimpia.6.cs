@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Db;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;

@@ -6,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Resources;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -13,11 +13,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.WebControls;
-using Artech.Data;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Data.ADO;
-using Microsoft.ApplicationBlocks.Data;
 using GeneXus.Programs;
 namespace GeneXus.Programs{
 	public partial class solaltamimetro : GXWebComponent, IRequiresSessionState

@@ -17,7 +17,6 @@ using GeneXus.Http.Client;
 using GeneXus.Configuration;
 using GeneXus.Mail;
 using GeneXus.Management;
-using GeneXus.Мetadata;
 using GeneXus.Notifications;
 using GeneXus.Printer;
 using GeneXus.Procedure;

@@ -7,7 +7,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Msg;
 using GeneXus.Notifications;
 using GeneXus.Procedure;
 using GeneXus.Resources;
@@ -18,15 +17,8 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.Channel.Pool;
 using GeneXus.Configuration;
-using GeneXus.Localization;
-using PR2;
-using PR2.Backoffice;
-using PR2.Tributario;
 using GeneXus.Programs ;
-using GeneXus.Programs.taprpcsp;
-using GeneXus.Programs.tprpcdo;
 namespace GeneXus.Programs {
    public partial class pridetra : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.GXHttpRequest;
 using GeneXus.Http.Server;
 using System;
 using System.Data.Common;
@@ -21,9 +20,7 @@ using System.Net.Http.Headers;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Mime;
-using GeneXus.Http.Hooking;
 using System.Runtime;
-using Jayrock.Json;
 
 namespace GeneXus.Programs
 {

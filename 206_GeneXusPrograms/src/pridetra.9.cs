@@ -5,7 +5,6 @@ using GeneXus.Metadata;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
 using System;
-using GeneXus.Xml;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;

@@ -16,7 +16,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Search;
-using GxClassesWrapper;
 namespace GeneXus.Programs {
    public partial class tspagopredialpasebasura : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -6,8 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Cryptography;
 using GeneXus.Http;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Messages;
 using GeneXus.Services;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;

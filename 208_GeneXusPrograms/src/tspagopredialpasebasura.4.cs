@@ -1,7 +1,6 @@
 using System;
 using System.Security;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Http;

@@ -2,7 +2,6 @@ using System;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Discovery;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;

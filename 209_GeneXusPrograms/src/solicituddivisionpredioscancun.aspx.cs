@@ -13,8 +13,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Images;
-using GeneXus.Images.Svg;
 using GeneXus.Mail;
 using GeneXus.Notifications;
 using GeneXus.Printer;
@@ -23,7 +21,6 @@ using GeneXus.Resources;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Encryption;
 

@@ -7,14 +7,12 @@ using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GxClassesWrapper;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.WebControls;
-using GeneXus.XML.XSLT;
 using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class predioconstruccion : GXWebComponent, IRequiresSessionState

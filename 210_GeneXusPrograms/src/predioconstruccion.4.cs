@@ -7,9 +7,7 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Servlet;
 using GeneXus.Utils;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
    public partial class predioconstruccion : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -12,7 +12,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Localization;
 using System.Web.UI;
 using GeneXus.Encryption;
 using GeneXus.Http;

@@ -6,7 +6,6 @@ using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Storage;
 using System.Security;
 using GeneXus.Programs;

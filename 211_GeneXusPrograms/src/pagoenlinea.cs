@@ -10,14 +10,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.IO;
 using GeneXus.Mail;
-using GeneXus.XML.Mail;
-using GeneXus.ActivityStreams;
-using GeneXus.Buffers;
 using GeneXus.Resources;
 using GeneXus.Search;
-using GeneXus.Secure;
 
 namespace GeneXus.Programs {
 	public partial class pagoenlinea : GXWebComponent, System.Web.SessionState.IRequiresSessionState

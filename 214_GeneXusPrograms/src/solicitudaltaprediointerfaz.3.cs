@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;
@@ -19,7 +18,6 @@ using GeneXus.Printer;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs {
    public partial class solicitudaltaprediointerfaz : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Item;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs

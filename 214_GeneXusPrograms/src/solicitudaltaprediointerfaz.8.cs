@@ -4,7 +4,6 @@ using Microsoft.Win32;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Xml;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Mime;

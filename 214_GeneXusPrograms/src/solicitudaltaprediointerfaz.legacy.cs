@@ -1,5 +1,4 @@
 using GeneXus.Data;
-using GeneXus.Data.PseudoTransactionalSupport;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Http;

@@ -17,7 +17,6 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;

@@ -1,7 +1,6 @@
   using System;
   using System.Collections;
   using System.Xml.Serialization;
-  using GeneXus.Builders;
   using GeneXus.Application;
   using GeneXus.Http;
   using GeneXus.Utils;

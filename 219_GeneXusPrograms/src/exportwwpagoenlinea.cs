@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.WWH;
 using GeneXus.Search;
 using GeneXus.Office;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ using System.Web.UI.WebControls;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
 using System.Web;

@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 namespace GeneXus.Programs
 {
    public partial class accesoriofiscallimpia : GXWebComponent, IRequiresSessionState

@@ -12,8 +12,6 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Data;
-using GeneXus.Data.XML;
-using GeneXus.Utils.Messages;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 namespace GeneXus.Programs

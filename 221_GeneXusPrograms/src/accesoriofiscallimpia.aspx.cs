@@ -7,12 +7,10 @@ using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
-using GeneXus.Http.GXClientDependencyHandlers;
 using GeneXus.Encryption;
 using GeneXus.Data;
 using System.Data.Common;
 using System.Xml.Serialization;
-using com.genexus.reports;
 using GeneXus.Application;
 
 namespace GeneXus.Programs

@@ -12,11 +12,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Server;
 using GeneXus.WebControls;
-using GeneXus.WebControls.Init;
 using GeneXus.Programs;
-using GeneXus.Programs.Genexus;
 namespace GeneXus.Programs
 {
    public partial class accesoriofiscallimpia : GXWebComponent, System.Web.SessionState.IRequiresSessionState

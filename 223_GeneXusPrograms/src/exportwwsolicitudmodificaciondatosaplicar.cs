@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Web.Security;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;

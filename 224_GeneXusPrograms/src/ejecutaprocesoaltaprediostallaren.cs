@@ -1,10 +1,8 @@
-using GeneXus.Properties;
 namespace GeneXus.Programs {
    using System;
    using System.Web.UI;
    using System.Web.UI.WebControls;
    using GeneXus.Data;
-   using GeneXus.Data.Types;
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.Utils;

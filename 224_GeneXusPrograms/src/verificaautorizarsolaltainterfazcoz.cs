@@ -1,11 +1,9 @@
-using GeneXus.Properties;
 namespace GeneXus.Programs {
    using System;
    using System.Web.UI;
    using System.Web.UI.WebControls;
    using System.Data;
    using GeneXus.Data;
-   using GeneXus.Data.Types;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Procedure;

@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Activities;
 using System.Web;
 namespace GeneXus.Programs {
    public partial class solicitudbitacora : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -11,9 +11,7 @@ using GeneXus.Programs;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanels;
 using GeneXus.XML;
-using MsExcelLibrary;
 namespace GeneXus.Programs
 {
 	public partial class solicitudbitacora : GXWebComponent, System.Web.SessionState.IRequiresSessionState

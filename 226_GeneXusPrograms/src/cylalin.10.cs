@@ -1,12 +1,10 @@
 using GeneXus.Application;
 using System.Web.SessionState;
-using GeneXus.Db.DataHandler;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http.Server;
-using GeneXus.Diagnostics;
 using GeneXus.XML;
 using System.Web;
 using System.Web.UI;

@@ -9,7 +9,6 @@ using GeneXus.Services;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GxClasses.Framework;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class cylalin : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

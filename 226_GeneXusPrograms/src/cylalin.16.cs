@@ -7,14 +7,12 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Utils.Controls;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 using System.Security.Principal;
 using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;
-using GeneXus.Programs.maestro;
 using GeneXus.Printer;
 namespace GeneXus.Programs {
 	public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -16,7 +16,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Deploy.AzureCloudStorage;
 using GeneXus.Mime;
 using GeneXus.Metadata;
 using GeneXus.Programs;

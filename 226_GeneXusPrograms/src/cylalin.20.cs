@@ -11,8 +11,6 @@ using GeneXus.Mail;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.IO;
-using GeneXus.WebServices;
 using GeneXus.Data;
 using GeneXus.Security;
 using GeneXus.XML;

@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Database;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;

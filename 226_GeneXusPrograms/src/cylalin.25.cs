@@ -10,7 +10,6 @@ using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Data.ADO;
 using System.Web;
 using System.Web.SessionState;

@@ -15,13 +15,11 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Randomization;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
-using GeneXus.Xml;
 
 namespace GeneXus.Programs {
    public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState {

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.Core;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
@@ -10,8 +9,6 @@ using GeneXus.Programs;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.WebServices.WADL;
 using System;
 using System.Runtime;
 using System.Web;

@@ -13,7 +13,6 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Security;

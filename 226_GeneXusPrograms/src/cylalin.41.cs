@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Messages;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Data;

@@ -5,10 +5,8 @@ using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Session;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Security.Authorization;
 namespace GeneXus.Programs
 {
 	public partial class cylalin:GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -7,7 +7,6 @@ using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Window;
 using GeneXus.WebControls;
 using System.Web;
 using System.Web.SessionState;

@@ -19,8 +19,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.WrapperWebService;
-using GeneXus.WrapperWebService.Model;
 namespace GeneXus.Programs {
    public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

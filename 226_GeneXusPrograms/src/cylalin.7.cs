@@ -14,16 +14,13 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Html;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;
-using GeneXus.Segmentation;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebSocket;
 namespace GeneXus.Programs {
    public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

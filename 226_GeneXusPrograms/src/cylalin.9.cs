@@ -5,7 +5,6 @@ using GeneXus.Http;
 using System.Xml.Serialization;
 
 using System.Web.Services.Protocols;
-using GeneXus.XMLSerialization;
 using System.Web;
 namespace GeneXus.Programs{
    	public partial class cylalin : GXWebComponent , System.Web.SessionState.IRequiresSessionState

@@ -1,4 +1,3 @@
-using System;using System.Data;using System.IO;using System.Web;using System.Web.SessionState;using System.Xml;using System.Xml.Serialization;using GeneXus.Application;using GeneXus.Cache;using GeneXus.Data;using GeneXus.Encryption;using GeneXus.Http;using GeneXus.Http.Client;using GeneXus.Mail;using GeneXus.Metadata;using GeneXus.Procedure;using GeneXus.Reorg;using GeneXus.Security;using GeneXus.Services;using GeneXus.Storage;using GeneXus.Utils;using GeneXus.Html;using GeneXus.XML;using GeneXus.WebControls;using GeneXus.WebServices;using System.Reflection;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ using System.Data.OleDb ;
 using System.Xml.Serialization;
 using System.Web;
 using GeneXus.Db;
-using GeneXus.Db.isolatedisql;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
@@ -12,11 +11,8 @@ using GeneXus.Data;
 using System.Web.SessionState;
 using GeneXus.Utils;
 using GeneXus.Encryption;
-using Genexus.Ws;
 using GeneXus.Search;
 using GeneXus.WebControls;
-using GeneXus.Programs.usercontroldefs;
-using Artech.Sdt;
 namespace GeneXus.Programs {
    public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -18,7 +18,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSocket;
 
 using GeneXus.Programs;
 namespace GeneXus.Programs

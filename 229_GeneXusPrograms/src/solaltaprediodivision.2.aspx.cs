@@ -18,7 +18,6 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Resorces;
 using GeneXus.XML;
 
 namespace GeneXus.Programs

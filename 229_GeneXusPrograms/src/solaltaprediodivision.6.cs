@@ -13,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.GXService;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivision : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -8,7 +8,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
-using GeneXus.Properties;
 using GeneXus.Data;
 using GeneXus.WebControls;
 using GeneXus.Mail;

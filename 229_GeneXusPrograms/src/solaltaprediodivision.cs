@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -12,7 +11,6 @@ using GeneXus.Http.Server;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using log4net;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI;
 using GeneXus.Application;
-using GeneXus.Expressions;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
@@ -11,7 +10,6 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
 	public partial class tpagopaquealderia : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{

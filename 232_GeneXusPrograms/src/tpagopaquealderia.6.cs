@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Controller;
 using GeneXus.Mime;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;

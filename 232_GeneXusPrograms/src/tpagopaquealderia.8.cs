@@ -9,10 +9,8 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
-using GeneXus.Http.Response;
 using GeneXus.Web;
 
 namespace GeneXus.Programs

@@ -11,15 +11,10 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Images;
-using GeneXus.Localization;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Mime.MessageParts;
 using GeneXus.Printer;
 using GeneXus.Programs;
-using GeneXus.Programs.pagopaqueteimporte;
-using GeneXus.Programs.telsalia.pagopaqueteart148;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Security;
@@ -27,10 +22,8 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using System.Security.Cryptography;
-using GeneXus.Programs.spec_print;
 namespace GeneXus.Programs
 {
    public partial class tpagopaquealderia : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -12,7 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Security;

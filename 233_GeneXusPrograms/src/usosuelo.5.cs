@@ -19,7 +19,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs
 {
    public partial class usosuelo : GXWebComponent, System.Web.SessionState.IRequiresSessionState

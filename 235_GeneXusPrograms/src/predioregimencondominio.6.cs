@@ -6,10 +6,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Webservices;
 using System.Xml.Serialization;
 using System.Web;
-using GeneXus.Http.Security;
 using System.Security.Cryptography;
 
 namespace GeneXus.Programs {

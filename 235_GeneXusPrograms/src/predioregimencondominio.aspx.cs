@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Presentation;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;

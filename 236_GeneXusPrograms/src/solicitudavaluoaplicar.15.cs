@@ -15,7 +15,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.Services;

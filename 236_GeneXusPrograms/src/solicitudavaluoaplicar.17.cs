@@ -5,7 +5,6 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Http;
-using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Storage;

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Global;
 using System;
 using System.Web.UI;
 using System.Xml.Serialization;
@@ -14,9 +13,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Http.Client;
 using GeneXus.Mime;
-using GeneXus.Text;
 using System.Data.Common;
-using Artech.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class solicitudavaluoaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,7 +1,6 @@
    using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Cache;
-using GeneXus.Definitions;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;

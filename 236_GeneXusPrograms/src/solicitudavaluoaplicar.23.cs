@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
    using GeneXus.XML;
-   using GeneXus.XSD;
    using GeneXus.Utils;
    using GeneXus.Encryption;
    using GeneXus.Http.Server;

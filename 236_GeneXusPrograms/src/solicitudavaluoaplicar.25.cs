@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using System.Web;
 using GeneXus.Metadata;
-using GeneXus.Builder;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorganization;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.XML;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.WebControls;
 using GeneXus.Http.Server;
 

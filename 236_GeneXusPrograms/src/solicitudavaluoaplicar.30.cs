@@ -1,8 +1,6 @@
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXusCfg;
-using GeneXusWebCommand;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -13,11 +11,7 @@ using System.Data.SqlTypes;
 using System.Security;
 using System.Xml.XPath;
 using GeneXus.Data;
-using GeneXusCommonCfg;
-using GeneXusWeb;
-using GeneXusWeb.HTMLWriterImpl;
 using GeneXus.Application;
-using GeneXus.Data.ExceptionProvider;
 using GeneXus.Http;
 using GeneXus.Services;
 namespace GeneXus.Programs {

@@ -1,6 +1,4 @@
 using System;
-using sys = GeneXus.Data.Db;
-using qry = GeneXus.Data.Db.Query;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Http;

@@ -13,9 +13,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Procedure;
 	using GeneXus.Http.Client;
 	using GeneXus.WebControls;
-	using GeneXus.Json;
 	using GeneXus.Http.Server;
-	using GeneXus.WebSocket;
 	using GeneXus;
 	public partial class solicitudavaluoaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

@@ -15,7 +15,6 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Date;
 using GeneXus.Mail;
 using GeneXus.Mime;
 using GeneXus.Metadata;

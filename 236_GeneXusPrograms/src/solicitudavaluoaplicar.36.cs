@@ -12,7 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
 using GeneXus.Metadata;
 using GeneXus.Mime;
 using GeneXus.Resources;
@@ -22,7 +21,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Businesscomponent;
 using GeneXus.Data.ADO;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -1,5 +1,4 @@
 using GeneXus.Http.Client;
-using GeneXus.Controller;
 using System.Security;
 using GeneXus.WebControls;
 using GeneXus.Utils;

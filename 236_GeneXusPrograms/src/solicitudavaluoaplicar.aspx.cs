@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Synchronization.CloudSync;
 using GeneXus.Application;
 using GeneXus.Http.Client;
 using GeneXus.Mail;

@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Application;
-using Artech.Security;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {

@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Web;
-   using GeneXus.SOAP;
    using System.Xml.Serialization;
    using GeneXus.Http;
    using GeneXus.Application;

@@ -3,7 +3,6 @@ using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;

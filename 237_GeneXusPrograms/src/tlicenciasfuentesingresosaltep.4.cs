@@ -6,7 +6,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Preferences;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Search;

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Builtin;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

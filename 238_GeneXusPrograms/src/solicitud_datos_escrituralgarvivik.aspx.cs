@@ -18,7 +18,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;
-using GeneXus.Business;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Programs;

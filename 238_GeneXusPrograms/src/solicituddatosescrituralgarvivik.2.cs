@@ -8,18 +8,14 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
-using GeneXus.Images.Anthem;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Reorg;
 using GeneXus.Resources;
 using GeneXus.Services;
-using GeneXus.Services.Anthem;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Session;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {

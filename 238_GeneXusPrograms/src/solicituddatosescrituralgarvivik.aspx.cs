@@ -10,11 +10,9 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Server;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Response;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

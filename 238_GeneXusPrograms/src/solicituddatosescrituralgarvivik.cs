@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Search;

@@ -17,21 +17,17 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.HttpUtils;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.evderel_version_actual;
 using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices.WSObjectsDesign;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using System.Security.Principal;
-using GeneXus.XMLSerializable;
 namespace GeneXus.Programs
 {
    public partial class evderel : GXWebComponent

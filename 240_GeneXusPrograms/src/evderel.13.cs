@@ -14,7 +14,6 @@ using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Drawing;
 using GeneXus.Html;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {

@@ -14,7 +14,6 @@ namespace GeneXus.Programs
 
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Http.Description;
    using GeneXus.Procedure;
    using GeneXus.Application;
    using GeneXus.Security;

@@ -11,12 +11,10 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Gpu;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {

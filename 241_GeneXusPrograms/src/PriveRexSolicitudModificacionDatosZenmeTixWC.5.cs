@@ -17,7 +17,6 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WrapNet;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class priverexsolicitudmodificaciondatoszenmetixwc : GXWebComponent, IRequiresSessionState

@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.Security.Authorizations;
 
 namespace GeneXus.Programs
 {

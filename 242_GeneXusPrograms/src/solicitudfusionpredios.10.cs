@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Chart;
 using GeneXus.Cryptography;
 using GeneXus.Http.Client;
-using GeneXus.Drawing;
 using GeneXus.Http;
 using GeneXus.Printer;
-using GeneXus.IO;
 using GeneXus.Resources;
-using GeneXus.Saf;
 using GeneXus.Data;
 using GeneXus.Mail;
 using GeneXus.Management;

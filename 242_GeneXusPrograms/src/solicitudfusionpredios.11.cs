@@ -3,8 +3,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Controllers;
-using GeneXus.Grid;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using System.Data.SqlClient;

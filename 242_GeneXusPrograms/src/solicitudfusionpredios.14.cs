@@ -17,7 +17,6 @@ using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Data.NTier.SqlHelper;
 namespace GeneXus.Programs {
    public partial class solicitudfusionpredios : GXWebComponent , System.Web.SessionState.IRequiresSessionState
    {

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Reorg;
@@ -13,7 +12,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.Services;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public class llamaobservacionesautavaluointerfaz : GXProcedure

@@ -13,7 +13,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using displaymode = GeneXus.Web.Security.SecurityUtils.SecurityMode;
 
 namespace GeneXus.Programs
 {

@@ -1,7 +1,4 @@
 using GeneXus.Application;
-using GeneXus.JSON;
-using GeneXus.Tasks;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Data.ADO;
 using GeneXus.Mail;

@@ -13,7 +13,6 @@ using GeneXus.Web;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using Artech.Security;
 namespace GeneXus.Programs
 {
    public partial class wwsolicitudavaluointerfaz : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -5,11 +5,9 @@ using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Data.Types;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using System.Web.SessionState;
 using System;
 

@@ -11,7 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using GeneXus.Base;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Http.Server;

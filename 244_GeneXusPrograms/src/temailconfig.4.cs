@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.Grids;
 using GeneXus.WebControls;
 using System.Web.UI;
 using System.Web.UI.WebControls;

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.PreparedStatement;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

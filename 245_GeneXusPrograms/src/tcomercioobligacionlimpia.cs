@@ -4,7 +4,6 @@ using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Controls;
-using GeneXus.Controls.WebControls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

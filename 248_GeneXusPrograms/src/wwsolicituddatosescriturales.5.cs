@@ -6,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Properties;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;

@@ -1,6 +1,3 @@
-using PdfSharp;
-using PdfSharp.Pdf;
-using PdfSharp.Drawing;
 using System.Web;
 using System.Web.Caching;
 using System.Web.SessionState;
@@ -18,8 +15,6 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Reports;
-using GeneXus.Secure;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;

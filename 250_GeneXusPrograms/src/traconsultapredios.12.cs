@@ -1,7 +1,6 @@
 using System.Web.UI;
 
 using GeneXus.Application;
-using DataAccess;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data;

@@ -15,7 +15,6 @@ using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Programs;
 using System.Web.Services;
-using wwpbaseobjects;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs {
    public partial class traconsultapredios : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -1,7 +1,6 @@
 using System;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Module;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 

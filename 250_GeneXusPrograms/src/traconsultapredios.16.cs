@@ -10,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.WebControls.ExportData;
 using GeneXus.XML;
 using GeneXus.Encryption;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Newtonsoft.Json;
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;

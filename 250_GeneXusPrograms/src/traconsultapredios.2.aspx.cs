@@ -6,7 +6,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
@@ -18,7 +17,6 @@ using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

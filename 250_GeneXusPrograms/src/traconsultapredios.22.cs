@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.WebSocket;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Mime;

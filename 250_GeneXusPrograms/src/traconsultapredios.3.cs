@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

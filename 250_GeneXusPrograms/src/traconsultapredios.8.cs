@@ -11,7 +11,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Reorganization;
 namespace GeneXus.Programs
 {
    public partial class traconsultapredios : GXWebComponent, IRequiresSessionState

@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.Mail;
 using GeneXus.Http.Client;
 using GeneXus.Storage;
-using GeneXus.Images;
 using GeneXus.Http;
 using System.Security.Principal;
 namespace GeneXus.Programs {

@@ -10,13 +10,11 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Searchable;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using System;
 using System.Collections;
 using System.Web;
@@ -26,7 +24,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web.Security;
-using Model;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class traconsultapredios : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -17,7 +17,6 @@ using GeneXus.Search;
 using GeneXus.Security;
 using GeneXus.WebControls;
 using GeneXus.Services;
-using GeneXus.Mobile;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.SoapServer;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

@@ -14,7 +14,6 @@ using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Mime.MultiPart;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Properties;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.WebControls;

@@ -1,11 +1,6 @@
 using GeneXus.Application;
-using GeneXus.Controller.DataAccess.Procedural;
-using GeneXus.Controller.DbAccess.Procedural;
 using GeneXus.Data;
-using GeneXus.Diagnostics;
 using GeneXus.Http;
-using GeneXus.Http.HttpRequests;
-using GeneXus.Http.HttpResponses;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

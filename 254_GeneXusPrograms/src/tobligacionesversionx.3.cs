@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Graphics;

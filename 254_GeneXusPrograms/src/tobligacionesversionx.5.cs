@@ -16,7 +16,6 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Reports;
 using GeneXus.Programs;
 using GeneXus.Application;
 	using System.Web.SessionState;

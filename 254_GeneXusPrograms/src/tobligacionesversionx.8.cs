@@ -14,7 +14,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Http.Util;
 using GeneXus.Utils;
 using GeneXus.Mail;
 using GeneXus.Metadata;
@@ -22,8 +21,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
-using GeneXus.Programs.obligaciones;
-using encryption;
 namespace GeneXus.Programs
 {
     public partial class tobligacionesversionx : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -14,7 +14,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Http;
 	using GeneXus.Http.Client;
 	using GeneXus.Http.Server;
-	using GeneXus.Http.Utils;
 	using GeneXus.Mime;
 	public partial class solicitudmodpropietarioantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

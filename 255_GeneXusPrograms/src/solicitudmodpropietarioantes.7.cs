@@ -1,14 +1,8 @@
 using System;
-using GeneXus.Core;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Ajax;
-using GeneXus.Http.Application;
-using GeneXus.Http.Procedure;
 using GeneXus.Procedure;
-using GeneXus.Procedure.Security;
-using GeneXus.Procedure.SQL;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Data.NTier;

@@ -12,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Save;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Data.ADO;

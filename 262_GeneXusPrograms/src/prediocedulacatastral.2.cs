@@ -1,5 +1,3 @@
-using gxdomain;
-using gxinternalwrapers;
 using System;
 using System.Diagnostics;
 using System.Web.SessionState;
@@ -11,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Parts;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;

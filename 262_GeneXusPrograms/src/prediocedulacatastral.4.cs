@@ -18,7 +18,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GxClasses.Helpers;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs

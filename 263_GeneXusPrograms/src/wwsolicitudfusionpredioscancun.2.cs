@@ -17,13 +17,8 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebSpecialControls;
-using GeneXus.WWHints;
-using GeneXus.HttpHandlerFactory;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.Search;
-using GeneXus.Diagnostics;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {

@@ -12,13 +12,9 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Mime;
-using GeneXus.Data.NTier.BlobsHelpers;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Data.Tracing;
-using GeneXus.Utils.Tracing;
-using GeneXus.Utils.Date.Calc;
 namespace GeneXus.Programs {
    public partial class brinenia : GXWebComponent , System.Web.SessionState.IRequiresSessionState
    {

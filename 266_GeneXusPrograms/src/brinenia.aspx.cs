@@ -10,7 +10,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Mime;
 using GeneXus.Procedure;
@@ -19,7 +18,6 @@ using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GxClasses.Web;
 namespace GeneXus.Programs {
 	public partial class brinenia : GXWebComponent, System.Web.SessionState.IRequiresSessionState {

@@ -7,14 +7,11 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Server;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSession;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.XMLSerialize;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Events;
 using GeneXus.Security;
 using GeneXus.Utils;
 

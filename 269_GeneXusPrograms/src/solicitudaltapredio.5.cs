@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;

@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Json;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Resources;

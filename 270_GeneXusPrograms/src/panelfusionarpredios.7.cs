@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Linq;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.WebComponents;
 using GeneXus.Http;using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class panelfusionarpredios : GXDataArea, System.Web.SessionState.IRequiresSessionState

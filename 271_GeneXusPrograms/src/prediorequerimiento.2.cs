@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Search;
 using GeneXus.Db;
 using GeneXus.Http.Server;

@@ -11,7 +11,6 @@ using GeneXus.Search;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
-using GeneXus.Web.Localization;
 namespace GeneXus.Programs
 {
 	public class tfuenteejercicio : GXWebComponent, System.Web.SessionState.IRequiresSessionState

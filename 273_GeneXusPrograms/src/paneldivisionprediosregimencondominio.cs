@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Diagnostics;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {

@@ -7,7 +7,6 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Encryption;
-using GeneXus.BusinessRules;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using System.Security.Principal;

@@ -22,7 +22,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Http.Server.Azure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web.SessionState;

@@ -15,9 +15,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.SOAPClient;
-using GeneXus.SOAPClient.Enums;
-using GeneXus.SOAPClient.Types;
 namespace GeneXus.Programs {
    public partial class solicitudmodificacionpropietarioaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

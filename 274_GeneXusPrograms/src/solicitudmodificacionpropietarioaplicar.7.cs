@@ -16,9 +16,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Core.genexus.common;
 using GeneXus.WebControls;
-using GeneXus.Programs.modulojuridicomejora;
 namespace GeneXus.Programs
 {
 	public partial class solicitudmodificacionpropietarioaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState

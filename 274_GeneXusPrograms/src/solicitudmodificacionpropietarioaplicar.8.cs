@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 
 
-using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs {
    public partial class solicitudmodificacionpropietarioaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

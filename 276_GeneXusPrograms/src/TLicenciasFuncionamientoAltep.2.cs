@@ -6,18 +6,13 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.MemoryPools;
 using GeneXus.Procedure;
-using GeneXus.Secure;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XMLSerialize;
-using GeneXus.XMLSerialize.Json;
 
 namespace GeneXus.Programs
 {

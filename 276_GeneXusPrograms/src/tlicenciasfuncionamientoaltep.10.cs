@@ -6,35 +6,23 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Data.ADO;
    using GeneXus.Application;
-   using GeneXus.Base;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Distributed;
-   using GeneXus.Geolocation;
-   using GeneXus.Geospatial;
-   using GeneXus.Graph.Layout;
    using GeneXus.Http;
    using GeneXus.Http.Client;
    using GeneXus.Management;
-   using GeneXus.JSONWebToken;
    using System.Xml.Serialization;
    using GeneXus.Metadata;
    using System.Xml.XPath;
-   using GeneXus.MemoryCache;
    using GeneXus.Notifications;
    using System.Security.Principal;
    using GeneXus.Procedure;
    using GeneXus.Reorg;
    using GeneXus.Security;
    using GeneXus.Services;
-   using GeneXus.Services.OData;
-   using GeneXus.SD.Logic;
    using System.Web.SessionState;
    using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Web;
-   using GeneXus.HttpHandlerFactory;
-   using GeneXus.WebFramework;
-   using GeneXus.Core.genexus.configuration;
 
    public partial class tlicenciasfuncionamientoaltep : GXWebComponent, IRequiresSessionState
    {

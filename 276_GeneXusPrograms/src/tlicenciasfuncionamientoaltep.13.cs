@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GxClasses.Domain;
 using GxClasses.Web;
 using System.Web;
 using System.Web.SessionState;

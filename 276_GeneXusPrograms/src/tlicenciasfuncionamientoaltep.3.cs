@@ -11,7 +11,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.Http;
 using GeneXus.Programs;
 using System.Xml.Serialization;
@@ -20,7 +19,6 @@ using GeneXus.Http.Client;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Management;
-using GeneXus.Data.Types;
 using System.Web.Caching;
 namespace GeneXus.Programs
 {

@@ -4,7 +4,6 @@ using GeneXus.Resources;
 using GeneXus.Http;
 using System.Web.UI;
 using System.Web.SessionState;
-using GeneXus.Http.GAMSecurity;
 using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Mail;

@@ -17,7 +17,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.SvcHandler;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {

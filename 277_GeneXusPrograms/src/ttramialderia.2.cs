@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -7,10 +6,8 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Servlet;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Webpanel;
 using GeneXus.WebControls;
 using GeneXus.Reorg;
 using GeneXus.XML;

@@ -9,7 +9,6 @@ using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.WebSession;
 using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Web.Security;
 using System;

@@ -5,7 +5,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Http;

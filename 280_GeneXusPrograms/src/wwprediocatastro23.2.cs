@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-using GeneXus.XMLSerializable;
 using GeneXus.Programs;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -5,7 +5,6 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
-using GeneXus.Messaging.Common;
 using GeneXus.Security;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs

@@ -1,11 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Webpanels;
 using System;
 using System.Web;
 using System.Web.SessionState;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Properties;
 namespace GeneXus.Programs {
 	[Serializable]
 	public class SdtCodigoPresupuestalCuentaContable_CodigoPresupuestalCuentaContableItem : GxUserType

@@ -4,7 +4,6 @@ using GeneXus.Mail;
 using GeneXus.Search;
 using GeneXus.Printer;
 using GeneXus.Application;
-using GeneXus.Reorganization;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Data;

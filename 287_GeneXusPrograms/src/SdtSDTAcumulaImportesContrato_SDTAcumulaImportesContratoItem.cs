@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Application.HttpServices.RestProxy;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Data;

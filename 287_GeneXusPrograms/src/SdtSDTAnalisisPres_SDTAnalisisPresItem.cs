@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reflection;
 using GeneXus.Resources;
 using GeneXus.Application;
 

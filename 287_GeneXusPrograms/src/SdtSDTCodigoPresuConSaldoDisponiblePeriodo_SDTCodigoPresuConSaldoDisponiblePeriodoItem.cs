@@ -1,4 +1,3 @@
-using GeneXus.Reflection;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Util;
 using GeneXus.Utils;
-using GeneXus.Win;
 using GeneXus.Procedure;
 using System.Reflection;
 namespace GeneXus.Programs {

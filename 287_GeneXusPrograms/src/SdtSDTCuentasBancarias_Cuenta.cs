@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;

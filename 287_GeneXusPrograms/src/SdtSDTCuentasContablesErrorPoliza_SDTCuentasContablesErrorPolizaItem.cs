@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Resources;
-using GeneXus.IO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
@@ -11,7 +10,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Reorg;
-using GeneXus.Threading;
 namespace GeneXus.Programs {
 [Serializable]
 	public class SdtSDTCuentasContablesErrorPoliza_SDTCuentasContablesErrorPolizaItem : GxUserType

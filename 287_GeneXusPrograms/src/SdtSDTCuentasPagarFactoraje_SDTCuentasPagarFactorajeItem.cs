@@ -2,11 +2,9 @@ using System;
 using System.Reflection;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Properties;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.XML;
-using GeneXus.XML.Serialization;
 namespace GeneXus.Programs
 {
 	[Serializable]

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using GeneXus.Common;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Webservices;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
@@ -16,15 +15,7 @@ using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.WebSockets;
 using GeneXus.Programs;
-using GeneXus.Programs.rep_presupuesto;
-using GeneXus.Programs.rep_capitulo;
-using GeneXus.Programs.presupuesto;
-using GeneXus.Programs.capitulo;
-using GeneXus.Programs.common;
-using GeneXus.Programs.concepto;
 
 namespace GeneXus.Programs {
    public partial class SdtSDTLimRepPres : GxUserType

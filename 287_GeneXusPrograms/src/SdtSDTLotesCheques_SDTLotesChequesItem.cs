@@ -3,7 +3,6 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Applications;
 using System.Data.SqlTypes;
 using GeneXus.Data.NTier;
 using System.Data.Common;

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Encryption;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {

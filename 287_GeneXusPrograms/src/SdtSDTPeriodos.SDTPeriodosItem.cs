@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.Webservice;
 using System.Reflection;
 namespace GeneXus.Programs
 {

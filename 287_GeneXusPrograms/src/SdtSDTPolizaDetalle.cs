@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reflection;
 using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GeneXus.Xml;
 using System.Reflection;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Resources;
-using GeneXus.Senders;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;

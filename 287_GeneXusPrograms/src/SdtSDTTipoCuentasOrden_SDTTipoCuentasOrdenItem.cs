@@ -6,11 +6,6 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Messages;
-using GeneXus.SOAP.Encoding;
-using GeneXus.SOAP.Transport;
-using GeneXus.SOAP.Folders;
 using GeneXus.XML;
 using GeneXus.Search;
 namespace GeneXus.Programs {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.At;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
    /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
    [System.Serializable()]
    public class SdtTLotChequesWCSDT_TLotChequesWCSDTItem : GxUserType

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;

@@ -5,8 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.wwpbaseobjects.workwithplus;
-using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs {
 	public partial class SdtWWContratosSDT_WWContratosSDTItem : GxUserType
 	{

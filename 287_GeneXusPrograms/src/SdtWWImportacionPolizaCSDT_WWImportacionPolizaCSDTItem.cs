@@ -11,7 +11,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Storage;

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Xml;
 using GeneXus.Application;
 
 namespace GeneXus.Programs

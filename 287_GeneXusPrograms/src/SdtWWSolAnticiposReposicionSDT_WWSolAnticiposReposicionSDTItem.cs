@@ -6,7 +6,6 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Reflection;
 using GeneXus.Mail;
-using GeneXus.Mail.Message;
 using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

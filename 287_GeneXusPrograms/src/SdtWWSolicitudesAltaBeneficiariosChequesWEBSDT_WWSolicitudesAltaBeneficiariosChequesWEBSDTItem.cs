@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GeneXus.SOAP.Message;
-using GeneXus.SOAP;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;

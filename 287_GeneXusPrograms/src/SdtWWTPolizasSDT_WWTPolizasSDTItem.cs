@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Xml;
 using GeneXus.Utils;
 using GeneXus.Search;
 namespace GeneXus.Programs {

@@ -4,7 +4,6 @@ using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Resources;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.XML;
 

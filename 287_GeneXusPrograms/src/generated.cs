@@ -14,7 +14,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
-using GeneXus.Message;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Security;

@@ -8,7 +8,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using Newtonsoft.Json;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -6,7 +6,6 @@ using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Mail;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
 	[Serializable]
 	public class SdtSDTConceptoPolizaFormatoCheque_SDTConceptoPolizaFormatoChequeItem : GxUserType

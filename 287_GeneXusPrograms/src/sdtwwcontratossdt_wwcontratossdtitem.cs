@@ -7,14 +7,12 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Secure;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XML.XSchema;
 using GeneXus.Encryption;
 
 using System.Reflection;

@@ -2,16 +2,12 @@ using System.Web;
 using System.Drawing.Imaging;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Facades;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Buffers;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
-using GeneXus.Data.SqlTypes;
 namespace GeneXus.Programs
 {
    public partial class priverex : GXWebComponent, System.Web.SessionState.IRequiresSessionState

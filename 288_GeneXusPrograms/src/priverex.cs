@@ -6,8 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Storage;
    using GeneXus.XML;
    using GeneXus.Search;
-   using GeneXus.Events;
-   using GeneXus.Storage.FileIO;
    using GeneXus.Mail;
    using GeneXus.Application;
    using GeneXus.Services;
@@ -19,8 +17,6 @@ namespace GeneXus.Programs {
    using System.Security.Principal;
    using GeneXus.WebControls;
    using GeneXus.Data;
-   using GeneXus.XMLSerialize; 
-   using GeneXus.Diagnostics;
    using GeneXus.Management;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Security;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
-using GeneXus.Adapters;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -15,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Connection;
 
 namespace GeneXus.Programs {
    public partial class wwsolicitud : GXDataArea, System.Web.SessionState.IRequiresSessionState

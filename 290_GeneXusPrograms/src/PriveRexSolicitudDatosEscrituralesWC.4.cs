@@ -12,13 +12,9 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Optimization;
-using GxEncryptionKey;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Api;
 using GeneXus.Programs;
-using Model;
 namespace GeneXus.Programs {
    public partial class priverexsolicituddatosescrituraleswc : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -5,17 +5,13 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Sessions;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Web;
 using GeneXus.Cryptography;
-using GeneXus.Http.Interfaces;
 using GeneXus.Application;
 using GeneXus.Mail;
-using GeneXus.Cska;
-using GeneXus.DataAccess;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class priverexsolicituddatosescrituraleswc : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -18,7 +18,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs

@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Programs.progeneric;
 using GeneXus.Data;
 namespace GeneXus.Programs
 {

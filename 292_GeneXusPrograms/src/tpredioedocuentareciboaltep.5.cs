@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Images;
-using GeneXus.Utils.Printer;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Http;

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
 using GeneXus.Mail;
-using GeneXus.Xml;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -10,7 +10,6 @@ using GeneXus.Http.Client;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
-using GeneXus.Http.Server.IIS7;
 using System.Web;
 using System.Xml.Serialization;
 using System.Web.SessionState;

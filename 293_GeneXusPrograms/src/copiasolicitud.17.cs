@@ -7,11 +7,9 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Security;
-using GeneXus.Security.Web;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System.Web.UI;
-using w=GeneXus.Http.GXWebControlFactory;
 namespace GeneXus.Programs
 {
 	public partial class copiasolicitud : GXWebComponent, System.Web.SessionState.IRequiresSessionState

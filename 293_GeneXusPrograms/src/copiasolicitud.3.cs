@@ -16,7 +16,6 @@ using GeneXus.Search;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
 using System.Drawing.Drawing2D;
 using System.Security;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Mime;
 using GeneXus.Metadata;
-using GeneXus.Presentation;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -14,7 +14,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Storage;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
-using GeneXus.Json;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Programs;

@@ -11,7 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebSession;
 using GxClasses.Web;
 namespace GeneXus.Programs{
 	public partial class copiasolicitud : GXWebComponent, System.Web.SessionState.IRequiresSessionState{

@@ -14,8 +14,6 @@ namespace GeneXus.Programs {
     using GeneXus.Data.NTier.ADO;
     using GeneXus.WebControls;
     using GeneXus.Security;
-    using GXReportUtils;
-   using GeneXus.Data.Extensions;  
    using System.Web;
    public partial class prediocambiopropietario : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

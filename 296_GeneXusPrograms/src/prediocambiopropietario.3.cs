@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
@@ -11,7 +10,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System;
 using System.Web;
 using System.Web.UI;

@@ -5,18 +5,15 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Deploy.AzureCloudNative.ChangeDetection;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.ADO;
 using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data.NTier;
-using GeneXus.WebComponents;
 using GeneXus.XML;
 using System.Drawing.Printing;
 namespace GeneXus.Programs {

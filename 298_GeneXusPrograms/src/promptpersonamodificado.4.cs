@@ -13,7 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Webmessaging;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Programs;

@@ -17,7 +17,6 @@ using GeneXus.Http.Server;
 using GeneXus.Storage;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.WebServices;
 using System.Xml.Serialization;
 
 

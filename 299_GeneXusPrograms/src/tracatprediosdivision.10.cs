@@ -13,7 +13,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.Xml;
 using System.Web.SessionState;
 
 

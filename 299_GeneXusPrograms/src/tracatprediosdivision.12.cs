@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Wrappers;
 using GeneXus.Mail;
 using GeneXus.WebControls;
 namespace GeneXus.Programs

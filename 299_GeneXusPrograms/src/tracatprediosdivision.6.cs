@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Http;
-using GeneXus.SecurityApi;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs

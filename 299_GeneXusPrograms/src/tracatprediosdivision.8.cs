@@ -2,7 +2,6 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Reorg;
 	using GeneXus.Db;
-	using Artech.Security;
 	using GeneXus.Metadata;
 	using GeneXus.Cryptography;
    using GeneXus.Utils;

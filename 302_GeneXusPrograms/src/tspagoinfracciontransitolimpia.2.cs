@@ -11,7 +11,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.WebControls;
 using GeneXus.Http;
 

@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Properties;
 using GeneXus.Http;
 using GeneXus.Application;
 using System.Drawing.Printing;

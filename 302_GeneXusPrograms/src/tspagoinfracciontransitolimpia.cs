@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GeneXus.Web.Controls;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.XML;

@@ -7,7 +7,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
-using GeneXus.Searchable;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;

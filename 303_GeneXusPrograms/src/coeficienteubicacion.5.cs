@@ -4,8 +4,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Reorg;
-using GeneXus.Webservice;
-using GeneXus.HTTP;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;

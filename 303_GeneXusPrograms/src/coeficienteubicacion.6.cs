@@ -11,7 +11,6 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Storage;
-using GeneXus.Users;
 using GeneXus.Security;
 using System.Web;
 using System.Web.SessionState;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.SoapWrapper;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Http;

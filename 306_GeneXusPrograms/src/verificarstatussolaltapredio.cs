@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.WebControls;
 using System;
 using GeneXus.Metadata;
-using GeneXus.Orm;
 namespace GeneXus.Programs {
    public class verificarstatussolaltapredio : GXProcedure
    {

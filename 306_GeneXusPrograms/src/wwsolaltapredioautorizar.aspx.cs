@@ -12,7 +12,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Model;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;

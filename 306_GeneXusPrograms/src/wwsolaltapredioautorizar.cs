@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Expressions;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
@@ -15,7 +14,6 @@ using GeneXus.Security;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 
 namespace GeneXus.Programs
 {
