@@ -7,6 +7,7 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -10,6 +10,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public partial class hwwperconciliacionweb : GXDataArea

@@ -16,6 +16,7 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using System.Threading;
+using GeneXus.Application;
 namespace GeneXus.Programs {
    public class cancelarsolicitudmodificaciondomiciliofiscalaplicar : GXProcedure
    {

@@ -12,6 +12,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.SessionState;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -11,6 +11,7 @@ using GeneXus.Metadata;
 using GeneXus.Configuration;
 using System.Xml.Serialization;
 using System.Web.SessionState;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class entidadesweb : GXHttpHandler, IRequiresSessionState
    {

@@ -11,6 +11,7 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using GeneXus.Http;
+using GeneXus.Data;
 namespace GeneXus.Programs {
    /// <summary>
    /// Web panel where staff enter remarks before a property-register request is applied, cancelled,

@@ -6,6 +6,7 @@ using GeneXus.Cryptography;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class wwsolicitudmodificacionavaluopagado : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -13,6 +13,7 @@ using GeneXus.Services;
 using System.Xml.Serialization;
 using System.Web;
 using System.Web.SessionState;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
    /// <summary>

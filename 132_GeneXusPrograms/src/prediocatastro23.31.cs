@@ -18,6 +18,7 @@ using GeneXus.XML;
 using System.Drawing.Imaging;
 using GeneXus.WebControls;
 using GeneXus.Storage;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
    public partial class prediocatastro23 : GXWebComponent, System.Web.SessionState.IRequiresSessionState

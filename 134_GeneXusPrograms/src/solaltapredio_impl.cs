@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class solaltapredio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

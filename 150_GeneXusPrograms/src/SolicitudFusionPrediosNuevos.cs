@@ -13,6 +13,7 @@ using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.WebControls;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public class solicitudfusionprediosnuevos : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

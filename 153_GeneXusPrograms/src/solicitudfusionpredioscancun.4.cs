@@ -10,6 +10,7 @@ using GeneXus.Programs;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
 	public partial class solicitudfusionpredioscancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -19,6 +19,8 @@ using System.Web.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
+using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class wwsolicitudmodificacionpropietariocancun : GXDataArea, IRequiresSessionState
    {

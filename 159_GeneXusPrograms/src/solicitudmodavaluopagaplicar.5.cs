@@ -11,6 +11,7 @@ using GeneXus.Data.NTier;
 using System.Web.UI;
 using System.Xml.Serialization;
 using System.Web.SessionState;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class solicitudmodavaluopagaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class solicitudavaluocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -12,6 +12,7 @@ using System.Xml.Serialization;
 using GeneXus.Programs;
 using System.Data.SqlTypes;
 using System.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class panelbajapredio : GXDataArea, IRequiresSessionState
    {

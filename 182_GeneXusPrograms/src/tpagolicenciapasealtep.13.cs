@@ -14,6 +14,7 @@ using System.Web;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;
 using System.Xml.Serialization;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public partial class tpagolicenciapasealtep : GXHttpHandler, IRequiresSessionState

@@ -24,6 +24,7 @@ using GeneXus.XML;
 using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Management;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class tpagolicenciapasealtep : GXHttpHandler, IRequiresSessionState
    {

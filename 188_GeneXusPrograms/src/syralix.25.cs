@@ -14,6 +14,7 @@ using GeneXus.XML;
 using GeneXus.Search ;
 using GeneXus.Reorg;
 using GeneXus.Services ;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
 	public partial class syralix : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data;
 namespace GeneXus.Programs
 {
 	/// <summary>

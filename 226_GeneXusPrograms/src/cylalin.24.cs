@@ -1,3 +1,4 @@
+using GeneXus.Http;
 namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Resources;

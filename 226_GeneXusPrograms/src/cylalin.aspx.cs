@@ -1,5 +1,6 @@
 using System.Data.SqlTypes;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -16,6 +16,7 @@ using System.Web.UI;
 using System.Web.SessionState;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
 	/// <summary>

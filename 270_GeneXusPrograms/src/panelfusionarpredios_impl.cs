@@ -13,6 +13,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public partial class panelfusionarpredios : GXDataArea, System.Web.SessionState.IRequiresSessionState

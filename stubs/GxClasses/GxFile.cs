@@ -29,5 +29,6 @@ namespace GeneXus.Utils
 
       public string GetAbsoluteName() { return FullPath; }
       public bool Exists() { return File.Exists(FullPath); }
+      public void Delete() { if (File.Exists(FullPath)) File.Delete(FullPath); else ErrCode = 2; }
    }
 }

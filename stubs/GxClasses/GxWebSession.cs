@@ -5,7 +5,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Http
 {
-   public class GxWebSession
+   public class GxWebSession : IGxSession
    {
       readonly IGxContext context;
 
