@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Launcher for ocondetallecuatrofirmasdcor06, loaded by name at run time. It passes account,

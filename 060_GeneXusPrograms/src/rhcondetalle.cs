@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Launcher that hands its seven arguments to ohcondetalle, loaded by name at run time, and

@@ -2,6 +2,7 @@ using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class solaltapredioautorizar : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

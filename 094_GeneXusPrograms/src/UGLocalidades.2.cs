@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using System;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class uglocalidades : GXWebComponent, System.Web.SessionState.IRequiresSessionState

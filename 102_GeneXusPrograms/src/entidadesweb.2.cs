@@ -4,6 +4,7 @@ using System.Web.SessionState;
 using System.Web.UI;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class entidadesweb : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState

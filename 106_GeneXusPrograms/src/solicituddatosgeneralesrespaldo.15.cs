@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

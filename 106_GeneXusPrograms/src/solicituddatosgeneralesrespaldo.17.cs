@@ -2,6 +2,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class solicituddatosgeneralesrespaldo : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {

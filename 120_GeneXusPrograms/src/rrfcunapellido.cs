@@ -7,6 +7,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>

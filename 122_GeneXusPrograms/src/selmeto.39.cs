@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Resources;
 using System.Web.SessionState;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class selmeto : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

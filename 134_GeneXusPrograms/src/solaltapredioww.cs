@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http.Server;
 using System.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
 	public partial class solaltapredio : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System.Data.SqlClient;
 using System.Data.Common;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
 	public partial class renvozo : GeneXus.Http.GXWebComponent , System.Web.SessionState.IRequiresSessionState

@@ -15,6 +15,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using System.Web.SessionState;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Http;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class solicitudavaluocancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

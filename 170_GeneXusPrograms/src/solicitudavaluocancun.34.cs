@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -1,5 +1,6 @@
 namespace GeneXus.Programs {
     using GeneXus.Utils;
+    using GeneXus.Http;
     
     
     public partial class panelbajapredio : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
 	public class robtienerecargoslicenciaestadocuenta : GeneXus.Procedure.GXProcedure

@@ -9,6 +9,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class tracatpredios : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>

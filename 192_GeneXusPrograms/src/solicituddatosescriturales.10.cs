@@ -10,6 +10,7 @@ using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
 	public partial class solicituddatosescriturales : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -14,6 +14,7 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Db;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class tfteingresopredialversionxlimpia : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState {

@@ -19,6 +19,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 public partial class solicituddivisionpredioscancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {

@@ -7,6 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Server;
 using System.Web;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -17,6 +17,7 @@ using GeneXus.WebControls;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class cylalin : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
    public partial class formaspagopaquete : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -19,6 +19,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.XML;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -3,6 +3,7 @@ using GeneXus.Data;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
 	public partial class solaltaprediodivision : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class predioregimencondominio : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

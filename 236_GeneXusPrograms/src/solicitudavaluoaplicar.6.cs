@@ -2,6 +2,7 @@ using GeneXus.Http.Client;
 using System.Security;
 using GeneXus.WebControls;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public partial class solicitudavaluoaplicar : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

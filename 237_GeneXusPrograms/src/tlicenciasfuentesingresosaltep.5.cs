@@ -3,6 +3,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class tlicenciasfuentesingresosaltep : GeneXus.Http.GXHttpHandler, IRequiresSessionState
    {

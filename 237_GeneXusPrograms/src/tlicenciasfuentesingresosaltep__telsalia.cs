@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using System.Web.UI;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data store helper for the TELICENCIASFUENTESINGRESOS records. Each record is keyed by

@@ -1,5 +1,6 @@
 namespace GeneXus.Programs {
    using GeneXus.Utils;
+   using GeneXus.Http;
 
    public partial class solicitudmodificaciondatosinterfaz : GeneXus.Http.GXWebComponent , System.Web.SessionState.IRequiresSessionState {
       private int edtSolicitudModificacionDatosGeneralesObservaciones_Enabled ;

@@ -2,6 +2,7 @@ using GeneXus.Utils;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -3,6 +3,7 @@ using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.WebControls;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

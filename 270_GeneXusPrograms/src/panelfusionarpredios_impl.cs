@@ -14,6 +14,7 @@ using GeneXus.Web.Security;
 using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Http;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class panelfusionarpredios : GXDataArea, System.Web.SessionState.IRequiresSessionState

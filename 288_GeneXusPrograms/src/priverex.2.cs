@@ -3,6 +3,7 @@ using GeneXus.Utils;
 using System.Security;
 using System.Web;
 using System.Web.SessionState;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class priverex : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -17,6 +17,7 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.WebControls;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class copiasolicitud : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
