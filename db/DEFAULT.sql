@@ -742,7 +742,7 @@ CREATE TABLE ValorTerrenoM2 (
 );
 
 -- Requests to modify the valuation of a paid property, and the valuation requests they refer to
--- (wwsolicitudmodavaluopagaplicar; the record screen solicitudmodificacionavaluopagado, not yet in the build, reads
+-- (wwsolicitudmodavaluopagaplicar; the record screen solicitudmodificacionavaluopagado reads
 -- and writes the date and amount columns).
 CREATE TABLE AL23SolicitudModificacionAvaluoPag (
    CveFteMT TEXT NOT NULL,
@@ -790,7 +790,7 @@ CREATE TABLE AL23ProcesosSistema (
    PRIMARY KEY (PorcentajeAvanceProcesosId)
 );
 
--- Property-tax charges, one per property, year and bimonthly period (acreaadeudosvallelix).
+-- Property-tax charges, one per property, year and bimonthly period (acreaadeudosvallelix; buscaimpuestopredialtotal sums them).
 CREATE TABLE PredioEdoCuenta (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
