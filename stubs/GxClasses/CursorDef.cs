@@ -57,6 +57,18 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
+                       int cacheFrequency, bool isForFirst)
+         : this(name, sql, currentOf, errMask, hold, helper, NamesInSql(sql), 0, cacheFrequency, false, isForFirst)
+      {
+      }
+
+      /// <summary>An update statement given without parameter definitions (its @names, as above).</summary>
+      public CursorDef(string name, string sql, int errMask)
+         : this(name, sql, errMask, NamesInSql(sql))
+      {
+      }
+
       static object[] NamesInSql(string sql)
       {
          var names = new System.Collections.Generic.List<object>();

@@ -138,6 +138,16 @@ namespace GeneXus.Data.NTier
       public void SetParameter(int id, bool value) { Set(id, value ? 1L : 0L); }
       public void SetParameter(int id, DateTime value) { Set(id, FormatDate(value)); }
       public void SetParameterDatetime(int id, DateTime value) { Set(id, FormatDate(value)); }
+      // The typed setters name the column's type, length and scale; SQLite keeps what it is given.
+      public void setVarchar(int id, string value, int length, bool nullable) { SetParameter(id, value); }
+      public void setString(int id, string value, int length) { SetParameter(id, value); }
+      public void setShort(int id, short value) { SetParameter(id, value); }
+      public void setInt(int id, int value) { SetParameter(id, value); }
+      public void setLong(int id, long value) { SetParameter(id, value); }
+      public void setDecimal(int id, decimal value, int precision, int scale) { SetParameter(id, Math.Round(value, scale)); }
+      public void setDate(int id, DateTime value) { SetParameter(id, value.Date); }
+      public void setDateTime(int id, DateTime value, bool hasMilliseconds) { SetParameter(id, value); }
+      public void setDBTime(int id, string value) { SetParameter(id, value); }
       /// <summary>A file's bytes into a BLOB column (an empty name or a missing file stores a null).</summary>
       public void SetParameterBlob(int id, string fileName, bool dbBlob)
       {

@@ -22,6 +22,19 @@ namespace GeneXus.Utils
       public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
       public static int Month(DateTime d) { return d == DateTime.MinValue ? 0 : d.Month; }
       public static int Day(DateTime d) { return d == DateTime.MinValue ? 0 : d.Day; }
+      public static int Hour(DateTime d) { return d.Hour; }
+      public static int Minute(DateTime d) { return d.Minute; }
+      public static int Second(DateTime d) { return d.Second; }
+      public static DateTime YMDHMSToT(int year, int month, int day, int hour, int minute, int second) { return new LocalUtil().YMDHMSToT(year, month, day, hour, minute, second); }
+      public static DateTime CToD(string s, int format) { return new LocalUtil().CToD(s, format); }
+      public static DateTime AddMth(DateTime d, int months) { return d == DateTime.MinValue ? d : d.AddMonths(months); }
+
+      /// <summary>The name of the day of the week in the language ("spa" Spanish, else English).</summary>
+      public static string CDow(DateTime d, string language)
+      {
+         if (d == DateTime.MinValue) return "";
+         return language == "spa" ? new[] { "Domingo", "Lunes", "Martes", "Miércoles", "Jueves", "Viernes", "Sábado" }[(int)d.DayOfWeek] : d.DayOfWeek.ToString();
+      }
 
       /// <summary>The last day of the date's month; the empty date stays empty.</summary>
       public static DateTime DateEndOfMonth(DateTime d)

@@ -10,10 +10,10 @@ namespace GeneXus.WebControls
    {
       readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
-      public int ItemCount => items.Count;
+      public override int ItemCount => items.Count;
 
       /// <summary>Adds an item; a value the combo already holds keeps its place and takes the new text.</summary>
-      public new void addItem(string value, string text, int index)
+      public override void addItem(string value, string text, int index)
       {
          for (int i = 0; i < items.Count; i++)
             if (items[i].Key == value)
@@ -25,8 +25,11 @@ namespace GeneXus.WebControls
       }
 
       public void removeAllItems() { items.Clear(); }
-      public string getItemValue(int i) { return items[i - 1].Key; }
-      public string getItemText(int i) { return items[i - 1].Value; }
+      public override string getItemValue(int i) { return items[i - 1].Key; }
+      public override string getItemText(int i) { return items[i - 1].Value; }
+
+      /// <summary>The text of the selected item.</summary>
+      public string Description => getDescription(CurrentValue);
 
       /// <summary>The text of the item whose value is the given one (blanks at the end aside); the value itself when none is.</summary>
       public string getDescription(string value)

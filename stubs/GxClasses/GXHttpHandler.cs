@@ -61,6 +61,13 @@ namespace GeneXus.Http
          }
       }
 
+      /// <summary>Reads back a structured value that the page kept in a hidden field (as XML).</summary>
+      protected void ajax_req_read_hidden_sdt(string value, object sdt)
+      {
+         if (!string.IsNullOrEmpty(value) && sdt is GxUserType type)
+            type.FromXml(value, "");
+      }
+
       public virtual void webExecute() { }
 
       protected virtual void createObjects() { }

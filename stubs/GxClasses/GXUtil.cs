@@ -17,6 +17,47 @@ namespace GeneXus.Utils
          return System.Web.HttpUtility.UrlEncode(s ?? "");
       }
 
+      /// <summary>A URL parameter's value back to text (the reverse of UrlEncode).</summary>
+      public static string ValueDecode(string s)
+      {
+         return System.Web.HttpUtility.UrlDecode(s ?? "");
+      }
+
+      /// <summary>The access key a caption marks with '&amp;' before a character ("&amp;&amp;" is a plain
+      /// ampersand); "" when it marks none.</summary>
+      public static string AccessKey(string caption)
+      {
+         caption = caption ?? "";
+         for (int i = 0; i < caption.Length - 1; i++)
+            if (caption[i] == '&')
+            {
+               if (caption[i + 1] != '&') return caption[i + 1].ToString();
+               i++;
+            }
+         return "";
+      }
+
+      /// <summary>The caption without its access-key marker.</summary>
+      public static string AccessKeyCaption(string caption)
+      {
+         caption = caption ?? "";
+         var text = new StringBuilder();
+         for (int i = 0; i < caption.Length; i++)
+         {
+            if (caption[i] == '&' && i + 1 < caption.Length) i++;
+            text.Append(caption[i]);
+         }
+         return text.ToString();
+      }
+
+      public static int StrCmp(string a, string b) { return StringUtil.StrCmp(a, b); }
+
+      /// <summary>A color as the number 0xRRGGBB.</summary>
+      public static int RGB(int red, int green, int blue)
+      {
+         return ((red & 0xFF) << 16) | ((green & 0xFF) << 8) | (blue & 0xFF);
+      }
+
       /// <summary>Appends the error to logs/events.log under the program's root (and standard error).</summary>
       public static void SaveToEventLog(string source, Exception e)
       {

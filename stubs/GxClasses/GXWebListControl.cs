@@ -9,9 +9,13 @@ namespace GeneXus.WebControls
 
       public System.Collections.Generic.List<System.Tuple<string, string>> Items { get; } = new System.Collections.Generic.List<System.Tuple<string, string>>();
 
-      public void addItem(string name, string value, int index)
+      public virtual void addItem(string name, string value, int index)
       {
          Items.Add(System.Tuple.Create(name, value));
       }
+
+      public virtual int ItemCount => Items.Count;
+      public virtual string getItemValue(int i) { return Items[i - 1].Item1; }
+      public virtual string getItemText(int i) { return Items[i - 1].Item2; }
    }
 }

@@ -10,6 +10,9 @@ namespace GeneXus.Data.NTier
       public const int GX_MASKFOREIGNKEY = 8;
       public const int GX_MASKOBJEXIST = 16;
       public const int GX_ROLLBACKSAVEPOINT = 32;
+      public const int GX_MASKHIGHLEVELBLOCK = 64;
+      public const int GX_MASKLOOPTRP = 128;
+      public const int GX_MASKMAXIMUMSECURITY = 256;
    }
 
    public static class GxCacheFrequency

@@ -86,6 +86,18 @@ namespace GeneXus.Utils
          return 0;
       }
 
+      /// <summary>The next field as a number (0 when it isn't one); 0 when read, -1 when the record has
+      /// no more fields, 1 when the field isn't a number.</summary>
+      public short dfrgnum(out decimal value)
+      {
+         value = 0;
+         short status = dfrgtxt(out string text, 0);
+         if (status != 0) return status;
+         text = text.Trim();
+         if (text.Length == 0) return 0;
+         return decimal.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out value) ? (short)0 : (short)1;
+      }
+
       /// <summary>Closes the file; 0.</summary>
       public int dfrclose()
       {

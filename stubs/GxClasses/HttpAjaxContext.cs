@@ -29,6 +29,16 @@ namespace GeneXus.Http
          ajax_rsp_assign_prop(component, sendAjax, control, property, value);
       }
 
+      /// <summary>The context whose page the hidden structured fields are written into.</summary>
+      internal GeneXus.Application.IGxContext Context { get; set; }
+
+      /// <summary>A structured value kept in the page as a hidden field, as XML, for the next request to read back.</summary>
+      public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
+      {
+         string value = sdt is GxUserType type ? type.ToXml(false, "", "") : sdt?.ToString() ?? "";
+         GxWebStd.gx_hidden_field(Context, name, value);
+      }
+
       public void ajax_rsp_assign_sdt_attri(string component, bool sendAjax, string name, object sdt)
       {
          attributes[component + name] = sdt?.ToString() ?? "";

@@ -36,5 +36,14 @@ namespace GeneXus.Data.NTier
       void SetParameterBlob(int id, string fileName, bool dbBlob);
       void SetParameterObject(int id, object value);
       void setNull(int id, System.Data.SqlDbType type);
+      void setVarchar(int id, string value, int length, bool nullable);
+      void setString(int id, string value, int length);
+      void setShort(int id, short value);
+      void setInt(int id, int value);
+      void setLong(int id, long value);
+      void setDecimal(int id, decimal value, int precision, int scale);
+      void setDate(int id, DateTime value);
+      void setDateTime(int id, DateTime value, bool hasMilliseconds);
+      void setDBTime(int id, string value);
    }
 }

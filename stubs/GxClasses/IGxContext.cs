@@ -31,7 +31,7 @@ namespace GeneXus.Application
          dataStores = shared ?? new Dictionary<string, IGxDataStore>(StringComparer.OrdinalIgnoreCase);
          GX_msglist = new msglist();
          localUtil = new LocalUtil();
-         httpAjaxContext = new HttpAjaxContext();
+         httpAjaxContext = new HttpAjaxContext { Context = this };
          GX_webresponse = new GxHttpResponse(this);
       }
 
@@ -304,6 +304,65 @@ namespace GeneXus.Application
       {
          if (window != null)
             Redirect(window.Url);
+      }
+
+      /// <summary>Writes a value into the page, HTML-encoded.</summary>
+      public void SendWebValue(string value)
+      {
+         WriteHtmlText(HttpUtility.HtmlEncode(value ?? ""));
+      }
+
+      /// <summary>As SendWebValue, with its spaces kept (non-breaking).</summary>
+      public void SendWebValueSpace(string value)
+      {
+         WriteHtmlText(HttpUtility.HtmlEncode(value ?? "").Replace(" ", "&nbsp;"));
+      }
+
+      public object[] WebReturnParmsMetadata { get; private set; }
+
+      public void setWebReturnParmsMetadata(object[] metadata)
+      {
+         WebReturnParmsMetadata = metadata;
+      }
+
+      /// <summary>No single-page client runs here: every request is a whole page.</summary>
+      public bool isSpaRequest()
+      {
+         return false;
+      }
+
+      public string GetBrowserString() { return Request?.UserAgent ?? ""; }
+      public string GetServerName() { return Request?.Url.Host ?? "localhost"; }
+      public int GetServerPort() { return Request?.Url.Port ?? 80; }
+      public string GetReferer() { return Request?.UrlReferrer?.ToString() ?? ""; }
+
+      /// <summary>The application's base URL path, ending in "/".</summary>
+      public string GetContextRelativePath()
+      {
+         string path = Request?.ApplicationPath ?? "/";
+         return path.EndsWith("/") ? path : path + "/";
+      }
+
+      public string GetScriptPath() { return GetContextRelativePath(); }
+
+      /// <summary>The browser, from its user agent: 1 Firefox, 2 Internet Explorer, 3 Opera,
+      /// 6 Safari, 7 Chrome, 0 another.</summary>
+      public int GetBrowserType()
+      {
+         string ua = GetBrowserString();
+         if (ua.Contains("MSIE") || ua.Contains("Trident/")) return 2;
+         if (ua.Contains("OPR/") || ua.Contains("Opera")) return 3;
+         if (ua.Contains("Firefox/")) return 1;
+         if (ua.Contains("Chrome/")) return 7;
+         if (ua.Contains("Safari/")) return 6;
+         return 0;
+      }
+
+      /// <summary>The browser's version as its user agent gives it ("" when unknown).</summary>
+      public string GetBrowserVersion()
+      {
+         var m = System.Text.RegularExpressions.Regex.Match(GetBrowserString(), @"(?:MSIE |rv:|Firefox/|OPR/|Version/|Chrome/)([\d.]+)");
+         return m.Success ? m.Groups[1].Value : "";
       }
    }
 

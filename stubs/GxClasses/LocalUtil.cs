@@ -62,6 +62,38 @@ namespace GeneXus.Utils
          return YMDToD(y, m, d);
       }
 
+      public DateTime YMDHMSToT(int year, int month, int day, int hour, int minute, int second)
+      {
+         try { return new DateTime(year, month, day, hour, minute, second); }
+         catch (ArgumentOutOfRangeException) { return DateTime.MinValue; }
+      }
+
+      /// <summary>Text to date and time ("date hh:mm[:ss]", the date in the format); the empty
+      /// date when it isn't one.</summary>
+      public DateTime CToT(string s, int format = 2)
+      {
+         s = (s ?? "").Trim();
+         int space = s.IndexOf(' ');
+         DateTime date = CToD(space < 0 ? s : s.Substring(0, space), format);
+         if (space < 0 || date == DateTime.MinValue) return date;
+         string time = s.Substring(space + 1).Trim();
+         bool pm = time.EndsWith("PM", StringComparison.OrdinalIgnoreCase), am = time.EndsWith("AM", StringComparison.OrdinalIgnoreCase);
+         if (pm || am) time = time.Substring(0, time.Length - 2).Trim();
+         string[] parts = time.Split(':');
+         int[] n = new int[3];
+         for (int i = 0; i < parts.Length && i < 3; i++)
+            if (!int.TryParse(parts[i], out n[i])) return DateTime.MinValue;
+         if (pm && n[0] < 12) n[0] += 12;
+         if (am && n[0] == 12) n[0] = 0;
+         return YMDHMSToT(date.Year, date.Month, date.Day, n[0], n[1], n[2]);
+      }
+
+      /// <summary>1 when the text is a date and time in the format (or empty), 0 when it isn't.</summary>
+      public int VCDateTime(string s, int format, int ampm)
+      {
+         return string.IsNullOrWhiteSpace(s) || CToT(s, format) != DateTime.MinValue ? 1 : 0;
+      }
+
       /// <summary>1 when the text is a date in the format (or empty), 0 when it isn't.</summary>
       public int VCDate(string s, int format)
       {
