@@ -42,7 +42,7 @@ namespace GeneXus.Programs
 			// Loop until the reader reaches the closing tag of the element it started on, or until
 			// a read fails or an unknown child sets RcdFound negative. An element node with the
 			// same name as the outer tag is a nested child, so it does not end the loop.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.ELEMENT ) ) && ( RcdFound > 0 ) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.ElementType ) ) && ( RcdFound > 0 ) )
 			{
 				readOk = 0;
 				// Each field is accepted under the "Tonal05" namespace or under no namespace.

@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 			// Loop until the reader is back on this record's own closing tag. A same-named element
 			// that opens a new node keeps the loop going, and a non-positive AttIndex from Read or
 			// from a failed element ends it.
-			while ( ( (string.Compare(oReader.Name, sTagName) != 0) || ( oReader.NodeType == GXXMLReader.ELEMENT_TYPE)) && ( AttIndex > 0 ) )
+			while ( ( (string.Compare(oReader.Name, sTagName) != 0) || ( oReader.NodeType == GXXMLReader.ElementType)) && ( AttIndex > 0 ) )
 			{
 				// readOk is cleared for each element. Exactly one of the name checks below must
 				// set it, or the record fails.

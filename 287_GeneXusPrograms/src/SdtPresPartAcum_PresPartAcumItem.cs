@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
 			nOutParmCount = (short)(0);
 			// The loop goes on while the current node is not our end tag, or is an element that
 			// happens to share our name. It stops as soon as a Read reports failure.
-			while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == GXXMLReader.READER_NODE_TYPE_ELEMENT )) && ( GXSoapError > 0 ) )
+			while ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 || ( oReader.NodeType == GXXMLReader.ElementType )) && ( GXSoapError > 0 ) )
 			{
 				// This is reset for every node. Only a matching branch below sets it back to 1, so
 				// a node with no branch counts as an error.

@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
          // Loops until the reader is back on the closing tag of the element it started on, or a
          // read fails. Child elements may appear in any order, and a missing one keeps its
          // initialize value.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.XML_ELEMENT ) ) && ( GXSoapError > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.ElementType ) ) && ( GXSoapError > 0 ) )
          {
             // Cleared on each pass, so only a child whose name matches one of the six fields
             // counts as read. Those children are accepted with no namespace or with "Tonal05"; any

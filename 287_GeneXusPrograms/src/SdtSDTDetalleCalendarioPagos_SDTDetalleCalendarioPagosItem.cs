@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
 			nOutParmCount = 0;
 			// Keeps going while the reader is not on the enclosing end tag, or while it is on a
 			// start element. It stops as soon as a read or a match fails.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.XML_ELEMENT_NODE ) ) && ( GXSoapError > 0 ) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType ) ) && ( GXSoapError > 0 ) )
 			{
 				// Cleared for each node. Only a recognised element in an accepted namespace sets
 				// it back to 1.

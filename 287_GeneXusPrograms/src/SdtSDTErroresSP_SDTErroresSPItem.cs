@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
          nOutParmCount = (short)(0) ;
          // Stops at the end tag of the element that was entered, or on the first reader error.
          // Same-named element nodes are nested children and are read through.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.READER_NODE_TYPE_ELEMENT ) ) && ( GXSoapError > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType ) ) && ( GXSoapError > 0 ) )
          {
             readOk = (short)(0) ;
             // Elements in either "Tonal05" or no namespace are accepted.

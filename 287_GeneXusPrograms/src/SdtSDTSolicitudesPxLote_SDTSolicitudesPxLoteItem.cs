@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
          // Loop until the closing tag of the element that was entered. An element node of the same
          // name is a nested child, not the end, so the loop keeps reading. A reader error
          // (GXSoapError <= 0) also stops the loop.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.READER_NODE_TYPE_ELEMENT ) ) && ( GXSoapError > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType ) ) && ( GXSoapError > 0 ) )
          {
             readOk = (short)(0) ;
             // Both the "Tonal05" namespace and no namespace are accepted, so input from senders

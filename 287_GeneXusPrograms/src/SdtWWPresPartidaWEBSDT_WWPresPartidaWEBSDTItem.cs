@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
          this.nOutParmCount = (short)(0);
          // The loop keeps reading children until the reader comes back to an end node carrying the
          // item's own tag name. It also stops early on a read error or on an unrecognised child.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.READER_NODE_TYPE_ELEMENT ) ) && ( GXSoapError > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, this.sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType ) ) && ( GXSoapError > 0 ) )
          {
             readOk = (short)(0);
             // Each field accepts the element in the "Jalravan" namespace or with no namespace at

@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
 			// The loop runs until the reader is back on the end tag named like the start tag, and
 			// while no error has been recorded. GXSoapError is the last Read() result or a
 			// negative error code, so any value of zero or less ends the loop.
-			while ( ( ( string.CompareOrdinal(oReader.Name.TrimEnd( ' '), sTagName.TrimEnd( ' ')) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.GXXML_NODE_TYPE_ELEMENT ) ) && ( GXSoapError > 0 ) )
+			while ( ( ( string.CompareOrdinal(oReader.Name.TrimEnd( ' '), sTagName.TrimEnd( ' ')) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.ElementType ) ) && ( GXSoapError > 0 ) )
 			{
 				// This is cleared for each child. If no branch below matches the child, the flag
 				// stays 0 and the child is treated as an error rather than skipped.

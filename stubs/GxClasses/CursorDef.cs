@@ -94,6 +94,8 @@ namespace GeneXus.Data.NTier
       {
          if (position - 1 < ParameterDefinitions.Length && ParameterDefinitions[position - 1] is object[] d && d.Length > 1)
             return (System.Data.SqlDbType)d[1];
+         if (position - 1 < ParameterDefinitions.Length && ParameterDefinitions[position - 1] is Parameter p)
+            return p.SqlType;
          return System.Data.SqlDbType.VarChar;
       }
    }

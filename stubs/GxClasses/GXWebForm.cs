@@ -6,7 +6,7 @@ namespace GeneXus.Http
 {
    public class GXWebForm
    {
-      public GXWebListControl Meta { get; } = new GXWebListControl();
+      public GXWebListControl Meta { get; } = new WebMetaCollection();
       public GXWebListControl Metaequiv { get; } = new GXWebListControl();
       public GxStringCollection Jscriptsrc { get; } = new GxStringCollection();
       public string Caption { get; set; } = "";
