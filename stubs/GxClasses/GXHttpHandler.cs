@@ -68,6 +68,16 @@ namespace GeneXus.Http
             type.FromXml(value, "");
       }
 
+      // What an object frees at the end of a request; each object writes its own.
+      protected virtual void cleanup() { }
+      protected virtual void CloseOpenCursors() { }
+
+      /// <summary>Access by the sign-in service's permissions: the stand-in has no such service, and
+      /// objects that ask for it are answered as the others.</summary>
+      protected virtual bool IntegratedSecurityEnabled => false;
+      protected virtual GAMSecurityLevel IntegratedSecurityLevel => GAMSecurityLevel.SecurityNone;
+      protected virtual string IntegratedSecurityPermissionPrefix => "";
+
       public virtual void webExecute() { }
 
       protected virtual void createObjects() { }

@@ -20,6 +20,11 @@ namespace GeneXus.Procedure
       {
       }
 
+      // What a procedure frees at its end; each procedure writes its own.
+      protected virtual void cleanup() { }
+      protected virtual void CloseOpenCursors() { }
+      public virtual void release() { }
+
       public IGxContext GetContext()
       {
          return context;

@@ -20,6 +20,10 @@ namespace GeneXus.Data.NTier
          return "DEFAULT";
       }
 
+      // Helpers of another generated form name their resources and define their statements here.
+      public virtual string getResourceName() { return ""; }
+      public virtual void cursorDefinitions() { }
+
       public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
       {
       }
