@@ -12,7 +12,6 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.Programs.predio;
 namespace GeneXus.Programs {
    public partial class mimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -608,9 +608,9 @@ namespace GeneXus.Programs {
 		private GXWebGrid GridContainer ;
 		private GXWebColumn GridColumn ;
 		private GXWebRow GridRow ;
-		private GeneXus.WebControls.GXWebCheckbox chkavSelected ;
-		private GeneXus.WebControls.GXWebComboBox cmbSolicitudModificacionDatosGeneralesStatus ;
-		private GeneXus.WebControls.GXWebComboBox cmbavSolicitudmodificaciondatosgeneralesstatus ;
+		private GeneXus.WebControls.GXCheckbox chkavSelected ;
+		private GeneXus.WebControls.GXCombobox cmbSolicitudModificacionDatosGeneralesStatus ;
+		private GeneXus.WebControls.GXCombobox cmbavSolicitudmodificaciondatosgeneralesstatus ;
 		private IDataStoreProvider pr_default ;
 		private string[] H00IF2_A2418SolicitudModificacionDatosGUsuarioAlta ;
 		private bool[] H00IF2_n2418SolicitudModificacionDatosGUsuarioAlta ;

@@ -282,7 +282,7 @@ namespace GeneXus.Programs {
       private string Z2328ImportacionPrediosAvaluosArchivo ;
       private string Z2331ImportacionPrediosAvaluosConsArch ;
       private string Z2409ImportacionPrediosAvaluosUsosArch ;
-      private global::GxFile gxblobfileaux ;
+      private GxFile gxblobfileaux ;
       /// <summary>
       /// The page holds four data stores and two providers (pr_default, pr_telsalia). A query must
       /// go through the provider that owns its table.

@@ -120,7 +120,7 @@ namespace GeneXus.Programs
         private string AV33Pgmname ;
         private GxObjectCollection AV29ActivityList ;
         private SdtK2BActivityList_K2BActivityListItem AV30ActivityListItem ;
-        private GeneXus.Http.Server.IGxHttpRequest AV19HTTPRequest ;
+        private GeneXus.Http.Server.GxHttpRequest AV19HTTPRequest ;
         private string AV16GridStateKey ;
         private SdtK2BGridState AV17GridState ;
         private SdtK2BGridState_FilterValue AV18GridStateFilterValue ;

@@ -608,7 +608,7 @@ namespace GeneXus.Programs
       private GXWebRow GridRow ;
       private GXWebColumn GridColumn ;
       private GXWebForm Form ;
-      private GXWebCheckbox chkavSelected ;
+      private GXCheckbox chkavSelected ;
       private GXCombobox cmbSolicitudDatosEscrituralesStatus ;
       private GXCombobox cmbSolicitudDatosEscrituralesOrigen ;
       private GXCombobox cmbavSolicituddatosescrituralesstatus ;
