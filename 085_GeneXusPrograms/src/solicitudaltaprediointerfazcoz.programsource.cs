@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
          // Formats with two decimals and "." as separator and no thousands separator, e.g. 1234.5
          // becomes "1234.50" after left trimming.
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( A426TiposContruccionValor, 18, 2, ".", "")));
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          // Output order is description, value, messages; the client reads them by position.
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");

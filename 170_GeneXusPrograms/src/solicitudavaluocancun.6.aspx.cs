@@ -240,7 +240,7 @@ namespace GeneXus.Programs
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( A3042SolicitudAvaluoValorAreaMangle, 18, 2, ".", "")));
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( A562SolicitudAvaluoValorTerrenoBruto, 18, 2, ".", "")));
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( AV3449ValorTerrenoCalculado, 18, 2, ".", "")));
-         isValidOutput.Add(((GxSimpleCollection)(context.GX_msglist)).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType( "application/json");
       }
@@ -438,7 +438,7 @@ namespace GeneXus.Programs
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(A2984SubtipoCondicionFisicaAvaluoId), 8, 0, ".", "")));
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( AV3450ValorCatastralCal, 18, 2, ".", "")));
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( AV3452ImpuestoPredial, 18, 2, ".", "")));
-         isValidOutput.Add(((GxSimpleCollection)(context.GX_msglist)).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType( "application/json");
       }
@@ -482,7 +482,7 @@ namespace GeneXus.Programs
             n3062UsoSolAvaluoDescripcion = false;
          }
          isValidOutput.Add(StringUtil.RTrim( A3062UsoSolAvaluoDescripcion));
-         isValidOutput.Add(((GxSimpleCollection)(context.GX_msglist)).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType( "application/json");
       }

@@ -65,7 +65,7 @@ namespace GeneXus.Programs
          isValidOutput.Add(StringUtil.RTrim( A221DireccionPersona));
          // The message list is always the last JSON entry, so the client can find it after the
          // field values.
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          // The content type is set after the body is written. The response is marked as JSON
          // whether or not there were errors.
@@ -96,7 +96,7 @@ namespace GeneXus.Programs
          dynload_actions( ) ;
          // This check returns only the message list, because the country level has no descriptive
          // field to fill in.
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");
       }
@@ -129,7 +129,7 @@ namespace GeneXus.Programs
          dynload_actions( ) ;
          // Only messages are returned here, like the other location levels that have no name to
          // show.
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");
       }
@@ -165,7 +165,7 @@ namespace GeneXus.Programs
          pr_telsalia.close(29);
          dynload_actions( ) ;
          // As with the country and state levels, only the message list is sent back.
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");
       }
@@ -246,7 +246,7 @@ namespace GeneXus.Programs
          }
          // The output is the municipality description followed by the messages.
          isValidOutput.Add(StringUtil.RTrim( A710SolAltaPredioSubtipoMunicipioDescripcion));
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");
       }
@@ -310,7 +310,7 @@ namespace GeneXus.Programs
          }
          // The output is the locality name followed by the messages.
          isValidOutput.Add(StringUtil.RTrim( A711SolAltaPredioSubtipoLocalidadNombre));
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");
       }
@@ -399,7 +399,7 @@ namespace GeneXus.Programs
          // trimmed. For example, 6700 becomes "6700". It is not padded to "06700". On error the
          // value has been reset to 0, so the string is "0".
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(A713SolAltaPredioSubtipoColoniaCodigoPostal), 5, 0, ".", "")));
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");
       }
@@ -448,7 +448,7 @@ namespace GeneXus.Programs
             n2286SubtipoTipoDocumentoAltaPredioNombre = false;
          }
          isValidOutput.Add(StringUtil.RTrim( A2286SubtipoTipoDocumentoAltaPredioNombre));
-         isValidOutput.Add(((GxSimpleCollection)context.GX_msglist).ToJavascriptSource());
+         isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
          wbTemp = context.ResponseContentType("application/json");
       }

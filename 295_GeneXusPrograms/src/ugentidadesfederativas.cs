@@ -2731,7 +2731,7 @@ namespace GeneXus.Programs {
           A97NombrePais = "";
        }
        isValidOutput.Add(StringUtil.RTrim( A97NombrePais));
-       isValidOutput.Add(((GxSimpleCollection)(context.GX_msglist)).ToJavascriptSource());
+       isValidOutput.Add(context.GX_msglist.ToJavascriptSource());
        context.GX_webresponse.AddString(isValidOutput.ToJSonString());
        wbTemp = context.ResponseContentType("application/json");
     }

@@ -69,6 +69,24 @@ namespace GeneXus.Data.NTier
       {
       }
 
+      // Forms that leave out the helper (or the error mask): the parameters are the SQL's @names.
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, bool isForFirst)
+         : this(name, sql, currentOf, errMask, hold, null, NamesInSql(sql), 0, 0, false, isForFirst)
+      {
+      }
+
+      public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, int cacheFrequency,
+                       bool hasNested, bool isForFirst)
+         : this(name, sql, currentOf, errMask, hold, null, NamesInSql(sql), 0, cacheFrequency, hasNested, isForFirst)
+      {
+      }
+
+      public CursorDef(string name, string sql, bool currentOf, bool hold, IDataStoreHelper helper, object[] parmDefs,
+                       int blockSize, int cacheFrequency, bool hasNested, bool isForFirst)
+         : this(name, sql, currentOf, GxErrorMask.GX_NOMASK, hold, helper, parmDefs, blockSize, cacheFrequency, hasNested, isForFirst)
+      {
+      }
+
       static object[] NamesInSql(string sql)
       {
          var names = new System.Collections.Generic.List<object>();

@@ -16,6 +16,9 @@ namespace GeneXus.Office
       readonly SortedDictionary<long, ExcelCells> cells = new SortedDictionary<long, ExcelCells>();
       string path;
 
+      /// <summary>1: the columns take the width of their contents.</summary>
+      public short AutoFit { get; set; }
+
       public short ErrCode { get; private set; }
       public string ErrDescription { get; private set; } = "";
 
@@ -86,8 +89,21 @@ namespace GeneXus.Office
          var sb = new StringBuilder();
          sb.Append("<?xml version=\"1.0\"?>\n<?mso-application progid=\"Excel.Sheet\"?>\n");
          sb.Append("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">\n");
-         sb.Append("<Styles><Style ss:ID=\"b\"><Font ss:Bold=\"1\"/></Style><Style ss:ID=\"d\"><NumberFormat ss:Format=\"Short Date\"/></Style></Styles>\n");
+         var styles = new SortedSet<string>();
+         var columns = new SortedSet<int>();
+         foreach (ExcelCells c in cells.Values)
+         {
+            if (c.StyleId.Length > 0) styles.Add(c.StyleId);
+            columns.Add(c.Column);
+         }
+         sb.Append("<Styles>");
+         foreach (string id in styles)
+            sb.Append(ExcelCells.StyleXml(id));
+         sb.Append("</Styles>\n");
          sb.Append("<Worksheet ss:Name=\"Sheet1\"><Table>\n");
+         if (AutoFit != 0)
+            foreach (int column in columns)
+               sb.Append("<Column ss:Index=\"").Append(column).Append("\" ss:AutoFitWidth=\"1\"/>\n");
          int row = 0;
          foreach (ExcelCells c in cells.Values)
          {
@@ -141,10 +157,33 @@ namespace GeneXus.Office
 
       public short Bold { get; set; }
       public double Size { get; set; }
+      /// <summary>The font color, 0xRRGGBB (0 black).</summary>
+      public int Color { get; set; }
+
+      /// <summary>The style of the cell: "s", then b (bold), d (date) and the color when not black; "" for none.</summary>
+      internal string StyleId
+      {
+         get
+         {
+            string id = (Bold != 0 ? "b" : "") + (value is DateTime ? "d" : "") + (Color != 0 ? Color.ToString("X6") : "");
+            return id.Length == 0 ? "" : "s" + id;
+         }
+      }
+
+      internal static string StyleXml(string id)
+      {
+         bool bold = id.Contains("b"), date = id.Contains("d");
+         string color = id.Length >= 6 && !id.EndsWith("b") && !id.EndsWith("d") ? id.Substring(id.Length - 6) : "";
+         var sb = new StringBuilder("<Style ss:ID=\"" + id + "\">");
+         if (bold || color.Length > 0)
+            sb.Append("<Font").Append(bold ? " ss:Bold=\"1\"" : "").Append(color.Length > 0 ? " ss:Color=\"#" + color + "\"" : "").Append("/>");
+         if (date) sb.Append("<NumberFormat ss:Format=\"Short Date\"/>");
+         return sb.Append("</Style>").ToString();
+      }
 
       internal string ToXml()
       {
-         string style = value is DateTime ? " ss:StyleID=\"d\"" : (Bold != 0 ? " ss:StyleID=\"b\"" : "");
+         string style = StyleId.Length > 0 ? " ss:StyleID=\"" + StyleId + "\"" : "";
          string type, text;
          if (value is double d)
          {

@@ -45,6 +45,11 @@ namespace GeneXus.Http
       }
 
       /// <summary>A grid whose rows an ajax answer carries (the page draws it again when it is not an ajax request).</summary>
+      public void ajax_rsp_assign_grid(string name, object grid)
+      {
+         ajax_rsp_assign_grid(name, (GeneXus.WebControls.GXWebGrid)grid);
+      }
+
       public void ajax_rsp_assign_grid(string name, GeneXus.WebControls.GXWebGrid grid)
       {
          grids[name] = grid;

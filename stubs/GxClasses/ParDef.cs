@@ -14,6 +14,12 @@ namespace GeneXus.Data.NTier
          Name = name; Type = type; Length = length; Decimals = decimals;
       }
 
+      /// <summary>A definition given with the SQL Server type (see Parameter).</summary>
+      public ParDef(string name, System.Data.SqlDbType type, int length, int decimals)
+         : this(name, Parameter.types.TryGetValue(type, out GXType t) ? t : GXType.VarChar, length, decimals)
+      {
+      }
+
       public string Name { get; }
       public GXType Type { get; }
       public int Length { get; }

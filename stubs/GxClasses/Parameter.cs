@@ -7,7 +7,7 @@ namespace GeneXus.Data.NTier
 {
    public class Parameter : ParDef
    {
-      static readonly Dictionary<SqlDbType, GXType> types = new Dictionary<SqlDbType, GXType>
+      internal static readonly Dictionary<SqlDbType, GXType> types = new Dictionary<SqlDbType, GXType>
       {
          { SqlDbType.Char, GXType.Char }, { SqlDbType.NChar, GXType.NChar }, { SqlDbType.NVarChar, GXType.NVarChar },
          { SqlDbType.SmallInt, GXType.Int16 }, { SqlDbType.Int, GXType.Int32 }, { SqlDbType.BigInt, GXType.Int64 },
