@@ -890,6 +890,9 @@ CREATE TABLE XiPersonas (
    NombreCompletoPersona TEXT,
    RFCPersona TEXT,
    DireccionPersona TEXT,
+   NombrePersona TEXT,
+   ApellidoPaternoPersona TEXT,
+   ApellidoMaternoPersona TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 

@@ -694,3 +694,68 @@ CREATE TABLE NEINFRACCIONTRANSITOCONCEPTO (
    InfraccionConceptoId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, InfraccionTransitoSerieId, InfraccionTransitoFolioId, InfraccionConceptoId)
 );
+
+-- Traffic fines (tinfracciontransitoaltep): a fine of a data source by series and folio, with the
+-- offender (a person of DEFAULT's XiPersonas), the vehicle, place, agent, registration and
+-- cancellation; the concepts charged on it are in NEINFRACCIONTRANSITOCONCEPTO, the documents kept
+-- from the driver in NEINFRACCIONTRANSITODOCUMENTORETENIDO (of a type of
+-- NETIPODOCUMENTORETENIDOINFRACCIONTRANSITO), and the payments made on it in
+-- TESPAGOINFRACCIONTRANSITO (they keep it from being deleted).
+CREATE TABLE NEINFRACCIONTRANSITO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionTransitoSerieId TEXT NOT NULL,
+   InfraccionTransitoFolioId INTEGER NOT NULL,
+   InfraccionTransitoStatus TEXT,
+   InfraccionTransitoFecha TEXT,
+   InfraccionTransitoEstado TEXT,
+   InfraccionTransitoPlacas TEXT,
+   InfraccionTransitoEstadoPlacas TEXT,
+   InfraccionTransitoMunicipio TEXT,
+   InfraccionTransitoLugarInfraccion TEXT,
+   InfraccionTransitoMotivo TEXT,
+   InfraccionTransitoObservaciones TEXT,
+   AgenteTransitoId INTEGER,
+   AgenteTransitoNombre TEXT,
+   InfraccionTransitoFechaAlta TEXT,
+   InfraccionTransitoUsuarioAlta TEXT,
+   InfraccionTransitoCancelacionFecha TEXT,
+   InfraccionTransitoCancelacionUsuario TEXT,
+   InfraccionTransitoCancelacionObservaciones TEXT,
+   InfraccionTransitoPorHechos TEXT,
+   InfraccionTransitoReciboSerie TEXT,
+   InfraccionTransitoReciboFolio INTEGER,
+   InfraccionTransitoOperativo TEXT,
+   ClasificadorVehiculoId INTEGER,
+   ClasificadorVehiculoDescripcion TEXT,
+   GruasId INTEGER,
+   GruasNombre TEXT,
+   OperativoId INTEGER,
+   OperativoNombre TEXT,
+   CvePersona INTEGER,
+   PRIMARY KEY (CveFteMT, InfraccionTransitoSerieId, InfraccionTransitoFolioId)
+);
+
+CREATE TABLE NETIPODOCUMENTORETENIDOINFRACCIONTRANSITO (
+   CveFteMT TEXT NOT NULL,
+   TipoDocumentoRetenidoInfraccionTransitoId INTEGER NOT NULL,
+   TipoDocumentoRetenidoInfraccionTransitoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, TipoDocumentoRetenidoInfraccionTransitoId)
+);
+
+CREATE TABLE NEINFRACCIONTRANSITODOCUMENTORETENIDO (
+   CveFteMT TEXT NOT NULL,
+   InfraccionTransitoSerieId TEXT NOT NULL,
+   InfraccionTransitoFolioId INTEGER NOT NULL,
+   TipoDocumentoRetenidoInfraccionTransitoId INTEGER NOT NULL,
+   InfraccionTransitoDocumentoRetenidoFolio TEXT,
+   InfraccionTransitoDocumentoRetenidoObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, InfraccionTransitoSerieId, InfraccionTransitoFolioId, TipoDocumentoRetenidoInfraccionTransitoId)
+);
+
+CREATE TABLE TESPAGOINFRACCIONTRANSITO (
+   CveFteMT TEXT NOT NULL,
+   SPagoInfraccionTransitoId INTEGER NOT NULL,
+   InfraccionTransitoSerieId TEXT,
+   InfraccionTransitoFolioId INTEGER,
+   PRIMARY KEY (CveFteMT, SPagoInfraccionTransitoId)
+);

@@ -14,20 +14,16 @@ namespace GeneXus.Utils
       public void Clear() { items.Clear(); }
    }
 
-   public class GxUnknownObjectCollection
+   /// <summary>An ArrayList (callers add to it through a cast to ArrayList as well), read 1-based by Item.</summary>
+   public class GxUnknownObjectCollection : System.Collections.ArrayList
    {
-      readonly List<object> items = new List<object>();
-
-      public int Count => items.Count;
-      public object Item(int i) { return items[i - 1]; }
-      public void Add(object o) { items.Add(o); }
-      public void Clear() { items.Clear(); }
+      public object Item(int i) { return this[i - 1]; }
 
       public string ToJSonString()
       {
          var sb = new System.Text.StringBuilder("[");
-         for (int i = 0; i < items.Count; i++)
-            sb.Append(i > 0 ? "," : "").Append(items[i] is string s ? GXUtil.QuoteJSConstant(s) : Convert.ToString(items[i], System.Globalization.CultureInfo.InvariantCulture));
+         for (int i = 0; i < Count; i++)
+            sb.Append(i > 0 ? "," : "").Append(this[i] is string s ? GXUtil.QuoteJSConstant(s) : Convert.ToString(this[i], System.Globalization.CultureInfo.InvariantCulture));
          return sb.Append(']').ToString();
       }
    }
