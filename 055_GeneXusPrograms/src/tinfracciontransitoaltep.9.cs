@@ -6,9 +6,9 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Members of the record screen that the other pieces call and do not hold (work in progress:
-   /// the part is not yet in the build). The field declarations are taken from the uses in the
-   /// other pieces and the buffers that initialize allocates.
+   /// Members of the record screen that the other pieces call and do not hold (the entry, event
+   /// dispatch and drawing are in tinfracciontransitoaltep.10.cs). The field declarations are
+   /// taken from the uses in the other pieces and the buffers that initialize allocates.
    /// </summary>
    public partial class tinfracciontransitoaltep : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
