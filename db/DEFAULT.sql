@@ -680,6 +680,12 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioUltimoValorConstruccion,
    SolAltaPredioUsuarioAlta,
    SolAltaPredioAreaConstruccion,
+   SolAltaPredioCoeficienteUrbComun,
+   CoeficienteUrbanizacionId,
+   SolAltaPredioEntidadCorett,
+   SolAltaPredioLoteImportacion,
+   SolAltaPredioFechaUltimoPago,
+   CoefTipoPredioZonaPredioId,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 CREATE TABLE SolAltaPredioConstruccion (

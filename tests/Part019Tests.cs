@@ -142,4 +142,139 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("0105-NUEVA-LARGA-0|88|SM 5 MZ 2|A", TestRoot.Scalar("DORRELOR", "SELECT CVECATAS || '|' || CVEPERSONA || '|' || UBIPRE || '|' || STATUS FROM CLAVESCATASTRALES"));
       }
    }
+
+   /// <summary>
+   /// aplicarsolaltapredioatributosusuariocancun applies the registration requests that the list
+   /// left in the web session under "SDT Autorizar SolAltaPredio Atributo" (as
+   /// verificaautorizarsolaltadesdeatributosusuarios writes it): each becomes a property under the
+   /// next folio of its source, and the folios come back in a list.
+   /// </summary>
+   public class Part019AplicarSolAltaTests : IDisposable
+   {
+      public Part019AplicarSolAltaTests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MCUN', 41, 'X-41')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, CvePersona, SolAltaPredioCalle, "
+            + "SolAltaPredioPropietario, SolAltaPredioArea, SolAltaPredioCatastralImporte, CveEjeMT, SolAltaPredioTodosServicios, SolAltaPredioUbicacion, SolAltaPredioStatus, "
+            + "SolAltaPredioNotaria, SolAltaPredioNumDoc, CoeficienteZonaId, CoeficienteSuperficieId) VALUES "
+            + "('MCUN', 7, '0105-NUEVA', '2024-02-10 00:00:00', 88, 'AV TULUM', 'PEREZ ANA', 250, 120000, 2024, 0, 'SM 5 MZ 2', 'E', 12, 'ESC-900', 3, 4), "
+            + "('MCUN', 8, '0106-OTRA', '2024-02-11 00:00:00', 89, 'CALLE 20', 'LOPEZ LUIS', 300, 90000, 2024, 1, 'SM 6', 'E', 13, 'ESC-901', 3, 4)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
+            + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 12.5, 'CALLE 3'), ('MCUN', 7, 2, 'S', 12.5, 'LOTE 9')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 3), ('MCUN', 7, 5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MCUN', 2024, 4, 'B', 2000)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, "
+            + "SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente) "
+            + "VALUES ('MCUN', 7, 1, 4, 'B', 100, 50, 10, 0.9)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioUso (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId, SolAltaPredioUsoM2, SolAltaPredioUsoValorTerreno, "
+            + "SolAltaPredioUsoDesc) VALUES ('MCUN', 7, 2, 1, 120, 1000, 'HABITACIONAL'), ('MCUN', 7, 2, 2, 80, 500, 'HABITACIONAL'), ('MCUN', 7, 6, 3, 50, 300, 'COMERCIAL')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZona) VALUES ('MCUN', 2024, 3, 1.1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId, CoeficienteSuperficie) VALUES ('MCUN', 2024, 4, 0.95)");
+         var request = new HttpRequest("x.aspx", "http://localhost/x.aspx", "");
+         request.Cookies.Add(new HttpCookie("MT_User", "CATASTRO1"));
+         request.Cookies.Add(new HttpCookie("MT_Fuente", "MCUN"));
+         request.Cookies.Add(new HttpCookie("MT_Ejercicio", "2024"));
+         request.Cookies.Add(new HttpCookie("MT_Entidad", "23"));
+         request.Cookies.Add(new HttpCookie("MT_Fecha", "15/03/2024"));
+         HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+      }
+
+      public void Dispose()
+      {
+         HttpContext.Current = null;
+      }
+
+      /// <summary>Leaves the selected requests in the session as the list does, then applies them.</summary>
+      static string Apply(params int[] requests)
+      {
+         IGxContext context = new GxContext();
+         var rows = new GeneXus.Utils.GxObjectCollection(context, "WWSolAltaPredioSDT.WWSolAltaPredioSDTItem", "Galvelix_23", "SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem", "GeneXus.Programs");
+         foreach (int id in requests)
+         {
+            var row = new SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem(context);
+            row.gxTpr_Cveftemt = "MCUN";
+            row.gxTpr_Solaltapredioid = id;
+            rows.Add(row, 0);
+         }
+         new GeneXus.Http.GxWebSession(context).Set("SDT Autorizar SolAltaPredio Atributo", rows.ToXml(false, "WWSolAltaPredioSDT", "Galvelix_23"));
+         GeneXus.Utils.IGxCollection folios;
+         new aplicarsolaltapredioatributosusuariocancun(context).execute("alta autorizada", out folios);
+         context.CloseConnections();
+         string s = "";
+         for (int i = 1; i <= folios.Count; i++)
+            s += (s == "" ? "" : ",") + ((SdtGuardaFolioPredios_GuardaFolioPrediosItem)folios.Item(i)).gxTpr_Foliopredio;
+         return s;
+      }
+
+      static object Q(string sql) { return TestRoot.Scalar("DEFAULT", sql); }
+
+      [Fact]
+      public void TheAuthorizedRequestBecomesAPropertyWithItsChildrenAndValuationRequest()
+      {
+         Assert.Equal("42", Apply(7));
+
+         Assert.Equal("0105-NUEVA|A|88|AV TULUM|PEREZ ANA|250|120000|alta autorizada", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
+            + "|| PredioContribuyenteNombre || '|' || PredioArea || '|' || PredioCatastralImporte || '|' || PredioObservaciones FROM Predio WHERE CveFteMT = 'MCUN' AND PredioId = 42"));
+         Assert.Equal("A", Q("SELECT SolAltaPredioStatus FROM SolAltaPredio WHERE SolAltaPredioId = 7"));
+         Assert.Equal("1:N:CALLE 3,2:S:LOTE 9", Q("SELECT group_concat(PredioColindanciasId || ':' || PredioColindanciasOrientacionGeografica || ':' || PredioColindanciasDescripcion, ',') "
+            + "FROM (SELECT * FROM PredioColindancias WHERE PredioId = 42 ORDER BY PredioColindanciasId)"));
+         Assert.Equal("3,5", Q("SELECT group_concat(ServiciosPrediosId, ',') FROM (SELECT * FROM PredioServicios WHERE PredioId = 42 ORDER BY ServiciosPrediosId)"));
+         // 100 m2 x 2000 x 0.9 x (1 - 10/50) = 144000; the built area of the property is their sum.
+         Assert.Equal(144000.0, Convert.ToDouble(Q("SELECT PredioConstruccionValorCalculado FROM PredioConstruccion WHERE PredioId = 42")));
+         Assert.Equal(100.0, Convert.ToDouble(Q("SELECT PredioTotalConstruccion FROM Predio WHERE PredioId = 42")));
+         Assert.Equal("1|42|E|250", Q("SELECT SolicitudAvaluoId || '|' || PredioId || '|' || SolicitudAvaluoStatus || '|' || SolicitudAvaluoArea FROM SolicitudAvaluo"));
+         Assert.Equal("1:2:200:1500,2:6:50:300", Q("SELECT group_concat(PredioUsoConId || ':' || UsoId || ':' || PredioUsoM2 || ':' || PredioUsoValorTerreno, ',') "
+            + "FROM (SELECT * FROM PredioUso WHERE PredioId = 42 ORDER BY PredioUsoConId)"));
+         Assert.Equal("1:ALTA:7:A,2:AVALUO:1:E", Q("SELECT group_concat(SolicitudId || ':' || SolicitudTipoSolicitud || ':' || SolicitudNumeroSol || ':' "
+            + "|| SolicitudEstadoSolicitud, ',') FROM (SELECT * FROM Solicitud WHERE PredioId = 42 ORDER BY SolicitudId)"));
+      }
+
+      [Fact]
+      public void EachRequestOfTheSessionTakesTheNextFolioInTurn()
+      {
+         Assert.Equal("42,43", Apply(7, 8));
+
+         Assert.Equal("0106-OTRA", Q("SELECT PredioCveCatastral FROM Predio WHERE PredioId = 43"));
+         Assert.Equal("1:42,2:43", Q("SELECT group_concat(SolicitudAvaluoId || ':' || PredioId, ',') FROM (SELECT * FROM SolicitudAvaluo ORDER BY SolicitudAvaluoId)"));
+      }
+
+      [Fact]
+      public void ARequestMarkedAllServicesGetsServicesOneToNine()
+      {
+         Apply(8);
+
+         Assert.Equal("1,2,3,4,5,6,7,8,9", Q("SELECT group_concat(ServiciosPrediosId, ',') FROM (SELECT * FROM PredioServicios WHERE PredioId = 42 ORDER BY ServiciosPrediosId)"));
+         // No buildings: the built area is 0, not null.
+         Assert.Equal(0L, Q("SELECT PredioTotalConstruccion FROM Predio WHERE PredioId = 42"));
+      }
+
+      [Fact]
+      public void ARequestThatDoesNotExistWritesNothingAndGivesNoFolio()
+      {
+         Assert.Equal("", Apply(99));
+
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM Predio"));
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM SolicitudAvaluo"));
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM Solicitud"));
+      }
+
+      [Fact]
+      public void AnEmptySessionAppliesNothing()
+      {
+         Assert.Equal("", Apply());
+
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM Predio"));
+         Assert.Equal("E", Q("SELECT SolAltaPredioStatus FROM SolAltaPredio WHERE SolAltaPredioId = 7"));
+      }
+
+      [Fact]
+      public void TheKeyGoesToTheLinkedSystemWhenThePreferenceIsS()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MCUN', 2024, 'ALTEP', 'ACTCONEGMX', '', 0, 'S')");
+         Apply(7);
+
+         Assert.Equal("0105-NUEVA|88|SM 5 MZ 2", TestRoot.Scalar("DORRELOR", "SELECT CVECATAS || '|' || CVEPERSONA || '|' || UBIPRE FROM CLAVESCATASTRALES"));
+      }
+   }
 }
