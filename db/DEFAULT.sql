@@ -441,6 +441,8 @@ CREATE TABLE Predio (
    PredioSeccionCUP,
    PredioManzanaCUP,
    PredioLoteCUP,
+   PredioFechaModificacion,
+   PredioPreFusion,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -1736,6 +1738,7 @@ CREATE TABLE AL23SolicitudFusionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SolicitudFusionPrediosStatus TEXT,
+   SolicitudFusionPrediosFechaCreacion TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -1802,4 +1805,17 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
    SPagoPredialPaseBasuraOnlineUsuario TEXT,
    SPagoPredialPaseBasuraOnlineFechaPago TEXT,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
+);
+
+-- The requirement documents checked for a property when a request on it was applied
+-- (aplicasolicitudfusionpredioscancun and the other appliers of requests).
+CREATE TABLE ConsultaDocumentosPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   SolReqTipoSolicitud TEXT NOT NULL,
+   SolReqNumeroSol INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   ConsultaDocumentosPredioUsuario TEXT,
+   ConsultaDocumentosPredioFechaHora TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, SolReqTipoSolicitud, SolReqNumeroSol, RequisitosId)
 );

@@ -277,4 +277,132 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("0105-NUEVA|88|SM 5 MZ 2", TestRoot.Scalar("DORRELOR", "SELECT CVECATAS || '|' || CVEPERSONA || '|' || UBIPRE FROM CLAVESCATASTRALES"));
       }
    }
+
+   /// <summary>
+   /// aplicasolicitudfusionpredioscancun applies the merge requests that the list left in the web
+   /// session under "Guarda SDT Aplicar FusionPredios": the registration request of the merge
+   /// becomes the merged property under the next folio, with its valuation request, the joined
+   /// properties are deregistered, and every step is logged.
+   /// </summary>
+   public class Part019AplicaFusionTests : IDisposable
+   {
+      public Part019AplicaFusionTests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioObservaciones) VALUES "
+            + "('MCUN', 30, '0105-030', 'A', 'LOTE A'), ('MCUN', 31, '0105-031', 'A', NULL), ('MCUN', 41, 'X-41', 'A', NULL)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosStatus, SolicitudFusionPrediosFechaCreacion) "
+            + "VALUES ('MCUN', 5, 'E', '2024-03-01 00:00:00')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPrediosNuevos (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId, SolicitudFusionPrediosNuevosNumeroSolAlta) "
+            + "VALUES ('MCUN', 5, 1, 7)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPrediosSubtipoPredio (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId) VALUES ('MCUN', 5, 30), ('MCUN', 5, 31)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredioRequisitos (CveFteMT, SolicitudFusionPrediosId, RequisitosId) VALUES ('MCUN', 5, 2)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, CvePersona, SolAltaPredioCalle, "
+            + "SolAltaPredioPropietario, SolAltaPredioArea, SolAltaPredioCatastralImporte, CveEjeMT, SolAltaPredioTodosServicios, SolAltaPredioUbicacion, SolAltaPredioStatus) VALUES "
+            + "('MCUN', 7, '0105-FUSION', '2024-02-10 00:00:00', 88, 'AV TULUM', 'PEREZ ANA', 560, 250000, 2024, 0, 'SM 5 MZ 2', 'E')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
+            + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 25, 'CALLE 3')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 4)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MCUN', 2024, 4, 'B', 2000)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, "
+            + "SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente) "
+            + "VALUES ('MCUN', 7, 1, 4, 'B', 100, 50, 10, 0.9)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioUso (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId, SolAltaPredioUsoM2, SolAltaPredioUsoValorTerreno, "
+            + "SolAltaPredioUsoDesc) VALUES ('MCUN', 7, 2, 1, 300, 1000, 'HABITACIONAL'), ('MCUN', 7, 2, 2, 260, 500, 'HABITACIONAL')");
+         var request = new HttpRequest("x.aspx", "http://localhost/x.aspx", "");
+         request.Cookies.Add(new HttpCookie("MT_User", "CATASTRO1"));
+         request.Cookies.Add(new HttpCookie("MT_Fuente", "MCUN"));
+         request.Cookies.Add(new HttpCookie("MT_Ejercicio", "2024"));
+         request.Cookies.Add(new HttpCookie("MT_Entidad", "23"));
+         request.Cookies.Add(new HttpCookie("MT_Fecha", "15/03/2024"));
+         HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+      }
+
+      public void Dispose()
+      {
+         HttpContext.Current = null;
+      }
+
+      /// <summary>Leaves the selected merge requests in the session as the list does, then applies them.</summary>
+      static void Apply(params int[] requests)
+      {
+         IGxContext context = new GxContext();
+         var rows = new GeneXus.Utils.GxObjectCollection(context, "WWSolicitudFusionPrediosVelmeliaSDT.WWSolicitudFusionPrediosVelmeliaSDTItem", "Galvelix_23",
+            "SdtWWSolicitudFusionPrediosVelmeliaSDT_WWSolicitudFusionPrediosVelmeliaSDTItem", "GeneXus.Programs");
+         foreach (int id in requests)
+         {
+            var row = new SdtWWSolicitudFusionPrediosVelmeliaSDT_WWSolicitudFusionPrediosVelmeliaSDTItem(context);
+            row.gxTpr_Cveftemt = "MCUN";
+            row.gxTpr_Solicitudfusionprediosid = id;
+            rows.Add(row, 0);
+         }
+         new GeneXus.Http.GxWebSession(context).Set("Guarda SDT Aplicar FusionPredios", rows.ToXml(false, "WWSolicitudFusionPrediosSDT", "Galvelix_23"));
+         new aplicasolicitudfusionpredioscancun(context).execute("fusion autorizada");
+         context.CloseConnections();
+      }
+
+      static object Q(string sql) { return TestRoot.Scalar("DEFAULT", sql); }
+
+      [Fact]
+      public void TheMergeBecomesANewPropertyAndTheJoinedOnesAreDeregistered()
+      {
+         Apply(5);
+
+         Assert.Equal("0105-FUSION|A|88|AV TULUM|560|fusion autorizada", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
+            + "|| PredioArea || '|' || PredioObservaciones FROM Predio WHERE CveFteMT = 'MCUN' AND PredioId = 42"));
+         Assert.Equal("A", Q("SELECT SolicitudFusionPrediosStatus FROM AL23SolicitudFusionPredios WHERE SolicitudFusionPrediosId = 5"));
+         Assert.Equal("A", Q("SELECT SolAltaPredioStatus FROM SolAltaPredio WHERE SolAltaPredioId = 7"));
+         Assert.Equal("30:B:N,31:B:N", Q("SELECT group_concat(PredioId || ':' || PredioStatus || ':' || PredioPreFusion, ',') FROM (SELECT * FROM Predio WHERE PredioId IN (30, 31) ORDER BY PredioId)"));
+         // The joined property's observations keep what they had and name the merged property.
+         Assert.Contains("FUSIONADO CON PREDIO 0105-FUSION", (string)Q("SELECT PredioObservaciones FROM Predio WHERE PredioId = 30"));
+         Assert.StartsWith("LOTE A", (string)Q("SELECT PredioObservaciones FROM Predio WHERE PredioId = 30"));
+      }
+
+      [Fact]
+      public void TheMergedPropertyTakesTheChildrenAndAValuationRequestOfTheRegistration()
+      {
+         Apply(5);
+
+         Assert.Equal("1:N:CALLE 3", Q("SELECT PredioColindanciasId || ':' || PredioColindanciasOrientacionGeografica || ':' || PredioColindanciasDescripcion FROM PredioColindancias WHERE PredioId = 42"));
+         Assert.Equal(4L, Q("SELECT ServiciosPrediosId FROM PredioServicios WHERE PredioId = 42"));
+         Assert.Equal(144000.0, Convert.ToDouble(Q("SELECT PredioConstruccionValorCalculado FROM PredioConstruccion WHERE PredioId = 42")));
+         Assert.Equal("1:2:560:1500", Q("SELECT PredioUsoConId || ':' || UsoId || ':' || PredioUsoM2 || ':' || PredioUsoValorTerreno FROM PredioUso WHERE PredioId = 42"));
+         Assert.Equal("1|42|A|560", Q("SELECT SolicitudAvaluoId || '|' || PredioId || '|' || SolicitudAvaluoStatus || '|' || CAST(SolicitudAvaluoArea AS INTEGER) FROM AL23SolicitudAvaluo"));
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM AL23SolicitudAvaluoConstruccion WHERE SolicitudAvaluoId = 1"));
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM SolicitudAvaluoUso WHERE SolicitudAvaluoId = 1"));
+      }
+
+      [Fact]
+      public void EveryStepIsLoggedOnItsPropertyAndTheRequirementsAreRecorded()
+      {
+         Apply(5);
+
+         Assert.Equal("42:1:SFP:5,42:2:SA:1,30:1:BPF:5,31:1:BPF:5", Q("SELECT group_concat(PredioId || ':' || SolicitudId || ':' || SolicitudTipoSolicitud || ':' || SolicitudNumeroSol, ',') "
+            + "FROM (SELECT * FROM AL23Solicitud ORDER BY PredioId = 42 DESC, PredioId, SolicitudId)"));
+         Assert.Equal("CATASTRO1|fusion autorizada", Q("SELECT SolicitudAltepUsuario || '|' || SolicitudAltepObservaciones FROM AL23Solicitud WHERE PredioId = 30"));
+         Assert.Equal("42:SFP:5:2:CATASTRO1", Q("SELECT PredioId || ':' || SolReqTipoSolicitud || ':' || SolReqNumeroSol || ':' || RequisitosId || ':' || ConsultaDocumentosPredioUsuario FROM ConsultaDocumentosPredio"));
+      }
+
+      [Fact]
+      public void AMergeRequestThatDoesNotExistChangesNothing()
+      {
+         Apply(9);
+
+         Assert.Equal(3L, Q("SELECT COUNT(*) FROM Predio"));
+         Assert.Equal("A", Q("SELECT PredioStatus FROM Predio WHERE PredioId = 30"));
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM AL23Solicitud"));
+         Assert.Equal("E", Q("SELECT SolicitudFusionPrediosStatus FROM AL23SolicitudFusionPredios WHERE SolicitudFusionPrediosId = 5"));
+      }
+
+      [Fact]
+      public void TheJoinedKeysAreDeregisteredInTheLinkedSystemWhenThePreferenceIsS()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MCUN', 2024, 'ALTEP', 'ACTCONEGMX', '', 0, 'S')");
+         TestRoot.Execute("DORRELOR", "INSERT INTO PADRON_CATASTRAL (CVECATAS, STATUSP) VALUES ('0105-030', 'A'), ('0105-031', 'A')");
+         Apply(5);
+
+         Assert.Equal("CCBXF,CCBXF", TestRoot.Scalar("DORRELOR", "SELECT group_concat(STATUSP, ',') FROM PADRON_CATASTRAL"));
+         Assert.Equal("0105-FUSION|88", TestRoot.Scalar("DORRELOR", "SELECT CVECATAS || '|' || CVEPERSONA FROM CLAVESCATASTRALES"));
+      }
+   }
 }

@@ -17,7 +17,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Xml;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public partial class aplicasolicitudfusionpredioscancun : GXProcedure
