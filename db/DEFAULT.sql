@@ -441,6 +441,8 @@ CREATE TABLE Predio (
    PredioSeccionCUP,
    PredioManzanaCUP,
    PredioLoteCUP,
+   PredioFechaModificacion,
+   PredioPreFusion,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -680,6 +682,12 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioUltimoValorConstruccion,
    SolAltaPredioUsuarioAlta,
    SolAltaPredioAreaConstruccion,
+   SolAltaPredioCoeficienteUrbComun,
+   CoeficienteUrbanizacionId,
+   SolAltaPredioEntidadCorett,
+   SolAltaPredioLoteImportacion,
+   SolAltaPredioFechaUltimoPago,
+   CoefTipoPredioZonaPredioId,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 CREATE TABLE SolAltaPredioConstruccion (
@@ -1733,6 +1741,7 @@ CREATE TABLE AL23SolicitudFusionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SolicitudFusionPrediosStatus TEXT,
+   SolicitudFusionPrediosFechaCreacion TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -1799,4 +1808,17 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
    SPagoPredialPaseBasuraOnlineUsuario TEXT,
    SPagoPredialPaseBasuraOnlineFechaPago TEXT,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
+);
+
+-- The requirement documents checked for a property when a request on it was applied
+-- (aplicasolicitudfusionpredioscancun and the other appliers of requests).
+CREATE TABLE ConsultaDocumentosPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   SolReqTipoSolicitud TEXT NOT NULL,
+   SolReqNumeroSol INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   ConsultaDocumentosPredioUsuario TEXT,
+   ConsultaDocumentosPredioFechaHora TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, SolReqTipoSolicitud, SolReqNumeroSol, RequisitosId)
 );
