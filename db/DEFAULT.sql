@@ -133,6 +133,8 @@ CREATE TABLE AlPredio (
    PredioNota TEXT,
    PredioValorDeclarado REAL,
    PredioValorDeclaradoFecha TEXT,
+   CveEjeMT INTEGER,
+   PobSectorZonaLoteId TEXT,
    PredioAreaMangle REAL,
    PredioTieneGolf TEXT,
    PredioAreaGolfAlto REAL,
@@ -1796,4 +1798,55 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
    SPagoPredialPaseBasuraOnlineUsuario TEXT,
    SPagoPredialPaseBasuraOnlineFechaPago TEXT,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
+);
+
+-- Sectors of a town, their zones and the zones' lots, with the land value of each zone per fiscal
+-- year (valoresterrenov2__default: the descriptions and reference checks of its keys).
+CREATE TABLE AL23PobSector (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
+);
+
+CREATE TABLE AL23PobSectorZona (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+
+CREATE TABLE AL23PobSectorZonaLote (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaLoteId TEXT NOT NULL,
+   PobSectorZonaLoteDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaLoteId)
+);
+
+CREATE TABLE AL23ValoresTerreno (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaValorMetros NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+
+-- Value per square metre of each lot per fiscal year (valoresterrenov2__default).
+CREATE TABLE AL23ValoresTerrenoV2 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaLoteId TEXT NOT NULL,
+   PobSectorZonaLoteValorMetros NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaLoteId)
 );
