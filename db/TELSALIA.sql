@@ -392,6 +392,9 @@ CREATE TABLE ALPREDIOOBLIGACIONES (
    PredioId INTEGER NOT NULL,
    PredioObligacionesId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   TipoIngresoId TEXT,
+   TipoIngresoPadronId INTEGER,
+   SolicitudNotificacionId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
 );
 
@@ -693,4 +696,20 @@ CREATE TABLE NEINFRACCIONTRANSITOCONCEPTO (
    InfraccionTransitoFolioId INTEGER NOT NULL,
    InfraccionConceptoId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, InfraccionTransitoSerieId, InfraccionTransitoFolioId, InfraccionConceptoId)
+);
+
+-- Notification requests of a register entry (income type and register number) of a data source
+-- (tsolicitudnotificacionprediolimpia__telsalia); property obligations name them (ALPREDIOOBLIGACIONES).
+CREATE TABLE MASOLICITUDNOTIFICACION (
+   CveFteMT TEXT NOT NULL,
+   TipoIngresoId TEXT NOT NULL,
+   TipoIngresoPadronId INTEGER NOT NULL,
+   SolicitudNotificacionId INTEGER NOT NULL,
+   SolicitudNotificacionStatus TEXT,
+   SolicitudNotificacionFecha TEXT,
+   SolicitudNotificacionMotivo TEXT,
+   SolicitudNotificacionVencimientoFecha TEXT,
+   SolicitudNotificacionRequerimientoFolio INTEGER,
+   SolicitudNotificacionEjercicio INTEGER,
+   PRIMARY KEY (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId)
 );

@@ -82,7 +82,7 @@ namespace GeneXus.Programs
                      pr_telsalia.close(9);
                      // Exactly one inserted row counts as success; any other status is reported as
                      // a duplicate primary key, since the full key was supplied by the form.
-                     if ( (pr_telsalia.getStatus(9) == 1) )
+                     if ( (pr_telsalia.getStatus(9) != 1) )
                      {
                         if ( AnyError == 0 )
                         {

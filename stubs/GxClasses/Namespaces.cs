@@ -3,6 +3,7 @@
 // empty marker.
 namespace GeneXus.Attributes { internal static class NamespaceMarker { } }
 namespace GeneXus.Cache { internal static class NamespaceMarker { } }
+namespace GeneXus.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
@@ -24,6 +25,7 @@ namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Security.Types { internal static class NamespaceMarker { } }
 namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
