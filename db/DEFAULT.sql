@@ -161,6 +161,8 @@ CREATE TABLE AlPredio (
    PredioNotificacionDistritoId TEXT,
    PredioNotificacionMunicipioId TEXT,
    PredioFechaAlta TEXT,
+   CveEjeMT INTEGER,
+   PobSectorZonaLoteId TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -1821,4 +1823,55 @@ CREATE TABLE ConsultaDocumentosPredio (
    ConsultaDocumentosPredioUsuario TEXT,
    ConsultaDocumentosPredioFechaHora TEXT,
    PRIMARY KEY (CveFteMT, PredioId, SolReqTipoSolicitud, SolReqNumeroSol, RequisitosId)
+);
+
+-- Sectors of a town, their zones and the zones' lots, with the land value of each zone per fiscal
+-- year (valoresterrenov2__default: the descriptions and reference checks of its keys).
+CREATE TABLE AL23PobSector (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
+);
+
+CREATE TABLE AL23PobSectorZona (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+
+CREATE TABLE AL23PobSectorZonaLote (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaLoteId TEXT NOT NULL,
+   PobSectorZonaLoteDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaLoteId)
+);
+
+CREATE TABLE AL23ValoresTerreno (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaValorMetros NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+
+-- Value per square metre of each lot per fiscal year (valoresterrenov2__default).
+CREATE TABLE AL23ValoresTerrenoV2 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaLoteId TEXT NOT NULL,
+   PobSectorZonaLoteValorMetros NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaLoteId)
 );
