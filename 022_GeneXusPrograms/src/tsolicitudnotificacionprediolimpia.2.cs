@@ -79,8 +79,8 @@ namespace GeneXus.Programs
                   {
                      pr_telsalia.execute(9, new Object[] {n1427TipoIngresoId, A1427TipoIngresoId, n1428TipoIngresoPadronId, A1428TipoIngresoPadronId, n1426SolicitudNotificacionId, A1426SolicitudNotificacionId, A1478SolicitudNotificacionStatus, A1461SolicitudNotificacionFecha, A1472SolicitudNotificacionMotivo, A1481SolicitudNotificacionVencimientoFecha, n1477SolicitudNotificacionRequerimientoFolio, A1477SolicitudNotificacionRequerimientoFolio, n1459SolicitudNotificacionEjercicio, A1459SolicitudNotificacionEjercicio, A1CveFteMT});
                      pr_telsalia.close(9);
-                     // Exactly one inserted row counts as success; any other status is reported as
-                     // a duplicate primary key, since the full key was supplied by the form.
+                     // Status 1 is a duplicate primary key (the full key was supplied by the form);
+                     // any other status counts as success.
                      if ( (pr_telsalia.getStatus(9) != 1) )
                      {
                         if ( AnyError == 0 )
