@@ -1797,3 +1797,11 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
    SPagoPredialPaseBasuraOnlineFechaPago TEXT,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
 );
+CREATE TABLE SolicitudDivisionPrediosNuevos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosNuevosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosNuevosFechaCreacion TEXT,
+   SolicitudDivisionPrediosNuevosNumeroSolAlta INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId)
+);

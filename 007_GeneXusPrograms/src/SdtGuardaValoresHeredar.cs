@@ -9,7 +9,7 @@ namespace GeneXus.Programs
    /// whose resulting property the new request is.
    /// </summary>
    [Serializable]
-   public class SdtGuardaValoresHeredar : GxUserType 
+   public partial class SdtGuardaValoresHeredar : GxUserType 
    {
       public SdtGuardaValoresHeredar()
       {
@@ -51,6 +51,10 @@ namespace GeneXus.Programs
                   }
                }
             }
+            else if ( readxmlInherited( oReader) == 1 )
+            {
+               readOk = 1;
+            }
             GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(nOutParmCount+1);
             if ( readOk == 0 )
@@ -84,6 +88,7 @@ namespace GeneXus.Programs
             oWriter.WriteAttribute("xmlns", "Galvelix_23");
          }
          oWriter.WriteElement("SolicitudDivisionPredios", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtGuardaValoresHeredar_Solicituddivisionpredios), 8, 0)));
+         writexmlInherited( oWriter) ;
          oWriter.WriteEndElement();
       }
 
@@ -102,6 +107,7 @@ namespace GeneXus.Programs
       public void initialize( )
       {
          gxTv_SdtGuardaValoresHeredar_Solicituddivisionpredios = 0 ;
+         initializeInherited( ) ;
          sTagName = "" ;
          nOutParmCount = 0 ;
          readOk = 0 ;

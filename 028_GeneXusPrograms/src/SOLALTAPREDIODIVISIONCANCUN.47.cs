@@ -5,11 +5,8 @@ using System.Xml.Serialization;
 using System.Web.UI;
 using System.Web.SessionState;
 
-using GeneXus.XMLSerialize;
-using GeneXus.IO;
 using GeneXus.Utils;
 using GeneXus.Configuration;
-using GeneXus.Utils.Printer;
 using GeneXus.Application;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;

@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Db;
 using GeneXus.Procedure;
-using GeneXus.NTier;
 using GeneXus.Http;
 
 namespace GeneXus.Programs

@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Programs;
 

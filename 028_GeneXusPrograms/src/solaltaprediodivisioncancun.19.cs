@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.SessionHandling;
-using GeneXus.SD.Common;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Xml.Serialization;
@@ -19,7 +15,6 @@ using System.Web;
 using System.Web.Security;
 using System.Drawing.Imaging;
 using GeneXus.Programs;
-using GeneXus.WebControls.SpaceWeb.Model;
 using System.Web.UI;
 
 namespace GeneXus.Programs {

@@ -8,14 +8,12 @@ using System.Data.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.RowSet;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using System.Web.SessionState;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using System.Xml.Serialization;
 using GeneXus.Reorg;
 namespace GeneXus.Programs {

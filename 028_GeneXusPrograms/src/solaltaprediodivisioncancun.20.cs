@@ -14,7 +14,6 @@ using GeneXus.Web.Security;
 using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivisioncancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

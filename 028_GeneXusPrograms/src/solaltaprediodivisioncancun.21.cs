@@ -10,10 +10,8 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Encryption;
-using GeneXus.Http.GXNetCompatibility;
 using GeneXus.WebControls;
 using GeneXus.Procedure ;
-using GeneXus.XMLSerialize ;
 using GeneXus.Search ;
 using GeneXus.Programs ;
 namespace GeneXus.Programs {

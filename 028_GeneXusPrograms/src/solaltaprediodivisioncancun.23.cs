@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Db;
 using GeneXus.Procedure;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;

@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Data.Factory;
 using GeneXus.Security;
 
 namespace GeneXus.Programs

@@ -4,7 +4,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Application;
-using GeneXus.Servers;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
 using GeneXus.Http;

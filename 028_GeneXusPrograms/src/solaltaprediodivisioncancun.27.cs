@@ -1,12 +1,9 @@
-using GeneXus.Core;
-using GeneXus.Core.genexus;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Entities;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using System.Security.Principal;

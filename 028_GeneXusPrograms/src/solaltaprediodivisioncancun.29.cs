@@ -17,7 +17,6 @@ using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Management;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 namespace GeneXus.Programs
 {
 	public partial class solaltaprediodivisioncancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -4,7 +4,6 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Utils;

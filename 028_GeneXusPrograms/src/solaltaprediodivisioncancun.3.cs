@@ -1,5 +1,6 @@
 using GeneXus.Utils;
 using GeneXus.WebControls;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
                ChangePostValue( sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSolAltaPredioUsoClase.Enabled), 5, 0, ".", ""))) ;
                ChangePostValue( sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValorTerreno_Enabled), 5, 0, ".", ""))) ;
             }
-            nGXsfl_447_idx = (int)(nGXsfl_447_idx+1);
+            nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
          }
          // After the loop, the shared row buffers and state flags are reset. Later code then does
          // not see the last grid row's values.

@@ -15,7 +15,6 @@ using GeneXus.WebControls;
 using System.Web.UI;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Http.Server.Authentication;
 using System.Web;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

@@ -12,7 +12,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Web.Notifications;
-using GeneXus.Web.Utils;
 using System;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
@@ -631,7 +630,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void AddRow6V97( )
 		{
-			nGXsfl_407_idx = (int)(nGXsfl_407_idx+1);
+			nGXsfl_407_idx = (short)(nGXsfl_407_idx+1);
 			sGXsfl_407_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_407_idx), 4, 0), 4, "0");
 			edtSolAltaPredioColindanciasId_Internalname = sPrefix+"SOLALTAPREDIOCOLINDANCIASID_"+sGXsfl_407_idx;
 			cmbSolAltaPredioColindanciasOrientacionGeografica_Internalname = sPrefix+"SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_"+sGXsfl_407_idx;

@@ -9,8 +9,6 @@ using System.Drawing;
 			using GeneXus.Utils;
 			using GeneXus.Web;
 			using GeneXus.Web.Security;
-			using GeneXus.Web.UI;
-			using GeneXus.Web.WebComponents;
 			using GeneXus.Encryption;
 			using GeneXus.Mail;
 			using GeneXus.WebControls;

@@ -3,7 +3,6 @@ using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Services;

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Cryptography; 
 using GeneXus.Data.NTier; 
 using GeneXus.Http; 
-using GeneXus.Messages; 
 using GeneXus.Metadata; 
 using GeneXus.Procedure; 
 using GeneXus.Reorg; 
@@ -11,9 +10,6 @@ using GeneXus.Storage;
 using GeneXus.Utils; 
 using GeneXus.Web; 
 using GeneXus.WebControls; 
-using GeneXus.Webservice; 
-using GeneXus.Webservices.Security; 
-using GeneXus.WebSocket;
 namespace GeneXus.Programs
 {
    public partial class solaltaprediodivisioncancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

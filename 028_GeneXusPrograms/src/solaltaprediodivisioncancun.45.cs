@@ -9,7 +9,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.XML;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;

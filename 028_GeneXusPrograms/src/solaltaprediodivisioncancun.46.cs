@@ -9,7 +9,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Models;
 using GeneXus.Notifications;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -20,7 +19,6 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

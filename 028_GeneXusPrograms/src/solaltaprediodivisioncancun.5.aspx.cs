@@ -8,9 +8,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Localization;
 using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
@@ -21,8 +19,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Webservice;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs

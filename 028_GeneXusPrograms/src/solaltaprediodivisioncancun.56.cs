@@ -16,10 +16,8 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
-using GeneXus.Web.SOAP;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivisioncancun : GXWebComponent, IRequiresSessionState
    {

@@ -3,7 +3,6 @@ using System;
 
 
 using GeneXus.Data.NTier;
-using GeneXus.Mask;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;

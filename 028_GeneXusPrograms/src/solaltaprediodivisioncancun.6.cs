@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
@@ -10,7 +9,6 @@ using GeneXus.Reorg;
 using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using GeneXus.Web.Security;
 using System;
 using System.Web.UI;

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    {
 
       #region Main Entry
-      override protected void UserMain( )
+      protected void UserMain( )
       {
          standaloneStartup( ) ;
       }

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using GxClasses.Helpers;
 using System.Web.SessionState;
 using System.Web;
 using System.Web.UI;

@@ -8,11 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Map;
-using GeneXus.Xml;
 using GeneXus.Procedure;
-using GeneXus.XtendedComponents;
-using AjaxPro;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {

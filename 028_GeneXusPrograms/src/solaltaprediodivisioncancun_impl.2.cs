@@ -13,7 +13,6 @@ using GeneXus.Search;
 using GeneXus.Security;
 using System.Web.SessionState;
 using GeneXus.WebControls;
-using GeneXus.Handlers;
 namespace GeneXus.Programs
 {
 	public partial class solaltaprediodivisioncancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

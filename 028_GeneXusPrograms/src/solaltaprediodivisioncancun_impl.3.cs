@@ -1,3 +1,5 @@
+using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 public partial class solaltaprediodivisioncancun : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {

@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Flags a Cancún cadastral key that is too short: fewer than 18 characters, trailing blanks not
+   /// counted ("La clave catastral tiene menos de 18 caracteres"). No database access is made.
+   /// </summary>
+   public class obtienecaracterestotalcvecatastralcancun : GXProcedure
+   {
+      public obtienecaracterestotalcvecatastralcancun( )
+      {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetTheme("K2B3");
+      }
+
+      public obtienecaracterestotalcvecatastralcancun( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( string aP0_ClaveCatastral ,
+                           out bool aP1_ErrorClaveCatastral )
+      {
+         this.AV10ClaveCatastral = aP0_ClaveCatastral;
+         this.AV8ErrorClaveCatastral = false ;
+         initialize();
+         executePrivate();
+         aP1_ErrorClaveCatastral=this.AV8ErrorClaveCatastral;
+      }
+
+      public bool executeUdp( string aP0_ClaveCatastral )
+      {
+         this.AV10ClaveCatastral = aP0_ClaveCatastral;
+         this.AV8ErrorClaveCatastral = false ;
+         initialize();
+         executePrivate();
+         return AV8ErrorClaveCatastral ;
+      }
+
+      public void executeSubmit( string aP0_ClaveCatastral ,
+                                 out bool aP1_ErrorClaveCatastral )
+      {
+         execute(aP0_ClaveCatastral, out aP1_ErrorClaveCatastral);
+      }
+
+      void executePrivate( )
+      {
+         AV9TotalCaracteres = (short)(StringUtil.Len( StringUtil.RTrim( AV10ClaveCatastral)));
+         AV8ErrorClaveCatastral = (bool)((AV9TotalCaracteres<18));
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         /* GeneXus formulas. */
+         context.Gx_err = 0;
+      }
+
+      private short AV9TotalCaracteres ;
+      private bool AV8ErrorClaveCatastral ;
+      private string AV10ClaveCatastral ;
+   }
+
+}
