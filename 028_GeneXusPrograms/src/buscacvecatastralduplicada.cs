@@ -79,8 +79,7 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
-         AV9SolAltaPredioCveCatastral = "";
+
          P00XC2_A697SolAltaPredioId = new int[1] ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.buscacvecatastralduplicada__default(),
             new Object[][] {

@@ -94,8 +94,7 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
-         AV10SolAltaPredioCveCatastral = "";
+
          P00XE2_A697SolAltaPredioId = new int[1] ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.buscacvecatastralduplicadaupdate__default(),
             new Object[][] {

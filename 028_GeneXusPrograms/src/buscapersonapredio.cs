@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
+
          P00XP2_A2CvePersona = new int[1] ;
          P00XP2_A275PredioContribuyenteNombre = new string[] {""} ;
          P00XP2_A278PredioDireccionPropietario = new string[] {""} ;

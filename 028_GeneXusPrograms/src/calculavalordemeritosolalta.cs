@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
+
          P00XD2_A40000GXC1 = new decimal[1] ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.calculavalordemeritosolalta__default(),
             new Object[][] {

@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
          pr_default.execute(0, new Object[] {AV8CveFteMT, AV9SolAltaPredioId});
          if ( (pr_default.getStatus(0) != 101) )
          {
-            AV10SigSolAltaPredioId = P00XS2_A1160SolicitudDivisionPrediosNuevosNumeroSolAlta[0];
+            AV10SigSolAltaPredioId = P00XS2_A2904SolicitudDivisionPrediosNuevosNumeroSolAlta[0];
          }
          pr_default.close(0);
          cleanup();
@@ -79,12 +79,12 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
-         P00XS2_A1160SolicitudDivisionPrediosNuevosNumeroSolAlta = new int[1] ;
+
+         P00XS2_A2904SolicitudDivisionPrediosNuevosNumeroSolAlta = new int[1] ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.obtenersiguientesolaltaprediodivicion__default(),
             new Object[][] {
                 new Object[] {
-               P00XS2_A1160SolicitudDivisionPrediosNuevosNumeroSolAlta
+               P00XS2_A2904SolicitudDivisionPrediosNuevosNumeroSolAlta
                }
             }
          );
@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
       private int AV9SolAltaPredioId ;
       private int AV10SigSolAltaPredioId ;
       private string AV8CveFteMT ;
-      private int[] P00XS2_A1160SolicitudDivisionPrediosNuevosNumeroSolAlta ;
+      private int[] P00XS2_A2904SolicitudDivisionPrediosNuevosNumeroSolAlta ;
       private IDataStoreProvider pr_default ;
    }
 

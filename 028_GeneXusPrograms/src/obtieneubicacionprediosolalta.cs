@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
+
          P00XF2_A2957SolAltaPredioUbicacion = new string[] {""} ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.obtieneubicacionprediosolalta__default(),
             new Object[][] {

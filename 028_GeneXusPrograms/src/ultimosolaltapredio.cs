@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
+
          P00XU2_A40000GXC1 = new int[1] ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.ultimosolaltapredio__default(),
             new Object[][] {
