@@ -1875,3 +1875,12 @@ CREATE TABLE AL23ValoresTerrenoV2 (
    PobSectorZonaLoteValorMetros NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaLoteId)
 );
+
+CREATE TABLE SolicitudDivisionPrediosNuevos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosNuevosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosNuevosFechaCreacion TEXT,
+   SolicitudDivisionPrediosNuevosNumeroSolAlta INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId)
+);
