@@ -161,6 +161,8 @@ CREATE TABLE AlPredio (
    PredioNotificacionDistritoId TEXT,
    PredioNotificacionMunicipioId TEXT,
    PredioFechaAlta TEXT,
+   PredioCalle TEXT,
+   PredioNumExt TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 

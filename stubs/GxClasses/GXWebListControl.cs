@@ -13,5 +13,9 @@ namespace GeneXus.WebControls
       {
          Items.Add(System.Tuple.Create(name, value));
       }
+
+      /// <summary>The number of items added through the list control, and the value of the i-th (from 1).</summary>
+      public int ItemCount => Items.Count;
+      public string getItemValue(int i) { return Items[i - 1].Item1; }
    }
 }
