@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class importacionpredios : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {
