@@ -163,6 +163,8 @@ CREATE TABLE AlPredio (
    PredioFechaAlta TEXT,
    CveEjeMT INTEGER,
    PobSectorZonaLoteId TEXT,
+   PredioCalle TEXT,
+   PredioNumExt TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
