@@ -11,8 +11,6 @@ using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Data.NTier;
 using GeneXus.Storage;
-using GeneXus.Storage.GXAzureStorage;
-using GeneXus.Storage.GXGoogleCloud;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Utils;

@@ -25,7 +25,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-using GeneXus.WebSockets;
 using GeneXus.XML;
 
 

@@ -13,6 +13,7 @@ using GeneXus.Programs;
 using System.Data.SqlClient;
 using GeneXus.Security;
 using GeneXus.Resources;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

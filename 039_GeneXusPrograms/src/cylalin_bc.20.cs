@@ -1,5 +1,4 @@
 using System ;
-using GeneXus.DataAccess ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
 using GeneXus.WebControls ;

@@ -4,7 +4,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
-using GeneXus.Objects;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Reorg;

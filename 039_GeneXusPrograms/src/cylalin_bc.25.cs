@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Deploy.AzureFunctions.HttpHandler;
 using GeneXus.XML;
 using GeneXus.Mail;
 using System.Xml.Serialization;

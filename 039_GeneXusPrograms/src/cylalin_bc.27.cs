@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Http.Server;
-using GeneXus.Mock;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;

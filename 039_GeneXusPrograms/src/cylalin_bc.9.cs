@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Programs;
 using System.Runtime.CompilerServices;
-using System.Transactions;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;

@@ -36,6 +36,18 @@ namespace GeneXus.Utils
             items.RemoveAt(index - 1);
       }
 
+      /// <summary>Removes the item at the 1-based index (as RemoveItem).</summary>
+      public void RemoveElement(int index)
+      {
+         RemoveItem(index);
+      }
+
+      /// <summary>The items as a list (a copy), for code that counts them as an ArrayList.</summary>
+      public static explicit operator System.Collections.ArrayList(GxSimpleCollection c)
+      {
+         return new System.Collections.ArrayList(c.items);
+      }
+
       /// <summary>The 1-based position of the item; 0 when it isn't there.</summary>
       public int IndexOf(object item)
       {
