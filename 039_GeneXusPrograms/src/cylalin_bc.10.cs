@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
             {
                ((GeneXus.Utils.GxSimpleCollection)bcCylaLin.gxTpr_Colindancias).RemoveElement((int)(nGXsfl_97_idx));
-               nGXsfl_97_idx = (int)(nGXsfl_97_idx-1);
+               nGXsfl_97_idx = (short)(nGXsfl_97_idx-1);
             }
             else
             {
@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
                Gx_mode = "UPD" ;
                VarsToRow97 ((SdtCylaLin_Colindancias)((GeneXus.Utils.GxSimpleCollection)bcCylaLin.gxTpr_Colindancias).Item((int)(nGXsfl_97_idx)));
             }
-            nGXsfl_97_idx = (int)(nGXsfl_97_idx+1);
+            nGXsfl_97_idx = (short)(nGXsfl_97_idx+1);
          }
          // The per-row state flags are cleared after the loop so that the next nested pass starts
          // clean.

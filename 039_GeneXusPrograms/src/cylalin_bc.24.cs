@@ -187,7 +187,7 @@ namespace GeneXus.Programs
 	      n2303SolAltaPredioFechaReg = false;
 	      // These boolean attributes are cast explicitly from the object's property type. A null
 	      // state is carried separately by the n flag, not by the value.
-	      A2304SolAltaPredioEntidadCorett = (bool)(obj96.gxTpr_Solaltapredioentidadcorett);
+	      A2304SolAltaPredioEntidadCorett = (string)(obj96.gxTpr_Solaltapredioentidadcorett);
 	      n2304SolAltaPredioEntidadCorett = false;
 	      A2305SolAltaPredioPorcentajeIndiviso = obj96.gxTpr_Solaltapredioporcentajeindiviso;
 	      n2305SolAltaPredioPorcentajeIndiviso = false;
@@ -262,21 +262,21 @@ namespace GeneXus.Programs
 	      n1075SolAltaPredioUbicacionComercial = false;
 	      A1076SolAltaPredioCalculoAutomatico = obj96.gxTpr_Solaltaprediocalculoautomatico;
 	      n1076SolAltaPredioCalculoAutomatico = false;
-	      A1109SolAltaPredioAplicaServicios = (bool)(obj96.gxTpr_Solaltapredioaplicaservicios);
+	      A1109SolAltaPredioAplicaServicios = (string)(obj96.gxTpr_Solaltapredioaplicaservicios);
 	      n1109SolAltaPredioAplicaServicios = false;
 	      // CveFteMT and SolAltaPredioId make up the record key. They are loaded without null
 	      // flags, so both are always expected to be present.
-	      A1CveFteMT = (short)(obj96.gxTpr_Cveftemt);
+	      A1CveFteMT = (string)(obj96.gxTpr_Cveftemt);
 	      // The identifier is a Guid. An empty Guid is copied as-is, and this method does not
 	      // generate a new one.
-	      A697SolAltaPredioId = (Guid)(obj96.gxTpr_Solaltapredioid);
+	      A697SolAltaPredioId = (int)(obj96.gxTpr_Solaltapredioid);
 	      // The Z copies are the values the object reports as previously stored. Keeping them
 	      // separate from the A fields lets later steps compare old against new for each
 	      // attribute.
-	      Z1CveFteMT = (short)(obj96.gxTpr_Cveftemt_Z);
+	      Z1CveFteMT = (string)(obj96.gxTpr_Cveftemt_Z);
 	      // The old key is loaded as well, so a change of key between the old and current values
 	      // can be detected.
-	      Z697SolAltaPredioId = (Guid)(obj96.gxTpr_Solaltapredioid_Z);
+	      Z697SolAltaPredioId = (int)(obj96.gxTpr_Solaltapredioid_Z);
 	      Z698SolAltaPredioCveCatastral = obj96.gxTpr_Solaltaprediocvecatastral_Z;
 	      Z714SolAltaPredioAltaFecha = obj96.gxTpr_Solaltapredioaltafecha_Z;
 	      Z715SolAltaPredioStatus = obj96.gxTpr_Solaltaprediostatus_Z;
@@ -356,7 +356,7 @@ namespace GeneXus.Programs
 	      Z2301SolAltaPredioActoBol = obj96.gxTpr_Solaltapredioactobol_Z;
 	      Z2302SolAltaPredioLugarReg = obj96.gxTpr_Solaltaprediolugarreg_Z;
 	      Z2303SolAltaPredioFechaReg = obj96.gxTpr_Solaltaprediofechareg_Z;
-	      Z2304SolAltaPredioEntidadCorett = (bool)(obj96.gxTpr_Solaltapredioentidadcorett_Z);
+	      Z2304SolAltaPredioEntidadCorett = (string)(obj96.gxTpr_Solaltapredioentidadcorett_Z);
 	      Z2305SolAltaPredioPorcentajeIndiviso = obj96.gxTpr_Solaltapredioporcentajeindiviso_Z;
 	      Z2306SolAltaPredioAreaPrivativo = obj96.gxTpr_Solaltapredioareaprivativo_Z;
 	      Z2307SolAltaPredioAreaComun = obj96.gxTpr_Solaltapredioareacomun_Z;
@@ -388,12 +388,12 @@ namespace GeneXus.Programs
 	      Z2336CoeficienteUrbanizacionId = obj96.gxTpr_Coeficienteurbanizacionid_Z;
 	      Z2337CoeficienteUrbanizacionDescripcion = obj96.gxTpr_Coeficienteurbanizaciondescripcion_Z;
 	      Z2338CoeficienteUrbanizacion = obj96.gxTpr_Coeficienteurbanizacion_Z;
-	      Z1075SolAltaPredioUbicacionComercial = (bool)(obj96.gxTpr_Solaltapredioubicacioncomercial_Z);
+	      Z1075SolAltaPredioUbicacionComercial = (string)(obj96.gxTpr_Solaltapredioubicacioncomercial_Z);
 	      Z156EstadoFisicoId = obj96.gxTpr_Estadofisicoid_Z;
 	      Z157EstadoFisicoNombre = obj96.gxTpr_Estadofisiconombre_Z;
-	      Z1076SolAltaPredioCalculoAutomatico = (bool)(obj96.gxTpr_Solaltaprediocalculoautomatico_Z);
+	      Z1076SolAltaPredioCalculoAutomatico = (string)(obj96.gxTpr_Solaltaprediocalculoautomatico_Z);
 	      Z1108SolAltaPredioTasaImpuestoPredial = obj96.gxTpr_Solaltaprediotasaimpuestopredial_Z;
-	      Z1109SolAltaPredioAplicaServicios = (bool)(obj96.gxTpr_Solaltapredioaplicaservicios_Z);
+	      Z1109SolAltaPredioAplicaServicios = (string)(obj96.gxTpr_Solaltapredioaplicaservicios_Z);
 	      Z1077SolAltaPredioUltimoValorConstruccion = obj96.gxTpr_Solaltapredioultimovalorconstruccion_Z;
 	      // The O copy of the last construction value also starts from the old value, independent
 	      // of forceLoad. If the A field was not loaded, it may differ from both Z and O.

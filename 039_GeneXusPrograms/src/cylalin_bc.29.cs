@@ -2691,7 +2691,7 @@ namespace GeneXus.Programs
       private short GXM_waschg ;
       private bool GXt_boolean4 ;
       private string GXt_char1 ;
-      private short GXt_int2 ;
+      private int GXt_int2 ;
       private int GXt_int5 ;
       private bool Gx_longc ;
       private short Gxremove124 ;

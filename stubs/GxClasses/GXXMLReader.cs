@@ -19,6 +19,7 @@ namespace GeneXus.XML
       {
          public short Type;
          public bool Simple;
+         public int AttrCount;
          public string Name, LocalName, NamespaceURI, Value;
       }
 
@@ -35,7 +36,24 @@ namespace GeneXus.XML
       public string NamespaceURI => Current?.NamespaceURI ?? "";
       public string Value => Current?.Value ?? "";
       public short NodeType => Current?.Type ?? 0;
+      /// <summary>The count of attributes of the element the reader is on.</summary>
+      public int AttributeCount => Current?.AttrCount ?? 0;
       public short IsSimple => (short)(Current != null && Current.Simple ? 1 : 0);
+
+      public GXXMLReader()
+      {
+      }
+
+      /// <summary>A reader of the documents of the program whose root is the path given.</summary>
+      public GXXMLReader(string physicalPath)
+      {
+      }
+
+      /// <summary>Reads the document in the body of the request.</summary>
+      public void OpenRequest(GeneXus.Http.Server.GxHttpRequest request)
+      {
+         OpenFromString(request.ReadBody());
+      }
 
       /// <summary>Reads the document in the text; a text that is no XML document leaves ErrCode set and nothing to read.</summary>
       public void OpenFromString(string s)
@@ -74,7 +92,7 @@ namespace GeneXus.XML
                simple = false;
                break;
             }
-         nodes.Add(new Node { Type = ElementType, Simple = simple, Name = e.Name, LocalName = e.LocalName, NamespaceURI = e.NamespaceURI, Value = simple ? e.InnerText : "" });
+         nodes.Add(new Node { Type = ElementType, Simple = simple, AttrCount = e.Attributes.Count, Name = e.Name, LocalName = e.LocalName, NamespaceURI = e.NamespaceURI, Value = simple ? e.InnerText : "" });
          if (simple)
             return;
          foreach (XmlNode child in e.ChildNodes)

@@ -10,12 +10,56 @@ namespace GeneXus.XML
    {
       StringWriter buffer;
       XmlTextWriter writer;
+      GeneXus.Http.Server.GxHttpResponse response;
+      // An element of WriteElement is held until the next call, so that the WriteAttribute calls
+      // that follow it land on it.
+      string pendingName, pendingValue;
+      System.Collections.Generic.List<string[]> pendingAttributes;
+
+      public GXXMLWriter()
+      {
+      }
+
+      /// <summary>A writer for the program whose root is the path given.</summary>
+      public GXXMLWriter(string physicalPath)
+      {
+      }
+
+      /// <summary>Starts a document that Close writes as the body of the response.</summary>
+      public short OpenResponse(GeneXus.Http.Server.GxHttpResponse httpResponse)
+      {
+         OpenToString();
+         response = httpResponse;
+         return 0;
+      }
+
+      void FlushPending()
+      {
+         if (pendingName == null)
+            return;
+         writer.WriteStartElement(pendingName);
+         foreach (string[] a in pendingAttributes)
+            writer.WriteAttributeString(a[0], a[1]);
+         writer.WriteString(pendingValue);
+         writer.WriteFullEndElement();
+         pendingName = null;
+      }
 
       /// <summary>Starts an empty document in memory; ResultingString gives the text written.</summary>
       public short OpenToString()
       {
          buffer = new StringWriter();
          writer = new XmlTextWriter(buffer) { Namespaces = false, Formatting = Formatting.None };
+         return 0;
+      }
+
+      /// <summary>The XML declaration; standalone 1 marks the document standalone.</summary>
+      public short WriteStartDocument(string encoding, int standalone)
+      {
+         if (standalone == 1)
+            writer.WriteStartDocument(true);
+         else
+            writer.WriteStartDocument();
          return 0;
       }
 
@@ -27,12 +71,18 @@ namespace GeneXus.XML
 
       public short WriteStartElement(string name)
       {
+         FlushPending();
          writer.WriteStartElement(name);
          return 0;
       }
 
       public short WriteAttribute(string name, string value)
       {
+         if (pendingName != null)
+         {
+            pendingAttributes.Add(new[] { name, value ?? "" });
+            return 0;
+         }
          writer.WriteAttributeString(name, value ?? "");
          return 0;
       }
@@ -40,14 +90,16 @@ namespace GeneXus.XML
       /// <summary>An element holding only the text.</summary>
       public short WriteElement(string name, string value)
       {
-         writer.WriteStartElement(name);
-         writer.WriteString(value ?? "");
-         writer.WriteFullEndElement();
+         FlushPending();
+         pendingName = name;
+         pendingValue = value ?? "";
+         pendingAttributes = new System.Collections.Generic.List<string[]>();
          return 0;
       }
 
       public short WriteEndElement()
       {
+         FlushPending();
          writer.WriteEndElement();
          return 0;
       }
@@ -56,14 +108,19 @@ namespace GeneXus.XML
       {
          get
          {
+            FlushPending();
             writer.Flush();
             return buffer.ToString();
          }
       }
 
+      /// <summary>Ends the document; one opened on a response is written as its body.</summary>
       public short Close()
       {
+         FlushPending();
          writer.Flush();
+         if (response != null)
+            response.Write(buffer.ToString());
          writer.Close();
          return 0;
       }

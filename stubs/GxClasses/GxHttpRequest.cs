@@ -27,6 +27,16 @@ namespace GeneXus.Http.Server
       public string ServerHost => request?.Url.Host ?? "";
       public int ServerPort => request?.Url.Port ?? 0;
 
+      /// <summary>The body of the request as text (the request's encoding, UTF-8 by default).</summary>
+      internal string ReadBody()
+      {
+         if (request == null)
+            return "";
+         request.InputStream.Position = 0;
+         using (var r = new System.IO.StreamReader(request.InputStream, request.ContentEncoding ?? System.Text.Encoding.UTF8, true, 4096, true))
+            return r.ReadToEnd();
+      }
+
       public string GetHeader(string name) { return request?.Headers[name] ?? ""; }
       public string GetValue(string name) { return request?[name] ?? ""; }
       public string ToString(bool includeBody) { return request == null ? "" : new System.IO.StreamReader(request.InputStream).ReadToEnd(); }

@@ -105,6 +105,29 @@ namespace GeneXus.Utils
          oWriter.WriteEndElement();
       }
 
+      /// <summary>Writes the collection as an element named sName in sNameSpace, each item as an
+      /// element named sItemName in sItemNameSpace.</summary>
+      public void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string sItemName, string sItemNameSpace)
+      {
+         oWriter.WriteStartElement(sName);
+         if (!string.IsNullOrEmpty(sNameSpace) && !sNameSpace.StartsWith("[*:nosend]"))
+            oWriter.WriteAttribute("xmlns", sNameSpace);
+         foreach (object item in items)
+         {
+            if (item is GxUserType sdt)
+               sdt.writexml(oWriter, sItemName, sItemNameSpace);
+            else
+               oWriter.WriteElement(sItemName, Convert.ToString(item, CultureInfo.InvariantCulture));
+         }
+         oWriter.WriteEndElement();
+      }
+
+      /// <summary>Removes every item (as Clear).</summary>
+      public void ClearCollection()
+      {
+         Clear();
+      }
+
       /// <summary>Replaces the items with those of an XML text whose root element is the collection; false when the text is no XML.</summary>
       public bool FromXml(string s, string sName)
       {

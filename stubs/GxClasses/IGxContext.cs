@@ -268,6 +268,25 @@ namespace GeneXus.Application
          return value;
       }
 
+      /// <summary>The host name the request was sent to ("localhost" without a request).</summary>
+      public string GetServerName()
+      {
+         return Request?.Url.Host ?? "localhost";
+      }
+
+      /// <summary>The port the request was sent to (0 without a request).</summary>
+      public int GetServerPort()
+      {
+         return Request?.Url.Port ?? 0;
+      }
+
+      /// <summary>The URL path of the application's root, ending in "/".</summary>
+      public string GetScriptPath()
+      {
+         string path = Request?.ApplicationPath ?? "/";
+         return path.EndsWith("/") ? path : path + "/";
+      }
+
       public string GetPhysicalPath()
       {
          return Config.RootPath;

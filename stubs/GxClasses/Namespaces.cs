@@ -33,3 +33,5 @@ namespace GeneXus.WebServiceClient { internal static class NamespaceMarker { } }
 namespace GeneXus.Windows { internal static class NamespaceMarker { } }
 namespace GeneXus.XBase { internal static class NamespaceMarker { } }
 namespace GxClasses.Web { internal static class NamespaceMarker { } }
+namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
+namespace GeneXus.Preferences.Default { internal static class NamespaceMarker { } }
