@@ -1064,6 +1064,77 @@ CREATE TABLE AL23SolAltaPredio (
    SolAltaPredioHoraEnviaSol TEXT,
    SolAltaPredioLoteImportacion INTEGER,
    SolAltaPredioOrigen TEXT,
+   SolAltaPredioTerrenoImporte REAL,
+   SolAltaPredioConstruccionImporte REAL,
+   SolAltaPredioCatastralImporte REAL,
+   SolAltaPredioImpuestoPredial REAL,
+   SolAltaPredioTasaImpuestoPredial REAL,
+   SolAltaPredioArea REAL,
+   SolAltaPredioTipoPredio TEXT,
+   SolAltaPredioCveCatastralAnterior TEXT,
+   SolAltaPredioNumInt TEXT,
+   SolAltaPredioEntreCalle TEXT,
+   SolAltaPredioYCalle TEXT,
+   SolAltaPredioRegimenCondominio TEXT,
+   SolAltaPredioCondominio TEXT,
+   SolAltaPredioNacionalidadPropietario TEXT,
+   SolAltaPredioPropietarioAnterior TEXT,
+   SolAltaPredioUltimoEjercicioPagado INTEGER,
+   SolAltaPredioUltimoPeriodoPagado INTEGER,
+   SolAltaPredioDatosEscriturales TEXT,
+   SolAltaPredioDatosEscrituralesAnteriores TEXT,
+   SolAltaPredioFechaUltimoPago TEXT,
+   SolAltaPredioUltimoRegistro INTEGER,
+   SolAltaPredioFechaEsc TEXT,
+   SolAltaPredioNotaria INTEGER,
+   SolAltaPredioNumDoc TEXT,
+   SolAltaPredioVolDoc TEXT,
+   SolAltaPredioTomoDoc TEXT,
+   SolAltaPredioLibroDoc TEXT,
+   SolAltaPredioFolioDoc TEXT,
+   SolAltaPredioNoBoleta TEXT,
+   SolAltaPredioFolioBol TEXT,
+   SolAltaPredioPartidaBol TEXT,
+   SolAltaPredioAFojasBol TEXT,
+   SolAltaPredioTomoBol TEXT,
+   SolAltaPredioSeccionBol TEXT,
+   SolAltaPredioActoBol TEXT,
+   SolAltaPredioLugarReg TEXT,
+   SolAltaPredioFechaReg TEXT,
+   SolAltaPredioEntidadCorett TEXT,
+   SolAltaPredioPorcentajeIndiviso REAL,
+   SolAltaPredioAreaPrivativo REAL,
+   SolAltaPredioAreaComun REAL,
+   SolAltaPredioCoeficienteUrbComun REAL,
+   SolAltaPredioMovimiento TEXT,
+   SolAltaPredioUbicacionComercial TEXT,
+   SolAltaPredioCalculoAutomatico TEXT,
+   SolAltaPredioAplicaServicios TEXT,
+   SolAltaPredioUltimoValorConstruccion INTEGER,
+   SolAltaPredioUsuarioAlta TEXT,
+   RegimenPropiedadId INTEGER,
+   TenenciaId INTEGER,
+   EstadoFisicoId INTEGER,
+   CondicionFisicaId INTEGER,
+   CatastroPoblacionId INTEGER,
+   CvePersona INTEGER,
+   CveEjeMT INTEGER,
+   CoeficienteZonaId INTEGER,
+   CoeficienteUbicacionId INTEGER,
+   CoeficienteFrenteId INTEGER,
+   CoeficienteSuperficieId INTEGER,
+   PobSectorId TEXT,
+   PobSectorZonaId TEXT,
+   CategoriaPredioId INTEGER,
+   CoeficienteUrbanizacionId INTEGER,
+   SolAltaPredioSubtipoPais TEXT,
+   SolAltaPredioSubtipoEntidad TEXT,
+   SolAltaPredioSubtipoRegion TEXT,
+   SolaltaPredioSubtipoDistrito TEXT,
+   SolAltaPredioSubtipoMunicipio TEXT,
+   SolAltaPredioSubtipoLocalidad TEXT,
+   SolAltaPredioSubtipoColonia TEXT,
+   SolAltaPredioObservaciones TEXT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 
@@ -1602,6 +1673,7 @@ CREATE TABLE AL23CoeficienteZona (
    CoeficienteZonaId INTEGER NOT NULL,
    CoeficienteZonaDescripcion TEXT,
    CoeficienteZona REAL,
+   CoeficienteZonaIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
 );
 
@@ -1612,6 +1684,7 @@ CREATE TABLE AL23CoeficienteUbicacion (
    CoeficienteUbicacionDescripcion TEXT,
    CoeficienteUbicacionHabitacional REAL,
    CoeficienteUbicacionComercial REAL,
+   CoeficienteUbicacionIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUbicacionId)
 );
 
@@ -1621,6 +1694,7 @@ CREATE TABLE AL23CoeficienteFrente (
    CoeficienteFrenteId INTEGER NOT NULL,
    CoeficienteFrenteDescripcion TEXT,
    CoeficienteFrente REAL,
+   CoeficienteFrenteIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteFrenteId)
 );
 
@@ -1796,4 +1870,89 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
    SPagoPredialPaseBasuraOnlineUsuario TEXT,
    SPagoPredialPaseBasuraOnlineFechaPago TEXT,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
+);
+
+-- Part 039 (cylalin_bc): the request to register a parcel, its levels and the catalogues it names.
+CREATE TABLE AL23SolAltaPredioConstruccion (
+   SolAltaPredioConstruccionCoeficiente REAL,
+   SolAltaPredioClaseConstruccion TEXT,
+   SolAltaPredioConstruccionArea REAL,
+   SolAltaPredioConstruccionEdadTotalInmueble INTEGER,
+   SolAltaPredioConstruccionEdadTranscurrida INTEGER,
+   EstructuraEdoConservacionId TEXT,
+   TipoInmuebleId INTEGER,
+   SolAltaPredioConstruccionId INTEGER NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   CveFteMT TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId)
+);
+
+CREATE TABLE AL23ValoresTiposContruccion (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   TiposContruccionValor REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
+);
+
+CREATE TABLE AL23PrideTraUsoDes (
+   TipoInmuebleSolAltaId INTEGER NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   CveFteMT TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId)
+);
+
+CREATE TABLE AL23TipoInmuebleSolAlta (
+   CveFteMT TEXT NOT NULL,
+   TipoInmuebleSolAltaId INTEGER NOT NULL,
+   TipoInmuebleSolAltaDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, TipoInmuebleSolAltaId)
+);
+
+CREATE TABLE AL23SolAltaPredioColindancias (
+   SolAltaPredioColindanciasOrientacionGeografica TEXT,
+   SolAltaPredioColindanciasMedidaMts REAL,
+   SolAltaPredioColindanciasDescripcion TEXT,
+   SolAltaPredioColindanciasId INTEGER NOT NULL,
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId)
+);
+
+CREATE TABLE AL23PobSector (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
+);
+
+CREATE TABLE AL23PobSectorZona (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+
+CREATE TABLE AL23ValoresTerreno (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaValorMetros REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+
+CREATE TABLE AL23CoeficienteUrbanizacion (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteUrbanizacionId INTEGER NOT NULL,
+   CoeficienteUrbanizacionDescripcion TEXT,
+   CoeficienteUrbanizacion REAL,
+   CoeficienteUrbanizacionIDO TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUrbanizacionId)
 );

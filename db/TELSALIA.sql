@@ -694,3 +694,11 @@ CREATE TABLE NEINFRACCIONTRANSITOCONCEPTO (
    InfraccionConceptoId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, InfraccionTransitoSerieId, InfraccionTransitoFolioId, InfraccionConceptoId)
 );
+
+-- Part 039 (cylalin_bc): the request to register a parcel, its levels and the catalogues it names.
+CREATE TABLE SubtipoTipoDocumentoAltaPredio (
+   CveFteMT TEXT NOT NULL,
+   SubtipoTipoDocumentoAltaPredioId INTEGER NOT NULL,
+   SubtipoTipoDocumentoAltaPredioNombre TEXT,
+   PRIMARY KEY (CveFteMT, SubtipoTipoDocumentoAltaPredioId)
+);

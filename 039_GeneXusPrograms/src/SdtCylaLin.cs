@@ -28,7 +28,9 @@ namespace GeneXus.Programs
       {
          if ( trn == null )
          {
-            trn = new cylalin_bc(context);
+            cylalin_bc bc = new cylalin_bc(context);
+            bc.initialize();
+            trn = bc;
             trn.SetSDT(this, 0);
          }
          return trn ;

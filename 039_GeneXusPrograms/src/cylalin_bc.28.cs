@@ -23,7 +23,9 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Reads the record from its SDT and gives it a mode: the SDT's own, or INS when its key
-      /// is not stored yet and UPD when it is.
+      /// is not stored yet and UPD when it is. Then runs the start event (E12632) with the
+      /// signed-in user's context: the tax office and year of new requests and the default
+      /// coefficients come from it.
       /// </summary>
       protected void ReadSDT( )
       {
@@ -45,6 +47,9 @@ namespace GeneXus.Programs
                Gx_mode = "UPD";
             }
          }
+         new k2bgetcontext(context ).execute( out  AV363Context) ;
+         E12632( ) ;
+         standaloneNotModal( ) ;
       }
 
       /// <summary>
