@@ -92,6 +92,11 @@ namespace GeneXus.Programs
                }
             }
          }
+         if ( AnyError != 0 )
+         {
+            /* A refused operation leaves nothing behind, as EndLevel6396 does for a failed save. */
+            context.RollbackDataStores( "CylaLin_BC");
+         }
          AfterTrn( ) ;
          VarsToRow96( bcCylaLin) ;
          context.GX_msglist = BackMsgLst;
@@ -142,6 +147,10 @@ namespace GeneXus.Programs
          {
             getByPrimaryKey( ) ;
             delete( ) ;
+         }
+         if ( AnyError != 0 )
+         {
+            context.RollbackDataStores( "CylaLin_BC");
          }
          AfterTrn( ) ;
          Gx_mode = ((AnyError==0) ? "" : Gx_mode);
