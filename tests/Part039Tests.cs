@@ -152,6 +152,20 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARequestWithRequirementsCannotBeDeleted()
+      {
+         StoredRequest();
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId) VALUES ('MTULUM', 7, 1)");
+         var sdt = new SdtCylaLin(new GxContext());
+         sdt.Load("MTULUM", 7);
+
+         sdt.Delete();
+
+         Assert.Contains("Sol Alta Predio Requisitos", Messages(sdt));
+         Assert.Equal("1|2", Row("SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias)"));
+      }
+
+      [Fact]
       public void AKeyNotStoredIsReportedOnLoadAndOnDelete()
       {
          var sdt = new SdtCylaLin(new GxContext());
@@ -217,6 +231,41 @@ namespace GeneXus.Programs.Tests
          sdt.Check();
          Assert.Equal("", Messages(sdt));
          Assert.Equal("0", Row("SELECT COUNT(*) FROM AL23SolAltaPredio"));
+      }
+
+      [Fact]
+      public void TheServiceDescribesItselfAtItsUrl()
+      {
+         string wsdl = TestRoot.Request("cylalin_bc.aspx", "wsdl");
+
+         Assert.Contains("<definitions name=\"CylaLin_BCBC\"", wsdl);
+         Assert.Contains("LoadKeySvc", wsdl);
+      }
+
+      [Fact]
+      public void ASoapCallLoadsARequestByItsKey()
+      {
+         StoredRequest();
+
+         string answer = TestRoot.PostXml("cylalin_bc.aspx", "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
+            + "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>"
+            + "<CylaLin_BCBC.LoadKeySvc xmlns=\"Galvelix_23\"><Cveftemt>MTULUM</Cveftemt><Solaltapredioid>7</Solaltapredioid></CylaLin_BCBC.LoadKeySvc>"
+            + "</SOAP-ENV:Body></SOAP-ENV:Envelope>");
+
+         Assert.Contains("<SolAltaPredioCveCatastral>101001002003007</SolAltaPredioCveCatastral>", answer);
+         Assert.Contains("<SolAltaPredioPropietario>LOPEZ ANA</SolAltaPredioPropietario>", answer);
+         Assert.StartsWith("<?xml version=\"1.0\" encoding=\"utf-8\"", answer.Substring(answer.IndexOf("<?xml")));
+      }
+
+      [Fact]
+      public void ASoapCallWithAnUnknownParameterGetsAFault()
+      {
+         string answer = TestRoot.PostXml("cylalin_bc.aspx", "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
+            + "<SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>"
+            + "<CylaLin_BCBC.LoadKeySvc xmlns=\"Galvelix_23\"><Cveftemt>MTULUM</Cveftemt><Otro>7</Otro></CylaLin_BCBC.LoadKeySvc>"
+            + "</SOAP-ENV:Body></SOAP-ENV:Envelope>");
+
+         Assert.Contains("<SOAP-ENV:Fault><faultcode>SOAP-ENV:Client</faultcode><faultstring>Error reading CylaLin_BCBC.LoadKeySvc", answer);
       }
    }
 }

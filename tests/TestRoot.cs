@@ -151,6 +151,23 @@ namespace GeneXus.Programs.Tests
          }
       }
 
+      /// <summary>The XML document that PostXml sends as the body, while it sends it.</summary>
+      static string rawXml;
+
+      /// <summary>POST of an XML document (a SOAP call) to /page.aspx as text/xml; the answer.</summary>
+      public static string PostXml(string page, string xml)
+      {
+         rawXml = xml;
+         try
+         {
+            return Request(page, "");
+         }
+         finally
+         {
+            rawXml = null;
+         }
+      }
+
       class WorkerRequest : HttpWorkerRequest
       {
          readonly string page, query;
@@ -162,7 +179,12 @@ namespace GeneXus.Programs.Tests
          public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output, string cookies = null)
          {
             this.page = page; this.query = query; this.output = output; this.cookies = cookies;
-            if (form != null)
+            if (rawXml != null)
+            {
+               body = Encoding.UTF8.GetBytes(rawXml);
+               contentType = "text/xml; charset=utf-8";
+            }
+            else if (form != null)
             {
                var sb = new StringBuilder();
                foreach (string key in form)

@@ -28,9 +28,16 @@ namespace GeneXus.XML
       /// <summary>Starts a document that Close writes as the body of the response.</summary>
       public short OpenResponse(GeneXus.Http.Server.GxHttpResponse httpResponse)
       {
-         OpenToString();
+         buffer = new Utf8StringWriter();
+         writer = new XmlTextWriter(buffer) { Namespaces = false, Formatting = Formatting.None };
          response = httpResponse;
          return 0;
+      }
+
+      /// <summary>Text in memory that declares itself UTF-8, the encoding the response is sent in.</summary>
+      sealed class Utf8StringWriter : StringWriter
+      {
+         public override System.Text.Encoding Encoding => System.Text.Encoding.UTF8;
       }
 
       void FlushPending()
