@@ -128,7 +128,10 @@ namespace GeneXus.Programs
                insert_Check( ) ;
             }
          }
-         context.RollbackDataStores( "CylaLin_BC");
+         if ( AnyError != 0 )
+         {
+            context.RollbackDataStores( "CylaLin_BC");
+         }
          VarsToRow96( bcCylaLin) ;
          context.GX_msglist = BackMsgLst;
       }
