@@ -109,6 +109,42 @@ namespace GeneXus.Programs.Tests
             + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 7, 1, 'N', 15, 'CALLE 7'), ('MTULUM', 7, 2, 'S', 15, 'LOTE 8')");
       }
 
+      static SdtCylaLin_Construccion Building(int id, string clase)
+      {
+         var b = new SdtCylaLin_Construccion();
+         b.gxTpr_Mode = "INS";
+         b.gxTpr_Modified = 1;
+         b.gxTpr_Solaltapredioconstruccionid = id;
+         b.gxTpr_Tipoinmuebleid = 3;
+         b.gxTpr_Estructuraedoconservacionid = "B";
+         b.gxTpr_Solaltapredioclaseconstruccion = clase;
+         b.gxTpr_Solaltapredioconstruccionarea = 80;
+         b.gxTpr_Solaltapredioconstruccioncoeficiente = 1;
+         return b;
+      }
+
+      [Fact]
+      public void ABuildingIsSavedWithTheRequestAndItsClassIsChecked()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MTULUM', 3, 'CASA')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MTULUM', 'B', 'BUENO')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23ValoresTiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MTULUM', 2024, 3, 'B', 1000)");
+         var sdt = NewRequest(new GxContext(), "101001002003004");
+         sdt.gxTpr_Construccion.Add(Building(1, "X"), 0);
+
+         sdt.Save();
+
+         Assert.Contains("Campo Clase fuera de rango", Messages(sdt));
+         Assert.Equal("0", Row("SELECT COUNT(*) FROM AL23SolAltaPredio"));
+
+         sdt = NewRequest(new GxContext(), "101001002003004");
+         sdt.gxTpr_Construccion.Add(Building(1, "C"), 0);
+         sdt.Save();
+
+         Assert.Equal("Datos agregados.\n", Messages(sdt));
+         Assert.Equal("3|B|C|80.0", Row("SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioClaseConstruccion || '|' || SolAltaPredioConstruccionArea FROM AL23SolAltaPredioConstruccion WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 1 AND SolAltaPredioConstruccionId = 1"));
+      }
+
       [Fact]
       public void LoadingARequestFillsTheRecordAndItsBoundaries()
       {
