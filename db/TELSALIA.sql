@@ -778,3 +778,11 @@ CREATE TABLE MASOLICITUDNOTIFICACION (
    SolicitudNotificacionEjercicio INTEGER,
    PRIMARY KEY (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId)
 );
+
+-- Part 039 (cylalin_bc): the request to register a parcel, its levels and the catalogues it names.
+CREATE TABLE SubtipoTipoDocumentoAltaPredio (
+   CveFteMT TEXT NOT NULL,
+   SubtipoTipoDocumentoAltaPredioId INTEGER NOT NULL,
+   SubtipoTipoDocumentoAltaPredioNombre TEXT,
+   PRIMARY KEY (CveFteMT, SubtipoTipoDocumentoAltaPredioId)
+);

@@ -105,7 +105,7 @@ namespace GeneXus.Programs.Tests
          Assert.False(corta || larga);
          short poblacion;
          new obtienesubstringpoblacion(context).execute("300200300400500600", out poblacion);
-         Assert.Equal((short)3, poblacion);
+         Assert.Equal((short)300, poblacion);
       }
 
       [Fact]

@@ -36,6 +36,18 @@ namespace GeneXus.Utils
             items.RemoveAt(index - 1);
       }
 
+      /// <summary>Removes the item at the 1-based index (as RemoveItem).</summary>
+      public void RemoveElement(int index)
+      {
+         RemoveItem(index);
+      }
+
+      /// <summary>The items as a list (a copy), for code that counts them as an ArrayList.</summary>
+      public static explicit operator System.Collections.ArrayList(GxSimpleCollection c)
+      {
+         return new System.Collections.ArrayList(c.items);
+      }
+
       /// <summary>The 1-based position of the item; 0 when it isn't there.</summary>
       public int IndexOf(object item)
       {
@@ -91,6 +103,29 @@ namespace GeneXus.Utils
                oWriter.WriteElement(ItemElementName, Convert.ToString(item, CultureInfo.InvariantCulture));
          }
          oWriter.WriteEndElement();
+      }
+
+      /// <summary>Writes the collection as an element named sName in sNameSpace, each item as an
+      /// element named sItemName in sItemNameSpace.</summary>
+      public void writexmlcollection(GXXMLWriter oWriter, string sName, string sNameSpace, string sItemName, string sItemNameSpace)
+      {
+         oWriter.WriteStartElement(sName);
+         if (!string.IsNullOrEmpty(sNameSpace) && !sNameSpace.StartsWith("[*:nosend]"))
+            oWriter.WriteAttribute("xmlns", sNameSpace);
+         foreach (object item in items)
+         {
+            if (item is GxUserType sdt)
+               sdt.writexml(oWriter, sItemName, sItemNameSpace);
+            else
+               oWriter.WriteElement(sItemName, Convert.ToString(item, CultureInfo.InvariantCulture));
+         }
+         oWriter.WriteEndElement();
+      }
+
+      /// <summary>Removes every item (as Clear).</summary>
+      public void ClearCollection()
+      {
+         Clear();
       }
 
       /// <summary>Replaces the items with those of an XML text whose root element is the collection; false when the text is no XML.</summary>

@@ -268,6 +268,25 @@ namespace GeneXus.Application
          return value;
       }
 
+      /// <summary>The host name the request was sent to ("localhost" without a request).</summary>
+      public string GetServerName()
+      {
+         return Request?.Url.Host ?? "localhost";
+      }
+
+      /// <summary>The port the request was sent to (0 without a request).</summary>
+      public int GetServerPort()
+      {
+         return Request?.Url.Port ?? 0;
+      }
+
+      /// <summary>The URL path of the application's root, ending in "/".</summary>
+      public string GetScriptPath()
+      {
+         string path = Request?.ApplicationPath ?? "/";
+         return path.EndsWith("/") ? path : path + "/";
+      }
+
       public string GetPhysicalPath()
       {
          return Config.RootPath;
@@ -332,18 +351,10 @@ namespace GeneXus.Application
       }
 
       public string GetBrowserString() { return Request?.UserAgent ?? ""; }
-      public string GetServerName() { return Request?.Url.Host ?? "localhost"; }
-      public int GetServerPort() { return Request?.Url.Port ?? 80; }
       public string GetReferer() { return Request?.UrlReferrer?.ToString() ?? ""; }
 
       /// <summary>The application's base URL path, ending in "/".</summary>
-      public string GetContextRelativePath()
-      {
-         string path = Request?.ApplicationPath ?? "/";
-         return path.EndsWith("/") ? path : path + "/";
-      }
-
-      public string GetScriptPath() { return GetContextRelativePath(); }
+      public string GetContextRelativePath() { return GetScriptPath(); }
 
       /// <summary>The browser, from its user agent: 1 Firefox, 2 Internet Explorer, 3 Opera,
       /// 6 Safari, 7 Chrome, 0 another.</summary>

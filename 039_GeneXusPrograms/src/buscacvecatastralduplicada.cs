@@ -1,59 +1,52 @@
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data;
+using GeneXus.Procedure;
 using System;
 using System.Data;
-using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Procedure;
-using GeneXus.Utils;
 namespace GeneXus.Programs {
+
    /// <summary>
-   /// The last number given to a new-property request (SolAltaPredio) of the office, 0 when it has
-   /// none; the request screen numbers a new request one after it.
+   /// Whether another registration request of the tax office already has the cadastral key.
    /// </summary>
-   public class ultimosolaltapredio : GXProcedure
+   public class buscacvecatastralduplicada : GXProcedure
    {
-      public ultimosolaltapredio( )
+      public buscacvecatastralduplicada( )
       {
-         context = new GxContext(  );
+         context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
          IsMain = true;
          context.SetTheme("K2B3");
       }
 
-      public ultimosolaltapredio( IGxContext context )
+      public buscacvecatastralduplicada( IGxContext context )
       {
          this.context = context;
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( string aP0_CveFteMT ,
-                           out int aP1_SolAltaPredioId )
+                           ref string aP1_ClaveCatastral ,
+                           out bool aP2_Duplicada )
       {
          this.AV8CveFteMT = aP0_CveFteMT;
-         this.AV9SolAltaPredioId = 0 ;
+         this.AV9ClaveCatastral = aP1_ClaveCatastral;
+         this.AV10Duplicada = false ;
          initialize();
          executePrivate();
-         aP1_SolAltaPredioId=this.AV9SolAltaPredioId;
-      }
-
-      public void executeSubmit( string aP0_CveFteMT ,
-                                 out int aP1_SolAltaPredioId )
-      {
-         execute(aP0_CveFteMT, out aP1_SolAltaPredioId);
+         aP1_ClaveCatastral=this.AV9ClaveCatastral;
+         aP2_Duplicada=this.AV10Duplicada;
       }
 
       void executePrivate( )
       {
-         /* Using cursor P00XU2 */
-         pr_default.execute(0, new Object[] {AV8CveFteMT});
-         AV9SolAltaPredioId = 0;
-         if ( (pr_default.getStatus(0) != 101) )
+         AV10Duplicada = false;
+         /* Using cursor P00BD2 */
+         pr_default.execute(0, new Object[] {AV8CveFteMT, AV9ClaveCatastral});
+         if ( pr_default.getStatus(0) != 101 )
          {
-            AV9SolAltaPredioId = P00XU2_A40000GXC1[0];
+            AV10Duplicada = true;
          }
          pr_default.close(0);
          cleanup();
@@ -71,51 +64,51 @@ namespace GeneXus.Programs {
 
       protected void CloseOpenCursors( )
       {
+         pr_default.close(0);
       }
 
       public override void initialize( )
       {
-
-         P00XU2_A40000GXC1 = new int[1] ;
-         pr_default = new DataStoreProvider(context, new GeneXus.Programs.ultimosolaltapredio__default(),
+         P00BD2_A697SolAltaPredioId = new int[1] ;
+         pr_default = new DataStoreProvider(context, new buscacvecatastralduplicada__default(),
             new Object[][] {
                 new Object[] {
-               P00XU2_A40000GXC1
+               P00BD2_A697SolAltaPredioId
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 
-      private int AV9SolAltaPredioId ;
       private string AV8CveFteMT ;
-      private int[] P00XU2_A40000GXC1 ;
+      private string AV9ClaveCatastral ;
+      private bool AV10Duplicada ;
+      private int[] P00BD2_A697SolAltaPredioId ;
       private IDataStoreProvider pr_default ;
    }
 
-   public class ultimosolaltapredio__default : DataStoreHelperBase, IDataStoreHelper
+   public class buscacvecatastralduplicada__default : DataStoreHelperBase, IDataStoreHelper
    {
-      private static CursorDef[] def;
-
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
          return new Cursor[] {
           new ForEachCursor(def[0])
-        };
+       };
       }
 
+      private static CursorDef[] def;
       private void cursorDefinitions( )
       {
          if ( def == null )
          {
-            Object[] prmP00XU2;
-            prmP00XU2 = new Object[] {
-            new Object[] {"@AV8CveFteMT",SqlDbType.Char,10,0}
+            Object[] prmP00BD2 ;
+            prmP00BD2 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,0,0} ,
+            new Object[] {"@SolAltaPredioCveCatastral",SqlDbType.VarChar,0,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00XU2", "SELECT COALESCE(MAX([SolAltaPredioId]), 0) FROM [SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT ",false, GxErrorMask.GX_NOMASK, false, this,prmP00XU2,1,0,false,true )
+                new CursorDef("P00BD2", "SELECT [SolAltaPredioId] FROM [AL23SolAltaPredio] WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioCveCatastral] = @SolAltaPredioCveCatastral",false, GxErrorMask.GX_NOMASK, false, this,prmP00BD2,1, GxCacheFrequency.OFF ,false,false )
             };
          }
       }
@@ -140,8 +133,10 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
                   return;
          }
       }
    }
+
 }
