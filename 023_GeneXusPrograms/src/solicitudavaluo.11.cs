@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Web component for appraisal requests. It serves per-field lookups that validate references

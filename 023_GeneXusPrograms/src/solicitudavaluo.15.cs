@@ -9,7 +9,6 @@ namespace GeneXus.Programs {
    using GeneXus.WebControls;
    using GeneXus.XML;
    using System.Xml.Serialization;
-   using Model;
    using System.Web.Security;
    
    public partial class solicitudavaluo : GXWebComponent, System.Web.SessionState.IRequiresSessionState

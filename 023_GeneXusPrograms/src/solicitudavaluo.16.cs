@@ -9,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web.UI;
-using System.Web.DynamicData;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs
 {

@@ -15,7 +15,6 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Mail;

@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Expressions;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;

@@ -10,7 +10,6 @@ using GeneXus.Security;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Cryptography;
-using GxEncryptionKey = GeneXus.Cryptography.GxEncryptionKey;
 namespace GeneXus.Programs
 {
    public partial class solicitudavaluo : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -8,16 +8,13 @@ using GeneXus.Http.Server;
 using GeneXus.Mime;
 using GeneXus.Notifications;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Webpanels;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs
 {
 	public partial class solicitudavaluo : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -17,14 +17,10 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
-using GeneXus.Localization;
 using GeneXus.Metadata;
 using GeneXus.Reorg;
 using GeneXus.Mail;
-using GeneXus.Data.RDBMS.External;
-using GeneXus.XMLSerialize;
 using GeneXus.Programs;
-using java = com.genexus;
 namespace GeneXus.Programs
 {
 	public partial class solicitudavaluo : GXWebComponent, System.Web.SessionState.IRequiresSessionState

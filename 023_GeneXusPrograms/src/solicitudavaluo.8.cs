@@ -16,7 +16,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Resources;
 using GeneXus.Search;
 using GeneXus.Storage;

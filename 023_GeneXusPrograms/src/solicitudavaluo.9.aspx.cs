@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;

@@ -9,7 +9,6 @@ using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
-using GeneXus.Web.SilverRosetta;
 using System;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs {
