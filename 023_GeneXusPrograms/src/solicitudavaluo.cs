@@ -1185,7 +1185,7 @@ namespace GeneXus.Programs
 					}
 					// A new grid row is built from the given count and index, and the method then
 					// returns without building the form's lists.
-					gxnrGridconstruccion_newrow( nRC_Gridconstruccion, nGXsfl_189_idx, sGXsfl_189_idx, sPrefix) ;
+					gxnrGridconstruccion_newrow( nRC_Gridconstruccion, (short)(nGXsfl_189_idx), sGXsfl_189_idx, sPrefix) ;
 					return  ;
 				}
 				else

@@ -10,8 +10,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
-using GeneXus.Web.PP;
 namespace GeneXus.Programs {
 /// <summary>
 /// Reads the high per-square-metre land value for golf areas for the given office, for the server's

@@ -10,8 +10,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Web.Security;
-using GeneXus.Web.Controls;
-using GeneXus.Web.PP;
 namespace GeneXus.Programs {
 /// <summary>
 /// Returns the agricultural demerit factor. When the production flag is "S", it is the stored

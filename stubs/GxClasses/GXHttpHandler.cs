@@ -228,6 +228,14 @@ namespace GeneXus.Http
       protected void SendComponentObjects() { }
       protected void SendServerCommands() { }
 
+      /// <summary>Reads a structured value posted back in a hidden field (as the page wrote it) into the SDT;
+      /// an empty value leaves the SDT as it is.</summary>
+      protected void ajax_req_read_hidden_sdt(string value, GxUserType sdt)
+      {
+         if (!string.IsNullOrEmpty(value) && sdt != null)
+            sdt.FromXml(value, "");
+      }
+
       /// <summary>The state that the page script keeps: none without it.</summary>
       protected void SendState()
       {

@@ -51,6 +51,12 @@ namespace GeneXus.Utils
          return "\"" + EncodeJSConstant(s) + "\"";
       }
 
+      /// <summary>A colour from its red, green and blue parts (0-255 each), as 0xRRGGBB.</summary>
+      public static int RGB(int r, int g, int b)
+      {
+         return ((r & 0xFF) << 16) | ((g & 0xFF) << 8) | (b & 0xFF);
+      }
+
       /// <summary>The text escaped for the inside of a JavaScript/JSON string constant; the callers write the
       /// quotes around it.</summary>
       public static string EncodeJSConstant(string s)

@@ -34,6 +34,21 @@ namespace GeneXus.Http
          attributes[component + name] = sdt?.ToString() ?? "";
       }
 
+      /// <summary>The context whose page a hidden structured value is written into.</summary>
+      internal GeneXus.Application.IGxContext Owner { get; set; }
+
+      /// <summary>
+      /// A structured value (an SDT) that a full page keeps in a hidden field: written there as XML,
+      /// so that a post brings it back (read with the handler's ajax_req_read_hidden_sdt).
+      /// </summary>
+      public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
+      {
+         string value = sdt is GxUserType u ? u.ToXml(false, "", "") : (sdt?.ToString() ?? "");
+         attributes[name] = value;
+         if (Owner != null)
+            GxWebStd.gx_hidden_field(Owner, name, value);
+      }
+
       /// <summary>A grid whose rows an ajax answer carries (the page draws it again when it is not an ajax request).</summary>
       public void ajax_rsp_assign_grid(string name, GeneXus.WebControls.GXWebGrid grid)
       {

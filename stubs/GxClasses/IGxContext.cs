@@ -31,7 +31,7 @@ namespace GeneXus.Application
          dataStores = shared ?? new Dictionary<string, IGxDataStore>(StringComparer.OrdinalIgnoreCase);
          GX_msglist = new msglist();
          localUtil = new LocalUtil();
-         httpAjaxContext = new HttpAjaxContext();
+         httpAjaxContext = new HttpAjaxContext { Owner = this };
          GX_webresponse = new GxHttpResponse(this);
       }
 
