@@ -228,12 +228,25 @@ namespace GeneXus.Http
       protected void SendComponentObjects() { }
       protected void SendServerCommands() { }
 
-      /// <summary>Reads a structured value posted back in a hidden field (as the page wrote it) into the SDT;
-      /// an empty value leaves the SDT as it is.</summary>
+      /// <summary>Reads a structured value posted back in a hidden field (its XML in base64, as the page
+      /// wrote it, or the XML itself) into the SDT; an empty value leaves the SDT as it is.</summary>
       protected void ajax_req_read_hidden_sdt(string value, GxUserType sdt)
       {
-         if (!string.IsNullOrEmpty(value) && sdt != null)
-            sdt.FromXml(value, "");
+         if (string.IsNullOrEmpty(value) || sdt == null)
+            return;
+         string xml = value;
+         if (!value.TrimStart().StartsWith("<"))
+         {
+            try
+            {
+               xml = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(value));
+            }
+            catch (FormatException)
+            {
+               return;
+            }
+         }
+         sdt.FromXml(xml, "");
       }
 
       /// <summary>The state that the page script keeps: none without it.</summary>
