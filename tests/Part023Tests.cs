@@ -56,6 +56,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void WithAutomaticCalculationTheLandValueItsCadastralValueAndTheTaxAreStored()
+      {
+         string html = Confirm("W0001SOLICITUDAVALUOCALCULOAUTOMATICO", "S", "W0001vVALORTERRENOCALCULADO", "20000.00");
+
+         Assert.Contains("Datos agregados.", html);
+         Assert.Equal("S|20000|20000|40", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoCalculoAutomatico || '|' || CAST(SolicitudAvaluoTerrenoImporte AS INTEGER) || '|' || CAST(SolicitudAvaluoCatastralImporte AS INTEGER) || '|' || CAST(COALESCE(SolicitudAvaluoImpuestoPredialFisico, 0) AS INTEGER) FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 1"));
+      }
+
+      [Fact]
       public void ANewRequestIsNumberedAfterTheLastOneOfTheDataSource()
       {
          Confirm();
@@ -74,6 +83,18 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"001-002-003\"", html);
          Assert.Contains("value=\"Tulum\"", html);
          Assert.Contains("value=\"Zona uno\"", html);
+      }
+
+      [Fact]
+      public void ConfirmingAnOpenedRequestStoresItsChangedArea()
+      {
+         Confirm();
+         string html = TestRoot.Request(Page, "UPD,MTULUM,1");
+
+         string done = TestRoot.Submit(Page, "UPD,MTULUM,1", html, "W0001EENTER.", "W0001SOLICITUDAVALUOAREA", "275");
+
+         Assert.DoesNotContain("ErrorMessages", done);
+         Assert.Equal("7|275|2024|Urbano|N|0.002|2024-03-15 00:00:00", Row(1));
       }
 
       [Fact]

@@ -62,7 +62,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
          pr_default = new DataStoreProvider(context, new guardaimportecatastral__default(),
             new Object[][] {
                 new Object[] {

@@ -61,7 +61,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
          pr_default = new DataStoreProvider(context, new guardaimpuestopredial__default(),
             new Object[][] {
                 new Object[] {
