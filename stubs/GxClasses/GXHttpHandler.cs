@@ -61,13 +61,6 @@ namespace GeneXus.Http
          }
       }
 
-      /// <summary>Reads back a structured value that the page kept in a hidden field (as XML).</summary>
-      protected void ajax_req_read_hidden_sdt(string value, object sdt)
-      {
-         if (!string.IsNullOrEmpty(value) && sdt is GxUserType type)
-            type.FromXml(value, "");
-      }
-
       // What an object frees at the end of a request; each object writes its own.
       protected virtual void cleanup() { }
       protected virtual void CloseOpenCursors() { }
@@ -244,6 +237,28 @@ namespace GeneXus.Http
       protected void SendAjaxEncryptionKey() { }
       protected void SendComponentObjects() { }
       protected void SendServerCommands() { }
+
+      /// <summary>Reads a structured value posted back in a hidden field (its XML in base64, as the page
+      /// wrote it, or the XML itself) into the SDT; an empty value leaves the SDT as it is.</summary>
+      protected void ajax_req_read_hidden_sdt(string value, object structured)
+      {
+         var sdt = structured as GxUserType;
+         if (string.IsNullOrEmpty(value) || sdt == null)
+            return;
+         string xml = value;
+         if (!value.TrimStart().StartsWith("<"))
+         {
+            try
+            {
+               xml = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(value));
+            }
+            catch (FormatException)
+            {
+               return;
+            }
+         }
+         sdt.FromXml(xml, "");
+      }
 
       /// <summary>The state that the page script keeps: none without it.</summary>
       protected void SendState()

@@ -52,12 +52,6 @@ namespace GeneXus.Utils
 
       public static int StrCmp(string a, string b) { return StringUtil.StrCmp(a, b); }
 
-      /// <summary>A color as the number 0xRRGGBB.</summary>
-      public static int RGB(int red, int green, int blue)
-      {
-         return ((red & 0xFF) << 16) | ((green & 0xFF) << 8) | (blue & 0xFF);
-      }
-
       /// <summary>Appends the error to logs/events.log under the program's root (and standard error).</summary>
       public static void SaveToEventLog(string source, Exception e)
       {
@@ -90,6 +84,12 @@ namespace GeneXus.Utils
       public static string QuoteJSConstant(string s)
       {
          return "\"" + EncodeJSConstant(s) + "\"";
+      }
+
+      /// <summary>A colour from its red, green and blue parts (0-255 each), as 0xRRGGBB.</summary>
+      public static int RGB(int r, int g, int b)
+      {
+         return ((r & 0xFF) << 16) | ((g & 0xFF) << 8) | (b & 0xFF);
       }
 
       /// <summary>The text escaped for the inside of a JavaScript/JSON string constant; the callers write the

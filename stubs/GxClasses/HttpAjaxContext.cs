@@ -29,19 +29,25 @@ namespace GeneXus.Http
          ajax_rsp_assign_prop(component, sendAjax, control, property, value);
       }
 
-      /// <summary>The context whose page the hidden structured fields are written into.</summary>
-      internal GeneXus.Application.IGxContext Context { get; set; }
-
-      /// <summary>A structured value kept in the page as a hidden field, as XML, for the next request to read back.</summary>
-      public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
-      {
-         string value = sdt is GxUserType type ? type.ToXml(false, "", "") : sdt?.ToString() ?? "";
-         GxWebStd.gx_hidden_field(Context, name, value);
-      }
-
       public void ajax_rsp_assign_sdt_attri(string component, bool sendAjax, string name, object sdt)
       {
          attributes[component + name] = sdt?.ToString() ?? "";
+      }
+
+      /// <summary>The context whose page a hidden structured value is written into.</summary>
+      internal GeneXus.Application.IGxContext Owner { get; set; }
+
+      /// <summary>
+      /// A structured value (an SDT) that a full page keeps in a hidden field: written there as its XML
+      /// in base64 (a posted field that holds markup is refused by the request validation), so that a
+      /// post brings it back (read with the handler's ajax_req_read_hidden_sdt).
+      /// </summary>
+      public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
+      {
+         string value = sdt is GxUserType u ? System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(u.ToXml(false, "", ""))) : (sdt?.ToString() ?? "");
+         attributes[name] = value;
+         if (Owner != null)
+            GxWebStd.gx_hidden_field(Owner, name, value);
       }
 
       /// <summary>A grid whose rows an ajax answer carries (the page draws it again when it is not an ajax request).</summary>
