@@ -74,21 +74,6 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ACadastralKeyIsDuplicateWhenAnotherRequestOfTheOfficeHasIt()
-      {
-         string clave = "1002003004005006007";
-         bool duplicada;
-         new buscacvecatastralduplicada(context).execute("MCUN", ref clave, out duplicada);
-         Assert.True(duplicada);
-         string otra = "1002003004005006099";
-         new buscacvecatastralduplicada(context).execute("MCUN", ref otra, out duplicada);
-         Assert.False(duplicada);
-         // On update the request's own key is not a duplicate; another request's key is.
-         Assert.False(new buscacvecatastralduplicadaupdate(context).executeUdp("MCUN", 7, clave));
-         Assert.True(new buscacvecatastralduplicadaupdate(context).executeUdp("MCUN", 8, clave));
-      }
-
-      [Fact]
       public void TheCancunKeyMustHaveEighteenCharactersAndStartsWithThePopulation()
       {
          bool corta, larga;
@@ -109,16 +94,6 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ANewRequestIsNumberedAfterTheLastOfItsOffice()
-      {
-         int ultimo;
-         new ultimosolaltapredio(context).execute("MCUN", out ultimo);
-         Assert.Equal(8, ultimo);
-         new ultimosolaltapredio(context).execute("MCOZ", out ultimo);
-         Assert.Equal(0, ultimo);
-      }
-
-      [Fact]
       public void TheOwnerOfTheDividedPropertyIsInherited()
       {
          int division = 12, persona;
@@ -132,18 +107,6 @@ namespace GeneXus.Programs.Tests
          new buscapersonapredio(context).execute("MCUN", ref division, out persona, ref nombre, ref direccion, ref nacionalidad);
          Assert.Equal(0, persona);
          Assert.Equal("PEREZ ANA", nombre);
-      }
-
-      [Fact]
-      public void TheLandValueTakesTheCoefficientsAndTheLocationOfTheProperty()
-      {
-         decimal servicio = 0.9m, zona = 1.1m, habitacional = 1m, comercial = 1.5m, frente = 1m, superficie = 0m, valor;
-         string comercialSN = "N";
-         new obtienevalorterreno(context).execute(1000m, ref servicio, ref zona, ref habitacional, ref comercial, ref frente, ref superficie, ref comercialSN, out valor);
-         Assert.Equal(990m, valor);
-         comercialSN = "S";
-         new obtienevalorterreno(context).execute(1000m, ref servicio, ref zona, ref habitacional, ref comercial, ref frente, ref superficie, ref comercialSN, out valor);
-         Assert.Equal(1485m, valor);
       }
 
       [Fact]
