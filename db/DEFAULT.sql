@@ -469,6 +469,23 @@ CREATE TABLE SolicitudAvaluo (
    SolicitudAvaluoAplicaServicios,
    SolicitudAvaluoImpuestoPredialFisico,
    SolicitudAvaluoAplicaTodoAnio,
+   SolicitudAvaluoUsuarioAlta,
+   SolicitudAvaluoSolModPago,
+   SolicitudAvaluoSolAnterior,
+   SolicitudAvaluoSolVigente,
+   SolicitudAvaluoUltimoRegistro,
+   SolicitudAvaluoTramiteStatus,
+   SolicitudAvaluoAreaPrivativo,
+   SolicitudAvaluoAreaComun,
+   SolicitudAvaluoAreaConstruccion,
+   CoefTipoPredioZonaAvaluoId,
+   SolicitudAvaluoAreaMangle,
+   SolicitudAvaluoAreaGolfAlto,
+   SolicitudAvaluoAreaGolfBajo,
+   SolicitudAvaluoAreaSasInu,
+   SolicitudAvaluoAreaSasAgo,
+   SolicitudAvaluoAreaSasProd,
+   SolicitudAvaluoTerrProdAgricola,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );
 CREATE TABLE PredioDatosEscritura (
@@ -537,6 +554,7 @@ CREATE TABLE SolicitudAvaluoConstruccion (
    SolicitudAvaluoConstruccionEdadTranscurridaInmueble,
    SolicitudAvaluoConstruccionCoeficienteConstruccion,
    SolicitudAvaluoConstruccionValorEstruc1,
+   SolicitudAvaluoConstruccionClase,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
 );
 CREATE TABLE PredioUso (
@@ -1111,6 +1129,7 @@ CREATE TABLE ValoresTiposConstruccion (
    TipoInmuebleId INTEGER NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
    ValorConstruccion REAL,
+   TipoTasaTerr TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
 );
 
@@ -1247,6 +1266,10 @@ CREATE TABLE Catastro_Sector (
    CatastroPoblacionId,
    PobSectorId,
    PobSectorDefinicion,
+   PobSectorLimiteNorte,
+   PobSectorLimiteSur,
+   PobSectorLimiteEste,
+   PobSectorLimiteOeste,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
 );
 
@@ -1255,6 +1278,7 @@ CREATE TABLE Catastro_Sector_Zona (
    CatastroPoblacionId,
    PobSectorZonaId,
    PobSectorZonaDefinicion,
+   PobSectorId,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorZonaId)
 );
 
@@ -1797,3 +1821,42 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURAONLINE (
    SPagoPredialPaseBasuraOnlineFechaPago TEXT,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraOnlineId)
 );
+
+-- Value per square metre of the land of a zone of a sector of a town, per year (solicitudavaluo).
+CREATE TABLE ValorZonaPoblacion (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   ValorZonaPoblacionImporte REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+
+-- Coefficient of a zone per year and property type, the rate of the tax where the preference
+-- ACTSISMCOZ is 'S' (solicitudavaluo).
+CREATE TABLE CoefTipoPredioZonaAvaluo (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   TipoPredio TEXT NOT NULL,
+   CoefTipoPredioZonaAvaluoId INTEGER NOT NULL,
+   CoefTipoPredioZonaAvaluoDes TEXT,
+   CoefTipoPredioZonaAvaluoCoef REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, TipoPredio, CoefTipoPredioZonaAvaluoId)
+);
+
+-- Demerit coefficients of the land by area range and kind, per year (obtienefactordemeritocancun).
+CREATE TABLE AL23CoeficienteDemerito (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteDemeritoId INTEGER NOT NULL,
+   CoeficienteDemeritoTipo TEXT,
+   CoeficienteDemeritoAreaMin REAL,
+   CoeficienteDemeritoAreaMax REAL,
+   CoeficienteDemeritoCoef REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteDemeritoId)
+);
+
+-- The appraisal requests as ultimosolicitudavaluo reads them to number a new one (the last id of
+-- the data source): the same rows as SolicitudAvaluo.
+CREATE VIEW TbSolicitudAvaluo AS SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo;

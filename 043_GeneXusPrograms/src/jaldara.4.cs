@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using System.Runtime.Caching;
 using System.Web.UI;
 using GeneXus;
 using GeneXus.Application;
