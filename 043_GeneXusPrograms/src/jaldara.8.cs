@@ -76,9 +76,9 @@ namespace GeneXus.Programs {
          }
          INITENV( ) ;
          INITTRN( ) ;
-         // A page request (not a script's call) that this screen refuses to be has set GxWebError
-         // in INITTRN; what a script asked for was answered there.
-         if ( ( GxWebError == 0 ) && context.isAjaxRequest( ) )
+         // What a script asked for was answered in INITTRN; a page request that this screen refuses
+         // to be has set GxWebError there.
+         if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
          {
             UserMain();
             Draw();
@@ -903,6 +903,9 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, sPrefix+"Mode", StringUtil.RTrim( Gx_mode));
          GxWebStd.gx_hidden_field( context, sPrefix+"vCVEFTEMT", StringUtil.RTrim( AV7CveFteMT));
          GxWebStd.gx_hidden_field( context, sPrefix+"vSOLICITUDAVALUOID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8SolicitudAvaluoId), 8, 0, ".", "")));
+         /* The surface coefficient and the coefficient of the property type are not drawn: they go back with the post. */
+         GxWebStd.gx_hidden_field( context, edtSolicitudAvaluoCoeficienteSuperficieId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A525SolicitudAvaluoCoeficienteSuperficieId), 8, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, edtCoefTipoPredioZonaAvaluoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2766CoefTipoPredioZonaAvaluoId), 8, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDAVALUOSOLVIGENTE", StringUtil.RTrim( A916SolicitudAvaluoSolVigente));
          GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDAVALUOSOLMODPAGO", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1344SolicitudAvaluoSolModPago), 8, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, sPrefix+"vPGMNAME", StringUtil.RTrim( AV586Pgmname));
