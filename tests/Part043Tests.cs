@@ -213,5 +213,34 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No existe 'Zona'.", Text(html));
          Assert.Equal("N", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoPredioUbicacionComercial FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 12"));
       }
+
+      [Fact]
+      public void TheScriptsLookupOfABuildingTypeGivesItsDescriptionOrNotFound()
+      {
+         string found = TestRoot.Request(Page, "gxajaxExecAct_gxLoad_132,MTULUM,5");
+         string missing = TestRoot.Request(Page, "gxajaxExecAct_gxLoad_132,MTULUM,9");
+
+         Assert.Contains("new Array( new Array(\"Bodega\"))", found);
+         Assert.Contains("new Array( new Array(\"\"),101)", missing);
+      }
+
+      [Fact]
+      public void TheScriptsPropertyTaxIsTheCadastralValueByTheCoefficientOfThePropertyType()
+      {
+         string html = TestRoot.Request(Page, "gxajaxAggSel58_vIMPUESTOPREDIAL,S,MTULUM,2024,42000,0.01");
+
+         Assert.Contains("new Array( new Array(\"420.00\"))", html);
+      }
+
+      [Fact]
+      public void CancelGoesBackWithoutSaving()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,12");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,12", form, "W0001E'DORETURN'.", "W0001SOLICITUDAVALUOPREDIOUBICACIONCOMERCIAL", "S");
+
+         Assert.Contains("Object moved", html);
+         Assert.Equal("N", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoPredioUbicacionComercial FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 12"));
+      }
    }
 }
