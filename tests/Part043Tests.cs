@@ -242,5 +242,33 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Object moved", html);
          Assert.Equal("N", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoPredioUbicacionComercial FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 12"));
       }
+
+      [Fact]
+      public void TheScriptsActionStoresTheComputedTaxOnTheRequest()
+      {
+         TestRoot.Request(Page, "gxJX_Action99,MTULUM,12,420.5");
+
+         Assert.Equal(420.5, TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoImpuestoPredialFisico FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 12"));
+      }
+
+      [Fact]
+      public void AChangedRequestOfAParcelThatPaidItsYearOpensAPaymentModificationWithTheTaxDifference()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AlPredio SET PredioUltimoEjericicioPagado = 2024; UPDATE SolicitudAvaluo SET SolicitudAvaluoImpuestoPredialFisico = 400");
+
+         TestRoot.Request(Page, "gxJX_Action100,MTULUM,12,UPD");
+         TestRoot.Request(Page, "gxJX_Action101,MTULUM,1,420,UPD");
+
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoSolModPago FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 12"));
+         Assert.Equal("12|N|200.0|42000.0|400.0|20.0", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoId || '|' || SolicitudModificacionAvaluoPagStatus || '|' || SolicitudModificacionAvaluoPagArea || '|' || SolicitudModificacionAvaluoPagImpCat || '|' || SolicitudModificacionAvaluoPagImpPredial || '|' || SolicitudModificacionAvaluoPagDiferencia FROM AL23SolicitudModificacionAvaluoPag WHERE SolicitudModificacionAvaluoPagId = 1"));
+      }
+
+      [Fact]
+      public void ARequestOfAParcelThatHasNotPaidItsYearOpensNoPaymentModification()
+      {
+         TestRoot.Request(Page, "gxJX_Action100,MTULUM,12,UPD");
+
+         Assert.Equal(0L, Count("AL23SolicitudModificacionAvaluoPag"));
+      }
    }
 }

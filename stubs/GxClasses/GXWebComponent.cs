@@ -37,11 +37,11 @@ namespace GeneXus.Http
       /// <summary>The prefix of the controls of a component answered on its own, as a host page names its first component.</summary>
       public const string OwnPrefix = "W0001";
 
-      /// <summary>A component requested at /name.aspx?parms… (not by a page script's dyncall or dyncomponent).</summary>
+      /// <summary>A component requested at /name.aspx?parms… (not by a page script's dyncall, dyncomponent, lookup or Ajax action).</summary>
       internal bool IsRequestedOnItsOwn()
       {
          string first = (context.HttpContext?.Request.Url.Query ?? "").TrimStart('?').Split(',')[0];
-         return first != "dyncall" && first != "dyncomponent" && !first.StartsWith("gxajax", System.StringComparison.Ordinal);
+         return first != "dyncall" && first != "dyncomponent" && !first.StartsWith("gxajax", System.StringComparison.Ordinal) && !first.StartsWith("gxJX_", System.StringComparison.Ordinal);
       }
 
       /// <summary>
