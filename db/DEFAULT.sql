@@ -443,6 +443,9 @@ CREATE TABLE Predio (
    PredioLoteCUP,
    PredioFechaModificacion,
    PredioPreFusion,
+   PredioNombreColonia,
+   PobSectorZonaLoteId,
+   PredioNotariaDescripcion,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -1104,6 +1107,7 @@ CREATE TABLE SolicitudDivisionPrediosAntesConstruccion (
    SolicitudDivisionPrediosAntesConstruccionEdadTrasncurrida INTEGER,
    SolicitudDivisionPrediosAntesConstruccionCoeficiente REAL,
    TipoInmuebleId INTEGER,
+   EstructuraEdoConservacionId TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId, SolicitudDivisionPrediosAntesConstruccionId)
 );
 
@@ -1112,6 +1116,12 @@ CREATE TABLE SolicitudDivisionPrediosConstruccion (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    SolicitudDivisionPrediosConstruccionId INTEGER NOT NULL,
    SolicitudDivisionPrediosConstruccionValorEstruc1 TEXT,
+   TipoInmuebleId INTEGER,
+   EstructuraEdoConservacionId TEXT,
+   SolicitudDivisionPrediosConstruccionArea REAL,
+   SolicitudDivisionPrediosConstruccionEdadTotal INTEGER,
+   SolicitudDivisionPrediosConstruccionEdadTranscurrida INTEGER,
+   SolicitudDivisionPrediosConstruccionCoeficiente REAL,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosConstruccionId)
 );
 
@@ -1167,6 +1177,43 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    CveEjeMT INTEGER,
    CoeficienteSuperficieId INTEGER,
+   SolicitudDivisionPrediosFechaCreacion TEXT,
+   PredioPrincipalDivisionId INTEGER,
+   SolicitudDivisionPrediosArea REAL,
+   SolicitudDivisionPrediosCalle TEXT,
+   SolicitudDivisionPrediosNumeroExterior TEXT,
+   SolicitudDivisionPrediosEntreCalle TEXT,
+   SolicitudDivisionPrediosYCalle TEXT,
+   SolicitudDivisionPrediosDatosEscriturales TEXT,
+   SolicitudDivisionPrediosDatosEscrituralesAnteriores TEXT,
+   SolicitudDivisionPrediosObservaciones TEXT,
+   SolicitudDivisionPrediosUbicacionComercial TEXT,
+   CoeficienteZonaId INTEGER,
+   CoeficienteUbicacionId INTEGER,
+   CoeficienteFrenteId INTEGER,
+   SolicitudDivisionPrediosAplicarServicios TEXT,
+   SolicitudDivisionPrediosAreaPriv REAL,
+   SolicitudDivisionPrediosAreaComun REAL,
+   SolicitudDivisionPrediosFechaEsc TEXT,
+   SolicitudDivisionPrediosNotaria INTEGER,
+   SolicitudDivisionPrediosNotariaTxt TEXT,
+   TipoDocumentoId INTEGER,
+   SolicitudDivisionPrediosNumDoc TEXT,
+   SolicitudDivisionPrediosVolDoc TEXT,
+   SolicitudDivisionPrediosTomoDoc TEXT,
+   SolicitudDivisionPrediosLibroDoc TEXT,
+   SolicitudDivisionPrediosFolioDoc TEXT,
+   SolicitudDivisionPrediosNoBoleta TEXT,
+   SolicitudDivisionPrediosFolioBol TEXT,
+   SolicitudDivisionPrediosPartidaBol TEXT,
+   SolicitudDivisionPrediosAFojasBol TEXT,
+   SolicitudDivisionPrediosTomoBol TEXT,
+   SolicitudDivisionPrediosSeccionBol TEXT,
+   SolicitudDivisionPrediosActoBol TEXT,
+   SolicitudDivisionPrediosLugarReg TEXT,
+   SolicitudDivisionPrediosFechaReg TEXT,
+   SolicitudDivisionPredioRegimenCondominio TEXT,
+   SolicitudDivisionPrediosStatus TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1567,6 +1614,23 @@ CREATE TABLE PredioRegimenCondominio (
    PredioRegimenCondominioConstruccionImporte REAL,
    PredioRegimenCondominioCatastralImporte REAL,
    PredioRegimenCondominioImpuestoAct REAL,
+   PredioRegimenCondominioCvePersona INTEGER,
+   PredioRegimenCondominioRegimen TEXT,
+   PredioRegimenCondominioTenencia TEXT,
+   PredioRegimenCondominioCondicionFisica TEXT,
+   PredioRegimenCondominioPoblacion TEXT,
+   PredioRegimenCondominioColonia TEXT,
+   PredioRegimenCondominioCodigoPostal INTEGER,
+   PredioRegimenCondominioEntreCalle TEXT,
+   PredioRegimenCondominioYCalle TEXT,
+   PredioRegimenCondominioCoeficienteZona REAL,
+   PredioRegimenCondominioCoeficienteUbicacion REAL,
+   PredioRegimenCondominioCoeficienteFrente REAL,
+   PredioRegimenCondominioCoeficienteSuperficie REAL,
+   PredioRegimenCondominioEstadoFisico TEXT,
+   PredioRegimenCondominioPropietarioAnterior TEXT,
+   PredioRegimenCondominioAreaPrivativo REAL,
+   PredioRegimenCondominioAreaComun REAL,
    PRIMARY KEY (CveFteMT, PredioRegimenCondominioId)
 );
 
@@ -1821,4 +1885,45 @@ CREATE TABLE ConsultaDocumentosPredio (
    ConsultaDocumentosPredioUsuario TEXT,
    ConsultaDocumentosPredioFechaHora TEXT,
    PRIMARY KEY (CveFteMT, PredioId, SolReqTipoSolicitud, SolReqNumeroSol, RequisitosId)
+);
+
+-- Part 019: aplicarsolicituddivisionatributoscancun (an authorized division request applied: the
+-- main parcel deregistered or kept with the request's data, its new parcels registered) and the
+-- land value per square metre of a zone of a year (obtenervalorterrenometros).
+CREATE TABLE SolicitudDivisionPrediosColindancias (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosColindanciasId INTEGER NOT NULL,
+   SolicitudDivisionPrediosColindanciasOrientacionGeografica TEXT,
+   SolicitudDivisionPrediosColindanciasMedidaMts REAL,
+   SolicitudDivisionPrediosColindanciasDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosColindanciasId)
+);
+
+CREATE TABLE SolicitudDivisionPrediosNuevos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosNuevosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosNuevosNumeroSolAlta INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId)
+);
+
+CREATE TABLE AL23SolicitudBajaPredio (
+   CveFteMT TEXT NOT NULL,
+   SolicitudBajaPredioId INTEGER NOT NULL,
+   SolicitudBajaPredioStatus TEXT,
+   SolicitudBajaPredioObservacionesBaja TEXT,
+   SubtipoBajaPredioId INTEGER,
+   SolicitudBajaPredioFechaCreacion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudBajaPredioId)
+);
+
+CREATE TABLE AL23ValoresTerreno (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PobSectorZonaValorMetros REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
 );

@@ -6,7 +6,8 @@ namespace GeneXus.Programs
    /// <summary>
    /// One folio of the list GuardaFolioPredios: the folio (property id) that a procedure applying
    /// registration or division requests gave to a new property, handed back to the caller, which
-   /// shows the folios created (observacionesbitacoravallelix joins them with commas).
+   /// shows the folios created (observacionesbitacoravallelix joins them with commas), and the
+   /// cadastral key given to it (aplicarsolicituddivisionatributoscancun).
    /// </summary>
    [Serializable]
    public class SdtGuardaFolioPredios_GuardaFolioPrediosItem : GxUserType
@@ -35,6 +36,10 @@ namespace GeneXus.Programs
             {
                gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Foliopredio = (long)(NumberUtil.Val( oReader.Value, "."));
             }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "ClaveCatastral") == 0 )
+            {
+               gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Clavecatastral = oReader.Value;
+            }
             GXSoapError = (short)(oReader.Read());
          }
          return GXSoapError ;
@@ -51,6 +56,7 @@ namespace GeneXus.Programs
          oWriter.WriteStartElement(sName);
          oWriter.WriteAttribute("xmlns", "Galvelix_23");
          oWriter.WriteElement("FolioPredio", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Foliopredio), 18, 0)));
+         oWriter.WriteElement("ClaveCatastral", StringUtil.RTrim( gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Clavecatastral));
          oWriter.WriteEndElement();
       }
 
@@ -66,14 +72,28 @@ namespace GeneXus.Programs
 
       }
 
+      public string gxTpr_Clavecatastral
+      {
+         get {
+            return gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Clavecatastral ;
+         }
+
+         set {
+            gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Clavecatastral = value;
+         }
+
+      }
+
       public void initialize( )
       {
          gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Foliopredio = 0 ;
+         gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Clavecatastral = "" ;
          sTagName = "" ;
       }
 
       private string sTagName ;
       private long gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Foliopredio ;
+      private string gxTv_SdtGuardaFolioPredios_GuardaFolioPrediosItem_Clavecatastral ;
       private GeneXus.Application.IGxContext context ;
    }
 }
