@@ -447,6 +447,9 @@ CREATE TABLE Predio (
    PredioLoteCUP,
    PredioFechaModificacion,
    PredioPreFusion,
+   PredioNombreColonia,
+   PobSectorZonaLoteId,
+   PredioNotariaDescripcion,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -1197,6 +1200,7 @@ CREATE TABLE SolicitudDivisionPrediosAntesConstruccion (
    SolicitudDivisionPrediosAntesConstruccionEdadTrasncurrida INTEGER,
    SolicitudDivisionPrediosAntesConstruccionCoeficiente REAL,
    TipoInmuebleId INTEGER,
+   EstructuraEdoConservacionId TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId, SolicitudDivisionPrediosAntesConstruccionId)
 );
 
@@ -1205,6 +1209,12 @@ CREATE TABLE SolicitudDivisionPrediosConstruccion (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    SolicitudDivisionPrediosConstruccionId INTEGER NOT NULL,
    SolicitudDivisionPrediosConstruccionValorEstruc1 TEXT,
+   TipoInmuebleId INTEGER,
+   EstructuraEdoConservacionId TEXT,
+   SolicitudDivisionPrediosConstruccionArea REAL,
+   SolicitudDivisionPrediosConstruccionEdadTotal INTEGER,
+   SolicitudDivisionPrediosConstruccionEdadTranscurrida INTEGER,
+   SolicitudDivisionPrediosConstruccionCoeficiente REAL,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosConstruccionId)
 );
 
@@ -1261,6 +1271,43 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    CveEjeMT INTEGER,
    CoeficienteSuperficieId INTEGER,
+   SolicitudDivisionPrediosFechaCreacion TEXT,
+   PredioPrincipalDivisionId INTEGER,
+   SolicitudDivisionPrediosArea REAL,
+   SolicitudDivisionPrediosCalle TEXT,
+   SolicitudDivisionPrediosNumeroExterior TEXT,
+   SolicitudDivisionPrediosEntreCalle TEXT,
+   SolicitudDivisionPrediosYCalle TEXT,
+   SolicitudDivisionPrediosDatosEscriturales TEXT,
+   SolicitudDivisionPrediosDatosEscrituralesAnteriores TEXT,
+   SolicitudDivisionPrediosObservaciones TEXT,
+   SolicitudDivisionPrediosUbicacionComercial TEXT,
+   CoeficienteZonaId INTEGER,
+   CoeficienteUbicacionId INTEGER,
+   CoeficienteFrenteId INTEGER,
+   SolicitudDivisionPrediosAplicarServicios TEXT,
+   SolicitudDivisionPrediosAreaPriv REAL,
+   SolicitudDivisionPrediosAreaComun REAL,
+   SolicitudDivisionPrediosFechaEsc TEXT,
+   SolicitudDivisionPrediosNotaria INTEGER,
+   SolicitudDivisionPrediosNotariaTxt TEXT,
+   TipoDocumentoId INTEGER,
+   SolicitudDivisionPrediosNumDoc TEXT,
+   SolicitudDivisionPrediosVolDoc TEXT,
+   SolicitudDivisionPrediosTomoDoc TEXT,
+   SolicitudDivisionPrediosLibroDoc TEXT,
+   SolicitudDivisionPrediosFolioDoc TEXT,
+   SolicitudDivisionPrediosNoBoleta TEXT,
+   SolicitudDivisionPrediosFolioBol TEXT,
+   SolicitudDivisionPrediosPartidaBol TEXT,
+   SolicitudDivisionPrediosAFojasBol TEXT,
+   SolicitudDivisionPrediosTomoBol TEXT,
+   SolicitudDivisionPrediosSeccionBol TEXT,
+   SolicitudDivisionPrediosActoBol TEXT,
+   SolicitudDivisionPrediosLugarReg TEXT,
+   SolicitudDivisionPrediosFechaReg TEXT,
+   SolicitudDivisionPredioRegimenCondominio TEXT,
+   SolicitudDivisionPrediosStatus TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1666,6 +1713,23 @@ CREATE TABLE PredioRegimenCondominio (
    PredioRegimenCondominioConstruccionImporte REAL,
    PredioRegimenCondominioCatastralImporte REAL,
    PredioRegimenCondominioImpuestoAct REAL,
+   PredioRegimenCondominioCvePersona INTEGER,
+   PredioRegimenCondominioRegimen TEXT,
+   PredioRegimenCondominioTenencia TEXT,
+   PredioRegimenCondominioCondicionFisica TEXT,
+   PredioRegimenCondominioPoblacion TEXT,
+   PredioRegimenCondominioColonia TEXT,
+   PredioRegimenCondominioCodigoPostal INTEGER,
+   PredioRegimenCondominioEntreCalle TEXT,
+   PredioRegimenCondominioYCalle TEXT,
+   PredioRegimenCondominioCoeficienteZona REAL,
+   PredioRegimenCondominioCoeficienteUbicacion REAL,
+   PredioRegimenCondominioCoeficienteFrente REAL,
+   PredioRegimenCondominioCoeficienteSuperficie REAL,
+   PredioRegimenCondominioEstadoFisico TEXT,
+   PredioRegimenCondominioPropietarioAnterior TEXT,
+   PredioRegimenCondominioAreaPrivativo REAL,
+   PredioRegimenCondominioAreaComun REAL,
    PRIMARY KEY (CveFteMT, PredioRegimenCondominioId)
 );
 
@@ -2081,3 +2145,26 @@ CREATE TABLE AL23CoeficienteDemerito (
 -- The appraisal requests as ultimosolicitudavaluo reads them to number a new one (the last id of
 -- the data source): the same rows as SolicitudAvaluo.
 CREATE VIEW TbSolicitudAvaluo AS SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo;
+
+-- Part 019: aplicarsolicituddivisionatributoscancun (an authorized division request applied: the
+-- main parcel deregistered or kept with the request's data, its new parcels registered) and the
+-- land value per square metre of a zone of a year (obtenervalorterrenometros).
+CREATE TABLE SolicitudDivisionPrediosColindancias (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosColindanciasId INTEGER NOT NULL,
+   SolicitudDivisionPrediosColindanciasOrientacionGeografica TEXT,
+   SolicitudDivisionPrediosColindanciasMedidaMts REAL,
+   SolicitudDivisionPrediosColindanciasDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosColindanciasId)
+);
+
+CREATE TABLE AL23SolicitudBajaPredio (
+   CveFteMT TEXT NOT NULL,
+   SolicitudBajaPredioId INTEGER NOT NULL,
+   SolicitudBajaPredioStatus TEXT,
+   SolicitudBajaPredioObservacionesBaja TEXT,
+   SubtipoBajaPredioId INTEGER,
+   SolicitudBajaPredioFechaCreacion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudBajaPredioId)
+);
