@@ -40,11 +40,11 @@ namespace GeneXus.Programs {
          new k2bgetcontext(context ).execute( out  AV9Context) ;
          AV8CveFteMT = AV9Context.gxTpr_Fuentedatos;
          AV10CveEjeMT = AV9Context.gxTpr_Ejercicio;
-         /* Using cursor P00CZ2 */
+         /* Using cursor P00L52 */
          pr_default.execute(0, new Object[] {AV8CveFteMT, AV10CveEjeMT});
          while ( (pr_default.getStatus(0) != 101) )
          {
-            AV11CoeficienteUrbanizacionId = P00CZ2_ACoeficienteUrbanizacionId[0];
+            AV11CoeficienteUrbanizacionId = P00L52_ACoeficienteUrbanizacionId[0];
             pr_default.readNext(0);
          }
          pr_default.close(0);
@@ -70,11 +70,15 @@ namespace GeneXus.Programs {
       {
          AV9Context = new SdtK2BContext(context);
          AV8CveFteMT = "";
-         P00CZ2_ACoeficienteUrbanizacionId = new int[1] ;
+         P00L52_ACoeficienteUrbanizacionIDO = new string[] {""} ;
+         P00L52_nCoeficienteUrbanizacionIDO = new bool[] {false} ;
+         P00L52_ACveEjeMT = new short[1] ;
+         P00L52_ACveFteMT = new string[] {""} ;
+         P00L52_ACoeficienteUrbanizacionId = new int[1] ;
          pr_default = new DataStoreProvider(context, new obtienecoeficienteurbanizaciondefault__default(),
             new Object[][] {
                 new Object[] {
-               P00CZ2_ACoeficienteUrbanizacionId
+               P00L52_ACoeficienteUrbanizacionIDO, P00L52_nCoeficienteUrbanizacionIDO, P00L52_ACveEjeMT, P00L52_ACveFteMT, P00L52_ACoeficienteUrbanizacionId
                }
             }
          );
@@ -85,60 +89,12 @@ namespace GeneXus.Programs {
       private string AV8CveFteMT ;
       private short AV10CveEjeMT ;
       private int AV11CoeficienteUrbanizacionId ;
-      private int[] P00CZ2_ACoeficienteUrbanizacionId ;
+      private string[] P00L52_ACoeficienteUrbanizacionIDO ;
+      private bool[] P00L52_nCoeficienteUrbanizacionIDO ;
+      private short[] P00L52_ACveEjeMT ;
+      private string[] P00L52_ACveFteMT ;
+      private int[] P00L52_ACoeficienteUrbanizacionId ;
       private IDataStoreProvider pr_default ;
-   }
-
-   public class obtienecoeficienteurbanizaciondefault__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-       };
-      }
-
-      private static CursorDef[] def;
-      private void cursorDefinitions( )
-      {
-         if ( def == null )
-         {
-            Object[] prmP00CZ2 ;
-            prmP00CZ2 = new Object[] {
-            new Object[] {"@CveFteMT",SqlDbType.VarChar,0,0} ,
-            new Object[] {"@CveEjeMT",SqlDbType.SmallInt,0,0}
-            } ;
-            def= new CursorDef[] {
-                new CursorDef("P00CZ2", "SELECT [CoeficienteUrbanizacionId] FROM [AL23CoeficienteUrbanizacion] WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteUrbanizacionIDO] = 'S' ORDER BY [CoeficienteUrbanizacionId]",false, GxErrorMask.GX_NOMASK, false, this,prmP00CZ2,1, GxCacheFrequency.OFF ,false,false )
-            };
-         }
-      }
-
-      public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  return;
-         }
-      }
    }
 
 }
