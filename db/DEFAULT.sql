@@ -1112,6 +1112,11 @@ CREATE TABLE SolicitudDivisionPrediosConstruccion (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    SolicitudDivisionPrediosConstruccionId INTEGER NOT NULL,
    SolicitudDivisionPrediosConstruccionValorEstruc1 TEXT,
+   SolicitudDivisionPrediosConstruccionArea REAL,
+   SolicitudDivisionPrediosConstruccionEdadTotal INTEGER,
+   SolicitudDivisionPrediosConstruccionEdadTranscurrida INTEGER,
+   SolicitudDivisionPrediosConstruccionCoeficiente REAL,
+   TipoInmuebleId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosConstruccionId)
 );
 
@@ -1167,6 +1172,24 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    CveEjeMT INTEGER,
    CoeficienteSuperficieId INTEGER,
+   SolicitudDivisionPrediosStatus TEXT,
+   SolicitudDivisionPrediosFechaCreacion TEXT,
+   SolicitudDivisionPrediosCalle TEXT,
+   SolicitudDivisionPrediosNumeroExterior TEXT,
+   SolicitudDivisionPrediosEntreCalle TEXT,
+   SolicitudDivisionPrediosYCalle TEXT,
+   SolicitudDivisionPrediosDatosEscriturales TEXT,
+   SolicitudDivisionPrediosDatosEscrituralesAnteriores TEXT,
+   SolicitudDivisionPrediosObservaciones TEXT,
+   SolicitudDivisionPrediosUbicacionComercial TEXT,
+   SolicitudDivisionPrediosArea REAL,
+   SolicitudDivisionPrediosAplicarServicios TEXT,
+   SolicitudDivisionPrediosUltimaColindanciaAtributo INTEGER,
+   SolicitudDivisionPrediosUltimaConstruccionAtributo INTEGER,
+   PredioPrincipalDivisionId INTEGER,
+   CoeficienteZonaId INTEGER,
+   CoeficienteUbicacionId INTEGER,
+   CoeficienteFrenteId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1597,6 +1620,16 @@ CREATE TABLE PagoEnLinea (
 -- Part 054: the record screen solicituddivisionprediosantes (the parcel of a division request as it
 -- was before: the columns of SolicitudDivisionPrediosAntes and …Construccion above, its boundaries
 -- here) and the coefficients of a year that it looks up.
+CREATE TABLE SolicitudDivisionPrediosColindancias (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   SolicitudDivisionPrediosColindanciasId INTEGER NOT NULL,
+   SolicitudDivisionPrediosColindanciasOrientacionGeografica TEXT,
+   SolicitudDivisionPrediosColindanciasMedidaMts REAL,
+   SolicitudDivisionPrediosColindanciasDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosColindanciasId)
+);
+
 CREATE TABLE SolicitudDivisionPrediosAntesColindancias (
    CveFteMT TEXT NOT NULL,
    SolicitudDivisionPrediosAntesId INTEGER NOT NULL,
