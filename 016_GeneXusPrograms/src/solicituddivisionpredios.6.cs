@@ -54,6 +54,12 @@ using System.Runtime.CompilerServices;
 using GeneXus.Mime;
 namespace GeneXus.Programs
 {
+   /// <summary>
+   /// The members of the record screen that its pieces (.2 to .5, _impl and the attribute table) call and do not hold: constructors, entry
+   /// and event dispatch, drawing, fields, and the load/check/insert/update/delete of the request
+   /// and of its boundary, service and building grids, in the family's generated form (as the
+   /// complete screen solicituddivisionprediosantes has them) with this screen's numbering.
+   /// </summary>
    public partial class solicituddivisionpredios : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

@@ -1,0 +1,176 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>The record screen of a division request as it is applied
+   /// (solicituddivisionprediosaplicar): the request, its boundaries, services and buildings, on
+   /// the same tables as solicituddivisionpredios, answered on its own with the prefix W0001.</summary>
+   /// A grid row is saved when its nIsMod_&lt;level&gt;_&lt;row&gt; field says it was edited (the page's
+   /// script sets it), so the tests post that flag with the row.
+   public class Part013Tests : IDisposable
+   {
+      const string Page = "solicituddivisionprediosaplicar.aspx";
+
+      public Part013Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha) VALUES ('MTULUM', 501, '901-002-0501', '2010-05-04 00:00:00')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MTULUM', 2024, 1, 'Zona centro', 1.10)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteUbicacion (CveFteMT, CveEjeMT, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial) VALUES ('MTULUM', 2024, 2, 'Esquina', 1.05, 1.20)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MTULUM', 2024, 3, 'Frente amplio', 0.95)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie) VALUES ('MTULUM', 2024, 4, 'Lote medio', 0.90)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MTULUM', 5, 'Agua potable', 0.95, 'A')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosFechaCreacion, SolicitudDivisionPrediosCalle, SolicitudDivisionPrediosNumeroExterior, SolicitudDivisionPrediosDatosEscriturales, SolicitudDivisionPrediosUbicacionComercial, SolicitudDivisionPrediosArea, SolicitudDivisionPrediosAplicarServicios, PredioPrincipalDivisionId, CveEjeMT, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, SolicitudDivisionPrediosStatus, SolicitudDivisionPrediosUltimaColindanciaAtributo, SolicitudDivisionPrediosUltimaConstruccionAtributo) "
+            + "VALUES ('MTULUM', 7, '2024-03-01 00:00:00', 'AV. TULUM', '12', 'escritura 4411', 'N', 450.5, 'S', 501, 2024, 1, 2, 3, 4, 'N', 1, 0)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MTULUM', 6, 'Casa habitacion')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MTULUM', 'B1', 'Concreto bueno')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO ValoresTiposConstruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, ValorConstruccion) VALUES ('MTULUM', 2024, 6, 'B1', 3500)");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+      }
+
+      [Fact]
+      public void DisplayShowsTheRequestWithItsParcelAndCoefficients()
+      {
+         string html = TestRoot.Request(Page, "DSP,MTULUM,7");
+
+         Assert.Contains("value=\"901-002-0501\"", html);
+         Assert.Contains("AV. TULUM", html);
+         Assert.Contains("Zona centro", html);
+      }
+
+      [Fact]
+      public void UpdateSavesTheChangedAddressAndTheChangedBoundary()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPrediosColindancias (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosColindanciasId, SolicitudDivisionPrediosColindanciasOrientacionGeografica, SolicitudDivisionPrediosColindanciasMedidaMts, SolicitudDivisionPrediosColindanciasDescripcion) VALUES ('MTULUM', 7, 1, 'N', 15, 'calle')");
+         string form = TestRoot.Request(Page, "UPD,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSCALLE", "calle 5 sur",
+            "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "NE", "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASMEDIDAMTS_0001", "20.5",
+            "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASDESCRIPCION_0001", "con lote 8", "W0001nIsMod_126_0001", "1");
+
+         Assert.Equal("CALLE 5 SUR|escritura 4411|501", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudDivisionPrediosCalle || '|' || SolicitudDivisionPrediosDatosEscriturales || '|' || PredioPrincipalDivisionId FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7"));
+         Assert.Equal("NE|20.5|con lote 8", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudDivisionPrediosColindanciasOrientacionGeografica || '|' || SolicitudDivisionPrediosColindanciasMedidaMts || '|' || SolicitudDivisionPrediosColindanciasDescripcion FROM SolicitudDivisionPrediosColindancias WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7 AND SolicitudDivisionPrediosColindanciasId = 1"));
+      }
+
+      [Fact]
+      public void InsertFilesANewRequestOnTheMainParcel()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSID", "8", "W0001SOLICITUDDIVISIONPREDIOSFECHACREACION", "02/04/2024",
+            "W0001PREDIOPRINCIPALDIVISIONID", "501", "W0001SOLICITUDDIVISIONPREDIOSCALLE", "av. coba", "W0001SOLICITUDDIVISIONPREDIOSNUMEROEXTERIOR", "3",
+            "W0001SOLICITUDDIVISIONPREDIOSDATOSESCRITURALES", "escritura 90", "W0001EJERCICIOSOLDIVISIONID", "2024", "W0001COEFICIENTEZONASOLDIVISIONID", "1",
+            "W0001COEFICIENTEUBICACIONSOLDIVISIONID", "2", "W0001COEFICIENTEFRENTESOLDIVISIONID", "3", "W0001COEFICIENTESUPERFICIESOLDIVISIONID", "4",
+            "W0001SOLICITUDDIVISIONPREDIOSAREA", "300.25",
+            "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "S",
+            "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASMEDIDAMTS_0001", "12", "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASDESCRIPCION_0001", "con calle 3",
+            "W0001nIsMod_126_0001", "1", "W0001SERVICIOSSOLDIVISIONID_0001", "5", "W0001nIsMod_127_0001", "1");
+
+         Assert.Equal("AV. COBA|501|2024|1|2|3|4|300.25|2024-04-02", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudDivisionPrediosCalle || '|' || PredioPrincipalDivisionId || '|' || CveEjeMT || '|' || CoeficienteZonaId || '|' || CoeficienteUbicacionId || '|' || CoeficienteFrenteId || '|' || CoeficienteSuperficieId || '|' || SolicitudDivisionPrediosArea || '|' || substr(SolicitudDivisionPrediosFechaCreacion, 1, 10) FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 8"));
+         Assert.Equal("S|12.0|con calle 3", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudDivisionPrediosColindanciasOrientacionGeografica || '|' || SolicitudDivisionPrediosColindanciasMedidaMts || '|' || SolicitudDivisionPrediosColindanciasDescripcion FROM SolicitudDivisionPrediosColindancias WHERE SolicitudDivisionPrediosId = 8 AND SolicitudDivisionPrediosColindanciasId = 1"));
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPrediosServicios WHERE SolicitudDivisionPrediosId = 8 AND ServiciosSolDivisionId = 5"));
+         Assert.Equal("N|1", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudDivisionPrediosStatus || '|' || SolicitudDivisionPrediosUltimaColindanciaAtributo FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 8"));
+      }
+
+      [Fact]
+      public void DeleteRemovesTheRequestAndItsBoundaries()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPrediosColindancias (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosColindanciasId, SolicitudDivisionPrediosColindanciasOrientacionGeografica, SolicitudDivisionPrediosColindanciasMedidaMts, SolicitudDivisionPrediosColindanciasDescripcion) VALUES ('MTULUM', 7, 1, 'N', 15, 'calle')");
+         string form = TestRoot.Request(Page, "DLT,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,7", form, "W0001EENTER.");
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPredios"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPrediosColindancias"));
+      }
+
+      [Fact]
+      public void ACoefficientThatTheYearDoesNotHaveIsRefusedAndNothingIsSaved()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSID", "9", "W0001SOLICITUDDIVISIONPREDIOSFECHACREACION", "02/04/2024",
+            "W0001PREDIOPRINCIPALDIVISIONID", "501", "W0001EJERCICIOSOLDIVISIONID", "2024", "W0001COEFICIENTEZONASOLDIVISIONID", "99",
+            "W0001COEFICIENTEUBICACIONSOLDIVISIONID", "2", "W0001COEFICIENTEFRENTESOLDIVISIONID", "3", "W0001COEFICIENTESUPERFICIESOLDIVISIONID", "4");
+
+         Assert.Contains("No existe &#39;Coeficiente Zona Sol Division&#39;.", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 9"));
+      }
+
+      [Fact]
+      public void AMainParcelThatIsNotRegisteredIsRefused()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSID", "9", "W0001SOLICITUDDIVISIONPREDIOSFECHACREACION", "02/04/2024",
+            "W0001PREDIOPRINCIPALDIVISIONID", "777", "W0001EJERCICIOSOLDIVISIONID", "2024", "W0001COEFICIENTEZONASOLDIVISIONID", "1",
+            "W0001COEFICIENTEUBICACIONSOLDIVISIONID", "2", "W0001COEFICIENTEFRENTESOLDIVISIONID", "3", "W0001COEFICIENTESUPERFICIESOLDIVISIONID", "4");
+
+         Assert.Contains("No existe &#39;Predio Principal Division&#39;.", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 9"));
+      }
+
+      [Fact]
+      public void ANegativeAreaIsReportedAndTheRequestKeepsItsArea()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSAREA", "-5");
+
+         Assert.Contains("mero no v", html);
+         Assert.Equal("450.5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudDivisionPrediosArea || '' FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 7"));
+      }
+
+      [Fact]
+      public void ARequestThatDoesNotExistIsReported()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,99");
+
+         Assert.Contains("No se pudo agregar el registro.", html);
+         Assert.DoesNotContain("AV. TULUM", html);
+      }
+
+      [Fact]
+      public void NewBoundaryAndBuildingRowsTakeTheNextNumbersOfTheRequest()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPrediosColindancias (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosColindanciasId, SolicitudDivisionPrediosColindanciasOrientacionGeografica, SolicitudDivisionPrediosColindanciasMedidaMts, SolicitudDivisionPrediosColindanciasDescripcion) VALUES ('MTULUM', 7, 1, 'N', 15, 'calle')");
+         string form = TestRoot.Request(Page, "UPD,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.",
+            "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASORIENTACIONGEOGRAFICA_0002", "O", "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASMEDIDAMTS_0002", "9",
+            "W0001SOLICITUDDIVISIONPREDIOSCOLINDANCIASDESCRIPCION_0002", "con lote 3", "W0001nIsMod_126_0002", "1", "W0001nRC_Gridcolindancias", "2",
+            "W0001TIPOINMUEBLESOLDIVISIONID_0001", "6", "W0001ESTRUCTURAEDOCONSERVSOLDIVISIONID_0001", "B1", "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONAREA_0001", "80",
+            "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONEDADTOTAL_0001", "50", "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONEDADTRANSCURRIDA_0001", "10", "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONCOEFICIENTE_0001", "0.9",
+            "W0001nIsMod_128_0001", "1", "W0001nRC_Gridconstruccion", "1");
+
+         Assert.Equal("O|con lote 3", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudDivisionPrediosColindanciasOrientacionGeografica || '|' || SolicitudDivisionPrediosColindanciasDescripcion FROM SolicitudDivisionPrediosColindancias WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7 AND SolicitudDivisionPrediosColindanciasId = 2"));
+         Assert.Equal("6|B1|80.0|0.9", TestRoot.Scalar("DEFAULT",
+            "SELECT TipoInmuebleId || '|' || SolicitudDivisionPrediosConstruccionValorEstruc1 || '|' || SolicitudDivisionPrediosConstruccionArea || '|' || SolicitudDivisionPrediosConstruccionCoeficiente FROM SolicitudDivisionPrediosConstruccion WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7 AND SolicitudDivisionPrediosConstruccionId = 1"));
+         Assert.Equal("2|1", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudDivisionPrediosUltimaColindanciaAtributo || '|' || SolicitudDivisionPrediosUltimaConstruccionAtributo FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7"));
+      }
+
+      [Fact]
+      public void AStatusOutsideTheListIsRefused()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSSTATUS", "X", "W0001SOLICITUDDIVISIONPREDIOSCALLE", "otra calle");
+
+         Assert.Contains("Campo Status fuera de rango", html);
+         Assert.Equal("N|AV. TULUM", TestRoot.Scalar("DEFAULT", "SELECT SolicitudDivisionPrediosStatus || '|' || SolicitudDivisionPrediosCalle FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 7"));
+      }
+   }
+}
