@@ -1308,6 +1308,8 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosFechaReg TEXT,
    SolicitudDivisionPredioRegimenCondominio TEXT,
    SolicitudDivisionPrediosStatus TEXT,
+   SolicitudDivisionPrediosUltimaColindanciaAtributo INTEGER,
+   SolicitudDivisionPrediosUltimaConstruccionAtributo INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
