@@ -690,6 +690,11 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioLoteImportacion,
    SolAltaPredioFechaUltimoPago,
    CoefTipoPredioZonaPredioId,
+   SolAltaPredioOrigen,
+   SolAltaPredioUltimoRegistro,
+   SolAltaPredioUsuarioEnviaSol,
+   SolAltaPredioFechaEnviaSol,
+   SolAltaPredioHoraEnviaSol,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 CREATE TABLE SolAltaPredioConstruccion (
@@ -711,6 +716,7 @@ CREATE TABLE TiposContruccion (
    TipoInmuebleId,
    EstructuraEdoConservacionId,
    TiposContruccionValor,
+   ValoresTiposTasaTerreno,
    PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
 );
 CREATE TABLE SolAltaPredioColindancias (
@@ -1832,6 +1838,7 @@ CREATE TABLE AL23PobSector (
    CatastroPoblacionId INTEGER NOT NULL,
    PobSectorId TEXT NOT NULL,
    PobSectorDefinicion TEXT,
+   PobSectorCodigoPostal INTEGER,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
 );
 
@@ -1883,4 +1890,33 @@ CREATE TABLE SolicitudDivisionPrediosNuevos (
    SolicitudDivisionPrediosNuevosFechaCreacion TEXT,
    SolicitudDivisionPrediosNuevosNumeroSolAlta INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId)
+);
+
+-- Part 028 (solaltaprediodivisioncancun): the land uses of a new-property request, the land-use
+-- catalogue of a fiscal year with its coefficient, and the coefficient of a property type in a
+-- zone of a fiscal year.
+CREATE TABLE AL23UsoSolAlta (
+   CveFteMT TEXT NOT NULL,
+   UsoSolAltaId INTEGER NOT NULL,
+   UsoSolAltaDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, UsoSolAltaId)
+);
+
+CREATE TABLE AL23UsoSuelo (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   UsoSueloId INTEGER NOT NULL,
+   UsoSueloDescripcion TEXT,
+   UsoSueloCoeficiente NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, UsoSueloId)
+);
+
+CREATE TABLE AL23CoefTipoPredioZonaPredio (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoefTipoPredioZonaPredioTipoPredio TEXT NOT NULL,
+   CoefTipoPredioZonaPredioId INTEGER NOT NULL,
+   CoefTipoPredioZonaPredioDes TEXT,
+   CoefTipoPredioZonaPredioCoef NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoefTipoPredioZonaPredioTipoPredio, CoefTipoPredioZonaPredioId)
 );
