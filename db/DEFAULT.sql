@@ -708,6 +708,8 @@ CREATE TABLE SolAltaPredioConstruccion (
    SolAltaPredioConstruccionArea,
    CveFteMT,
    SolAltaPredioId,
+   CalidadConstruccionId,
+   CveEjeMT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId)
 );
 CREATE TABLE TiposContruccion (
@@ -1175,6 +1177,8 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    CveEjeMT INTEGER,
    CoeficienteSuperficieId INTEGER,
+   SolicitudDivisionPrediosIndivisa TEXT,
+   SolicitudDivisionPrediosPredioExistid INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1919,4 +1923,72 @@ CREATE TABLE AL23CoefTipoPredioZonaPredio (
    CoefTipoPredioZonaPredioDes TEXT,
    CoefTipoPredioZonaPredioCoef NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoefTipoPredioZonaPredioTipoPredio, CoefTipoPredioZonaPredioId)
+);
+
+-- The demerit coefficient of a property by area range and type in a fiscal year
+-- (obtienefactordemeritocancun, called by the check of solaltaprediodivisioncancun).
+CREATE TABLE AL23CoeficienteDemerito (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteDemeritoId INTEGER NOT NULL,
+   CoeficienteDemeritoTipo TEXT,
+   CoeficienteDemeritoAreaMin NUMERIC,
+   CoeficienteDemeritoAreaMax NUMERIC,
+   CoeficienteDemeritoCoef NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteDemeritoId)
+);
+
+-- Part 028: the catalogues that guardaavaluosterrenosolaltaprediodivision reads to value the land
+-- uses of a new-property request (coefficients of a fiscal year, building types and the
+-- homogeneous-zone rate of a building quality).
+CREATE TABLE CoeficienteUbicacion (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CoeficienteUbicacionId INTEGER NOT NULL,
+   CoeficienteSueloHabitacional NUMERIC,
+   PRIMARY KEY (CveFteMT, EjeMT, CoeficienteUbicacionId)
+);
+
+CREATE TABLE CoeficienteZona (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CoeficienteZonaId INTEGER NOT NULL,
+   CoeficienteZona NUMERIC,
+   PRIMARY KEY (CveFteMT, EjeMT, CoeficienteZonaId)
+);
+
+CREATE TABLE TipoInmueble (
+   CveFteMT TEXT NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   TipoInmuebleDescripcion TEXT,
+   TipoInmuebleClaseConstruccion TEXT,
+   TipoInmuebleEsHabitacional TEXT,
+   PRIMARY KEY (CveFteMT, TipoInmuebleId)
+);
+
+CREATE TABLE TipoInmuebleCalidadConstruccion (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CalidadConstruccionId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, EjeMT, CalidadConstruccionId, TipoInmuebleId)
+);
+
+CREATE TABLE AnoZonaHomogenea (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CalidadConstruccionId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   AnoZonaHomogenea INTEGER NOT NULL,
+   ValoresTiposTasaTerreno NUMERIC,
+   PRIMARY KEY (CveFteMT, EjeMT, CalidadConstruccionId, TipoInmuebleId, AnoZonaHomogenea)
+);
+
+-- The use/destination rows that name a new-property request (solaltaprediodivisioncancun refuses
+-- to delete a request that has them).
+CREATE TABLE PrideTraUsoDes (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   TipoInmuebleSolAltaId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId)
 );

@@ -23,7 +23,9 @@ namespace GeneXus.Data.NTier
 
       public static string Translate(string sql)
       {
-         string s = TableHints.Replace(sql, "");
+         string s = ColonParameters(sql);
+         s = Lateral(s);
+         s = TableHints.Replace(s, "");
          s = OwnerPrefix.Replace(s, "");
          s = QueryHints.Replace(s, "");
          s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
@@ -52,6 +54,166 @@ namespace GeneXus.Data.NTier
             s = s.TrimEnd() + " LIMIT " + top.Groups[2].Value;
          }
          return s;
+      }
+
+      /// <summary>
+      /// Statements written in the PostgreSQL form name their parameters ":name"; outside quotes each
+      /// becomes "@name", the name the parameters are bound under.
+      /// </summary>
+      static string ColonParameters(string sql)
+      {
+         if (sql.IndexOf(':') < 0)
+            return sql;
+         var sb = new System.Text.StringBuilder();
+         bool quoted = false;
+         for (int i = 0; i < sql.Length; i++)
+         {
+            char ch = sql[i];
+            if (ch == '\'')
+               quoted = !quoted;
+            if (ch == ':' && !quoted && i + 1 < sql.Length && (char.IsLetter(sql[i + 1]) || sql[i + 1] == '_')
+                && (i == 0 || char.IsWhiteSpace(sql[i - 1]) || sql[i - 1] == '(' || sql[i - 1] == ',' || sql[i - 1] == '='))
+               sb.Append('@');
+            else
+               sb.Append(ch);
+         }
+         return sb.ToString();
+      }
+
+      static readonly Regex InnerAlias = new Regex(@"(?:""\w+""|\[\w+\])\s+(T\d+)\b");
+      static readonly Regex AliasRef = new Regex(@"\b(T\d+)\.");
+
+      /// <summary>
+      /// SQLite has no LATERAL join. "LEFT JOIN LATERAL (SELECT … WHERE p1 AND p2 … [ORDER BY …] [LIMIT n]) A ON c"
+      /// becomes "LEFT JOIN (SELECT … WHERE (the predicates on the subquery's own tables)) A ON c AND (the
+      /// predicates that name the outer row)", each column of the subquery in those predicates named through
+      /// A (the subquery returns the columns its correlation uses). The order and the row limit of the
+      /// subquery, which only choose among the rows of one outer row, are dropped: where several rows
+      /// match one outer row, each is joined.
+      /// </summary>
+      static string Lateral(string sql)
+      {
+         const string Key = "LEFT JOIN LATERAL (";
+         int at;
+         while ((at = sql.IndexOf(Key, StringComparison.OrdinalIgnoreCase)) >= 0)
+         {
+            int open = at + Key.Length - 1;
+            int close = Matching(sql, open);
+            if (close < 0)
+               return sql;
+            string inner = sql.Substring(open + 1, close - open - 1);
+            Match aliasOn = Regex.Match(sql.Substring(close + 1), @"^\s*(\w+)\s+ON\s+");
+            if (!aliasOn.Success)
+               return sql;
+            string alias = aliasOn.Groups[1].Value;
+            var innerAliases = new System.Collections.Generic.HashSet<string>();
+            foreach (Match m in InnerAlias.Matches(inner))
+               innerAliases.Add(m.Groups[1].Value);
+            int where = TopLevelIndex(inner, " WHERE ");
+            string head = where < 0 ? inner : inner.Substring(0, where);
+            string rest = where < 0 ? "" : inner.Substring(where + 7);
+            int end = rest.Length;
+            foreach (string tail in new[] { " GROUP BY ", " ORDER BY ", " LIMIT " })
+            {
+               int t = TopLevelIndex(rest, tail);
+               if (t >= 0 && t < end)
+                  end = t;
+            }
+            string predicates = rest.Substring(0, end);
+            string after = rest.Substring(end);
+            int order = TopLevelIndex(after, " ORDER BY ");
+            if (order < 0)
+               order = TopLevelIndex(after, " LIMIT ");
+            if (order >= 0)
+               after = after.Substring(0, order);
+            var own = new System.Collections.Generic.List<string>();
+            var outer = new System.Collections.Generic.List<string>();
+            foreach (string p in SplitTopLevelAnd(predicates))
+            {
+               bool correlated = false;
+               foreach (Match m in AliasRef.Matches(p))
+                  if (!innerAliases.Contains(m.Groups[1].Value))
+                     correlated = true;
+               if (!correlated)
+               {
+                  own.Add(p);
+                  continue;
+               }
+               string q = Regex.Replace(p, @"(?<![\w.])""(\w+)""", alias + ".\"$1\"");
+               foreach (string a in innerAliases)
+                  q = Regex.Replace(q, @"\b" + a + @"\.(?=""|\[)", "\u0001.");
+               q = q.Replace("\u0001", alias);
+               outer.Add(q);
+            }
+            string newInner = head + (own.Count > 0 ? " WHERE " + string.Join(" AND ", own) : "") + after;
+            int onStart = close + 1 + aliasOn.Length;
+            int onEnd = OnEnd(sql, onStart);
+            string on = sql.Substring(onStart, onEnd - onStart);
+            string joined = on + (outer.Count > 0 ? " AND " + string.Join(" AND ", outer) : "");
+            sql = sql.Substring(0, at) + "LEFT JOIN (" + newInner + ") " + alias + " ON " + joined + sql.Substring(onEnd);
+         }
+         return sql;
+      }
+
+      static int Matching(string s, int open)
+      {
+         int depth = 0;
+         bool quoted = false;
+         for (int i = open; i < s.Length; i++)
+         {
+            if (s[i] == '\'') quoted = !quoted;
+            if (quoted) continue;
+            if (s[i] == '(') depth++;
+            else if (s[i] == ')' && --depth == 0) return i;
+         }
+         return -1;
+      }
+
+      static int TopLevelIndex(string s, string word)
+      {
+         int depth = 0;
+         for (int i = 0; i + word.Length <= s.Length; i++)
+         {
+            if (s[i] == '(') depth++;
+            else if (s[i] == ')') depth--;
+            else if (depth == 0 && string.Compare(s, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0)
+               return i;
+         }
+         return -1;
+      }
+
+      static System.Collections.Generic.List<string> SplitTopLevelAnd(string s)
+      {
+         var parts = new System.Collections.Generic.List<string>();
+         int at;
+         while ((at = TopLevelIndex(s, " AND ")) >= 0)
+         {
+            parts.Add(s.Substring(0, at).Trim());
+            s = s.Substring(at + 5);
+         }
+         if (s.Trim().Length > 0)
+            parts.Add(s.Trim());
+         return parts;
+      }
+
+      /// <summary>The end of a join's ON condition: the closing parenthesis of the join's group, or the next clause.</summary>
+      static int OnEnd(string s, int start)
+      {
+         int depth = 0;
+         for (int i = start; i < s.Length; i++)
+         {
+            if (s[i] == '(') depth++;
+            else if (s[i] == ')')
+            {
+               if (depth == 0) return i;
+               depth--;
+            }
+            else if (depth == 0)
+               foreach (string w in new[] { " WHERE ", " LEFT JOIN ", " INNER JOIN ", " ORDER BY ", " GROUP BY " })
+                  if (string.Compare(s, i, w, 0, w.Length, StringComparison.OrdinalIgnoreCase) == 0)
+                     return i;
+         }
+         return s.Length;
       }
 
       /// <summary>
