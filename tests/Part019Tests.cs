@@ -25,7 +25,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
             + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 12.5, 'CALLE 3'), ('MCUN', 7, 2, 'S', 12.5, 'LOTE 9')");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios VALUES ('MCUN', 7, 3), ('MCUN', 7, 5)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion VALUES ('MCUN', 2024, 4, 'B', 2000)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MCUN', 2024, 4, 'B', 2000)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, "
             + "SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente) "
             + "VALUES ('MCUN', 7, 1, 4, 'B', 100, 50, 10, 0.9)");
