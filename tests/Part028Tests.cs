@@ -202,6 +202,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MCUN', 2024, 1, 'UN FRENTE', 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie) VALUES ('MCUN', 2024, 1, 'HASTA 500', 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsoSuelo (CveFteMT, CveEjeMT, UsoSueloId, UsoSueloDescripcion, UsoSueloCoeficiente) VALUES ('MCUN', 2024, 1, 'HABITACIONAL', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MCUN', 1, 'AGUA', 0.1, 'A')");
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MCUN', 2024)");
       }
 
@@ -241,7 +242,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void EnterInsertsTheRequestWithItsBoundaryRowAndTheTaxRateOfItsTypeAndState()
+      public void EnterInsertsTheRequestWithItsBoundaryAndServiceRowsAndTheTaxRateOfItsTypeAndState()
       {
          string form = TestRoot.Request(Page, "INS,MCUN,0");
 
@@ -251,9 +252,11 @@ namespace GeneXus.Programs.Tests
             "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
             "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M", "W0001SOLALTAPREDIOUBICACIONCOMERCIAL", "N",
             "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "N",
-            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CALLE UNO", "W0001nIsMod_97_0001", "1");
+            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CALLE UNO", "W0001nIsMod_97_0001", "1",
+            "W0001SERVICIOSPREDIOSID_0001", "1", "W0001nIsMod_98_0001", "1");
 
          Assert.Equal("", Messages(html));
+         Assert.Equal("1|1|AGUA", TestRoot.Scalar("DEFAULT", "SELECT s.SolAltaPredioId || '|' || s.ServiciosPrediosId || '|' || c.ServiciosDescripcion FROM SolAltaPredioServicios s JOIN AL23Servicios c ON c.CveFteMT = s.CveFteMT AND c.ServiciosPrediosId = s.ServiciosPrediosId"));
          Assert.Equal("1|100200300400500600|N|AV UNO|88|200|2|0.003", TestRoot.Scalar("DEFAULT",
             "SELECT SolAltaPredioId || '|' || SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioArea || '|' || EstadoFisicoId || '|' || SolAltaPredioTasaImpuestoPredial FROM SolAltaPredio WHERE CveFteMT = 'MCUN'"));
          Assert.Equal("1|1|N|20|CALLE UNO", TestRoot.Scalar("DEFAULT",
