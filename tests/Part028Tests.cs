@@ -264,6 +264,27 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AConstructionRowIsSavedWithItsTypeAndConservationState()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MCUN', 4, 'CASA HABITACION')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MCUN', 'B', 'BUENO')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor, ValoresTiposTasaTerreno) VALUES ('MCUN', 2024, 4, 'B', 2000, 1)");
+         string form = TestRoot.Request(Page, "INS,MCUN,0");
+
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "1",
+            "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
+            "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "200",
+            "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
+            "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M", "W0001SOLALTAPREDIOUBICACIONCOMERCIAL", "N",
+            "W0001SOLALTAPREDIOAREACONSTRUCCION", "80", "W0001SOLALTAPREDIOCONSTRUCCIONID_0001", "1", "W0001TIPOINMUEBLEID_0001", "4", "W0001ESTRUCTURAEDOCONSERVACIONID_0001", "B",
+            "W0001SOLALTAPREDIOCONSTRUCCIONAREA_0001", "80", "W0001SOLALTAPREDIOCONSTRUCCIONCOEFICIENTE_0001", "1", "W0001SOLALTAPREDIOCLASECONSTRUCCION_0001", "P",
+            "W0001SOLALTAPREDIOCONSTRUCCIONEDADTOTALINMUEBLE_0001", "50", "W0001SOLALTAPREDIOCONSTRUCCIONEDADTRANSCURRIDA_0001", "10", "W0001nIsMod_124_0001", "1");
+
+         Assert.Equal("", Messages(html));
+         Assert.Equal("1|1|4|B|80|P", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || SolAltaPredioConstruccionId || '|' || TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea || '|' || SolAltaPredioClaseConstruccion FROM SolAltaPredioConstruccion"));
+      }
+
+      [Fact]
       public void DisplayShowsTheRequestWithTheNamesOfItsCatalogsAndItsBoundary()
       {
          InsertRequest();
