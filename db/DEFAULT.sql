@@ -713,6 +713,11 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioLoteImportacion,
    SolAltaPredioFechaUltimoPago,
    CoefTipoPredioZonaPredioId,
+   SolAltaPredioOrigen,
+   SolAltaPredioUltimoRegistro,
+   SolAltaPredioUsuarioEnviaSol,
+   SolAltaPredioFechaEnviaSol,
+   SolAltaPredioHoraEnviaSol,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 CREATE TABLE SolAltaPredioConstruccion (
@@ -726,6 +731,8 @@ CREATE TABLE SolAltaPredioConstruccion (
    SolAltaPredioConstruccionArea,
    CveFteMT,
    SolAltaPredioId,
+   CalidadConstruccionId,
+   CveEjeMT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId)
 );
 CREATE TABLE TiposContruccion (
@@ -734,6 +741,7 @@ CREATE TABLE TiposContruccion (
    TipoInmuebleId,
    EstructuraEdoConservacionId,
    TiposContruccionValor,
+   ValoresTiposTasaTerreno,
    PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
 );
 CREATE TABLE SolAltaPredioColindancias (
@@ -1310,6 +1318,8 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosStatus TEXT,
    SolicitudDivisionPrediosUltimaColindanciaAtributo INTEGER,
    SolicitudDivisionPrediosUltimaConstruccionAtributo INTEGER,
+   SolicitudDivisionPrediosIndivisa TEXT,
+   SolicitudDivisionPrediosPredioExistid INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1998,6 +2008,7 @@ CREATE TABLE AL23PobSector (
    CatastroPoblacionId INTEGER NOT NULL,
    PobSectorId TEXT NOT NULL,
    PobSectorDefinicion TEXT,
+   PobSectorCodigoPostal INTEGER,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
 );
 
@@ -2169,4 +2180,88 @@ CREATE TABLE AL23SolicitudBajaPredio (
    SubtipoBajaPredioId INTEGER,
    SolicitudBajaPredioFechaCreacion TEXT,
    PRIMARY KEY (CveFteMT, SolicitudBajaPredioId)
+);
+
+-- Part 028 (solaltaprediodivisioncancun): the land uses of a new-property request, the land-use
+-- catalogue of a fiscal year with its coefficient, and the coefficient of a property type in a
+-- zone of a fiscal year.
+CREATE TABLE AL23UsoSolAlta (
+   CveFteMT TEXT NOT NULL,
+   UsoSolAltaId INTEGER NOT NULL,
+   UsoSolAltaDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, UsoSolAltaId)
+);
+
+CREATE TABLE AL23UsoSuelo (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   UsoSueloId INTEGER NOT NULL,
+   UsoSueloDescripcion TEXT,
+   UsoSueloCoeficiente NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, UsoSueloId)
+);
+
+CREATE TABLE AL23CoefTipoPredioZonaPredio (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoefTipoPredioZonaPredioTipoPredio TEXT NOT NULL,
+   CoefTipoPredioZonaPredioId INTEGER NOT NULL,
+   CoefTipoPredioZonaPredioDes TEXT,
+   CoefTipoPredioZonaPredioCoef NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoefTipoPredioZonaPredioTipoPredio, CoefTipoPredioZonaPredioId)
+);
+
+-- Part 028: the catalogues that guardaavaluosterrenosolaltaprediodivision reads to value the land
+-- uses of a new-property request (coefficients of a fiscal year, building types and the
+-- homogeneous-zone rate of a building quality).
+CREATE TABLE CoeficienteUbicacion (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CoeficienteUbicacionId INTEGER NOT NULL,
+   CoeficienteSueloHabitacional NUMERIC,
+   PRIMARY KEY (CveFteMT, EjeMT, CoeficienteUbicacionId)
+);
+
+CREATE TABLE CoeficienteZona (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CoeficienteZonaId INTEGER NOT NULL,
+   CoeficienteZona NUMERIC,
+   PRIMARY KEY (CveFteMT, EjeMT, CoeficienteZonaId)
+);
+
+CREATE TABLE TipoInmueble (
+   CveFteMT TEXT NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   TipoInmuebleDescripcion TEXT,
+   TipoInmuebleClaseConstruccion TEXT,
+   TipoInmuebleEsHabitacional TEXT,
+   PRIMARY KEY (CveFteMT, TipoInmuebleId)
+);
+
+CREATE TABLE TipoInmuebleCalidadConstruccion (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CalidadConstruccionId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, EjeMT, CalidadConstruccionId, TipoInmuebleId)
+);
+
+CREATE TABLE AnoZonaHomogenea (
+   CveFteMT TEXT NOT NULL,
+   EjeMT INTEGER NOT NULL,
+   CalidadConstruccionId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   AnoZonaHomogenea INTEGER NOT NULL,
+   ValoresTiposTasaTerreno NUMERIC,
+   PRIMARY KEY (CveFteMT, EjeMT, CalidadConstruccionId, TipoInmuebleId, AnoZonaHomogenea)
+);
+
+-- The use/destination rows that name a new-property request (solaltaprediodivisioncancun refuses
+-- to delete a request that has them).
+CREATE TABLE PrideTraUsoDes (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   TipoInmuebleSolAltaId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId)
 );
