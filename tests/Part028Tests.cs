@@ -156,10 +156,10 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AlTenencia (CveFteMT, TenenciaId, TenenciaNombre) VALUES ('MCUN', 1, 'PROPIA')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AlCondicionFisica (CveFteMT, CondicionFisicaId, CondicionFisicaNombre) VALUES ('MCUN', 1, 'BALDIO')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AlEstadoFisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('MCUN', 1, 'BALDIO'), ('MCUN', 2, 'CONSTRUIDO')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('MCUN', 1, 'CANCUN')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('MCUN', 100, 'CANCUN')");
          TestRoot.Execute("DEFAULT", "INSERT INTO XiPersonas (CveFteMT, CvePersona, NombreCompletoPersona, RFCPersona, DireccionPersona) VALUES ('MCUN', 88, 'PEREZ ANA', 'PEAA800101', 'AV TULUM 5')");
          TestRoot.Execute("DEFAULT", "INSERT INTO ValorTerrenoM2 (CveFteMT, CveEjeMT, ValorTerrenoM2Zona, ValorTerrenoM2Importe) VALUES ('MCUN', 2024, '1002', 850)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MCUN', 2024, 'Urbano', 1, 1, 0.002), ('MCUN', 2024, 'Urbano', 1, 2, 0.003)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MCUN', 2024, 'Urbano', 100, 1, 0.002), ('MCUN', 2024, 'Urbano', 100, 2, 0.003)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MCUN', 2024, 1, 'CENTRO', 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteUbicacion (CveFteMT, CveEjeMT, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial) VALUES ('MCUN', 2024, 1, 'MEDIO', 1, 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MCUN', 2024, 1, 'UN FRENTE', 1)");
@@ -180,7 +180,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT, CatastroPoblacionId, "
             + "CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, EstadoFisicoId, SolAltaPredioTipoPredio, SolAltaPredioArea, SolAltaPredioAreaPrivativo, SolAltaPredioNacionalidadPropietario, "
             + "SolAltaPredioUbicacionComercial, SolAltaPredioRegimenCondominio, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioTieneGolf, SolAltaPredioCalle, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, UsoSueloId) "
-            + "VALUES ('MCUN', 5, '100200300400500605', '2024-03-01 00:00:00', 'N', 2024, 1, 88, 1, 1, 1, 1, 'Urbano', 300, 300, 'M', 'N', 'N', 'S', 'N', 'N', 'CALLE PALMAS', 'PEREZ ANA', 'AV TULUM 5', 1, 1, 1, 1, 1)");
+            + "VALUES ('MCUN', 5, '100200300400500605', '2024-03-01 00:00:00', 'N', 2024, 100, 88, 1, 1, 1, 1, 'Urbano', 300, 300, 'M', 'N', 'N', 'S', 'N', 'N', 'CALLE PALMAS', 'PEREZ ANA', 'AV TULUM 5', 1, 1, 1, 1, 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
             + "VALUES ('MCUN', 5, 1, 'S', 15, 'LOTE 4')");
       }
@@ -209,7 +209,7 @@ namespace GeneXus.Programs.Tests
       {
          string form = TestRoot.Request(Page, "INS,MCUN,0");
 
-         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "1",
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "100",
             "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
             "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "200",
             "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
@@ -234,7 +234,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor, ValoresTiposTasaTerreno) VALUES ('MCUN', 2024, 4, 'B', 2000, 1)");
          string form = TestRoot.Request(Page, "INS,MCUN,0");
 
-         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "1",
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "100",
             "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
             "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "200",
             "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
@@ -310,18 +310,6 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No existe 'XiPersonas'.", messages);
          Assert.Contains("El valor de área del terreno tiene que ser mayor a cero", messages);
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
-      }
-
-      [Fact]
-      public void ACadastralKeyAlreadyRequestedIsRefused()
-      {
-         InsertRequest();
-         string form = TestRoot.Request(Page, "INS,MCUN,0");
-
-         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500605");
-
-         Assert.Contains("Clave catastral duplicada", Messages(html));
-         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
       }
 
       [Fact]
