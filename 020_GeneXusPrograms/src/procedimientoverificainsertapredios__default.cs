@@ -1,0 +1,127 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using System.Data;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The SQL of procedimientoverificainsertapredios: a request of the source with the key
+   /// (P00PV2), the source's last request (P00PV3) and the insert of a request (P00PV4).
+   /// </summary>
+   public class procedimientoverificainsertapredios__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+         ,new UpdateCursor(def[2])
+       };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP00PV2;
+            prmP00PV2 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@AV22ClaveCatastral",SqlDbType.VarChar,25,0}
+            } ;
+            Object[] prmP00PV3;
+            prmP00PV3 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+            } ;
+            Object[] prmP00PV4;
+            prmP00PV4 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@SolAltaPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolAltaPredioCveCatastral",SqlDbType.VarChar,25,0} ,
+            new Object[] {"@SolAltaPredioAltaFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@SolAltaPredioStatus",SqlDbType.Char,1,0} ,
+            new Object[] {"@SolAltaPredioOrigen",SqlDbType.Char,1,0} ,
+            new Object[] {"@SolAltaPredioLoteImportacion",SqlDbType.Int,8,0} ,
+            new Object[] {"@CveEjeMT",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@SolAltaPredioTipoPredio",SqlDbType.Char,10,0} ,
+            new Object[] {"@RegimenPropiedadId",SqlDbType.Int,6,0} ,
+            new Object[] {"@TenenciaId",SqlDbType.Int,6,0} ,
+            new Object[] {"@CondicionFisicaId",SqlDbType.Int,6,0} ,
+            new Object[] {"@SolAltaPredioUltimoEjercicioPagado",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@SolAltaPredioUltimoPeriodoPagado",SqlDbType.SmallInt,2,0} ,
+            new Object[] {"@SolAltaPredioCveCatastralAnterior",SqlDbType.VarChar,25,0} ,
+            new Object[] {"@SolAltaPredioSubtipoPais",SqlDbType.Char,4,0} ,
+            new Object[] {"@SolAltaPredioSubtipoEntidad",SqlDbType.Char,4,0} ,
+            new Object[] {"@SolAltaPredioSubtipoRegion",SqlDbType.Char,4,0} ,
+            new Object[] {"@SolaltaPredioSubtipoDistrito",SqlDbType.Char,4,0} ,
+            new Object[] {"@SolAltaPredioSubtipoMunicipio",SqlDbType.Char,4,0} ,
+            new Object[] {"@SolAltaPredioSubtipoLocalidad",SqlDbType.Char,4,0} ,
+            new Object[] {"@SolAltaPredioSubtipoColonia",SqlDbType.Char,10,0} ,
+            new Object[] {"@SolAltaPredioCodigoPostal",SqlDbType.Int,6,0} ,
+            new Object[] {"@SolAltaPredioCalle",SqlDbType.VarChar,120,0} ,
+            new Object[] {"@SolAltaPredioNumExt",SqlDbType.Char,20,0} ,
+            new Object[] {"@SolAltaPredioNumInt",SqlDbType.Char,10,0} ,
+            new Object[] {"@SolAltaPredioEntreCalle",SqlDbType.VarChar,120,0} ,
+            new Object[] {"@SolAltaPredioYCalle",SqlDbType.VarChar,120,0} ,
+            new Object[] {"@SolAltaPredioRegimenCondominio",SqlDbType.Char,1,0} ,
+            new Object[] {"@SolAltaPredioCondominio",SqlDbType.Char,40,0} ,
+            new Object[] {"@CvePersona",SqlDbType.Int,9,0} ,
+            new Object[] {"@SolAltaPredioPropietario",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolAltaPredioDireccionPropietario",SqlDbType.VarChar,150,0} ,
+            new Object[] {"@SolAltaPredioNacionalidadPropietario",SqlDbType.Char,1,0} ,
+            new Object[] {"@SolAltaPredioPropietarioAnterior",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolAltaPredioDatosEscriturales",SqlDbType.VarChar,2000,0} ,
+            new Object[] {"@SolAltaPredioDatosEscrituralesAnteriores",SqlDbType.VarChar,2000,0} ,
+            new Object[] {"@SolAltaPredioObservaciones",SqlDbType.VarChar,2097152,0} ,
+            new Object[] {"@SolAltaPredioFechaUltimoPago",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CatastroPoblacionId",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@PobSectorId",SqlDbType.Char,5,0} ,
+            new Object[] {"@PobSectorZonaId",SqlDbType.Char,1,0} ,
+            new Object[] {"@SolAltaPredioArea",SqlDbType.Decimal,15,4} ,
+            new Object[] {"@SolAltaPredioTerrenoImporte",SqlDbType.Decimal,15,2} ,
+            new Object[] {"@SolAltaPredioConstruccionImporte",SqlDbType.Decimal,15,2} ,
+            new Object[] {"@SolAltaPredioCatastralImporte",SqlDbType.Decimal,15,2} ,
+            new Object[] {"@SolAltaPredioImpuestoPredial",SqlDbType.Decimal,15,2} ,
+            new Object[] {"@CoeficienteZonaId",SqlDbType.Int,6,0} ,
+            new Object[] {"@CoeficienteUbicacionId",SqlDbType.Int,6,0} ,
+            new Object[] {"@CoeficienteFrenteId",SqlDbType.Int,6,0} ,
+            new Object[] {"@CoeficienteSuperficieId",SqlDbType.Int,6,0} ,
+            new Object[] {"@SolAltaPredioUbicacionComercial",SqlDbType.Char,1,0} ,
+            new Object[] {"@SolAltaPredioCalculoAutomatico",SqlDbType.Char,1,0} ,
+            new Object[] {"@SolAltaPredioAplicaServicios",SqlDbType.Char,1,0} ,
+            new Object[] {"@CategoriaPredioId",SqlDbType.Int,6,0} ,
+            new Object[] {"@SolAltaPredioUsuarioAlta",SqlDbType.Char,20,0}
+            } ;
+            def= new CursorDef[] {
+                new CursorDef("P00PV2", "SELECT TOP 1 [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioCveCatastral] = @AV22ClaveCatastral ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV2,1,0,false,true )
+               ,new CursorDef("P00PV3", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [CveFteMT] DESC, [SolAltaPredioId] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV3,1,0,true,true )
+               ,new CursorDef("P00PV4", "INSERT INTO [AL23SolAltaPredio]([CveFteMT], [SolAltaPredioId], [SolAltaPredioCveCatastral], [SolAltaPredioAltaFecha], [SolAltaPredioStatus], [SolAltaPredioOrigen], [SolAltaPredioLoteImportacion], [CveEjeMT], [SolAltaPredioTipoPredio], [RegimenPropiedadId], [TenenciaId], [CondicionFisicaId], [SolAltaPredioUltimoEjercicioPagado], [SolAltaPredioUltimoPeriodoPagado], [SolAltaPredioCveCatastralAnterior], [SolAltaPredioSubtipoPais], [SolAltaPredioSubtipoEntidad], [SolAltaPredioSubtipoRegion], [SolaltaPredioSubtipoDistrito], [SolAltaPredioSubtipoMunicipio], [SolAltaPredioSubtipoLocalidad], [SolAltaPredioSubtipoColonia], [SolAltaPredioCodigoPostal], [SolAltaPredioCalle], [SolAltaPredioNumExt], [SolAltaPredioNumInt], [SolAltaPredioEntreCalle], [SolAltaPredioYCalle], [SolAltaPredioRegimenCondominio], [SolAltaPredioCondominio], [CvePersona], [SolAltaPredioPropietario], [SolAltaPredioDireccionPropietario], [SolAltaPredioNacionalidadPropietario], [SolAltaPredioPropietarioAnterior], [SolAltaPredioDatosEscriturales], [SolAltaPredioDatosEscrituralesAnteriores], [SolAltaPredioObservaciones], [SolAltaPredioFechaUltimoPago], [CatastroPoblacionId], [PobSectorId], [PobSectorZonaId], [SolAltaPredioArea], [SolAltaPredioTerrenoImporte], [SolAltaPredioConstruccionImporte], [SolAltaPredioCatastralImporte], [SolAltaPredioImpuestoPredial], [CoeficienteZonaId], [CoeficienteUbicacionId], [CoeficienteFrenteId], [CoeficienteSuperficieId], [SolAltaPredioUbicacionComercial], [SolAltaPredioCalculoAutomatico], [SolAltaPredioAplicaServicios], [CategoriaPredioId], [SolAltaPredioUsuarioAlta]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioCveCatastral, @SolAltaPredioAltaFecha, @SolAltaPredioStatus, @SolAltaPredioOrigen, @SolAltaPredioLoteImportacion, @CveEjeMT, @SolAltaPredioTipoPredio, @RegimenPropiedadId, @TenenciaId, @CondicionFisicaId, @SolAltaPredioUltimoEjercicioPagado, @SolAltaPredioUltimoPeriodoPagado, @SolAltaPredioCveCatastralAnterior, @SolAltaPredioSubtipoPais, @SolAltaPredioSubtipoEntidad, @SolAltaPredioSubtipoRegion, @SolaltaPredioSubtipoDistrito, @SolAltaPredioSubtipoMunicipio, @SolAltaPredioSubtipoLocalidad, @SolAltaPredioSubtipoColonia, @SolAltaPredioCodigoPostal, @SolAltaPredioCalle, @SolAltaPredioNumExt, @SolAltaPredioNumInt, @SolAltaPredioEntreCalle, @SolAltaPredioYCalle, @SolAltaPredioRegimenCondominio, @SolAltaPredioCondominio, @CvePersona, @SolAltaPredioPropietario, @SolAltaPredioDireccionPropietario, @SolAltaPredioNacionalidadPropietario, @SolAltaPredioPropietarioAnterior, @SolAltaPredioDatosEscriturales, @SolAltaPredioDatosEscrituralesAnteriores, @SolAltaPredioObservaciones, @SolAltaPredioFechaUltimoPago, @CatastroPoblacionId, @PobSectorId, @PobSectorZonaId, @SolAltaPredioArea, @SolAltaPredioTerrenoImporte, @SolAltaPredioConstruccionImporte, @SolAltaPredioCatastralImporte, @SolAltaPredioImpuestoPredial, @CoeficienteZonaId, @CoeficienteUbicacionId, @CoeficienteFrenteId, @CoeficienteSuperficieId, @SolAltaPredioUbicacionComercial, @SolAltaPredioCalculoAutomatico, @SolAltaPredioAplicaServicios, @CategoriaPredioId, @SolAltaPredioUsuarioAlta)", GxErrorMask.GX_NOMASK,prmP00PV4)
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  return;
+               case 1 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 10) ;
+                  ((int[]) buf[1])[0] = rslt.getInt(2) ;
+                  return;
+         }
+      }
+
+      public string getDataStoreName( )
+      {
+         return "DEFAULT";
+      }
+
+   }
+
+}
