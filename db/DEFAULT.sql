@@ -1951,3 +1951,15 @@ CREATE TABLE AL23ImportacionPredios (
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
 );
+
+-- Boundaries of a registration request (procedimientoverificainsertapredios, from the boundaries
+-- file of an import).
+CREATE TABLE AL23SolAltaPredioColindancias (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioColindanciasId INTEGER NOT NULL,
+   SolAltaPredioColindanciasOrientacionGeografica TEXT,
+   SolAltaPredioColindanciasMedidaMts REAL,
+   SolAltaPredioColindanciasDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId)
+);

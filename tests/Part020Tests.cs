@@ -118,6 +118,24 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheBoundariesFileOfTheImportIsAddedToItsRequests()
+      {
+         byte[] boundaries = Encoding.GetEncoding("iso-8859-1").GetBytes("\"123456789012345-01\",\"N\",20.5,\"Calle 1\"\n"
+            + "\"123456789012345-01\",\"so\",10,\"Lote 7\"\n\"123456789012345-01\",\"X\",3,\"Mal\"\n\"123456789012345-09\",\"S\",8,\"Sin solicitud\"\n");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23ImportacionPredios (ImportacionPrediosId, CveFteMT, ImportacionPrediosStatus, ImportacionPrediosArchivoColindancias, "
+            + "ImportacionPrediosNombreColindancias, ImportacionPrediosExtensionColindancias) VALUES (3, 'MTULUM', 'N', @p0, 'colindancias', 'csv')", boundaries);
+
+         string report = Report(Line("123456789012345-01"));
+
+         Assert.Equal("1|N|20.50|Calle 1 2|SO|10.00|Lote 7", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica "
+            + "|| '|' || printf('%.2f', SolAltaPredioColindanciasMedidaMts) || '|' || SolAltaPredioColindanciasDescripcion, ' ') FROM "
+            + "(SELECT * FROM AL23SolAltaPredioColindancias WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 1 ORDER BY SolAltaPredioColindanciasId)"));
+         Assert.Contains("<DatoNoImportado>Orientación geográfica</DatoNoImportado>", report);
+         Assert.Matches("<ClaveCatastral>123456789012345-09</ClaveCatastral><Detalle[^>]*><DetalleItem[^>]*><DatoNoImportado>Clave catastral</DatoNoImportado>"
+            + "<Error>La clave catastral no existe en el archivo encabezado - Archivo de Colindancias</Error>", report);
+      }
+
+      [Fact]
       public void EachFailedCheckIsReportedUnderTheKeyOfItsLine()
       {
          string report = Report(Line("123456789012345-01"), Line("123456789012345-02", 5, 9, 23, "X", 3, "Casa"));

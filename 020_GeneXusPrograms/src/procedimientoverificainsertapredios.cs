@@ -13,7 +13,8 @@ namespace GeneXus.Programs
    /// each line with no error becomes a property-registration request (AL23SolAltaPredio, status
    /// "N", origin "N", lot = the import) with the valuation the line gives. The errors are kept per
    /// cadastral key, each with the datum not imported and why (MuestraErroresImportacionPredios),
-   /// and left in the web session under that name for the screen that shows them.
+   /// and left in the web session under that name for the screen that shows them. The boundaries
+   /// file stored with the import is then added to the requests made (AL23SolAltaPredioColindancias).
    /// </summary>
    public class procedimientoverificainsertapredios : GXProcedure
    {
@@ -172,6 +173,8 @@ namespace GeneXus.Programs
             }
          }
          context.FileIOInstance.dfrclose();
+         /* The boundaries file of the import, for the requests just made. */
+         S14481 ();
          /* The errors of the lines not taken in, for the screen that shows them. */
          AV152WebSession.Set("MuestraErroresImportacionPredios", AV103SDTError.ToXml(false, "MuestraErroresImportacionPredios", "Galvelix_23"));
          this.cleanup();
@@ -409,6 +412,82 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
+      /// The boundaries file stored with the import (key, orientation, length, description): each
+      /// line whose orientation is valid is added to the request of its key made by this import,
+      /// numbered after the request's last boundary; a key with no request of this import, or a
+      /// bad orientation, is reported.
+      /// </summary>
+      protected void S14481( )
+      {
+         /* Using cursor P00PV5 */
+         pr_default.execute(3, new Object[] {A917ImportacionPrediosId, A1CveFteMT});
+         if ( pr_default.getStatus(3) != 101 )
+         {
+            A922ImportacionPrediosArchivoColindancias = P00PV5_A922ImportacionPrediosArchivoColindancias[0];
+            AV63ImportacionPrediosArchivoColindancias = A922ImportacionPrediosArchivoColindancias;
+         }
+         pr_default.close(3);
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV63ImportacionPrediosArchivoColindancias)) )
+         {
+            return  ;
+         }
+         AV67J = context.FileIOInstance.dfropen( AV63ImportacionPrediosArchivoColindancias, 1024, ",", "\"", "iso-8859-1");
+         while ( context.FileIOInstance.dfrnext( ) == 0 )
+         {
+            AV67J = context.FileIOInstance.dfrgtxt( out  AV25ClaveCatastralColindancias, 25) ;
+            AV67J = context.FileIOInstance.dfrgtxt( out  AV77OrientacionGeografica, 2) ;
+            AV67J = context.FileIOInstance.dfrgnum( out  AV157MedidaMts) ;
+            AV67J = context.FileIOInstance.dfrgtxt( out  AV45Descripcion, 250) ;
+            if ( AV67J == 0 )
+            {
+               AV22ClaveCatastral = AV25ClaveCatastralColindancias;
+               AV77OrientacionGeografica = StringUtil.Upper( StringUtil.Trim( AV77OrientacionGeografica));
+               AV158EncontroSolicitud = false;
+               /* Using cursor P00PV6 */
+               pr_default.execute(4, new Object[] {A1CveFteMT, A917ImportacionPrediosId, AV25ClaveCatastralColindancias});
+               if ( pr_default.getStatus(4) != 101 )
+               {
+                  AV94SolAltaPredioId = P00PV6_A697SolAltaPredioId[0];
+                  AV158EncontroSolicitud = true;
+               }
+               pr_default.close(4);
+               AV151ErrorRegistro = false;
+               if ( ! AV158EncontroSolicitud )
+               {
+                  AV37DatoNoImportado = "Clave catastral";
+                  AV82Mensaje = "La clave catastral no existe en el archivo encabezado - Archivo de Colindancias";
+                  S11621 ();
+               }
+               GXt_boolean3 = false;
+               new verificaorientaciongeografica(context ).execute(  AV77OrientacionGeografica, out  GXt_boolean3) ;
+               if ( GXt_boolean3 )
+               {
+                  AV37DatoNoImportado = "Orientación geográfica";
+                  AV82Mensaje = "Debe ser \"N\", \"S\", \"E\", \"O\", \"NE\", \"SE\", \"NO\" o \"SO\"";
+                  S11621 ();
+               }
+               if ( ! AV151ErrorRegistro )
+               {
+                  AV92SolAltaPredioColindanciasId = 0;
+                  /* Using cursor P00PV7 */
+                  pr_default.execute(5, new Object[] {A1CveFteMT, AV94SolAltaPredioId});
+                  if ( pr_default.getStatus(5) != 101 )
+                  {
+                     AV92SolAltaPredioColindanciasId = P00PV7_A1195SolAltaPredioColindanciasId[0];
+                  }
+                  pr_default.close(5);
+                  AV92SolAltaPredioColindanciasId = (int)(AV92SolAltaPredioColindanciasId+1);
+                  /* Using cursor P00PV8 */
+                  pr_default.execute(6, new Object[] {A1CveFteMT, AV94SolAltaPredioId, AV92SolAltaPredioColindanciasId, AV77OrientacionGeografica, AV157MedidaMts, AV45Descripcion});
+                  pr_default.close(6);
+               }
+            }
+            AV25ClaveCatastralColindancias = "";
+         }
+         context.FileIOInstance.dfrclose();
+      }
+
+      /// <summary>
       /// Country, state, region, district and municipality of the source in the working year (its
       /// preferences), the location of every property taken in.
       /// </summary>
@@ -494,6 +573,14 @@ namespace GeneXus.Programs
          A1165SolAltaPredioOrigen = "";
          Gx_emsg = "";
          P00PV3_A697SolAltaPredioId = new int[1] ;
+         P00PV5_A922ImportacionPrediosArchivoColindancias = new string[] {""} ;
+         P00PV6_A697SolAltaPredioId = new int[1] ;
+         P00PV7_A1195SolAltaPredioColindanciasId = new int[1] ;
+         A922ImportacionPrediosArchivoColindancias = "";
+         AV63ImportacionPrediosArchivoColindancias = "";
+         AV25ClaveCatastralColindancias = "";
+         AV77OrientacionGeografica = "";
+         AV45Descripcion = "";
          P00PV3_A1CveFteMT = new string[] {""} ;
          P00PV2_A697SolAltaPredioId = new int[1] ;
          pr_default = new DataStoreProvider(context, new procedimientoverificainsertapredios__default(),
@@ -503,6 +590,17 @@ namespace GeneXus.Programs
                }
                , new Object[] {
                P00PV3_A1CveFteMT, P00PV3_A697SolAltaPredioId
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               P00PV5_A922ImportacionPrediosArchivoColindancias
+               }
+               , new Object[] {
+               P00PV6_A697SolAltaPredioId
+               }
+               , new Object[] {
+               P00PV7_A1195SolAltaPredioColindanciasId
                }
                , new Object[] {
                }
@@ -535,6 +633,18 @@ namespace GeneXus.Programs
       private int AV21CategoriaPredioId ;
       private int AV147GXV1 ;
       private long AV78I ;
+      private long AV67J ;
+      private int AV92SolAltaPredioColindanciasId ;
+      private decimal AV157MedidaMts ;
+      private string A922ImportacionPrediosArchivoColindancias ;
+      private string AV63ImportacionPrediosArchivoColindancias ;
+      private string AV25ClaveCatastralColindancias ;
+      private string AV77OrientacionGeografica ;
+      private string AV45Descripcion ;
+      private bool AV158EncontroSolicitud ;
+      private string[] P00PV5_A922ImportacionPrediosArchivoColindancias ;
+      private int[] P00PV6_A697SolAltaPredioId ;
+      private int[] P00PV7_A1195SolAltaPredioColindanciasId ;
       private decimal AV9Area ;
       private decimal AV107TerrenoImporte ;
       private decimal AV32ConstruccionImporte ;

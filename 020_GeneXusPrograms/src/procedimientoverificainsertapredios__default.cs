@@ -6,7 +6,9 @@ using System.Data;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of procedimientoverificainsertapredios: a request of the source with the key
-   /// (P00PV2), the source's last request (P00PV3) and the insert of a request (P00PV4).
+   /// (P00PV2), the source's last request (P00PV3), the insert of a request (P00PV4); the boundaries
+   /// file of the import (P00PV5), the import's request of a key (P00PV6), the request's last
+   /// boundary (P00PV7) and the insert of a boundary (P00PV8).
    /// </summary>
    public class procedimientoverificainsertapredios__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -17,6 +19,10 @@ namespace GeneXus.Programs {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new UpdateCursor(def[2])
+         ,new ForEachCursor(def[3])
+         ,new ForEachCursor(def[4])
+         ,new ForEachCursor(def[5])
+         ,new UpdateCursor(def[6])
        };
       }
 
@@ -93,10 +99,39 @@ namespace GeneXus.Programs {
             new Object[] {"@CategoriaPredioId",SqlDbType.Int,6,0} ,
             new Object[] {"@SolAltaPredioUsuarioAlta",SqlDbType.Char,20,0}
             } ;
+            Object[] prmP00PV5;
+            prmP00PV5 = new Object[] {
+            new Object[] {"@ImportacionPrediosId",SqlDbType.Int,8,0} ,
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+            } ;
+            Object[] prmP00PV6;
+            prmP00PV6 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@ImportacionPrediosId",SqlDbType.Int,8,0} ,
+            new Object[] {"@AV25ClaveCatastralColindancias",SqlDbType.VarChar,25,0}
+            } ;
+            Object[] prmP00PV7;
+            prmP00PV7 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@SolAltaPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmP00PV8;
+            prmP00PV8 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@SolAltaPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolAltaPredioColindanciasId",SqlDbType.Int,4,0} ,
+            new Object[] {"@SolAltaPredioColindanciasOrientacionGeografica",SqlDbType.Char,2,0} ,
+            new Object[] {"@SolAltaPredioColindanciasMedidaMts",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@SolAltaPredioColindanciasDescripcion",SqlDbType.VarChar,250,0}
+            } ;
             def= new CursorDef[] {
                 new CursorDef("P00PV2", "SELECT TOP 1 [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioCveCatastral] = @AV22ClaveCatastral ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV2,1,0,false,true )
                ,new CursorDef("P00PV3", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [CveFteMT] DESC, [SolAltaPredioId] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV3,1,0,true,true )
                ,new CursorDef("P00PV4", "INSERT INTO [AL23SolAltaPredio]([CveFteMT], [SolAltaPredioId], [SolAltaPredioCveCatastral], [SolAltaPredioAltaFecha], [SolAltaPredioStatus], [SolAltaPredioOrigen], [SolAltaPredioLoteImportacion], [CveEjeMT], [SolAltaPredioTipoPredio], [RegimenPropiedadId], [TenenciaId], [CondicionFisicaId], [SolAltaPredioUltimoEjercicioPagado], [SolAltaPredioUltimoPeriodoPagado], [SolAltaPredioCveCatastralAnterior], [SolAltaPredioSubtipoPais], [SolAltaPredioSubtipoEntidad], [SolAltaPredioSubtipoRegion], [SolaltaPredioSubtipoDistrito], [SolAltaPredioSubtipoMunicipio], [SolAltaPredioSubtipoLocalidad], [SolAltaPredioSubtipoColonia], [SolAltaPredioCodigoPostal], [SolAltaPredioCalle], [SolAltaPredioNumExt], [SolAltaPredioNumInt], [SolAltaPredioEntreCalle], [SolAltaPredioYCalle], [SolAltaPredioRegimenCondominio], [SolAltaPredioCondominio], [CvePersona], [SolAltaPredioPropietario], [SolAltaPredioDireccionPropietario], [SolAltaPredioNacionalidadPropietario], [SolAltaPredioPropietarioAnterior], [SolAltaPredioDatosEscriturales], [SolAltaPredioDatosEscrituralesAnteriores], [SolAltaPredioObservaciones], [SolAltaPredioFechaUltimoPago], [CatastroPoblacionId], [PobSectorId], [PobSectorZonaId], [SolAltaPredioArea], [SolAltaPredioTerrenoImporte], [SolAltaPredioConstruccionImporte], [SolAltaPredioCatastralImporte], [SolAltaPredioImpuestoPredial], [CoeficienteZonaId], [CoeficienteUbicacionId], [CoeficienteFrenteId], [CoeficienteSuperficieId], [SolAltaPredioUbicacionComercial], [SolAltaPredioCalculoAutomatico], [SolAltaPredioAplicaServicios], [CategoriaPredioId], [SolAltaPredioUsuarioAlta]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioCveCatastral, @SolAltaPredioAltaFecha, @SolAltaPredioStatus, @SolAltaPredioOrigen, @SolAltaPredioLoteImportacion, @CveEjeMT, @SolAltaPredioTipoPredio, @RegimenPropiedadId, @TenenciaId, @CondicionFisicaId, @SolAltaPredioUltimoEjercicioPagado, @SolAltaPredioUltimoPeriodoPagado, @SolAltaPredioCveCatastralAnterior, @SolAltaPredioSubtipoPais, @SolAltaPredioSubtipoEntidad, @SolAltaPredioSubtipoRegion, @SolaltaPredioSubtipoDistrito, @SolAltaPredioSubtipoMunicipio, @SolAltaPredioSubtipoLocalidad, @SolAltaPredioSubtipoColonia, @SolAltaPredioCodigoPostal, @SolAltaPredioCalle, @SolAltaPredioNumExt, @SolAltaPredioNumInt, @SolAltaPredioEntreCalle, @SolAltaPredioYCalle, @SolAltaPredioRegimenCondominio, @SolAltaPredioCondominio, @CvePersona, @SolAltaPredioPropietario, @SolAltaPredioDireccionPropietario, @SolAltaPredioNacionalidadPropietario, @SolAltaPredioPropietarioAnterior, @SolAltaPredioDatosEscriturales, @SolAltaPredioDatosEscrituralesAnteriores, @SolAltaPredioObservaciones, @SolAltaPredioFechaUltimoPago, @CatastroPoblacionId, @PobSectorId, @PobSectorZonaId, @SolAltaPredioArea, @SolAltaPredioTerrenoImporte, @SolAltaPredioConstruccionImporte, @SolAltaPredioCatastralImporte, @SolAltaPredioImpuestoPredial, @CoeficienteZonaId, @CoeficienteUbicacionId, @CoeficienteFrenteId, @CoeficienteSuperficieId, @SolAltaPredioUbicacionComercial, @SolAltaPredioCalculoAutomatico, @SolAltaPredioAplicaServicios, @CategoriaPredioId, @SolAltaPredioUsuarioAlta)", GxErrorMask.GX_NOMASK,prmP00PV4)
+               ,new CursorDef("P00PV5", "SELECT [ImportacionPrediosId], [CveFteMT], [ImportacionPrediosNombreColindancias], [ImportacionPrediosExtensionColindancias], [ImportacionPrediosArchivoColindancias] FROM [AL23ImportacionPredios] WITH (NOLOCK) WHERE [ImportacionPrediosId] = @ImportacionPrediosId and [CveFteMT] = @CveFteMT ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV5,1,0,false,true )
+               ,new CursorDef("P00PV6", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioLoteImportacion] = @ImportacionPrediosId and [SolAltaPredioCveCatastral] = @AV25ClaveCatastralColindancias ORDER BY [CveFteMT], [SolAltaPredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV6,1,0,false,true )
+               ,new CursorDef("P00PV7", "SELECT TOP 1 [SolAltaPredioColindanciasId] FROM [AL23SolAltaPredioColindancias] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioId] = @SolAltaPredioId ORDER BY [SolAltaPredioColindanciasId] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV7,1,0,true,true )
+               ,new CursorDef("P00PV8", "INSERT INTO [AL23SolAltaPredioColindancias]([CveFteMT], [SolAltaPredioId], [SolAltaPredioColindanciasId], [SolAltaPredioColindanciasOrientacionGeografica], [SolAltaPredioColindanciasMedidaMts], [SolAltaPredioColindanciasDescripcion]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioColindanciasId, @SolAltaPredioColindanciasOrientacionGeografica, @SolAltaPredioColindanciasMedidaMts, @SolAltaPredioColindanciasDescripcion)", GxErrorMask.GX_NOMASK,prmP00PV8)
             };
          }
       }
@@ -113,6 +148,15 @@ namespace GeneXus.Programs {
                case 1 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10) ;
                   ((int[]) buf[1])[0] = rslt.getInt(2) ;
+                  return;
+               case 3 :
+                  ((string[]) buf[0])[0] = rslt.getBLOBFile(5, rslt.getString(4, 20), rslt.getString(3, 80)) ;
+                  return;
+               case 4 :
+                  ((int[]) buf[0])[0] = rslt.getInt(2) ;
+                  return;
+               case 5 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
                   return;
          }
       }
