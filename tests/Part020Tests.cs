@@ -136,6 +136,23 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheServicesFileOfTheImportIsAddedToItsRequests()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion) VALUES ('MTULUM', 1, 'Agua'), ('MTULUM', 2, 'Luz')");
+         byte[] services = Encoding.GetEncoding("iso-8859-1").GetBytes("\"123456789012345-01\",2\n\"123456789012345-01\",1\n\"123456789012345-01\",2\n"
+            + "\"123456789012345-01\",5\n\"123456789012345-09\",1\n");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23ImportacionPredios (ImportacionPrediosId, CveFteMT, ImportacionPrediosStatus, ImportacionPrediosArchivoServicios, "
+            + "ImportacionPrediosNombreServicios, ImportacionPrediosExtensionServicios) VALUES (3, 'MTULUM', 'N', @p0, 'servicios', 'csv')", services);
+
+         string report = Report(Line("123456789012345-01"));
+
+         Assert.Equal("1 2", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(ServiciosPrediosId, ' ') FROM "
+            + "(SELECT * FROM AL23SolAltaPredioServicios WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 1 ORDER BY ServiciosPrediosId)"));
+         Assert.Contains("<DatoNoImportado>Servicios predios</DatoNoImportado><Error>No existe valor en la tabla de Servicios</Error>", report);
+         Assert.Contains("La clave catastral no existe en el archivo encabezado - Archivo de Servicios", report);
+      }
+
+      [Fact]
       public void EachFailedCheckIsReportedUnderTheKeyOfItsLine()
       {
          string report = Report(Line("123456789012345-01"), Line("123456789012345-02", 5, 9, 23, "X", 3, "Casa"));

@@ -14,7 +14,8 @@ namespace GeneXus.Programs
    /// "N", origin "N", lot = the import) with the valuation the line gives. The errors are kept per
    /// cadastral key, each with the datum not imported and why (MuestraErroresImportacionPredios),
    /// and left in the web session under that name for the screen that shows them. The boundaries
-   /// file stored with the import is then added to the requests made (AL23SolAltaPredioColindancias).
+   /// file and the services file stored with the import are then added to the requests made
+   /// (AL23SolAltaPredioColindancias, AL23SolAltaPredioServicios).
    /// </summary>
    public class procedimientoverificainsertapredios : GXProcedure
    {
@@ -175,6 +176,8 @@ namespace GeneXus.Programs
          context.FileIOInstance.dfrclose();
          /* The boundaries file of the import, for the requests just made. */
          S14481 ();
+         /* The services file of the import, for the requests just made. */
+         S15510 ();
          /* The errors of the lines not taken in, for the screen that shows them. */
          AV152WebSession.Set("MuestraErroresImportacionPredios", AV103SDTError.ToXml(false, "MuestraErroresImportacionPredios", "Galvelix_23"));
          this.cleanup();
@@ -488,6 +491,78 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
+      /// The services file stored with the import (key, service): each service of the catalogue is
+      /// added once to the request of its key made by this import; a key with no request of this
+      /// import, or a service not in the catalogue, is reported.
+      /// </summary>
+      protected void S15510( )
+      {
+         /* Using cursor P00PV9 */
+         pr_default.execute(7, new Object[] {A917ImportacionPrediosId, A1CveFteMT});
+         if ( pr_default.getStatus(7) != 101 )
+         {
+            A925ImportacionPrediosArchivoServicios = P00PV9_A925ImportacionPrediosArchivoServicios[0];
+            AV65ImportacionPrediosArchivoServicios = A925ImportacionPrediosArchivoServicios;
+         }
+         pr_default.close(7);
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV65ImportacionPrediosArchivoServicios)) )
+         {
+            return  ;
+         }
+         AV68K = context.FileIOInstance.dfropen( AV65ImportacionPrediosArchivoServicios, 1024, ",", "\"", "iso-8859-1");
+         while ( context.FileIOInstance.dfrnext( ) == 0 )
+         {
+            AV68K = context.FileIOInstance.dfrgtxt( out  AV27ClaveCatastralServicios, 25) ;
+            GXt_decimal2 = 0;
+            AV68K = context.FileIOInstance.dfrgnum( out  GXt_decimal2) ;
+            AV91ServiciosPrediosId = (int)(GXt_decimal2);
+            if ( AV68K == 0 )
+            {
+               AV22ClaveCatastral = AV27ClaveCatastralServicios;
+               AV158EncontroSolicitud = false;
+               /* Using cursor P00PV6 */
+               pr_default.execute(4, new Object[] {A1CveFteMT, A917ImportacionPrediosId, AV27ClaveCatastralServicios});
+               if ( pr_default.getStatus(4) != 101 )
+               {
+                  AV94SolAltaPredioId = P00PV6_A697SolAltaPredioId[0];
+                  AV158EncontroSolicitud = true;
+               }
+               pr_default.close(4);
+               AV151ErrorRegistro = false;
+               if ( ! AV158EncontroSolicitud )
+               {
+                  AV37DatoNoImportado = "Clave catastral";
+                  AV82Mensaje = "La clave catastral no existe en el archivo encabezado - Archivo de Servicios";
+                  S11621 ();
+               }
+               GXt_boolean3 = false;
+               new verificaserviciospredios(context ).execute(  A1CveFteMT,  AV91ServiciosPrediosId, out  GXt_boolean3) ;
+               if ( GXt_boolean3 )
+               {
+                  AV37DatoNoImportado = "Servicios predios";
+                  AV82Mensaje = "No existe valor en la tabla de Servicios";
+                  S11621 ();
+               }
+               if ( ! AV151ErrorRegistro )
+               {
+                  /* A service named twice for a request is added once. */
+                  /* Using cursor P00PV10 */
+                  pr_default.execute(8, new Object[] {A1CveFteMT, AV94SolAltaPredioId, AV91ServiciosPrediosId});
+                  AV159ExisteServicio = (pr_default.getStatus(8) != 101);
+                  pr_default.close(8);
+                  if ( ! AV159ExisteServicio )
+                  {
+                     /* Using cursor P00PV11 */
+                     pr_default.execute(9, new Object[] {A1CveFteMT, AV94SolAltaPredioId, AV91ServiciosPrediosId});
+                     pr_default.close(9);
+                  }
+               }
+            }
+         }
+         context.FileIOInstance.dfrclose();
+      }
+
+      /// <summary>
       /// Country, state, region, district and municipality of the source in the working year (its
       /// preferences), the location of every property taken in.
       /// </summary>
@@ -574,6 +649,11 @@ namespace GeneXus.Programs
          Gx_emsg = "";
          P00PV3_A697SolAltaPredioId = new int[1] ;
          P00PV5_A922ImportacionPrediosArchivoColindancias = new string[] {""} ;
+         P00PV9_A925ImportacionPrediosArchivoServicios = new string[] {""} ;
+         P00PV10_A2ServiciosPrediosId = new int[1] ;
+         A925ImportacionPrediosArchivoServicios = "";
+         AV65ImportacionPrediosArchivoServicios = "";
+         AV27ClaveCatastralServicios = "";
          P00PV6_A697SolAltaPredioId = new int[1] ;
          P00PV7_A1195SolAltaPredioColindanciasId = new int[1] ;
          A922ImportacionPrediosArchivoColindancias = "";
@@ -601,6 +681,14 @@ namespace GeneXus.Programs
                }
                , new Object[] {
                P00PV7_A1195SolAltaPredioColindanciasId
+               }
+               , new Object[] {
+               }
+               , new Object[] {
+               P00PV9_A925ImportacionPrediosArchivoServicios
+               }
+               , new Object[] {
+               P00PV10_A2ServiciosPrediosId
                }
                , new Object[] {
                }
@@ -634,6 +722,14 @@ namespace GeneXus.Programs
       private int AV147GXV1 ;
       private long AV78I ;
       private long AV67J ;
+      private long AV68K ;
+      private int AV91ServiciosPrediosId ;
+      private string A925ImportacionPrediosArchivoServicios ;
+      private string AV65ImportacionPrediosArchivoServicios ;
+      private string AV27ClaveCatastralServicios ;
+      private bool AV159ExisteServicio ;
+      private string[] P00PV9_A925ImportacionPrediosArchivoServicios ;
+      private int[] P00PV10_A2ServiciosPrediosId ;
       private int AV92SolAltaPredioColindanciasId ;
       private decimal AV157MedidaMts ;
       private string A922ImportacionPrediosArchivoColindancias ;

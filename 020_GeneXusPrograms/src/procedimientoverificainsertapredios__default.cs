@@ -8,7 +8,8 @@ namespace GeneXus.Programs {
    /// The SQL of procedimientoverificainsertapredios: a request of the source with the key
    /// (P00PV2), the source's last request (P00PV3), the insert of a request (P00PV4); the boundaries
    /// file of the import (P00PV5), the import's request of a key (P00PV6), the request's last
-   /// boundary (P00PV7) and the insert of a boundary (P00PV8).
+   /// boundary (P00PV7) and the insert of a boundary (P00PV8); the services file (P00PV9), a service
+   /// of a request (P00PV10) and its insert (P00PV11).
    /// </summary>
    public class procedimientoverificainsertapredios__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -23,6 +24,9 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[4])
          ,new ForEachCursor(def[5])
          ,new UpdateCursor(def[6])
+         ,new ForEachCursor(def[7])
+         ,new ForEachCursor(def[8])
+         ,new UpdateCursor(def[9])
        };
       }
 
@@ -124,6 +128,12 @@ namespace GeneXus.Programs {
             new Object[] {"@SolAltaPredioColindanciasMedidaMts",SqlDbType.Decimal,12,2} ,
             new Object[] {"@SolAltaPredioColindanciasDescripcion",SqlDbType.VarChar,250,0}
             } ;
+            Object[] prmP00PV10;
+            prmP00PV10 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
+            new Object[] {"@SolAltaPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@ServiciosPrediosId",SqlDbType.Int,6,0}
+            } ;
             def= new CursorDef[] {
                 new CursorDef("P00PV2", "SELECT TOP 1 [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioCveCatastral] = @AV22ClaveCatastral ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV2,1,0,false,true )
                ,new CursorDef("P00PV3", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [CveFteMT] DESC, [SolAltaPredioId] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV3,1,0,true,true )
@@ -132,6 +142,9 @@ namespace GeneXus.Programs {
                ,new CursorDef("P00PV6", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioLoteImportacion] = @ImportacionPrediosId and [SolAltaPredioCveCatastral] = @AV25ClaveCatastralColindancias ORDER BY [CveFteMT], [SolAltaPredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV6,1,0,false,true )
                ,new CursorDef("P00PV7", "SELECT TOP 1 [SolAltaPredioColindanciasId] FROM [AL23SolAltaPredioColindancias] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioId] = @SolAltaPredioId ORDER BY [SolAltaPredioColindanciasId] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV7,1,0,true,true )
                ,new CursorDef("P00PV8", "INSERT INTO [AL23SolAltaPredioColindancias]([CveFteMT], [SolAltaPredioId], [SolAltaPredioColindanciasId], [SolAltaPredioColindanciasOrientacionGeografica], [SolAltaPredioColindanciasMedidaMts], [SolAltaPredioColindanciasDescripcion]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioColindanciasId, @SolAltaPredioColindanciasOrientacionGeografica, @SolAltaPredioColindanciasMedidaMts, @SolAltaPredioColindanciasDescripcion)", GxErrorMask.GX_NOMASK,prmP00PV8)
+               ,new CursorDef("P00PV9", "SELECT [ImportacionPrediosId], [CveFteMT], [ImportacionPrediosNombreServicios], [ImportacionPrediosExtensionServicios], [ImportacionPrediosArchivoServicios] FROM [AL23ImportacionPredios] WITH (NOLOCK) WHERE [ImportacionPrediosId] = @ImportacionPrediosId and [CveFteMT] = @CveFteMT ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV5,1,0,false,true )
+               ,new CursorDef("P00PV10", "SELECT [ServiciosPrediosId] FROM [AL23SolAltaPredioServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioId] = @SolAltaPredioId and [ServiciosPrediosId] = @ServiciosPrediosId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PV10,1,0,false,true )
+               ,new CursorDef("P00PV11", "INSERT INTO [AL23SolAltaPredioServicios]([CveFteMT], [SolAltaPredioId], [ServiciosPrediosId]) VALUES(@CveFteMT, @SolAltaPredioId, @ServiciosPrediosId)", GxErrorMask.GX_NOMASK,prmP00PV10)
             };
          }
       }
@@ -156,6 +169,12 @@ namespace GeneXus.Programs {
                   ((int[]) buf[0])[0] = rslt.getInt(2) ;
                   return;
                case 5 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  return;
+               case 7 :
+                  ((string[]) buf[0])[0] = rslt.getBLOBFile(5, rslt.getString(4, 20), rslt.getString(3, 80)) ;
+                  return;
+               case 8 :
                   ((int[]) buf[0])[0] = rslt.getInt(1) ;
                   return;
          }
