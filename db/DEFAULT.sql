@@ -2265,3 +2265,24 @@ CREATE TABLE PrideTraUsoDes (
    TipoInmuebleSolAltaId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId)
 );
+
+-- Imports of properties (importacionpredios): the four uploaded files (main, boundaries, services,
+-- buildings) with their extension and name; status N new, P processed.
+CREATE TABLE AL23ImportacionPredios (
+   ImportacionPrediosId INTEGER NOT NULL,
+   ImportacionPrediosStatus TEXT,
+   ImportacionPrediosArchivo BLOB,
+   ImportacionPrediosExtension TEXT,
+   ImportacionPrediosNombreArchivo TEXT,
+   ImportacionPrediosArchivoColindancias BLOB,
+   ImportacionPrediosExtensionColindancias TEXT,
+   ImportacionPrediosNombreColindancias TEXT,
+   ImportacionPrediosArchivoServicios BLOB,
+   ImportacionPrediosExtensionServicios TEXT,
+   ImportacionPrediosNombreServicios TEXT,
+   ImportacionPrediosArchivoConstrucciones BLOB,
+   ImportacionPrediosExtensionConstrucciones TEXT,
+   ImportacionPrediosNombreConstrucciones TEXT,
+   CveFteMT TEXT,
+   PRIMARY KEY (ImportacionPrediosId)
+);
