@@ -5,6 +5,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.XML;
 using System.Xml.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	[XmlSerializerFormat]

@@ -6,6 +6,7 @@ using GeneXus.XML;
 using System.Reflection;
 using System;
 using System.Xml.Serialization;
+using System.ServiceModel;
 namespace GeneXus.Programs
 {
 	/// <summary>

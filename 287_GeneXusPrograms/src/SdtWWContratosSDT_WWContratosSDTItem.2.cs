@@ -14,6 +14,7 @@ using GeneXus.Http.Client;
 using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.Encryption;
+using System.ServiceModel;
 
 namespace GeneXus.Programs
 {

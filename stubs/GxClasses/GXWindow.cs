@@ -7,6 +7,8 @@ namespace GeneXus.WebControls
       public int Position { get; set; }
       public int Height { get; set; }
       public int Width { get; set; }
+      /// <summary>1: the window takes the size of its contents (the browser is sent to the URL either way).</summary>
+      public int Autoresize { get; set; }
       public object[] ReturnParms { get; private set; }
 
       public void SetReturnParms(object[] parms)
