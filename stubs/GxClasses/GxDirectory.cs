@@ -2,7 +2,6 @@
 // (as GxFile); its files are listed as a collection numbered from 1.
 using System.Collections.Generic;
 using System.IO;
-using GeneXus.Configuration;
 
 namespace GeneXus.Utils
 {
@@ -21,7 +20,7 @@ namespace GeneXus.Utils
       public int ErrCode { get; private set; }
       public string ErrDescription { get; private set; } = "";
 
-      string FullPath => Path.IsPathRooted(source) ? source : Path.Combine(Config.RootPath, source);
+      string FullPath => new GxFile { Source = source }.GetAbsoluteName();
 
       public string GetAbsoluteName() { return FullPath; }
 
