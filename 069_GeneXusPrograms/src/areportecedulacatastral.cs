@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 				}
 				SetPrintAtClient("CEDULA_CATASTRAL.TXT");
 				getPrinter().setModal(false);
-				// Page length in layout units is 96. Gx_line starts one past that, so the first
+				// Page length in layout units is gxYPage, as the printer set it. Gx_line starts one past that, so the first
 				// H3I0 call always opens page one.
 				P_lines = (int)(gxYPage);
 				Gx_line = (int)(P_lines+1);

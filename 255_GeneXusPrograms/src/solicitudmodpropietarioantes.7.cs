@@ -9,6 +9,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Security;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class solicitudmodpropietarioantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
 					// "Stack" before navigating; the cancel routine then goes back through the
 					// stack instead of a caller URL that could point at the deleted record.
 					AV1850TrnContext.gxTpr_Returnmode = "Stack";
-					context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV1850TrnContext", (GxSilentTrnSdt)(AV1850TrnContext));
+					context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV1850TrnContext", AV1850TrnContext);
 					S112 ();
 					if (returnInSub) return;
 				}
@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
 				if ( String.IsNullOrEmpty(StringUtil.RTrim( AV1852Navigation.gxTpr_Mode)) )
 				{
 					AV1852Navigation.gxTpr_Mode = Gx_mode;
-					context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV1852Navigation", (GxSilentTrnSdt)(AV1852Navigation));
+					context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV1852Navigation", AV1852Navigation);
 				}
 				AV1853DinamicObjToLink = StringUtil.Lower( AV1852Navigation.gxTpr_Objecttolink);
 				new k2bgetdynamicobjecttolink(context ).execute( ref  AV1853DinamicObjToLink) ;

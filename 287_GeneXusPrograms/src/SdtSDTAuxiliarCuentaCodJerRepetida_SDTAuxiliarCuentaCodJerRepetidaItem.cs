@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
          // Loops until the reader comes back to a non-element node with the opening tag's name,
          // which is the closing tag of this item, or until a read fails. Child elements are
          // matched by local name, so their order in the XML does not matter.
-         while ( ( StringUtil.StrCmp( StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 || ( oReader.NodeType == XmlNodeType.Element )) && ( GXSoapError > 0 ) )
+         while ( ( StringUtil.StrCmp( StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 || ( oReader.NodeType == GXXMLReader.ElementType )) && ( GXSoapError > 0 ) )
          {
             // Reset for every node. It is set only when a known child was stored, so an unknown
             // element makes the read fail.

@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
          nOutParmCount = 0;
          // The same loop as the account item: it stops at this item's closing tag or at the first
          // failed read. Only CveNue and ErrorMensaje are accepted.
-         while ( ( StringUtil.StrCmp( StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 || ( oReader.NodeType == XmlNodeType.Element )) && ( GXSoapError > 0 ) )
+         while ( ( StringUtil.StrCmp( StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 || ( oReader.NodeType == GXXMLReader.ElementType )) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             if ( StringUtil.StrCmp(StringUtil.RTrim( oReader.LocalName), "CveNue") == 0 )

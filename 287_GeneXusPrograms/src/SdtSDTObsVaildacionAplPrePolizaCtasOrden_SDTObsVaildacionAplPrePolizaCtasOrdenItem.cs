@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
 			// element start, which is the closing tag, or until Read reports end or failure. Child
 			// element names are not checked against the wrapper name, so a child named like the
 			// wrapper would be read as another start element and keep the loop going.
-			while ( ( (oReader.Name.TrimEnd() != sTagName.TrimEnd()) || (oReader.NodeType == XmlNodeType.Element) ) && (result > 0) )
+			while ( ( (oReader.Name.TrimEnd() != sTagName.TrimEnd()) || (oReader.NodeType == GXXMLReader.ElementType) ) && (result > 0) )
 			{
 				readOk = (short)(0);
 				// Accepts the element either in the "Tonal05" namespace or with no namespace at

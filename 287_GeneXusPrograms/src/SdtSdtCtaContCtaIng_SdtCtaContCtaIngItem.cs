@@ -45,7 +45,7 @@ namespace GeneXus.Programs
 			// Loops until the reader is back on the closing tag of the element it started on,
 			// while at least one read succeeded; a child element with the same name as the parent
 			// still enters the loop because its node type is Element.
-			while ( ( ( StringUtil.StrCmp(StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( RcdFound > 0 ) )
+			while ( ( ( StringUtil.StrCmp(StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType ) ) && ( RcdFound > 0 ) )
 			{
 				readOk = 0;
 				// A child counts only when its namespace is "Tonal05" or none at all, so an

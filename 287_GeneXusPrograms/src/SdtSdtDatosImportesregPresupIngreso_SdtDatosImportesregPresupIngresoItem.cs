@@ -44,7 +44,7 @@ namespace GeneXus.Programs
 			nOutParmCount = 0;
 			// Loops until the closing tag of the starting element is reached, stopping early on
 			// the first unrecognized child, when a negative count is set.
-			while ( ( ( StringUtil.StrCmp(StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 ) || ( oReader.NodeType == XmlNodeType.Element ) ) && ( RcdFound > 0 ) )
+			while ( ( ( StringUtil.StrCmp(StringUtil.RTrim( oReader.Name), StringUtil.RTrim( sTagName)) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType ) ) && ( RcdFound > 0 ) )
 			{
 				readOk = 0;
 				if ( StringUtil.StrCmp(oReader.LocalName, "CtaIngId") == 0 && ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 || StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) )

@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
          nOutParmCount = (short)(0);
          // Keeps going while the reader is not yet on this element's end tag (an element with the
          // same name still counts as content) and the last Read() did not fail or hit the end.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GxXmlNodeType.Element) ) && ( nRet > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType) ) && ( nRet > 0 ) )
          {
             // Reset for every element. Each matching branch below sets it back to 1, so an element
             // that no branch matches leaves it at 0 and stops the read.

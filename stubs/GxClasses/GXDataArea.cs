@@ -9,8 +9,8 @@ namespace GeneXus.Http
    {
       public virtual short ExecuteStartEvent() { return 0; }
       public virtual void DispatchEvents() { }
-      public virtual void RenderHtmlHeaders() { }
-      public virtual void RenderHtmlOpenForm() { }
+      public new virtual void RenderHtmlHeaders() { }
+      public new virtual void RenderHtmlOpenForm() { }
       public virtual void RenderHtmlContent() { }
       public virtual void RenderHtmlCloseForm() { }
       public virtual bool HasEnterEvent() { return false; }
@@ -28,7 +28,7 @@ namespace GeneXus.Http
       protected GXDataArea DataArea;
       protected bool IsWrapped;
 
-      public void setDataArea(GXDataArea dataArea, bool isWrapped)
+      public void setDataArea(GXDataArea dataArea, bool isWrapped = false)
       {
          DataArea = dataArea;
          IsWrapped = isWrapped;

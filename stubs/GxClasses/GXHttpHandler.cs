@@ -65,6 +65,12 @@ namespace GeneXus.Http
       protected virtual void cleanup() { }
       protected virtual void CloseOpenCursors() { }
 
+      // What a screen draws first (page head, form opening) and its controls' first properties;
+      // each screen writes its own and calls them from its webExecute.
+      protected virtual void RenderHtmlHeaders() { }
+      protected virtual void RenderHtmlOpenForm() { }
+      protected virtual void assign_properties_default() { }
+
       /// <summary>Access by the sign-in service's permissions: the stand-in has no such service, and
       /// objects that ask for it are answered as the others.</summary>
       protected virtual bool IntegratedSecurityEnabled => false;

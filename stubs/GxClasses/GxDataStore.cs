@@ -12,6 +12,8 @@ namespace GeneXus.Data
    {
       string Name { get; }
       SqliteConnection Connection { get; }
+      /// <summary>The connection, as a statement run outside the helpers' cursors (GxCommand) names it.</summary>
+      System.Data.Common.DbConnection Db { get; }
       SqliteTransaction Transaction { get; }
       void Commit();
       void Rollback();
@@ -50,6 +52,8 @@ namespace GeneXus.Data
             return connection;
          }
       }
+
+      public System.Data.Common.DbConnection Db => Connection;
 
       public SqliteTransaction Transaction
       {

@@ -129,7 +129,7 @@ namespace GeneXus.Utils
       }
 
       /// <summary>Replaces the items with those of an XML text whose root element is the collection; false when the text is no XML.</summary>
-      public bool FromXml(string s, string sName)
+      public bool FromXml(string s, string sName = "")
       {
          items.Clear();
          return XmlText.Read(s, reader => readxml(reader, sName));
@@ -138,6 +138,11 @@ namespace GeneXus.Utils
       public string ToXml(bool includeHeader, string sName, string sNameSpace)
       {
          return XmlText.Write(includeHeader, writer => writexml(writer, sName, sNameSpace));
+      }
+
+      public string ToXml(string sName, string sNameSpace)
+      {
+         return ToXml(false, sName, sNameSpace);
       }
    }
 }

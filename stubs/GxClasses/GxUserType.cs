@@ -18,7 +18,7 @@ namespace GeneXus.Utils
       /// Reads the fields from an XML text whose root element is the SDT. Fields the text doesn't name
       /// keep their values; false when the text is no XML (an empty text, say) or the SDT couldn't read it.
       /// </summary>
-      public bool FromXml(string s, string sName)
+      public bool FromXml(string s, string sName = "")
       {
          return XmlText.Read(s, reader => readxml(reader, sName));
       }
@@ -27,6 +27,11 @@ namespace GeneXus.Utils
       public string ToXml(bool includeHeader, string sName, string sNameSpace)
       {
          return XmlText.Write(includeHeader, writer => writexml(writer, sName, sNameSpace));
+      }
+
+      public string ToXml(string sName, string sNameSpace)
+      {
+         return ToXml(false, sName, sNameSpace);
       }
    }
 

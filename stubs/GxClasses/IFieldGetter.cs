@@ -35,7 +35,7 @@ namespace GeneXus.Data.NTier
       void SetParameterDatetime(int id, DateTime value);
       void SetParameterBlob(int id, string fileName, bool dbBlob);
       void SetParameterObject(int id, object value);
-      void setNull(int id, System.Data.SqlDbType type);
+      void setNull(int id, System.Data.SqlDbType type = default);
       void setVarchar(int id, string value, int length, bool nullable);
       void setString(int id, string value, int length);
       void setShort(int id, short value);

@@ -21,7 +21,6 @@ namespace GeneXus.Management { internal static class NamespaceMarker { } }
 namespace GeneXus.Metadata { internal static class NamespaceMarker { } }
 namespace GeneXus.Mime { internal static class NamespaceMarker { } }
 namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
-namespace GeneXus.Printer { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }

@@ -4,7 +4,7 @@ namespace GeneXus.Data.NTier
    public enum GXType
    {
       Char, VarChar, LongVarChar, NChar, NVarChar, NClob, Int16, Int32, Int64, Number, Decimal, Boolean,
-      Date, DateTime, DateTime2, Blob, Byte, UniqueIdentifier, Geography, Geopoint, Geoline, Geopolygon
+      Date, DateTime, DateTime2, Blob, Byte, UniqueIdentifier, Geography, Geopoint, Geoline, Geopolygon, String
    }
 
    public class ParDef

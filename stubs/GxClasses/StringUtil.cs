@@ -121,6 +121,21 @@ namespace GeneXus.Utils
          return r.PadLeft(picture.Length);
       }
 
+      /// <summary>Text by a picture, as LocalUtil.Format.</summary>
+      public static string Format(string value, string picture)
+      {
+         return new LocalUtil().Format(value, picture);
+      }
+
+      /// <summary>The text with %1 … %9 replaced by the values that follow it.</summary>
+      public static string Format(string value, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
+      {
+         string[] values = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
+         for (int i = 9; i >= 1; i--)
+            value = value.Replace("%" + i, values[i - 1]);
+         return value;
+      }
+
       /// <summary>Like Str, with the given decimal and thousands separators.</summary>
       public static string NToC(decimal value, int length, int decimals, string decimalSeparator, string thousandsSeparator)
       {

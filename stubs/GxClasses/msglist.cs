@@ -23,12 +23,12 @@ namespace GeneXus.Application
          addItem(text, "", 0, "");
       }
 
-      public void addItem(string text, int type, string attribute)
+      public void addItem(string text, int type, string attribute = "")
       {
          addItem(text, "", type, attribute);
       }
 
-      public void addItem(string text, string id, int type, string attribute)
+      public void addItem(string text, string id, int type, string attribute = "")
       {
          items.Add(new Item { Text = text ?? "", Id = id ?? "", Type = type, Attribute = attribute ?? "" });
       }
