@@ -1320,6 +1320,8 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosUltimaConstruccionAtributo INTEGER,
    SolicitudDivisionPrediosIndivisa TEXT,
    SolicitudDivisionPrediosPredioExistid INTEGER,
+   SolicitudDivisionPrediosUsuarioAlta TEXT,
+   SolicitudDivisionPrediosNuevosId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -2285,4 +2287,13 @@ CREATE TABLE AL23ImportacionPredios (
    ImportacionPrediosNombreConstrucciones TEXT,
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
+);
+
+-- Part 071 (verificaautorizarsoldivisionatributoscancun): the area of the registration request of
+-- each new parcel of a division, added up to check the division's area.
+CREATE TABLE SolicitudAltaPredio (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioArea REAL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );

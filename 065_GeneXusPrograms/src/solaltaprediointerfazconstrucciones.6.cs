@@ -695,7 +695,11 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</tbody></table>") ;
             context.WriteHtmlText( "</td></tr><tr><td>") ;
             GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "", "Confirmar", bttBtn_enter_Jsonclick, 5, "Confirmar", "", StyleString, ClassString, bttBtn_enter_Visible, imgBtn_enter2_Enabled, "standard", "EENTER.", TempTags, "", context.GetButtonType( ), "HLP_SolAltaPredioInterfazConstrucciones.htm");
-            GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "", "Cancelar", bttBtn_cancel_Jsonclick, 1, "Cancelar", "", StyleString, ClassString, bttBtn_cancel_Visible, 1, "standard", "ECANCEL.", TempTags, "", context.GetButtonType( ), "HLP_SolAltaPredioInterfazConstrucciones.htm");
+            /* Cancel raises no event of the screen: it opens the screen anew, empty, in insert mode. */
+            if ( bttBtn_cancel_Visible != 0 )
+            {
+               context.WriteHtmlText( "<a id=\""+bttBtn_cancel_Internalname+"\" class=\"BtnCancel\" href=\""+GetSelfLink( )+"\">Cancelar</a>") ;
+            }
             GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "", "Eliminar", bttBtn_delete_Jsonclick, 5, "Eliminar", "", StyleString, ClassString, bttBtn_delete_Visible, imgBtn_delete2_Enabled, "standard", "EDELETE.", TempTags, "", context.GetButtonType( ), "HLP_SolAltaPredioInterfazConstrucciones.htm");
             context.WriteHtmlText( "</td></tr></tbody></table>") ;
             context.WriteHtmlText( "</fieldset>") ;
