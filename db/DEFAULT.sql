@@ -2286,3 +2286,66 @@ CREATE TABLE AL23ImportacionPredios (
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
 );
+
+-- Bank accounts of each fund (fuente) for the bank reconciliation (hrconciliacionbancaria, 060).
+CREATE TABLE TNCATCUENTASBANCARIAS (
+   CveFteMT TEXT NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   NomBanco TEXT,
+   PRIMARY KEY (CveFteMT, CveBanco)
+);
+
+-- Reconciliation periods of a bank account per fiscal year, with the reconciled balance.
+CREATE TABLE TNPERIODOSCONCILIACION (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CvePerCBA INTEGER NOT NULL,
+   PerConciliacionSaldoConciliacion REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CvePerCBA)
+);
+
+-- Fiscal years of each fund, with their opening date (the reconciliation reads them here).
+CREATE TABLE XI000004 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   FecAEjeMT TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT)
+);
+
+-- Preferences per fund, fiscal year and module (the reconciliation reads module TONAL here).
+CREATE TABLE XI000005 (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveModApl TEXT NOT NULL,
+   CvePref TEXT NOT NULL,
+   ValTexPref TEXT,
+   ValNumPref REAL,
+   ValOpcPref TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveModApl, CvePref)
+);
+
+-- Movements recorded in the office's own books for a bank account (TpoMovProp A = credit;
+-- IndECProp 0 = not yet matched with the bank statement).
+CREATE TABLE TNMOVIMIENTOSPROPIOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CveMovProp INTEGER NOT NULL,
+   TpoMovProp TEXT,
+   ImpMovProp REAL,
+   IndECProp INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CveMovProp)
+);
+
+-- Movements on the bank's statement (TpoMovBco A = credit; IndECBco 0 = not yet matched).
+CREATE TABLE TNMOVIMIENTOSBANCOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CveMovBco INTEGER NOT NULL,
+   TpoMovBco TEXT,
+   ImpMovBco REAL,
+   IndECBco INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CveMovBco)
+);

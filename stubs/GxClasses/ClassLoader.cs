@@ -10,7 +10,8 @@ namespace GeneXus.Metadata
       static Type Find(string assemblyName, string typeName)
       {
          Type t = Type.GetType(typeName + ", GeneXus.Programs", false, true)
-                  ?? Assembly.Load("GeneXus.Programs").GetType(typeName, false, true);
+                  ?? Assembly.Load("GeneXus.Programs").GetType(typeName, false, true)
+                  ?? Assembly.Load("GeneXus.Programs").GetType(assemblyName + "." + typeName, false, true);
          if (t == null)
             throw new TypeLoadException("No class " + typeName);
          return t;

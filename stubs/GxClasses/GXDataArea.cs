@@ -20,6 +20,10 @@ namespace GeneXus.Http
       public virtual string GetPgmdesc() { return ""; }
       public virtual void initialize_properties() { }
 
+      /// <summary>The first step of an older screen's INITWEB, where later screens call
+      /// initialize_properties: gives the controls their names and first properties.</summary>
+      protected void initpars() { initialize_properties(); }
+
       public IGxContext Context => context;
    }
 

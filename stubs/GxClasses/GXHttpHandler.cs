@@ -240,6 +240,14 @@ namespace GeneXus.Http
       protected string formatLink(string link) { return link; }
       protected string UrlEncode(string s) { return HttpUtility.UrlEncode(s ?? ""); }
 
+      // The page writing of older screens, called on the object itself: the same as the context's.
+      protected void WriteHtmlText(string text) { context.WriteHtmlText(text); }
+      protected void WriteHtmlTextNl(string text) { context.WriteHtmlTextNl(text); }
+      protected void skipLines(int lines) { context.skipLines(lines); }
+      protected void SendWebValue(string value) { context.SendWebValue(value); }
+      protected void SendWebValueSpace(string value) { context.SendWebValueSpace(value); }
+      protected string convertURL(string url) { return context.convertURL(url); }
+
       protected void SendAjaxEncryptionKey() { }
       protected void SendComponentObjects() { }
       protected void SendServerCommands() { }
