@@ -1,7 +1,7 @@
 // Stand-in for the runtime: the printer of a report that prints to a text file. A page is a grid of
 // characters, a column every columnWidth report units and a line every lineHeight; a text goes in
 // the cells of its rectangle, left, centred or right as its alignment says (align & 3: 0, 1, 2),
-// cut to the rectangle unless align holds 256; a page ends with a form feed. A text file has one
+// cut to the rectangle (a right-aligned text loses its start) unless align holds 256; a page ends with a form feed. A text file has one
 // font, so fonts, colours and margins change nothing in it; printer commands go to the file as
 // they are.
 using System;
@@ -48,8 +48,9 @@ namespace GeneXus.Printer
          for (int i = 0; i < lines.Length && i < rows; i++)
          {
             string line = lines[i];
+            // A right-aligned text ends at the rectangle's right edge, so what overflows is its start.
             if ((align & 256) == 0 && line.Length > width)
-               line = line.Substring(0, width);
+               line = (align & 3) == 2 ? line.Substring(line.Length - width) : line.Substring(0, width);
             int pad = width - line.Length;
             int column = left / columnWidth + ((align & 3) == 2 ? pad : (align & 3) == 1 ? pad / 2 : 0);
             Put(top / lineHeight + i, Math.Max(0, column), line);

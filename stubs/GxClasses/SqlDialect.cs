@@ -20,6 +20,12 @@ namespace GeneXus.Data.NTier
       // A table named with its owner, or with its database and owner (TransaccionesCatastro.dbo.SolAltaPredio):
       // the datastores of one server are the one SQLite file of the datastore, so the name stands alone.
       static readonly Regex OwnerPrefix = new Regex(@"\b(\w+\.)?dbo\.(?=\[?\w)", RegexOptions.IgnoreCase);
+      // A table named with its database and the default owner left out ([TransaccionesCatastro]..[Predio]).
+      static readonly Regex DatabasePrefix = new Regex(@"(\[\w+\]|\b\w+)\.\.(?=\[?\w)");
+      // A collation of a converted value (CONVERT(VARCHAR(36) COLLATE DATABASE_DEFAULT, x)): SQLite compares texts as they are.
+      static readonly Regex Collate = new Regex(@"\s+COLLATE\s+\w+", RegexOptions.IgnoreCase);
+      // The plan hint OPTION (OPTIMIZE FOR (@p = 'value', …)) chooses nothing in SQLite.
+      static readonly Regex OptimizeFor = new Regex(@"\s*OPTION\s*\(\s*OPTIMIZE\s+FOR\s*\((?:[^()']|'[^']*')*\)\s*\)", RegexOptions.IgnoreCase);
 
       public static string Translate(string sql)
       {
@@ -28,6 +34,9 @@ namespace GeneXus.Data.NTier
          s = TableHints.Replace(s, "");
          s = OwnerPrefix.Replace(s, "");
          s = QueryHints.Replace(s, "");
+         s = OptimizeFor.Replace(s, "");
+         s = DatabasePrefix.Replace(s, "");
+         s = Collate.Replace(s, "");
          s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
          s = ConvertInt.Replace(s, "CAST($2 AS INTEGER)");
          s = ConvertDec.Replace(s, "CAST($4 AS REAL)");
