@@ -786,3 +786,33 @@ CREATE TABLE SubtipoTipoDocumentoAltaPredio (
    SubtipoTipoDocumentoAltaPredioNombre TEXT,
    PRIMARY KEY (CveFteMT, SubtipoTipoDocumentoAltaPredioId)
 );
+
+-- Part 069: the names of the state, municipality and locality the cadastral certificate
+-- (areportecedulacatastral) prints.
+CREATE TABLE b_Estado (
+   b_Pai_Id TEXT NOT NULL,
+   b_Rgn_Id TEXT NOT NULL,
+   b_Dst_Id TEXT NOT NULL,
+   b_Edo_Id TEXT NOT NULL,
+   b_Edo_Nombre TEXT,
+   PRIMARY KEY (b_Pai_Id, b_Rgn_Id, b_Dst_Id, b_Edo_Id)
+);
+CREATE TABLE b_Municipio (
+   b_Pai_Id TEXT NOT NULL,
+   b_Edo_Id TEXT NOT NULL,
+   b_Rgn_Id TEXT NOT NULL,
+   b_Dst_Id TEXT NOT NULL,
+   b_Mun_Id TEXT NOT NULL,
+   b_Mun_Nombre TEXT,
+   PRIMARY KEY (b_Pai_Id, b_Edo_Id, b_Rgn_Id, b_Dst_Id, b_Mun_Id)
+);
+CREATE TABLE b_Localidad (
+   b_Pai_Id TEXT NOT NULL,
+   b_Edo_Id TEXT NOT NULL,
+   b_Rgn_Id TEXT NOT NULL,
+   b_Dst_Id TEXT NOT NULL,
+   b_Mun_Id TEXT NOT NULL,
+   b_Lcl_Id TEXT NOT NULL,
+   b_Lcl_Nombre TEXT,
+   PRIMARY KEY (b_Pai_Id, b_Edo_Id, b_Rgn_Id, b_Dst_Id, b_Mun_Id, b_Lcl_Id)
+);

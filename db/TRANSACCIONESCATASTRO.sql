@@ -143,3 +143,120 @@ CREATE TABLE Trans_Catastro_Consulta_Pred_Construccion (
    TraConsultaConsClase,
    PRIMARY KEY (TraConsultaPreId, TraConsultaConstruccionID)
 );
+
+-- Part 069: the cadastral certificate (areportecedulacatastral) reads the property with its owner,
+-- the owner's address and the catalogues it names, its boundaries, current appraisal requests,
+-- municipal services and buildings.
+CREATE TABLE Predio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioRegimenId INTEGER,
+   PredioRegTenenciaId INTEGER,
+   PredioEdoFisicoId INTEGER,
+   PredioPoblacionId INTEGER,
+   PredioTipoId INTEGER,
+   PredioRegionId TEXT,
+   PredioDistritoId TEXT,
+   PredioMunicipioId TEXT,
+   PredioLocalidadId TEXT,
+   CvePersona INTEGER,
+   CveEntidadFederativa TEXT,
+   CvePais TEXT,
+   PredioCveCatastral TEXT,
+   PredioAltaFecha TEXT,
+   PredioCalle TEXT,
+   PredioNumExt TEXT,
+   CatastroEntreCalle TEXT,
+   CatastroYCalle TEXT,
+   PredioTotalTerreno REAL,
+   PredioTotalConstruccion REAL,
+   PredioTerrenoImporte REAL,
+   PredioConstruccionImporte REAL,
+   PredioCatastralImporte REAL,
+   CatastroDatosEscriturales TEXT,
+   CatastroNombrePropietarioAnterior TEXT,
+   CatastroNacionalidadPropietario TEXT,
+   PredioObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE b_RegimenPropiedad (
+   b_Rpr_Id TEXT NOT NULL,
+   b_Rpr_Nombre TEXT,
+   PRIMARY KEY (b_Rpr_Id)
+);
+CREATE TABLE b_Regimen (
+   b_Reg_Id TEXT NOT NULL,
+   b_Reg_Nombre TEXT,
+   PRIMARY KEY (b_Reg_Id)
+);
+CREATE TABLE b_Poblacion (
+   b_Pob_Id INTEGER NOT NULL,
+   b_Pob_Nombre TEXT,
+   PRIMARY KEY (b_Pob_Id)
+);
+CREATE TABLE b_PredioTipo (
+   b_PrdTi_Id INTEGER NOT NULL,
+   b_PrdTi_Descripcion TEXT,
+   PRIMARY KEY (b_PrdTi_Id)
+);
+CREATE TABLE b_EdoFisico (
+   b_EdoFisico_ID TEXT NOT NULL,
+   b_EdoFisico_Nombre TEXT,
+   PRIMARY KEY (b_EdoFisico_ID)
+);
+CREATE TABLE PredioPartidasContribuyentes (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PreFimDenomDen TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE PredioDirPropietario (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioDireccionPropietario TEXT,
+   PredioCodigoPostal INTEGER,
+   PredioPaisId TEXT,
+   PredioEntidadFederativaId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE PredioColindancias (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioColindanciasId INTEGER NOT NULL,
+   PredioColindanciasOrientacionGeografica TEXT,
+   PredioColindanciasMedidaMts REAL,
+   PredioColindanciasDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId)
+);
+CREATE TABLE SolicitudAvaluo (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   PredioId INTEGER,
+   SolicitudAvaluoSolVigente TEXT,
+   SolicitudAvaluoCatastralImporte REAL,
+   SolicitudAvaluoAltaFecha TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
+);
+CREATE TABLE b_ServMunicipales (
+   b_SerMun_Id INTEGER NOT NULL,
+   ServiciosMpal TEXT,
+   PRIMARY KEY (b_SerMun_Id)
+);
+CREATE TABLE ServiciosPredios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   ServiciosPrediosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, ServiciosPrediosId)
+);
+CREATE TABLE c_EdoConservacion (
+   EstuConservacionId TEXT NOT NULL,
+   EstuConservacionDescripcion TEXT,
+   PRIMARY KEY (EstuConservacionId)
+);
+CREATE TABLE PredioConstruccion (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioConstruccionId INTEGER NOT NULL,
+   EstructuraEdoConservacionId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId)
+);

@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 	/// stores through the two cursor helpers, and cursor numbers here match their definition order
 	/// there.
 	/// </summary>
-	public class areportecedulacatastral : GXProcedure
+	public partial class areportecedulacatastral : GXProcedure
 	{
 		/// <summary>
 		/// Stand-alone entry. It builds its own context and marks itself as main, so cleanup waits
