@@ -123,8 +123,8 @@ namespace GeneXus.Programs
          AssignAttri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
          A282PredioUbicacion = "";
          AssignAttri(sPrefix, false, "A282PredioUbicacion", A282PredioUbicacion);
-         A2916PredioUbicacionCancun = "";
-         AssignAttri(sPrefix, false, "A2916PredioUbicacionCancun", A2916PredioUbicacionCancun);
+         A2916PredioUbicacionVelmelia = "";
+         AssignAttri(sPrefix, false, "A2916PredioUbicacionVelmelia", A2916PredioUbicacionVelmelia);
          // The total debt has no null flag, so after the reset it reads as a real zero amount
          // rather than as unknown.
          A279PredioTotalAdeudoImporte = 0;

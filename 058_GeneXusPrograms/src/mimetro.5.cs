@@ -15,7 +15,6 @@ using GeneXus.Encryption;
 using System.Data.Common;
 using System.Web;
 using System.Web.UI;
-using System.Net.Http;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.XML;

@@ -1,0 +1,162 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+using System.Data;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// The name of a physical condition (AlCondicionFisica) of a data source; empty when the condition does not exist.
+	/// </summary>
+	public class obtienedescripcioncondicionfisica : GXProcedure
+	{
+		public obtienedescripcioncondicionfisica( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores( context);
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetTheme("K2B3");
+		}
+
+		public obtienedescripcioncondicionfisica( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( string aP0_CveFteMT ,
+		                     int aP1_CondicionFisicaId ,
+		                     out string aP2_Descripcion )
+		{
+			this.AV8CveFteMT = aP0_CveFteMT;
+			this.AV9CondicionFisicaId = aP1_CondicionFisicaId;
+			this.AV10Descripcion = "" ;
+			initialize();
+			executePrivate();
+			aP2_Descripcion=this.AV10Descripcion;
+		}
+
+		public string executeUdp( string aP0_CveFteMT ,
+		                           int aP1_CondicionFisicaId )
+		{
+			this.AV8CveFteMT = aP0_CveFteMT;
+			this.AV9CondicionFisicaId = aP1_CondicionFisicaId;
+			this.AV10Descripcion = "" ;
+			initialize();
+			executePrivate();
+			return AV10Descripcion ;
+		}
+
+		private void executePrivate( )
+		{
+			/* Using cursor P00XF2 */
+			pr_default.execute(0, new Object[] {AV8CveFteMT, AV9CondicionFisicaId});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				AV10Descripcion = P00XF2_ACondicionFisicaNombre[0];
+				break;
+			}
+			pr_default.close(0);
+			cleanup();
+		}
+
+		protected void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			P00XF2_ACondicionFisicaNombre = new string[] {""} ;
+			pr_default = new DataStoreProvider(context, new obtienedescripcioncondicionfisica__default(),
+				new Object[][]
+				{
+					new Object[] {
+					P00XF2_ACondicionFisicaNombre
+					}
+				}
+			);
+			context.Gx_err = 0;
+		}
+
+		private string AV8CveFteMT ;
+		private int AV9CondicionFisicaId ;
+		private string AV10Descripcion ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private string[] P00XF2_ACondicionFisicaNombre ;
+	}
+
+	public class obtienedescripcioncondicionfisica__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP00XF2;
+				prmP00XF2 = new Object[] {
+				new Object[]{"@AV8CveFteMT",SqlDbType.Char,10,0} ,
+				new Object[]{"@AV9CondicionFisicaId",SqlDbType.Int,8,0}
+				} ;
+				def = new CursorDef[] {
+					new CursorDef("P00XF2", "SELECT [CondicionFisicaNombre] FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [CondicionFisicaId] = @AV9CondicionFisicaId ORDER BY [CveFteMT], [CondicionFisicaId] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00XF2,1, 0, false, true)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 60);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+			}
+		}
+
+	}
+
+}
