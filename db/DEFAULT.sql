@@ -42,6 +42,7 @@ CREATE TABLE SolicitudFusionPredios (
    SolicitudFusionPrediosId INTEGER NOT NULL,
    PredioPrincipalFusionId INTEGER,
    SubtipoPredioId INTEGER,
+   PredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -450,6 +451,33 @@ CREATE TABLE Predio (
    PredioNombreColonia,
    PobSectorZonaLoteId,
    PredioNotariaDescripcion,
+   PredioCopropietarios TEXT,
+   PredioTodosServicios INTEGER,
+   PredioBloqueado TEXT,
+   PredioObservacionesBloqueo TEXT,
+   PredioEsHabitacional TEXT,
+   PredioUbicacionP TEXT,
+   PredioSuspendido TEXT,
+   PredioObservacionesSuspendido TEXT,
+   PredioTieneSascabera TEXT,
+   PredioAreaSasInu REAL,
+   PredioAreaSasAgo REAL,
+   PredioAreaSasProd REAL,
+   PredioTerrProdAgricola TEXT,
+   TipoDocumentoId INTEGER,
+   ZonaId INTEGER,
+   PredioUltimoRegistro INTEGER,
+   PredioValorDeclarado REAL,
+   PredioValorDeclaradoFecha TEXT,
+   PredioNota TEXT,
+   PredioSeleccionado TEXT,
+   CoeficienteTipoPredioZonaPredioId INTEGER,
+   PredioEscOrigen TEXT,
+   PredioFechaFolioEsc TEXT,
+   PredioAreaMangle REAL,
+   PredioTieneGolf TEXT,
+   PredioAreaGolfAlto REAL,
+   PredioAreaGolfBajo REAL,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -550,6 +578,7 @@ CREATE TABLE PredioConstruccion (
    PredioConstruccionValorCalculado,
    PredioConstruccionAreaMts,
    PredioConstruccionClase,
+   PredioConstruccionValor REAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId)
 );
 CREATE TABLE SolicitudAvaluoConstruccion (
@@ -579,6 +608,7 @@ CREATE TABLE PredioUso (
    PredioUsoDesc,
    PredioUsoRT,
    PredioUsoClase,
+   UsoPredioId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
 );
 CREATE TABLE SolicitudAvaluoUso (
@@ -999,6 +1029,7 @@ CREATE TABLE ConstanciasNomenclatura (
    CveEjeMT INTEGER NOT NULL,
    ConstanciasNomenclaturaId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
+   PredioId INTEGER,
    PRIMARY KEY (CveFteMT, CveEjeMT, ConstanciasNomenclaturaId)
 );
 
@@ -1020,6 +1051,7 @@ CREATE TABLE SolicitudModificacionPropietario (
    CveFteMT TEXT NOT NULL,
    SolicitudModificacionPropietarioId INTEGER NOT NULL,
    SubtipoTipoDocumentoModificacionPropId INTEGER,
+   PredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
 );
 
@@ -1271,6 +1303,7 @@ CREATE TABLE SolicitudDivisionPrediosAntes (
    CoeficienteZonaId INTEGER,
    CoeficienteUbicacionId INTEGER,
    CoeficienteFrenteId INTEGER,
+   PredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosAntesId)
 );
 
@@ -1320,6 +1353,7 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosUltimaConstruccionAtributo INTEGER,
    SolicitudDivisionPrediosIndivisa TEXT,
    SolicitudDivisionPrediosPredioExistid INTEGER,
+   PredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1700,6 +1734,7 @@ CREATE TABLE SolicitudModDatosGralesAntes (
    SubtipoRegionId TEXT,
    SubtipoDistritoId TEXT,
    SubtipoMunicipioId TEXT,
+   PredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
 );
 
@@ -2285,4 +2320,80 @@ CREATE TABLE AL23ImportacionPredios (
    ImportacionPrediosNombreConstrucciones TEXT,
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
+);
+
+-- Part 058: the property screen (mimetro): catalogues and the tables whose rows keep a property
+-- from being deleted, each with the columns the screen reads.
+CREATE TABLE AL23UsoPredio (
+   UsoPredioDescripcion TEXT,
+   CveFteMT TEXT,
+   UsoPredioId INTEGER
+);
+CREATE TABLE ConstanciaNoAdeudo (
+   CveFteMT TEXT,
+   ConstanciaNoAdeudoEjercicio TEXT,
+   ConstanciaNoAdeudoId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE PredioCambioPropietario (
+   CveFteMT TEXT,
+   PredioId INTEGER,
+   PredioCambioPropietarioId TEXT
+);
+CREATE TABLE PredioEdoCuentaBasura (
+   CveFteMT TEXT,
+   PredioId INTEGER,
+   PredioEdoCuentaBasuraEjercicio TEXT,
+   PredioEdoCuentaBasuraPeriodo TEXT
+);
+CREATE TABLE SPagoPredialOnline (
+   CveFteMT TEXT,
+   SPagoPredialOnlineId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SPagoPredialPaseBasura (
+   CveFteMT TEXT,
+   SPagoPredialPaseBasuraId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SolicitudBajaPredio (
+   CveFteMT TEXT,
+   SolicitudBajaPredioId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SolicitudDatosEscriturales (
+   CveFteMT TEXT,
+   SolicitudDatosEscrituralesID TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SolicitudModDomicilioAntes (
+   CveFteMT TEXT,
+   SolicitudModDomicilioAntesId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SolicitudModPropietarioAntes (
+   CveFteMT TEXT,
+   SolicitudModPropietarioAntesId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SolicitudModificacionDatosGenerales (
+   CveFteMT TEXT,
+   SolicitudModificacionDatosGeneralesId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SolicitudModificacionDomicilioFiscal (
+   CveFteMT TEXT,
+   SolicitudModificacionDomicilioFiscalId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SolicitudRestablecerPredio (
+   CveFteMT TEXT,
+   SolicitudRestablecerPredioId TEXT,
+   PredioId INTEGER
+);
+CREATE TABLE SubtipoPredio (
+   CveFteMT TEXT,
+   SolicitudFusionPrediosId TEXT,
+   SubtipoPredioId TEXT,
+   PredioId INTEGER
 );
