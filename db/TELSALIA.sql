@@ -617,7 +617,8 @@ CREATE TABLE TEEXPEDIENTESZOFED (
    ExpedientesZOFEDEntidadFederativa,
    ExpedientesZOFEDRegion,
    ExpedientesZOFEDDistrito,
-   ExpedientesZOFEDMunicipio
+   ExpedientesZOFEDMunicipio,
+   PredioId INTEGER
 );
 
 CREATE TABLE TELICENCIASFUNCIONAMIENTO (
@@ -627,7 +628,8 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoEstablecimientoEntidadFederativa,
    LicenciasFuncionamientoEstablecimientoRegion,
    LicenciasFuncionamientoEstablecimientoDistrito,
-   LicenciasFuncionamientoEstablecimientoMunicipio
+   LicenciasFuncionamientoEstablecimientoMunicipio,
+   PredioId INTEGER
 );
 
 CREATE TABLE XILOCALIDADES (
@@ -785,4 +787,50 @@ CREATE TABLE SubtipoTipoDocumentoAltaPredio (
    SubtipoTipoDocumentoAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioNombre TEXT,
    PRIMARY KEY (CveFteMT, SubtipoTipoDocumentoAltaPredioId)
+);
+
+-- Part 058: the property screen (mimetro) reads one row of each of these to refuse deleting a
+-- property that has ownership transfers, vacant-lot charges, constructions, corners, streets,
+-- land or public-register entries.
+CREATE TABLE ALSTRASLADODOMINIO (
+   CveFteMT TEXT NOT NULL,
+   STrasladoDominioId INTEGER NOT NULL,
+   PredioId INTEGER,
+   PRIMARY KEY (CveFteMT, STrasladoDominioId)
+);
+CREATE TABLE ALSCOBROPREDIOSBALDIOS (
+   CveFteMT TEXT NOT NULL,
+   SCobroPrediosBaldiosId INTEGER NOT NULL,
+   PredioId INTEGER,
+   PRIMARY KEY (CveFteMT, SCobroPrediosBaldiosId)
+);
+CREATE TABLE ALPREDIOCONSTRUCCIONES (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEtiqueta TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEtiqueta)
+);
+CREATE TABLE ALPREDIOESQUINAS (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEsquina INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEsquina)
+);
+CREATE TABLE ALPREDIOCALLES (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   CalleId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, CalleId)
+);
+CREATE TABLE ALPREDIOTERRENOS (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioNoTipoSuelo INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioNoTipoSuelo)
+);
+CREATE TABLE ALPREDIOREGISTROPUBLICO (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioNumeroRegistro TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioNumeroRegistro)
 );
