@@ -102,8 +102,8 @@ namespace GeneXus.Programs.Tests
       [Theory]
       [InlineData("AlPredio", "INSERT INTO AlPredio (CveFteMT, PredioId, TipoDocumentoId) VALUES ('MTULUM', 5, 41)")]
       [InlineData("Sol Alta Predio", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SubtipoTipoDocumentoAltaPredioId) VALUES ('MTULUM', 7, 41)")]
-      [InlineData("Solicitud Modificación Propietario", "INSERT INTO SolicitudModificacionPropietario VALUES ('MTULUM', 3, 41)")]
-      [InlineData("Constancias Nomenclatura", "INSERT INTO ConstanciasNomenclatura VALUES ('MTULUM', 2024, 1, 41)")]
+      [InlineData("Solicitud Modificación Propietario", "INSERT INTO SolicitudModificacionPropietario (CveFteMT, SolicitudModificacionPropietarioId, SubtipoTipoDocumentoModificacionPropId) VALUES ('MTULUM', 3, 41)")]
+      [InlineData("Constancias Nomenclatura", "INSERT INTO ConstanciasNomenclatura (CveFteMT, CveEjeMT, ConstanciasNomenclaturaId, TipoDocumentoId) VALUES ('MTULUM', 2024, 1, 41)")]
       public void ATypeThatRecordsStillNameCannotBeDeleted(string records, string insert)
       {
          TestRoot.Execute("DEFAULT", insert);
