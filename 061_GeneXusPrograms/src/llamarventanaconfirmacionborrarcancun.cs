@@ -6,11 +6,11 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The Cancún lists' delete confirmation, as llamarventanaconfirmacionborrar (004) is the other
-   /// lists': it opens the popup that asks whether to delete the request (mensajeborrar, with the
-   /// request's source, id and type), closes the current screen and sends the browser back to the
-   /// Cancún list of the request's type: SAP (registration) to wwsolaltamimetro, SMP (change of
-   /// owner) to wwsolicitudmodificacionpropietariocancun, the two lists that call it.
+   /// The Cancún lists' delete confirmation (called by wwsolaltamimetro for registration requests,
+   /// type SAP, and wwsolicitudmodificacionpropietariocancun for changes of owner, SMP): it opens
+   /// the popup that asks whether to delete the request (mensajeborrar, with the request's source,
+   /// id and type), which deletes it on confirmation, as llamarventanaconfirmacionborraradmin (035)
+   /// does for the administrators' list.
    /// </summary>
    public class llamarventanaconfirmacionborrarcancun : GXProcedure
    {
@@ -81,15 +81,6 @@ namespace GeneXus.Programs {
          AV9VentanaMensaje.Height = 200;
          AV9VentanaMensaje.Width = 600;
          context.NewWindow(AV9VentanaMensaje);
-         new cierrapantalla(context ).execute( ) ;
-         if ( StringUtil.StrCmp(AV12TipoSolicitud, "SAP") == 0 )
-         {
-            context.wjLoc = "wwsolaltamimetro.aspx" ;
-         }
-         else if ( StringUtil.StrCmp(AV12TipoSolicitud, "SMP") == 0 )
-         {
-            context.wjLoc = "wwsolicitudmodificacionpropietariocancun.aspx" ;
-         }
          cleanup();
       }
 
