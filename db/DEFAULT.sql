@@ -2286,3 +2286,86 @@ CREATE TABLE AL23ImportacionPredios (
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
 );
+
+CREATE TABLE TNPERIODOSCONCILIACION (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CvePerCBA INTEGER NOT NULL,
+   MovConAut INTEGER,
+   ConManProp INTEGER,
+   ConManBco INTEGER,
+   TotConCBA NUMERIC,
+   EdoCBA INTEGER,
+   ObsPerCBA TEXT,
+   IndDatProp TEXT,
+   PerConciliacionSaldoConciliacion NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CvePerCBA)
+);
+
+CREATE TABLE TNMOVIMIENTOSPROPIOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CvePerCBA INTEGER,
+   CveMovProp INTEGER NOT NULL,
+   FecMovProp DATETIME,
+   ImpMovProp NUMERIC,
+   TpoMovProp TEXT,
+   IndECProp INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CveMovProp)
+);
+
+CREATE TABLE TNMOVIMIENTOSBANCOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CvePerCBA INTEGER,
+   CveMovBco INTEGER NOT NULL,
+   FecMovBco DATETIME,
+   ImpMovBco NUMERIC,
+   TpoMovBco TEXT,
+   IndECBco INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CveMovBco)
+);
+
+CREATE TABLE TNCATCUENTASBANCARIAS (
+   CveFteMT TEXT NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   NomBanco TEXT,
+   PRIMARY KEY (CveFteMT, CveBanco)
+);
+
+CREATE TABLE TNCUENTASCONTABLESBANCO (
+   CveFteMT TEXT NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveTipoCta TEXT NOT NULL,
+   CveCta01 TEXT,
+   CveCta02 TEXT,
+   CveCta03 TEXT,
+   CveCta04 TEXT,
+   CveCta05 TEXT,
+   DescCta05 TEXT,
+   PRIMARY KEY (CveFteMT, CveBanco, CveEjeMT, CveTipoCta)
+);
+
+CREATE TABLE TNUSUARIOSATRIBUTOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveUsr TEXT NOT NULL,
+   AtrUsrId TEXT NOT NULL,
+   AtrUsrValor TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveUsr, AtrUsrId)
+);
+
+CREATE TABLE TNMOVIMIENTOSCARGOSABONOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CvePerCBA INTEGER NOT NULL,
+   CveMovCarAbo INTEGER NOT NULL,
+   TpoMovCarAbo TEXT,
+   ImpMovCarAbo NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CvePerCBA, CveMovCarAbo)
+);

@@ -10,7 +10,10 @@ namespace GeneXus.Metadata
       static Type Find(string assemblyName, string typeName)
       {
          Type t = Type.GetType(typeName + ", GeneXus.Programs", false, true)
-                  ?? Assembly.Load("GeneXus.Programs").GetType(typeName, false, true);
+                  ?? Assembly.Load("GeneXus.Programs").GetType(typeName, false, true)
+                  // The earlier pages name the namespace first and the class alone
+                  // ("GeneXus.Programs", "hk2bwwmasterpage").
+                  ?? Assembly.Load("GeneXus.Programs").GetType(assemblyName + "." + typeName, false, true);
          if (t == null)
             throw new TypeLoadException("No class " + typeName);
          return t;

@@ -114,7 +114,9 @@ namespace GeneXus.Http
       {
          if (changedPostValues.TryGetValue(name, out string changed))
             return changed;
-         string[] values = context.HttpContext?.Request.Form.GetValues(name);
+         // Read as posted: a page may post markup back in its own fields (a grid cell that shows HTML),
+         // which the request validation would refuse.
+         string[] values = context.HttpContext?.Request.Unvalidated.Form.GetValues(name);
          if (values == null)
             return UploadedFile(name);
          for (int i = values.Length - 1; i >= 0; i--)
@@ -236,6 +238,24 @@ namespace GeneXus.Http
 
       protected void enableOutput() { context.EnableOutput(true); }
       protected void disableOutput() { context.EnableOutput(false); }
+
+      /// <summary>The earlier pages start with it (INITWEB): their controls get their names and first
+      /// properties (initialize_properties), and the URL parameters are read again from the first.</summary>
+      protected void initpars()
+      {
+         if (this is GXDataArea page)
+            page.initialize_properties();
+         parms = null;
+         nextParm = 0;
+      }
+
+      // The page's own writing, as the earlier pages call it on themselves: into the answer.
+      protected void WriteHtmlText(string text) { context.WriteHtmlText(text); }
+      protected void WriteHtmlTextNl(string text) { context.WriteHtmlTextNl(text); }
+      protected void SendWebValue(string value) { context.SendWebValue(value); }
+      protected void SendWebValueSpace(string value) { context.SendWebValueSpace(value); }
+      protected string convertURL(string url) { return context.convertURL(url); }
+      protected void skipLines(int lines) { context.skipLines(lines); }
 
       protected string formatLink(string link) { return link; }
       protected string UrlEncode(string s) { return HttpUtility.UrlEncode(s ?? ""); }

@@ -21,8 +21,15 @@ namespace GeneXus.Data.NTier
       // the datastores of one server are the one SQLite file of the datastore, so the name stands alone.
       static readonly Regex OwnerPrefix = new Regex(@"\b(\w+\.)?dbo\.(?=\[?\w)", RegexOptions.IgnoreCase);
 
+      // SQL Server's session value (DECLARE @v BINARY(128); select @v = CAST(text + SPACE(128) as BINARY(128));
+      // SET CONTEXT_INFO @v): SQLite has no session value, so the connection keeps it in a temporary table
+      // of its own (gone with the connection, as the session value goes with the session), padded to 128.
+      static readonly Regex ContextInfo = new Regex(@"^\s*DECLARE\s+@(\w+)\s+BINARY\s*\(\s*128\s*\)\s*;\s*select\s+@\1\s*=\s*CAST\s*\(\s*('(?:[^']|'')*')\s*\+\s*SPACE\s*\(\s*128\s*\)\s+as\s+BINARY\s*\(\s*128\s*\)\s*\)\s*;\s*SET\s+CONTEXT_INFO\s+@\1\s*;?\s*$", RegexOptions.IgnoreCase);
+
       public static string Translate(string sql)
       {
+         if (ContextInfo.IsMatch(sql))
+            return ContextInfo.Replace(sql, "CREATE TEMP TABLE IF NOT EXISTS context_info (info BLOB); DELETE FROM context_info; INSERT INTO context_info (info) VALUES (CAST(substr($2 || printf('%128s', ''), 1, 128) AS BLOB));");
          string s = ColonParameters(sql);
          s = Lateral(s);
          s = TableHints.Replace(s, "");
