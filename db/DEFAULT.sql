@@ -2348,6 +2348,13 @@ CREATE TABLE TNPERIODOSCONCILIACION (
    CveBanco INTEGER NOT NULL,
    CvePerCBA INTEGER NOT NULL,
    PerConciliacionSaldoConciliacion REAL,
+   MovConAut INTEGER,
+   ConManProp INTEGER,
+   ConManBco INTEGER,
+   TotConCBA NUMERIC,
+   EdoCBA INTEGER,
+   ObsPerCBA TEXT,
+   IndDatProp TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CvePerCBA)
 );
 
@@ -2381,6 +2388,8 @@ CREATE TABLE TNMOVIMIENTOSPROPIOS (
    TpoMovProp TEXT,
    ImpMovProp REAL,
    IndECProp INTEGER,
+   CvePerCBA INTEGER,
+   FecMovProp DATETIME,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CveMovProp)
 );
 
@@ -2393,6 +2402,8 @@ CREATE TABLE TNMOVIMIENTOSBANCOS (
    TpoMovBco TEXT,
    ImpMovBco REAL,
    IndECBco INTEGER,
+   CvePerCBA INTEGER,
+   FecMovBco DATETIME,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CveMovBco)
 );
 -- Part 058: the property screen (mimetro): catalogues and the tables whose rows keep a property
@@ -2482,4 +2493,37 @@ CREATE TABLE SubtipoPredio (
    SolicitudFusionPrediosId TEXT,
    SubtipoPredioId TEXT,
    PredioId INTEGER
+);
+CREATE TABLE TNCUENTASCONTABLESBANCO (
+   CveFteMT TEXT NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveTipoCta TEXT NOT NULL,
+   CveCta01 TEXT,
+   CveCta02 TEXT,
+   CveCta03 TEXT,
+   CveCta04 TEXT,
+   CveCta05 TEXT,
+   DescCta05 TEXT,
+   PRIMARY KEY (CveFteMT, CveBanco, CveEjeMT, CveTipoCta)
+);
+
+CREATE TABLE TNUSUARIOSATRIBUTOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveUsr TEXT NOT NULL,
+   AtrUsrId TEXT NOT NULL,
+   AtrUsrValor TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveUsr, AtrUsrId)
+);
+
+CREATE TABLE TNMOVIMIENTOSCARGOSABONOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveBanco INTEGER NOT NULL,
+   CvePerCBA INTEGER NOT NULL,
+   CveMovCarAbo INTEGER NOT NULL,
+   TpoMovCarAbo TEXT,
+   ImpMovCarAbo NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CvePerCBA, CveMovCarAbo)
 );
