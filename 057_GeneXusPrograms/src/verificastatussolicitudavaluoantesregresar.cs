@@ -1,0 +1,117 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Before returning the selected valuation requests of the list wwsolicitudavaluoaplicar to
+   /// their sender: every one must have been sent (E). Then the list goes to the session ("Guarda
+   /// SDT Regresa SolAvaluo") and the observations window opens for the return
+   /// (observacionesbitacora.aspx?SA,R,A), whose confirmation returns them (regresarsolicitudavaluo);
+   /// else a message says why and nothing is kept.
+   /// </summary>
+   public class verificastatussolicitudavaluoantesregresar : GXProcedure
+   {
+      public verificastatussolicitudavaluoantesregresar( )
+      {
+         context = new GxContext(  );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetTheme("K2B3");
+      }
+
+      public verificastatussolicitudavaluoantesregresar( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( IGxCollection aP0_WWSolicitudAvaluoAplicarSDT )
+      {
+         this.AV8WWSolicitudAvaluoAplicarSDT = aP0_WWSolicitudAvaluoAplicarSDT;
+         initialize();
+         executePrivate();
+      }
+
+      void executePrivate( )
+      {
+         /* Execute user subroutine: 'VALIDA STATUS' */
+         S111 ();
+         /* Execute user subroutine: 'ABRE OBSERVACIONES' */
+         S121 ();
+         cleanup();
+      }
+
+      protected void S111( )
+      {
+         /* 'VALIDA STATUS' Routine */
+         AV10Error = false;
+         AV13GXV1 = 1;
+         while ( AV13GXV1 <= AV8WWSolicitudAvaluoAplicarSDT.Count )
+         {
+            AV9WWSolicitudAvaluoAplicarSDTLinea = ((SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem)AV8WWSolicitudAvaluoAplicarSDT.Item(AV13GXV1));
+            if ( StringUtil.StrCmp(StringUtil.Trim( AV9WWSolicitudAvaluoAplicarSDTLinea.gxTpr_Solicitudavaluostatus), "E") != 0 )
+            {
+               AV10Error = true;
+            }
+            AV13GXV1 = (int)(AV13GXV1+1);
+         }
+      }
+
+      protected void S121( )
+      {
+         /* 'ABRE OBSERVACIONES' Routine */
+         if ( ! AV10Error )
+         {
+            AV11GuardaSDT.Set("Guarda SDT Regresa SolAvaluo", AV8WWSolicitudAvaluoAplicarSDT.ToXml(false, "WWSolicitudAvaluoAplicarSDT", "Galvelix_23"));
+            AV12VentanaObservaciones.Url = "observacionesbitacora.aspx?" + GXUtil.UrlEncode(StringUtil.RTrim("SA")) + "," + GXUtil.UrlEncode(StringUtil.RTrim("R")) + "," + GXUtil.UrlEncode(StringUtil.RTrim("A"));
+            AV12VentanaObservaciones.SetReturnParms(new Object[] {});
+            AV12VentanaObservaciones.Position = 0;
+            AV12VentanaObservaciones.Height = 200;
+            AV12VentanaObservaciones.Width = 600;
+            context.NewWindow(AV12VentanaObservaciones);
+         }
+         else
+         {
+            context.GX_msglist.addItem("No se puede(n) regresar la(s) solicitud(es), verifique que se encuentre(n) en Status \"Enviado\"");
+         }
+      }
+
+      protected void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         AV9WWSolicitudAvaluoAplicarSDTLinea = new SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem(context);
+         AV11GuardaSDT = new GxWebSession( context);
+         AV12VentanaObservaciones = new GXWindow();
+      }
+
+      private int AV13GXV1 ;
+      private bool AV10Error ;
+      private GxWebSession AV11GuardaSDT ;
+      private GXWindow AV12VentanaObservaciones ;
+      [ObjectCollection(ItemType=typeof( SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem ))]
+      private IGxCollection AV8WWSolicitudAvaluoAplicarSDT ;
+      private SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem AV9WWSolicitudAvaluoAplicarSDTLinea ;
+   }
+}
