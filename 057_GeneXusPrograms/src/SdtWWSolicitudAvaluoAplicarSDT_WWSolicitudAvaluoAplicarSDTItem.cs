@@ -160,8 +160,9 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Writes the item as one element ("WWSolicitudAvaluoAplicarSDT.WWSolicitudAvaluoAplicarSDTItem" when sName is blank), its fields as child
-      /// elements in the order readxml accepts; dates as yyyy-mm-dd, the empty date as 0000-00-00.
+      /// Writes the item as one element ("WWSolicitudAvaluoAplicarSDT.WWSolicitudAvaluoAplicarSDTItem"
+      /// when sName is blank), its fields as child elements in the order readxml accepts; dates as
+      /// yyyy-mm-dd, the empty date as 0000-00-00.
       /// </summary>
       public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,
                                      string sName ,
