@@ -850,6 +850,12 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaEstatus TEXT,
    PredioEdoCuentaTasa REAL,
    PredioEdoCuentaCatastralImporte REAL,
+   PredioEdoCuentaAccesorio1Importe REAL,
+   -- Year and bimester of the charge as computed columns that the payment calculations compare
+   -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
+   -- request, pguardarsolicitudtlaniapagopredialpase).
+   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
+   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
 );
 
@@ -2285,4 +2291,117 @@ CREATE TABLE AL23ImportacionPredios (
    ImportacionPrediosNombreConstrucciones TEXT,
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
+);
+
+-- Part 064: pasecajapredial (property-tax cashier slip and online payment). The Tulum tax
+-- calculation (obtenerimportepredialpagotul, 174) reads the property's account, discounts, lot
+-- cleanings, obligations and income sources here, and its owner through PredioPersona/CuentaPersona.
+
+-- Discounts of the property tax by type (PP prompt payment, DA update, DR surcharges, DM fines,
+-- LP lot cleaning) with the period they are in force (obtenerimportepredialpagotul).
+CREATE TABLE PredialDescuentos (
+   CveFteMT TEXT NOT NULL,
+   PredialDescuentoId INTEGER NOT NULL,
+   PredialDescuentoTipoId TEXT,
+   PredialDescuentosEjercicio INTEGER,
+   PredialDescuentoInicialFecha TEXT,
+   PredialDescuentoFinalFecha TEXT,
+   PredialDescuentoTasa REAL,
+   PredialDescuentosFuenteIngresoId INTEGER,
+   PredialDescuentoAplicaBimestres TEXT,
+   PredialDescuentoBimestreInicial INTEGER,
+   PredialDescuentoBimestreFinal INTEGER,
+   PRIMARY KEY (CveFteMT, PredialDescuentoId)
+);
+
+-- Lot cleanings charged to a property (status S pending).
+CREATE TABLE SCobroPrediosBaldios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   SCobroPrediosBaldiosId INTEGER NOT NULL,
+   SCobroPrediosBaldiosEstatus TEXT,
+   SCobroPrediosBaldiosFechaLimpieza TEXT,
+   SCobroPrediosBaldiosImporte REAL,
+   PRIMARY KEY (CveFteMT, PredioId, SCobroPrediosBaldiosId)
+);
+
+-- Other obligations of a property (fines, requirements…; status S pending).
+CREATE TABLE PredioObligaciones (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioObligacionesId INTEGER NOT NULL,
+   PredioObligacionesEstado TEXT,
+   PredioObligacionesEjercicio INTEGER,
+   PredioObligacionesPeriodo INTEGER,
+   PredioObligacionesImporte REAL,
+   PredioObligacionesFteIngId INTEGER,
+   TipoAccesorioId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
+);
+
+-- Income sources of the property tax per year, type of row (CCVP charges, DP differences),
+-- property type ('0' any) and physical state (negative: any).
+CREATE TABLE FteIngresoPredial (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   FteIngresoPredialTipoId TEXT NOT NULL,
+   FteIngresoPredialPredioTipo TEXT NOT NULL,
+   EstadoFisicoId INTEGER NOT NULL,
+   FteIngresoPredialActualizacionActualId INTEGER,
+   FteIngresoPredialActualizacionAnteriorId INTEGER,
+   FteIngresoPredialAdicionalId INTEGER,
+   FteIngresoPredialAdicionalAnteriorId INTEGER,
+   FteIngresoPredialEmbargoActualId INTEGER,
+   FteIngresoPredialEmbargoAnteriorId INTEGER,
+   FteIngresoPredialImpuestoId INTEGER,
+   FteIngresoPredialMultaActualId INTEGER,
+   FteIngresoPredialMultaAnteriorId INTEGER,
+   FteIngresoPredialRecargosActualId INTEGER,
+   FteIngresoPredialRecargosAnteriorId INTEGER,
+   FteIngresoPredialRequerimientoActualId INTEGER,
+   FteIngresoPredialRequerimientoAnteriorId INTEGER,
+   FteIngresoPredialRezagoActualId INTEGER,
+   FteIngresoPredialRezagoAnteriorId INTEGER,
+   FteIngresoPredialDescuentoActualizacionId INTEGER,
+   FteIngresoPredialDescuentoMultaId INTEGER,
+   FteIngresoPredialDescuentoRecargosId INTEGER,
+   FteIngresoPredialDescuentoRequerimientoId INTEGER,
+   FteIngresoPredialDescuentoImpuestoAutoridadId INTEGER,
+   FteIngresoPredialPagoAnticipadoId INTEGER,
+   FteIngresoPredialLimpiezaPrediosId INTEGER,
+   FteIngresoPredialRezDifAntId INTEGER,
+   FteIngresoPredialRezDifActId INTEGER,
+   FteIngresoPredialActuaDifAntId INTEGER,
+   FteIngresoPredialActualDifActId INTEGER,
+   FteIngresoPredialRecDifAntId INTEGER,
+   FteIngresoPredialRecDifActId INTEGER,
+   FteIngresoPredialDiferenciaAvaluoId INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId)
+);
+
+CREATE TABLE PredioPersona (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioPersonaId INTEGER NOT NULL,
+   PredioTipo TEXT,
+   CuentaId INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioPersonaId)
+);
+
+CREATE TABLE CuentaPersona (
+   CveFteMT TEXT NOT NULL,
+   CuentaId INTEGER NOT NULL,
+   CuentaPersonaId INTEGER NOT NULL,
+   CvePersona INTEGER,
+   CuentaPersonaEstatus TEXT,
+   PRIMARY KEY (CveFteMT, CuentaId, CuentaPersonaId)
+);
+
+-- Where each module of the system is published (obtienedatosmodulo: server, port, folder).
+CREATE TABLE ModuloReferencia (
+   ModuloReferenciaNombre TEXT NOT NULL,
+   ModuloReferenciaServidorNombre TEXT,
+   ModuloReferenciaPuerto INTEGER,
+   ModuloReferenciaCarpetaNombre TEXT,
+   PRIMARY KEY (ModuloReferenciaNombre)
 );

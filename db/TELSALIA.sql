@@ -175,6 +175,13 @@ CREATE TABLE ALSPAGOPREDIAL (
    SPagoPredialId INTEGER NOT NULL,
    PredioId INTEGER,
    SPagoPredialEstatus TEXT,
+   SPagoPredialFecha TEXT,
+   SPagoPredialInicialEjercicio INTEGER,
+   SPagoPredialFinalEjercicio INTEGER,
+   SPagoPredialInicialPeriodo INTEGER,
+   SPagoPredialFinalPeriodo INTEGER,
+   SPagoPredialImporte REAL,
+   SPagoPredialRealDescuentosImporte REAL,
    PRIMARY KEY (CveFteMT, SPagoPredialId)
 );
 
@@ -187,7 +194,26 @@ CREATE TABLE TLSOLICITUD (
    GrupoTramiteId INTEGER,
    TramiteId INTEGER,
    SolicitudRedondear TEXT,
+   SolicitudDescripcion TEXT,
+   CvePersona INTEGER,
+   SolicitudFecha TEXT,
+   SolicitudUsuario TEXT,
+   SolicitudObservaciones TEXT,
+   SolicitudVencimientoFecha TEXT,
    PRIMARY KEY (CveFteMT, SolicitudId)
+);
+
+-- Movements of a request (pguardarsolicitudtlaniapagopredialpase: the first one, when it is made).
+CREATE TABLE TLSOLICITUDMOVIMIENTO (
+   CveFteMT TEXT NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   TramiteId INTEGER NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   SolicitudMovimientoId INTEGER NOT NULL,
+   SolicitudMovimientoFecha TEXT,
+   SolicitudMovimientoUsuario TEXT,
+   SolicitudMovimientoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudMovimientoId)
 );
 
 -- Income-source lines of a request (pase de caja): their fixed amounts add up to what it charges
@@ -197,7 +223,14 @@ CREATE TABLE TLSOLICITUDFUENTESINGRESO (
    GrupoTramiteId INTEGER NOT NULL,
    TramiteId INTEGER NOT NULL,
    SolicitudId INTEGER NOT NULL,
-   SolicitudDetalleImporteFijo REAL
+   SolicitudDetalleImporteFijo REAL,
+   SolicitudDetalleId INTEGER,
+   SolicitudDetalleFteIngId INTEGER,
+   SolicitudDetalleProtege TEXT,
+   SolicitudDetalleCantidad REAL,
+   SolicitudDetalleEjericicio INTEGER,
+   SolicitudDetallePeriodo INTEGER,
+   SolicitudDetallePrincipalClave INTEGER
 );
 
 -- Data sources (lookup 'Fuentes de datos' of the income-source screen, tfteingresoslimpia).
@@ -785,4 +818,105 @@ CREATE TABLE SubtipoTipoDocumentoAltaPredio (
    SubtipoTipoDocumentoAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioNombre TEXT,
    PRIMARY KEY (CveFteMT, SubtipoTipoDocumentoAltaPredioId)
+);
+
+-- Part 064: the request of a property-tax cashier slip (pguardarsolicitudtlaniapagopredialpase,
+-- TELSALIA) turns the property's pending charges into its lines: it reads them in this store.
+CREATE TABLE PredioEdoCuenta (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaImporte REAL,
+   PredioEdoCuentaSaldo REAL,
+   PredioEdoCuentaEstatus TEXT,
+   PredioEdoCuentaVencimientoFecha TEXT,
+   -- Year and bimester of the charge as computed columns that the payment calculations compare
+   -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
+   -- request, pguardarsolicitudtlaniapagopredialpase).
+   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
+   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
+);
+
+-- Discounts of the property tax by type (PP prompt payment, DA update, DR surcharges, DM fines,
+-- LP lot cleaning) with the period they are in force (obtenerimportepredialpagotul).
+CREATE TABLE PredialDescuentos (
+   CveFteMT TEXT NOT NULL,
+   PredialDescuentoId INTEGER NOT NULL,
+   PredialDescuentoTipoId TEXT,
+   PredialDescuentosEjercicio INTEGER,
+   PredialDescuentoInicialFecha TEXT,
+   PredialDescuentoFinalFecha TEXT,
+   PredialDescuentoTasa REAL,
+   PredialDescuentosFuenteIngresoId INTEGER,
+   PredialDescuentoAplicaBimestres TEXT,
+   PredialDescuentoBimestreInicial INTEGER,
+   PredialDescuentoBimestreFinal INTEGER,
+   PRIMARY KEY (CveFteMT, PredialDescuentoId)
+);
+
+-- Lot cleanings charged to a property (status S pending).
+CREATE TABLE SCobroPrediosBaldios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   SCobroPrediosBaldiosId INTEGER NOT NULL,
+   SCobroPrediosBaldiosEstatus TEXT,
+   SCobroPrediosBaldiosFechaLimpieza TEXT,
+   SCobroPrediosBaldiosImporte REAL,
+   PRIMARY KEY (CveFteMT, PredioId, SCobroPrediosBaldiosId)
+);
+
+-- Other obligations of a property (fines, requirements…; status S pending).
+CREATE TABLE PredioObligaciones (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioObligacionesId INTEGER NOT NULL,
+   PredioObligacionesEstado TEXT,
+   PredioObligacionesEjercicio INTEGER,
+   PredioObligacionesPeriodo INTEGER,
+   PredioObligacionesImporte REAL,
+   PredioObligacionesFteIngId INTEGER,
+   TipoAccesorioId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
+);
+
+-- Income sources of the property tax per year, type of row (CCVP charges, DP differences),
+-- property type ('0' any) and physical state (negative: any).
+CREATE TABLE FteIngresoPredial (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   FteIngresoPredialTipoId TEXT NOT NULL,
+   FteIngresoPredialPredioTipo TEXT NOT NULL,
+   EstadoFisicoId INTEGER NOT NULL,
+   FteIngresoPredialActualizacionActualId INTEGER,
+   FteIngresoPredialActualizacionAnteriorId INTEGER,
+   FteIngresoPredialAdicionalId INTEGER,
+   FteIngresoPredialAdicionalAnteriorId INTEGER,
+   FteIngresoPredialEmbargoActualId INTEGER,
+   FteIngresoPredialEmbargoAnteriorId INTEGER,
+   FteIngresoPredialImpuestoId INTEGER,
+   FteIngresoPredialMultaActualId INTEGER,
+   FteIngresoPredialMultaAnteriorId INTEGER,
+   FteIngresoPredialRecargosActualId INTEGER,
+   FteIngresoPredialRecargosAnteriorId INTEGER,
+   FteIngresoPredialRequerimientoActualId INTEGER,
+   FteIngresoPredialRequerimientoAnteriorId INTEGER,
+   FteIngresoPredialRezagoActualId INTEGER,
+   FteIngresoPredialRezagoAnteriorId INTEGER,
+   FteIngresoPredialDescuentoActualizacionId INTEGER,
+   FteIngresoPredialDescuentoMultaId INTEGER,
+   FteIngresoPredialDescuentoRecargosId INTEGER,
+   FteIngresoPredialDescuentoRequerimientoId INTEGER,
+   FteIngresoPredialDescuentoImpuestoAutoridadId INTEGER,
+   FteIngresoPredialPagoAnticipadoId INTEGER,
+   FteIngresoPredialLimpiezaPrediosId INTEGER,
+   FteIngresoPredialRezDifAntId INTEGER,
+   FteIngresoPredialRezDifActId INTEGER,
+   FteIngresoPredialActuaDifAntId INTEGER,
+   FteIngresoPredialActualDifActId INTEGER,
+   FteIngresoPredialRecDifAntId INTEGER,
+   FteIngresoPredialRecDifActId INTEGER,
+   FteIngresoPredialDiferenciaAvaluoId INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId)
 );

@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
 /// lot cleaning, fines), then sets the request due date and the total discount on the payment
 /// record.
 /// </summary>
-public class pguardarsolicitudtlaniapagopredialpase : GXProcedure {
+public partial class pguardarsolicitudtlaniapagopredialpase : GXProcedure {
 	public pguardarsolicitudtlaniapagopredialpase( )
 	{
 		context = new GeneXus.Application.GxContext( );
