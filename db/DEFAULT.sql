@@ -881,6 +881,10 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaTasa REAL,
    PredioEdoCuentaCatastralImporte REAL,
    PredioEdoCuentaAccesorio1Importe REAL,
+   -- Year and bimester of the charge as computed columns that the payment calculations compare
+   -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
+   -- request, pguardarsolicitudtlaniapagopredialpase).
+   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
 );
@@ -2529,10 +2533,6 @@ CREATE TABLE TNMOVIMIENTOSCARGOSABONOS (
    ImpMovCarAbo NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CvePerCBA, CveMovCarAbo)
 );
-ALTER TABLE PredioEdoCuenta ADD COLUMN -- Year and bimester of the charge as computed columns that the payment calculations compare
-   -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
-   -- request, pguardarsolicitudtlaniapagopredialpase).
-   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL;
 -- Discounts of the property tax by type (PP prompt payment, DA update, DR surcharges, DM fines,
 -- LP lot cleaning) with the period they are in force (obtenerimportepredialpagotul).
 CREATE TABLE PredialDescuentos (
@@ -2641,7 +2641,3 @@ CREATE TABLE ModuloReferencia (
    ModuloReferenciaCarpetaNombre TEXT,
    PRIMARY KEY (ModuloReferenciaNombre)
 );
-ALTER TABLE PredioEdoCuenta ADD COLUMN -- Year and bimester of the charge as computed columns that the payment calculations compare
-   -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
-   -- request, pguardarsolicitudtlaniapagopredialpase).
-   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL;
