@@ -2641,3 +2641,9 @@ CREATE TABLE ModuloReferencia (
    ModuloReferenciaCarpetaNombre TEXT,
    PRIMARY KEY (ModuloReferenciaNombre)
 );
+CREATE TABLE AL23UsuariosGalvelix (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   SubtipoUsuarioGalvelixCve TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioGalvelixCve)
+);

@@ -231,7 +231,46 @@ CREATE TABLE XI000063 (
    CveUsr TEXT NOT NULL,
    NomUsr TEXT,
    TpoUsr TEXT,
+   UsuarioTelsalia TEXT,
+   PuestoUsuario TEXT,
+   ClaveSeg TEXT,
+   ClaveCrip INTEGER,
+   TpoAutUsr TEXT,
+   FecAUsu DATE,
+   HorAUsu TEXT,
+   AccPerUsu INTEGER,
+   CtaDesUsr TEXT,
+   ModContUsr TEXT,
+   FecVIUsr DATE,
+   FecVFUsr DATE,
+   CorreoEUsuario TEXT,
+   CveCalendario INTEGER,
+   ActorSustituto TEXT,
+   UsuarioSustituto TEXT,
+   TiempoExpSesionUsuario DATETIME,
+   CveIdioma INTEGER,
+   ObsUsr TEXT,
+   HorasSesionUsuario INTEGER,
+   Control1Usuario TEXT,
+   Control2Usuario TEXT,
    PRIMARY KEY (CveUsr)
+);
+CREATE TABLE XI000030 (
+   CveUsr TEXT NOT NULL,
+   CveDirect TEXT NOT NULL,
+   PRIMARY KEY (CveUsr, CveDirect)
+);
+CREATE TABLE XI000065 (
+   CveUsr TEXT NOT NULL,
+   CveFecAcc DATE NOT NULL,
+   CveTieAcc TEXT NOT NULL,
+   PRIMARY KEY (CveUsr, CveFecAcc, CveTieAcc)
+);
+CREATE TABLE XI000032 (
+   CveUsr TEXT NOT NULL,
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT)
 );
 
 -- Income sources of a data source (tfteingresoslimpia).
