@@ -12,8 +12,8 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
-         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, UsuarioTelsalia, NomUsr, PuestoUsuario, ClaveSeg, ClaveCrip, TpoAutUsr, AccPerUsu, TpoUsr, CtaDesUsr, ModContUsr, CorreoEUsuario, CveIdioma, HorasSesionUsuario) "
-            + "VALUES ('ANA', 'ana.perez', 'ANA PEREZ', 'CAJERA', 'abc', 12345, 'T', 3, 'G', 'N', 'S', 'ana@tulum.gob.mx', 1, 8)");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, UsuarioTelsalia, NomUsr, PuestoUsuario, ClaveSeg, ClaveCrip, TpoAutUsr, AccPerUsu, TpoUsr, CtaDesUsr, ModContUsr, CorreoEUsuario, CveIdioma, HorasSesionUsuario, FecAUsu, FecVIUsr, FecVFUsr, TiempoExpSesionUsuario, CveCalendario) "
+            + "VALUES ('ANA', 'ana.perez', 'ANA PEREZ', 'CAJERA', 'abc', 12345, 'T', 3, 'G', 'N', 'S', 'ana@tulum.gob.mx', 1, 8, '2024-01-10', '2024-01-15', '2024-12-31', '2024-03-15 18:30:00', 4)");
       }
 
       public void Dispose()
@@ -35,7 +35,10 @@ namespace GeneXus.Programs.Tests
 
          string html = TestRoot.Submit(Page, "UPD,ANA", form, "W0001EENTER.", "W0001NOMUSR", "Ana Perez Gomez", "W0001PUESTOUSUARIO", "jefa de caja", "W0001ACCPERUSU", "5", "W0001CTADESUSR", "S");
 
+         Assert.Contains("Datos actualizados.", html);
          Assert.Equal("ANA PEREZ GOMEZ|JEFA DE CAJA|5|G|S", Row("ANA"));
+         // The dates and the session expiry shown on the form are read back as they were.
+         Assert.Equal("2024-01-10|2024-01-15|2024-12-31|2024-03-15 18:30", TestRoot.Scalar("TELSALIA", "SELECT substr(FecAUsu, 1, 10) || '|' || substr(FecVIUsr, 1, 10) || '|' || substr(FecVFUsr, 1, 10) || '|' || substr(TiempoExpSesionUsuario, 1, 16) FROM XI000063 WHERE CveUsr = 'ANA'"));
       }
 
       [Fact]
@@ -56,6 +59,18 @@ namespace GeneXus.Programs.Tests
          TestRoot.Submit(Page, "DLT,ANA", TestRoot.Request(Page, "DLT,ANA"), "W0001EENTER.");
 
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM XI000063"));
+      }
+
+      [Fact]
+      public void CancellingLeavesTheScreenWithoutSaving()
+      {
+         string form = TestRoot.Request(Page, "UPD,ANA");
+
+         string html = TestRoot.Submit(Page, "UPD,ANA", form, "W0001E'DOCANCEL'.", "W0001NOMUSR", "Otra");
+
+         // Cancel goes back through the navigation stack: the form is not drawn again.
+         Assert.DoesNotContain("name=\"W0001NOMUSR\"", html);
+         Assert.Equal("ANA PEREZ|CAJERA|3|G|N", Row("ANA"));
       }
 
       [Fact]

@@ -296,7 +296,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute_Trn";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtTiempoExpSesionUsuario_Internalname, context.localUtil.TToC( A26TiempoExpSesionUsuario, 8, 5, 0, 3, "/", ":", " "), context.localUtil.TToC( A26TiempoExpSesionUsuario, 8, 5, 0, 3, "/", ":", " "), "", "", "", "", "", edtTiempoExpSesionUsuario_Jsonclick, 0, ClassString, StyleString, "", 1, edtTiempoExpSesionUsuario_Enabled, 0, 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, true, "right", "HLP_Usuarios.htm");
+            GxWebStd.gx_single_line_edit( context, edtTiempoExpSesionUsuario_Internalname, context.localUtil.TToC( A26TiempoExpSesionUsuario, 8, 5, 0, 2, "/", ":", " "), context.localUtil.TToC( A26TiempoExpSesionUsuario, 8, 5, 0, 2, "/", ":", " "), "", "", "", "", "", edtTiempoExpSesionUsuario_Jsonclick, 0, ClassString, StyleString, "", 1, edtTiempoExpSesionUsuario_Enabled, 0, 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, true, "right", "HLP_Usuarios.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             /* Idioma */
