@@ -1674,7 +1674,25 @@ CREATE TABLE AL23UsuariosAltepAtributos (
    SubtipoUsuarioAltepCve TEXT NOT NULL,
    UsuariosAltepAtributosId TEXT NOT NULL,
    UsuariosAltepAtributosValor TEXT,
+   UsuariosAltepAtributosObservaciones TEXT,
+   UsuariosAltepAtributosStatus TEXT,
+   UsuariosAltepAtributosFechaAlta TEXT,
+   UsuariosAltepAtributosFechaModificacion TEXT,
+   UsuariosAltepAtributosUsuarioAlta TEXT,
+   UsuariosAltepAtributosUsuarioModificacion TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId)
+);
+
+-- Part 068: usuariosaltep, a user of a tax office and year (the user key is CveUsr of TELSALIA XI000063).
+CREATE TABLE AL23UsuariosAltep (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   SubtipoUsuarioAltepCve TEXT NOT NULL,
+   UsuariosAltepStatus TEXT,
+   UsuariosAltepObservaciones TEXT,
+   UsuariosAltepTipo TEXT,
+   UsuariosAltepIniciales TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve)
 );
 
 -- Part 049: creaedocuentapredioatributoscancun, the building types (habitational or not) and the land uses

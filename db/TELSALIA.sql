@@ -1001,3 +1001,11 @@ CREATE TABLE FteIngresoPredial (
    FteIngresoPredialDiferenciaAvaluoId INTEGER,
    PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId)
 );
+
+-- Part 068: the tax offices and years a user may work in ('Ftes y Ejercicios del Usuario', usuariosaltep).
+CREATE TABLE UsuariosFtesEjercicios (
+   CveUsr TEXT NOT NULL,
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT)
+);
