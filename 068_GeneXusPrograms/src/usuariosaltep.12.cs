@@ -117,11 +117,17 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
-            sEvt = cgiGet( "_EventName");
-            if ( StringUtil.Len( sEvt) > 0 && StringUtil.Len( sPrefix) > 0 && StringUtil.StrCmp(StringUtil.Substring( sEvt, 2, StringUtil.Len( sPrefix)), sPrefix) == 0 )
+            // The posted form is read by standaloneStartupServer before the event runs; a call
+            // before that (componentprocess of a held component) leaves the event to the start.
+            if ( nDoneStart == 0 )
             {
-               // A held component receives its events as E + prefix + name.
-               sEvt = StringUtil.Left( sEvt, 1) + StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1-StringUtil.Len( sPrefix)));
+               return  ;
+            }
+            sEvt = cgiGet( "_EventName");
+            if ( ( StringUtil.Len( sPrefix) > 0 ) && ( StringUtil.StrCmp(StringUtil.Left( sEvt, StringUtil.Len( sPrefix)), sPrefix) == 0 ) )
+            {
+               // A held component receives its events as prefix + E + name.
+               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-StringUtil.Len( sPrefix)));
             }
             if ( StringUtil.Len( sEvt) > 0 )
             {
@@ -139,7 +145,7 @@ namespace GeneXus.Programs {
                         context.wbHandled = 1;
                         btn_enter( ) ;
                      }
-                     else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+                     else if ( ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 ) || ( StringUtil.StrCmp(sEvt, "'DOCANCEL'") == 0 ) )
                      {
                         /* Execute user event: Cancel */
                         context.wbHandled = 1;
