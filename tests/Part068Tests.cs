@@ -52,7 +52,6 @@ namespace GeneXus.Programs.Tests
          string html = TestRoot.Submit(Page, "INS,MTU,2024,", form, "W0001EENTER.", "W0001SUBTIPOUSUARIOALTEPCVE", "mlopez", "W0001USUARIOSALTEPSTATUS", "A", "W0001USUARIOSALTEPTIPO", "SUP",
             "W0001USUARIOSALTEPOBSERVACIONES", "supervisora", "W0001USUARIOSALTEPINICIALES", "ML",
             "W0001USUARIOSALTEPATRIBUTOSID_0001", "AUTALTAPRE", "W0001USUARIOSALTEPATRIBUTOSVALOR_0001", "P", "W0001USUARIOSALTEPATRIBUTOSSTATUS_0001", "A", "W0001nIsMod_137_0001", "1");
-         System.IO.File.WriteAllText("/tmp/q068insres.html", html);
 
          Assert.Equal("A|SUP|ML", TestRoot.Scalar("DEFAULT",
             "SELECT UsuariosAltepStatus || '|' || UsuariosAltepTipo || '|' || UsuariosAltepIniciales FROM AL23UsuariosAltep WHERE CveFteMT = 'MTU' AND CveEjeMT = 2024 AND SubtipoUsuarioAltepCve = 'MLOPEZ'"));
@@ -69,6 +68,63 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23UsuariosAltep"));
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23UsuariosAltepAtributos"));
+      }
+
+      [Theory]
+      [InlineData("NADIE", "No existe &#39;Subtipo Usuario Galvelix&#39;.")]
+      [InlineData("MLOPEZ", "No existe &#39;Ftes y Ejercicios del Usuario&#39;.")]
+      public void AUserUnknownOrWithoutTheOfficeAndYearIsRefused(string user, string message)
+      {
+         TestRoot.Execute("TELSALIA", "DELETE FROM UsuariosFtesEjercicios WHERE CveUsr = 'MLOPEZ'");
+         string form = TestRoot.Request(Page, "INS,MTU,2024,");
+
+         string html = TestRoot.Submit(Page, "INS,MTU,2024,", form, "W0001EENTER.", "W0001SUBTIPOUSUARIOALTEPCVE", user, "W0001USUARIOSALTEPSTATUS", "A", "W0001USUARIOSALTEPTIPO", "GEN");
+
+         Assert.Contains(message, html.Replace("'", "&#39;"));
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23UsuariosAltep"));
+      }
+
+      [Fact]
+      public void AStatusOutOfRangeIsReportedAndTheUserIsKept()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTU,2024,JPEREZ");
+
+         string html = TestRoot.Submit(Page, "UPD,MTU,2024,JPEREZ", form, "W0001EENTER.", "W0001USUARIOSALTEPSTATUS", "X", "W0001USUARIOSALTEPOBSERVACIONES", "otra");
+
+         Assert.Contains("Campo Status fuera de rango", html);
+         Assert.Equal("A|cajero de ventanilla", TestRoot.Scalar("DEFAULT", "SELECT UsuariosAltepStatus || '|' || UsuariosAltepObservaciones FROM AL23UsuariosAltep"));
+      }
+
+      [Fact]
+      public void AnAttributeRowWithAValueOutOfRangeIsNotSaved()
+      {
+         string form = TestRoot.Request(Page, "INS,MTU,2024,");
+
+         string html = TestRoot.Submit(Page, "INS,MTU,2024,", form, "W0001EENTER.", "W0001SUBTIPOUSUARIOALTEPCVE", "MLOPEZ", "W0001USUARIOSALTEPSTATUS", "A", "W0001USUARIOSALTEPTIPO", "GEN",
+            "W0001USUARIOSALTEPATRIBUTOSID_0001", "AUTALTAPRE", "W0001USUARIOSALTEPATRIBUTOSVALOR_0001", "Z", "W0001USUARIOSALTEPATRIBUTOSSTATUS_0001", "A", "W0001nIsMod_137_0001", "1");
+
+         Assert.Contains("Campo Valor fuera de rango", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23UsuariosAltepAtributos WHERE SubtipoUsuarioAltepCve = 'MLOPEZ'"));
+      }
+
+      [Fact]
+      public void InsertingAUserThatExistsIsRefused()
+      {
+         string form = TestRoot.Request(Page, "INS,MTU,2024,");
+
+         string html = TestRoot.Submit(Page, "INS,MTU,2024,", form, "W0001EENTER.", "W0001SUBTIPOUSUARIOALTEPCVE", "JPEREZ", "W0001USUARIOSALTEPSTATUS", "I", "W0001USUARIOSALTEPTIPO", "ADM");
+
+         Assert.Contains("El registro ya existe.", html);
+         Assert.Equal("A|GEN", TestRoot.Scalar("DEFAULT", "SELECT UsuariosAltepStatus || '|' || UsuariosAltepTipo FROM AL23UsuariosAltep"));
+      }
+
+      [Fact]
+      public void AKeyThatDoesNotExistIsReported()
+      {
+         string html = TestRoot.Request(Page, "DSP,MTU,2024,MLOPEZ");
+
+         Assert.Contains("No existe un registro con esa clave.", html);
+         Assert.DoesNotContain("cajero de ventanilla", html);
       }
 }
 }
