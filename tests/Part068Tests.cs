@@ -70,6 +70,18 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23UsuariosAltepAtributos"));
       }
 
+      [Fact]
+      public void CancellingGoesBackWithoutSaving()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTU,2024,JPEREZ");
+
+         string html = TestRoot.Submit(Page, "UPD,MTU,2024,JPEREZ", form, "W0001E'DOCANCEL'.", "W0001USUARIOSALTEPOBSERVACIONES", "otra");
+
+         // Cancel goes back through the navigation stack: the form is not drawn again.
+         Assert.DoesNotContain("name=\"W0001USUARIOSALTEPOBSERVACIONES\"", html);
+         Assert.Equal("cajero de ventanilla", TestRoot.Scalar("DEFAULT", "SELECT UsuariosAltepObservaciones FROM AL23UsuariosAltep"));
+      }
+
       [Theory]
       [InlineData("NADIE", "No existe &#39;Subtipo Usuario Galvelix&#39;.")]
       [InlineData("MLOPEZ", "No existe &#39;Ftes y Ejercicios del Usuario&#39;.")]
