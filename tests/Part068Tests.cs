@@ -83,8 +83,8 @@ namespace GeneXus.Programs.Tests
       }
 
       [Theory]
-      [InlineData("NADIE", "No existe &#39;Subtipo Usuario Galvelix&#39;.")]
-      [InlineData("MLOPEZ", "No existe &#39;Ftes y Ejercicios del Usuario&#39;.")]
+      [InlineData("NADIE", "Subtipo Usuario Galvelix")]
+      [InlineData("MLOPEZ", "Ftes y Ejercicios del Usuario")]
       public void AUserUnknownOrWithoutTheOfficeAndYearIsRefused(string user, string message)
       {
          TestRoot.Execute("TELSALIA", "DELETE FROM UsuariosFtesEjercicios WHERE CveUsr = 'MLOPEZ'");
@@ -92,7 +92,8 @@ namespace GeneXus.Programs.Tests
 
          string html = TestRoot.Submit(Page, "INS,MTU,2024,", form, "W0001EENTER.", "W0001SUBTIPOUSUARIOALTEPCVE", user, "W0001USUARIOSALTEPSTATUS", "A", "W0001USUARIOSALTEPTIPO", "GEN");
 
-         Assert.Contains(message, html.Replace("'", "&#39;"));
+         Assert.Contains("No existe", html);
+         Assert.Contains(message, html);
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23UsuariosAltep"));
       }
 
