@@ -166,6 +166,10 @@ CREATE TABLE AlPredio (
    PobSectorZonaLoteId TEXT,
    PredioCalle TEXT,
    PredioNumExt TEXT,
+   PredioCodigoPostal INTEGER,
+   PredioNumInt TEXT,
+   PredioLocalidadId TEXT,
+   PredioColoniaId TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 

@@ -852,6 +852,10 @@ CREATE TABLE ALSCOBROPREDIOSBALDIOS (
    CveFteMT TEXT NOT NULL,
    SCobroPrediosBaldiosId INTEGER NOT NULL,
    PredioId INTEGER,
+   SCobroPrediosBaldiosFecha TEXT,
+   SCobroPrediosBaldiosEstatus TEXT,
+   SCobroPrediosBaldiosImporte REAL,
+   SCobroPrediosBaldiosFechaLimpieza TEXT,
    PRIMARY KEY (CveFteMT, SCobroPrediosBaldiosId)
 );
 
