@@ -69,6 +69,33 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CheckValidatesTheChargeWithoutSavingIt()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "ECHECK.", "CVEFTEMT", "MTULUM", "SCOBROPREDIOSBALDIOSID", "7",
+            "SCOBROPREDIOSBALDIOSFECHA", "10/12/2026", "PREDIOID", "501", "SCOBROPREDIOSBALDIOSESTATUS", "S");
+
+         Assert.Contains("Confirme los datos.", html);
+         Assert.Contains("value=\"Rosa Canul\"", html);
+         Assert.Equal(0L, Count());
+      }
+
+      [Fact]
+      public void FirstAndNextWalkTheChargesInKeyOrder()
+      {
+         Charge("9", "501", "P");
+         Charge("7", "501", "S");
+
+         string first = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EFIRST.");
+         Assert.Contains("name=\"SCOBROPREDIOSBALDIOSID\" id=\"SCOBROPREDIOSBALDIOSID\" value=\"7\"", first);
+
+         string next = TestRoot.Submit(Page, "", first, "ENEXT.");
+         Assert.Contains("name=\"SCOBROPREDIOSBALDIOSID\" id=\"SCOBROPREDIOSBALDIOSID\" value=\"9\"", next);
+         string end = TestRoot.Submit(Page, "", next, "ENEXT.");
+         Assert.Contains("No hay m&#225;s registros.", end);
+         Assert.Contains("value=\"Juarez # 12 - B\"", end);
+      }
+
+      [Fact]
       public void ALotThatDoesNotExistIsRefusedWithTheScreensMessage()
       {
          string html = Charge("7", "999", "S");

@@ -181,6 +181,28 @@ namespace GeneXus.Programs {
             {
                A1502SCobroPrediosBaldiosFechaLimpieza = context.localUtil.CToD( cgiGet( edtSCobroPrediosBaldiosFechaLimpieza_Internalname), 2);
             }
+            // The lot, owner and colony data are shown read-only; they come back as posted and are
+            // read again by CheckExtendedTable3V163 before any save.
+            A269PredioPaisId = cgiGet( edtPredioPaisId_Internalname);
+            A256PredioEntidadFederativaId = cgiGet( edtPredioEntidadFederativaId_Internalname);
+            A273PredioRegionId = cgiGet( edtPredioRegionId_Internalname);
+            A255PredioDistritoId = cgiGet( edtPredioDistritoId_Internalname);
+            A265PredioMunicipioId = cgiGet( edtPredioMunicipioId_Internalname);
+            A261PredioLocalidadId = cgiGet( edtPredioLocalidadId_Internalname);
+            A242PredioColoniaId = cgiGet( edtPredioColoniaId_Internalname);
+            n242PredioColoniaId = false;
+            A243PredioColoniaNombre = cgiGet( edtPredioColoniaNombre_Internalname);
+            n243PredioColoniaNombre = false;
+            A241PredioCodigoPostal = (int)(context.localUtil.CToN( cgiGet( edtPredioCodigoPostal_Internalname), ".", ","));
+            n241PredioCodigoPostal = false;
+            A254PredioCveCatastral = cgiGet( edtPredioCveCatastral_Internalname);
+            A282PredioUbicacion = cgiGet( edtPredioUbicacion_Internalname);
+            A203CvePersona = (int)(context.localUtil.CToN( cgiGet( edtCvePersona_Internalname), ".", ","));
+            A208NombreCompletoPersona = cgiGet( edtNombreCompletoPersona_Internalname);
+            A210RFCPersona = cgiGet( edtRFCPersona_Internalname);
+            A239PredioCalle = cgiGet( "PREDIOCALLE");
+            A267PredioNumExt = cgiGet( "PREDIONUMEXT");
+            A268PredioNumInt = cgiGet( "PREDIONUMINT");
             /* Read saved values. */
             Z1CveFteMT = cgiGet( "Z1CveFteMT");
             Z1503SCobroPrediosBaldiosId = (long)(context.localUtil.CToN( cgiGet( "Z1503SCobroPrediosBaldiosId"), ".", ","));
@@ -534,9 +556,10 @@ namespace GeneXus.Programs {
             BeforeValidate3V163( ) ;
             CheckExtendedTable3V163( ) ;
          }
+         // A check that passes leaves the form confirmed, and set_caption asks for the save.
          if ( AnyError == 0 )
          {
-            GX_msglist.addItem(context.GetMessage( "GXM_sucvalid", ""), 0, "");
+            IsConfirmed = 1;
          }
       }
 
