@@ -736,6 +736,7 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioUltimoPeriodoPagado,
    SolAltaPredioUltimoValorConstruccion,
    SolAltaPredioUsuarioAlta,
+   SolAltaPredioMovimiento,
    SolAltaPredioAreaConstruccion,
    SolAltaPredioCoeficienteUrbComun,
    CoeficienteUrbanizacionId,
@@ -2640,4 +2641,13 @@ CREATE TABLE ModuloReferencia (
    ModuloReferenciaPuerto INTEGER,
    ModuloReferenciaCarpetaNombre TEXT,
    PRIMARY KEY (ModuloReferenciaNombre)
+);
+-- Coefficient by property type and zone (aaplicardatoscadcorpaltaprediotallaren__default).
+CREATE TABLE AL23CoeficienteTipoPredio (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteTipoPredio TEXT NOT NULL,
+   CoeficienteTipoPredioZonaId INTEGER NOT NULL,
+   CoeficienteTipoPredioCoeficiente REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );

@@ -260,3 +260,64 @@ CREATE TABLE PredioConstruccion (
    EstructuraEdoConservacionId TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId)
 );
+-- Cadastre transactions (register, change, split, merge and removal requests) with their
+-- boundaries, services and constructions (aaplicardatoscadcorpaltaprediotallaren__transaccionescatastro).
+CREATE TABLE TRACATPREDIOS (
+   TraPredioId INTEGER NOT NULL,
+   TraCatTipoSolicitud TEXT,
+   TraPreEstado TEXT,
+   TraPreCveCatastral TEXT,
+   TraPreTerrenoImp REAL,
+   TraPreConstruccionImp REAL,
+   TraPreCatastralImp REAL,
+   TraPreFechaAlta TEXT,
+   TraPreCodigoPostal INTEGER,
+   TraPreCallePredio TEXT,
+   TraPreNumExt TEXT,
+   TraPreNumInt TEXT,
+   TraPreEntreCalle TEXT,
+   TraPreYCalle TEXT,
+   TraPreCoefUrbComun REAL,
+   TraPreAreaTotal REAL,
+   TraPreSolicitudId INTEGER,
+   TraPreEjercicio INTEGER,
+   TraPreCodigoError TEXT,
+   TraPreTipoPredio TEXT,
+   TraPreCatastroPob INTEGER,
+   TraPreLocalidadId TEXT,
+   TraPreColoniaId TEXT,
+   TraPrePobSectorId TEXT,
+   TraPrePobZonaId TEXT,
+   TraPreCoefZonaId INTEGER,
+   TraPreCoefUbicacionId INTEGER,
+   TraPreCoefFrenteId INTEGER,
+   TraPreCoefSupId INTEGER,
+   TraPreCoefTipoZonaId INTEGER,
+   TraPreUbiComercial TEXT,
+   TraCatObservacionesCatastro TEXT,
+   PRIMARY KEY (TraPredioId)
+);
+CREATE TABLE TRACATPREDIOSCOLINDANCIAS (
+   TraPredioId INTEGER NOT NULL,
+   TraPreColindanciaId INTEGER NOT NULL,
+   TraPreOrientacionGeo TEXT,
+   TraPreMedidaMts REAL,
+   TraPreDescColindancia TEXT,
+   PRIMARY KEY (TraPredioId, TraPreColindanciaId)
+);
+CREATE TABLE TRACATPREDIOSSERVICIOS (
+   TraPredioId INTEGER NOT NULL,
+   TraPreServicioId INTEGER NOT NULL,
+   PRIMARY KEY (TraPredioId, TraPreServicioId)
+);
+CREATE TABLE TRACATPREDIOSCONSTRUCCION (
+   TraPredioId INTEGER NOT NULL,
+   TraPreConsId INTEGER NOT NULL,
+   TraPreTipoInmCons INTEGER,
+   TraPreEstructuraEdoCons TEXT,
+   TraPreAreaCons REAL,
+   TraPreEdadTotaInm INTEGER,
+   TraPreEdadTransInm INTEGER,
+   TraPreClaseCons TEXT,
+   PRIMARY KEY (TraPredioId, TraPreConsId)
+);
