@@ -65,7 +65,7 @@ public class aaplicardatoscadcorpaltaprediotallaren__default : DataStoreHelperBa
      };
   }
 
-  public bool getResults( int cursor ,
+  public void getResults( int cursor ,
                           IFieldGetter rslt ,
                           Object[] buf )
   {
@@ -74,38 +74,38 @@ public class aaplicardatoscadcorpaltaprediotallaren__default : DataStoreHelperBa
          case 0 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-               return true;
+               break;
          case 1 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1);
                ((int[]) buf[1])[0] = rslt.getInt(2);
                ((string[]) buf[2])[0] = rslt.getVarchar(3);
-               return true;
+               break;
          case 2 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
                ((int[]) buf[2])[0] = rslt.getInt(3);
                ((string[]) buf[3])[0] = rslt.getVarchar(4);
-               return true;
+               break;
          case 3 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((short[]) buf[1])[0] = rslt.getShort(2);
                ((string[]) buf[2])[0] = rslt.getVarchar(3);
-               return true;
+               break;
          case 4 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((short[]) buf[1])[0] = rslt.getShort(2);
                ((string[]) buf[2])[0] = rslt.getVarchar(3);
-               return true;
+               break;
          case 5 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((short[]) buf[1])[0] = rslt.getShort(2);
                ((string[]) buf[2])[0] = rslt.getVarchar(3);
-               return true;
+               break;
          case 6 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((short[]) buf[1])[0] = rslt.getShort(2);
                ((string[]) buf[2])[0] = rslt.getVarchar(3);
-               return true;
+               break;
          case 7 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -113,19 +113,19 @@ public class aaplicardatoscadcorpaltaprediotallaren__default : DataStoreHelperBa
                ((string[]) buf[3])[0] = rslt.getVarchar(4);
                ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
                ((bool[]) buf[5])[0] = rslt.wasNull(5);
-               return true;
+               break;
          case 8 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-               return true;
+               break;
          case 9 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-               return true;
+               break;
          case 10 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-               return true;
+               break;
          case 14 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -205,9 +205,8 @@ public class aaplicardatoscadcorpaltaprediotallaren__default : DataStoreHelperBa
                ((bool[]) buf[75])[0] = rslt.wasNull(41);
                ((string[]) buf[76])[0] = rslt.getVarchar(42);
                ((bool[]) buf[77])[0] = rslt.wasNull(42);
-               return true;
+               break;
      }
-     return false;
   }
 
   public void setParameters( int cursor ,

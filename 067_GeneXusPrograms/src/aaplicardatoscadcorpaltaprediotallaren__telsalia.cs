@@ -35,7 +35,7 @@ public class aaplicardatoscadcorpaltaprediotallaren__telsalia : DataStoreHelperB
      };
   }
 
-  public bool getResults( int cursor ,
+  public void getResults( int cursor ,
                           IFieldGetter rslt ,
                           Object[] buf )
   {
@@ -44,7 +44,7 @@ public class aaplicardatoscadcorpaltaprediotallaren__telsalia : DataStoreHelperB
          case 0 :
                ((short[]) buf[0])[0] = rslt.getShort(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-               return true;
+               break;
          case 1 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -52,7 +52,7 @@ public class aaplicardatoscadcorpaltaprediotallaren__telsalia : DataStoreHelperB
                ((string[]) buf[3])[0] = rslt.getVarchar(4);
                ((string[]) buf[4])[0] = rslt.getVarchar(5);
                ((string[]) buf[5])[0] = rslt.getVarchar(6);
-               return true;
+               break;
          case 2 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
@@ -61,9 +61,8 @@ public class aaplicardatoscadcorpaltaprediotallaren__telsalia : DataStoreHelperB
                ((string[]) buf[4])[0] = rslt.getVarchar(5);
                ((string[]) buf[5])[0] = rslt.getVarchar(6);
                ((string[]) buf[6])[0] = rslt.getVarchar(7);
-               return true;
+               break;
      }
-     return false;
   }
 
   public void setParameters( int cursor ,

@@ -40,7 +40,7 @@ public class aaplicardatoscadcorpaltaprediotallaren__transaccionescatastro : Dat
      };
   }
 
-  public bool getResults( int cursor ,
+  public void getResults( int cursor ,
                           IFieldGetter rslt ,
                           Object[] buf )
   {
@@ -108,7 +108,7 @@ public class aaplicardatoscadcorpaltaprediotallaren__transaccionescatastro : Dat
                ((bool[]) buf[58])[0] = rslt.wasNull(30);
                ((string[]) buf[59])[0] = rslt.getVarchar(31);
                ((bool[]) buf[60])[0] = rslt.wasNull(31);
-               return true;
+               break;
          case 1 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
@@ -116,11 +116,11 @@ public class aaplicardatoscadcorpaltaprediotallaren__transaccionescatastro : Dat
                ((string[]) buf[3])[0] = rslt.getVarchar(3);
                ((bool[]) buf[4])[0] = rslt.wasNull(3);
                ((string[]) buf[5])[0] = rslt.getVarchar(4);
-               return true;
+               break;
          case 2 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((int[]) buf[1])[0] = rslt.getInt(2);
-               return true;
+               break;
          case 3 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((int[]) buf[1])[0] = rslt.getInt(2);
@@ -136,9 +136,8 @@ public class aaplicardatoscadcorpaltaprediotallaren__transaccionescatastro : Dat
                ((string[]) buf[11])[0] = rslt.getVarchar(7);
                ((bool[]) buf[12])[0] = rslt.wasNull(7);
                ((int[]) buf[13])[0] = rslt.getInt(8);
-               return true;
+               break;
      }
-     return false;
   }
 
   public void setParameters( int cursor ,
