@@ -736,7 +736,6 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioUltimoPeriodoPagado,
    SolAltaPredioUltimoValorConstruccion,
    SolAltaPredioUsuarioAlta,
-   SolAltaPredioMovimiento,
    SolAltaPredioAreaConstruccion,
    SolAltaPredioCoeficienteUrbComun,
    CoeficienteUrbanizacionId,
@@ -1218,6 +1217,7 @@ CREATE TABLE AL23SolAltaPredio (
    SolAltaPredioSubtipoLocalidad TEXT,
    SolAltaPredioSubtipoColonia TEXT,
    SolAltaPredioObservaciones TEXT,
+   CoefTipoPredioZonaPredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 

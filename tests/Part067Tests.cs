@@ -66,14 +66,14 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(0, Run());
 
          Assert.Equal("A||1", Tra("TraPreEstado || '|' || TraPreCodigoError || '|' || TraPreSolicitudId"));
-         Assert.Equal("0301001|N|Urbano|2025|MX|9|L01|C07|S1|Z1|C|N|USRBATCH", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioTipoPredio || '|' || CveEjeMT || '|' || SolAltaPredioSubtipoPais || '|' || SolAltaPredioSubtipoMunicipio || '|' || SolAltaPredioSubtipoLocalidad || '|' || SolAltaPredioSubtipoColonia || '|' || PobSectorId || '|' || PobSectorZonaId || '|' || SolAltaPredioMovimiento || '|' || SolAltaPredioCalculoAutomatico || '|' || SolAltaPredioUsuarioAlta FROM SolAltaPredio WHERE CveFteMT = @p0 AND SolAltaPredioId = 1", Fte));
+         Assert.Equal("0301001|N|Urbano|2025|MX|9|L01|C07|S1|Z1|C|N|USRBATCH", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioTipoPredio || '|' || CveEjeMT || '|' || SolAltaPredioSubtipoPais || '|' || SolAltaPredioSubtipoMunicipio || '|' || SolAltaPredioSubtipoLocalidad || '|' || SolAltaPredioSubtipoColonia || '|' || PobSectorId || '|' || PobSectorZonaId || '|' || SolAltaPredioMovimiento || '|' || SolAltaPredioCalculoAutomatico || '|' || SolAltaPredioUsuarioAlta FROM AL23SolAltaPredio WHERE CveFteMT = @p0 AND SolAltaPredioId = 1", Fte));
          // Tax = cadastral amount x coefficient of the type and zone (100000 x 0.002); a built property takes physical state 2.
-         Assert.Equal(200.0, Convert.ToDouble(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioImpuestoPredial FROM SolAltaPredio WHERE SolAltaPredioId = 1")));
-         Assert.Equal("2|0.5", TestRoot.Scalar("DEFAULT", "SELECT EstadoFisicoId || '|' || SolAltaPredioTasaImpuestoPredial FROM SolAltaPredio WHERE SolAltaPredioId = 1"));
-         Assert.Equal("1:N:Calle 5,2:S:Lote 9", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioColindanciasId || ':' || SolAltaPredioColindanciasOrientacionGeografica || ':' || SolAltaPredioColindanciasDescripcion) FROM (SELECT * FROM SolAltaPredioColindancias ORDER BY SolAltaPredioColindanciasId)"));
-         Assert.Equal(4L, TestRoot.Scalar("DEFAULT", "SELECT ServiciosPrediosId FROM SolAltaPredioServicios WHERE SolAltaPredioId = 1"));
+         Assert.Equal(200.0, Convert.ToDouble(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioImpuestoPredial FROM AL23SolAltaPredio WHERE SolAltaPredioId = 1")));
+         Assert.Equal("2|0.5", TestRoot.Scalar("DEFAULT", "SELECT EstadoFisicoId || '|' || SolAltaPredioTasaImpuestoPredial FROM AL23SolAltaPredio WHERE SolAltaPredioId = 1"));
+         Assert.Equal("1:N:Calle 5,2:S:Lote 9", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioColindanciasId || ':' || SolAltaPredioColindanciasOrientacionGeografica || ':' || SolAltaPredioColindanciasDescripcion) FROM (SELECT * FROM AL23SolAltaPredioColindancias ORDER BY SolAltaPredioColindanciasId)"));
+         Assert.Equal(4L, TestRoot.Scalar("DEFAULT", "SELECT ServiciosPrediosId FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 1"));
          // A class other than C or P is stored as P; the coefficient is always 1.
-         Assert.Equal("6|B|P|1", TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioClaseConstruccion || '|' || SolAltaPredioConstruccionCoeficiente FROM SolAltaPredioConstruccion WHERE SolAltaPredioId = 1"));
+         Assert.Equal("6|B|P|1.0", TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioClaseConstruccion || '|' || SolAltaPredioConstruccionCoeficiente FROM AL23SolAltaPredioConstruccion WHERE SolAltaPredioId = 1"));
       }
 
       [Theory]
@@ -91,7 +91,7 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(0, Run());
 
          Assert.Equal("E|" + code, Tra("TraPreEstado || '|' || TraPreCodigoError"));
-         Assert.Equal(0L, Count("SolAltaPredio"));
+         Assert.Equal(0L, Count("AL23SolAltaPredio"));
       }
 
       [Theory]
@@ -104,7 +104,7 @@ namespace GeneXus.Programs.Tests
          Run();
 
          Assert.Equal("E|" + code, Tra("TraPreEstado || '|' || TraPreCodigoError"));
-         Assert.Equal(0L, Count("SolAltaPredio"));
+         Assert.Equal(0L, Count("AL23SolAltaPredio"));
       }
 
       [Fact]
@@ -117,24 +117,37 @@ namespace GeneXus.Programs.Tests
 
          // The service (035) is checked after the boundaries (034), so its code is the one kept.
          Assert.Equal("E|035|1", Tra("TraPreEstado || '|' || TraPreCodigoError || '|' || TraPreSolicitudId"));
-         Assert.Equal("1:S", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioColindanciasId || ':' || SolAltaPredioColindanciasOrientacionGeografica FROM SolAltaPredioColindancias"));
-         Assert.Equal(1L, Count("SolAltaPredioServicios"));
-         Assert.Equal(1L, Count("SolAltaPredioConstruccion"));
+         Assert.Equal("1:S", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioColindanciasId || ':' || SolAltaPredioColindanciasOrientacionGeografica FROM AL23SolAltaPredioColindancias"));
+         Assert.Equal(1L, Count("AL23SolAltaPredioServicios"));
+         Assert.Equal(1L, Count("AL23SolAltaPredioConstruccion"));
       }
 
       [Fact]
       public void ATransactionPointingAtARequestRefreshesItAndReplacesItsChildRows()
       {
          TestRoot.Execute("TRANSACCIONESCATASTRO", "UPDATE TRACATPREDIOS SET TraPreSolicitudId = 5 WHERE TraPredioId = 1");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioStatus, SolAltaPredioCalle) VALUES (@p0, 5, '0301001', 'R', 'Vieja')", Fte);
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica) VALUES (@p0, 5, 7, 'E')", Fte);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioStatus, SolAltaPredioCalle) VALUES (@p0, 5, '0301999', 'R', 'Vieja')", Fte);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica) VALUES (@p0, 5, 7, 'E')", Fte);
 
          Run();
 
          Assert.Equal("A||5", Tra("TraPreEstado || '|' || TraPreCodigoError || '|' || TraPreSolicitudId"));
-         Assert.Equal(1L, Count("SolAltaPredio"));
-         Assert.Equal("N|Av. Tulum", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioStatus || '|' || SolAltaPredioCalle FROM SolAltaPredio WHERE SolAltaPredioId = 5"));
-         Assert.Equal("1,2", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioColindanciasId) FROM (SELECT * FROM SolAltaPredioColindancias WHERE SolAltaPredioId = 5 ORDER BY SolAltaPredioColindanciasId)"));
+         Assert.Equal(1L, Count("AL23SolAltaPredio"));
+         Assert.Equal("N|Av. Tulum", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioStatus || '|' || SolAltaPredioCalle FROM AL23SolAltaPredio WHERE SolAltaPredioId = 5"));
+         Assert.Equal("1,2", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioColindanciasId) FROM (SELECT * FROM AL23SolAltaPredioColindancias WHERE SolAltaPredioId = 5 ORDER BY SolAltaPredioColindanciasId)"));
+      }
+
+      [Fact]
+      public void AKeyAlreadyRequestedGives026AndANewRequestIsNumberedAfterTheLast()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral) VALUES (@p0, 120, '0301001')", Fte);
+         AddTransaction(2, "SAP", "P", 0);
+
+         Run();
+
+         Assert.Equal("E|026|0", Tra("TraPreEstado || '|' || TraPreCodigoError || '|' || TraPreSolicitudId"));
+         Assert.Equal("A||121", Tra("TraPreEstado || '|' || TraPreCodigoError || '|' || TraPreSolicitudId", 2));
+         Assert.Equal("0301002", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral FROM AL23SolAltaPredio WHERE SolAltaPredioId = 121"));
       }
 
       [Fact]
@@ -147,7 +160,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("SBP|P|", Tra("TraCatTipoSolicitud || '|' || TraPreEstado || '|' || IFNULL(TraPreCodigoError, '')", 2));
          Assert.Equal("A|", Tra("TraPreEstado || '|' || IFNULL(TraPreCodigoError, '')", 3));
-         Assert.Equal(1L, Count("SolAltaPredio"));
+         Assert.Equal(1L, Count("AL23SolAltaPredio"));
       }
    }
 }
