@@ -1221,6 +1221,7 @@ CREATE TABLE AL23SolAltaPredio (
    SolAltaPredioSubtipoLocalidad TEXT,
    SolAltaPredioSubtipoColonia TEXT,
    SolAltaPredioObservaciones TEXT,
+   CoefTipoPredioZonaPredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 
@@ -2668,4 +2669,13 @@ CREATE TABLE AL23UsuariosGalvelix (
    CveEjeMT INTEGER NOT NULL,
    SubtipoUsuarioGalvelixCve TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioGalvelixCve)
+);
+-- Coefficient by property type and zone (aaplicardatoscadcorpaltaprediotallaren__default).
+CREATE TABLE AL23CoeficienteTipoPredio (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteTipoPredio TEXT NOT NULL,
+   CoeficienteTipoPredioZonaId INTEGER NOT NULL,
+   CoeficienteTipoPredioCoeficiente REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
