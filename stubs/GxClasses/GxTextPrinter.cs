@@ -1,7 +1,7 @@
 // Stand-in for the runtime: the printer of a report that prints to a text file. A page is a grid of
 // characters, a column every columnWidth report units and a line every lineHeight; a text goes in
 // the cells of its rectangle, left, centred or right as its alignment says (align & 3: 0, 1, 2),
-// cut to the rectangle (a right-aligned text loses its start) unless align holds 256; a page ends with a form feed. A text file has one
+// cut to the rectangle unless align holds 256; a page ends with a form feed. A text file has one
 // font, so fonts, colours and margins change nothing in it; printer commands go to the file as
 // they are.
 using System;
