@@ -142,9 +142,32 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Error : Debe seleccionar alguna línea", Task(Get(), "1"));
       }
 
+      /// <summary>Gives the user of the context the attribute that authorizes applying valuations.</summary>
+      static void MayAuthorize()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MTULUM', 2024, 'CATASTRO1', 'AUTALTAAVA', 'S')");
+      }
+
+      [Fact]
+      public void ApplyReturnAndBulkChargesAreOfferedOnlyToAUserWhoMayAuthorize()
+      {
+         string plain = Get();
+         Assert.Contains("Enviar Solicitud", plain);
+         Assert.DoesNotContain("Aplicar solicitud", plain);
+         Assert.DoesNotContain("Regresar solicitud", plain);
+
+         MayAuthorize();
+         string authorized = Get();
+         Assert.Contains("Aplicar solicitud", authorized);
+         Assert.Contains("Regresar solicitud", authorized);
+         Assert.Contains("Genearación masiva de adeudos", authorized);
+      }
+
       [Fact]
       public void ApplyingTheSelectedSentRequestChargesTheYear()
       {
+         MayAuthorize();
          Task(WithStatus("E"), "3", "0001");
 
          Assert.Equal("A|S", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus || '|' || SolicitudAvaluoSolVigente FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 5"));
