@@ -124,9 +124,12 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void DeletingAsksForConfirmationOnlyForANewRequestWithoutPaymentChange()
       {
-         // Row 2 is request 6, new: the confirmation window is opened, and the list is opened again
-         // after it (without the client script the list's address wins).
-         Assert.Equal("wwsolicitudavaluo.aspx", Location(Post(Get(), "EVDELETE.CLICK.0002")));
+         // Row 2 is request 6, new: its delete image posts the row's event; the confirmation window
+         // is opened, and the list is opened again after it (without the client script the list's
+         // address wins).
+         string list = Get();
+         Assert.Contains("<button type=\"submit\" name=\"_EventName\" value=\"EVDELETE.CLICK.0002\">Borrar</button>", list);
+         Assert.Equal("wwsolicitudavaluo.aspx", Location(Post(list, "EVDELETE.CLICK.0002")));
 
          // Row 1 is request 8, new but with a payment change request: nothing is opened.
          string html = Post(Get(), "EVDELETE.CLICK.0001");

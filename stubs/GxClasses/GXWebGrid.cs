@@ -135,6 +135,18 @@ namespace GeneXus.WebControls
 
       string Name => type == "combobox" ? Convert.ToString(At(1)) : Convert.ToString(At(0));
 
+      /// <summary>The row event a cell's script raises ('E….0003' in its jsonclick), or "".</summary>
+      string RowEvent()
+      {
+         foreach (object o in p)
+         {
+            var m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(o) ?? "", "'(E[^']*\\.[0-9]{4})'");
+            if (m.Success)
+               return m.Groups[1].Value;
+         }
+         return "";
+      }
+
       public string Hidden()
       {
          return "<input type=\"hidden\" name=\"" + H(Name) + "\" value=\"" + H(Value) + "\"/>";
@@ -169,9 +181,16 @@ namespace GeneXus.WebControls
                // tooltip is the text when there is no image to show.
                string img = string.IsNullOrEmpty(Value) ? "" : "<img src=\"" + H(Value) + "\" alt=\"\"/>";
                string link = Convert.ToString(At(2));
-               if (string.IsNullOrEmpty(link))
-                  return img;
                string text = img.Length > 0 ? img : HttpUtility.HtmlEncode(Convert.ToString(At(9)));
+               if (string.IsNullOrEmpty(link))
+               {
+                  // An image whose click raises its row's event by script (its jsonclick names it,
+                  // as 'EVDELETE.CLICK.0003') posts the form with that event, as the buttons do.
+                  string evt = RowEvent();
+                  if (evt.Length > 0)
+                     return "<button type=\"submit\" name=\"_EventName\" value=\"" + H(evt) + "\">" + text + "</button>";
+                  return img;
+               }
                return "<a href=\"" + H(link) + "\">" + text + "</a>";
             }
             default:
