@@ -19,8 +19,12 @@ nohup fastcgi-mono-server4 /applications=/:"$ROOT" /socket=tcp:127.0.0.1:9000 > 
 echo $! > run/fastcgi.pid
 chmod -R a+rwx run/tmp
 nginx -p "$ROOT/" -c "$ROOT/nginx.conf" || { stop; exit 1; }
-for i in $(seq 1 60); do
-   curl -s -o /dev/null http://127.0.0.1:8080/ && { echo "http://127.0.0.1:8080/"; exit 0; }
-   sleep 1
+# Until the program itself answers (nginx answers 502 while fastcgi is still loading): a name that no
+# object holds is answered by the handler factory once the program is loaded.
+for i in $(seq 1 180); do
+   case $(curl -s -o /dev/null -w '%{http_code}' http://127.0.0.1:8080/start.aspx) in
+      000|502|503|504) sleep 1 ;;
+      *) echo "http://127.0.0.1:8080/"; exit 0 ;;
+   esac
 done
 echo "the server did not answer" >&2; exit 1

@@ -50,6 +50,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AListsUpdateLinkOpensTheTypeInItsEntityManagerAndEnterSavesIt()
+      {
+         const string Manager = "entitymanagertipodocumento.aspx";
+         string form = TestRoot.Request(Manager, "UPD,MTULUM,41,");
+         Assert.Contains("value=\"Escritura\"", form);
+         Assert.Contains("action=\"entitymanagertipodocumento.aspx?UPD,MTULUM,41,\"", form);
+
+         TestRoot.Submit(Manager, "UPD,MTULUM,41,", form, "W0001EENTER.", "W0001TIPODOCUMENTONOMBRE", "Escritura notarial");
+
+         Assert.Equal("Escritura notarial|ESCRITURA PUBLICA", Row(41));
+      }
+
+      [Fact]
       public void AnUnusedDocumentTypeIsDeleted()
       {
          TestRoot.Submit(Page, "DLT,MTULUM,41", TestRoot.Request(Page, "DLT,MTULUM,41"), "W0001EENTER.");

@@ -125,13 +125,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void RowsNotMarkedAsEditedAreNotSaved()
+      public void ARowWhoseFieldTheBrowserChangedIsSavedFromTheFormAsDrawn()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,12");
 
          TestRoot.Submit(Page, "UPD,MTULUM,12", form, "W0001EENTER.", "W0001SOLICITUDAVALUOCONSTRUCCIONAREA_0001", "99");
 
-         Assert.Equal("4|BU|10|P", Row(1));
+         Assert.Equal("4|BU|99|P", Row(1));
+         Assert.Equal(1L, Count("SolicitudAvaluoConstruccion"));
       }
 
       [Fact]

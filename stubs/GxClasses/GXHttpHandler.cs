@@ -121,8 +121,29 @@ namespace GeneXus.Http
             return UploadedFile(name);
          for (int i = values.Length - 1; i >= 0; i--)
             if (!string.IsNullOrEmpty(values[i]))
-               return values[i];
-         return "";
+               return RowChanged(name, values[i]);
+         return RowChanged(name, "");
+      }
+
+      /// <summary>What the page script does when a field of a grid row changes: it sets the row's flag
+      /// nIsMod_… to 1. A flag posted as 0 reads 1 when a field that names it (GridCell's change flag)
+      /// came back other than it was drawn.</summary>
+      string RowChanged(string name, string value)
+      {
+         if ((value != "" && value.Trim() != "0") || name.IndexOf("nIsMod_", StringComparison.Ordinal) < 0)
+            return value;
+         var form = context.HttpContext.Request.Unvalidated.Form;
+         foreach (string key in form.AllKeys)
+         {
+            if (key == null || !key.StartsWith(GeneXus.WebControls.GridCell.ChangeFlagPrefix, StringComparison.Ordinal))
+               continue;
+            string flag = form[key];
+            int space = flag.IndexOf(' ');
+            if (space > 0 && name.EndsWith(flag.Substring(0, space), StringComparison.Ordinal)
+               && (form[key.Substring(GeneXus.WebControls.GridCell.ChangeFlagPrefix.Length)] ?? flag.Substring(space + 1)) != flag.Substring(space + 1))
+               return "1";
+         }
+         return value;
       }
 
       readonly Dictionary<string, string> changedPostValues = new Dictionary<string, string>();

@@ -135,6 +135,22 @@ namespace GeneXus.WebControls
 
       string Name => type == "combobox" ? Convert.ToString(At(1)) : Convert.ToString(At(0));
 
+      /// <summary>The prefix of the field that GridCell writes beside a row's field whose change sets the
+      /// row's flag (its page script tag gxoch1="gx.fn.setControlValue('nIsMod_…',1);"): the flag's name
+      /// and the value as drawn, from which the posted flag is read (GXHttpHandler.cgiGet).</summary>
+      public const string ChangeFlagPrefix = "gxoch1_";
+
+      string ChangeFlag(string drawn)
+      {
+         foreach (object o in p)
+         {
+            var m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(o) ?? "", @"gxoch1=""gx\.fn\.setControlValue\('([^']+)',1\);");
+            if (m.Success)
+               return "<input type=\"hidden\" name=\"" + H(ChangeFlagPrefix + Name) + "\" value=\"" + H(m.Groups[1].Value + " " + drawn) + "\"/>";
+         }
+         return "";
+      }
+
       public string Hidden()
       {
          return "<input type=\"hidden\" name=\"" + H(Name) + "\" value=\"" + H(Value) + "\"/>";
@@ -150,7 +166,8 @@ namespace GeneXus.WebControls
                bool enabled = On(At(14));
                if (!enabled)
                   return HttpUtility.HtmlEncode(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + Hidden();
-               return "<input type=\"text\" name=\"" + H(Name) + "\" value=\"" + H(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + "\"/>";
+               return "<input type=\"text\" name=\"" + H(Name) + "\" value=\"" + H(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + "\"/>"
+                  + ChangeFlag(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown));
             }
             case "checkbox":
                return "<input type=\"checkbox\" name=\"" + H(Name) + "\" value=\"true\"" + (Value == "true" ? " checked=\"checked\"" : "") + "/>";
@@ -161,7 +178,7 @@ namespace GeneXus.WebControls
                for (int i = 1; combo != null && i <= combo.ItemCount; i++)
                   sb.Append("<option value=\"" + H(combo.getItemValue(i)) + "\"" + (StringUtil.StrCmp(combo.getItemValue(i), Value) == 0 ? " selected=\"selected\"" : "") + ">")
                     .Append(HttpUtility.HtmlEncode(combo.getItemText(i))).Append("</option>");
-               return sb.Append("</select>").ToString();
+               return sb.Append("</select>").Append(ChangeFlag(Value)).ToString();
             }
             case "bitmap":
             {
