@@ -2679,3 +2679,24 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    CoeficienteTipoPredioCoeficiente REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
+-- part 080: the fiscal-address change requests (wwsolicitudmodificaciondomfiscalaplicar and its export).
+CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionDomicilioFiscalId INTEGER NOT NULL,
+   SubtipoPredioModDomFiscalId INTEGER,
+   SolicitudModificacionDomicilioFiscalStatus TEXT,
+   SolicitudModificacionDomicilioFiscalFechaCreacion TEXT,
+   SolicitudModificacionDomicilioFiscalDomicilioAnterior TEXT,
+   SolicitudModificacionDomicilioFiscalNuevoDomicilio TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDomicilioFiscalId)
+);
+-- part 081: the accounting vouchers whose concept robtenerconceptopoliza reads.
+CREATE TABLE TNCONTPOLIZAS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveTpoPol INTEGER NOT NULL,
+   CvePerPol INTEGER NOT NULL,
+   CvePol INTEGER NOT NULL,
+   DesPol TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
+);
