@@ -81,6 +81,24 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ThePagerShowsFiftyRequestsAPageAndTheNextPageTheRest()
+      {
+         TestRoot.Execute("DEFAULT", "WITH RECURSIVE n(i) AS (SELECT 10 UNION ALL SELECT i + 1 FROM n WHERE i < 59) "
+            + "INSERT INTO AL23SolicitudModificacionDomicilioFiscal (CveFteMT, SolicitudModificacionDomicilioFiscalId, SubtipoPredioModDomFiscalId, SolicitudModificacionDomicilioFiscalStatus, SolicitudModificacionDomicilioFiscalDomicilioAnterior) "
+            + "SELECT 'MTULUM', i, 41, 'E', 'DOMICILIO ' || i FROM n");
+
+         string first = TestRoot.Request(Page, "");
+         string next = TestRoot.Submit(Page, "", first, "E'NEXTPAGE'.");
+
+         Assert.Contains("P&#225;gina 1 de 2", first);
+         Assert.Contains("DOMICILIO 57", first);
+         Assert.DoesNotContain("DOMICILIO 58", first);
+         Assert.Contains("P&#225;gina 2 de 2", next);
+         Assert.Contains("DOMICILIO 59", next);
+         Assert.DoesNotContain("DOMICILIO 57", next);
+      }
+
+      [Fact]
       public void ATaskWithoutSelectedRowsIsRefused()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVTAREAS.CLICK.", "vTAREAS", "1");
