@@ -94,6 +94,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheEntityManagerHoldsTheScreenInTheMasterPageAndSavesItsUpdate()
+      {
+         const string manager = "entitymanagersolicitudmodificacionpropietario.aspx";
+         string form = TestRoot.Request(manager, "UPD,MTULUM,5,");
+         Assert.Contains("K2BHeader", form);
+         Assert.Contains("value=\"0901001007\"", form);
+
+         TestRoot.Submit(manager, "UPD,MTULUM,5,", form, "W0001EENTER.", "W0001vDIRECCIONPERSONA", "Calle 9 num 1");
+
+         Assert.Equal("CALLE 9 NUM 1", Row("SolicitudModificacionPropietarioNuevaDireccion"));
+      }
+
+      [Fact]
       public void AnUnknownRequestIsReportedAndNotShown()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,99");
