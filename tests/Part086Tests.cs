@@ -107,6 +107,13 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ThePersonLookupAnswersNameRfcAndAddressOrNotFound()
+      {
+         Assert.Contains("new Array( new Array(\"ANA LOPEZ\",\"LOAA800101XX1\",\"CALLE 5 NUM 3\"))", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_33,MTULUM,31"));
+         Assert.Contains("new Array( new Array(\"\",\"\",\"\"),101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_33,MTULUM,99"));
+      }
+
+      [Fact]
       public void AnUnknownRequestIsReportedAndNotShown()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,99");

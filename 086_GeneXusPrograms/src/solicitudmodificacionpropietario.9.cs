@@ -81,8 +81,10 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Reads the call (a page script's dyncomponent gives the prefixes; any other request to the
-      /// screen itself is refused with 404), sets the properties of the controls and fills the
+      /// Reads the call (a page script's dyncomponent gives the prefixes; the lookups of the person
+      /// (gxLoad_33) and the parcel (gxLoad_34), the remarks of the request and the screen's
+      /// server actions (gxJX_Action28..31) are answered; any other request to the screen itself
+      /// is refused with 404), sets the properties of the controls and fills the
       /// lists: the status (N, E, A, C, R) and the nationality (M, E).
       /// </summary>
       protected void INITTRN( )
@@ -110,6 +112,90 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rspStartCmp(sPrefix);
                componentdraw( ) ;
                context.httpAjaxContext.ajax_rspEndCmp();
+               return  ;
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action28") == 0 )
+            {
+               setAjaxCallMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               XC_28_2K115( ) ;
+               return  ;
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action29") == 0 )
+            {
+               setAjaxCallMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               XC_29_2K115( ) ;
+               return  ;
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action30") == 0 )
+            {
+               setAjaxCallMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               XC_30_2K115( ) ;
+               return  ;
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action31") == 0 )
+            {
+               setAjaxCallMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               XC_31_2K115( ) ;
+               return  ;
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxAggSel5_SOLICITUDMODIFICACIONPROPIETARIOOBSERVACIONES") == 0 )
+            {
+               A1CveFteMT = GetNextPar( );
+               A935SolicitudModificacionPropietarioId = (int)(NumberUtil.Val( GetNextPar( ), "."));
+               A936SolicitudModificacionPropietarioStatus = GetNextPar( );
+               setAjaxCallMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               GX5ASASOLICITUDMODIFICACIONPROPIETARIOOBSERVACIONE( A1CveFteMT, A935SolicitudModificacionPropietarioId, A936SolicitudModificacionPropietarioStatus) ;
+               return  ;
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_33") == 0 )
+            {
+               A1CveFteMT = GetNextPar( );
+               A931SubtipoPersonaModPropietarioId = (int)(NumberUtil.Val( GetNextPar( ), "."));
+               setAjaxCallMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               gxLoad_33( A1CveFteMT, A931SubtipoPersonaModPropietarioId) ;
+               return  ;
+            }
+            else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_34") == 0 )
+            {
+               A1CveFteMT = GetNextPar( );
+               A929SubtipoPredioModPropietarioId = (long)(NumberUtil.Val( GetNextPar( ), "."));
+               setAjaxCallMode();
+               if ( ! IsValidAjaxCall( true) )
+               {
+                  GxWebError = 1;
+                  return  ;
+               }
+               gxLoad_34( A1CveFteMT, A929SubtipoPredioModPropietarioId) ;
                return  ;
             }
             else
