@@ -974,6 +974,10 @@ CREATE TABLE XiPersonas (
    NombrePersona TEXT,
    ApellidoPaternoPersona TEXT,
    ApellidoMaternoPersona TEXT,
+   TipoPersona TEXT,
+   RazonSocialPersona TEXT,
+   FechaNacimientoPersona DATE,
+   CURPPersona TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 

@@ -677,7 +677,49 @@ CREATE TABLE TEEXPEDIENTESZOFED (
    ExpedientesZOFEDRegion,
    ExpedientesZOFEDDistrito,
    ExpedientesZOFEDMunicipio,
-   PredioId INTEGER
+   PredioId INTEGER,
+   ExpedientesZOFEDStatus TEXT,
+   ExpedientesZOFEDNombreComercial TEXT,
+   ExpedientesZOFEDFolioConcesionActiva TEXT,
+   ExpedientesZOFEDSuperficie NUMERIC,
+   ExpedientesZOFEDSuperficieConstruida NUMERIC,
+   ExpedientesZOFEDSuperficieNoConstruida NUMERIC,
+   ExpedientesZOFEDUsoExclusivo TEXT,
+   ExpedientesZOFEDZonaFederal INTEGER,
+   ExpedientesZOFEDUltimoEjericicioPagado INTEGER,
+   ExpedientesZOFEDUltimoPeriodoPagado INTEGER,
+   CondicionesConcesionesZODEFId INTEGER,
+   CondicionesConcesionesZOFEDDescripcion TEXT,
+   ExpedientesZOFEDFechaAlta DATE,
+   ExpedientesZOFEDFechaInicioOperacion DATE,
+   ExpedientesZOFEDVigenciaInicialFecha DATE,
+   ExpedientesZOFEDVigenciaFinalFecha DATE,
+   ExpedientesZOFEDReferenciaUbicacion TEXT,
+   ExpedientesZOFEDCalle TEXT,
+   ExpedientesZOFEDNumExterior TEXT,
+   ExpedientesZOFEDNumInterior TEXT,
+   ExpedientesZOFEDCodigoPostal INTEGER,
+   ExpedientesZOFEDEntreLasCalle TEXT,
+   ExpedientesZOFEDTelefono1 TEXT,
+   ExpedientesZOFEDTelefono2 TEXT,
+   ExpedientesZOFEDTelefono3 TEXT,
+   ExpedientesZOFEDFax1 TEXT,
+   ExpedientesZOFEDCorreoElectronico TEXT,
+   ExpedientesZOFEDPaginaWEB TEXT,
+   ExpedientesZOFEDObservaciones TEXT,
+   ExpedientesZOFEDNorteColindancia TEXT,
+   ExpedientesZOFEDSurColindancia TEXT,
+   ExpedientesZOFEDEsteColindancia TEXT,
+   ExpedientesZOFEDOesteColindancia TEXT,
+   ExpedientesZOFEDReferenciaId INTEGER,
+   ExpedientesZOFEDRequerido TEXT,
+   ExpedientesZOFEDConvenio TEXT,
+   ExpedientesZOFEDPersonaId INTEGER,
+   ExpedientesZOFEDRepresentanteLegalId INTEGER,
+   ExpedientesZOFEDLocalidad TEXT,
+   TiposConcesionesZonasFederalesId INTEGER,
+   UsosZonasFederalesId INTEGER,
+   ExpedientesZOFEDColonia TEXT
 );
 
 CREATE TABLE TELICENCIASFUNCIONAMIENTO (
@@ -1051,4 +1093,60 @@ CREATE TABLE UsuariosFtesEjercicios (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT)
+);
+
+-- part 087
+-- The concessions of a ZOFEMAT (federal maritime zone) case file (texpedienteszofedlimpia), the
+-- catalogues of concession types and uses it names, and the rows that keep a file from being
+-- deleted: its payments, fines and statement (unpaid rows 'NVO', whose balances are its debt).
+CREATE TABLE TEEXPEDIENTESZOFEDCONCESIONES (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDId INTEGER NOT NULL,
+   ExpedientesZOFEDConcesionId INTEGER NOT NULL,
+   ExpedientesZOFEDConcesionFolioSecretaria TEXT,
+   ExpedientesZOFEDConcesionEjercicio INTEGER,
+   ExpedientesZOFEDConcesionVigenciaInicialFecha DATE,
+   ExpedientesZOFEDConcesionVigenciaFinalFecha DATE,
+   ExpedientesZOFEDConcesionObservaciones TEXT,
+   ExpedientesZOFEDConcesionAltaFecha DATE,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDConcesionId)
+);
+
+CREATE TABLE TETIPOSCONCESIONESZONASFEDERALES (
+   CveFteMT TEXT NOT NULL,
+   TiposConcesionesZonasFederalesId INTEGER NOT NULL,
+   TiposConcesionesZonasFederalesDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, TiposConcesionesZonasFederalesId)
+);
+
+CREATE TABLE TEUSOSZONAFEDERAL (
+   CveFteMT TEXT NOT NULL,
+   UsosZonasFederalesId INTEGER NOT NULL,
+   UsosZonasFederalesDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, UsosZonasFederalesId)
+);
+
+CREATE TABLE TESPAGOEXPEDIENTESZOFED (
+   CveFteMT TEXT NOT NULL,
+   SPagoExpedientesZOFEDId INTEGER NOT NULL,
+   ExpedientesZOFEDId INTEGER,
+   PRIMARY KEY (CveFteMT, SPagoExpedientesZOFEDId)
+);
+
+CREATE TABLE TEEXPEDIENTESZOFEDMULTAS (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDMultasID INTEGER NOT NULL,
+   ExpedientesZOFEDId INTEGER,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDMultasID)
+);
+
+CREATE TABLE TEEXPEDIENTESZOFEDEDOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDId INTEGER NOT NULL,
+   ExpedientesZOFEDEdoCuentaEjercicio INTEGER NOT NULL,
+   ExpedientesZOFEDEdoCuentaPeriodo INTEGER NOT NULL,
+   ExpedientesZOFEDEdoCuentaEstatus TEXT,
+   ExpedientesZOFEDEdoCuentaVencimientoFecha DATE,
+   ExpedientesZOFEDEdoCuentaSaldo NUMERIC,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo)
 );
