@@ -45,15 +45,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void UpdateSavesTheChangedFileAndAnEditedConcession()
+      public void UpdateSavesTheChangedFileAnEditedConcessionAndANewOne()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,7");
 
          string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL", "playa roja", "W0001TIPOSCONCESIONESZONASFEDERALESID", "2",
-            "W0001EXPEDIENTESZOFEDCONCESIONOBSERVACIONES_0001", "renovada", "W0001nIsMod_194_0001", "1");
+            "W0001EXPEDIENTESZOFEDCONCESIONOBSERVACIONES_0001", "renovada", "W0001nIsMod_194_0001", "1",
+            // A new row, added as the client script adds one: the next row number, its fields and its flag.
+            "W0001nRC_Gridconcesiones", "2", "W0001EXPEDIENTESZOFEDCONCESIONID_0002", "2", "W0001EXPEDIENTESZOFEDCONCESIONFOLIOSECRETARIA_0002", "SEC-901",
+            "W0001EXPEDIENTESZOFEDCONCESIONEJERCICIO_0002", "2024", "W0001nIsMod_194_0002", "1");
 
          Assert.Equal("PLAYA ROJA|2|40|501", Scalar("SELECT ExpedientesZOFEDNombreComercial || '|' || TiposConcesionesZonasFederalesId || '|' || ExpedientesZOFEDPersonaId || '|' || PredioId FROM TEEXPEDIENTESZOFED WHERE ExpedientesZOFEDId = 7"));
-         Assert.Equal("renovada|SEC-778", Scalar("SELECT ExpedientesZOFEDConcesionObservaciones || '|' || ExpedientesZOFEDConcesionFolioSecretaria FROM TEEXPEDIENTESZOFEDCONCESIONES WHERE ExpedientesZOFEDId = 7"));
+         Assert.Equal("renovada|SEC-778", Scalar("SELECT ExpedientesZOFEDConcesionObservaciones || '|' || ExpedientesZOFEDConcesionFolioSecretaria FROM TEEXPEDIENTESZOFEDCONCESIONES WHERE ExpedientesZOFEDId = 7 AND ExpedientesZOFEDConcesionId = 1"));
+         Assert.Equal("SEC-901|2024", Scalar("SELECT ExpedientesZOFEDConcesionFolioSecretaria || '|' || ExpedientesZOFEDConcesionEjercicio FROM TEEXPEDIENTESZOFEDCONCESIONES WHERE ExpedientesZOFEDId = 7 AND ExpedientesZOFEDConcesionId = 2"));
       }
 
       [Fact]
@@ -151,6 +155,25 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("name=\"W0001EXPEDIENTESZOFEDADEUDO\" id=\"W0001EXPEDIENTESZOFEDADEUDO\" value=\"1750.50\"", html);
          Assert.Contains("name=\"W0001EXPEDIENTESZOFEDADEUDOTOTAL\" id=\"W0001EXPEDIENTESZOFEDADEUDOTOTAL\" value=\"1500.00\"", html);
+      }
+
+      [Fact]
+      public void CancellingGoesBackWithoutSaving()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001E'DOCANCEL'.", "W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL", "otro");
+
+         Assert.DoesNotContain("name=\"W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL\"", html);
+         Assert.Equal("PLAYA AZUL", Scalar("SELECT ExpedientesZOFEDNombreComercial FROM TEEXPEDIENTESZOFED WHERE ExpedientesZOFEDId = 7"));
+      }
+
+      [Fact]
+      public void TheHolderLookupAnswersThePersonsData()
+      {
+         string answer = TestRoot.Request(Page, "gxajaxExecAct_gxLoad_46,MTULUM,41");
+
+         Assert.Contains("\"M\",\"HPL990101XY2\",\"\",\"\",\"\",\"HOTEL PLAYA\",\"HOTEL PLAYA SA\"", answer);
       }
    }
 }
