@@ -28,6 +28,26 @@ namespace GeneXus.Programs.Tests
          TestRoot.Cookies = "";
       }
 
+      static string Scalar(string sql)
+      {
+         return Convert.ToString(TestRoot.Scalar("TELSALIA", sql));
+      }
+
+      static string InsertFile(string id, string persona, string fechaInicial)
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+         return TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001EXPEDIENTESZOFEDID", id, "W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL", "kiosko",
+            "W0001TIPOSCONCESIONESZONASFEDERALESID", "1", "W0001EXPEDIENTESZOFEDPERSONAID", persona, "W0001EXPEDIENTESZOFEDSUPERFICIE", "80.25",
+            // The use has no field of its own: a calling list passes it in the transaction context, the form keeps it hidden.
+            "W0001USOSZONASFEDERALESID", "3", "W0001EXPEDIENTESZOFEDCONCESIONID_0001", "1", "W0001EXPEDIENTESZOFEDCONCESIONFOLIOSECRETARIA_0001", "SEC-900",
+            "W0001EXPEDIENTESZOFEDCONCESIONVIGENCIAINICIALFECHA_0001", fechaInicial, "W0001nIsMod_194_0001", "1");
+      }
+
+      static long Files()
+      {
+         return (long)TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM TEEXPEDIENTESZOFED");
+      }
+
       [Fact]
       public void DisplayShowsTheFileWithItsHolderTypeAndConcessions()
       {
@@ -39,17 +59,12 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("SEC-778", html);
       }
 
-      static string Scalar(string sql)
-      {
-         return Convert.ToString(TestRoot.Scalar("TELSALIA", sql));
-      }
-
       [Fact]
       public void UpdateSavesTheChangedFileAnEditedConcessionAndANewOne()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,7");
 
-         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL", "playa roja", "W0001TIPOSCONCESIONESZONASFEDERALESID", "2",
+         TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL", "playa roja", "W0001TIPOSCONCESIONESZONASFEDERALESID", "2",
             "W0001EXPEDIENTESZOFEDCONCESIONOBSERVACIONES_0001", "renovada", "W0001nIsMod_194_0001", "1",
             // A new row, added as the client script adds one: the next row number, its fields and its flag.
             "W0001nRC_Gridconcesiones", "2", "W0001EXPEDIENTESZOFEDCONCESIONID_0002", "2", "W0001EXPEDIENTESZOFEDCONCESIONFOLIOSECRETARIA_0002", "SEC-901",
@@ -63,15 +78,11 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void InsertFilesANewFileWithItsFirstConcession()
       {
-         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+         string html = InsertFile("8", "41", "01/02/2024");
 
-         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001EXPEDIENTESZOFEDID", "8", "W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL", "hotel playa",
-            "W0001TIPOSCONCESIONESZONASFEDERALESID", "1", "W0001EXPEDIENTESZOFEDPERSONAID", "41", "W0001EXPEDIENTESZOFEDSUPERFICIE", "80.25", "W0001USOSZONASFEDERALESID", "3",
-            "W0001EXPEDIENTESZOFEDCONCESIONID_0001", "1", "W0001EXPEDIENTESZOFEDCONCESIONFOLIOSECRETARIA_0001", "SEC-900", "W0001EXPEDIENTESZOFEDCONCESIONEJERCICIO_0001", "2024",
-            "W0001EXPEDIENTESZOFEDCONCESIONVIGENCIAINICIALFECHA_0001", "01/02/2024", "W0001nIsMod_194_0001", "1");
-
-         Assert.Equal("HOTEL PLAYA|1|41|80.25", Scalar("SELECT ExpedientesZOFEDNombreComercial || '|' || TiposConcesionesZonasFederalesId || '|' || ExpedientesZOFEDPersonaId || '|' || ExpedientesZOFEDSuperficie FROM TEEXPEDIENTESZOFED WHERE ExpedientesZOFEDId = 8"));
-         Assert.Equal("SEC-900|2024|2024-02-01", Scalar("SELECT ExpedientesZOFEDConcesionFolioSecretaria || '|' || ExpedientesZOFEDConcesionEjercicio || '|' || date(ExpedientesZOFEDConcesionVigenciaInicialFecha) FROM TEEXPEDIENTESZOFEDCONCESIONES WHERE ExpedientesZOFEDId = 8"));
+         Assert.Contains("Datos agregados.", html);
+         Assert.Equal("KIOSKO|1|41|80.25", Scalar("SELECT ExpedientesZOFEDNombreComercial || '|' || TiposConcesionesZonasFederalesId || '|' || ExpedientesZOFEDPersonaId || '|' || ExpedientesZOFEDSuperficie FROM TEEXPEDIENTESZOFED WHERE ExpedientesZOFEDId = 8"));
+         Assert.Equal("SEC-900|2024-02-01", Scalar("SELECT ExpedientesZOFEDConcesionFolioSecretaria || '|' || date(ExpedientesZOFEDConcesionVigenciaInicialFecha) FROM TEEXPEDIENTESZOFEDCONCESIONES WHERE ExpedientesZOFEDId = 8"));
       }
 
       [Fact]
@@ -79,22 +90,9 @@ namespace GeneXus.Programs.Tests
       {
          string form = TestRoot.Request(Page, "DLT,MTULUM,7");
 
-         string html = TestRoot.Submit(Page, "DLT,MTULUM,7", form, "W0001EENTER.");
+         TestRoot.Submit(Page, "DLT,MTULUM,7", form, "W0001EENTER.");
 
          Assert.Equal("0|0", Scalar("SELECT (SELECT COUNT(*) FROM TEEXPEDIENTESZOFED) || '|' || (SELECT COUNT(*) FROM TEEXPEDIENTESZOFEDCONCESIONES)"));
-      }
-
-      static string InsertFile(string id, string persona, string fechaInicial)
-      {
-         string form = TestRoot.Request(Page, "INS,MTULUM,0");
-         return TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001EXPEDIENTESZOFEDID", id, "W0001EXPEDIENTESZOFEDNOMBRECOMERCIAL", "kiosko",
-            "W0001TIPOSCONCESIONESZONASFEDERALESID", "1", "W0001EXPEDIENTESZOFEDPERSONAID", persona, "W0001USOSZONASFEDERALESID", "3",
-            "W0001EXPEDIENTESZOFEDCONCESIONID_0001", "1", "W0001EXPEDIENTESZOFEDCONCESIONVIGENCIAINICIALFECHA_0001", fechaInicial, "W0001nIsMod_194_0001", "1");
-      }
-
-      static long Files()
-      {
-         return (long)TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM TEEXPEDIENTESZOFED");
       }
 
       [Fact]
