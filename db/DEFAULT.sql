@@ -93,6 +93,7 @@ CREATE TABLE AlPredio (
    PredioId INTEGER NOT NULL,
    PredioAltaFecha TEXT,
    CatastroNombrePropietarioAnterior TEXT,
+   PredioNacionalidadPersona TEXT,
    PredioContribuyenteNombre TEXT,
    PredioDireccionPropietario TEXT,
    CvePersona INTEGER,

@@ -171,7 +171,7 @@ namespace GeneXus.Programs {
 		{
 			if ( IsIns( )  )
 			{
-				A853SolicitudModificacionDatosGeneralesUltReg = (long)(O853SolicitudModificacionDatosGeneralesUltReg+1);
+				A853SolicitudModificacionDatosGeneralesUltReg = (int)(O853SolicitudModificacionDatosGeneralesUltReg+1);
 				// Marks the counter as holding a value rather than null, so it is sent and stored.
 				n853SolicitudModificacionDatosGeneralesUltReg = false;
 				AssignAttri(sPrefix, false, "A853SolicitudModificacionDatosGeneralesUltReg", StringUtil.LTrimStr( (decimal)(A853SolicitudModificacionDatosGeneralesUltReg), 8, 0));
