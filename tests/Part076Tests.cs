@@ -96,5 +96,17 @@ namespace GeneXus.Programs.Tests
             "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_0001", "20.5", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_0001", "CALLE 5", "W0001nIsMod_106_0001", "1", "W0001nRC_Gridcolindancias", "1");
          Assert.Equal("N|20.5|CALLE 5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesColOrientacion || '|' || SolicitudModificacionDatosGeneralesColMedida || '|' || SolicitudModificacionDatosGeneralesColDescripcion FROM AL23SolicitudModificacionDatosGeneralesColindancias WHERE SolicitudModificacionDatosGeneralesId = 5"));
       }
+
+      [Fact]
+      public void TheEntityManagerPageHoldsTheScreenAndSavesThroughIt()
+      {
+         InsertPlaces();
+         const string Manager = "entitymanagersolicitudmodificaciondatoszenmetix.aspx";
+         string form = TestRoot.Request(Manager, "UPD,MTULUM,5,");
+         Assert.Contains("value=\"AV. TULUM\"", form);
+
+         string html = TestRoot.Submit(Manager, "UPD,MTULUM,5,", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Calle 8");
+         Assert.Equal("CALLE 8", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesCalle FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 5"));
+      }
    }
 }
