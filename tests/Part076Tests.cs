@@ -132,5 +132,15 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Construccion", html);
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGenerales"));
       }
+
+      [Fact]
+      public void CancelGoesBackWithoutSaving()
+      {
+         InsertPlaces();
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001E'DOCANCEL'.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba");
+         Assert.Contains("Object moved", html);
+         Assert.Equal("AV. TULUM", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesCalle FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 5"));
+      }
    }
 }
