@@ -88,13 +88,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ABoundaryRowIsSavedWithTheRequest()
+      public void ABoundaryRowAndAServiceRowAreSavedWithTheRequest()
       {
          InsertPlaces();
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MTULUM', 4, 'Agua potable', 0.1, 'S')");
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
          string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_0001", "N",
-            "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_0001", "20.5", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_0001", "CALLE 5", "W0001nIsMod_106_0001", "1", "W0001nRC_Gridcolindancias", "1");
-         Assert.Equal("N|20.5|CALLE 5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesColOrientacion || '|' || SolicitudModificacionDatosGeneralesColMedida || '|' || SolicitudModificacionDatosGeneralesColDescripcion FROM AL23SolicitudModificacionDatosGeneralesColindancias WHERE SolicitudModificacionDatosGeneralesId = 5"));
+            "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_0001", "20.5", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_0001", "CALLE 5", "W0001nIsMod_106_0001", "1", "W0001nRC_Gridcolindancias", "1",
+            "W0001SUBTIPOSERVICIOSSOLMODPREDIOID_0001", "4", "W0001nIsMod_107_0001", "1", "W0001nRC_Gridservicios", "1");
+
+         Assert.Equal("1|N|20.5|CALLE 5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesColId || '|' || SolicitudModificacionDatosGeneralesColOrientacion || '|' || SolicitudModificacionDatosGeneralesColMedida || '|' || SolicitudModificacionDatosGeneralesColDescripcion FROM AL23SolicitudModificacionDatosGeneralesColindancias WHERE SolicitudModificacionDatosGeneralesId = 5"));
+         Assert.Equal(4L, TestRoot.Scalar("DEFAULT", "SELECT SubtipoServiciosSolModPredioId FROM AL23SolicitudModificacionDatosGeneralesServicios WHERE SolicitudModificacionDatosGeneralesId = 5"));
+         string shown = TestRoot.Request(Page, "DSP,MTULUM,5");
+         Assert.Contains("Agua potable", shown);
       }
 
       [Fact]
