@@ -93,6 +93,7 @@ CREATE TABLE AlPredio (
    PredioId INTEGER NOT NULL,
    PredioAltaFecha TEXT,
    CatastroNombrePropietarioAnterior TEXT,
+   PredioNacionalidadPersona TEXT,
    PredioContribuyenteNombre TEXT,
    PredioDireccionPropietario TEXT,
    CvePersona INTEGER,
@@ -974,6 +975,10 @@ CREATE TABLE XiPersonas (
    NombrePersona TEXT,
    ApellidoPaternoPersona TEXT,
    ApellidoMaternoPersona TEXT,
+   TipoPersona TEXT,
+   RazonSocialPersona TEXT,
+   FechaNacimientoPersona DATE,
+   CURPPersona TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -2678,4 +2683,25 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    CoeficienteTipoPredioZonaId INTEGER NOT NULL,
    CoeficienteTipoPredioCoeficiente REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
+);
+-- part 080: the fiscal-address change requests (wwsolicitudmodificaciondomfiscalaplicar and its export).
+CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionDomicilioFiscalId INTEGER NOT NULL,
+   SubtipoPredioModDomFiscalId INTEGER,
+   SolicitudModificacionDomicilioFiscalStatus TEXT,
+   SolicitudModificacionDomicilioFiscalFechaCreacion TEXT,
+   SolicitudModificacionDomicilioFiscalDomicilioAnterior TEXT,
+   SolicitudModificacionDomicilioFiscalNuevoDomicilio TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDomicilioFiscalId)
+);
+-- part 081: the accounting vouchers whose concept robtenerconceptopoliza reads.
+CREATE TABLE TNCONTPOLIZAS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveTpoPol INTEGER NOT NULL,
+   CvePerPol INTEGER NOT NULL,
+   CvePol INTEGER NOT NULL,
+   DesPol TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
 );
