@@ -33,6 +33,55 @@ namespace GeneXus.Utils
       {
          return ToXml(false, sName, sNameSpace);
       }
+
+      /// <summary>The fields of the SDT for its JSON text: each SDT that is written as JSON names them in
+      /// order here (AddObjectProperty); one that names none is the empty object.</summary>
+      public virtual void ToJSON()
+      {
+      }
+
+      [NonSerialized]
+      System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, object>> jsonFields;
+
+      /// <summary>One field of the JSON text, with its name and value (text, number, date, bool or SDT).</summary>
+      public void AddObjectProperty(string name, object value)
+      {
+         if (jsonFields == null)
+            jsonFields = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, object>>();
+         jsonFields.Add(new System.Collections.Generic.KeyValuePair<string, object>(name, value));
+      }
+
+      /// <summary>The SDT as a JSON object: texts quoted, numbers as numbers, dates as quoted yyyy-MM-dd(THH:mm:ss).</summary>
+      public string ToJSonString()
+      {
+         jsonFields = null;
+         ToJSON();
+         var sb = new System.Text.StringBuilder("{");
+         if (jsonFields != null)
+            for (int i = 0; i < jsonFields.Count; i++)
+            {
+               if (i > 0)
+                  sb.Append(',');
+               sb.Append(GXUtil.QuoteJSConstant(jsonFields[i].Key)).Append(':').Append(JsonValue(jsonFields[i].Value));
+            }
+         jsonFields = null;
+         return sb.Append('}').ToString();
+      }
+
+      static string JsonValue(object v)
+      {
+         if (v == null)
+            return "null";
+         if (v is string s)
+            return GXUtil.QuoteJSConstant(s);
+         if (v is bool b)
+            return b ? "true" : "false";
+         if (v is DateTime d)
+            return GXUtil.QuoteJSConstant(d.TimeOfDay == TimeSpan.Zero ? d.ToString("yyyy-MM-dd") : d.ToString("yyyy-MM-ddTHH:mm:ss"));
+         if (v is GxUserType u)
+            return u.ToJSonString();
+         return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
+      }
    }
 
    /// <summary>An SDT or collection read from, and written as, XML text.</summary>
