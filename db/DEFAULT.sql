@@ -2679,3 +2679,24 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    CoeficienteTipoPredioCoeficiente REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
+
+-- part 078
+-- The properties as the online-payment web service reads them (generaregistropagows).
+CREATE TABLE TLPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCveCatastral TEXT,
+   PredioCalle TEXT,
+   PredioNumExt TEXT,
+   PredioContribuyenteNombre TEXT,
+   PredioUltimoEjericicioPagado INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioPaisId TEXT,
+   PredioEntidadFederativaId TEXT,
+   PredioRegionId TEXT,
+   PredioDistritoId TEXT,
+   PredioMunicipioId TEXT,
+   PredioLocalidadId TEXT,
+   PredioColoniaId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);

@@ -1052,3 +1052,38 @@ CREATE TABLE UsuariosFtesEjercicios (
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT)
 );
+
+-- part 078
+-- The names of the municipality, locality and colony of a property (generaregistropagows).
+CREATE TABLE TLPredioMunicipio (
+   PredioPaisId TEXT NOT NULL,
+   PredioEntidadFederativaId TEXT NOT NULL,
+   PredioRegionId TEXT NOT NULL,
+   PredioDistritoId TEXT NOT NULL,
+   PredioMunicipioId TEXT NOT NULL,
+   PredioMunicipioNombre TEXT,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId)
+);
+
+CREATE TABLE TLPredioLocalidad (
+   PredioPaisId TEXT NOT NULL,
+   PredioEntidadFederativaId TEXT NOT NULL,
+   PredioRegionId TEXT NOT NULL,
+   PredioDistritoId TEXT NOT NULL,
+   PredioMunicipioId TEXT NOT NULL,
+   PredioLocalidadId TEXT NOT NULL,
+   PredioLocalidadNombre TEXT,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId)
+);
+
+CREATE TABLE TLPredioColonia (
+   PredioPaisId TEXT NOT NULL,
+   PredioEntidadFederativaId TEXT NOT NULL,
+   PredioRegionId TEXT NOT NULL,
+   PredioDistritoId TEXT NOT NULL,
+   PredioMunicipioId TEXT NOT NULL,
+   PredioLocalidadId TEXT NOT NULL,
+   PredioColoniaId TEXT NOT NULL,
+   PredioColoniaNombre TEXT,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
+);

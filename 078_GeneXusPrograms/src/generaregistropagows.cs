@@ -975,6 +975,11 @@ namespace GeneXus.Programs {
        }
     }
 
+    public override string getDataStoreName( )
+    {
+       return "TELSALIA";
+    }
+
  }
 
  public class generaregistropagows__default : DataStoreHelperBase, IDataStoreHelper
