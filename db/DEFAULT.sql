@@ -2460,7 +2460,10 @@ CREATE TABLE PredioEdoCuentaBasura (
    CveFteMT TEXT,
    PredioId INTEGER,
    PredioEdoCuentaBasuraEjercicio TEXT,
-   PredioEdoCuentaBasuraPeriodo TEXT
+   PredioEdoCuentaBasuraPeriodo TEXT,
+   PredioEdoCuentaBasuraEstatus TEXT,
+   PredioEdoCuentaBasuraSaldo REAL,
+   PredioEdoCuentaBasuraFechaAct TEXT
 );
 
 CREATE TABLE SPagoPredialOnline (
