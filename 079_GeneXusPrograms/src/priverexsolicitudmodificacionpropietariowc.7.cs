@@ -402,7 +402,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</div>") ;
          context.WriteHtmlText( "<div class=\"Section_GridActions\">") ;
          GxWebStd.gx_label_ctrl( context, lblK2bgridorder_Internalname, "Ordenar por", "", "", lblK2bgridorder_Jsonclick, "", "", "TextBlock", 0, "", 1, 1, 0, "HLP_PriveRexSolicitudModificacionPropietarioWC.htm");
-         GxWebStd.gx_combobox_ctrl1( context, cmbavOrderedby, cmbavOrderedby_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV13OrderedBy), 4, 0)), 1, cmbavOrderedby_Jsonclick, 5, sPrefix+"E"+"VORDEREDBY.CLICK.", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", true, "HLP_PriveRexSolicitudModificacionPropietarioWC.htm");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavOrderedby, cmbavOrderedby_Internalname, StringUtil.Str( (decimal)(AV13OrderedBy), 4, 0), 1, cmbavOrderedby_Jsonclick, 5, sPrefix+"E"+"VORDEREDBY.CLICK.", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", true, "HLP_PriveRexSolicitudModificacionPropietarioWC.htm");
          context.WriteHtmlText( "</div>") ;
          if ( wbEnd == 52 )
          {
@@ -441,7 +441,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_button_ctrl( context, imgLast_Internalname, "", ">|", imgLast_Jsonclick, 5, "Última", "", "", "Image_Pager", imgLast_Visible, 1, "standard", sPrefix+"E"+"'DOLAST'.", "", "", context.GetButtonType( ), "HLP_PriveRexSolicitudModificacionPropietarioWC.htm");
          context.WriteHtmlText( "</div>") ;
          context.WriteHtmlText( "<div class=\"Section_ActionsBottom\">") ;
-         GxWebStd.gx_combobox_ctrl1( context, cmbavTareas, cmbavTareas_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV31Tareas), 4, 0)), 1, cmbavTareas_Jsonclick, 0, "", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", true, "HLP_PriveRexSolicitudModificacionPropietarioWC.htm");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavTareas, cmbavTareas_Internalname, StringUtil.Str( (decimal)(AV31Tareas), 4, 0), 1, cmbavTareas_Jsonclick, 0, "", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", true, "HLP_PriveRexSolicitudModificacionPropietarioWC.htm");
          GxWebStd.gx_button_ctrl( context, imgButtondisparetareas_Internalname, "", "Ejecutar", imgButtondisparetareas_Jsonclick, 5, "Ejecutar", "", "", "Image_Action", 1, 1, "standard", sPrefix+"E"+"BUTTONDISPARETAREAS.CLICK.", "", "", context.GetButtonType( ), "HLP_PriveRexSolicitudModificacionPropietarioWC.htm");
          context.WriteHtmlText( "</div>") ;
          /* The current page and the page count are not shown; they travel in the form. */
