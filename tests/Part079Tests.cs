@@ -95,6 +95,16 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void DeletingANewRequestAsksForConfirmationFirst()
+      {
+         string answer = Press("W0001EVDELETE.CLICK.0001");
+
+         Assert.Contains("Object moved to <a href=\"mensajeborrar.aspx?", answer);
+         Assert.Contains(",MTULUM,1,SMP,77\">", answer);
+         Assert.Equal(3L, (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionPropietario"));
+      }
+
+      [Fact]
       public void ATaskWithNoRequestSelectedIsRefused()
       {
          string html = Press("W0001EBUTTONDISPARETAREAS.CLICK.", "W0001vTAREAS", "   2");
