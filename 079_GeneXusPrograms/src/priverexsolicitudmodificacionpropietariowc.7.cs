@@ -771,7 +771,6 @@ namespace GeneXus.Programs {
       private short initialized ;
       private string sCompPrefix ;
       private string sSFPrefix ;
-      private string imgButtondisparetareas_Tooltiptext ;
       private IGxDataStore dsDefault ;
    }
 
