@@ -2465,7 +2465,10 @@ CREATE TABLE PredioEdoCuentaBasura (
    CveFteMT TEXT,
    PredioId INTEGER,
    PredioEdoCuentaBasuraEjercicio TEXT,
-   PredioEdoCuentaBasuraPeriodo TEXT
+   PredioEdoCuentaBasuraPeriodo TEXT,
+   PredioEdoCuentaBasuraEstatus TEXT,
+   PredioEdoCuentaBasuraSaldo REAL,
+   PredioEdoCuentaBasuraFechaAct TEXT
 );
 
 CREATE TABLE SPagoPredialOnline (
@@ -2704,4 +2707,24 @@ CREATE TABLE TNCONTPOLIZAS (
    CvePol INTEGER NOT NULL,
    DesPol TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
+
+-- part 078
+-- The properties as the online-payment web service reads them (generaregistropagows).
+CREATE TABLE TLPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCveCatastral TEXT,
+   PredioCalle TEXT,
+   PredioNumExt TEXT,
+   PredioContribuyenteNombre TEXT,
+   PredioUltimoEjericicioPagado INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioPaisId TEXT,
+   PredioEntidadFederativaId TEXT,
+   PredioRegionId TEXT,
+   PredioDistritoId TEXT,
+   PredioMunicipioId TEXT,
+   PredioLocalidadId TEXT,
+   PredioColoniaId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
 );
