@@ -2707,6 +2707,7 @@ CREATE TABLE TNCONTPOLIZAS (
    CvePol INTEGER NOT NULL,
    DesPol TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
+);
 
 -- part 078
 -- The properties as the online-payment web service reads them (generaregistropagows).

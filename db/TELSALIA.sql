@@ -1149,6 +1149,8 @@ CREATE TABLE TEEXPEDIENTESZOFEDEDOCUENTA (
    ExpedientesZOFEDEdoCuentaVencimientoFecha DATE,
    ExpedientesZOFEDEdoCuentaSaldo NUMERIC,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo)
+);
+
 -- part 078
 -- The names of the municipality, locality and colony of a property (generaregistropagows).
 CREATE TABLE TLPredioMunicipio (
