@@ -41,7 +41,9 @@ CREATE TABLE SolicitudFusionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
    PredioPrincipalFusionId INTEGER,
+   PredioPrincipalFusionCveCatastral TEXT,
    SubtipoPredioId INTEGER,
+   SubtipoPredioCveCatastral TEXT,
    PredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
@@ -1986,6 +1988,8 @@ CREATE TABLE AL23SolicitudFusionPredios (
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SolicitudFusionPrediosStatus TEXT,
    SolicitudFusionPrediosFechaCreacion TEXT,
+   PredioPrincipalFusionId INTEGER,
+   SolicitudFusionPrediosusuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -2678,4 +2682,38 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    CoeficienteTipoPredioZonaId INTEGER NOT NULL,
    CoeficienteTipoPredioCoeficiente REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
+);
+
+-- part 088: the parcels that a merge request joins (its level in the merge request screen, counted
+-- by cuentaprediosfusionar), and the documents a merge request asks for with the catalogue of
+-- requirements they name (verificastatusaplicarsolicitudfusion).
+CREATE TABLE AL23SolicitudFusionPrediosDetalle (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   SubtipoPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
+);
+
+CREATE TABLE SolicitudFusionPredioRequisitosDoc (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolicitudFusionPredioRequisitosObligatorio TEXT,
+   SolicitudFusionPredioRequisitosCubierto TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, RequisitosId)
+);
+
+CREATE TABLE Requisitos (
+   RequisitosId INTEGER NOT NULL,
+   RequisitosNombre TEXT,
+   PRIMARY KEY (RequisitosId)
+);
+
+-- part 089: the structures and states of conservation of the buildings, whose descriptions the
+-- export of the unit values by building type (exportwwvalorestiposcontruccion) shows.
+CREATE TABLE AL23EstructuraEdoConservacion (
+   CveFteMT TEXT NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   EstructuraEdoConservacionDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
 );
