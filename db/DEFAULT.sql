@@ -2732,6 +2732,7 @@ CREATE TABLE TLPredio (
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
+);
 
 -- part 088: the parcels that a merge request joins (its level in the merge request screen, counted
 -- by cuentaprediosfusionar), and the documents a merge request asks for with the catalogue of
