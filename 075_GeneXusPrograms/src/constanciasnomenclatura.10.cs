@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The generated members of the nomenclature certificate screen that its other pieces call and
@@ -190,8 +191,18 @@ namespace GeneXus.Programs {
          webExecute();
       }
 
+      /// <summary>
+      /// The subtype combo and the six check boxes exist before INITTRN sets their properties.
+      /// </summary>
       protected override void createObjects( )
       {
+         dynSubtipoTipoDocumentoConstanciaId = new GXCombobox();
+         chkConstanciasNomenclaturaConSuperficie = new GXCheckbox();
+         chkConstanciasNomenclaturaConMedidas = new GXCheckbox();
+         chkConstanciasNomenclaturaColNorte = new GXCheckbox();
+         chkConstanciasNomenclaturaColSur = new GXCheckbox();
+         chkConstanciasNomenclaturaColEste = new GXCheckbox();
+         chkConstanciasNomenclaturaColOeste = new GXCheckbox();
       }
 
       public override void webExecute( )
