@@ -411,8 +411,6 @@ namespace GeneXus.Programs {
             GxWebStd.gx_single_line_edit( context, edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( A1CveFteMT), "", "", "", "", "", "", 0, "Attribute_Trn", "", "", edtCveFteMT_Visible, 0, 1, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolAvaluo.htm");
             GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")), "", "", "", "", "", "", 0, "Attribute_Trn", "", "", edtSolicitudAvaluoId_Visible, edtSolicitudAvaluoId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolAvaluo.htm");
             GxWebStd.gx_hidden_field( context, sPrefix+"Mode", StringUtil.RTrim( Gx_mode));
-            sStyleString = "";
-            GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "", 0, "", "", 0, 0, sStyleString, "", 0);
             wb_table3_12_3A78( true) ;
          }
       }
@@ -441,6 +439,9 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</table>") ;
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOGx_mode", StringUtil.RTrim( wcpOGx_mode));
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV7CveFteMT", StringUtil.RTrim( wcpOAV7CveFteMT));
+            GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8SolicitudAvaluoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV8SolicitudAvaluoId), 8, 0, ".", "")));
             if ( StringUtil.Len( sPrefix) == 0 )
             {
                context.WriteHtmlTextNl( "</form>") ;
@@ -596,7 +597,6 @@ namespace GeneXus.Programs {
       {
          if ( wbgen )
          {
-            context.WriteHtmlText( "<fieldset id=\""+grpCoeficientes_Internalname+"\" class=\"Group_Trn\"><legend class=\"Group_TrnTitle\">Coeficientes</legend>") ;
             sStyleString = "";
             GxWebStd.gx_table_start( context, tblTable4_Internalname, tblTable4_Internalname, "", "Table_AttributeContainer", 0, "", "", 4, 0, sStyleString, "", 0);
             context.WriteHtmlText( "<tbody>") ;
@@ -626,7 +626,6 @@ namespace GeneXus.Programs {
       {
          if ( wbgen )
          {
-            context.WriteHtmlText( "<fieldset id=\""+grpUbicacion_Internalname+"\" class=\"Group_Trn\"><legend class=\"Group_TrnTitle\">Ubicación</legend>") ;
             sStyleString = "";
             GxWebStd.gx_table_start( context, tblTable5_Internalname, tblTable5_Internalname, "", "Table_AttributeContainer", 0, "", "", 4, 0, sStyleString, "", 0);
             context.WriteHtmlText( "<tbody>") ;
@@ -656,7 +655,6 @@ namespace GeneXus.Programs {
       {
          if ( wbgen )
          {
-            context.WriteHtmlText( "<fieldset id=\""+grpFrente_Internalname+"\" class=\"Group_Trn\"><legend class=\"Group_TrnTitle\">Frente</legend>") ;
             sStyleString = "";
             GxWebStd.gx_table_start( context, tblTable6_Internalname, tblTable6_Internalname, "", "Table_AttributeContainer", 0, "", "", 4, 0, sStyleString, "", 0);
             context.WriteHtmlText( "<tbody>") ;
@@ -686,7 +684,6 @@ namespace GeneXus.Programs {
       {
          if ( wbgen )
          {
-            context.WriteHtmlText( "<fieldset id=\""+grpSuperficie_Internalname+"\" class=\"Group_Trn\"><legend class=\"Group_TrnTitle\">Superficie</legend>") ;
             sStyleString = "";
             GxWebStd.gx_table_start( context, tblTable7_Internalname, tblTable7_Internalname, "", "Table_AttributeContainer", 0, "", "", 4, 0, sStyleString, "", 0);
             context.WriteHtmlText( "<tbody>") ;
@@ -722,6 +719,9 @@ namespace GeneXus.Programs {
          {
             context.WriteHtmlText( "</fieldset>") ;
             context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</fieldset>") ;
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</fieldset>") ;
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
@@ -760,22 +760,18 @@ namespace GeneXus.Programs {
             pr_default.close(1);
             context.WriteHtmlText( "<div id=\""+sPrefix+"GridconstruccionContainerDiv\">"+GridconstruccionContainer.ToHtml()+"</div>") ;
             GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridconstruccion", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_161_idx), 4, 0, ".", "")));
-            sStyleString = "";
-            GxWebStd.gx_table_start( context, tblTable10_Internalname, tblTable10_Internalname, "", "", 0, "", "", 0, 0, sStyleString, "", 0);
             wb_table4_174_3A78( true) ;
          }
       }
 
       /// <summary>
-      /// After the physical state and tax rate table: the values section, then the end of the data
-      /// area.
+      /// After the physical state and tax rate table (closed by its own end): the values section,
+      /// whose end closes the data area.
       /// </summary>
       protected void wb_table4_174_3A78e( bool wbgen )
       {
          if ( wbgen )
          {
-            sStyleString = "";
-            GxWebStd.gx_table_start( context, tblTable11_Internalname, tblTable11_Internalname, "", "", 0, "", "", 0, 0, sStyleString, "", 0);
             wb_table5_193_3A78( true) ;
          }
       }
