@@ -10,6 +10,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MTULUM', 501, '09-001-0501'); "
+            + "INSERT INTO AlEstadoFisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('MTULUM', 1, 'Bueno'), ('MTULUM', 2, 'Regular'); "
             + "INSERT INTO SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoAltaFecha, SolicitudAvaluoStatus, SolicitudAvaluoTipoPredio, "
             + "SolicitudAvaluoArea, SolicitudAvaluoTerrenoImporte, SolicitudAvaluoConstruccionImporte, SolicitudAvaluoCatastralImporte, SolicitudAvaluoTasaImpuestoPredial, SolicitudAvaluoEstadoFisicoId, SolicitudAvaluoCoeficienteZonaId) "
             + "VALUES ('MTULUM', 5, 501, 2024, '2024-03-01', 'P', 'Urbano', 300.5, 150000, 220000, 370000, 0.0125, 1, 7); "
@@ -38,6 +39,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"09-001-0501\"", html);
          Assert.Contains("value=\"01/03/2024\"", html);
          Assert.Contains("<option value=\"Urbano\" selected=\"selected\">Urbano</option>", html);
+         Assert.Contains("<option value=\"       1\" selected=\"selected\">Bueno</option>", html);
          Assert.Contains("<td>BU<input", html);
          Assert.Contains("<td>RE<input", html);
          Assert.Matches("name=\"SOLICITUDAVALUOSUMAMETROSCONSTRUIDOS\"[^>]*value=\" *150.25\"", html);
@@ -46,15 +48,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ConfirmingAnUpdateSavesTheAmountsAndTheRate()
+      public void ConfirmingAnUpdateSavesTheAmountsTheRateAndThePhysicalState()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
 
          string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "EENTER.", "SOLICITUDAVALUOTERRENOIMPORTE", "160000.00",
-            "SOLICITUDAVALUOCATASTRALIMPORTE", "380000.00", "SOLICITUDAVALUOTASAIMPUESTOPREDIAL", "0.02");
+            "SOLICITUDAVALUOCATASTRALIMPORTE", "380000.00", "SOLICITUDAVALUOTASAIMPUESTOPREDIAL", "0.02", "SOLICITUDAVALUOESTADOFISICOID", "2");
 
          Assert.Contains("Datos actualizados.", html);
-         Assert.Equal("160000|380000|0.02|300.5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoTerrenoImporte || '|' || SolicitudAvaluoCatastralImporte || '|' || SolicitudAvaluoTasaImpuestoPredial || '|' || SolicitudAvaluoArea FROM SolicitudAvaluo"));
+         Assert.Equal("160000|380000|0.02|2|300.5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoTerrenoImporte || '|' || SolicitudAvaluoCatastralImporte || '|' || SolicitudAvaluoTasaImpuestoPredial || '|' || SolicitudAvaluoEstadoFisicoId || '|' || SolicitudAvaluoArea FROM SolicitudAvaluo"));
       }
 
       [Fact]

@@ -160,8 +160,11 @@ namespace GeneXus.Programs {
             A534SolicitudAvaluoConstruccionImporte = context.localUtil.CToN( cgiGet( edtSolicitudAvaluoConstruccionImporte_Internalname), ".", ",");
             A535SolicitudAvaluoCatastralImporte = context.localUtil.CToN( cgiGet( edtSolicitudAvaluoCatastralImporte_Internalname), ".", ",");
             A576SolicitudAvaluoTasaImpuestoPredial = context.localUtil.CToN( cgiGet( edtSolicitudAvaluoTasaImpuestoPredial_Internalname), ".", ",");
-            dynSolicitudAvaluoEstadoFisicoId.CurrentValue = cgiGet( dynSolicitudAvaluoEstadoFisicoId_Internalname);
-            A575SolicitudAvaluoEstadoFisicoId = (int)(NumberUtil.Val( dynSolicitudAvaluoEstadoFisicoId.CurrentValue, "."));
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( cgiGet( dynSolicitudAvaluoEstadoFisicoId_Internalname))) )
+            {
+               dynSolicitudAvaluoEstadoFisicoId.CurrentValue = cgiGet( dynSolicitudAvaluoEstadoFisicoId_Internalname);
+               A575SolicitudAvaluoEstadoFisicoId = (int)(NumberUtil.Val( dynSolicitudAvaluoEstadoFisicoId.CurrentValue, "."));
+            }
          }
          else
          {
@@ -394,8 +397,26 @@ namespace GeneXus.Programs {
             GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, StyleString, ClassString, sPrefix, "false");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "<div class=\"Section_DataAreaContainer\">") ;
+            GXASOLICITUDAVALUOESTADOFISICOID_html3A78( A1CveFteMT) ;
             wb_table1_7_3A78( true) ;
          }
+      }
+
+      /// <summary>
+      /// Fills the physical state combo with the states of the request's data source; each item's
+      /// value is written as the screen writes the chosen state (Str with 8 digits).
+      /// </summary>
+      protected void GXASOLICITUDAVALUOESTADOFISICOID_html3A78( string A1CveFteMT )
+      {
+         dynSolicitudAvaluoEstadoFisicoId.removeAllItems();
+         /* Using cursor T003A9 */
+         pr_default.execute(7, new Object[] {A1CveFteMT});
+         while ( (pr_default.getStatus(7) != 101) )
+         {
+            dynSolicitudAvaluoEstadoFisicoId.addItem(StringUtil.Str( (decimal)(T003A9_A575SolicitudAvaluoEstadoFisicoId[0]), 8, 0), StringUtil.RTrim( T003A9_A578SolicitudAvaluoEstadoFisicoNombre[0]), 0);
+            pr_default.readNext(7);
+         }
+         pr_default.close(7);
       }
 
       protected void wb_table1_7_3A78( bool wbgen )
@@ -1137,6 +1158,8 @@ namespace GeneXus.Programs {
          T003A3_A617SolicitudAvaluoConstruccionEdadTranscurridaInmueble = new short[1] ;
          T003A3_A644SolicitudAvaluoConstruccionCoeficienteConstruccion = new decimal[1] ;
          T003A5_A254PredioCveCatastral = new string[] {""} ;
+         T003A9_A575SolicitudAvaluoEstadoFisicoId = new int[1] ;
+         T003A9_A578SolicitudAvaluoEstadoFisicoNombre = new string[] {""} ;
          pr_default = new DataStoreProvider(context, new solavaluo__default(),
             new Object[][] {
                 new Object[] {
@@ -1155,6 +1178,9 @@ namespace GeneXus.Programs {
                , new Object[] {
                }
                , new Object[] {
+               }
+               , new Object[] {
+               T003A9_A575SolicitudAvaluoEstadoFisicoId, T003A9_A578SolicitudAvaluoEstadoFisicoNombre
                }
             }
          );
@@ -1206,6 +1232,8 @@ namespace GeneXus.Programs {
       private short[] T003A3_A617SolicitudAvaluoConstruccionEdadTranscurridaInmueble ;
       private decimal[] T003A3_A644SolicitudAvaluoConstruccionCoeficienteConstruccion ;
       private string[] T003A5_A254PredioCveCatastral ;
+      private int[] T003A9_A575SolicitudAvaluoEstadoFisicoId ;
+      private string[] T003A9_A578SolicitudAvaluoEstadoFisicoNombre ;
       private GXWebColumn GridconstruccionColumn ;
       private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;

@@ -10,7 +10,8 @@ namespace GeneXus.Programs {
    /// CveFteMT and SolicitudAvaluoId) and its level SolicitudAvaluoConstruccion (the constructions):
    /// 0 reads the request with the cadastral key of its property (AlPredio), 1 its constructions, 2
    /// saves the amounts and data the screen edits, 3 tells whether the property exists, 4 inserts a
-   /// request, 5 and 6 delete the constructions and the request.
+   /// request, 5 and 6 delete the constructions and the request, 7 lists the physical states of the
+   /// data source (AlEstadoFisico) for its combo.
    /// </summary>
    public class solavaluo__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -25,6 +26,7 @@ namespace GeneXus.Programs {
          ,new UpdateCursor(def[4])
          ,new UpdateCursor(def[5])
          ,new UpdateCursor(def[6])
+         ,new ForEachCursor(def[7])
        };
       }
 
@@ -69,6 +71,10 @@ namespace GeneXus.Programs {
             new Object[] {"@SolicitudAvaluoTasaImpuestoPredial",SqlDbType.Decimal,8,5} ,
             new Object[] {"@SolicitudAvaluoEstadoFisicoId",SqlDbType.Int,8,0}
             } ;
+            Object[] prmT003A9 ;
+            prmT003A9 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.Char,10,0}
+            } ;
             def= new CursorDef[] {
                 new CursorDef("T003A2", "SELECT T1.[PredioId], T1.[SolicitudAvaluoEjercicioAvaluoActual], T1.[SolicitudAvaluoAltaFecha], T1.[SolicitudAvaluoStatus], T1.[SolicitudAvaluoTipoPredio], T1.[SolicitudAvaluoCalculoAutomatico], T1.[SolicitudAvaluoCatastroPoblacionId], T1.[SolicitudAvaluoPobSectorId], T1.[SolicitudAvaluoPobSectorZonaId], T1.[SolicitudAvaluoCoeficienteZonaId], T1.[SolicitudAvaluoCoeficienteUbicacionId], T1.[SolicitudAvaluoCoeficienteFrenteId], T1.[SolicitudAvaluoCoeficienteSuperficieId], T1.[SolicitudAvaluoSolAnterior], T1.[SolicitudAvaluoUltimoRegistro], T1.[SolicitudAvaluoArea], T1.[SolicitudAvaluoTerrenoImporte], T1.[SolicitudAvaluoConstruccionImporte], T1.[SolicitudAvaluoCatastralImporte], T1.[SolicitudAvaluoTasaImpuestoPredial], T1.[SolicitudAvaluoEstadoFisicoId], T2.[PredioCveCatastral] FROM ([SolicitudAvaluo] T1 WITH (NOLOCK) LEFT JOIN [AlPredio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudAvaluoId] = @SolicitudAvaluoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT003A2,1,0,true,false )
                ,new CursorDef("T003A3", "SELECT [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionTipoInmuebleId], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionArea], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [SolicitudAvaluoConstruccionCoeficienteConstruccion] FROM [SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT003A2,100,0,true,false )
@@ -77,6 +83,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("T003A6", "INSERT INTO [SolicitudAvaluo]([CveFteMT], [SolicitudAvaluoId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoStatus], [SolicitudAvaluoArea], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoEstadoFisicoId]) VALUES(@CveFteMT, @SolicitudAvaluoId, @PredioId, @SolicitudAvaluoEjercicioAvaluoActual, @SolicitudAvaluoAltaFecha, @SolicitudAvaluoStatus, @SolicitudAvaluoArea, @SolicitudAvaluoTerrenoImporte, @SolicitudAvaluoConstruccionImporte, @SolicitudAvaluoCatastralImporte, @SolicitudAvaluoTasaImpuestoPredial, @SolicitudAvaluoEstadoFisicoId)", GxErrorMask.GX_NOMASK,prmT003A5)
                ,new CursorDef("T003A7", "DELETE FROM [SolicitudAvaluoConstruccion]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT003A2)
                ,new CursorDef("T003A8", "DELETE FROM [SolicitudAvaluo]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT003A2)
+               ,new CursorDef("T003A9", "SELECT [EstadoFisicoId], [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [EstadoFisicoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT003A9,100,0,true,false )
             };
          }
       }
@@ -123,6 +130,10 @@ namespace GeneXus.Programs {
                case 3 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   return;
+               case 7 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  return;
          }
       }
 
@@ -152,6 +163,9 @@ namespace GeneXus.Programs {
                case 3 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 7 :
+                  stmt.SetParameter(1, (string)parms[0]);
                   return;
                case 4 :
                   stmt.SetParameter(1, (string)parms[0]);
