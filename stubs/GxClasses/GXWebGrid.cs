@@ -186,6 +186,14 @@ namespace GeneXus.WebControls
             case "combobox":
             {
                var combo = At(0) as GXCombobox;
+               // A disabled combo (its Enabled, the eleventh property) shows its item's text, as a disabled edit does.
+               if (!On(At(10)))
+               {
+                  for (int i = 1; combo != null && i <= combo.ItemCount; i++)
+                     if (StringUtil.StrCmp(combo.getItemValue(i), Value) == 0)
+                        return HttpUtility.HtmlEncode(combo.getItemText(i)) + Hidden();
+                  return HttpUtility.HtmlEncode(Value) + Hidden();
+               }
                var sb = new StringBuilder("<select name=\"" + H(Name) + "\">");
                for (int i = 1; combo != null && i <= combo.ItemCount; i++)
                   sb.Append("<option value=\"" + H(combo.getItemValue(i)) + "\"" + (StringUtil.StrCmp(combo.getItemValue(i), Value) == 0 ? " selected=\"selected\"" : "") + ">")
