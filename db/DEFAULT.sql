@@ -1134,6 +1134,10 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 );
 
 CREATE TABLE AL23SolAltaPredio (
+   SolAltaPredioAreaGolfBajo REAL,
+   SolAltaPredioAreaGolfAlto REAL,
+   SolAltaPredioAreaMangle REAL,
+   SolAltaPredioAreaConstruccion REAL,
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
@@ -2144,6 +2148,7 @@ CREATE TABLE AL23SolAltaPredioConstruccion (
 );
 
 CREATE TABLE AL23ValoresTiposContruccion (
+   ValoresTiposTasaTerreno REAL,
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
@@ -2699,4 +2704,19 @@ CREATE TABLE TNCONTPOLIZAS (
    CvePol INTEGER NOT NULL,
    DesPol TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
+);
+
+-- part 090: the building conservation states and the land-use rows of a registration request (solaltapredioautorizar).
+CREATE TABLE AL23EstructuraEdoConservacion (
+   CveFteMT TEXT NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   EstructuraEdoConservacionDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+CREATE TABLE AL23SolAltaPredioUsoTerr (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioUsoConId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
 );

@@ -17,12 +17,12 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Renders the three detail grids of this step (boundaries, services, buildings) in that
 		/// order, each inside a collapsible section, then hands on to the next table. All markup is
-		/// written only when wbgen is false; when wbgen is true the method writes nothing and just
+		/// written only when wbgen is true; when wbgen is false the method writes nothing and just
 		/// returns.
 		/// </summary>
 		protected void wb_table3_12_2496e( bool wbgen )
 		{
-			if ( ! wbgen )
+			if ( wbgen )
 			{
 				// Closes a div opened before this method runs, so the section markup below nests
 				// correctly.
