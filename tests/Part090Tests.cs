@@ -51,12 +51,72 @@ namespace GeneXus.Programs.Tests
       public void UpdateSavesTheAddressAndTheOwner()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
-         System.IO.File.WriteAllText("/tmp/h090/upd.html", form);
 
          string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SOLALTAPREDIOCALLE", "CALLE 12", "W0001SOLALTAPREDIOPROPIETARIO", "ANA POOT");
-         System.IO.File.WriteAllText("/tmp/h090/upd2.html", html);
 
          Assert.Equal("CALLE 12|ANA POOT", Row("SolAltaPredioCalle || '|' || SolAltaPredioPropietario"));
+      }
+
+      [Fact]
+      public void DisplayListsTheRequestsBoundaries()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 5, 1, 'N', 12.5, 'CON LOTE 4')");
+
+         string html = TestRoot.Request(Page, "DSP,MTULUM,5");
+         System.IO.File.WriteAllText("/tmp/h090/grid.html", html);
+
+         Assert.Contains("CON LOTE 4", html);
+      }
+
+      [Fact]
+      public void InsertAddsANewRequest()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+         System.IO.File.WriteAllText("/tmp/h090/ins.html", form);
+
+         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLALTAPREDIOID", "6", "W0001SOLALTAPREDIOCVECATASTRAL", "0901005002",
+            "W0001CATASTROPOBLACIONID", "9", "W0001CVEPERSONA", "40", "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024",
+            "W0001SOLALTAPREDIOALTAFECHA", "02/03/2024", "W0001SOLALTAPREDIOCALLE", "CALLE 8", "W0001SOLALTAPREDIOPROPIETARIO", "ROSA CANUL");
+         System.IO.File.WriteAllText("/tmp/h090/ins2.html", html);
+
+         Assert.Equal("0901005002|CALLE 8|40", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6")));
+      }
+
+      [Fact]
+      public void DeleteRemovesTheRequestWithItsBoundaries()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 5, 1, 'N', 12.5, 'CON LOTE 4')");
+         string form = TestRoot.Request(Page, "DLT,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER.");
+         System.IO.File.WriteAllText("/tmp/h090/dlt.html", html);
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) + (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias)"));
+      }
+
+      [Fact]
+      public void DeleteIsRefusedWhileTheRequestHasRequirements()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId) VALUES ('MTULUM', 5, 1)");
+         string form = TestRoot.Request(Page, "DLT,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER.");
+
+         Assert.Contains("Sol Alta Predio Requisitos", html);
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredio"));
+      }
+
+      [Fact]
+      public void UpdateIsRefusedForAnUnknownOwnerOrAnUnregisteredYear()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001CVEPERSONA", "77", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+         Assert.Contains("No existe &#39;XiPersonas&#39;.", html);
+
+         html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001CVEEJEMT", "2031", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+         Assert.Contains("No existe &#39;Ejercios presupuestales&#39;.", html);
+         Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
       }
    }
 }
