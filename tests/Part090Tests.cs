@@ -63,7 +63,6 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 5, 1, 'N', 12.5, 'CON LOTE 4')");
 
          string html = TestRoot.Request(Page, "DSP,MTULUM,5");
-         System.IO.File.WriteAllText("/tmp/h090/grid.html", html);
 
          Assert.Contains("CON LOTE 4", html);
       }
@@ -72,12 +71,10 @@ namespace GeneXus.Programs.Tests
       public void InsertAddsANewRequest()
       {
          string form = TestRoot.Request(Page, "INS,MTULUM,0");
-         System.IO.File.WriteAllText("/tmp/h090/ins.html", form);
 
          string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLALTAPREDIOID", "6", "W0001SOLALTAPREDIOCVECATASTRAL", "0901005002",
             "W0001CATASTROPOBLACIONID", "9", "W0001CVEPERSONA", "40", "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024",
             "W0001SOLALTAPREDIOALTAFECHA", "02/03/2024", "W0001SOLALTAPREDIOCALLE", "CALLE 8", "W0001SOLALTAPREDIOPROPIETARIO", "ROSA CANUL");
-         System.IO.File.WriteAllText("/tmp/h090/ins2.html", html);
 
          Assert.Equal("0901005002|CALLE 8|40", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6")));
       }
@@ -89,7 +86,6 @@ namespace GeneXus.Programs.Tests
          string form = TestRoot.Request(Page, "DLT,MTULUM,5");
 
          string html = TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER.");
-         System.IO.File.WriteAllText("/tmp/h090/dlt.html", html);
 
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) + (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias)"));
       }
@@ -117,6 +113,24 @@ namespace GeneXus.Programs.Tests
          html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001CVEEJEMT", "2031", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
          Assert.Contains("No existe &#39;Ejercios presupuestales&#39;.", html);
          Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
+      }
+
+      [Fact]
+      public void CancellingLeavesTheRequestUnchanged()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001E'DOCANCEL'.", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+
+         Assert.DoesNotContain("name=\"W0001SOLALTAPREDIOCALLE\"", html);
+         Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
+      }
+
+      [Fact]
+      public void ThePersonLookupAnswersTheNameOrNotFound()
+      {
+         Assert.Contains("new Array( new Array(\"CARO800101AB1\",\"ROSA CANUL\",\"CALLE 3\"))", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_142,MTULUM,40"));
+         Assert.Contains("new Array( new Array(\"\",\"\",\"\"),101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_142,MTULUM,77"));
       }
    }
 }
