@@ -58,6 +58,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void UpdateAddsABoundaryRowGivenAsTheScriptAddsIt()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001nRC_Gridcolindancias", "1", "W0001nIsMod_97_0001", "1",
+            "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "S",
+            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20.5", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CON CALLE 8");
+
+         Assert.Equal("S|20.5|CON CALLE 8", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion "
+            + "FROM AL23SolAltaPredioColindancias WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 5 AND SolAltaPredioColindanciasId = 1")));
+      }
+
+      [Fact]
       public void DisplayListsTheRequestsBoundaries()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 5, 1, 'N', 12.5, 'CON LOTE 4')");
