@@ -1171,6 +1171,10 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 );
 
 CREATE TABLE AL23SolAltaPredio (
+   SolAltaPredioAreaGolfBajo REAL,
+   SolAltaPredioAreaGolfAlto REAL,
+   SolAltaPredioAreaMangle REAL,
+   SolAltaPredioAreaConstruccion REAL,
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
@@ -2183,6 +2187,7 @@ CREATE TABLE AL23SolAltaPredioConstruccion (
 );
 
 CREATE TABLE AL23ValoresTiposContruccion (
+   ValoresTiposTasaTerreno REAL,
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
@@ -2791,9 +2796,17 @@ CREATE TABLE Requisitos (
 
 -- part 089: the structures and states of conservation of the buildings, whose descriptions the
 -- export of the unit values by building type (exportwwvalorestiposcontruccion) shows.
+-- part 090: the building conservation states and the land-use rows of a registration request (solaltapredioautorizar).
 CREATE TABLE AL23EstructuraEdoConservacion (
    CveFteMT TEXT NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
    EstructuraEdoConservacionDescripcion TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+CREATE TABLE AL23SolAltaPredioUsoTerr (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioUsoConId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
 );
