@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
          // "Name" read the same posted field. The name is upper-cased and put after the prefix and
          // a "v", so "&Name" under prefix "W0012" reads the request value "W0012vNAME". A
          // one-character "&" leaves an empty name and reads the field sPrefix+"v".
-         sCtrlName = (GXutil.StrCmp(StringUtil.Substring( sGXControl, 1, 1), "&")==0 ? StringUtil.Substring( sGXControl, 2, StringUtil.Len( sGXControl)-1) : sGXControl);
+         sCtrlName = (GXUtil.StrCmp(StringUtil.Substring( sGXControl, 1, 1), "&")==0 ? StringUtil.Substring( sGXControl, 2, StringUtil.Len( sGXControl)-1) : sGXControl);
          // The lookup goes through cgiGet, so the value comes from the current request, not from
          // the component's fields.
          return cgiGet( sPrefix+"v"+StringUtil.Upper( sCtrlName)) ;
