@@ -49,9 +49,10 @@ namespace GeneXus.Programs.Tests
          return (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM " + table);
       }
 
+      /// <summary>The request of the key typed on the empty form, loaded with the toolbar's Select button.</summary>
       static string Loaded(string id)
       {
-         return TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "W0001EGET.", "W0001CVEFTEMT", "MCUN", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", id);
+         return TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "W0001ESELECT.", "W0001CVEFTEMT", "MCUN", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", id);
       }
 
       [Fact]
@@ -59,7 +60,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = Insert("W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLID_0001", "1", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_0001", "S",
             "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_0001", "12.5", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_0001", "Calle Tulipanes",
-            "W0001SUBTIPOSERVICIOSSOLMODPREDIOID_0001", "7", "W0001nIsMod_236_0001", "1", "W0001TIPOINMUEBLESOLMODPID_0001", "8");
+            "W0001SUBTIPOSERVICIOSSOLMODPREDIOID_0001", "7", "W0001TIPOINMUEBLESOLMODPID_0001", "8");
 
          Assert.Contains("Datos agregados.", html);
          Assert.Equal("N|501|1|BJ|C7|TULIPANES|2026-12-10", TestRoot.Scalar("DEFAULT",
@@ -72,7 +73,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void GetShowsTheRequestWithTheNamesOfWhatItNames()
+      public void SelectShowsTheRequestWithTheNamesOfWhatItNames()
       {
          Insert("W0001SUBTIPOSERVICIOSSOLMODPREDIOID_0001", "7");
 
@@ -170,7 +171,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void AKeyThatIsNotStoredCannotBeLoaded()
       {
-         string html = Loaded("8");
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "W0001EGET.", "W0001CVEFTEMT", "MCUN", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", "8");
 
          Assert.Contains("No existe un registro con esa clave.", html);
       }
