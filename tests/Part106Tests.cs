@@ -81,7 +81,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("value=\"09-001-0501\"", html);
          Assert.Contains("value=\"Privada\"", html);
-         Assert.Contains("value=\"Benito Juarez\"", html);
+         Assert.Contains("<option value=\"BJ\" selected=\"selected\">Benito Juarez</option>", html);
          Assert.Contains("value=\"Centro\"", html);
          Assert.Contains("value=\"Agua potable\"", html);
          Assert.Contains("value=\"TULIPANES\"", html);
