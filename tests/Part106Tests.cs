@@ -128,20 +128,10 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ARegimeThatDoesNotExistIsRefused()
+      public void ACatalogueRowOrAPlaceThatDoesNotExistIsRefused()
       {
-         string html = Insert("W0001SUBTIPOREGIMENPROPSOLMODPREDIOID", "99");
-
-         Assert.Contains("No existe &#39;Subtipo Regimen Prop Sol Mod Predio&#39;.", html);
-         Assert.Equal(0L, Count("AL23SolicitudModificacionDatosGenerales"));
-      }
-
-      [Fact]
-      public void APlaceThatDoesNotExistIsRefused()
-      {
-         string html = Insert("W0001SUBTIPOCOLONIAID", "C9");
-
-         Assert.Contains("No existe &#39;Subtipo Ubicacion Geografica Sol Mod P&#39;.", html);
+         Assert.Contains("No existe &#39;Subtipo Regimen Prop Sol Mod Predio&#39;.", Insert("W0001SUBTIPOREGIMENPROPSOLMODPREDIOID", "99"));
+         Assert.Contains("No existe &#39;Subtipo Ubicacion Geografica Sol Mod P&#39;.", Insert("W0001SUBTIPOCOLONIAID", "C9"));
          Assert.Equal(0L, Count("AL23SolicitudModificacionDatosGenerales"));
       }
 
