@@ -315,7 +315,7 @@ public partial class aplicarsolaltapredioatributosusuario : GXProcedure
       pr_default.close(31);
       // If the cursor returned no row, the increment applies to whatever AV79SolicitudAvaluoId
       // already held.
-      AV79SolicitudAvaluoId = (long)(AV79SolicitudAvaluoId+1);
+      AV79SolicitudAvaluoId = (int)(AV79SolicitudAvaluoId+1);
       A1CveFteMT = AV18CveFteMT;
       A529SolicitudAvaluoId = AV79SolicitudAvaluoId;
       A259PredioId = AV30SiguienteFolio;

@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
          pr_default.close(15);
          // The new request number is one past the highest found, so if the highest is 7 the new
          // request is 8.
-         AV78SolicitudBajaPredioId = (long)(AV78SolicitudBajaPredioId+1);
+         AV78SolicitudBajaPredioId = (int)(AV78SolicitudBajaPredioId+1);
          A1CveFteMT = AV24CveFteMT;
          A786SolicitudBajaPredioId = AV78SolicitudBajaPredioId;
          // A new deregistration request is created with status "A".

@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 		public cancelarsolicitudrestablecerpredio( )
 		{
 			context = new GxContext();
-			DataStorageUtil.LoadDataStores( context);
+			DataStoreUtil.LoadDataStores( context);
 			dsDORRELOR = context.GetDataStore("DORRELOR");
 			dsTransaccionesCatastro = context.GetDataStore("TransaccionesCatastro");
 			dsTelsalia = context.GetDataStore("Telsalia");
