@@ -2679,3 +2679,17 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    CoeficienteTipoPredioCoeficiente REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
+
+-- part 084
+-- Fiscal-address modification requests (AL23 tables): the request of a property
+-- (SubtipoPredioModDomFiscalId) with its status, date and the addresses before and after.
+CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
+   CveFteMT TEXT NOT NULL,
+   SolicitudModificacionDomicilioFiscalId INTEGER NOT NULL,
+   SubtipoPredioModDomFiscalId INTEGER,
+   SolicitudModificacionDomicilioFiscalStatus TEXT,
+   SolicitudModificacionDomicilioFiscalFechaCreacion TEXT,
+   SolicitudModificacionDomicilioFiscalDomicilioAnterior TEXT,
+   SolicitudModificacionDomicilioFiscalNuevoDomicilio TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudModificacionDomicilioFiscalId)
+);

@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Web;
+using GeneXus.Application;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>
+   /// Part 084: the remarks window observacionesbitacora (/observacionesbitacora.aspx?TYPE,TASK,SOURCE)
+   /// and the procedures its Enter runs. The lists leave the chosen requests in the web session;
+   /// a request answered by the handler factory has a session of its own, so the procedures are run
+   /// through execute, as the window calls them, on a context whose session holds the list.
+   /// </summary>
+   public class Part084Tests : IDisposable
+   {
+      const string Page = "observacionesbitacora.aspx";
+
+      public Part084Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, PredioCveCatastral, PredioObservaciones) VALUES ('MTULUM', 41, 'A', '0401001000410000001234', '')");
+      }
+
+      /// <summary>A context of the signed-in user (the MT_* cookies of the request), as the window's.</summary>
+      static IGxContext NewContext()
+      {
+         HttpContext.Current = null;
+         var request = new HttpRequest("x.aspx", "http://localhost/x.aspx", "");
+         request.Cookies.Add(new HttpCookie("MT_User", "CATASTRO1"));
+         request.Cookies.Add(new HttpCookie("MT_Fuente", "MTULUM"));
+         request.Cookies.Add(new HttpCookie("MT_Ejercicio", "2024"));
+         request.Cookies.Add(new HttpCookie("MT_Entidad", "23"));
+         request.Cookies.Add(new HttpCookie("MT_Fecha", "15/03/2024"));
+         HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+         return new GxContext();
+      }
+
+      public void Dispose()
+      {
+         HttpContext.Current = null;
+         TestRoot.Cookies = "";
+      }
+
+      /// <summary>A context whose web session holds a list of requests (CveFteMT, id element) under a key.</summary>
+      static IGxContext WithList(string key, string idElement, params int[] ids)
+      {
+         IGxContext context = NewContext();
+         string items = "";
+         foreach (int id in ids)
+            items += "<Item><CveFteMT>MTULUM</CveFteMT><" + idElement + ">" + id + "</" + idElement + "></Item>";
+         context.SessionValues[key] = "<List xmlns=\"Galvelix_23\">" + items + "</List>";
+         return context;
+      }
+
+      static object Q(string sql) { return TestRoot.Scalar("DEFAULT", sql); }
+
+      static string Message(string answer)
+      {
+         string query = Regex.Match(answer, "mensaje\\.aspx\\?([^\"<\\s]*)").Groups[1].Value;
+         return HttpUtility.UrlDecode(HttpUtility.HtmlDecode(query).Split(',')[3]);
+      }
+
+      [Fact]
+      public void TheWindowShowsTheCaptionOfTheTypeAndTask()
+      {
+         string html = TestRoot.Request(Page, "SBP,A,A");
+
+         Assert.Contains("Observaciones de baja de predio antes de aplicar", html);
+         Assert.Contains("name=\"vOBSERVACIONES\"", html);
+      }
+
+      [Fact]
+      public void EnterRunsTheTaskAndOpensItsMessageCancelOpensNone()
+      {
+         string html = TestRoot.Request(Page, "SBP,A,A");
+
+         Assert.Equal("Se ha(n) aplicado la(s) solicitud(es) de baja de predio(s)", Message(TestRoot.Submit(Page, "SBP,A,A", html, "EENTER.", "vOBSERVACIONES", "baja revisada")));
+         Assert.DoesNotContain("mensaje.aspx", TestRoot.Submit(Page, "SBP,A,A", html, "E'CANCELAR'."));
+      }
+
+      [Fact]
+      public void ApplyingARemovalRequestRemovesThePropertyAndLogsTheRemarks()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudBajaPredio (CveFteMT, SolicitudBajaPredioId, SolicitudBajaPredioStatus, SolicitudBajaPredioObservacionesBaja, SubtipoBajaPredioId, SolicitudBajaPredioFechaCreacion) "
+            + "VALUES ('MTULUM', 5, 'E', 'duplicado', 41, '2024-03-01 00:00:00')");
+         IGxContext context = WithList("SDT Autorizar SolBajaPredio", "SolicitudBajaPredioId", 5);
+
+         new aplicasolicitudbajapredio(context).execute("baja revisada");
+
+         Assert.Equal("A", Q("SELECT SolicitudBajaPredioStatus FROM AL23SolicitudBajaPredio WHERE SolicitudBajaPredioId = 5"));
+         Assert.Equal("B", Q("SELECT PredioStatus FROM AlPredio WHERE PredioId = 41"));
+         Assert.Equal("SBP|5|A|CATASTRO1|baja revisada", Q("SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud || '|' || SolicitudAltepUsuario || '|' || SolicitudAltepObservaciones FROM AL23Solicitud WHERE PredioId = 41"));
+      }
+
+      [Fact]
+      public void AFiscalAddressRequestAppliedFromThePanelIsAppliedAndLogged()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDomicilioFiscal (CveFteMT, SolicitudModificacionDomicilioFiscalId, SubtipoPredioModDomFiscalId, SolicitudModificacionDomicilioFiscalStatus, SolicitudModificacionDomicilioFiscalFechaCreacion) "
+            + "VALUES ('MTULUM', 3, 41, 'E', '2024-03-02 00:00:00'), ('MTULUM', 4, 41, 'E', '2024-03-02 00:00:00')");
+         IGxContext context = WithList("SDT Autorizar SolModDom", "SolicitudModificacionDomicilioFiscalId", 3);
+
+         new aplicarsolicitudmodificaciondomicilio(context).execute("domicilio verificado");
+
+         Assert.Equal("A|E", Q("SELECT group_concat(SolicitudModificacionDomicilioFiscalStatus, '|') FROM (SELECT SolicitudModificacionDomicilioFiscalStatus FROM AL23SolicitudModificacionDomicilioFiscal ORDER BY SolicitudModificacionDomicilioFiscalId)"));
+         Assert.Equal("SMD|3|A|domicilio verificado", Q("SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud || '|' || SolicitudAltepObservaciones FROM AL23Solicitud WHERE PredioId = 41"));
+      }
+
+      [Fact]
+      public void ABackYearValuationCopiesTheRequestWithItsConstructionsAndUses()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoStatus, SolicitudAvaluoAltaFecha, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoTipoPredio, SolicitudAvaluoCatastralImporte, SolicitudAvaluoArea) "
+            + "VALUES ('MTULUM', 7, 41, 'A', '2024-02-20 00:00:00', 2024, 'Urbano', 120000, 300)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionArea) VALUES ('MTULUM', 7, 1, 4, 100)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SyraLixUsoDestino (CveFteMT, SolicitudAvaluoId, TipoInmuebleSolAvaluoId) VALUES ('MTULUM', 7, 4)");
+         IGxContext context = NewContext();
+         int created;
+
+         new generasolicitudavaluorezago(context).execute("MTULUM", 7, 2022, out created);
+         context.CommitDataStores("AplicaSolAltaPredio");
+         context.CloseConnections();
+
+         Assert.Equal(8, created);
+         Assert.Equal("41|A|2022|Urbano|120000.0|N", Q("SELECT PredioId || '|' || SolicitudAvaluoStatus || '|' || SolicitudAvaluoEjercicioAvaluoActual || '|' || SolicitudAvaluoTipoPredio || '|' || SolicitudAvaluoCatastralImporte || '|' || SolicitudAvaluoSolVigente FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 8"));
+         Assert.Equal(8L, Q("SELECT SolicitudAvaluoUltimoRegistro FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
+         Assert.Equal("1|4", Q("SELECT (SELECT COUNT(*) FROM AL23SolicitudAvaluoConstruccion WHERE SolicitudAvaluoId = 8) || '|' || (SELECT TipoInmuebleSolAvaluoId FROM AL23SyraLixUsoDestino WHERE SolicitudAvaluoId = 8)"));
+      }
+
+      [Fact]
+      public void ARequestNotFoundChangesNothing()
+      {
+         IGxContext context = NewContext();
+         int created;
+
+         new generasolicitudavaluorezago(context).execute("MTULUM", 99, 2022, out created);
+         context.CloseConnections();
+         new aplicasolicitudbajapredio(WithList("SDT Autorizar SolBajaPredio", "SolicitudBajaPredioId", 99)).execute("x");
+
+         Assert.Equal(0, created);
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM AL23SolicitudAvaluo"));
+         Assert.Equal("A", Q("SELECT PredioStatus FROM AlPredio WHERE PredioId = 41"));
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM AL23Solicitud WHERE PredioId = 41"));
+      }
+   }
+}
