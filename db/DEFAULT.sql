@@ -43,6 +43,10 @@ CREATE TABLE SolicitudFusionPredios (
    PredioPrincipalFusionId INTEGER,
    SubtipoPredioId INTEGER,
    PredioId INTEGER,
+   PredioPrincipalFusionCveCatastral,
+   SolicitudFusionPrediosFechaCreacion,
+   SolicitudFusionPrediosStatus,
+   RequisitosId,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -170,6 +174,7 @@ CREATE TABLE AlPredio (
    PredioNumInt TEXT,
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,
+   PredioPreFusion,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -317,6 +322,12 @@ CREATE TABLE AL23Solicitud (
    SolicitudAltepHora TEXT,
    SolicitudAltepAddressIP TEXT,
    SolicitudAltepConcepto TEXT,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
+   SolicitudGalvelixConcepto,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 
@@ -641,6 +652,11 @@ CREATE TABLE Solicitud (
    SolicitudObservaciones,
    SolicitudUsuario,
    SolicitudFecha,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 CREATE TABLE SolAltaPredio (
@@ -974,6 +990,7 @@ CREATE TABLE XiPersonas (
    NombrePersona TEXT,
    ApellidoPaternoPersona TEXT,
    ApellidoMaternoPersona TEXT,
+   TipoPersona,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -1054,6 +1071,9 @@ CREATE TABLE AL23SolicitudDivisionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
+   SolicitudDivisionPrediosFechaCreacion,
+   PredioPrincipalDivisionId,
+   SolicitudDivisionPrediosStatus,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1062,6 +1082,37 @@ CREATE TABLE SolicitudModificacionPropietario (
    SolicitudModificacionPropietarioId INTEGER NOT NULL,
    SubtipoTipoDocumentoModificacionPropId INTEGER,
    PredioId INTEGER,
+   SolicitudModificacionPropietarioFechaCreacion,
+   SubtipoPredioModPropietarioId,
+   SubtipoPersonaModPropietarioId,
+   SolicitudModificacionPropietarioActual,
+   SolicitudModificacionPropietarioNuevo,
+   SolicitudModificacionPropietarioNuevaDireccion,
+   SolicitudModificacionPropietarioDatosEscriturales,
+   SolicitudModificacionPropietarioDatosEscrituralesAnt,
+   SolicitudModificacionPropietarioNacionalidad,
+   SolicitudModificacionPropietarioNotaria,
+   SolicitudModificacionPropietarioNotariaTxt,
+   SolicitudModificacionPropietarioFechaEsc,
+   SolicitudModificacionPropietarioNumDoc,
+   SolicitudModificacionPropietarioVolDoc,
+   SolicitudModificacionPropietarioTomoDoc,
+   SolicitudModificacionPropietarioLibroDoc,
+   SolicitudModificacionPropietarioFolioDoc,
+   SolicitudModificacionPropietarioNoBoleta,
+   SolicitudModificacionPropietarioFolioBol,
+   SolicitudModificacionPropietarioPartidaBol,
+   SolicitudModificacionPropietarioAFojasBol,
+   SolicitudModificacionPropietarioTomoBol,
+   SolicitudModificacionPropietarioSeccionBol,
+   SolicitudModificacionPropietarioActoBol,
+   SolicitudModificacionPropietarioLugarReg,
+   SolicitudModificacionPropietarioFechaReg,
+   SolicitudModificacionPropietarioCopropietarios,
+   SolicitudModificacionPropietarioFechaFolio,
+   SolicitudModificacionPropietarioNota,
+   SubtipoPredioModPropietarioCveCatastral,
+   SolicitudModificacionPropietarioStatus,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
 );
 
@@ -1986,6 +2037,7 @@ CREATE TABLE AL23SolicitudFusionPredios (
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SolicitudFusionPrediosStatus TEXT,
    SolicitudFusionPrediosFechaCreacion TEXT,
+   PredioPrincipalFusionId,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -2496,7 +2548,16 @@ CREATE TABLE SolicitudModDomicilioAntes (
 CREATE TABLE SolicitudModPropietarioAntes (
    CveFteMT TEXT,
    SolicitudModPropietarioAntesId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   SolicitudModPropietarioAntesStatus,
+   SubtipoPersonaId,
+   SolicitudModPropietarioAntesPropAnterior,
+   SolicitudModPropietarioAntesProp,
+   SolicitudModPropietarioAntesDireccion,
+   PredioSubtipoId,
+   SolicitudModPropietarioAntesDatosEscriturales,
+   SolicitudModPropietarioAntesDatosEscrituralesAnt,
+   SolicitudModPropietarioAntesNacionalidad
 );
 
 CREATE TABLE SolicitudModificacionDatosGenerales (
@@ -2692,4 +2753,22 @@ CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
    SolicitudModificacionDomicilioFiscalDomicilioAnterior TEXT,
    SolicitudModificacionDomicilioFiscalNuevoDomicilio TEXT,
    PRIMARY KEY (CveFteMT, SolicitudModificacionDomicilioFiscalId)
+);
+
+CREATE TABLE AL23SolicitudFusionPrediosDetalle (
+   CveFteMT,
+   SolicitudFusionPrediosId,
+   SubtipoPredioId
+);
+
+CREATE TABLE ConsultaDocumentosSolModProp (
+   SolicitudModificacionPropietarioId,
+   CveFteMT,
+   RequisitosId
+);
+
+CREATE TABLE SolicitudFusionPrediosPredios (
+   CveFteMT,
+   SolicitudFusionPrediosId,
+   SubtipoPredioId
 );

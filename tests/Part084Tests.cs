@@ -70,6 +70,10 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("Observaciones de baja de predio antes de aplicar", html);
          Assert.Contains("name=\"vOBSERVACIONES\"", html);
+         // Its two buttons post their events as _EventName.
+         Assert.Contains("name=\"_EventName\"", html);
+         Assert.Contains("value=\"EENTER.\"", html);
+         Assert.Contains("CANCELAR", html);
       }
 
       [Fact]
