@@ -100,6 +100,23 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancellingARemovalRequestCancelsItsTransactionAndLogsTheRemarks()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudBajaPredio (CveFteMT, SolicitudBajaPredioId, SolicitudBajaPredioStatus, SubtipoBajaPredioId, SolicitudBajaPredioFechaCreacion) VALUES ('MTULUM', 6, 'E', 41, '2024-03-01 00:00:00')");
+         // With the ACTSISMSOL preference "S" the cadastral transaction of the request is cancelled too.
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MTULUM', 2024, 'ALTEP', 'ACTSISMSOL', '', 0, 'S')");
+         TestRoot.Execute("TRANSACCIONESCATASTRO", "INSERT INTO TRACATPREDIOS (TraPredioId, TraCatTipoSolicitud, TraPreEstado, TraPreSolicitudId) VALUES (1, 'SBP', 'P', 6)");
+         IGxContext context = WithList("Guarda SDT Cancela SolBajaPredio", "SolicitudBajaPredioId", 6);
+
+         new cancelasolicitudbajapredio(context).execute("no procede");
+
+         Assert.Equal("C", Q("SELECT SolicitudBajaPredioStatus FROM AL23SolicitudBajaPredio WHERE SolicitudBajaPredioId = 6"));
+         Assert.Equal("A", Q("SELECT PredioStatus FROM AlPredio WHERE PredioId = 41"));
+         Assert.Equal("C|no procede", TestRoot.Scalar("TRANSACCIONESCATASTRO", "SELECT TraPreEstado || '|' || TraCatObservacionesCatastro FROM TRACATPREDIOS WHERE TraPredioId = 1"));
+         Assert.Equal("SBP|6|C|CATASTRO1|no procede", Q("SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud || '|' || SolicitudGalvelixUsuario || '|' || SolicitudGalvelixObservaciones FROM AL23Solicitud WHERE PredioId = 41"));
+      }
+
+      [Fact]
       public void AFiscalAddressRequestAppliedFromThePanelIsAppliedAndLogged()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDomicilioFiscal (CveFteMT, SolicitudModificacionDomicilioFiscalId, SubtipoPredioModDomFiscalId, SolicitudModificacionDomicilioFiscalStatus, SolicitudModificacionDomicilioFiscalFechaCreacion) "
