@@ -117,6 +117,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancellingAGeneralDataRequestCancelsItAndLogsTheRemarks()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDatosGenerales (CveFteMT, SolicitudModificacionDatosGeneralesId, SubtipoPredioModificacionId, SolicitudModificacionDatosGeneralesStatus, SolicitudModificacionDatosGeneralesFechaCreacion) "
+            + "VALUES ('MTULUM', 9, 41, 'E', '2024-03-03 00:00:00')");
+         IGxContext context = WithList("Guarda SDT Cancelar SolModDatos", "SolicitudModificacionDatosGeneralesId", 9);
+
+         new cancelarsolicitudmodificacion(context).execute("datos incompletos");
+
+         Assert.Equal("C", Q("SELECT SolicitudModificacionDatosGeneralesStatus FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 9"));
+         Assert.Equal("SMG|9|C|datos incompletos", Q("SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud || '|' || SolicitudGalvelixObservaciones FROM AL23Solicitud WHERE PredioId = 41"));
+      }
+
+      [Fact]
       public void AFiscalAddressRequestAppliedFromThePanelIsAppliedAndLogged()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDomicilioFiscal (CveFteMT, SolicitudModificacionDomicilioFiscalId, SubtipoPredioModDomFiscalId, SolicitudModificacionDomicilioFiscalStatus, SolicitudModificacionDomicilioFiscalFechaCreacion) "
