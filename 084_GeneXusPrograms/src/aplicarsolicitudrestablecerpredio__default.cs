@@ -6,8 +6,10 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursors of aplicarsolicitudrestablecerpredio in the DEFAULT datastore, written from the buffers and parameters the
-	/// procedure passes (no part held them): a read takes its parameters as equalities on the
-	/// columns they are named after; an update sets the leading parameters and keys on the trailing Ids.
+	/// procedure passes (no part held them): a statement whose columns and parameters match one of the
+	/// helpers of the project is that statement; otherwise a read takes its parameters as equalities
+	/// on the columns they are named after and an update sets the leading parameters and keys on the
+	/// trailing Ids, on the table whose columns the SQL and schema of the project show.
 	/// </summary>
 	public class aplicarsolicitudrestablecerpredio__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -76,9 +78,9 @@ namespace GeneXus.Programs {
 					new CursorDef("P00AH2", "SELECT [SolicitudRestablecerPredioId], [CveFteMT], [SolicitudRestablecerPredioFechaCreacion], [SolicitudRestablecerPredioObservacionesRestablecer], [SubtipoRestablecerPredioId], [SolicitudRestablecerPredioStatus] FROM [AL23SolicitudRestablecerPredio] WHERE [CveFteMT] = @AV12CveFteMT and [SolicitudRestablecerPredioId] = @AV13SolicitudRestablecerPredioId ORDER BY [CveFteMT], [SolicitudRestablecerPredioId], [SolicitudRestablecerPredioId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00AH2,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00AH3", "UPDATE [AL23SolicitudRestablecerPredio] SET [SolicitudRestablecerPredioStatus]=@SolicitudRestablecerPredioStatus  WHERE [CveFteMT] = @CveFteMT AND [SolicitudRestablecerPredioId] = @SolicitudRestablecerPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00AH3)
 					,new CursorDef("P00AH4", "SELECT [PredioId], [CveFteMT], [PredioObservaciones], [PredioStatus], [PredioFechaModificacion], [PredioCveCatastral] FROM [AlPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @AV12CveFteMT and [PredioId] = @AV16SubtipoRestablecerPredioId ORDER BY [CveFteMT], [PredioId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00AH4,1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("P00AH5", "UPDATE [Predio] SET [PredioObservaciones]=@PredioObservaciones, [PredioStatus]=@PredioStatus, [PredioFechaModificacion]=@PredioFechaModificacion  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00AH5)
+					,new CursorDef("P00AH5", "UPDATE [AlPredio] SET [PredioObservaciones]=@PredioObservaciones, [PredioStatus]=@PredioStatus, [PredioFechaModificacion]=@PredioFechaModificacion  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00AH5)
 					,new CursorDef("P00AH6", "SELECT [PredioId], [CveFteMT], [SolicitudId], [SolicitudId] AS GXC1 FROM [AL23Solicitud] WITH (NOLOCK) WHERE [CveFteMT] = @AV12CveFteMT and [PredioId] = @AV16SubtipoRestablecerPredioId ORDER BY [CveFteMT], [PredioId], [SolicitudId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00AH6,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("P00AH7", "INSERT INTO [AL23Solicitud]([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudGalvelixObservaciones], [SolicitudGalvelixUsuario], [SolicitudGalvelixFecha], [SolicitudGalvelixHora], [SolicitudGalvelixAddressIP]) VALUES(@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudGalvelixObservaciones, @SolicitudGalvelixUsuario, @SolicitudGalvelixFecha, @SolicitudGalvelixHora, @SolicitudGalvelixAddressIP)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00AH7)
+					,new CursorDef("P00AH7", "INSERT INTO [AL23Solicitud] ([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudGalvelixObservaciones], [SolicitudGalvelixUsuario], [SolicitudGalvelixFecha], [SolicitudGalvelixHora], [SolicitudGalvelixAddressIP], [SolicitudGalvelixConcepto]) VALUES (@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudGalvelixObservaciones, @SolicitudGalvelixUsuario, @SolicitudGalvelixFecha, @SolicitudGalvelixHora, @SolicitudGalvelixAddressIP, '')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00AH7)
 				};
 			}
 		}

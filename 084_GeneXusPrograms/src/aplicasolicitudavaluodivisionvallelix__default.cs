@@ -6,8 +6,10 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursors of aplicasolicitudavaluodivisionvallelix in the DEFAULT datastore, written from the buffers and parameters the
-	/// procedure passes (no part held them): a read takes its parameters as equalities on the
-	/// columns they are named after; an update sets the leading parameters and keys on the trailing Ids.
+	/// procedure passes (no part held them): a statement whose columns and parameters match one of the
+	/// helpers of the project is that statement; otherwise a read takes its parameters as equalities
+	/// on the columns they are named after and an update sets the leading parameters and keys on the
+	/// trailing Ids, on the table whose columns the SQL and schema of the project show.
 	/// </summary>
 	public class aplicasolicitudavaluodivisionvallelix__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -92,7 +94,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00N811", "SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoStatus], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente] FROM [AL23SolicitudAvaluo] WITH (UPDLOCK) WHERE [CveFteMT] = @A1CveFteMT and [SolicitudAvaluoId] = @AV50SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00N811,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("aplicasolicitudavaluodivisionvallelix__default_5", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoStatus]=@SolicitudAvaluoStatus, [SolicitudAvaluoSolAnterior]=@SolicitudAvaluoSolAnterior, [SolicitudAvaluoSolVigente]=@SolicitudAvaluoSolVigente  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmaplicasolicitudavaluodivisionvallelix__default_5)
 					,new CursorDef("P00N813", "SELECT [CveFteMT], [PredioId], [SolicitudId], [SolicitudId] AS GXC1 FROM [AL23Solicitud] WHERE [CveFteMT] = @A1CveFteMT and [PredioId] = @AV28PredioId ORDER BY [CveFteMT], [PredioId], [CveFteMT]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00N813,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("aplicasolicitudavaluodivisionvallelix__default_7", "INSERT INTO [AL23Solicitud]([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudAltepUsuario], [SolicitudAltepFecha], [SolicitudAltepHora], [SolicitudAltepAddressIP]) VALUES(@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudAltepUsuario, @SolicitudAltepFecha, @SolicitudAltepHora, @SolicitudAltepAddressIP)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmaplicasolicitudavaluodivisionvallelix__default_7)
+					,new CursorDef("aplicasolicitudavaluodivisionvallelix__default_7", "INSERT INTO [AL23Solicitud] ([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudAltepUsuario], [SolicitudAltepFecha], [SolicitudAltepHora], [SolicitudAltepAddressIP], [SolicitudAltepObservaciones], [SolicitudAltepConcepto]) VALUES (@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudAltepUsuario, @SolicitudAltepFecha, @SolicitudAltepHora, @SolicitudAltepAddressIP, '', '')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmaplicasolicitudavaluodivisionvallelix__default_7)
 				};
 			}
 		}

@@ -6,8 +6,10 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursors of enviarsolicitudmodificaciondomfiscalsinpanel in the DEFAULT datastore, written from the buffers and parameters the
-	/// procedure passes (no part held them): a read takes its parameters as equalities on the
-	/// columns they are named after; an update sets the leading parameters and keys on the trailing Ids.
+	/// procedure passes (no part held them): a statement whose columns and parameters match one of the
+	/// helpers of the project is that statement; otherwise a read takes its parameters as equalities
+	/// on the columns they are named after and an update sets the leading parameters and keys on the
+	/// trailing Ids, on the table whose columns the SQL and schema of the project show.
 	/// </summary>
 	public class enviarsolicitudmodificaciondomfiscalsinpanel__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -61,7 +63,7 @@ namespace GeneXus.Programs {
 					new CursorDef("P00762", "SELECT [SolicitudModificacionDomicilioFiscalId], [CveFteMT], [SubtipoPredioModDomFiscalId], [SolicitudModificacionDomicilioFiscalFechaCreacion], [SolicitudModificacionDomicilioFiscalStatus] FROM [AL23SolicitudModificacionDomicilioFiscal] WITH (UPDLOCK) WHERE [CveFteMT] = @AV10CveFteMT and [SolicitudModificacionDomicilioFiscalId] = @AV8SolicitudModificacionDomicilioFiscalId ORDER BY [CveFteMT], [SolicitudModificacionDomicilioFiscalId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00762,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("enviarsolicitudmodificaciondomfiscalsinpanel__default_1", "UPDATE [AL23SolicitudModificacionDomicilioFiscal] SET [SolicitudModificacionDomicilioFiscalStatus]=@SolicitudModificacionDomicilioFiscalStatus  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDomicilioFiscalId] = @SolicitudModificacionDomicilioFiscalId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmenviarsolicitudmodificaciondomfiscalsinpanel__default_1)
 					,new CursorDef("P00764", "SELECT [PredioId], [CveFteMT], [SolicitudId], [SolicitudId] AS GXC1 FROM [AL23Solicitud] WITH (NOLOCK) WHERE [CveFteMT] = @AV10CveFteMT and [PredioId] = @AV13SubtipoPredioModDomFiscalId ORDER BY [CveFteMT], [PredioId], [SolicitudId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00764,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("enviarsolicitudmodificaciondomfiscalsinpanel__default_3", "INSERT INTO [AL23Solicitud]([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudGalvelixObservaciones], [SolicitudGalvelixUsuario], [SolicitudGalvelixFecha], [SolicitudGalvelixHora], [SolicitudGalvelixAddressIP]) VALUES(@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudGalvelixObservaciones, @SolicitudGalvelixUsuario, @SolicitudGalvelixFecha, @SolicitudGalvelixHora, @SolicitudGalvelixAddressIP)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmenviarsolicitudmodificaciondomfiscalsinpanel__default_3)
+					,new CursorDef("enviarsolicitudmodificaciondomfiscalsinpanel__default_3", "INSERT INTO [AL23Solicitud] ([CveFteMT], [PredioId], [SolicitudId], [SolicitudTipoSolicitud], [SolicitudNumeroSol], [SolicitudEstadoSolicitud], [SolicitudFechaCreacion], [SolicitudGalvelixObservaciones], [SolicitudGalvelixUsuario], [SolicitudGalvelixFecha], [SolicitudGalvelixHora], [SolicitudGalvelixAddressIP], [SolicitudGalvelixConcepto]) VALUES (@CveFteMT, @PredioId, @SolicitudId, @SolicitudTipoSolicitud, @SolicitudNumeroSol, @SolicitudEstadoSolicitud, @SolicitudFechaCreacion, @SolicitudGalvelixObservaciones, @SolicitudGalvelixUsuario, @SolicitudGalvelixFecha, @SolicitudGalvelixHora, @SolicitudGalvelixAddressIP, '')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmenviarsolicitudmodificaciondomfiscalsinpanel__default_3)
 				};
 			}
 		}
