@@ -163,6 +163,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AnEmptySelectionOfDivisionsAppliesNothing()
+      {
+         GeneXus.Utils.IGxCollection folios;
+
+         new aplicarsolicituddivisionatributosvallelix(NewContext()).execute("nada", out folios);
+
+         Assert.Equal(0, folios.Count);
+         Assert.Equal(0L, Q("SELECT COUNT(*) FROM AL23Solicitud"));
+      }
+
+      [Fact]
       public void ARequestNotFoundChangesNothing()
       {
          IGxContext context = NewContext();

@@ -14,6 +14,10 @@ namespace GeneXus.Programs {
    public partial class aplicarsolaltapredioatributosusuario : GXProcedure {
       public override void initialize( )
       {
+         AV158httpRequest = new GxHttpRequest( context);
+         AV18CveFteMT = "";
+         AV85WWSolAltaPredioSDT = new GxObjectCollection( context, "WWSolAltaPredioSDT.WWSolAltaPredioSDTItem", "Galvelix_23", "SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem", "GeneXus.Programs");
+         AV86GuardarSDTAutorizarSolicitudAtributos = new GxWebSession( context);
          A1000SolicitudAltepFecha = DateTime.MinValue;
          A1030SolAltaPredioFechaUltimoPago = DateTime.MinValue;
          A1033PredioFechaUltimoPago = DateTime.MinValue;
