@@ -45,6 +45,10 @@ CREATE TABLE SolicitudFusionPredios (
    SubtipoPredioId INTEGER,
    SubtipoPredioCveCatastral TEXT,
    PredioId INTEGER,
+   PredioPrincipalFusionCveCatastral,
+   SolicitudFusionPrediosFechaCreacion,
+   SolicitudFusionPrediosStatus,
+   RequisitosId,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -173,6 +177,7 @@ CREATE TABLE AlPredio (
    PredioNumInt TEXT,
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,
+   PredioPreFusion,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -320,6 +325,12 @@ CREATE TABLE AL23Solicitud (
    SolicitudAltepHora TEXT,
    SolicitudAltepAddressIP TEXT,
    SolicitudAltepConcepto TEXT,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
+   SolicitudGalvelixConcepto,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 
@@ -644,6 +655,11 @@ CREATE TABLE Solicitud (
    SolicitudObservaciones,
    SolicitudUsuario,
    SolicitudFecha,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 CREATE TABLE SolAltaPredio (
@@ -981,6 +997,7 @@ CREATE TABLE XiPersonas (
    RazonSocialPersona TEXT,
    FechaNacimientoPersona DATE,
    CURPPersona TEXT,
+   TipoPersona,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -1091,6 +1108,9 @@ CREATE TABLE AL23SolicitudDivisionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
+   SolicitudDivisionPrediosFechaCreacion,
+   PredioPrincipalDivisionId,
+   SolicitudDivisionPrediosStatus,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1099,6 +1119,37 @@ CREATE TABLE SolicitudModificacionPropietario (
    SolicitudModificacionPropietarioId INTEGER NOT NULL,
    SubtipoTipoDocumentoModificacionPropId INTEGER,
    PredioId INTEGER,
+   SolicitudModificacionPropietarioFechaCreacion,
+   SubtipoPredioModPropietarioId,
+   SubtipoPersonaModPropietarioId,
+   SolicitudModificacionPropietarioActual,
+   SolicitudModificacionPropietarioNuevo,
+   SolicitudModificacionPropietarioNuevaDireccion,
+   SolicitudModificacionPropietarioDatosEscriturales,
+   SolicitudModificacionPropietarioDatosEscrituralesAnt,
+   SolicitudModificacionPropietarioNacionalidad,
+   SolicitudModificacionPropietarioNotaria,
+   SolicitudModificacionPropietarioNotariaTxt,
+   SolicitudModificacionPropietarioFechaEsc,
+   SolicitudModificacionPropietarioNumDoc,
+   SolicitudModificacionPropietarioVolDoc,
+   SolicitudModificacionPropietarioTomoDoc,
+   SolicitudModificacionPropietarioLibroDoc,
+   SolicitudModificacionPropietarioFolioDoc,
+   SolicitudModificacionPropietarioNoBoleta,
+   SolicitudModificacionPropietarioFolioBol,
+   SolicitudModificacionPropietarioPartidaBol,
+   SolicitudModificacionPropietarioAFojasBol,
+   SolicitudModificacionPropietarioTomoBol,
+   SolicitudModificacionPropietarioSeccionBol,
+   SolicitudModificacionPropietarioActoBol,
+   SolicitudModificacionPropietarioLugarReg,
+   SolicitudModificacionPropietarioFechaReg,
+   SolicitudModificacionPropietarioCopropietarios,
+   SolicitudModificacionPropietarioFechaFolio,
+   SolicitudModificacionPropietarioNota,
+   SubtipoPredioModPropietarioCveCatastral,
+   SolicitudModificacionPropietarioStatus,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
 );
 
@@ -2029,6 +2080,7 @@ CREATE TABLE AL23SolicitudFusionPredios (
    SolicitudFusionPrediosFechaCreacion TEXT,
    PredioPrincipalFusionId INTEGER,
    SolicitudFusionPrediosusuarioAlta TEXT,
+   PredioPrincipalFusionId,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -2543,7 +2595,16 @@ CREATE TABLE SolicitudModDomicilioAntes (
 CREATE TABLE SolicitudModPropietarioAntes (
    CveFteMT TEXT,
    SolicitudModPropietarioAntesId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   SolicitudModPropietarioAntesStatus,
+   SubtipoPersonaId,
+   SolicitudModPropietarioAntesPropAnterior,
+   SolicitudModPropietarioAntesProp,
+   SolicitudModPropietarioAntesDireccion,
+   PredioSubtipoId,
+   SolicitudModPropietarioAntesDatosEscriturales,
+   SolicitudModPropietarioAntesDatosEscrituralesAnt,
+   SolicitudModPropietarioAntesNacionalidad
 );
 
 CREATE TABLE SolicitudModificacionDatosGenerales (
@@ -2727,6 +2788,10 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
 -- part 080: the fiscal-address change requests (wwsolicitudmodificaciondomfiscalaplicar and its export).
+
+-- part 084
+-- Fiscal-address modification requests (AL23 tables): the request of a property
+-- (SubtipoPredioModDomFiscalId) with its status, date and the addresses before and after.
 CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
    CveFteMT TEXT NOT NULL,
    SolicitudModificacionDomicilioFiscalId INTEGER NOT NULL,
@@ -2809,4 +2874,21 @@ CREATE TABLE AL23SolAltaPredioUsoTerr (
    SolAltaPredioId INTEGER NOT NULL,
    SolAltaPredioUsoConId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
+
+CREATE TABLE AL23SolicitudFusionPrediosDetalle (
+   CveFteMT,
+   SolicitudFusionPrediosId,
+   SubtipoPredioId
+);
+
+CREATE TABLE ConsultaDocumentosSolModProp (
+   SolicitudModificacionPropietarioId,
+   CveFteMT,
+   RequisitosId
+);
+
+CREATE TABLE SolicitudFusionPrediosPredios (
+   CveFteMT,
+   SolicitudFusionPrediosId,
+   SubtipoPredioId
 );
