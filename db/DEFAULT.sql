@@ -45,7 +45,6 @@ CREATE TABLE SolicitudFusionPredios (
    SubtipoPredioId INTEGER,
    SubtipoPredioCveCatastral TEXT,
    PredioId INTEGER,
-   PredioPrincipalFusionCveCatastral,
    SolicitudFusionPrediosFechaCreacion,
    SolicitudFusionPrediosStatus,
    RequisitosId,
@@ -904,11 +903,11 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaTasa REAL,
    PredioEdoCuentaCatastralImporte REAL,
    PredioEdoCuentaAccesorio1Importe REAL,
+   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
+   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    -- Year and bimester of the charge as computed columns that the payment calculations compare
    -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
    -- request, pguardarsolicitudtlaniapagopredialpase).
-   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
-   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
 );
 
@@ -997,7 +996,6 @@ CREATE TABLE XiPersonas (
    RazonSocialPersona TEXT,
    FechaNacimientoPersona DATE,
    CURPPersona TEXT,
-   TipoPersona,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -2080,7 +2078,6 @@ CREATE TABLE AL23SolicitudFusionPredios (
    SolicitudFusionPrediosFechaCreacion TEXT,
    PredioPrincipalFusionId INTEGER,
    SolicitudFusionPrediosusuarioAlta TEXT,
-   PredioPrincipalFusionId,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -2874,11 +2871,6 @@ CREATE TABLE AL23SolAltaPredioUsoTerr (
    SolAltaPredioId INTEGER NOT NULL,
    SolAltaPredioUsoConId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
-
-CREATE TABLE AL23SolicitudFusionPrediosDetalle (
-   CveFteMT,
-   SolicitudFusionPrediosId,
-   SubtipoPredioId
 );
 
 CREATE TABLE ConsultaDocumentosSolModProp (
