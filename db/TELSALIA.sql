@@ -944,6 +944,14 @@ CREATE TABLE ALPREDIOCONSTRUCCIONES (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
    PredioEtiqueta TEXT NOT NULL,
+   EstadoConstruccionId INTEGER,
+   EstadoConstruccionNombre TEXT,
+   PredioConstruccionAntiguedad INTEGER,
+   PredioConstruccionArea REAL,
+   PredioEtiquetaImporte REAL,
+   TerminacionId INTEGER,
+   TerminacionNombre TEXT,
+   TipoConstruccionId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioEtiqueta)
 );
 
@@ -951,6 +959,9 @@ CREATE TABLE ALPREDIOESQUINAS (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
    PredioEsquina INTEGER NOT NULL,
+   EsquinaAreaIncremento REAL,
+   EsquinaId INTEGER,
+   EsquinaNombre TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioEsquina)
 );
 
@@ -958,6 +969,8 @@ CREATE TABLE ALPREDIOCALLES (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
    CalleId INTEGER NOT NULL,
+   PredioCalleFrente REAL,
+   PredioCalleProfundidad REAL,
    PRIMARY KEY (CveFteMT, PredioId, CalleId)
 );
 
@@ -965,6 +978,10 @@ CREATE TABLE ALPREDIOTERRENOS (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
    PredioNoTipoSuelo INTEGER NOT NULL,
+   PredioTerrenoArea REAL,
+   PredioTerrenoUnitarioImporte REAL,
+   TipoSueloId INTEGER,
+   TipoSueloNombre TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioNoTipoSuelo)
 );
 
@@ -972,6 +989,9 @@ CREATE TABLE ALPREDIOREGISTROPUBLICO (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
    PredioNumeroRegistro TEXT NOT NULL,
+   PredioRegistroFecha TEXT,
+   PredioTomo INTEGER,
+   ZonaRegistralId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioNumeroRegistro)
 );
 -- Movements of a request (pguardarsolicitudtlaniapagopredialpase: the first one, when it is made).
@@ -1149,4 +1169,82 @@ CREATE TABLE TEEXPEDIENTESZOFEDEDOCUENTA (
    ExpedientesZOFEDEdoCuentaVencimientoFecha DATE,
    ExpedientesZOFEDEdoCuentaSaldo NUMERIC,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo)
+);
+
+-- part 101: the catalogues, regions and blocks that the property screen (predio) looks up.
+CREATE TABLE ALCONDICIONTOPOGRAFICA (
+   CveFteMT TEXT NOT NULL,
+   CondicionTopograficaId INTEGER NOT NULL,
+   CondicionTopograficaNombre TEXT,
+   PRIMARY KEY (CveFteMT, CondicionTopograficaId)
+);
+CREATE TABLE ALFRACCIONAMIENTO (
+   CveFteMT TEXT NOT NULL,
+   FraccionamientoId INTEGER NOT NULL,
+   FraccionamientoNombre TEXT,
+   PRIMARY KEY (CveFteMT, FraccionamientoId)
+);
+CREATE TABLE ALINTERESSOCIAL (
+   CveFteMT TEXT NOT NULL,
+   InteresSocialId INTEGER NOT NULL,
+   InteresSocialNombre TEXT,
+   PRIMARY KEY (CveFteMT, InteresSocialId)
+);
+CREATE TABLE ALMANZANA (
+   CveFteMT TEXT NOT NULL,
+   CveMunicipio TEXT NOT NULL,
+   CveLocalidad TEXT NOT NULL,
+   RegionId INTEGER NOT NULL,
+   ManzanaId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveMunicipio, CveLocalidad, RegionId, ManzanaId)
+);
+CREATE TABLE ALPOSESION (
+   CveFteMT TEXT NOT NULL,
+   PosesionId INTEGER NOT NULL,
+   PosesionNombre TEXT,
+   PRIMARY KEY (CveFteMT, PosesionId)
+);
+CREATE TABLE ALREGION (
+   CveFteMT TEXT NOT NULL,
+   ZonaId INTEGER NOT NULL,
+   CveMunicipio TEXT NOT NULL,
+   CveLocalidad TEXT NOT NULL,
+   RegionId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ZonaId, CveMunicipio, CveLocalidad, RegionId)
+);
+CREATE TABLE ALTIPOAVALUO (
+   CveFteMT TEXT NOT NULL,
+   TipoAvaluoId INTEGER NOT NULL,
+   TipoAvaluoNombre TEXT,
+   PRIMARY KEY (CveFteMT, TipoAvaluoId)
+);
+CREATE TABLE ALTIPOCONSTRUCCION (
+   CveFteMT TEXT NOT NULL,
+   TipoConstruccionId INTEGER NOT NULL,
+   TipoConstruccionNombre TEXT,
+   PRIMARY KEY (CveFteMT, TipoConstruccionId)
+);
+CREATE TABLE ALTOPOGRAFIA (
+   CveFteMT TEXT NOT NULL,
+   TopografiaId INTEGER NOT NULL,
+   TopografiaNombre TEXT,
+   PRIMARY KEY (CveFteMT, TopografiaId)
+);
+CREATE TABLE ALUSO (
+   CveFteMT TEXT NOT NULL,
+   UsoId INTEGER NOT NULL,
+   UsoNombre TEXT,
+   PRIMARY KEY (CveFteMT, UsoId)
+);
+CREATE TABLE ALVIACOMUNICACION (
+   CveFteMT TEXT NOT NULL,
+   ViaComunicacionId INTEGER NOT NULL,
+   ViaComunicacionNombre TEXT,
+   PRIMARY KEY (CveFteMT, ViaComunicacionId)
+);
+CREATE TABLE ALZONAREGISTRAL (
+   CveFteMT TEXT NOT NULL,
+   ZonaRegistralId TEXT NOT NULL,
+   ZonaRegistralNombre TEXT,
+   PRIMARY KEY (CveFteMT, ZonaRegistralId)
 );
