@@ -36,15 +36,59 @@ namespace GeneXus.Programs.Tests
          TestRoot.Cookies = "";
       }
 
+      static string Text(string html)
+      {
+         return System.Net.WebUtility.HtmlDecode(html);
+      }
+
       [Fact]
       public void DisplayShowsThePropertyWithItsOwnerCataloguesAndStreets()
       {
          string html = TestRoot.Request(Page, "DSP,MTULUM,501,");
 
-         System.IO.File.WriteAllText("/tmp/h101/dsp.html", html);
          Assert.Contains("value=\"09-001-0501\"", html);
          Assert.Contains("value=\"Rosa Canul\"", html);
          Assert.Contains("value=\"Privada\"", html);
+         Assert.Contains("value=\"Tulum\"", html);
+         Assert.Contains("[&quot;7&quot;,&quot;10.50&quot;,&quot;20.00&quot;]", html);
+      }
+
+      [Fact]
+      public void UpdateSavesTheChangedStreet()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
+
+         string saved = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001PREDIOCALLE", "Hidalgo", "W0001PREDIONUMEXT", "40");
+
+         System.IO.File.WriteAllText("/tmp/h101/upd.html", saved);
+         Assert.Equal("HIDALGO|40", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle || '|' || PredioNumExt FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 501"));
+      }
+
+      [Fact]
+      public void InsertRecordsANewProperty()
+      {
+         string html = TestRoot.Request(Page, "INS,MTULUM,0,");
+
+         string saved = TestRoot.Submit(Page, "INS,MTULUM,0,", html, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001PREDIOID", "502",
+            "W0001PREDIOCVECATASTRAL", "09-001-0502", "W0001PREDIOALTAFECHA", "05/03/2024", "W0001ZONAID", "3", "W0001REGIONID", "4", "W0001MANZANAID", "5",
+            "W0001PREDIOPAISID", "MEX", "W0001PREDIOENTIDADFEDERATIVAID", "23", "W0001PREDIOREGIONID", "001", "W0001PREDIODISTRITOID", "001",
+            "W0001PREDIOMUNICIPIOID", "009", "W0001PREDIOLOCALIDADID", "0001", "W0001PREDIOCALLE", "Morelos", "W0001CVEPERSONA", "40",
+            "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CATASTROPOBLACIONID", "1");
+
+         System.IO.File.WriteAllText("/tmp/h101/ins.html", saved);
+         Assert.Equal("09-001-0502|MORELOS|40", TestRoot.Scalar("DEFAULT", "SELECT PredioCveCatastral || '|' || PredioCalle || '|' || CvePersona FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 502"));
+      }
+
+      [Fact]
+      public void DeleteRemovesThePropertyAndItsStreets()
+      {
+         string html = TestRoot.Request(Page, "DLT,MTULUM,501,");
+
+         string done = TestRoot.Submit(Page, "DLT,MTULUM,501,", html, "W0001EENTER.");
+
+         System.IO.File.WriteAllText("/tmp/h101/dlt.html", done);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AlPredio WHERE PredioId = 501"));
+         Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALPREDIOCALLES WHERE PredioId = 501"));
       }
    }
 }

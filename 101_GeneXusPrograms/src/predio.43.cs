@@ -1140,29 +1140,13 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// The action buttons: Confirm posts the component's ENTER event, Cancel its 'DoCancel'.
+      /// The right-aligned cell at the end of the data area (table 6) holds no control of its own:
+      /// the buttons are drawn after the data area (wb_table2_556_1037).
       /// </summary>
       protected void wb_table7_401_1037( bool wbgen )
       {
          if ( wbgen )
          {
-            sStyleString = "";
-            GxWebStd.gx_table_start( context, tblActionscontainerbuttons_Internalname, tblActionscontainerbuttons_Internalname, "", "Table_ActionsContainer", 0, "", "", 1, 2, sStyleString, "", 0);
-            context.WriteHtmlText( "<tbody>") ;
-            context.WriteHtmlText( "<tr>") ;
-            context.WriteHtmlText( "<td>") ;
-            TempTags = "  onfocus=\"gx.evt.onfocus(this, 404,'"+sPrefix+"',false,'',0)\"";
-            ClassString = "K2BToolsButton_MainAction";
-            StyleString = "";
-            GxWebStd.gx_button_ctrl( context, bttEnter_Internalname, "", bttEnter_Caption, bttEnter_Jsonclick, 5, "Confirmar", "", StyleString, ClassString, bttEnter_Visible, bttEnter_Enabled, "standard", "'"+sPrefix+"'"+",false,"+"'"+"EENTER."+"'", TempTags, "", context.GetButtonType( ), "HLP_Predio.htm");
-            context.WriteHtmlText( "</td>") ;
-            context.WriteHtmlText( "<td>") ;
-            ClassString = "K2BToolsButton_GreyAction";
-            GxWebStd.gx_button_ctrl( context, bttCancel_Internalname, "", "Cancelar", bttCancel_Jsonclick, 1, "Cancelar", "", StyleString, ClassString, bttCancel_Visible, 1, "standard", "'"+sPrefix+"'"+",false,"+"'"+"E'DOCANCEL'."+"'", TempTags, "", context.GetButtonType( ), "HLP_Predio.htm");
-            context.WriteHtmlText( "</td>") ;
-            context.WriteHtmlText( "</tr>") ;
-            context.WriteHtmlText( "</tbody>") ;
-            context.WriteHtmlText( "</table>") ;
             wb_table7_401_1037e( true) ;
          }
          else
