@@ -1351,7 +1351,6 @@ namespace GeneXus.Programs
             }
          );
          AV829Pgmname = "Predio";
-
       }
 
       /// <summary>

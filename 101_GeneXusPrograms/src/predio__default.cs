@@ -923,6 +923,17 @@ namespace GeneXus.Programs
                   }
                   stmt.SetParameter(2, (string)parms[2]);
                   return;
+               case 11 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
                case 15 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -1737,6 +1748,17 @@ namespace GeneXus.Programs
                   else
                   {
                      stmt.SetParameter(76, (long)parms[119]);
+                  }
+                  return;
+               case 21 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (long)parms[2]);
                   }
                   return;
                case 25 :

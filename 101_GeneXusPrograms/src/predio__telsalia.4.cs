@@ -642,6 +642,105 @@ namespace GeneXus.Programs
                   stmt.SetParameter(4, (short)parms[5]);
                   stmt.SetParameter(5, (short)parms[6]);
                   return;
+               case 27 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 28 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 29 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 30 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 31 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 32 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 33 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 34 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 35 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
                case 38 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (short)parms[1]);
