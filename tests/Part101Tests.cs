@@ -59,8 +59,6 @@ namespace GeneXus.Programs.Tests
          string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
 
          string saved = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001PREDIOCALLE", "Hidalgo", "W0001PREDIONUMEXT", "40");
-
-         System.IO.File.WriteAllText("/tmp/h101/upd.html", saved);
          Assert.Equal("HIDALGO|40", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle || '|' || PredioNumExt FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 501"));
       }
 
@@ -74,8 +72,6 @@ namespace GeneXus.Programs.Tests
             "W0001PREDIOPAISID", "MEX", "W0001PREDIOENTIDADFEDERATIVAID", "23", "W0001PREDIOREGIONID", "001", "W0001PREDIODISTRITOID", "001",
             "W0001PREDIOMUNICIPIOID", "009", "W0001PREDIOLOCALIDADID", "0001", "W0001PREDIOCALLE", "Morelos", "W0001CVEPERSONA", "40",
             "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CATASTROPOBLACIONID", "1");
-
-         System.IO.File.WriteAllText("/tmp/h101/ins.html", saved);
          Assert.Equal("09-001-0502|MORELOS|40", TestRoot.Scalar("DEFAULT", "SELECT PredioCveCatastral || '|' || PredioCalle || '|' || CvePersona FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 502"));
       }
 
@@ -85,10 +81,48 @@ namespace GeneXus.Programs.Tests
          string html = TestRoot.Request(Page, "DLT,MTULUM,501,");
 
          string done = TestRoot.Submit(Page, "DLT,MTULUM,501,", html, "W0001EENTER.");
-
-         System.IO.File.WriteAllText("/tmp/h101/dlt.html", done);
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AlPredio WHERE PredioId = 501"));
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALPREDIOCALLES WHERE PredioId = 501"));
+      }
+
+      [Fact]
+      public void DeleteIsRefusedWhileAPaymentNamesTheProperty()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO ALSPAGOPREDIAL (CveFteMT, SPagoPredialId, PredioId) VALUES ('MTULUM', 1, 501)");
+         string html = TestRoot.Request(Page, "DLT,MTULUM,501,");
+
+         string done = Text(TestRoot.Submit(Page, "DLT,MTULUM,501,", html, "W0001EENTER."));
+         Assert.Contains("Pago Predial", done);
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AlPredio WHERE PredioId = 501"));
+      }
+
+      [Fact]
+      public void SavingWithAnUnknownOwnerIsRefused()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
+
+         string saved = Text(TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001CVEPERSONA", "99", "W0001PREDIOCALLE", "Hidalgo"));
+
+         Assert.Contains("No existe 'XiPersonas'.", saved);
+         Assert.Equal("Juarez", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle FROM AlPredio WHERE PredioId = 501"));
+      }
+
+      [Fact]
+      public void AnUnknownKeyOpensNoProperty()
+      {
+         string html = Text(TestRoot.Request(Page, "UPD,MTULUM,999,"));
+
+         Assert.Contains("No se pudo agregar el registro.", html);
+         Assert.DoesNotContain("value=\"09-001-0501\"", html);
+      }
+
+      [Fact]
+      public void TheRegimeLookupAnswersItsName()
+      {
+         string js = TestRoot.Request("predio.aspx", "gxajaxExecAct_gxLoad_133,MTULUM,1");
+         string none = TestRoot.Request("predio.aspx", "gxajaxExecAct_gxLoad_133,MTULUM,9");
+         Assert.Contains("\"Privada\"", js);
+         Assert.Contains("new Array( new Array(\"\"),101)", none);
       }
    }
 }
