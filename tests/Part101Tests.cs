@@ -124,5 +124,15 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("\"Privada\"", js);
          Assert.Contains("new Array( new Array(\"\"),101)", none);
       }
+
+      [Fact]
+      public void TheRegistryZoneLookupAnswersTheZoneFound()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO ALZONAREGISTRAL (CveFteMT, ZonaRegistralId, ZonaRegistralNombre) VALUES ('MTULUM', 2, 'Zona Norte')");
+
+         string js = TestRoot.Request("predio.aspx", "gxajaxExecAct_gxLoad_154,MTULUM,2");
+
+         Assert.Contains("new Array( new Array(\"Zona Norte\"))", js);
+      }
    }
 }

@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
             GX_FocusControl = edtZonaRegistralId_Internalname;
             AssignAttri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
          }
-         if ( ! ( (AnyError1==0) && (AnyError313==0) ) )
+         if ( (AnyError1==0) && (AnyError313==0) )
          {
             A335ZonaRegistralNombre = T0010118_A335ZonaRegistralNombre[0];
          }

@@ -57,13 +57,16 @@ namespace GeneXus.Programs
          A295PredioFechaExpedicion = DateTime.MinValue;
          A299PredioLugarExpedicion = "";
          A307PredioVia = "";
+         A311PredioRegistroFecha = DateTime.MinValue;
          A321PredioEsquina = "";
          A325PredioEtiqueta = "";
          A329EsquinaNombre = "";
          A330EstadoConstruccionNombre = "";
          A331FraccionamientoNombre = "";
          A332TerminacionNombre = "";
+         A333TipoSueloNombre = "";
          A334UsoNombre = "";
+         A335ZonaRegistralNombre = "";
          A444PredioUbicacionComercial = "";
          AV15Insert_PredioPaisId = "";
          AV16Insert_PredioEntidadFederativaId = "";
@@ -149,11 +152,13 @@ namespace GeneXus.Programs
          Z295PredioFechaExpedicion = DateTime.MinValue;
          Z299PredioLugarExpedicion = "";
          Z307PredioVia = "";
+         Z311PredioRegistroFecha = DateTime.MinValue;
          Z321PredioEsquina = "";
          Z325PredioEtiqueta = "";
          Z329EsquinaNombre = "";
          Z330EstadoConstruccionNombre = "";
          Z332TerminacionNombre = "";
+         Z333TipoSueloNombre = "";
          Z335ZonaRegistralNombre = "";
          Z444PredioUbicacionComercial = "";
          bttCancel_Internalname = "";
@@ -315,6 +320,7 @@ namespace GeneXus.Programs
          edtPredioNivel_Jsonclick = "";
          edtPredioNoCuartos_Internalname = "";
          edtPredioNoCuartos_Jsonclick = "";
+         edtPredioNoTipoSuelo_Internalname = "";
          edtPredioNoTipoSuelo_Jsonclick = "";
          edtPredioNotaria_Internalname = "";
          edtPredioNotaria_Jsonclick = "";
@@ -322,6 +328,7 @@ namespace GeneXus.Programs
          edtPredioNumExt_Jsonclick = "";
          edtPredioNumInt_Internalname = "";
          edtPredioNumInt_Jsonclick = "";
+         edtPredioNumeroRegistro_Internalname = "";
          edtPredioNumeroRegistro_Jsonclick = "";
          edtPredioPaisId_Internalname = "";
          edtPredioPaisId_Jsonclick = "";
@@ -329,6 +336,7 @@ namespace GeneXus.Programs
          edtPredioReferencia_Jsonclick = "";
          edtPredioRegionId_Internalname = "";
          edtPredioRegionId_Jsonclick = "";
+         edtPredioRegistroFecha_Internalname = "";
          edtPredioRegistroFecha_Jsonclick = "";
          edtPredioSupComercio_Internalname = "";
          edtPredioSupComercio_Jsonclick = "";
@@ -336,10 +344,13 @@ namespace GeneXus.Programs
          edtPredioSupHabitacional_Jsonclick = "";
          edtPredioSupIndustrial_Internalname = "";
          edtPredioSupIndustrial_Jsonclick = "";
+         edtPredioTerrenoArea_Internalname = "";
          edtPredioTerrenoArea_Jsonclick = "";
          edtPredioTerrenoImporte_Internalname = "";
          edtPredioTerrenoImporte_Jsonclick = "";
+         edtPredioTerrenoUnitarioImporte_Internalname = "";
          edtPredioTerrenoUnitarioImporte_Jsonclick = "";
+         edtPredioTomo_Internalname = "";
          edtPredioTomo_Jsonclick = "";
          edtPredioTotalAdeudoImporte_Internalname = "";
          edtPredioTotalAdeudoImporte_Jsonclick = "";
@@ -393,7 +404,9 @@ namespace GeneXus.Programs
          edtTipoDocumentoNombre_Internalname = "";
          edtTipoDocumentoNombre_Jsonclick = "";
          edtTipoDocumentoNombre_Link = "";
+         edtTipoSueloId_Internalname = "";
          edtTipoSueloId_Jsonclick = "";
+         edtTipoSueloNombre_Internalname = "";
          edtTipoSueloNombre_Jsonclick = "";
          edtTopografiaId_Internalname = "";
          edtTopografiaId_Jsonclick = "";
@@ -409,7 +422,9 @@ namespace GeneXus.Programs
          edtViaComunicacionNombre_Jsonclick = "";
          edtZonaId_Internalname = "";
          edtZonaId_Jsonclick = "";
+         edtZonaRegistralId_Internalname = "";
          edtZonaRegistralId_Jsonclick = "";
+         edtZonaRegistralNombre_Internalname = "";
          edtZonaRegistralNombre_Jsonclick = "";
          gxfirstwebparm = "";
          gxfirstwebparm_bkp = "";
@@ -611,13 +626,32 @@ namespace GeneXus.Programs
          T00108_A1CveFteMT = new string[] {""} ;
          T00108_A196CalleId = new long[] {0} ;
          T00109_A259PredioId = new long[] {0} ;
+         T00109_A314PredioNoTipoSuelo = new short[] {0} ;
+         T00109_A317TipoSueloId = new int[] {0} ;
+         T00109_A333TipoSueloNombre = new string[] {""} ;
+         T00109_A315PredioTerrenoArea = new decimal[] {0} ;
+         T00109_A316PredioTerrenoUnitarioImporte = new decimal[] {0} ;
          T00109_A1CveFteMT = new string[] {""} ;
          T001010_A259PredioId = new long[] {0} ;
+         T001010_A314PredioNoTipoSuelo = new short[] {0} ;
+         T001010_A317TipoSueloId = new int[] {0} ;
+         T001010_A333TipoSueloNombre = new string[] {""} ;
+         T001010_A315PredioTerrenoArea = new decimal[] {0} ;
+         T001010_A316PredioTerrenoUnitarioImporte = new decimal[] {0} ;
          T001010_A1CveFteMT = new string[] {""} ;
          T001011_A259PredioId = new long[] {0} ;
+         T001011_A310PredioNumeroRegistro = new long[] {0} ;
+         T001011_A312PredioTomo = new short[] {0} ;
+         T001011_A311PredioRegistroFecha = new DateTime[] {DateTime.MinValue} ;
          T001011_A1CveFteMT = new string[] {""} ;
+         T001011_A313ZonaRegistralId = new int[] {0} ;
          T001012_A259PredioId = new long[] {0} ;
+         T001012_A310PredioNumeroRegistro = new long[] {0} ;
+         T001012_A312PredioTomo = new short[] {0} ;
+         T001012_A311PredioRegistroFecha = new DateTime[] {DateTime.MinValue} ;
          T001012_A1CveFteMT = new string[] {""} ;
+         T001012_A313ZonaRegistralId = new int[] {0} ;
+         T001013_A335ZonaRegistralNombre = new string[] {""} ;
          T001016_A147TipoAvaluoNombre = new string[] {""} ;
          T001020_A159TipoDocumentoNombre = new string[] {""} ;
          T001021_A162ViaComunicacionNombre = new string[] {""} ;
@@ -679,17 +713,33 @@ namespace GeneXus.Programs
          T0010115_A1CveFteMT = new string[] {""} ;
          T0010115_A259PredioId = new long[] {0} ;
          T0010117_A259PredioId = new long[] {0} ;
+         T0010117_A310PredioNumeroRegistro = new long[] {0} ;
+         T0010117_A312PredioTomo = new short[] {0} ;
+         T0010117_A311PredioRegistroFecha = new DateTime[] {DateTime.MinValue} ;
+         T0010117_A335ZonaRegistralNombre = new string[] {""} ;
          T0010117_A1CveFteMT = new string[] {""} ;
+         T0010117_A313ZonaRegistralId = new int[] {0} ;
+         T0010118_A335ZonaRegistralNombre = new string[] {""} ;
          T0010119_A1CveFteMT = new string[] {""} ;
          T0010119_A259PredioId = new long[] {0} ;
+         T0010119_A310PredioNumeroRegistro = new long[] {0} ;
+         T0010123_A335ZonaRegistralNombre = new string[] {""} ;
          T0010124_A1CveFteMT = new string[] {""} ;
          T0010124_A259PredioId = new long[] {0} ;
+         T0010124_A310PredioNumeroRegistro = new long[] {0} ;
          T0010125_A259PredioId = new long[] {0} ;
+         T0010125_A314PredioNoTipoSuelo = new short[] {0} ;
+         T0010125_A317TipoSueloId = new int[] {0} ;
+         T0010125_A333TipoSueloNombre = new string[] {""} ;
+         T0010125_A315PredioTerrenoArea = new decimal[] {0} ;
+         T0010125_A316PredioTerrenoUnitarioImporte = new decimal[] {0} ;
          T0010125_A1CveFteMT = new string[] {""} ;
          T0010126_A1CveFteMT = new string[] {""} ;
          T0010126_A259PredioId = new long[] {0} ;
+         T0010126_A314PredioNoTipoSuelo = new short[] {0} ;
          T0010130_A1CveFteMT = new string[] {""} ;
          T0010130_A259PredioId = new long[] {0} ;
+         T0010130_A314PredioNoTipoSuelo = new short[] {0} ;
          T0010131_A259PredioId = new long[] {0} ;
          T0010131_A318PredioCalleFrente = new decimal[] {0} ;
          T0010131_A319PredioCalleProfundidad = new decimal[] {0} ;
@@ -1197,11 +1247,11 @@ namespace GeneXus.Programs
                ,new Object[] {T00106_A259PredioId, T00106_A321PredioEsquina, T00106_A320EsquinaId, T00106_A329EsquinaNombre, T00106_A328EsquinaAreaIncremento, T00106_A1CveFteMT}
                ,new Object[] {T00107_A259PredioId, T00107_A318PredioCalleFrente, T00107_A319PredioCalleProfundidad, T00107_A1CveFteMT, T00107_A196CalleId}
                ,new Object[] {T00108_A259PredioId, T00108_A318PredioCalleFrente, T00108_A319PredioCalleProfundidad, T00108_A1CveFteMT, T00108_A196CalleId}
-               ,new Object[] {T00109_A259PredioId, T00109_A1CveFteMT}
-               ,new Object[] {T001010_A259PredioId, T001010_A1CveFteMT}
-               ,new Object[] {T001011_A259PredioId, T001011_A1CveFteMT}
-               ,new Object[] {T001012_A259PredioId, T001012_A1CveFteMT}
-               ,new Object[] {}
+               ,new Object[] {T00109_A259PredioId, T00109_A314PredioNoTipoSuelo, T00109_A317TipoSueloId, T00109_A333TipoSueloNombre, T00109_A315PredioTerrenoArea, T00109_A316PredioTerrenoUnitarioImporte, T00109_A1CveFteMT}
+               ,new Object[] {T001010_A259PredioId, T001010_A314PredioNoTipoSuelo, T001010_A317TipoSueloId, T001010_A333TipoSueloNombre, T001010_A315PredioTerrenoArea, T001010_A316PredioTerrenoUnitarioImporte, T001010_A1CveFteMT}
+               ,new Object[] {T001011_A259PredioId, T001011_A310PredioNumeroRegistro, T001011_A312PredioTomo, T001011_A311PredioRegistroFecha, T001011_A1CveFteMT, T001011_A313ZonaRegistralId}
+               ,new Object[] {T001012_A259PredioId, T001012_A310PredioNumeroRegistro, T001012_A312PredioTomo, T001012_A311PredioRegistroFecha, T001012_A1CveFteMT, T001012_A313ZonaRegistralId}
+               ,new Object[] {T001013_A335ZonaRegistralNombre}
                ,new Object[] {T001016_A147TipoAvaluoNombre}
                ,new Object[] {T001020_A159TipoDocumentoNombre}
                ,new Object[] {T001021_A162ViaComunicacionNombre}
@@ -1249,20 +1299,20 @@ namespace GeneXus.Programs
                ,new Object[] {T001093_A1CveFteMT, T001093_A259PredioId}
                ,new Object[] {T001098_A1CveFteMT}
                ,new Object[] {T0010115_A1CveFteMT, T0010115_A259PredioId}
-               ,new Object[] {T0010117_A259PredioId, T0010117_A1CveFteMT}
-               ,new Object[] {}
-               ,new Object[] {T0010119_A1CveFteMT, T0010119_A259PredioId}
-               ,new Object[] {}
-               ,new Object[] {}
-               ,new Object[] {}
-               ,new Object[] {}
-               ,new Object[] {T0010124_A1CveFteMT, T0010124_A259PredioId}
-               ,new Object[] {T0010125_A259PredioId, T0010125_A1CveFteMT}
-               ,new Object[] {T0010126_A1CveFteMT, T0010126_A259PredioId}
+               ,new Object[] {T0010117_A259PredioId, T0010117_A310PredioNumeroRegistro, T0010117_A312PredioTomo, T0010117_A311PredioRegistroFecha, T0010117_A335ZonaRegistralNombre, T0010117_A1CveFteMT, T0010117_A313ZonaRegistralId}
+               ,new Object[] {T0010118_A335ZonaRegistralNombre}
+               ,new Object[] {T0010119_A1CveFteMT, T0010119_A259PredioId, T0010119_A310PredioNumeroRegistro}
                ,new Object[] {}
                ,new Object[] {}
                ,new Object[] {}
-               ,new Object[] {T0010130_A1CveFteMT, T0010130_A259PredioId}
+               ,new Object[] {T0010123_A335ZonaRegistralNombre}
+               ,new Object[] {T0010124_A1CveFteMT, T0010124_A259PredioId, T0010124_A310PredioNumeroRegistro}
+               ,new Object[] {T0010125_A259PredioId, T0010125_A314PredioNoTipoSuelo, T0010125_A317TipoSueloId, T0010125_A333TipoSueloNombre, T0010125_A315PredioTerrenoArea, T0010125_A316PredioTerrenoUnitarioImporte, T0010125_A1CveFteMT}
+               ,new Object[] {T0010126_A1CveFteMT, T0010126_A259PredioId, T0010126_A314PredioNoTipoSuelo}
+               ,new Object[] {}
+               ,new Object[] {}
+               ,new Object[] {}
+               ,new Object[] {T0010130_A1CveFteMT, T0010130_A259PredioId, T0010130_A314PredioNoTipoSuelo}
                ,new Object[] {T0010131_A259PredioId, T0010131_A318PredioCalleFrente, T0010131_A319PredioCalleProfundidad, T0010131_A1CveFteMT, T0010131_A196CalleId}
                ,new Object[] {T0010132_A1CveFteMT, T0010132_A259PredioId, T0010132_A196CalleId}
                ,new Object[] {}
@@ -1943,16 +1993,21 @@ namespace GeneXus.Programs
       private long[] T0010115_A259PredioId ;
       private string[] T0010117_A1CveFteMT ;
       private long[] T0010117_A259PredioId ;
+      private long[] T0010117_A310PredioNumeroRegistro ;
       private string[] T0010119_A1CveFteMT ;
       private long[] T0010119_A259PredioId ;
+      private long[] T0010119_A310PredioNumeroRegistro ;
       private string[] T001011_A1CveFteMT ;
       private long[] T001011_A259PredioId ;
+      private long[] T001011_A310PredioNumeroRegistro ;
       private string[] T0010124_A1CveFteMT ;
       private long[] T0010124_A259PredioId ;
       private string[] T0010125_A1CveFteMT ;
       private long[] T0010125_A259PredioId ;
+      private short[] T0010125_A314PredioNoTipoSuelo ;
       private string[] T0010126_A1CveFteMT ;
       private long[] T0010126_A259PredioId ;
+      private short[] T0010126_A314PredioNoTipoSuelo ;
       private string[] T001012_A1CveFteMT ;
       private long[] T001012_A259PredioId ;
       private string[] T0010130_A1CveFteMT ;
@@ -2128,5 +2183,6 @@ namespace GeneXus.Programs
       private string[] T001098_A1CveFteMT ;
       private string[] T00109_A1CveFteMT ;
       private long[] T00109_A259PredioId ;
+      private short[] T00109_A314PredioNoTipoSuelo ;
    }
 }

@@ -74,21 +74,40 @@ namespace GeneXus.Programs
                   return;
                case 7 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(7) ;
+                  ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                  ((int[]) buf[2])[0] = rslt.getInt(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(5) ;
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6) ;
+                  ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
                   return;
                case 8 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(7) ;
+                  ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                  ((int[]) buf[2])[0] = rslt.getInt(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(5) ;
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6) ;
+                  ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
                   return;
                case 9 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(5) ;
+                  ((long[]) buf[1])[0] = rslt.getLong(2) ;
+                  ((short[]) buf[2])[0] = rslt.getShort(3) ;
+                  ((DateTime[]) buf[3])[0] = rslt.getGXDate(4) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+                  ((int[]) buf[5])[0] = rslt.getInt(6) ;
                   return;
                case 10 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(5) ;
+                  ((long[]) buf[1])[0] = rslt.getLong(2) ;
+                  ((short[]) buf[2])[0] = rslt.getShort(3) ;
+                  ((DateTime[]) buf[3])[0] = rslt.getGXDate(4) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+                  ((int[]) buf[5])[0] = rslt.getInt(6) ;
                   return;
                case 11 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   return;
                case 12 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
@@ -246,31 +265,47 @@ namespace GeneXus.Programs
                   return;
                case 59 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(6) ;
+                  ((long[]) buf[1])[0] = rslt.getLong(2) ;
+                  ((short[]) buf[2])[0] = rslt.getShort(3) ;
+                  ((DateTime[]) buf[3])[0] = rslt.getGXDate(4) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
+                  ((int[]) buf[6])[0] = rslt.getInt(7) ;
                   return;
                case 60 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   return;
                case 61 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   ((long[]) buf[1])[0] = rslt.getLong(2) ;
+                  ((long[]) buf[2])[0] = rslt.getLong(3) ;
                   return;
                case 65 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   return;
                case 66 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   ((long[]) buf[1])[0] = rslt.getLong(2) ;
+                  ((long[]) buf[2])[0] = rslt.getLong(3) ;
                   return;
                case 67 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(7) ;
+                  ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                  ((int[]) buf[2])[0] = rslt.getInt(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(5) ;
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6) ;
+                  ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
                   return;
                case 68 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   ((long[]) buf[1])[0] = rslt.getLong(2) ;
+                  ((short[]) buf[2])[0] = rslt.getShort(3) ;
                   return;
                case 72 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   ((long[]) buf[1])[0] = rslt.getLong(2) ;
+                  ((short[]) buf[2])[0] = rslt.getShort(3) ;
                   return;
                case 73 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
@@ -447,7 +482,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (short)parms[3]);
                   return;
                case 8 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -459,7 +494,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (short)parms[3]);
                   return;
                case 9 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -471,7 +506,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (long)parms[3]);
                   return;
                case 10 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -483,7 +518,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (long)parms[3]);
                   return;
                case 12 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -924,7 +959,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (long)parms[3]);
                   return;
                case 61 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -936,7 +971,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (long)parms[3]);
                   return;
                case 62 :
                   if ( (bool)parms[0] )
@@ -947,16 +982,16 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(1, (long)parms[1]);
                   }
-                  stmt.SetParameter(2, (string)parms[2]);
-                  stmt.SetParameter(3, (string)parms[3]);
-                  stmt.SetParameter(4, (string)parms[4]);
+                  stmt.SetParameter(2, (long)parms[2]);
+                  stmt.SetParameter(3, (short)parms[3]);
+                  stmt.SetParameter(4, (DateTime)parms[4]);
                   stmt.SetParameter(5, (string)parms[5]);
-                  stmt.SetParameter(6, (string)parms[6]);
+                  stmt.SetParameter(6, (int)parms[6]);
                   return;
                case 63 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (DateTime)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
                   stmt.SetParameter(4, (string)parms[3]);
                   if ( (bool)parms[4] )
                   {
@@ -966,7 +1001,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(5, (long)parms[5]);
                   }
-                  stmt.SetParameter(6, (string)parms[6]);
+                  stmt.SetParameter(6, (long)parms[6]);
                   return;
                case 64 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -978,7 +1013,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (long)parms[3]);
                   return;
                case 66 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -1001,7 +1036,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (short)parms[3]);
                   return;
                case 68 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -1013,7 +1048,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (short)parms[3]);
                   return;
                case 69 :
                   if ( (bool)parms[0] )
@@ -1024,18 +1059,18 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(1, (long)parms[1]);
                   }
-                  stmt.SetParameter(2, (string)parms[2]);
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(2, (short)parms[2]);
+                  stmt.SetParameter(3, (int)parms[3]);
                   stmt.SetParameter(4, (string)parms[4]);
-                  stmt.SetParameter(5, (string)parms[5]);
-                  stmt.SetParameter(6, (string)parms[6]);
+                  stmt.SetParameter(5, (decimal)parms[5]);
+                  stmt.SetParameter(6, (decimal)parms[6]);
                   stmt.SetParameter(7, (string)parms[7]);
                   return;
                case 70 :
-                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(1, (int)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameter(3, (string)parms[2]);
-                  stmt.SetParameter(4, (string)parms[3]);
+                  stmt.SetParameter(3, (decimal)parms[2]);
+                  stmt.SetParameter(4, (decimal)parms[3]);
                   stmt.SetParameter(5, (string)parms[4]);
                   if ( (bool)parms[5] )
                   {
@@ -1045,7 +1080,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(6, (long)parms[6]);
                   }
-                  stmt.SetParameter(7, (string)parms[7]);
+                  stmt.SetParameter(7, (short)parms[7]);
                   return;
                case 71 :
                   stmt.SetParameter(1, (string)parms[0]);
@@ -1057,7 +1092,7 @@ namespace GeneXus.Programs
                   {
                      stmt.SetParameter(2, (long)parms[2]);
                   }
-                  stmt.SetParameter(3, (string)parms[3]);
+                  stmt.SetParameter(3, (short)parms[3]);
                   return;
                case 72 :
                   stmt.SetParameter(1, (string)parms[0]);
