@@ -134,5 +134,17 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("new Array( new Array(\"Zona Norte\"))", js);
       }
+
+      [Fact]
+      public void UpdateSavesAChangedAndANewStreetRow()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
+
+         // The second row is posted as the grid's new-row script adds it (row count 2, row marked modified).
+         string saved = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001PREDIOCALLEFRENTE_0001", "12.25", "W0001nIsMod_40_0001", "1",
+            "W0001nRC_Gridcalles", "2", "W0001CALLEID_0002", "8", "W0001PREDIOCALLEFRENTE_0002", "6", "W0001PREDIOCALLEPROFUNDIDAD_0002", "15", "W0001nIsMod_40_0002", "1");
+
+         Assert.Equal("7:12.25;8:6.0;", TestRoot.Scalar("TELSALIA", "SELECT group_concat(CalleId || ':' || PredioCalleFrente, ';') || ';' FROM (SELECT * FROM ALPREDIOCALLES WHERE PredioId = 501 ORDER BY CalleId)"));
+      }
    }
 }
