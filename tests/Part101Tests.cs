@@ -146,5 +146,16 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("7:12.25;8:6.0;", TestRoot.Scalar("TELSALIA", "SELECT group_concat(CalleId || ':' || PredioCalleFrente, ';') || ';' FROM (SELECT * FROM ALPREDIOCALLES WHERE PredioId = 501 ORDER BY CalleId)"));
       }
+
+      [Fact]
+      public void CancelLeavesThePropertyAsItWas()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
+
+         string back = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001E'DOCANCEL'.", "W0001PREDIOCALLE", "Hidalgo");
+
+         Assert.Contains("Object moved", back);
+         Assert.Equal("Juarez", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle FROM AlPredio WHERE PredioId = 501"));
+      }
    }
 }
