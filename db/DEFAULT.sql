@@ -41,7 +41,9 @@ CREATE TABLE SolicitudFusionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
    PredioPrincipalFusionId INTEGER,
+   PredioPrincipalFusionCveCatastral TEXT,
    SubtipoPredioId INTEGER,
+   SubtipoPredioCveCatastral TEXT,
    PredioId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
@@ -93,6 +95,7 @@ CREATE TABLE AlPredio (
    PredioId INTEGER NOT NULL,
    PredioAltaFecha TEXT,
    CatastroNombrePropietarioAnterior TEXT,
+   PredioNacionalidadPersona TEXT,
    PredioContribuyenteNombre TEXT,
    PredioDireccionPropietario TEXT,
    CvePersona INTEGER,
@@ -1086,6 +1089,36 @@ CREATE TABLE ConstanciasNomenclatura (
    ConstanciasNomenclaturaId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
    PredioId INTEGER,
+   ConstanciasNomenclaturaDestinatario TEXT,
+   ConstanciasNomenclaturaTituloDest TEXT,
+   ConstanciasNomenclaturaPropietario TEXT,
+   ConstanciasNomenclaturaDireccion TEXT,
+   ConstanciasNomenclaturaExpedido TEXT,
+   ConstanciasNomenclaturaNumero TEXT,
+   ConstanciasNomenclaturaNoReg TEXT,
+   ConstanciasNomenclaturaFolio TEXT,
+   ConstanciasNomenclaturaPartida TEXT,
+   ConstanciasNomenclaturaFojas TEXT,
+   ConstanciasNomenclaturaTomo TEXT,
+   ConstanciasNomenclaturaSecc TEXT,
+   ConstanciasNomenclaturaConSuperficie INTEGER,
+   ConstanciasNomenclaturaConMedidas INTEGER,
+   ConstanciasNomenclaturaColNorte INTEGER,
+   ConstanciasNomenclaturaNorte TEXT,
+   ConstanciasNomenclaturaColSur INTEGER,
+   ConstanciasNomenclaturaSur TEXT,
+   ConstanciasNomenclaturaColEste INTEGER,
+   ConstanciasNomenclaturaEste TEXT,
+   ConstanciasNomenclaturaColOeste INTEGER,
+   ConstanciasNomenclaturaOeste TEXT,
+   ConstanciasNomenclaturaObservaciones TEXT,
+   ConstanciasNomenclaturaUsuario TEXT,
+   ConstanciasNomenclaturaFecha TEXT,
+   ConstanciasNomenclaturaHora TEXT,
+   ConstanciasNomenclaturaStatus TEXT,
+   ConstanciasNomenclaturaUsuarioCan TEXT,
+   ConstanciasNomenclaturaObsCan TEXT,
+   ConstanciasNomenclaturaFechaCan TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, ConstanciasNomenclaturaId)
 );
 
@@ -1180,6 +1213,10 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 );
 
 CREATE TABLE AL23SolAltaPredio (
+   SolAltaPredioAreaGolfBajo REAL,
+   SolAltaPredioAreaGolfAlto REAL,
+   SolAltaPredioAreaMangle REAL,
+   SolAltaPredioAreaConstruccion REAL,
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
@@ -2032,6 +2069,8 @@ CREATE TABLE AL23SolicitudFusionPredios (
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SolicitudFusionPrediosStatus TEXT,
    SolicitudFusionPrediosFechaCreacion TEXT,
+   PredioPrincipalFusionId INTEGER,
+   SolicitudFusionPrediosusuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -2190,6 +2229,7 @@ CREATE TABLE AL23SolAltaPredioConstruccion (
 );
 
 CREATE TABLE AL23ValoresTiposContruccion (
+   ValoresTiposTasaTerreno REAL,
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
@@ -2506,7 +2546,10 @@ CREATE TABLE PredioEdoCuentaBasura (
    CveFteMT TEXT,
    PredioId INTEGER,
    PredioEdoCuentaBasuraEjercicio TEXT,
-   PredioEdoCuentaBasuraPeriodo TEXT
+   PredioEdoCuentaBasuraPeriodo TEXT,
+   PredioEdoCuentaBasuraEstatus TEXT,
+   PredioEdoCuentaBasuraSaldo REAL,
+   PredioEdoCuentaBasuraFechaAct TEXT
 );
 
 CREATE TABLE SPagoPredialOnline (
@@ -2745,4 +2788,67 @@ CREATE TABLE TNCONTPOLIZAS (
    CvePol INTEGER NOT NULL,
    DesPol TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
+);
+
+-- part 078
+-- The properties as the online-payment web service reads them (generaregistropagows).
+CREATE TABLE TLPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCveCatastral TEXT,
+   PredioCalle TEXT,
+   PredioNumExt TEXT,
+   PredioContribuyenteNombre TEXT,
+   PredioUltimoEjericicioPagado INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioPaisId TEXT,
+   PredioEntidadFederativaId TEXT,
+   PredioRegionId TEXT,
+   PredioDistritoId TEXT,
+   PredioMunicipioId TEXT,
+   PredioLocalidadId TEXT,
+   PredioColoniaId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+
+-- part 088: the parcels that a merge request joins (its level in the merge request screen, counted
+-- by cuentaprediosfusionar), and the documents a merge request asks for with the catalogue of
+-- requirements they name (verificastatusaplicarsolicitudfusion).
+CREATE TABLE AL23SolicitudFusionPrediosDetalle (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   SubtipoPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
+);
+
+CREATE TABLE SolicitudFusionPredioRequisitosDoc (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolicitudFusionPredioRequisitosObligatorio TEXT,
+   SolicitudFusionPredioRequisitosCubierto TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, RequisitosId)
+);
+
+CREATE TABLE Requisitos (
+   RequisitosId INTEGER NOT NULL,
+   RequisitosNombre TEXT,
+   PRIMARY KEY (RequisitosId)
+);
+
+-- part 089: the structures and states of conservation of the buildings, whose descriptions the
+-- export of the unit values by building type (exportwwvalorestiposcontruccion) shows.
+-- part 090: the building conservation states and the land-use rows of a registration request (solaltapredioautorizar).
+CREATE TABLE AL23EstructuraEdoConservacion (
+   CveFteMT TEXT NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   EstructuraEdoConservacionDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+CREATE TABLE AL23SolAltaPredioUsoTerr (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioUsoConId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
 );

@@ -1171,6 +1171,41 @@ CREATE TABLE TEEXPEDIENTESZOFEDEDOCUENTA (
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo)
 );
 
+-- part 078
+-- The names of the municipality, locality and colony of a property (generaregistropagows).
+CREATE TABLE TLPredioMunicipio (
+   PredioPaisId TEXT NOT NULL,
+   PredioEntidadFederativaId TEXT NOT NULL,
+   PredioRegionId TEXT NOT NULL,
+   PredioDistritoId TEXT NOT NULL,
+   PredioMunicipioId TEXT NOT NULL,
+   PredioMunicipioNombre TEXT,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId)
+);
+
+CREATE TABLE TLPredioLocalidad (
+   PredioPaisId TEXT NOT NULL,
+   PredioEntidadFederativaId TEXT NOT NULL,
+   PredioRegionId TEXT NOT NULL,
+   PredioDistritoId TEXT NOT NULL,
+   PredioMunicipioId TEXT NOT NULL,
+   PredioLocalidadId TEXT NOT NULL,
+   PredioLocalidadNombre TEXT,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId)
+);
+
+CREATE TABLE TLPredioColonia (
+   PredioPaisId TEXT NOT NULL,
+   PredioEntidadFederativaId TEXT NOT NULL,
+   PredioRegionId TEXT NOT NULL,
+   PredioDistritoId TEXT NOT NULL,
+   PredioMunicipioId TEXT NOT NULL,
+   PredioLocalidadId TEXT NOT NULL,
+   PredioColoniaId TEXT NOT NULL,
+   PredioColoniaNombre TEXT,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
+);
+
 -- part 101: the catalogues, regions and blocks that the property screen (predio) looks up.
 CREATE TABLE ALCONDICIONTOPOGRAFICA (
    CveFteMT TEXT NOT NULL,
@@ -1244,7 +1279,7 @@ CREATE TABLE ALVIACOMUNICACION (
 );
 CREATE TABLE ALZONAREGISTRAL (
    CveFteMT TEXT NOT NULL,
-   ZonaRegistralId TEXT NOT NULL,
+   ZonaRegistralId INTEGER NOT NULL,
    ZonaRegistralNombre TEXT,
    PRIMARY KEY (CveFteMT, ZonaRegistralId)
 );
