@@ -41,6 +41,11 @@ namespace GeneXus.Programs.Tests
          return System.Net.WebUtility.HtmlDecode(html);
       }
 
+      static object Default(string sql)
+      {
+         return TestRoot.Scalar("DEFAULT", sql);
+      }
+
       [Fact]
       public void DisplayShowsThePropertyWithItsOwnerCataloguesAndStreets()
       {
@@ -54,12 +59,25 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void UpdateSavesTheChangedStreet()
+      public void UpdateSavesTheChangedAddress()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
 
-         string saved = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001PREDIOCALLE", "Hidalgo", "W0001PREDIONUMEXT", "40");
-         Assert.Equal("HIDALGO|40", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle || '|' || PredioNumExt FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 501"));
+         TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001PREDIOCALLE", "Hidalgo", "W0001PREDIONUMEXT", "40");
+
+         Assert.Equal("HIDALGO|40", Default("SELECT PredioCalle || '|' || PredioNumExt FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 501"));
+      }
+
+      [Fact]
+      public void UpdateSavesAChangedAndANewStreetRow()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
+
+         // The second row is posted as the grid's new-row script adds it (row count 2, row marked modified).
+         TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001PREDIOCALLEFRENTE_0001", "12.25", "W0001nIsMod_40_0001", "1",
+            "W0001nRC_Gridcalles", "2", "W0001CALLEID_0002", "8", "W0001PREDIOCALLEFRENTE_0002", "6", "W0001PREDIOCALLEPROFUNDIDAD_0002", "15", "W0001nIsMod_40_0002", "1");
+
+         Assert.Equal("7:12.25;8:6.0;", TestRoot.Scalar("TELSALIA", "SELECT group_concat(CalleId || ':' || PredioCalleFrente, ';') || ';' FROM (SELECT * FROM ALPREDIOCALLES WHERE PredioId = 501 ORDER BY CalleId)"));
       }
 
       [Fact]
@@ -72,7 +90,9 @@ namespace GeneXus.Programs.Tests
             "W0001PREDIOPAISID", "MEX", "W0001PREDIOENTIDADFEDERATIVAID", "23", "W0001PREDIOREGIONID", "001", "W0001PREDIODISTRITOID", "001",
             "W0001PREDIOMUNICIPIOID", "009", "W0001PREDIOLOCALIDADID", "0001", "W0001PREDIOCALLE", "Morelos", "W0001CVEPERSONA", "40",
             "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CATASTROPOBLACIONID", "1");
-         Assert.Equal("09-001-0502|MORELOS|40", TestRoot.Scalar("DEFAULT", "SELECT PredioCveCatastral || '|' || PredioCalle || '|' || CvePersona FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 502"));
+
+         Assert.Contains("Datos agregados.", saved);
+         Assert.Equal("09-001-0502|MORELOS|40", Default("SELECT PredioCveCatastral || '|' || PredioCalle || '|' || CvePersona FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 502"));
       }
 
       [Fact]
@@ -81,7 +101,9 @@ namespace GeneXus.Programs.Tests
          string html = TestRoot.Request(Page, "DLT,MTULUM,501,");
 
          string done = TestRoot.Submit(Page, "DLT,MTULUM,501,", html, "W0001EENTER.");
-         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AlPredio WHERE PredioId = 501"));
+
+         Assert.Contains("Datos eliminados.", done);
+         Assert.Equal(0L, Default("SELECT COUNT(*) FROM AlPredio WHERE PredioId = 501"));
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALPREDIOCALLES WHERE PredioId = 501"));
       }
 
@@ -92,8 +114,9 @@ namespace GeneXus.Programs.Tests
          string html = TestRoot.Request(Page, "DLT,MTULUM,501,");
 
          string done = Text(TestRoot.Submit(Page, "DLT,MTULUM,501,", html, "W0001EENTER."));
+
          Assert.Contains("Pago Predial", done);
-         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AlPredio WHERE PredioId = 501"));
+         Assert.Equal(1L, Default("SELECT COUNT(*) FROM AlPredio WHERE PredioId = 501"));
       }
 
       [Fact]
@@ -104,7 +127,7 @@ namespace GeneXus.Programs.Tests
          string saved = Text(TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001CVEPERSONA", "99", "W0001PREDIOCALLE", "Hidalgo"));
 
          Assert.Contains("No existe 'XiPersonas'.", saved);
-         Assert.Equal("Juarez", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle FROM AlPredio WHERE PredioId = 501"));
+         Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 501"));
       }
 
       [Fact]
@@ -117,11 +140,23 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void TheRegimeLookupAnswersItsName()
+      public void CancelLeavesThePropertyAsItWas()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
+
+         string back = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001E'DOCANCEL'.", "W0001PREDIOCALLE", "Hidalgo");
+
+         Assert.Contains("Object moved", back);
+         Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 501"));
+      }
+
+      [Fact]
+      public void TheRegimeLookupAnswersItsNameOrNotFound()
       {
          string js = TestRoot.Request("predio.aspx", "gxajaxExecAct_gxLoad_133,MTULUM,1");
          string none = TestRoot.Request("predio.aspx", "gxajaxExecAct_gxLoad_133,MTULUM,9");
-         Assert.Contains("\"Privada\"", js);
+
+         Assert.Contains("new Array( new Array(\"Privada\"))", js);
          Assert.Contains("new Array( new Array(\"\"),101)", none);
       }
 
@@ -133,29 +168,6 @@ namespace GeneXus.Programs.Tests
          string js = TestRoot.Request("predio.aspx", "gxajaxExecAct_gxLoad_154,MTULUM,2");
 
          Assert.Contains("new Array( new Array(\"Zona Norte\"))", js);
-      }
-
-      [Fact]
-      public void UpdateSavesAChangedAndANewStreetRow()
-      {
-         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
-
-         // The second row is posted as the grid's new-row script adds it (row count 2, row marked modified).
-         string saved = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001EENTER.", "W0001PREDIOCALLEFRENTE_0001", "12.25", "W0001nIsMod_40_0001", "1",
-            "W0001nRC_Gridcalles", "2", "W0001CALLEID_0002", "8", "W0001PREDIOCALLEFRENTE_0002", "6", "W0001PREDIOCALLEPROFUNDIDAD_0002", "15", "W0001nIsMod_40_0002", "1");
-
-         Assert.Equal("7:12.25;8:6.0;", TestRoot.Scalar("TELSALIA", "SELECT group_concat(CalleId || ':' || PredioCalleFrente, ';') || ';' FROM (SELECT * FROM ALPREDIOCALLES WHERE PredioId = 501 ORDER BY CalleId)"));
-      }
-
-      [Fact]
-      public void CancelLeavesThePropertyAsItWas()
-      {
-         string html = TestRoot.Request(Page, "UPD,MTULUM,501,");
-
-         string back = TestRoot.Submit(Page, "UPD,MTULUM,501,", html, "W0001E'DOCANCEL'.", "W0001PREDIOCALLE", "Hidalgo");
-
-         Assert.Contains("Object moved", back);
-         Assert.Equal("Juarez", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle FROM AlPredio WHERE PredioId = 501"));
       }
    }
 }
