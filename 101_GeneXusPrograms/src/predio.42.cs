@@ -1404,7 +1404,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlTipoAvaluo for the key typed (source and id); the answer is a
+      /// Looks up the name (Tipo Avaluo) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_132( string A1CveFteMT ,
@@ -1414,13 +1414,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(27, new Object[] {A1CveFteMT, n146TipoAvaluoId, A146TipoAvaluoId});
          if ( (pr_telsalia.getStatus(27) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A146TipoAvaluoId) ) )
             {
                AnyError1 = 1;
                AnyError146 = 1;
-               GX_msglist.addItem("No existe 'AlTipoAvaluo'.", "ForeignKeyNotFound", 1, "TIPOAVALUOID");
+               GX_msglist.addItem("No existe 'Tipo Avaluo'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtTipoAvaluoId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1443,7 +1444,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlRegimenPropiedad for the key typed (source and id); the answer is a
+      /// Looks up the name (Regime Propiedad) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_133( string A1CveFteMT ,
@@ -1453,15 +1454,12 @@ namespace GeneXus.Programs
          pr_default.execute(9, new Object[] {A1CveFteMT, A149RegimenPropiedadId});
          if ( (pr_default.getStatus(9) == 101) )
          {
-            if ( true )
-            {
-               AnyError1 = 1;
-               AnyError149 = 1;
-               GX_msglist.addItem("No existe 'AlRegimenPropiedad'.", "ForeignKeyNotFound", 1, "REGIMENPROPIEDADID");
-               AnyError = 1;
-               GX_FocusControl = edtRegimenPropiedadId_Internalname;
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-            }
+            AnyError1 = 1;
+            AnyError149 = 1;
+            GX_msglist.addItem("No existe 'Regime Propiedad'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
+            AnyError = 1;
+            GX_FocusControl = edtCveFteMT_Internalname;
+            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
          }
          if ( AnyError1 == 0 && AnyError149 == 0 )
          {
@@ -1482,7 +1480,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlTenencia for the key typed (source and id); the answer is a
+      /// Looks up the name (AlTenencia) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_134( string A1CveFteMT ,
@@ -1492,15 +1490,12 @@ namespace GeneXus.Programs
          pr_default.execute(10, new Object[] {A1CveFteMT, A152TenenciaId});
          if ( (pr_default.getStatus(10) == 101) )
          {
-            if ( true )
-            {
-               AnyError1 = 1;
-               AnyError152 = 1;
-               GX_msglist.addItem("No existe 'AlTenencia'.", "ForeignKeyNotFound", 1, "TENENCIAID");
-               AnyError = 1;
-               GX_FocusControl = edtTenenciaId_Internalname;
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-            }
+            AnyError1 = 1;
+            AnyError152 = 1;
+            GX_msglist.addItem("No existe 'AlTenencia'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
+            AnyError = 1;
+            GX_FocusControl = edtCveFteMT_Internalname;
+            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
          }
          if ( AnyError1 == 0 && AnyError152 == 0 )
          {
@@ -1521,7 +1516,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlEstadoFisico for the key typed (source and id); the answer is a
+      /// Looks up the name (Estado Fisico) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_135( string A1CveFteMT ,
@@ -1531,13 +1526,14 @@ namespace GeneXus.Programs
          pr_default.execute(11, new Object[] {A1CveFteMT, n156EstadoFisicoId, A156EstadoFisicoId});
          if ( (pr_default.getStatus(11) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A156EstadoFisicoId) ) )
             {
                AnyError1 = 1;
                AnyError156 = 1;
-               GX_msglist.addItem("No existe 'AlEstadoFisico'.", "ForeignKeyNotFound", 1, "ESTADOFISICOID");
+               GX_msglist.addItem("No existe 'Estado Fisico'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtEstadoFisicoId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1560,7 +1556,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlTipoDocumento for the key typed (source and id); the answer is a
+      /// Looks up the name (Tipo Documento) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_136( string A1CveFteMT ,
@@ -1570,13 +1566,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(28, new Object[] {A1CveFteMT, n158TipoDocumentoId, A158TipoDocumentoId});
          if ( (pr_telsalia.getStatus(28) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A158TipoDocumentoId) ) )
             {
                AnyError1 = 1;
                AnyError158 = 1;
-               GX_msglist.addItem("No existe 'AlTipoDocumento'.", "ForeignKeyNotFound", 1, "TIPODOCUMENTOID");
+               GX_msglist.addItem("No existe 'Tipo Documento'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtTipoDocumentoId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1599,7 +1596,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlViaComunicacion for the key typed (source and id); the answer is a
+      /// Looks up the name (Via Comunicacion) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_137( string A1CveFteMT ,
@@ -1609,13 +1606,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(29, new Object[] {A1CveFteMT, n161ViaComunicacionId, A161ViaComunicacionId});
          if ( (pr_telsalia.getStatus(29) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A161ViaComunicacionId) ) )
             {
                AnyError1 = 1;
                AnyError161 = 1;
-               GX_msglist.addItem("No existe 'AlViaComunicacion'.", "ForeignKeyNotFound", 1, "VIACOMUNICACIONID");
+               GX_msglist.addItem("No existe 'Via Comunicacion'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtViaComunicacionId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1638,7 +1636,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlCondicionFisica for the key typed (source and id); the answer is a
+      /// Looks up the name (Condicion Fisica) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_138( string A1CveFteMT ,
@@ -1648,15 +1646,12 @@ namespace GeneXus.Programs
          pr_default.execute(12, new Object[] {A1CveFteMT, A165CondicionFisicaId});
          if ( (pr_default.getStatus(12) == 101) )
          {
-            if ( true )
-            {
-               AnyError1 = 1;
-               AnyError165 = 1;
-               GX_msglist.addItem("No existe 'AlCondicionFisica'.", "ForeignKeyNotFound", 1, "CONDICIONFISICAID");
-               AnyError = 1;
-               GX_FocusControl = edtCondicionFisicaId_Internalname;
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-            }
+            AnyError1 = 1;
+            AnyError165 = 1;
+            GX_msglist.addItem("No existe 'Condicion Fisica'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
+            AnyError = 1;
+            GX_FocusControl = edtCveFteMT_Internalname;
+            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
          }
          if ( AnyError1 == 0 && AnyError165 == 0 )
          {
@@ -1677,7 +1672,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlPosesion for the key typed (source and id); the answer is a
+      /// Looks up the name (AlPosesion) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_139( string A1CveFteMT ,
@@ -1687,13 +1682,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(30, new Object[] {A1CveFteMT, n176PosesionId, A176PosesionId});
          if ( (pr_telsalia.getStatus(30) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A176PosesionId) ) )
             {
                AnyError1 = 1;
                AnyError176 = 1;
-               GX_msglist.addItem("No existe 'AlPosesion'.", "ForeignKeyNotFound", 1, "POSESIONID");
+               GX_msglist.addItem("No existe 'AlPosesion'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtPosesionId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1716,7 +1712,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlTopografia for the key typed (source and id); the answer is a
+      /// Looks up the name (AlTopografia) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_140( string A1CveFteMT ,
@@ -1726,13 +1722,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(31, new Object[] {A1CveFteMT, n179TopografiaId, A179TopografiaId});
          if ( (pr_telsalia.getStatus(31) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A179TopografiaId) ) )
             {
                AnyError1 = 1;
                AnyError179 = 1;
-               GX_msglist.addItem("No existe 'AlTopografia'.", "ForeignKeyNotFound", 1, "TOPOGRAFIAID");
+               GX_msglist.addItem("No existe 'AlTopografia'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtTopografiaId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1755,7 +1752,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlCatastroPoblacion for the key typed (source and id); the answer is a
+      /// Looks up the name (Catastro-Población) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_141( string A1CveFteMT ,
@@ -1765,15 +1762,12 @@ namespace GeneXus.Programs
          pr_default.execute(13, new Object[] {A1CveFteMT, A184CatastroPoblacionId});
          if ( (pr_default.getStatus(13) == 101) )
          {
-            if ( true )
-            {
-               AnyError1 = 1;
-               AnyError184 = 1;
-               GX_msglist.addItem("No existe 'AlCatastroPoblacion'.", "ForeignKeyNotFound", 1, "CATASTROPOBLACIONID");
-               AnyError = 1;
-               GX_FocusControl = edtCatastroPoblacionId_Internalname;
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-            }
+            AnyError1 = 1;
+            AnyError184 = 1;
+            GX_msglist.addItem("No existe 'Catastro-Población'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
+            AnyError = 1;
+            GX_FocusControl = edtCveFteMT_Internalname;
+            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
          }
          if ( AnyError1 == 0 && AnyError184 == 0 )
          {
@@ -1794,7 +1788,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlCondicionTopografica for the key typed (source and id); the answer is a
+      /// Looks up the name (Condicion Topografica) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_142( string A1CveFteMT ,
@@ -1804,13 +1798,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(32, new Object[] {A1CveFteMT, n186CondicionTopograficaId, A186CondicionTopograficaId});
          if ( (pr_telsalia.getStatus(32) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A186CondicionTopograficaId) ) )
             {
                AnyError1 = 1;
                AnyError186 = 1;
-               GX_msglist.addItem("No existe 'AlCondicionTopografica'.", "ForeignKeyNotFound", 1, "CONDICIONTOPOGRAFICAID");
+               GX_msglist.addItem("No existe 'Condicion Topografica'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtCondicionTopograficaId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1833,7 +1828,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlUso for the key typed (source and id); the answer is a
+      /// Looks up the name (AlUso) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_143( string A1CveFteMT ,
@@ -1843,13 +1838,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(33, new Object[] {A1CveFteMT, n309UsoId, A309UsoId});
          if ( (pr_telsalia.getStatus(33) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A309UsoId) ) )
             {
                AnyError1 = 1;
                AnyError309 = 1;
-               GX_msglist.addItem("No existe 'AlUso'.", "ForeignKeyNotFound", 1, "USOID");
+               GX_msglist.addItem("No existe 'AlUso'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtUsoId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1872,7 +1868,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlFraccionamiento for the key typed (source and id); the answer is a
+      /// Looks up the name (AlFraccionamiento) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_144( string A1CveFteMT ,
@@ -1882,13 +1878,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(34, new Object[] {A1CveFteMT, n286FraccionamientoId, A286FraccionamientoId});
          if ( (pr_telsalia.getStatus(34) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A286FraccionamientoId) ) )
             {
                AnyError1 = 1;
                AnyError286 = 1;
-               GX_msglist.addItem("No existe 'AlFraccionamiento'.", "ForeignKeyNotFound", 1, "FRACCIONAMIENTOID");
+               GX_msglist.addItem("No existe 'AlFraccionamiento'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtFraccionamientoId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
@@ -1911,7 +1908,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks up the name of AlInteresSocial for the key typed (source and id); the answer is a
+      /// Looks up the name (Interes Social) for the key typed (source and id); the answer is a
       /// script array with the name, and 101 after it when no row has that key.
       /// </summary>
       protected void gxLoad_145( string A1CveFteMT ,
@@ -1921,13 +1918,14 @@ namespace GeneXus.Programs
          pr_telsalia.execute(35, new Object[] {A1CveFteMT, n172InteresSocialId, A172InteresSocialId});
          if ( (pr_telsalia.getStatus(35) == 101) )
          {
+            // An empty id (0) is a property without one, not a missing row.
             if ( ! ( (0==A172InteresSocialId) ) )
             {
                AnyError1 = 1;
                AnyError172 = 1;
-               GX_msglist.addItem("No existe 'AlInteresSocial'.", "ForeignKeyNotFound", 1, "INTERESSOCIALID");
+               GX_msglist.addItem("No existe 'Interes Social'.", "ForeignKeyNotFound", 1, "CVEFTEMT");
                AnyError = 1;
-               GX_FocusControl = edtInteresSocialId_Internalname;
+               GX_FocusControl = edtCveFteMT_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             }
          }
