@@ -2797,3 +2797,15 @@ CREATE TABLE AL23EstructuraEdoConservacion (
    EstructuraEdoConservacionDescripcion TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
 );
+-- part 092
+-- Zone coefficients of a data source and fiscal year (coeficientezona), IDO 'S' marks the default one.
+CREATE TABLE AL23CoeficienteZona (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteZonaId INTEGER NOT NULL,
+   CoeficienteZonaDescripcion TEXT,
+   CoeficienteZona REAL,
+   CoeficienteZonaEDC TEXT,
+   CoeficienteZonaIDO TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
+);
