@@ -33,6 +33,8 @@ namespace GeneXus.Office
             ErrDescription = "Invalid file name";
             return ErrCode;
          }
+         // A Windows path (.\ArchivoExcel\x.xls) names the same folders here.
+         fileName = fileName.Replace('\\', Path.DirectorySeparatorChar);
          path = Path.IsPathRooted(fileName) ? fileName : Path.Combine(Config.RootPath, fileName);
          cells.Clear();
          return ErrCode;
