@@ -1891,6 +1891,7 @@ CREATE TABLE AL23CoeficienteZona (
    CoeficienteZonaId INTEGER NOT NULL,
    CoeficienteZonaDescripcion TEXT,
    CoeficienteZona REAL,
+   CoeficienteZonaEDC TEXT,
    CoeficienteZonaIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
 );
@@ -2796,16 +2797,4 @@ CREATE TABLE AL23EstructuraEdoConservacion (
    EstructuraEdoConservacionId TEXT NOT NULL,
    EstructuraEdoConservacionDescripcion TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
-);
--- part 092
--- Zone coefficients of a data source and fiscal year (coeficientezona), IDO 'S' marks the default one.
-CREATE TABLE AL23CoeficienteZona (
-   CveFteMT TEXT NOT NULL,
-   CveEjeMT INTEGER NOT NULL,
-   CoeficienteZonaId INTEGER NOT NULL,
-   CoeficienteZonaDescripcion TEXT,
-   CoeficienteZona REAL,
-   CoeficienteZonaEDC TEXT,
-   CoeficienteZonaIDO TEXT,
-   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
 );
