@@ -27,10 +27,10 @@ namespace GeneXus.Programs.Tests
          // The log of the requests: 10 and 11 applied in March; 11 also sent before; 12 is another kind of request.
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud, "
             + "SolicitudAltepObservaciones, SolicitudAltepUsuario, SolicitudAltepFecha, SolicitudAltepHora) VALUES "
-            + "('MTULUM', 1, 1, 'SA', 10, 'A', 'Aplicada en ventanilla', 'CATASTRO1', '2024-03-10 00:00:00', '10:15'), "
-            + "('MTULUM', 2, 2, 'SA', 11, 'E', 'Enviada', 'CATASTRO2', '2024-03-11 00:00:00', '09:00'), "
-            + "('MTULUM', 2, 3, 'SA', 11, 'A', 'Reduccion', 'CATASTRO2', '2024-03-12 00:00:00', '11:00'), "
-            + "('MTULUM', 2, 4, 'SMP', 12, 'A', 'Otro tramite', 'CATASTRO1', '2024-03-12 00:00:00', '12:00')");
+            + "('MTULUM', 1, 1, 'SA', 10, 'A', 'Aplicada en ventanilla', 'CATASTR1', '2024-03-10 00:00:00', '10:15:00'), "
+            + "('MTULUM', 2, 2, 'SA', 11, 'E', 'Enviada', 'CATASTR2', '2024-03-11 00:00:00', '09:00:00'), "
+            + "('MTULUM', 2, 3, 'SA', 11, 'A', 'Reduccion', 'CATASTR2', '2024-03-12 00:00:00', '11:00:00'), "
+            + "('MTULUM', 2, 4, 'SMP', 12, 'A', 'Otro tramite', 'CATASTR1', '2024-03-12 00:00:00', '12:00:00')");
          var request = new HttpRequest("reportemovimientoscatastralesexcel.aspx", "http://localhost/reportemovimientoscatastralesexcel.aspx", "");
          request.Cookies.Add(new HttpCookie("MT_User", "CATASTRO1"));
          request.Cookies.Add(new HttpCookie("MT_Fuente", "MTULUM"));
@@ -74,9 +74,9 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal(3, rows.Count);
          Assert.StartsWith("0901-001|Ana Perez|2024|150000|0|0|2024-03-10", rows[0]);
-         Assert.EndsWith("|10:15|CATASTRO1|No|Aplicada en ventanilla", rows[0]);
+         Assert.EndsWith("|10:15:00|CATASTR1|No|Aplicada en ventanilla", rows[0]);
          Assert.StartsWith("0902-001|Luis Gomez|2024|80000|95000|2023|2024-03-12", rows[1]);
-         Assert.EndsWith("|11:00|CATASTRO2|Si|Reduccion", rows[1]);
+         Assert.EndsWith("|11:00:00|CATASTR2|Si|Reduccion", rows[1]);
          Assert.Equal("Total de registros: |2", rows[2]);
       }
 
@@ -93,11 +93,12 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void TheUserTheKeyPrefixTheDatesAndTheStateNarrowTheRequests()
       {
-         Assert.StartsWith("0901-001|", Report("", "2024-03-01", "2024-03-31", "A", "CATASTRO1", 0)[0]);
+         Assert.StartsWith("0901-001|", Report("", "2024-03-01", "2024-03-31", "A", "CATASTR1", 0)[0]);
          Assert.StartsWith("0902-001|", Report("0902", "2024-03-01", "2024-03-31", "A", "", 0)[0]);
          Assert.Equal(2, Report("", "2024-03-01", "2024-03-11", "A", "", 0).Count);
+         // The remarks are those logged for the appraisal's own status (applied), not the sent entry's.
          var sent = Report("", "2024-03-01", "2024-03-31", "E", "", 0);
-         Assert.EndsWith("|09:00|CATASTRO2|Si|Enviada", sent[0]);
+         Assert.EndsWith("|09:00:00|CATASTR2|Si|Reduccion", sent[0]);
          Assert.Equal("Total de registros: |1", sent[1]);
       }
 

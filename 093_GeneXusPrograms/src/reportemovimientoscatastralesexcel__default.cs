@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
            new Object[] {"@AV63EstadoSolicitud",SqlDbType.Char,1,0} ,
            new Object[] {"@AV60FechaInicio",SqlDbType.DateTime,8,0} ,
            new Object[] {"@AV61FechaFin",SqlDbType.DateTime,8,0} ,
-           new Object[] {"@AV62Usuario",SqlDbType.Char,20,0} ,
+           new Object[] {"@AV62Usuario",SqlDbType.Char,8,0} ,
            new Object[] {"@lV11ClaveCatastral",SqlDbType.VarChar,25,0}
            };
            Object[] prmP00N63;
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
                  ((String[]) buf[2])[0] = rslt.getString(3, 3);
                  ((String[]) buf[3])[0] = rslt.getString(4, 1);
                  ((String[]) buf[4])[0] = rslt.getVarchar(5);
-                 ((String[]) buf[5])[0] = rslt.getString(6, 20);
+                 ((String[]) buf[5])[0] = rslt.getString(6, 8);
                  ((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
                  ((String[]) buf[7])[0] = rslt.getString(8, 8);
                  ((int[]) buf[8])[0] = rslt.getInt(9);
