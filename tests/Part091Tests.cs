@@ -104,5 +104,26 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Número no válido.", html);
          Assert.Contains("DSP,MTULUM,2023,Urbano,1,6,", html);
       }
+
+      [Fact]
+      public void NextAndFirstPageWalkTheRatesFiftyAtATime()
+      {
+         var sql = new System.Text.StringBuilder();
+         for (int i = 100; i < 160; i++)
+            sql.Append(i == 100 ? "" : ", ").Append("('MTULUM', 2030, 'Urbano', ").Append(i).Append(", 5, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES " + sql);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) "
+            + "SELECT CveFteMT, CatastroPoblacionId, 'Poblado' FROM AlTasaImpuestoPredial WHERE TasaImpuestoPredialEjericicio = 2030");
+
+         string first = Get();
+         Assert.Contains("Página 1 de 2", first);
+         Assert.DoesNotContain("DSP,MTULUM,2030,Urbano,159,", first);
+
+         string second = Post(first, "E'DONEXT'.");
+         Assert.Contains("Página 2 de 2", second);
+         Assert.Contains("DSP,MTULUM,2030,Urbano,159,", second);
+
+         Assert.Contains("Página 1 de 2", Post(second, "E'DOFIRST'."));
+      }
    }
 }
