@@ -1986,6 +1986,7 @@ CREATE TABLE AL23CoeficienteZona (
    CoeficienteZonaId INTEGER NOT NULL,
    CoeficienteZonaDescripcion TEXT,
    CoeficienteZona REAL,
+   CoeficienteZonaEDC TEXT,
    CoeficienteZonaIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
 );
