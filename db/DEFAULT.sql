@@ -2705,3 +2705,13 @@ CREATE TABLE TNCONTPOLIZAS (
    DesPol TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
 );
+
+-- part 085
+-- Conservation states of a building structure per data source, as the registration request
+-- screen of the Cozumel interface names them in its buildings (solicitudaltaprediointerfazcoz).
+CREATE TABLE AL23EstructuraEdoConservacion (
+   CveFteMT TEXT NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   EstructuraEdoConservacionDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
