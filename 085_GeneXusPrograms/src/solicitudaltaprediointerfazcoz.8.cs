@@ -159,6 +159,14 @@ namespace GeneXus.Programs {
          AddComponentObject(sPrefix, "solicitudaltaprediointerfazcoz");
          INITENV( ) ;
          INITTRN( ) ;
+         if ( StringUtil.Len( sPrefix) == 0 )
+         {
+            // Asked for as the page itself the screen refuses (404): it is only shown held by a
+            // page, with the prefix of its slot.
+            context.HttpContext.Response.StatusDescription = 404.ToString();
+            GxWebError = 1;
+            return  ;
+         }
          if ( obj.Length > 2 )
          {
             Gx_mode = StringUtil.Upper( (string)getParm(obj,2));
@@ -225,6 +233,10 @@ namespace GeneXus.Programs {
 
       public override void componentdraw( )
       {
+         if ( GxWebError != 0 )
+         {
+            return  ;
+         }
          if ( nDoneStart == 0 )
          {
             WCStart( ) ;
@@ -252,6 +264,10 @@ namespace GeneXus.Programs {
 
       protected void UserMain( )
       {
+         if ( GxWebError != 0 )
+         {
+            return  ;
+         }
          standaloneStartupServer( ) ;
          disable_std_buttons( ) ;
          Process( ) ;
@@ -417,6 +433,7 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
             {
                InitializeNonKey6L96( ) ;
+               StandaloneModalInsert6L96( ) ;
             }
             else
             {
@@ -619,6 +636,106 @@ namespace GeneXus.Programs {
          A1105SolAltaPredioImpuestoPredialCalculado = 0;
          A1112SolAltaPredioTerrenoImporteCalculado = 0;
          A1100SolAltaPredioSumaMetrosConstruidos = 0;
+      }
+
+      /// <summary>
+      /// In insert mode, the values that the caller left in the transaction context for this
+      /// program (read by the Start event into the Insert_ variables) become the request's.
+      /// </summary>
+      protected void StandaloneModalInsert6L96( )
+      {
+         if ( ! (0==AV13Insert_CveEjeMT) )
+         {
+            A39CveEjeMT = AV13Insert_CveEjeMT;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV14Insert_SolAltaPredioTipoPredio)) )
+         {
+            A1070SolAltaPredioTipoPredio = AV14Insert_SolAltaPredioTipoPredio;
+         }
+         if ( ! (0==AV15Insert_CvePersona) )
+         {
+            A203CvePersona = AV15Insert_CvePersona;
+         }
+         if ( ! (0==AV16Insert_RegimenPropiedadId) )
+         {
+            A149RegimenPropiedadId = AV16Insert_RegimenPropiedadId;
+         }
+         if ( ! (0==AV17Insert_TenenciaId) )
+         {
+            A152TenenciaId = AV17Insert_TenenciaId;
+         }
+         if ( ! (0==AV18Insert_CondicionFisicaId) )
+         {
+            A165CondicionFisicaId = AV18Insert_CondicionFisicaId;
+         }
+         if ( ! (0==AV19Insert_CatastroPoblacionId) )
+         {
+            A184CatastroPoblacionId = AV19Insert_CatastroPoblacionId;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV20Insert_SolAltaPredioSubtipoPais)) )
+         {
+            A703SolAltaPredioSubtipoPais = AV20Insert_SolAltaPredioSubtipoPais;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21Insert_SolAltaPredioSubtipoEntidad)) )
+         {
+            A704SolAltaPredioSubtipoEntidad = AV21Insert_SolAltaPredioSubtipoEntidad;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV22Insert_SolAltaPredioSubtipoRegion)) )
+         {
+            A705SolAltaPredioSubtipoRegion = AV22Insert_SolAltaPredioSubtipoRegion;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV23Insert_SolaltaPredioSubtipoDistrito)) )
+         {
+            A706SolaltaPredioSubtipoDistrito = AV23Insert_SolaltaPredioSubtipoDistrito;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV24Insert_SolAltaPredioSubtipoMunicipio)) )
+         {
+            A707SolAltaPredioSubtipoMunicipio = AV24Insert_SolAltaPredioSubtipoMunicipio;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV25Insert_SolAltaPredioSubtipoLocalidad)) )
+         {
+            A708SolAltaPredioSubtipoLocalidad = AV25Insert_SolAltaPredioSubtipoLocalidad;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV26Insert_SolAltaPredioSubtipoColonia)) )
+         {
+            A709SolAltaPredioSubtipoColonia = AV26Insert_SolAltaPredioSubtipoColonia;
+         }
+         if ( ! (0==AV27Insert_CategoriaPredioId) )
+         {
+            A1327CategoriaPredioId = AV27Insert_CategoriaPredioId;
+         }
+         if ( ! (0==AV28Insert_CoefTipoPredioZonaPredioId) )
+         {
+            A2772CoefTipoPredioZonaPredioId = AV28Insert_CoefTipoPredioZonaPredioId;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV29Insert_PobSectorId)) )
+         {
+            A492PobSectorId = AV29Insert_PobSectorId;
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV30Insert_PobSectorZonaId)) )
+         {
+            A498PobSectorZonaId = AV30Insert_PobSectorZonaId;
+         }
+         if ( ! (0==AV31Insert_CoeficienteZonaId) )
+         {
+            A409CoeficienteZonaId = AV31Insert_CoeficienteZonaId;
+         }
+         if ( ! (0==AV32Insert_CoeficienteUbicacionId) )
+         {
+            A412CoeficienteUbicacionId = AV32Insert_CoeficienteUbicacionId;
+         }
+         if ( ! (0==AV33Insert_CoeficienteFrenteId) )
+         {
+            A416CoeficienteFrenteId = AV33Insert_CoeficienteFrenteId;
+         }
+         if ( ! (0==AV34Insert_CoeficienteSuperficieId) )
+         {
+            A419CoeficienteSuperficieId = AV34Insert_CoeficienteSuperficieId;
+         }
+         if ( ! (0==AV35Insert_EstadoFisicoId) )
+         {
+            A156EstadoFisicoId = AV35Insert_EstadoFisicoId;
+         }
       }
 
       protected void GetKey6L96( )
@@ -852,7 +969,6 @@ namespace GeneXus.Programs {
          if ( AnyError == 0 )
          {
             A2416SolAltaPredioUsuarioAlta = context.GetCookie( "MT_User");
-            CalculateTotals6L96( ) ;
             pr_default.execute(3, new Object[] {A1CveFteMT, A697SolAltaPredioId, A698SolAltaPredioCveCatastral, A714SolAltaPredioAltaFecha, A715SolAltaPredioStatus, A1070SolAltaPredioTipoPredio, A184CatastroPoblacionId, A149RegimenPropiedadId, A152TenenciaId, A165CondicionFisicaId, A156EstadoFisicoId, A39CveEjeMT, A727SolAltaPredioUltimoEjercicioPagado, A728SolAltaPredioUltimoPeriodoPagado, A734SolAltaPredioCveCatastralAnterior, A1030SolAltaPredioFechaUltimoPago, A492PobSectorId, A498PobSectorZonaId, A1327CategoriaPredioId, A703SolAltaPredioSubtipoPais, A704SolAltaPredioSubtipoEntidad, A705SolAltaPredioSubtipoRegion, A706SolaltaPredioSubtipoDistrito, A707SolAltaPredioSubtipoMunicipio, A708SolAltaPredioSubtipoLocalidad, A709SolAltaPredioSubtipoColonia, A995SolAltaPredioCodigoPostal, A733SolAltaPredioCalle, A717SolAltaPredioNumExt, A718SolAltaPredioNumInt, A719SolAltaPredioEntreCalle, A720SolAltaPredioYCalle, A721SolAltaPredioRegimenCondominio, A722SolAltaPredioCondominio, A203CvePersona, A723SolAltaPredioPropietario, A724SolAltaPredioDireccionPropietario, A725SolAltaPredioNacionalidadPropietario, A726SolAltaPredioPropietarioAnterior, A729SolAltaPredioDatosEscriturales, A730SolAltaPredioDatosEscrituralesAnteriores, A1071SolAltaPredioArea, A2306SolAltaPredioAreaPrivativo, A2307SolAltaPredioAreaComun, A1075SolAltaPredioUbicacionComercial, A1076SolAltaPredioCalculoAutomatico, A1109SolAltaPredioAplicaServicios, A409CoeficienteZonaId, A412CoeficienteUbicacionId, A416CoeficienteFrenteId, A419CoeficienteSuperficieId, A2772CoefTipoPredioZonaPredioId, A1072SolAltaPredioTerrenoImporte, A1073SolAltaPredioConstruccionImporte, A1074SolAltaPredioCatastralImporte, A1084SolAltaPredioImpuestoPredial, A731SolAltaPredioObservaciones, A2416SolAltaPredioUsuarioAlta});
             pr_default.close(3);
             if ( pr_default.getStatus(3) == 1 )
@@ -863,6 +979,12 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                ProcessNestedLevels6L96( ) ;
+            }
+            if ( AnyError == 0 )
+            {
+               CalculateTotals6L96( ) ;
+               pr_default.execute(4, new Object[] {A698SolAltaPredioCveCatastral, A714SolAltaPredioAltaFecha, A715SolAltaPredioStatus, A1070SolAltaPredioTipoPredio, A184CatastroPoblacionId, A149RegimenPropiedadId, A152TenenciaId, A165CondicionFisicaId, A156EstadoFisicoId, A39CveEjeMT, A727SolAltaPredioUltimoEjercicioPagado, A728SolAltaPredioUltimoPeriodoPagado, A734SolAltaPredioCveCatastralAnterior, A1030SolAltaPredioFechaUltimoPago, A492PobSectorId, A498PobSectorZonaId, A1327CategoriaPredioId, A703SolAltaPredioSubtipoPais, A704SolAltaPredioSubtipoEntidad, A705SolAltaPredioSubtipoRegion, A706SolaltaPredioSubtipoDistrito, A707SolAltaPredioSubtipoMunicipio, A708SolAltaPredioSubtipoLocalidad, A709SolAltaPredioSubtipoColonia, A995SolAltaPredioCodigoPostal, A733SolAltaPredioCalle, A717SolAltaPredioNumExt, A718SolAltaPredioNumInt, A719SolAltaPredioEntreCalle, A720SolAltaPredioYCalle, A721SolAltaPredioRegimenCondominio, A722SolAltaPredioCondominio, A203CvePersona, A723SolAltaPredioPropietario, A724SolAltaPredioDireccionPropietario, A725SolAltaPredioNacionalidadPropietario, A726SolAltaPredioPropietarioAnterior, A729SolAltaPredioDatosEscriturales, A730SolAltaPredioDatosEscrituralesAnteriores, A1071SolAltaPredioArea, A2306SolAltaPredioAreaPrivativo, A2307SolAltaPredioAreaComun, A1075SolAltaPredioUbicacionComercial, A1076SolAltaPredioCalculoAutomatico, A1109SolAltaPredioAplicaServicios, A409CoeficienteZonaId, A412CoeficienteUbicacionId, A416CoeficienteFrenteId, A419CoeficienteSuperficieId, A2772CoefTipoPredioZonaPredioId, A1072SolAltaPredioTerrenoImporte, A1073SolAltaPredioConstruccionImporte, A1074SolAltaPredioCatastralImporte, A1084SolAltaPredioImpuestoPredial, A731SolAltaPredioObservaciones, A2416SolAltaPredioUsuarioAlta, A1CveFteMT, A697SolAltaPredioId});
+               pr_default.close(4);
             }
          }
       }
@@ -939,6 +1061,14 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void CalculateTotals6L96( )
       {
+         A1102SolAltaPredioValorConstruccionCalculado = 0;
+         pr_default.execute(14, new Object[] {A1CveFteMT, A697SolAltaPredioId});
+         while ( pr_default.getStatus(14) != 101 )
+         {
+            A1102SolAltaPredioValorConstruccionCalculado = (decimal)(A1102SolAltaPredioValorConstruccionCalculado+T006L30_A1079SolAltaPredioConstruccionArea[0]*T006L30_A426TiposContruccionValor[0]*((T006L30_A1083SolAltaPredioConstruccionCoeficiente[0]==0) ? 1 : T006L30_A1083SolAltaPredioConstruccionCoeficiente[0]));
+            pr_default.readNext(14);
+         }
+         pr_default.close(14);
          if ( A1073SolAltaPredioConstruccionImporte == 0 )
          {
             A1073SolAltaPredioConstruccionImporte = A1102SolAltaPredioValorConstruccionCalculado;
@@ -1081,7 +1211,6 @@ namespace GeneXus.Programs {
          short nRow ;
          string sRow ;
          nRow = 1;
-         A1102SolAltaPredioValorConstruccionCalculado = 0;
          while ( nRow <= nRC_Gridconstruccion )
          {
             sRow = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nRow), 4, 0)), 4, "0");
@@ -1122,7 +1251,6 @@ namespace GeneXus.Programs {
                      pr_default.execute(16, new Object[] {A422TipoInmuebleId, A432EstructuraEdoConservacionId, A1079SolAltaPredioConstruccionArea, A1081SolAltaPredioConstruccionEdadTotalInmueble, A1082SolAltaPredioConstruccionEdadTranscurrida, A1083SolAltaPredioConstruccionCoeficiente, A2310SolAltaPredioClaseConstruccion, A1CveFteMT, A697SolAltaPredioId, A1078SolAltaPredioConstruccionId});
                      pr_default.close(16);
                   }
-                  A1102SolAltaPredioValorConstruccionCalculado = (decimal)(A1102SolAltaPredioValorConstruccionCalculado+A1079SolAltaPredioConstruccionArea*A426TiposContruccionValor*((A1083SolAltaPredioConstruccionCoeficiente==0) ? 1 : A1083SolAltaPredioConstruccionCoeficiente));
                }
             }
             nRow = (short)(nRow+1);
@@ -1274,7 +1402,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             DrawLabelRowStart( lblTextblocksolaltaprediocvecatastral_Internalname, "Clave catastral", lblTextblocksolaltaprediocvecatastral_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCveCatastral_Internalname, StringUtil.RTrim( A698SolAltaPredioCveCatastral), StringUtil.RTrim( context.localUtil.Format( A698SolAltaPredioCveCatastral, "@!")), "", "", "", "", "", edtSolAltaPredioCveCatastral_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCveCatastral_Visible, edtSolAltaPredioCveCatastral_Enabled, 0, 30, "chr", 1, "row", 30, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCveCatastral_Internalname, StringUtil.RTrim( A698SolAltaPredioCveCatastral), StringUtil.RTrim( context.localUtil.Format( A698SolAltaPredioCveCatastral, "")), "", "", "", "", "", edtSolAltaPredioCveCatastral_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCveCatastral_Visible, edtSolAltaPredioCveCatastral_Enabled, 0, 30, "chr", 1, "row", 30, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredioaltafecha_Internalname, "Fecha de alta", lblTextblocksolaltapredioaltafecha_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioAltaFecha_Internalname, context.localUtil.Format(A714SolAltaPredioAltaFecha, "99/99/9999"), context.localUtil.Format(A714SolAltaPredioAltaFecha, "99/99/9999"), "", "", "", "", "", edtSolAltaPredioAltaFecha_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioAltaFecha_Visible, edtSolAltaPredioAltaFecha_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
@@ -1293,12 +1421,15 @@ namespace GeneXus.Programs {
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblockregimenpropiedadid_Internalname, "Régimen de propiedad", lblTextblockregimenpropiedadid_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtRegimenPropiedadId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A149RegimenPropiedadId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A149RegimenPropiedadId), "ZZZZZZZ9")), "", "", "", "", "", edtRegimenPropiedadId_Jsonclick, 0, ClassString, StyleString, "", edtRegimenPropiedadId_Visible, edtRegimenPropiedadId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtRegimenPropiedadNombre_Internalname, StringUtil.RTrim( A150RegimenPropiedadNombre), StringUtil.RTrim( A150RegimenPropiedadNombre), "", "", "", "", "", edtRegimenPropiedadNombre_Jsonclick, 0, ClassString, StyleString, "", 1, edtRegimenPropiedadNombre_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocktenenciaid_Internalname, "Tenencia", lblTextblocktenenciaid_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtTenenciaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A152TenenciaId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A152TenenciaId), "ZZZZZZZ9")), "", "", "", "", "", edtTenenciaId_Jsonclick, 0, ClassString, StyleString, "", edtTenenciaId_Visible, edtTenenciaId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtTenenciaNombre_Internalname, StringUtil.RTrim( A153TenenciaNombre), StringUtil.RTrim( A153TenenciaNombre), "", "", "", "", "", edtTenenciaNombre_Jsonclick, 0, ClassString, StyleString, "", 1, edtTenenciaNombre_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblockcondicionfisicaid_Internalname, "Condición física", lblTextblockcondicionfisicaid_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtCondicionFisicaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A165CondicionFisicaId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A165CondicionFisicaId), "ZZZZZZZ9")), "", "", "", "", "", edtCondicionFisicaId_Jsonclick, 0, ClassString, StyleString, "", edtCondicionFisicaId_Visible, edtCondicionFisicaId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtCondicionFisicaNombre_Internalname, StringUtil.RTrim( A166CondicionFisicaNombre), StringUtil.RTrim( A166CondicionFisicaNombre), "", "", "", "", "", edtCondicionFisicaNombre_Jsonclick, 0, ClassString, StyleString, "", 1, edtCondicionFisicaNombre_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredioultimoejerciciopagado_Internalname, "Último ejercicio pagado", lblTextblocksolaltapredioultimoejerciciopagado_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioUltimoEjercicioPagado_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A727SolAltaPredioUltimoEjercicioPagado), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A727SolAltaPredioUltimoEjercicioPagado), "ZZZ9")), "", "", "", "", "", edtSolAltaPredioUltimoEjercicioPagado_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioUltimoEjercicioPagado_Visible, edtSolAltaPredioUltimoEjercicioPagado_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
@@ -1307,16 +1438,16 @@ namespace GeneXus.Programs {
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioUltimoPeriodoPagado_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A728SolAltaPredioUltimoPeriodoPagado), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A728SolAltaPredioUltimoPeriodoPagado), "ZZZ9")), "", "", "", "", "", edtSolAltaPredioUltimoPeriodoPagado_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioUltimoPeriodoPagado_Visible, edtSolAltaPredioUltimoPeriodoPagado_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediocvecatastralanterior_Internalname, "Clave catastral anterior", lblTextblocksolaltaprediocvecatastralanterior_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCveCatastralAnterior_Internalname, StringUtil.RTrim( A734SolAltaPredioCveCatastralAnterior), StringUtil.RTrim( context.localUtil.Format( A734SolAltaPredioCveCatastralAnterior, "@!")), "", "", "", "", "", edtSolAltaPredioCveCatastralAnterior_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCveCatastralAnterior_Visible, edtSolAltaPredioCveCatastralAnterior_Enabled, 0, 30, "chr", 1, "row", 30, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCveCatastralAnterior_Internalname, StringUtil.RTrim( A734SolAltaPredioCveCatastralAnterior), StringUtil.RTrim( context.localUtil.Format( A734SolAltaPredioCveCatastralAnterior, "")), "", "", "", "", "", edtSolAltaPredioCveCatastralAnterior_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCveCatastralAnterior_Visible, edtSolAltaPredioCveCatastralAnterior_Enabled, 0, 30, "chr", 1, "row", 30, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediofechaultimopago_Internalname, "Fecha de último pago", lblTextblocksolaltaprediofechaultimopago_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioFechaUltimoPago_Internalname, context.localUtil.Format(A1030SolAltaPredioFechaUltimoPago, "99/99/9999"), context.localUtil.Format(A1030SolAltaPredioFechaUltimoPago, "99/99/9999"), "", "", "", "", "", edtSolAltaPredioFechaUltimoPago_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioFechaUltimoPago_Visible, edtSolAltaPredioFechaUltimoPago_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblockpobsectorid_Internalname, "Sector", lblTextblockpobsectorid_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtPobSectorId_Internalname, StringUtil.RTrim( A492PobSectorId), StringUtil.RTrim( context.localUtil.Format( A492PobSectorId, "@!")), "", "", "", "", "", edtPobSectorId_Jsonclick, 0, ClassString, StyleString, "", edtPobSectorId_Visible, edtPobSectorId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtPobSectorId_Internalname, StringUtil.RTrim( A492PobSectorId), StringUtil.RTrim( context.localUtil.Format( A492PobSectorId, "")), "", "", "", "", "", edtPobSectorId_Jsonclick, 0, ClassString, StyleString, "", edtPobSectorId_Visible, edtPobSectorId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblockpobsectorzonaid_Internalname, "Zona", lblTextblockpobsectorzonaid_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtPobSectorZonaId_Internalname, StringUtil.RTrim( A498PobSectorZonaId), StringUtil.RTrim( context.localUtil.Format( A498PobSectorZonaId, "@!")), "", "", "", "", "", edtPobSectorZonaId_Jsonclick, 0, ClassString, StyleString, "", edtPobSectorZonaId_Visible, edtPobSectorZonaId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtPobSectorZonaId_Internalname, StringUtil.RTrim( A498PobSectorZonaId), StringUtil.RTrim( context.localUtil.Format( A498PobSectorZonaId, "")), "", "", "", "", "", edtPobSectorZonaId_Jsonclick, 0, ClassString, StyleString, "", edtPobSectorZonaId_Visible, edtPobSectorZonaId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblockcategoriapredioid_Internalname, "Categoría", lblTextblockcategoriapredioid_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtCategoriaPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1327CategoriaPredioId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A1327CategoriaPredioId), "ZZZZZZZ9")), "", "", "", "", "", edtCategoriaPredioId_Jsonclick, 0, ClassString, StyleString, "", edtCategoriaPredioId_Visible, edtCategoriaPredioId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
@@ -1337,35 +1468,35 @@ namespace GeneXus.Programs {
          {
             BeginFieldsTable( tblTable3_Internalname);
             DrawLabelRowStart( lblTextblocksolaltaprediosubtipolocalidad_Internalname, "Localidad", lblTextblocksolaltaprediosubtipolocalidad_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoLocalidad_Internalname, StringUtil.RTrim( A708SolAltaPredioSubtipoLocalidad), StringUtil.RTrim( context.localUtil.Format( A708SolAltaPredioSubtipoLocalidad, "@!")), "", "", "", "", "", edtSolAltaPredioSubtipoLocalidad_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioSubtipoLocalidad_Visible, edtSolAltaPredioSubtipoLocalidad_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoLocalidad_Internalname, StringUtil.RTrim( A708SolAltaPredioSubtipoLocalidad), StringUtil.RTrim( context.localUtil.Format( A708SolAltaPredioSubtipoLocalidad, "")), "", "", "", "", "", edtSolAltaPredioSubtipoLocalidad_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioSubtipoLocalidad_Visible, edtSolAltaPredioSubtipoLocalidad_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediosubtipocolonia_Internalname, "Colonia", lblTextblocksolaltaprediosubtipocolonia_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoColonia_Internalname, StringUtil.RTrim( A709SolAltaPredioSubtipoColonia), StringUtil.RTrim( context.localUtil.Format( A709SolAltaPredioSubtipoColonia, "@!")), "", "", "", "", "", edtSolAltaPredioSubtipoColonia_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioSubtipoColonia_Visible, edtSolAltaPredioSubtipoColonia_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoColonia_Internalname, StringUtil.RTrim( A709SolAltaPredioSubtipoColonia), StringUtil.RTrim( context.localUtil.Format( A709SolAltaPredioSubtipoColonia, "")), "", "", "", "", "", edtSolAltaPredioSubtipoColonia_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioSubtipoColonia_Visible, edtSolAltaPredioSubtipoColonia_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediocodigopostal_Internalname, "Código postal", lblTextblocksolaltaprediocodigopostal_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCodigoPostal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A995SolAltaPredioCodigoPostal), 5, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A995SolAltaPredioCodigoPostal), "ZZZZ9")), "", "", "", "", "", edtSolAltaPredioCodigoPostal_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCodigoPostal_Visible, edtSolAltaPredioCodigoPostal_Enabled, 0, 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediocalle_Internalname, "Calle", lblTextblocksolaltaprediocalle_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCalle_Internalname, StringUtil.RTrim( A733SolAltaPredioCalle), StringUtil.RTrim( context.localUtil.Format( A733SolAltaPredioCalle, "@!")), "", "", "", "", "", edtSolAltaPredioCalle_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCalle_Visible, edtSolAltaPredioCalle_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCalle_Internalname, StringUtil.RTrim( A733SolAltaPredioCalle), StringUtil.RTrim( context.localUtil.Format( A733SolAltaPredioCalle, "")), "", "", "", "", "", edtSolAltaPredioCalle_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCalle_Visible, edtSolAltaPredioCalle_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredionumext_Internalname, "Número exterior", lblTextblocksolaltapredionumext_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioNumExt_Internalname, StringUtil.RTrim( A717SolAltaPredioNumExt), StringUtil.RTrim( context.localUtil.Format( A717SolAltaPredioNumExt, "@!")), "", "", "", "", "", edtSolAltaPredioNumExt_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioNumExt_Visible, edtSolAltaPredioNumExt_Enabled, 0, 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioNumExt_Internalname, StringUtil.RTrim( A717SolAltaPredioNumExt), StringUtil.RTrim( context.localUtil.Format( A717SolAltaPredioNumExt, "")), "", "", "", "", "", edtSolAltaPredioNumExt_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioNumExt_Visible, edtSolAltaPredioNumExt_Enabled, 0, 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredionumint_Internalname, "Número interior", lblTextblocksolaltapredionumint_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioNumInt_Internalname, StringUtil.RTrim( A718SolAltaPredioNumInt), StringUtil.RTrim( context.localUtil.Format( A718SolAltaPredioNumInt, "@!")), "", "", "", "", "", edtSolAltaPredioNumInt_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioNumInt_Visible, edtSolAltaPredioNumInt_Enabled, 0, 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioNumInt_Internalname, StringUtil.RTrim( A718SolAltaPredioNumInt), StringUtil.RTrim( context.localUtil.Format( A718SolAltaPredioNumInt, "")), "", "", "", "", "", edtSolAltaPredioNumInt_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioNumInt_Visible, edtSolAltaPredioNumInt_Enabled, 0, 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredioentrecalle_Internalname, "Entre calle", lblTextblocksolaltapredioentrecalle_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioEntreCalle_Internalname, StringUtil.RTrim( A719SolAltaPredioEntreCalle), StringUtil.RTrim( context.localUtil.Format( A719SolAltaPredioEntreCalle, "@!")), "", "", "", "", "", edtSolAltaPredioEntreCalle_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioEntreCalle_Visible, edtSolAltaPredioEntreCalle_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioEntreCalle_Internalname, StringUtil.RTrim( A719SolAltaPredioEntreCalle), StringUtil.RTrim( context.localUtil.Format( A719SolAltaPredioEntreCalle, "")), "", "", "", "", "", edtSolAltaPredioEntreCalle_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioEntreCalle_Visible, edtSolAltaPredioEntreCalle_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredioycalle_Internalname, "Y calle", lblTextblocksolaltapredioycalle_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioYCalle_Internalname, StringUtil.RTrim( A720SolAltaPredioYCalle), StringUtil.RTrim( context.localUtil.Format( A720SolAltaPredioYCalle, "@!")), "", "", "", "", "", edtSolAltaPredioYCalle_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioYCalle_Visible, edtSolAltaPredioYCalle_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioYCalle_Internalname, StringUtil.RTrim( A720SolAltaPredioYCalle), StringUtil.RTrim( context.localUtil.Format( A720SolAltaPredioYCalle, "")), "", "", "", "", "", edtSolAltaPredioYCalle_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioYCalle_Visible, edtSolAltaPredioYCalle_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredioregimencondominio_Internalname, "Régimen en condominio", lblTextblocksolaltapredioregimencondominio_Jsonclick);
             GxWebStd.gx_combobox_ctrl1( context, cmbSolAltaPredioRegimenCondominio, cmbSolAltaPredioRegimenCondominio_Internalname, StringUtil.RTrim( A721SolAltaPredioRegimenCondominio), 1, cmbSolAltaPredioRegimenCondominio_Jsonclick, 0, "", "char", "", cmbSolAltaPredioRegimenCondominio.Visible, cmbSolAltaPredioRegimenCondominio.Enabled, 0, 0, 0, "em", 0, "", StyleString, ClassString, "", "", true, "HLP_SolicitudAltaPredioInterfazCoz.htm");
             cmbSolAltaPredioRegimenCondominio.CurrentValue = StringUtil.RTrim( A721SolAltaPredioRegimenCondominio);
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediocondominio_Internalname, "Condominio", lblTextblocksolaltaprediocondominio_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCondominio_Internalname, StringUtil.RTrim( A722SolAltaPredioCondominio), StringUtil.RTrim( context.localUtil.Format( A722SolAltaPredioCondominio, "@!")), "", "", "", "", "", edtSolAltaPredioCondominio_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCondominio_Visible, edtSolAltaPredioCondominio_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCondominio_Internalname, StringUtil.RTrim( A722SolAltaPredioCondominio), StringUtil.RTrim( context.localUtil.Format( A722SolAltaPredioCondominio, "")), "", "", "", "", "", edtSolAltaPredioCondominio_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCondominio_Visible, edtSolAltaPredioCondominio_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             EndFieldsTable( );
             wb_table12_107_6L96e( true) ;
@@ -1383,19 +1514,21 @@ namespace GeneXus.Programs {
             BeginFieldsTable( tblTable4_Internalname);
             DrawLabelRowStart( lblTextblockcvepersona_Internalname, "Persona", lblTextblockcvepersona_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtCvePersona_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A203CvePersona), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A203CvePersona), "ZZZZZZZ9")), "", "", "", "", "", edtCvePersona_Jsonclick, 0, ClassString, StyleString, "", edtCvePersona_Visible, edtCvePersona_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtNombreCompletoPersona_Internalname, StringUtil.RTrim( A208NombreCompletoPersona), StringUtil.RTrim( A208NombreCompletoPersona), "", "", "", "", "", edtNombreCompletoPersona_Jsonclick, 0, ClassString, StyleString, "", 1, edtNombreCompletoPersona_Enabled, 0, 60, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtRFCPersona_Internalname, StringUtil.RTrim( A210RFCPersona), StringUtil.RTrim( A210RFCPersona), "", "", "", "", "", edtRFCPersona_Jsonclick, 0, ClassString, StyleString, "", 1, edtRFCPersona_Enabled, 0, 15, "chr", 1, "row", 15, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediopropietario_Internalname, "Propietario", lblTextblocksolaltaprediopropietario_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioPropietario_Internalname, StringUtil.RTrim( A723SolAltaPredioPropietario), StringUtil.RTrim( context.localUtil.Format( A723SolAltaPredioPropietario, "@!")), "", "", "", "", "", edtSolAltaPredioPropietario_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioPropietario_Visible, edtSolAltaPredioPropietario_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioPropietario_Internalname, StringUtil.RTrim( A723SolAltaPredioPropietario), StringUtil.RTrim( context.localUtil.Format( A723SolAltaPredioPropietario, "")), "", "", "", "", "", edtSolAltaPredioPropietario_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioPropietario_Visible, edtSolAltaPredioPropietario_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediodireccionpropietario_Internalname, "Dirección del propietario", lblTextblocksolaltaprediodireccionpropietario_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioDireccionPropietario_Internalname, StringUtil.RTrim( A724SolAltaPredioDireccionPropietario), StringUtil.RTrim( context.localUtil.Format( A724SolAltaPredioDireccionPropietario, "@!")), "", "", "", "", "", edtSolAltaPredioDireccionPropietario_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioDireccionPropietario_Visible, edtSolAltaPredioDireccionPropietario_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioDireccionPropietario_Internalname, StringUtil.RTrim( A724SolAltaPredioDireccionPropietario), StringUtil.RTrim( context.localUtil.Format( A724SolAltaPredioDireccionPropietario, "")), "", "", "", "", "", edtSolAltaPredioDireccionPropietario_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioDireccionPropietario_Visible, edtSolAltaPredioDireccionPropietario_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltapredionacionalidadpropietario_Internalname, "Nacionalidad", lblTextblocksolaltapredionacionalidadpropietario_Jsonclick);
             GxWebStd.gx_combobox_ctrl1( context, cmbSolAltaPredioNacionalidadPropietario, cmbSolAltaPredioNacionalidadPropietario_Internalname, StringUtil.RTrim( A725SolAltaPredioNacionalidadPropietario), 1, cmbSolAltaPredioNacionalidadPropietario_Jsonclick, 0, "", "char", "", cmbSolAltaPredioNacionalidadPropietario.Visible, cmbSolAltaPredioNacionalidadPropietario.Enabled, 0, 0, 0, "em", 0, "", StyleString, ClassString, "", "", true, "HLP_SolicitudAltaPredioInterfazCoz.htm");
             cmbSolAltaPredioNacionalidadPropietario.CurrentValue = StringUtil.RTrim( A725SolAltaPredioNacionalidadPropietario);
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediopropietarioanterior_Internalname, "Propietario anterior", lblTextblocksolaltaprediopropietarioanterior_Jsonclick);
-            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioPropietarioAnterior_Internalname, StringUtil.RTrim( A726SolAltaPredioPropietarioAnterior), StringUtil.RTrim( context.localUtil.Format( A726SolAltaPredioPropietarioAnterior, "@!")), "", "", "", "", "", edtSolAltaPredioPropietarioAnterior_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioPropietarioAnterior_Visible, edtSolAltaPredioPropietarioAnterior_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioPropietarioAnterior_Internalname, StringUtil.RTrim( A726SolAltaPredioPropietarioAnterior), StringUtil.RTrim( context.localUtil.Format( A726SolAltaPredioPropietarioAnterior, "")), "", "", "", "", "", edtSolAltaPredioPropietarioAnterior_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioPropietarioAnterior_Visible, edtSolAltaPredioPropietarioAnterior_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             EndFieldsTable( );
             wb_table13_179_6L96e( true) ;
@@ -2116,6 +2249,16 @@ namespace GeneXus.Programs {
          edtavConstruccion_Enabled = 0;
          edtavCatastral_Enabled = 0;
          edtavTasaimpuestopredial_Enabled = 0;
+         AV14Insert_SolAltaPredioTipoPredio = "";
+         AV20Insert_SolAltaPredioSubtipoPais = "";
+         AV21Insert_SolAltaPredioSubtipoEntidad = "";
+         AV22Insert_SolAltaPredioSubtipoRegion = "";
+         AV23Insert_SolaltaPredioSubtipoDistrito = "";
+         AV24Insert_SolAltaPredioSubtipoMunicipio = "";
+         AV25Insert_SolAltaPredioSubtipoLocalidad = "";
+         AV26Insert_SolAltaPredioSubtipoColonia = "";
+         AV29Insert_PobSectorId = "";
+         AV30Insert_PobSectorZonaId = "";
          AV469Valores = "";
          AV470TerrenoAntes = "";
          AV471TerrenoDespues = "";
