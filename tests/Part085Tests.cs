@@ -52,6 +52,7 @@ namespace GeneXus.Programs.Tests
             "W0001SOLALTAPREDIOCONSTRUCCIONAREA_0001", "80", "W0001nIsMod_124_0001", "1");
 
          Assert.Contains("Datos agregados.", html);
+         Assert.Contains("value=\"UPD\"", html);
          Assert.Equal("101-002-0008|calle 10|40|300.25|N", Scalar("SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioArea || '|' || SolAltaPredioStatus FROM AL23SolAltaPredio WHERE CveFteMT = 'MCOZUM' AND SolAltaPredioId = 8"));
          Assert.Equal("S|12.0|con lote 9", Scalar("SELECT SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM AL23SolAltaPredioColindancias WHERE SolAltaPredioId = 8 AND SolAltaPredioColindanciasId = 1"));
          Assert.Equal("1", Scalar("SELECT COUNT(*) FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 8 AND ServiciosPrediosId = 5"));
@@ -59,12 +60,12 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void UpdateSavesTheChangedStreetAndBoundary()
+      public void UpdateSavesTheChangedStreetAndTheBoundaryRowWhoseFieldChanged()
       {
          string form = TestRoot.Request(Page, "UPD,MCOZUM,7");
 
          string html = TestRoot.Submit(Page, "UPD,MCOZUM,7", form, "W0001EENTER.", "W0001SOLALTAPREDIOCALLE", "calle 3 sur",
-            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20.5", "W0001nIsMod_97_0001", "1");
+            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20.5");
 
          Assert.Contains("Datos actualizados.", html);
          Assert.Equal("calle 3 sur|101-002-0007", Scalar("SELECT SolAltaPredioCalle || '|' || SolAltaPredioCveCatastral FROM AL23SolAltaPredio WHERE SolAltaPredioId = 7"));

@@ -167,7 +167,13 @@ namespace GeneXus.Programs {
             GxWebError = 1;
             return  ;
          }
-         if ( obj.Length > 2 )
+         // A post of the screen brings back its mode and key as it last drew them (after an insert,
+         // the stored request in update mode); a first request takes them from its parameters.
+         if ( ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ! String.IsNullOrEmpty(StringUtil.RTrim( cgiGet( sPrefix+"Gx_mode_PARM"))) )
+         {
+            WCParametersGet( ) ;
+         }
+         else if ( obj.Length > 2 )
          {
             Gx_mode = StringUtil.Upper( (string)getParm(obj,2));
             AV7CveFteMT = ((obj.Length > 3) ? (string)getParm(obj,3) : "");
@@ -192,7 +198,7 @@ namespace GeneXus.Programs {
 
       protected void WCParametersSet( )
       {
-         GxWebStd.gx_hidden_field( context, sPrefix+"Gx_mode_PARM", StringUtil.RTrim( wcpOGx_mode));
+         GxWebStd.gx_hidden_field( context, sPrefix+"Gx_mode_PARM", StringUtil.RTrim( Gx_mode));
          GxWebStd.gx_hidden_field( context, sPrefix+"AV7CveFteMT_PARM", StringUtil.RTrim( AV7CveFteMT));
          GxWebStd.gx_hidden_field( context, sPrefix+"AV8SolAltaPredioId_PARM", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8SolAltaPredioId), 8, 0, ".", "")));
       }
@@ -1264,21 +1270,22 @@ namespace GeneXus.Programs {
       protected void SendRow6L124( )
       {
          context.WriteHtmlText( "<tr>") ;
-         GridCell( edtSolAltaPredioConstruccionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1078SolAltaPredioConstruccionId), 8, 0, ".", "")), ((A1078SolAltaPredioConstruccionId==0) ? edtSolAltaPredioConstruccionId_Enabled : 0), 8);
-         GridCell( edtTipoInmuebleId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A422TipoInmuebleId), 8, 0, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 8);
+         GridCell( edtSolAltaPredioConstruccionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1078SolAltaPredioConstruccionId), 8, 0, ".", "")), 0, 8);
+         GridCell( edtTipoInmuebleId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A422TipoInmuebleId), 8, 0, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 8, "nIsMod_124_"+sGXsfl_340_idx);
          GridCell( edtTipoInmuebleDescripcion_Internalname, StringUtil.RTrim( A471TipoInmuebleDescripcion), 0, 30);
-         GridCell( edtEstructuraEdoConservacionId_Internalname, StringUtil.RTrim( A432EstructuraEdoConservacionId), edtSolAltaPredioConstruccionId_Enabled, 10);
+         GridCell( edtEstructuraEdoConservacionId_Internalname, StringUtil.RTrim( A432EstructuraEdoConservacionId), edtSolAltaPredioConstruccionId_Enabled, 10, "nIsMod_124_"+sGXsfl_340_idx);
          GridCell( edtEstructuraEdoConservacionDescripcion_Internalname, StringUtil.RTrim( A465EstructuraEdoConservacionDescripcion), 0, 30);
-         GridCell( edtSolAltaPredioConstruccionArea_Internalname, StringUtil.LTrim( StringUtil.NToC( A1079SolAltaPredioConstruccionArea, 17, 2, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 17);
+         GridCell( edtSolAltaPredioConstruccionArea_Internalname, StringUtil.LTrim( StringUtil.NToC( A1079SolAltaPredioConstruccionArea, 17, 2, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 17, "nIsMod_124_"+sGXsfl_340_idx);
          GridCell( edtTiposContruccionValor_Internalname, StringUtil.LTrim( StringUtil.NToC( A426TiposContruccionValor, 18, 2, ".", "")), 0, 18);
-         GridCell( edtSolAltaPredioConstruccionEdadTotalInmueble_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1081SolAltaPredioConstruccionEdadTotalInmueble), 4, 0, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 4);
-         GridCell( edtSolAltaPredioConstruccionEdadTranscurrida_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1082SolAltaPredioConstruccionEdadTranscurrida), 4, 0, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 4);
-         GridCell( edtSolAltaPredioConstruccionCoeficiente_Internalname, StringUtil.LTrim( StringUtil.NToC( A1083SolAltaPredioConstruccionCoeficiente, 6, 2, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 6);
+         GridCell( edtSolAltaPredioConstruccionEdadTotalInmueble_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1081SolAltaPredioConstruccionEdadTotalInmueble), 4, 0, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 4, "nIsMod_124_"+sGXsfl_340_idx);
+         GridCell( edtSolAltaPredioConstruccionEdadTranscurrida_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1082SolAltaPredioConstruccionEdadTranscurrida), 4, 0, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 4, "nIsMod_124_"+sGXsfl_340_idx);
+         GridCell( edtSolAltaPredioConstruccionCoeficiente_Internalname, StringUtil.LTrim( StringUtil.NToC( A1083SolAltaPredioConstruccionCoeficiente, 6, 2, ".", "")), edtSolAltaPredioConstruccionId_Enabled, 6, "nIsMod_124_"+sGXsfl_340_idx);
          GridCell( edtSolAltaPredioConstruccionCoeficienteEdad_Internalname, StringUtil.LTrim( StringUtil.NToC( A1106SolAltaPredioConstruccionCoeficienteEdad, 6, 2, ".", "")), 0, 6);
          GridCell( edtSolAltaPredioConstruccionValorCalculado_Internalname, StringUtil.LTrim( StringUtil.NToC( A1107SolAltaPredioConstruccionValorCalculado, 18, 2, ".", "")), 0, 18);
          context.WriteHtmlText( "<td>") ;
          cmbSolAltaPredioClaseConstruccion.Name = cmbSolAltaPredioClaseConstruccion_Internalname;
          GxWebStd.gx_combobox_ctrl1( context, cmbSolAltaPredioClaseConstruccion, cmbSolAltaPredioClaseConstruccion_Internalname, StringUtil.RTrim( A2310SolAltaPredioClaseConstruccion), 1, "", 0, "", "char", "", 1, edtSolAltaPredioConstruccionId_Enabled, 0, 0, 0, "em", 0, "", "", "Attribute_Grid", "", "", true, "HLP_SolicitudAltaPredioInterfazCoz.htm");
+         ChangeFlag( cmbSolAltaPredioClaseConstruccion_Internalname, StringUtil.RTrim( A2310SolAltaPredioClaseConstruccion), edtSolAltaPredioConstruccionId_Enabled, "nIsMod_124_"+sGXsfl_340_idx) ;
          GxWebStd.gx_hidden_field( context, sPrefix+"nIsMod_124_"+sGXsfl_340_idx, "0");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
@@ -1289,9 +1296,35 @@ namespace GeneXus.Programs {
                                int nEnabled ,
                                int nLength )
       {
+         GridCell( sInternalname, sValue, nEnabled, nLength, "") ;
+      }
+
+      /// <summary>
+      /// A cell of a grid row; an editable one names its row's flag (sFlag, nIsMod_level_row) with
+      /// the value as drawn, as its script tag gxoch1 does, so that the row reads as changed when
+      /// the cell comes back changed.
+      /// </summary>
+      protected void GridCell( string sInternalname ,
+                               string sValue ,
+                               int nEnabled ,
+                               int nLength ,
+                               string sFlag )
+      {
          context.WriteHtmlText( "<td>") ;
          GxWebStd.gx_single_line_edit( context, sInternalname, sValue, sValue, "", "", "", "", "", "", 0, "Attribute_Grid", "", "", 1, nEnabled, 0, nLength, "chr", 1, "row", nLength, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+         ChangeFlag( sInternalname, sValue, nEnabled, sFlag) ;
          context.WriteHtmlText( "</td>") ;
+      }
+
+      protected void ChangeFlag( string sInternalname ,
+                                 string sValue ,
+                                 int nEnabled ,
+                                 string sFlag )
+      {
+         if ( ( nEnabled != 0 ) && ( StringUtil.Len( sFlag) > 0 ) )
+         {
+            GxWebStd.gx_hidden_field( context, GeneXus.WebControls.GridCell.ChangeFlagPrefix+sInternalname, sFlag+" "+sValue);
+         }
       }
 
       protected void dynload_actions( )
@@ -1794,9 +1827,10 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          cmbSolAltaPredioColindanciasOrientacionGeografica.Name = sPrefix+"SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_"+sRow;
          GxWebStd.gx_combobox_ctrl1( context, cmbSolAltaPredioColindanciasOrientacionGeografica, sPrefix+"SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_"+sRow, StringUtil.RTrim( A700SolAltaPredioColindanciasOrientacionGeografica), 1, "", 0, "", "char", "", 1, nEnabled, 0, 0, 0, "em", 0, "", "", "Attribute_Grid", "", "", true, "HLP_SolicitudAltaPredioInterfazCoz.htm");
+         ChangeFlag( sPrefix+"SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_"+sRow, StringUtil.RTrim( A700SolAltaPredioColindanciasOrientacionGeografica), nEnabled, "nIsMod_97_"+sRow) ;
          context.WriteHtmlText( "</td>") ;
-         GridCell( sPrefix+"SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_"+sRow, StringUtil.LTrim( StringUtil.NToC( A701SolAltaPredioColindanciasMedidaMts, 17, 2, ".", "")), nEnabled, 17);
-         GridCell( sPrefix+"SOLALTAPREDIOCOLINDANCIASDESCRIPCION_"+sRow, StringUtil.RTrim( A702SolAltaPredioColindanciasDescripcion), nEnabled, 100);
+         GridCell( sPrefix+"SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_"+sRow, StringUtil.LTrim( StringUtil.NToC( A701SolAltaPredioColindanciasMedidaMts, 17, 2, ".", "")), nEnabled, 17, "nIsMod_97_"+sRow);
+         GridCell( sPrefix+"SOLALTAPREDIOCOLINDANCIASDESCRIPCION_"+sRow, StringUtil.RTrim( A702SolAltaPredioColindanciasDescripcion), nEnabled, 100, "nIsMod_97_"+sRow);
          GxWebStd.gx_hidden_field( context, sPrefix+"Z700SolAltaPredioColindanciasOrientacionGeografica_"+sRow, StringUtil.RTrim( Z700SolAltaPredioColindanciasOrientacionGeografica));
          GxWebStd.gx_hidden_field( context, sPrefix+"Z701SolAltaPredioColindanciasMedidaMts_"+sRow, StringUtil.LTrim( StringUtil.NToC( Z701SolAltaPredioColindanciasMedidaMts, 17, 2, ".", "")));
          GxWebStd.gx_hidden_field( context, sPrefix+"Z702SolAltaPredioColindanciasDescripcion_"+sRow, StringUtil.RTrim( Z702SolAltaPredioColindanciasDescripcion));
@@ -1848,7 +1882,7 @@ namespace GeneXus.Programs {
       {
          string sRow = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nRow), 4, 0)), 4, "0");
          context.WriteHtmlText( "<tr>") ;
-         GridCell( sPrefix+"SERVICIOSPREDIOSID_"+sRow, StringUtil.LTrim( StringUtil.NToC( (decimal)(A634ServiciosPrediosId), 8, 0, ".", "")), nEnabled, 8);
+         GridCell( sPrefix+"SERVICIOSPREDIOSID_"+sRow, StringUtil.LTrim( StringUtil.NToC( (decimal)(A634ServiciosPrediosId), 8, 0, ".", "")), nEnabled, 8, "nIsMod_98_"+sRow);
          GridCell( sPrefix+"SERVICIOSDESCRIPCION_"+sRow, StringUtil.RTrim( A635ServiciosDescripcion), 0, 40);
          GridCell( sPrefix+"SERVICIOSFACTORDEMERITO_"+sRow, StringUtil.LTrim( StringUtil.NToC( A636ServiciosFactorDemerito, 4, 2, ".", "")), 0, 4);
          GridCell( sPrefix+"SERVICIOSMPAL_"+sRow, StringUtil.RTrim( A637ServiciosMpal), 0, 1);
@@ -1893,7 +1927,8 @@ namespace GeneXus.Programs {
          }
          if ( bEdit )
          {
-            A1078SolAltaPredioConstruccionId = 0;
+            // The new row is numbered after the last building, as its script numbers a new line.
+            A1078SolAltaPredioConstruccionId = nLast+1;
             A422TipoInmuebleId = 0;
             A471TipoInmuebleDescripcion = "";
             A432EstructuraEdoConservacionId = "";
@@ -1907,8 +1942,6 @@ namespace GeneXus.Programs {
             A2310SolAltaPredioClaseConstruccion = "C";
             A426TiposContruccionValor = 0;
             AddRow6L124( ) ;
-            // The new row is numbered after the last building, as its script numbers a new line.
-            A1078SolAltaPredioConstruccionId = nLast+1;
          }
          DrawGridEnd( "nRC_Gridconstruccion", nGXsfl_340_idx);
       }
