@@ -17,8 +17,10 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MCOZUM', 6, 'Casa habitacion')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MCOZUM', 'B1', 'Concreto bueno')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23ValoresTiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MCOZUM', 2024, 6, 'B1', 3500)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, SolAltaPredioCalle, SolAltaPredioNumExt, CvePersona, CveEjeMT, SolAltaPredioArea) "
-            + "VALUES ('MCOZUM', 7, '101-002-0007', '2024-03-01 00:00:00', 'N', 'AV. MELGAR', '12', 40, 2024, 450.5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, SolAltaPredioCalle, SolAltaPredioNumExt, CvePersona, CveEjeMT, SolAltaPredioArea, "
+            + "SolAltaPredioSubtipoPais, SolAltaPredioSubtipoEntidad, SolAltaPredioSubtipoRegion, SolaltaPredioSubtipoDistrito, SolAltaPredioSubtipoMunicipio, SolAltaPredioSubtipoLocalidad, SolAltaPredioSubtipoColonia) "
+            + "VALUES ('MCOZUM', 7, '101-002-0007', '2024-03-01 00:00:00', 'N', 'AV. MELGAR', '12', 40, 2024, 450.5, 'MX', 'QR', 'R1', 'D1', 'COZ', 'L1', 'C7')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XICOLONIAS (NombreColonia, CodigoPostalColonia, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia) VALUES ('Centro', 77600, 'MX', 'QR', 'R1', 'D1', 'COZ', 'L1', 'C7')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCOZUM', 7, 1, 'N', 15, 'calle 5')");
       }
 
@@ -28,13 +30,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void DisplayShowsTheRequestWithItsOwnerAndBoundary()
+      public void DisplayShowsTheRequestWithItsOwnerColonyAndBoundary()
       {
          string html = TestRoot.Request(Page, "DSP,MCOZUM,7");
 
          Assert.Contains("value=\"101-002-0007\"", html);
          Assert.Contains("value=\"AV. MELGAR\"", html);
          Assert.Contains("value=\"Rosa Canul\"", html);
+         Assert.Contains("value=\"Centro\"", html);
          Assert.Contains("value=\"calle 5\"", html);
       }
 

@@ -688,6 +688,37 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The names of the municipality, locality and colony (with its postal code) of the
+      /// request's location, from the TELSALIA catalogues (given cursors 5-7); an empty part of the
+      /// location is bound as null, so it names none.
+      /// </summary>
+      protected void LoadLocationNames6L96( )
+      {
+         bool n703 = String.IsNullOrEmpty(StringUtil.RTrim( A703SolAltaPredioSubtipoPais));
+         bool n704 = String.IsNullOrEmpty(StringUtil.RTrim( A704SolAltaPredioSubtipoEntidad));
+         bool n705 = String.IsNullOrEmpty(StringUtil.RTrim( A705SolAltaPredioSubtipoRegion));
+         bool n706 = String.IsNullOrEmpty(StringUtil.RTrim( A706SolaltaPredioSubtipoDistrito));
+         bool n707 = String.IsNullOrEmpty(StringUtil.RTrim( A707SolAltaPredioSubtipoMunicipio));
+         bool n708 = String.IsNullOrEmpty(StringUtil.RTrim( A708SolAltaPredioSubtipoLocalidad));
+         bool n709 = String.IsNullOrEmpty(StringUtil.RTrim( A709SolAltaPredioSubtipoColonia));
+         pr_telsalia.execute(5, new Object[] {n703, A703SolAltaPredioSubtipoPais, n704, A704SolAltaPredioSubtipoEntidad, n705, A705SolAltaPredioSubtipoRegion, n706, A706SolaltaPredioSubtipoDistrito, n707, A707SolAltaPredioSubtipoMunicipio});
+         A710SolAltaPredioSubtipoMunicipioDescripcion = ((pr_telsalia.getStatus(5) != 101) ? StringUtil.RTrim( T006L7_A710SolAltaPredioSubtipoMunicipioDescripcion[0]) : "");
+         pr_telsalia.close(5);
+         pr_telsalia.execute(6, new Object[] {n703, A703SolAltaPredioSubtipoPais, n704, A704SolAltaPredioSubtipoEntidad, n705, A705SolAltaPredioSubtipoRegion, n706, A706SolaltaPredioSubtipoDistrito, n707, A707SolAltaPredioSubtipoMunicipio, n708, A708SolAltaPredioSubtipoLocalidad});
+         A711SolAltaPredioSubtipoLocalidadNombre = ((pr_telsalia.getStatus(6) != 101) ? StringUtil.RTrim( T006L8_A711SolAltaPredioSubtipoLocalidadNombre[0]) : "");
+         pr_telsalia.close(6);
+         pr_telsalia.execute(7, new Object[] {n703, A703SolAltaPredioSubtipoPais, n704, A704SolAltaPredioSubtipoEntidad, n705, A705SolAltaPredioSubtipoRegion, n706, A706SolaltaPredioSubtipoDistrito, n707, A707SolAltaPredioSubtipoMunicipio, n708, A708SolAltaPredioSubtipoLocalidad, n709, A709SolAltaPredioSubtipoColonia});
+         A712SolAltaPredioSubtipoColoniaNombre = "";
+         A713SolAltaPredioSubtipoColoniaCodigoPostal = 0;
+         if ( pr_telsalia.getStatus(7) != 101 )
+         {
+            A712SolAltaPredioSubtipoColoniaNombre = StringUtil.RTrim( T006L9_A712SolAltaPredioSubtipoColoniaNombre[0]);
+            A713SolAltaPredioSubtipoColoniaCodigoPostal = T006L9_A713SolAltaPredioSubtipoColoniaCodigoPostal[0];
+         }
+         pr_telsalia.close(7);
+      }
+
       protected void GetKey6L96( )
       {
          pr_default.execute(2, new Object[] {A1CveFteMT, A697SolAltaPredioId});
@@ -779,6 +810,7 @@ namespace GeneXus.Programs {
             pr_default.execute(20, new Object[] {A1CveFteMT, A697SolAltaPredioId});
             A1100SolAltaPredioSumaMetrosConstruidos = ((pr_default.getStatus(20) != 101) ? T006L36_A1100SolAltaPredioSumaMetrosConstruidos[0] : 0);
             pr_default.close(20);
+            LoadLocationNames6L96( ) ;
             AV475Superficie = StringUtil.LTrim( context.localUtil.Format( A1071SolAltaPredioArea, "ZZ,ZZZ,ZZZ,ZZ9.99"));
             AV472Construccion = StringUtil.LTrim( context.localUtil.Format( A1073SolAltaPredioConstruccionImporte, "ZZ,ZZZ,ZZZ,ZZ9.99"));
             AV473Catastral = StringUtil.LTrim( context.localUtil.Format( A1074SolAltaPredioCatastralImporte, "ZZ,ZZZ,ZZZ,ZZ9.99"));
@@ -1334,9 +1366,13 @@ namespace GeneXus.Programs {
             BeginFieldsTable( tblTable3_Internalname);
             DrawLabelRowStart( lblTextblocksolaltaprediosubtipolocalidad_Internalname, "Localidad", lblTextblocksolaltaprediosubtipolocalidad_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoLocalidad_Internalname, StringUtil.RTrim( A708SolAltaPredioSubtipoLocalidad), StringUtil.RTrim( context.localUtil.Format( A708SolAltaPredioSubtipoLocalidad, "")), "", "", "", "", "", edtSolAltaPredioSubtipoLocalidad_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioSubtipoLocalidad_Visible, edtSolAltaPredioSubtipoLocalidad_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoLocalidadNombre_Internalname, StringUtil.RTrim( A711SolAltaPredioSubtipoLocalidadNombre), StringUtil.RTrim( A711SolAltaPredioSubtipoLocalidadNombre), "", "", "", "", "", "", 0, ClassString, StyleString, "", 1, 0, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoMunicipioDescripcion_Internalname, StringUtil.RTrim( A710SolAltaPredioSubtipoMunicipioDescripcion), StringUtil.RTrim( A710SolAltaPredioSubtipoMunicipioDescripcion), "", "", "", "", "", "", 0, ClassString, StyleString, "", 1, 0, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediosubtipocolonia_Internalname, "Colonia", lblTextblocksolaltaprediosubtipocolonia_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoColonia_Internalname, StringUtil.RTrim( A709SolAltaPredioSubtipoColonia), StringUtil.RTrim( context.localUtil.Format( A709SolAltaPredioSubtipoColonia, "")), "", "", "", "", "", edtSolAltaPredioSubtipoColonia_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioSubtipoColonia_Visible, edtSolAltaPredioSubtipoColonia_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoColoniaNombre_Internalname, StringUtil.RTrim( A712SolAltaPredioSubtipoColoniaNombre), StringUtil.RTrim( A712SolAltaPredioSubtipoColoniaNombre), "", "", "", "", "", "", 0, ClassString, StyleString, "", 1, 0, 0, 50, "chr", 1, "row", 50, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAltaPredioInterfazCoz.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoColoniaCodigoPostal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A713SolAltaPredioSubtipoColoniaCodigoPostal), 5, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A713SolAltaPredioSubtipoColoniaCodigoPostal), 5, 0, ".", "")), "", "", "", "", "", "", 0, ClassString, StyleString, "", edtSolAltaPredioSubtipoColoniaCodigoPostal_Visible, 0, 0, 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
             DrawRowEnd( );
             DrawLabelRowStart( lblTextblocksolaltaprediocodigopostal_Internalname, "Código postal", lblTextblocksolaltaprediocodigopostal_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtSolAltaPredioCodigoPostal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A995SolAltaPredioCodigoPostal), 5, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A995SolAltaPredioCodigoPostal), "ZZZZ9")), "", "", "", "", "", edtSolAltaPredioCodigoPostal_Jsonclick, 0, ClassString, StyleString, "", edtSolAltaPredioCodigoPostal_Visible, edtSolAltaPredioCodigoPostal_Enabled, 0, 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAltaPredioInterfazCoz.htm");
@@ -2286,12 +2322,43 @@ namespace GeneXus.Programs {
          bufDefault[100] = new Object[] {T006L137_A465EstructuraEdoConservacionDescripcion};
          bufDefault[101] = new Object[] {T006L138_A426TiposContruccionValor};
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.solicitudaltaprediointerfazcoz__default(), bufDefault);
-         pr_telsalia = new DataStoreProvider(context, new GeneXus.Programs.solicitudaltaprediointerfazcoz__telsalia(), new Object[24][]);
+         T006L7_A710SolAltaPredioSubtipoMunicipioDescripcion = new string[] {""} ;
+         T006L7_n710SolAltaPredioSubtipoMunicipioDescripcion = new bool[] {false} ;
+         T006L8_A711SolAltaPredioSubtipoLocalidadNombre = new string[] {""} ;
+         T006L8_n711SolAltaPredioSubtipoLocalidadNombre = new bool[] {false} ;
+         T006L9_A712SolAltaPredioSubtipoColoniaNombre = new string[] {""} ;
+         T006L9_n712SolAltaPredioSubtipoColoniaNombre = new bool[] {false} ;
+         T006L9_A713SolAltaPredioSubtipoColoniaCodigoPostal = new int[1] ;
+         T006L9_n713SolAltaPredioSubtipoColoniaCodigoPostal = new bool[] {false} ;
+         Object[][] bufTelsalia = new Object[24][];
+         for ( int i = 0 ; i < 24 ; i++ )
+         {
+            bufTelsalia[i] = new Object[] {};
+         }
+         bufTelsalia[5] = new Object[] {T006L7_A710SolAltaPredioSubtipoMunicipioDescripcion, T006L7_n710SolAltaPredioSubtipoMunicipioDescripcion};
+         bufTelsalia[6] = new Object[] {T006L8_A711SolAltaPredioSubtipoLocalidadNombre, T006L8_n711SolAltaPredioSubtipoLocalidadNombre};
+         bufTelsalia[7] = new Object[] {T006L9_A712SolAltaPredioSubtipoColoniaNombre, T006L9_n712SolAltaPredioSubtipoColoniaNombre, T006L9_A713SolAltaPredioSubtipoColoniaCodigoPostal, T006L9_n713SolAltaPredioSubtipoColoniaCodigoPostal};
+         pr_telsalia = new DataStoreProvider(context, new GeneXus.Programs.solicitudaltaprediointerfazcoz__telsalia(), bufTelsalia);
+         A710SolAltaPredioSubtipoMunicipioDescripcion = "";
+         A711SolAltaPredioSubtipoLocalidadNombre = "";
+         A712SolAltaPredioSubtipoColoniaNombre = "";
          AV750Pgmname = "SolicitudAltaPredioInterfazCoz";
          init_default_properties( ) ;
       }
 
       private short initialized ;
+      private string A710SolAltaPredioSubtipoMunicipioDescripcion ;
+      private string A711SolAltaPredioSubtipoLocalidadNombre ;
+      private string A712SolAltaPredioSubtipoColoniaNombre ;
+      private int A713SolAltaPredioSubtipoColoniaCodigoPostal ;
+      private string[] T006L7_A710SolAltaPredioSubtipoMunicipioDescripcion ;
+      private bool[] T006L7_n710SolAltaPredioSubtipoMunicipioDescripcion ;
+      private string[] T006L8_A711SolAltaPredioSubtipoLocalidadNombre ;
+      private bool[] T006L8_n711SolAltaPredioSubtipoLocalidadNombre ;
+      private string[] T006L9_A712SolAltaPredioSubtipoColoniaNombre ;
+      private bool[] T006L9_n712SolAltaPredioSubtipoColoniaNombre ;
+      private int[] T006L9_A713SolAltaPredioSubtipoColoniaCodigoPostal ;
+      private bool[] T006L9_n713SolAltaPredioSubtipoColoniaCodigoPostal ;
       private short nDoneStart ;
       private GXCombobox cmbSolAltaPredioClaseConstruccion ;
       private int edtSolAltaPredioConstruccionId_Enabled ;
