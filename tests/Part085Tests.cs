@@ -87,6 +87,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancelLeavesForTheListWithoutSaving()
+      {
+         string form = TestRoot.Request(Page, "UPD,MCOZUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MCOZUM,7", form, "W0001E'DOCANCEL'.", "W0001SOLALTAPREDIOCALLE", "otra calle");
+
+         Assert.Contains("Object moved", html);
+         Assert.Contains("wwsolicitudaltaprediointerfazcoz.aspx", html);
+         Assert.Equal("AV. MELGAR", Scalar("SELECT SolAltaPredioCalle FROM AL23SolAltaPredio WHERE SolAltaPredioId = 7"));
+      }
+
+      [Fact]
       public void ARequestWithoutCadastralKeyOrWithAnUnknownOwnerIsRefused()
       {
          string form = TestRoot.Request(Page, "INS,MCOZUM,0");
