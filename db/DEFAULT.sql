@@ -41,8 +41,13 @@ CREATE TABLE SolicitudFusionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
    PredioPrincipalFusionId INTEGER,
+   PredioPrincipalFusionCveCatastral TEXT,
    SubtipoPredioId INTEGER,
+   SubtipoPredioCveCatastral TEXT,
    PredioId INTEGER,
+   SolicitudFusionPrediosFechaCreacion,
+   SolicitudFusionPrediosStatus,
+   RequisitosId,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -171,6 +176,7 @@ CREATE TABLE AlPredio (
    PredioNumInt TEXT,
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,
+   PredioPreFusion,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -318,6 +324,12 @@ CREATE TABLE AL23Solicitud (
    SolicitudAltepHora TEXT,
    SolicitudAltepAddressIP TEXT,
    SolicitudAltepConcepto TEXT,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
+   SolicitudGalvelixConcepto,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 
@@ -642,6 +654,11 @@ CREATE TABLE Solicitud (
    SolicitudObservaciones,
    SolicitudUsuario,
    SolicitudFecha,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 CREATE TABLE SolAltaPredio (
@@ -886,11 +903,11 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaTasa REAL,
    PredioEdoCuentaCatastralImporte REAL,
    PredioEdoCuentaAccesorio1Importe REAL,
+   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
+   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    -- Year and bimester of the charge as computed columns that the payment calculations compare
    -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
    -- request, pguardarsolicitudtlaniapagopredialpase).
-   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
-   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
 );
 
@@ -1045,6 +1062,36 @@ CREATE TABLE ConstanciasNomenclatura (
    ConstanciasNomenclaturaId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
    PredioId INTEGER,
+   ConstanciasNomenclaturaDestinatario TEXT,
+   ConstanciasNomenclaturaTituloDest TEXT,
+   ConstanciasNomenclaturaPropietario TEXT,
+   ConstanciasNomenclaturaDireccion TEXT,
+   ConstanciasNomenclaturaExpedido TEXT,
+   ConstanciasNomenclaturaNumero TEXT,
+   ConstanciasNomenclaturaNoReg TEXT,
+   ConstanciasNomenclaturaFolio TEXT,
+   ConstanciasNomenclaturaPartida TEXT,
+   ConstanciasNomenclaturaFojas TEXT,
+   ConstanciasNomenclaturaTomo TEXT,
+   ConstanciasNomenclaturaSecc TEXT,
+   ConstanciasNomenclaturaConSuperficie INTEGER,
+   ConstanciasNomenclaturaConMedidas INTEGER,
+   ConstanciasNomenclaturaColNorte INTEGER,
+   ConstanciasNomenclaturaNorte TEXT,
+   ConstanciasNomenclaturaColSur INTEGER,
+   ConstanciasNomenclaturaSur TEXT,
+   ConstanciasNomenclaturaColEste INTEGER,
+   ConstanciasNomenclaturaEste TEXT,
+   ConstanciasNomenclaturaColOeste INTEGER,
+   ConstanciasNomenclaturaOeste TEXT,
+   ConstanciasNomenclaturaObservaciones TEXT,
+   ConstanciasNomenclaturaUsuario TEXT,
+   ConstanciasNomenclaturaFecha TEXT,
+   ConstanciasNomenclaturaHora TEXT,
+   ConstanciasNomenclaturaStatus TEXT,
+   ConstanciasNomenclaturaUsuarioCan TEXT,
+   ConstanciasNomenclaturaObsCan TEXT,
+   ConstanciasNomenclaturaFechaCan TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, ConstanciasNomenclaturaId)
 );
 
@@ -1059,6 +1106,9 @@ CREATE TABLE AL23SolicitudDivisionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
+   SolicitudDivisionPrediosFechaCreacion,
+   PredioPrincipalDivisionId,
+   SolicitudDivisionPrediosStatus,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1067,6 +1117,37 @@ CREATE TABLE SolicitudModificacionPropietario (
    SolicitudModificacionPropietarioId INTEGER NOT NULL,
    SubtipoTipoDocumentoModificacionPropId INTEGER,
    PredioId INTEGER,
+   SolicitudModificacionPropietarioFechaCreacion,
+   SubtipoPredioModPropietarioId,
+   SubtipoPersonaModPropietarioId,
+   SolicitudModificacionPropietarioActual,
+   SolicitudModificacionPropietarioNuevo,
+   SolicitudModificacionPropietarioNuevaDireccion,
+   SolicitudModificacionPropietarioDatosEscriturales,
+   SolicitudModificacionPropietarioDatosEscrituralesAnt,
+   SolicitudModificacionPropietarioNacionalidad,
+   SolicitudModificacionPropietarioNotaria,
+   SolicitudModificacionPropietarioNotariaTxt,
+   SolicitudModificacionPropietarioFechaEsc,
+   SolicitudModificacionPropietarioNumDoc,
+   SolicitudModificacionPropietarioVolDoc,
+   SolicitudModificacionPropietarioTomoDoc,
+   SolicitudModificacionPropietarioLibroDoc,
+   SolicitudModificacionPropietarioFolioDoc,
+   SolicitudModificacionPropietarioNoBoleta,
+   SolicitudModificacionPropietarioFolioBol,
+   SolicitudModificacionPropietarioPartidaBol,
+   SolicitudModificacionPropietarioAFojasBol,
+   SolicitudModificacionPropietarioTomoBol,
+   SolicitudModificacionPropietarioSeccionBol,
+   SolicitudModificacionPropietarioActoBol,
+   SolicitudModificacionPropietarioLugarReg,
+   SolicitudModificacionPropietarioFechaReg,
+   SolicitudModificacionPropietarioCopropietarios,
+   SolicitudModificacionPropietarioFechaFolio,
+   SolicitudModificacionPropietarioNota,
+   SubtipoPredioModPropietarioCveCatastral,
+   SolicitudModificacionPropietarioStatus,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
 );
 
@@ -1139,6 +1220,10 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 );
 
 CREATE TABLE AL23SolAltaPredio (
+   SolAltaPredioAreaGolfBajo REAL,
+   SolAltaPredioAreaGolfAlto REAL,
+   SolAltaPredioAreaMangle REAL,
+   SolAltaPredioAreaConstruccion REAL,
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
@@ -1991,6 +2076,8 @@ CREATE TABLE AL23SolicitudFusionPredios (
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SolicitudFusionPrediosStatus TEXT,
    SolicitudFusionPrediosFechaCreacion TEXT,
+   PredioPrincipalFusionId INTEGER,
+   SolicitudFusionPrediosusuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -2149,6 +2236,7 @@ CREATE TABLE AL23SolAltaPredioConstruccion (
 );
 
 CREATE TABLE AL23ValoresTiposContruccion (
+   ValoresTiposTasaTerreno REAL,
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
@@ -2465,7 +2553,10 @@ CREATE TABLE PredioEdoCuentaBasura (
    CveFteMT TEXT,
    PredioId INTEGER,
    PredioEdoCuentaBasuraEjercicio TEXT,
-   PredioEdoCuentaBasuraPeriodo TEXT
+   PredioEdoCuentaBasuraPeriodo TEXT,
+   PredioEdoCuentaBasuraEstatus TEXT,
+   PredioEdoCuentaBasuraSaldo REAL,
+   PredioEdoCuentaBasuraFechaAct TEXT
 );
 
 CREATE TABLE SPagoPredialOnline (
@@ -2501,7 +2592,16 @@ CREATE TABLE SolicitudModDomicilioAntes (
 CREATE TABLE SolicitudModPropietarioAntes (
    CveFteMT TEXT,
    SolicitudModPropietarioAntesId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   SolicitudModPropietarioAntesStatus,
+   SubtipoPersonaId,
+   SolicitudModPropietarioAntesPropAnterior,
+   SolicitudModPropietarioAntesProp,
+   SolicitudModPropietarioAntesDireccion,
+   PredioSubtipoId,
+   SolicitudModPropietarioAntesDatosEscriturales,
+   SolicitudModPropietarioAntesDatosEscrituralesAnt,
+   SolicitudModPropietarioAntesNacionalidad
 );
 
 CREATE TABLE SolicitudModificacionDatosGenerales (
@@ -2685,6 +2785,10 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
 -- part 080: the fiscal-address change requests (wwsolicitudmodificaciondomfiscalaplicar and its export).
+
+-- part 084
+-- Fiscal-address modification requests (AL23 tables): the request of a property
+-- (SubtipoPredioModDomFiscalId) with its status, date and the addresses before and after.
 CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
    CveFteMT TEXT NOT NULL,
    SolicitudModificacionDomicilioFiscalId INTEGER NOT NULL,
@@ -2709,9 +2813,77 @@ CREATE TABLE TNCONTPOLIZAS (
 -- part 085
 -- Conservation states of a building structure per data source, as the registration request
 -- screen of the Cozumel interface names them in its buildings (solicitudaltaprediointerfazcoz).
+-- part 078
+-- The properties as the online-payment web service reads them (generaregistropagows).
+CREATE TABLE TLPredio (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCveCatastral TEXT,
+   PredioCalle TEXT,
+   PredioNumExt TEXT,
+   PredioContribuyenteNombre TEXT,
+   PredioUltimoEjericicioPagado INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioPaisId TEXT,
+   PredioEntidadFederativaId TEXT,
+   PredioRegionId TEXT,
+   PredioDistritoId TEXT,
+   PredioMunicipioId TEXT,
+   PredioLocalidadId TEXT,
+   PredioColoniaId TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+
+-- part 088: the parcels that a merge request joins (its level in the merge request screen, counted
+-- by cuentaprediosfusionar), and the documents a merge request asks for with the catalogue of
+-- requirements they name (verificastatusaplicarsolicitudfusion).
+CREATE TABLE AL23SolicitudFusionPrediosDetalle (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   SubtipoPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
+);
+
+CREATE TABLE SolicitudFusionPredioRequisitosDoc (
+   CveFteMT TEXT NOT NULL,
+   SolicitudFusionPrediosId INTEGER NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   SolicitudFusionPredioRequisitosObligatorio TEXT,
+   SolicitudFusionPredioRequisitosCubierto TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, RequisitosId)
+);
+
+CREATE TABLE Requisitos (
+   RequisitosId INTEGER NOT NULL,
+   RequisitosNombre TEXT,
+   PRIMARY KEY (RequisitosId)
+);
+
+-- part 089: the structures and states of conservation of the buildings, whose descriptions the
+-- export of the unit values by building type (exportwwvalorestiposcontruccion) shows.
+-- part 090: the building conservation states and the land-use rows of a registration request (solaltapredioautorizar).
 CREATE TABLE AL23EstructuraEdoConservacion (
    CveFteMT TEXT NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
    EstructuraEdoConservacionDescripcion TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+CREATE TABLE AL23SolAltaPredioUsoTerr (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioUsoConId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
+);
+
+CREATE TABLE ConsultaDocumentosSolModProp (
+   SolicitudModificacionPropietarioId,
+   CveFteMT,
+   RequisitosId
+);
+
+CREATE TABLE SolicitudFusionPrediosPredios (
+   CveFteMT,
+   SolicitudFusionPrediosId,
+   SubtipoPredioId
 );
