@@ -2810,9 +2810,6 @@ CREATE TABLE TNCONTPOLIZAS (
    PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
 );
 
--- part 085
--- Conservation states of a building structure per data source, as the registration request
--- screen of the Cozumel interface names them in its buildings (solicitudaltaprediointerfazcoz).
 -- part 078
 -- The properties as the online-payment web service reads them (generaregistropagows).
 CREATE TABLE TLPredio (
