@@ -22,6 +22,8 @@ namespace GeneXus.Programs.Tests
             + "VALUES ('MCOZUM', 7, '101-002-0007', '2024-03-01 00:00:00', 'N', 'AV. MELGAR', '12', 40, 2024, 450.5, 'MX', 'QR', 'R1', 'D1', 'COZ', 'L1', 'C7')");
          TestRoot.Execute("TELSALIA", "INSERT INTO XICOLONIAS (NombreColonia, CodigoPostalColonia, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia) VALUES ('Centro', 77600, 'MX', 'QR', 'R1', 'D1', 'COZ', 'L1', 'C7')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCOZUM', 7, 1, 'N', 15, 'calle 5')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCOZUM', 7, 5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, SolAltaPredioConstruccionArea) VALUES ('MCOZUM', 7, 1, 6, 'B1', 60)");
       }
 
       static string Scalar(string sql)
@@ -30,7 +32,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void DisplayShowsTheRequestWithItsOwnerColonyAndBoundary()
+      public void DisplayShowsTheRequestWithItsOwnerColonyBoundaryServiceAndBuilding()
       {
          string html = TestRoot.Request(Page, "DSP,MCOZUM,7");
 
@@ -39,6 +41,9 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"Rosa Canul\"", html);
          Assert.Contains("value=\"Centro\"", html);
          Assert.Contains("value=\"calle 5\"", html);
+         Assert.Contains("value=\"Agua potable\"", html);
+         Assert.Contains("value=\"Casa habitacion\"", html);
+         Assert.Contains("value=\"210000.00\"", html);
       }
 
       [Fact]
@@ -47,7 +52,7 @@ namespace GeneXus.Programs.Tests
          string form = TestRoot.Request(Page, "INS,MCOZUM,0");
 
          string html = TestRoot.Submit(Page, "INS,MCOZUM,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "101-002-0008",
-            "W0001SOLALTAPREDIOCALLE", "calle 10", "W0001CVEPERSONA", "40", "W0001CVEEJEMT", "2024", "W0001SOLALTAPREDIOAREA", "300.25",
+            "W0001SOLALTAPREDIOALTAFECHA", "02/04/2024", "W0001SOLALTAPREDIOCALLE", "calle 10", "W0001CVEPERSONA", "40", "W0001CVEEJEMT", "2024", "W0001SOLALTAPREDIOAREA", "300.25",
             "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "S", "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "12",
             "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "con lote 9", "W0001nIsMod_97_0001", "1",
             "W0001SERVICIOSPREDIOSID_0001", "5", "W0001nIsMod_98_0001", "1",
@@ -56,7 +61,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("Datos agregados.", html);
          Assert.Contains("value=\"UPD\"", html);
-         Assert.Equal("101-002-0008|calle 10|40|300.25|N", Scalar("SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioArea || '|' || SolAltaPredioStatus FROM AL23SolAltaPredio WHERE CveFteMT = 'MCOZUM' AND SolAltaPredioId = 8"));
+         Assert.Equal("101-002-0008|2024-04-02|calle 10|40|300.25|N", Scalar("SELECT SolAltaPredioCveCatastral || '|' || substr(SolAltaPredioAltaFecha, 1, 10) || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioArea || '|' || SolAltaPredioStatus FROM AL23SolAltaPredio WHERE CveFteMT = 'MCOZUM' AND SolAltaPredioId = 8"));
          Assert.Equal("S|12.0|con lote 9", Scalar("SELECT SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM AL23SolAltaPredioColindancias WHERE SolAltaPredioId = 8 AND SolAltaPredioColindanciasId = 1"));
          Assert.Equal("1", Scalar("SELECT COUNT(*) FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 8 AND ServiciosPrediosId = 5"));
          Assert.Equal("6|B1|80.0|280000.0", Scalar("SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea || '|' || (SELECT SolAltaPredioConstruccionImporte FROM AL23SolAltaPredio WHERE SolAltaPredioId = 8) FROM AL23SolAltaPredioConstruccion WHERE SolAltaPredioId = 8"));
@@ -76,14 +81,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void DeleteRemovesTheRequestAndItsBoundaries()
+      public void DeleteRemovesTheRequestWithItsBoundariesServicesAndBuildings()
       {
          string form = TestRoot.Request(Page, "DLT,MCOZUM,7");
 
          string html = TestRoot.Submit(Page, "DLT,MCOZUM,7", form, "W0001EENTER.");
 
          Assert.Contains("Datos eliminados.", html);
-         Assert.Equal("0|0", Scalar("SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias)"));
+         Assert.Equal("0|0|0|0", Scalar("SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioServicios) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioConstruccion)"));
       }
 
       [Fact]
