@@ -173,6 +173,7 @@ CREATE TABLE AlPredio (
    PredioNumInt TEXT,
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,
+   PredioNotificacionLocalidadId TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -1803,6 +1804,7 @@ CREATE TABLE SolicitudModDatosGralesAntes (
    SubtipoDistritoId TEXT,
    SubtipoMunicipioId TEXT,
    PredioId INTEGER,
+   SubtipoLocalidadId TEXT,
    PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
 );
 

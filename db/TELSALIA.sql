@@ -558,6 +558,7 @@ CREATE TABLE TECOMERCIO (
    ComercioRegion,
    ComercioDistrito,
    ComercioMunicipio,
+   ComercioLocalidad,
    PRIMARY KEY (CveFteMT, ComercioId)
 );
 
@@ -730,7 +731,8 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoEstablecimientoRegion,
    LicenciasFuncionamientoEstablecimientoDistrito,
    LicenciasFuncionamientoEstablecimientoMunicipio,
-   PredioId INTEGER
+   PredioId INTEGER,
+   LicenciasFuncionamientoEstablecimientoLocalidad
 );
 
 CREATE TABLE XILOCALIDADES (
@@ -740,7 +742,12 @@ CREATE TABLE XILOCALIDADES (
    CveRegion,
    CveDistrito,
    CveMunicipio,
-   CveLocalidad
+   CveLocalidad,
+   NombreOficialLocalidad,
+   NombrePopularLocalidad,
+   ReferenciaLocalidad01,
+   ReferenciaLocalidad02,
+   ReferenciaLocalidad03
 );
 
 CREATE TABLE XICOLONIAS (
