@@ -645,6 +645,14 @@ CREATE TABLE Solicitud (
    SolicitudObservaciones,
    SolicitudUsuario,
    SolicitudFecha,
+   TramiteId,
+   GrupoTramiteId,
+   SolicitudDescripcion,
+   SolicitudEstado,
+   CvePersona,
+   SolicitudTipoIngreso,
+   SolicitudPadronId,
+   SolicitudVencimientoFecha,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 CREATE TABLE SolAltaPredio (
@@ -1442,6 +1450,12 @@ CREATE TABLE Catastro_Poblacion (
    CveFteMT,
    CatastroPoblacionId,
    CatastroPoblacionNombre,
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId)
 );
 
@@ -2798,4 +2812,169 @@ CREATE TABLE AL23EstructuraEdoConservacion (
    EstructuraEdoConservacionId TEXT NOT NULL,
    EstructuraEdoConservacionDescripcion TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+-- part 096
+-- The property-tax cashier slip by cadastral key (pcreapasecajapredialclavet): the property with its
+-- location and catalogues, its account by year-period, the income types and income sources of the
+-- tax, and the slip, its request, movement and detail lines that it writes (its helpers name no
+-- datastore, so all of them are read and written in DEFAULT).
+CREATE TABLE Act_predio (
+   CveFteMT,
+   PredioId INTEGER,
+   PredioCveCatastral,
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
+   PredioColoniaId,
+   PredioCatastralImporte NUMERIC,
+   PredioTotalConstruccion NUMERIC,
+   PredioTotalTerreno NUMERIC,
+   PredioTipo,
+   CvePersona INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioUltimoEjericicioPagado INTEGER,
+   EstadoFisicoId INTEGER,
+   PredioNumInt,
+   PredioNumExt,
+   PredioCalle,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE Estado_fisico (
+   EstadoFisicoId INTEGER,
+   EstadoFisicoNombre,
+   PRIMARY KEY (EstadoFisicoId)
+);
+CREATE TABLE Colonia (
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
+   PredioColoniaId,
+   PredioColoniaNombre,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
+);
+CREATE TABLE Predio_cuenta (
+   CveFteMT,
+   PredioId INTEGER,
+   PredioEdoCuentaEjercicio INTEGER,
+   PredioEdoCuentaPeriodo INTEGER,
+   PredioEjericicioPeriodo,
+   PredioEdoCuentaVencimientoFecha,
+   PredioEdoCuentaEstatus,
+   PredioEdoCuentaImporte NUMERIC,
+   PredioEdoCuentaSaldo NUMERIC,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
+);
+CREATE TABLE Fuente_ing_detalle (
+   CveFteMT,
+   TipoIngresoId INTEGER,
+   TipoIngresoGrupoId INTEGER,
+   TipoIngresoTramiteId INTEGER,
+   PRIMARY KEY (CveFteMT, TipoIngresoId)
+);
+CREATE TABLE Fuente_ing_predialt (
+   CveFteMT,
+   FteIngresoPredialTipoId INTEGER,
+   FteIngresoPredialPredioTipo,
+   PRIMARY KEY (CveFteMT, FteIngresoPredialTipoId)
+);
+CREATE TABLE Fuente_Ing_Catastro (
+   EstadoFisicoId INTEGER,
+   CveEjeMT INTEGER,
+   CveFteMT,
+   FteIngresoPredialActualizacionActualId INTEGER,
+   FteIngresoPredialActualizacionAnteriorId INTEGER,
+   FteIngresoPredialAdicionalId INTEGER,
+   FteIngresoPredialEmbargoActualId INTEGER,
+   FteIngresoPredialEmbargoAnteriorId INTEGER,
+   FteIngresoPredialImpuestoId INTEGER,
+   FteIngresoPredialMultaActualId INTEGER,
+   FteIngresoPredialMultaAnteriorId INTEGER,
+   FteIngresoPredialRecargosActualId INTEGER,
+   FteIngresoPredialRecargosAnteriorId INTEGER,
+   FteIngresoPredialRequerimientoActualId INTEGER,
+   FteIngresoPredialRequerimientoAnteriorId INTEGER,
+   FteIngresoPredialRezagoActualId INTEGER,
+   FteIngresoPredialRezagoAnteriorId INTEGER,
+   FteIngresoPredialDescuentoActualizacionId INTEGER,
+   FteIngresoPredialDescuentoMultaId INTEGER,
+   FteIngresoPredialDescuentoRecargosId INTEGER,
+   FteIngresoPredialDescuentoRequerimientoId INTEGER,
+   FteIngresoPredialDescuentoImpuestoAutoridadId INTEGER,
+   FteIngresoPredialAdicionalAnteriorId INTEGER,
+   FteIngresoPredialPagoAnticipadoId INTEGER,
+   FteIngresoPredialLimpiezaPrediosId INTEGER,
+   FteIngresoPredialRezDifAntId INTEGER,
+   FteIngresoPredialRezDifActId INTEGER,
+   FteIngresoPredialActuaDifAntId INTEGER,
+   FteIngresoPredialActualDifActId INTEGER,
+   FteIngresoPredialRecDifAntId INTEGER,
+   FteIngresoPredialRecDifActId INTEGER,
+   FteIngresoPredialDiferenciaAvaluoId INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, EstadoFisicoId)
+);
+CREATE TABLE S_Pago_Predial (
+   CveFteMT,
+   SPagoPredialId INTEGER,
+   SPagoPredialFecha,
+   PredioId INTEGER,
+   SPagoPredialInicialEjercicio INTEGER,
+   SPagoPredialFinalEjercicio INTEGER,
+   SPagoPredialInicialPeriodo INTEGER,
+   SPagoPredialFinalPeriodo INTEGER,
+   SPagoPredialEstatus,
+   SPagoPredialTotal NUMERIC,
+   PRIMARY KEY (CveFteMT, SPagoPredialId)
+);
+CREATE TABLE Solicitud_Movimiento (
+   CveFteMT,
+   GrupoTramiteId INTEGER,
+   TramiteId INTEGER,
+   SolicitudId INTEGER,
+   SolicitudMovimientoId INTEGER,
+   SolicitudMovimientoFecha,
+   SolicitudMovimientoUsuario,
+   SolicitudMovimientoDescripcion,
+   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudMovimientoId)
+);
+CREATE TABLE Solicitud_Detalle (
+   CveFteMT,
+   TramiteId INTEGER,
+   GrupoTramiteId INTEGER,
+   SolicitudId INTEGER,
+   SolicitudDetalleId INTEGER,
+   SolicitudDetalleFteIngId INTEGER,
+   SolicitudDetalleProtege,
+   SolicitudDetalleCantidad NUMERIC,
+   SolicitudDetalleImporteFijo NUMERIC,
+   SolicitudDetalleEjericicio INTEGER,
+   SolicitudDetallePeriodo INTEGER,
+   SolicitudDetallePrincipalClave INTEGER,
+   PRIMARY KEY (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudDetalleId)
+);
+CREATE TABLE S_Cobro_Predios_Baldios (
+   CveFteMT,
+   SCobroPrediosBaldiosId INTEGER,
+   PredioId INTEGER,
+   SCobroPrediosBaldiosEstatus,
+   SCobroPrediosBaldiosFechaLimpieza,
+   SCobroPrediosBaldiosImporte NUMERIC,
+   PRIMARY KEY (CveFteMT, SCobroPrediosBaldiosId)
+);
+CREATE TABLE Predio_obligaciones (
+   CveFteMT,
+   PredioId INTEGER,
+   PredioObligacionesId INTEGER,
+   PredioObligacionesEstado,
+   PredioObligacionesEjercicio INTEGER,
+   PredioObligacionesPeriodo INTEGER,
+   PredioObligacionesImporte NUMERIC,
+   PredioObligacionesFteIngId INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
 );
