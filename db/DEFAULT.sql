@@ -2159,6 +2159,7 @@ CREATE TABLE AL23ValoresTerreno (
    PobSectorId TEXT NOT NULL,
    PobSectorZonaId TEXT NOT NULL,
    PobSectorZonaValorMetros NUMERIC,
+   PobSectorZonaValorBasuraMensual NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
 );
 
