@@ -598,12 +598,12 @@ namespace GeneXus.Programs
 				pr_default.execute(0, new Object[] {A1CveFteMT, A39CveEjeMT, A184CatastroPoblacionId, A492PobSectorId, A498PobSectorZonaId});
 				if ( (pr_default.getStatus(0) == 103) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_lock", new	object[]  {"AL23ValoresTerreno"}), "RecordIsLocked", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new object[]  {"AL23ValoresTerreno"}), "RecordIsLocked", 1, "");
 					AnyError = 1;
 				}
 				else if ( (pr_default.getStatus(0) == 101) || ( Z2778PobSectorZonaValorBasuraMensual != T006J2_A2778PobSectorZonaValorBasuraMensual[0] ) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new	object[]  {"AL23ValoresTerreno"}), "RecordWasChanged", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_waschg", new object[]  {"AL23ValoresTerreno"}), "RecordWasChanged", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(0);
@@ -662,7 +662,7 @@ namespace GeneXus.Programs
 					pr_default.close(7);
 					if ( (pr_default.getStatus(7) == 103) )
 					{
-						GX_msglist.addItem(context.GetMessage( "GXM_lock", new	object[]  {"AL23ValoresTerreno"}), "RecordIsLocked", 1, "");
+						GX_msglist.addItem(context.GetMessage( "GXM_lock", new object[]  {"AL23ValoresTerreno"}), "RecordIsLocked", 1, "");
 						AnyError = 1;
 					}
 					if ( AnyError == 0 )
