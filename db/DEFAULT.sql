@@ -2943,6 +2943,9 @@ CREATE TABLE SolicitudFusionPrediosPredios (
    CveFteMT,
    SolicitudFusionPrediosId,
    SubtipoPredioId
+);
+
+
 -- part 096
 -- The property-tax cashier slip by cadastral key (pcreapasecajapredialclavet): the property with its
 -- location and catalogues, its account by year-period, the income types and income sources of the
