@@ -1307,6 +1307,7 @@ CREATE TABLE SolicitudDivisionPrediosConstruccion (
    SolicitudDivisionPrediosConstruccionEdadTotal INTEGER,
    SolicitudDivisionPrediosConstruccionEdadTranscurrida INTEGER,
    SolicitudDivisionPrediosConstruccionCoeficiente REAL,
+   SolicitudDivisionPrediosConstruccionClase TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosConstruccionId)
 );
 
@@ -1408,6 +1409,18 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosUsuarioAlta TEXT,
    SolicitudDivisionPrediosNuevosId INTEGER,
    PredioId INTEGER,
+   SolicitudDivisionPrediosTerrenoImporte REAL,
+   SolicitudDivisionPrediosConstruccionImporte REAL,
+   SolicitudDivisionPrediosCatastralImporte REAL,
+   SolicitudDivisionPrediosImpuestoPredial REAL,
+   SolicitudDivisionPrediosTasaImpuestoPredial REAL,
+   SolicitudDivisionPrediosEntidadCorett TEXT,
+   SolicitudDivisionPrediosPorcIndiviso REAL,
+   SolicitudDivisionPrediosCoeficienteUrbCo REAL,
+   SolicitudDivisionPrediosCondominio TEXT,
+   SolicitudDivisionPrediosCalculoAutomatico TEXT,
+   EstadoFisicoId INTEGER,
+   CoeficienteUrbanizacionId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -2809,4 +2822,13 @@ CREATE TABLE AL23SolAltaPredioUsoTerr (
    SolAltaPredioId INTEGER NOT NULL,
    SolAltaPredioUsoConId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
+);
+
+-- part 122
+-- The property types of a division request (selmeto's level of types).
+CREATE TABLE SolicitudDivisionPrediosTipoInmueble (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, TipoInmuebleId)
 );
