@@ -128,5 +128,22 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No se pudo agregar el registro.", html);
          Assert.DoesNotContain("value=\"AV. TULUM\"", html);
       }
+
+      [Fact]
+      public void ABuildingAddedOnUpdateIsSavedAndTheLotCountsAsBuilt()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MTULUM', 6, 'Casa habitacion')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MTULUM', 'B1', 'Concreto bueno')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO ValoresTiposConstruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, ValorConstruccion) VALUES ('MTULUM', 2024, 6, 'B1', 3500)");
+         string form = TestRoot.Request(Page, "UPD,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONID_0001", "1",
+            "W0001TIPOINMUEBLESOLDIVISIONID_0001", "6", "W0001ESTRUCTURAEDOCONSERVSOLDIVISIONID_0001", "B1", "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONAREA_0001", "100",
+            "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONCOEFICIENTE_0001", "1", "W0001SOLICITUDDIVISIONPREDIOSCONSTRUCCIONCLASE_0001", "P", "W0001nIsMod_128_0001", "1", "W0001nRC_Gridconstruccion", "1");
+
+         Assert.Equal("6|B1|100.0|P", TestRoot.Scalar("DEFAULT",
+            "SELECT TipoInmuebleId || '|' || SolicitudDivisionPrediosConstruccionValorEstruc1 || '|' || SolicitudDivisionPrediosConstruccionArea || '|' || SolicitudDivisionPrediosConstruccionClase FROM SolicitudDivisionPrediosConstruccion WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7 AND SolicitudDivisionPrediosConstruccionId = 1"));
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT EstadoFisicoId FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7"));
+      }
    }
 }
