@@ -7,6 +7,11 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
+   /// <summary>
+   /// The fields of the division-request screen selmeto that its pieces use and none declares:
+   /// attributes (A), their old (Z, O), saved (s, B) and inserted (N, i) copies, the null flags (n),
+   /// the statement buffers (T005U…), the controls' names and states and the grid counters.
+   /// </summary>
    public partial class selmeto : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       private short initialized ;

@@ -486,13 +486,12 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// The section after the grids; it has no controls of its own and closes the section that
-      /// wb_table3_12_5U122e opens.
+      /// wb_table3_12_5U122e opens before calling it.
       /// </summary>
       protected void wb_table4_320_5U122( bool wbgen )
       {
          if ( wbgen )
          {
-            context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
          }
       }

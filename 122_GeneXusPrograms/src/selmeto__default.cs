@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new ForEachCursor(def[0])
+            new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])
          ,new ForEachCursor(def[3])
@@ -101,14 +101,14 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[83])
          ,new ForEachCursor(def[84])
          ,new ForEachCursor(def[85])
-       };
-    }
+         };
+      }
 
-    private static CursorDef[] def;
-    private void cursorDefinitions( )
-    {
-       if ( def == null )
-       {
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
             Object[] prmT005U2 ;
             Object[] prmT005U3 ;
             Object[] prmT005U4 ;
@@ -718,8 +718,8 @@ namespace GeneXus.Programs {
             new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
             new Object[] {"@SolicitudDivisionPrediosId",SqlDbType.Int,8,0}
             } ;
-          def= new CursorDef[] {
-              new CursorDef("T005U2", "SELECT TM1.[SolicitudDivisionPrediosId], TM1.[SolicitudDivisionPrediosConstruccionId], TM1.[SolicitudDivisionPrediosConstruccionCoeficiente], TM1.[SolicitudDivisionPrediosConstruccionArea], TM1.[SolicitudDivisionPrediosConstruccionEdadTotal], TM1.[SolicitudDivisionPrediosConstruccionEdadTranscurrida], TM1.[SolicitudDivisionPrediosConstruccionClase], TM1.[CveFteMT], TM1.[SolicitudDivisionPrediosConstruccionValorEstruc1], TM1.[TipoInmuebleId] FROM [SolicitudDivisionPrediosConstruccion] TM1 WHERE TM1.[CveFteMT] = @CveFteMT AND TM1.[SolicitudDivisionPrediosId] = @SolicitudDivisionPrediosId AND TM1.[SolicitudDivisionPrediosConstruccionId] = @SolicitudDivisionPrediosConstruccionId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U2,1, 0 ,true,false )
+            def= new CursorDef[] {
+                new CursorDef("T005U2", "SELECT TM1.[SolicitudDivisionPrediosId], TM1.[SolicitudDivisionPrediosConstruccionId], TM1.[SolicitudDivisionPrediosConstruccionCoeficiente], TM1.[SolicitudDivisionPrediosConstruccionArea], TM1.[SolicitudDivisionPrediosConstruccionEdadTotal], TM1.[SolicitudDivisionPrediosConstruccionEdadTranscurrida], TM1.[SolicitudDivisionPrediosConstruccionClase], TM1.[CveFteMT], TM1.[SolicitudDivisionPrediosConstruccionValorEstruc1], TM1.[TipoInmuebleId] FROM [SolicitudDivisionPrediosConstruccion] TM1 WHERE TM1.[CveFteMT] = @CveFteMT AND TM1.[SolicitudDivisionPrediosId] = @SolicitudDivisionPrediosId AND TM1.[SolicitudDivisionPrediosConstruccionId] = @SolicitudDivisionPrediosConstruccionId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U2,1, 0 ,true,false )
              ,new CursorDef("T005U3", "SELECT TM1.[SolicitudDivisionPrediosId], TM1.[SolicitudDivisionPrediosConstruccionId], TM1.[SolicitudDivisionPrediosConstruccionCoeficiente], TM1.[SolicitudDivisionPrediosConstruccionArea], TM1.[SolicitudDivisionPrediosConstruccionEdadTotal], TM1.[SolicitudDivisionPrediosConstruccionEdadTranscurrida], TM1.[SolicitudDivisionPrediosConstruccionClase], TM1.[CveFteMT], TM1.[SolicitudDivisionPrediosConstruccionValorEstruc1], TM1.[TipoInmuebleId] FROM [SolicitudDivisionPrediosConstruccion] TM1 WHERE TM1.[CveFteMT] = @CveFteMT AND TM1.[SolicitudDivisionPrediosId] = @SolicitudDivisionPrediosId AND TM1.[SolicitudDivisionPrediosConstruccionId] = @SolicitudDivisionPrediosConstruccionId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U3,1, 0 ,true,false )
              ,new CursorDef("T005U4", "SELECT [EstructuraEdoConservacionDescripcion] FROM [EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @EstructuraEdoConservSolDivisionId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U4,1, 0 ,true,false )
              ,new CursorDef("T005U5", "SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @TipoInmuebleSolDivisionId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U5,1, 0 ,true,false )
@@ -805,16 +805,16 @@ namespace GeneXus.Programs {
              ,new CursorDef("T005U101", "SELECT [EstructuraEdoConservacionDescripcion] FROM [EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @EstructuraEdoConservSolDivisionId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U101,1, 0 ,true,false )
              ,new CursorDef("T005U102", "SELECT [ValorConstruccion] FROM [ValoresTiposConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @EjercicioSolDivisionId AND [TipoInmuebleId] = @TipoInmuebleSolDivisionId AND [EstructuraEdoConservacionId] = @EstructuraEdoConservSolDivisionId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U102,1, 0 ,true,false )
              ,new CursorDef("T005U103", "SELECT [CveFteMT], [SolicitudDivisionPrediosId], [SolicitudDivisionPrediosConstruccionId] FROM [SolicitudDivisionPrediosConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudDivisionPrediosId] = @SolicitudDivisionPrediosId ORDER BY [CveFteMT], [SolicitudDivisionPrediosId], [SolicitudDivisionPrediosConstruccionId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U103,1, 0 ,true,false )
-          };
-       }
-    }
+            };
+         }
+      }
 
-    public void getResults( int cursor ,
-                            IFieldGetter rslt ,
-                            Object[] buf )
-    {
-       switch ( cursor )
-       {
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
                case 0 :
                   ((int[]) buf[0])[0] = rslt.getInt(1) ;
                   ((int[]) buf[1])[0] = rslt.getInt(2) ;
@@ -1669,15 +1669,15 @@ namespace GeneXus.Programs {
                   ((int[]) buf[1])[0] = rslt.getInt(2) ;
                   ((int[]) buf[2])[0] = rslt.getInt(3) ;
                   return;
-       }
-    }
+         }
+      }
 
-    public void setParameters( int cursor ,
-                               IFieldSetter stmt ,
-                               Object[] parms )
-    {
-       switch ( cursor )
-       {
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
                case 0 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
@@ -3287,14 +3287,14 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-       }
-    }
+         }
+      }
 
-    public string getDataStoreName( )
-    {
-       return "DEFAULT";
-    }
+      public string getDataStoreName( )
+      {
+         return "DEFAULT";
+      }
 
- }
+   }
 
 }

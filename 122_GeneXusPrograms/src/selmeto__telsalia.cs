@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new ForEachCursor(def[0])
+            new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])
          ,new ForEachCursor(def[3])
@@ -23,14 +23,14 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[5])
          ,new ForEachCursor(def[6])
          ,new ForEachCursor(def[7])
-       };
-    }
+         };
+      }
 
-    private static CursorDef[] def;
-    private void cursorDefinitions( )
-    {
-       if ( def == null )
-       {
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
             Object[] prmT005U18 ;
             Object[] prmT005U30 ;
             Object[] prmT005U35 ;
@@ -66,8 +66,8 @@ namespace GeneXus.Programs {
             prmT005U107 = new Object[] {
 
             } ;
-          def= new CursorDef[] {
-              new CursorDef("T005U18", "SELECT [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoSolDivId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U18,1, 0 ,true,false )
+            def= new CursorDef[] {
+                new CursorDef("T005U18", "SELECT [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoSolDivId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U18,1, 0 ,true,false )
              ,new CursorDef("T005U30", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U30,1, 0 ,true,false )
              ,new CursorDef("T005U35", "SELECT [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoSolDivId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U35,1, 0 ,true,false )
              ,new CursorDef("T005U65", "SELECT [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoSolDivId",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U65,1, 0 ,true,false )
@@ -75,16 +75,16 @@ namespace GeneXus.Programs {
              ,new CursorDef("T005U105", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U105,1, 0 ,true,false )
              ,new CursorDef("T005U106", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U106,1, 0 ,true,false )
              ,new CursorDef("T005U107", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [TipoDocumento] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005U107,1, 0 ,true,false )
-          };
-       }
-    }
+            };
+         }
+      }
 
-    public void getResults( int cursor ,
-                            IFieldGetter rslt ,
-                            Object[] buf )
-    {
-       switch ( cursor )
-       {
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
                case 0 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
@@ -122,15 +122,15 @@ namespace GeneXus.Programs {
                   ((int[]) buf[1])[0] = rslt.getInt(2) ;
                   ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                   return;
-       }
-    }
+         }
+      }
 
-    public void setParameters( int cursor ,
-                               IFieldSetter stmt ,
-                               Object[] parms )
-    {
-       switch ( cursor )
-       {
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
                case 0 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
@@ -164,14 +164,14 @@ namespace GeneXus.Programs {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
                   return;
-       }
-    }
+         }
+      }
 
-    public string getDataStoreName( )
-    {
-       return "TELSALIA";
-    }
+      public string getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
 
- }
+   }
 
 }
