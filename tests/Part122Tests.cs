@@ -14,7 +14,8 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
-         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioRegimenCondominio) VALUES ('MTULUM', 501, '901-002-0501', '2010-05-04 00:00:00', 'N')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioRegimenCondominio, CatastroPoblacionId, PobSectorId, PobSectorZonaId) VALUES ('MTULUM', 501, '901-002-0501', '2010-05-04 00:00:00', 'N', 1, '02', '05')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO ValorZonaPoblacion (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, ValorZonaPoblacionImporte) VALUES ('MTULUM', 2024, 1, '02', '05', 850)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MTULUM', 2024, 1, 'Zona centro', 1.10)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteUbicacion (CveFteMT, CveEjeMT, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial) VALUES ('MTULUM', 2024, 2, 'Esquina', 1.05, 1.20)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MTULUM', 2024, 3, 'Frente amplio', 0.95)");
@@ -32,10 +33,11 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void DisplayShowsTheRequestWithItsParcelAndCoefficients()
+      public void DisplayShowsTheRequestWithItsParcelCoefficientsAndLandValue()
       {
          string html = TestRoot.Request(Page, "DSP,MTULUM,7");
 
+         Assert.Contains("name=\"W0001SOLICITUDDIVISIONPREDIOSVALORM2\" id=\"W0001SOLICITUDDIVISIONPREDIOSVALORM2\" value=\"850.0000\"", html);
          Assert.Contains("value=\"901-002-0501\"", html);
          Assert.Contains("AV. TULUM", html);
          Assert.Contains("Zona centro", html);
@@ -144,6 +146,17 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("6|B1|100.0|P", TestRoot.Scalar("DEFAULT",
             "SELECT TipoInmuebleId || '|' || SolicitudDivisionPrediosConstruccionValorEstruc1 || '|' || SolicitudDivisionPrediosConstruccionArea || '|' || SolicitudDivisionPrediosConstruccionClase FROM SolicitudDivisionPrediosConstruccion WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7 AND SolicitudDivisionPrediosConstruccionId = 1"));
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT EstadoFisicoId FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 7"));
+      }
+
+      [Fact]
+      public void ARejectedRequestShowsTheRemarksOfItsRejection()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE SolicitudDivisionPredios SET SolicitudDivisionPrediosStatus = 'R' WHERE SolicitudDivisionPrediosId = 7");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud, SolicitudAltepObservaciones) VALUES ('MTULUM', 501, 1, 'SDP', 7, 'R', 'Faltan medidas')");
+
+         string html = TestRoot.Request(Page, "DSP,MTULUM,7");
+
+         Assert.Contains("value=\"Faltan medidas\"", html);
       }
    }
 }
