@@ -14,7 +14,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
-         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioRegimenCondominio, CatastroPoblacionId, PobSectorId, PobSectorZonaId) VALUES ('MTULUM', 501, '901-002-0501', '2010-05-04 00:00:00', 'N', 1, '02', '05')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioRegimenCondominio, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PredioTipo) VALUES ('MTULUM', 501, '901-002-0501', '2010-05-04 00:00:00', 'N', 1, '02', '05', 'U')");
          TestRoot.Execute("DEFAULT", "INSERT INTO ValorZonaPoblacion (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, ValorZonaPoblacionImporte) VALUES ('MTULUM', 2024, 1, '02', '05', 850)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MTULUM', 2024, 1, 'Zona centro', 1.10)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteUbicacion (CveFteMT, CveEjeMT, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial) VALUES ('MTULUM', 2024, 2, 'Esquina', 1.05, 1.20)");
@@ -33,11 +33,13 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void DisplayShowsTheRequestWithItsParcelCoefficientsAndLandValue()
+      public void DisplayShowsTheRequestWithItsParcelCoefficientsLandValueAndTaxRate()
       {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MTULUM', 2024, 'U', 1, 2, 0.0025)");
          string html = TestRoot.Request(Page, "DSP,MTULUM,7");
 
          Assert.Contains("name=\"W0001SOLICITUDDIVISIONPREDIOSVALORM2\" id=\"W0001SOLICITUDDIVISIONPREDIOSVALORM2\" value=\"850.0000\"", html);
+         Assert.Contains("name=\"W0001SOLICITUDDIVISIONPREDIOSTASAIMPUESTOCAL\" id=\"W0001SOLICITUDDIVISIONPREDIOSTASAIMPUESTOCAL\" value=\"0.0025\"", html);
          Assert.Contains("value=\"901-002-0501\"", html);
          Assert.Contains("AV. TULUM", html);
          Assert.Contains("Zona centro", html);
