@@ -1407,6 +1407,7 @@ CREATE TABLE SolicitudDivisionPrediosConstruccion (
    SolicitudDivisionPrediosConstruccionEdadTotal INTEGER,
    SolicitudDivisionPrediosConstruccionEdadTranscurrida INTEGER,
    SolicitudDivisionPrediosConstruccionCoeficiente REAL,
+   SolicitudDivisionPrediosConstruccionClase TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosConstruccionId)
 );
 
@@ -1508,6 +1509,18 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosUsuarioAlta TEXT,
    SolicitudDivisionPrediosNuevosId INTEGER,
    PredioId INTEGER,
+   SolicitudDivisionPrediosTerrenoImporte REAL,
+   SolicitudDivisionPrediosConstruccionImporte REAL,
+   SolicitudDivisionPrediosCatastralImporte REAL,
+   SolicitudDivisionPrediosImpuestoPredial REAL,
+   SolicitudDivisionPrediosTasaImpuestoPredial REAL,
+   SolicitudDivisionPrediosEntidadCorett TEXT,
+   SolicitudDivisionPrediosPorcIndiviso REAL,
+   SolicitudDivisionPrediosCoeficienteUrbCo REAL,
+   SolicitudDivisionPrediosCondominio TEXT,
+   SolicitudDivisionPrediosCalculoAutomatico TEXT,
+   EstadoFisicoId INTEGER,
+   CoeficienteUrbanizacionId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -3109,4 +3122,11 @@ CREATE TABLE Predio_obligaciones (
    PredioObligacionesImporte NUMERIC,
    PredioObligacionesFteIngId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
+-- part 122
+-- The property types of a division request (selmeto's level of types).
+CREATE TABLE SolicitudDivisionPrediosTipoInmueble (
+   CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, TipoInmuebleId)
 );
