@@ -3122,6 +3122,7 @@ CREATE TABLE Predio_obligaciones (
    PredioObligacionesImporte NUMERIC,
    PredioObligacionesFteIngId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
+);
 -- part 122
 -- The property types of a division request (selmeto's level of types).
 CREATE TABLE SolicitudDivisionPrediosTipoInmueble (

@@ -45,13 +45,15 @@ namespace GeneXus.Programs.Tests
       }
 
       /// <summary>A context whose web session holds a list of requests (CveFteMT, id element) under a key.</summary>
-      static IGxContext WithList(string key, string idElement, params int[] ids)
+      static IGxContext WithList(string key, string idElement, params int[] ids) { return WithList("Galvelix_23", key, idElement, ids); }
+
+      static IGxContext WithList(string ns, string key, string idElement, params int[] ids)
       {
          IGxContext context = NewContext();
          string items = "";
          foreach (int id in ids)
             items += "<Item><CveFteMT>MTULUM</CveFteMT><" + idElement + ">" + id + "</" + idElement + "></Item>";
-         context.SessionValues[key] = "<List xmlns=\"Galvelix_23\">" + items + "</List>";
+         context.SessionValues[key] = "<List xmlns=\"" + ns + "\">" + items + "</List>";
          return context;
       }
 
@@ -134,7 +136,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDomicilioFiscal (CveFteMT, SolicitudModificacionDomicilioFiscalId, SubtipoPredioModDomFiscalId, SolicitudModificacionDomicilioFiscalStatus, SolicitudModificacionDomicilioFiscalFechaCreacion) "
             + "VALUES ('MTULUM', 3, 41, 'E', '2024-03-02 00:00:00'), ('MTULUM', 4, 41, 'E', '2024-03-02 00:00:00')");
-         IGxContext context = WithList("SDT Autorizar SolModDom", "SolicitudModificacionDomicilioFiscalId", 3);
+         IGxContext context = WithList("Altep_23", "SDT Autorizar SolModDom", "SolicitudModificacionDomicilioFiscalId", 3);
 
          new aplicarsolicitudmodificaciondomicilio(context).execute("domicilio verificado");
 

@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
 		{
 			/* 'RESTOREVARIABLES' Routine */
 			AV9SDTPanel.FromXml(AV10Session.Get("SDT Autorizar SolModDom"), "");
-			AV10Session.Set("SDT Autorizar SolModDomicilio Atributo", AV9SDTPanel.ToXml(false, "WWSolicitudModificacionDomFiscalAplicarSDT.WWSolicitudModificacionDomFiscalAplicarSDTItem", "Galvelix_23"));
+			AV10Session.Set("SDT Autorizar SolModDomicilio Atributo", AV9SDTPanel.ToXml(false, "WWSolicitudModificacionDomFiscalAplicarSDT.WWSolicitudModificacionDomFiscalAplicarSDTItem", "Altep_23"));
 			new aplicarsolmoddomicilioatributos(context ).execute(  AV8Observaciones) ;
 			cleanup();
 		}
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 
 		public override void initialize( )
 		{
-			AV9SDTPanel = new GxObjectCollection( context, "WWSolicitudModificacionDomFiscalAplicarSDT.WWSolicitudModificacionDomFiscalAplicarSDTItem", "Galvelix_23", "SdtWWSolicitudModificacionDomFiscalAplicarSDT_WWSolicitudModificacionDomFiscalAplicarSDTItem", "GeneXus.Programs");
+			AV9SDTPanel = new GxObjectCollection( context, "WWSolicitudModificacionDomFiscalAplicarSDT.WWSolicitudModificacionDomFiscalAplicarSDTItem", "Altep_23", "SdtWWSolicitudModificacionDomFiscalAplicarSDT_WWSolicitudModificacionDomFiscalAplicarSDTItem", "GeneXus.Programs");
 			AV10Session = new GxWebSession( context);
 			/* GeneXus formulas. */
 			context.Gx_err = 0;
