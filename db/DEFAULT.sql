@@ -2502,7 +2502,8 @@ CREATE TABLE PredioEdoCuentaBasura (
    PredioEdoCuentaBasuraPeriodo TEXT,
    PredioEdoCuentaBasuraEstatus TEXT,
    PredioEdoCuentaBasuraSaldo REAL,
-   PredioEdoCuentaBasuraFechaAct TEXT
+   PredioEdoCuentaBasuraFechaAct TEXT,
+   PredioEdoCuentaBasuraFechaRec TEXT
 );
 
 CREATE TABLE SPagoPredialOnline (
@@ -2514,7 +2515,12 @@ CREATE TABLE SPagoPredialOnline (
 CREATE TABLE SPagoPredialPaseBasura (
    CveFteMT TEXT,
    SPagoPredialPaseBasuraId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   CvePersona INTEGER,
+   SPagoPredialPaseBasuraIniEjercicio INTEGER,
+   SPagoPredialPaseBasuraIniPeriodo INTEGER,
+   SPagoPredialPaseBasuraFinEjercicio INTEGER,
+   SPagoPredialPaseBasuraFinPeriodo INTEGER
 );
 
 CREATE TABLE SolicitudBajaPredio (

@@ -1084,6 +1084,13 @@ CREATE TABLE FteIngresoPredial (
    FteIngresoPredialRecDifAntId INTEGER,
    FteIngresoPredialRecDifActId INTEGER,
    FteIngresoPredialDiferenciaAvaluoId INTEGER,
+   FteIngresoPredialRecoleccionBasuraId INTEGER,
+   FteIngresoBasuraActualizacionId INTEGER,
+   FteIngresoBasuraRecargosId INTEGER,
+   FteIngresoBasuraDescImpId INTEGER,
+   FteIngresoBasuraDescActId INTEGER,
+   FteIngresoBasuraDescRecId INTEGER,
+   FteIngresoBasuraPagoanticipadoId INTEGER,
    PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId)
 );
 
@@ -1184,4 +1191,12 @@ CREATE TABLE TLPredioColonia (
    PredioColoniaId TEXT NOT NULL,
    PredioColoniaNombre TEXT,
    PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
+);
+-- part 100
+CREATE TABLE AlTasaAccesorioPredial (
+   CveFteMT TEXT NOT NULL,
+   TasaAccesorioPredialEjercicio INTEGER NOT NULL,
+   TasaAccesorioPredialTipo TEXT NOT NULL,
+   TasaAccesorioPredialTasa REAL,
+   PRIMARY KEY (CveFteMT, TasaAccesorioPredialEjercicio, TasaAccesorioPredialTipo)
 );
