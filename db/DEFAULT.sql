@@ -1374,6 +1374,7 @@ CREATE TABLE SolicitudDivisionPredios (
    CoeficienteZonaId INTEGER,
    CoeficienteUbicacionId INTEGER,
    CoeficienteFrenteId INTEGER,
+   CoeficienteUrbanizacionId INTEGER,
    SolicitudDivisionPrediosAplicarServicios TEXT,
    SolicitudDivisionPrediosAreaPriv REAL,
    SolicitudDivisionPrediosAreaComun REAL,
@@ -2221,6 +2222,7 @@ CREATE TABLE AL23CoeficienteUrbanizacion (
    CoeficienteUrbanizacionId INTEGER NOT NULL,
    CoeficienteUrbanizacionDescripcion TEXT,
    CoeficienteUrbanizacion REAL,
+   CoeficienteUrbanizacionEDC TEXT,
    CoeficienteUrbanizacionIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUrbanizacionId)
 );
