@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
          // Events run only on a POST whose event name carries this component's prefix, or when the
          // component has no prefix, and never on the request that just created it. Anything else
          // leaves wbHandled untouched for another handler.
-         if ( ( ! ((0==StringUtil.Len( sPrefix ))||(StringUtil.StringSearch( sXEvt, sPrefix, 1)>0)) && ! GetJustCreated( ) ) && ( StringUtil.StrCmp(context.GetRequestMethod(), "POST") == 0 ) )
+         if ( ( ((0==StringUtil.Len( sPrefix ))||(StringUtil.StringSearch( sXEvt, sPrefix, 1)>0)) && ! GetJustCreated( ) ) && ( StringUtil.StrCmp(context.GetRequestMethod(), "POST") == 0 ) )
          {
             if ( context.wbHandled == 0 )
             {
