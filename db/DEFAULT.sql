@@ -170,6 +170,7 @@ CREATE TABLE AlPredio (
    PredioCalle TEXT,
    PredioNumExt TEXT,
    PredioCodigoPostal INTEGER,
+   PredioConvenio TEXT,
    PredioNumInt TEXT,
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,

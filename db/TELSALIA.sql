@@ -182,6 +182,13 @@ CREATE TABLE ALSPAGOPREDIAL (
    SPagoPredialFinalPeriodo INTEGER,
    SPagoPredialImporte REAL,
    SPagoPredialRealDescuentosImporte REAL,
+   SPagoPredialCveCatastral TEXT,
+   SPagoPredialTotal REAL,
+   SPagoPredialCaja INTEGER,
+   SPagoPredialFolio INTEGER,
+   SPagoPredialSerie TEXT,
+   SPagoPredialPagoFecha TEXT,
+   SPagoPredialDescuentoFteIngId INTEGER,
    PRIMARY KEY (CveFteMT, SPagoPredialId)
 );
 
