@@ -11,6 +11,11 @@ namespace GeneXus.Programs {
    /// </summary>
    public class buscadescuentofecha__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
+      public string getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

@@ -12,6 +12,11 @@ namespace GeneXus.Programs {
    /// </summary>
    public class obtenerimportepredialbasurapagocoz__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
+      public string getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

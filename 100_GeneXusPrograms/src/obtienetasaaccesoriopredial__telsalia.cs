@@ -10,6 +10,11 @@ namespace GeneXus.Programs {
    /// </summary>
    public class obtienetasaaccesoriopredial__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
+      public string getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

@@ -15,6 +15,11 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pguardasolicitudtlaniapagopredialbasurapase__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
+      public string getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
