@@ -45,6 +45,9 @@ CREATE TABLE SolicitudFusionPredios (
    SubtipoPredioId INTEGER,
    SubtipoPredioCveCatastral TEXT,
    PredioId INTEGER,
+   SolicitudFusionPrediosFechaCreacion,
+   SolicitudFusionPrediosStatus,
+   RequisitosId,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
@@ -174,6 +177,48 @@ CREATE TABLE AlPredio (
    PredioNumInt TEXT,
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,
+   PredioPreFusion,
+   CondicionTopograficaId INTEGER,
+   FraccionamientoId INTEGER,
+   InteresSocialId INTEGER,
+   ManzanaId INTEGER,
+   PosesionId INTEGER,
+   PredioAdeudoImporte REAL,
+   PredioAgostaderoArea REAL,
+   PredioAnteriorFiscalImporte REAL,
+   PredioArea REAL,
+   PredioArticulo TEXT,
+   PredioClasificacion INTEGER,
+   PredioConvenio TEXT,
+   PredioDV INTEGER,
+   PredioDepartamento INTEGER,
+   PredioEscritura INTEGER,
+   PredioExcedenteArea INTEGER,
+   PredioExcento INTEGER,
+   PredioFechaExpedicion TEXT,
+   PredioFiscalImporte REAL,
+   PredioInfraestructuraArea REAL,
+   PredioLote INTEGER,
+   PredioLugarExpedicion TEXT,
+   PredioNoCuartos INTEGER,
+   PredioNotaria INTEGER,
+   PredioReferencia INTEGER,
+   PredioRequerido TEXT,
+   PredioSeleccionado TEXT,
+   PredioSupComercio REAL,
+   PredioSupHabitacional REAL,
+   PredioSupIndustrial REAL,
+   PredioVia TEXT,
+   PredioZona INTEGER,
+   RegimenPropiedadId INTEGER,
+   RegionId INTEGER,
+   TenenciaId INTEGER,
+   TipoAvaluoId INTEGER,
+   TopografiaId INTEGER,
+   UsoId INTEGER,
+   ViaComunicacionId INTEGER,
+   ZonaId INTEGER,
+   PredioNotificacionLocalidadId TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -321,6 +366,12 @@ CREATE TABLE AL23Solicitud (
    SolicitudAltepHora TEXT,
    SolicitudAltepAddressIP TEXT,
    SolicitudAltepConcepto TEXT,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
+   SolicitudGalvelixConcepto,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 
@@ -645,6 +696,19 @@ CREATE TABLE Solicitud (
    SolicitudObservaciones,
    SolicitudUsuario,
    SolicitudFecha,
+   SolicitudGalvelixObservaciones,
+   SolicitudGalvelixUsuario,
+   SolicitudGalvelixFecha,
+   SolicitudGalvelixHora,
+   SolicitudGalvelixAddressIP,
+   TramiteId,
+   GrupoTramiteId,
+   SolicitudDescripcion,
+   SolicitudEstado,
+   CvePersona,
+   SolicitudTipoIngreso,
+   SolicitudPadronId,
+   SolicitudVencimientoFecha,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 CREATE TABLE SolAltaPredio (
@@ -889,11 +953,11 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaTasa REAL,
    PredioEdoCuentaCatastralImporte REAL,
    PredioEdoCuentaAccesorio1Importe REAL,
+   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
+   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    -- Year and bimester of the charge as computed columns that the payment calculations compare
    -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
    -- request, pguardarsolicitudtlaniapagopredialpase).
-   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
-   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
 );
 
@@ -982,6 +1046,8 @@ CREATE TABLE XiPersonas (
    RazonSocialPersona TEXT,
    FechaNacimientoPersona DATE,
    CURPPersona TEXT,
+   CveLocalidad TEXT,
+   CveMunicipio TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -1092,6 +1158,9 @@ CREATE TABLE AL23SolicitudDivisionPredios (
    CveFteMT TEXT NOT NULL,
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
+   SolicitudDivisionPrediosFechaCreacion,
+   PredioPrincipalDivisionId,
+   SolicitudDivisionPrediosStatus,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -1100,6 +1169,37 @@ CREATE TABLE SolicitudModificacionPropietario (
    SolicitudModificacionPropietarioId INTEGER NOT NULL,
    SubtipoTipoDocumentoModificacionPropId INTEGER,
    PredioId INTEGER,
+   SolicitudModificacionPropietarioFechaCreacion,
+   SubtipoPredioModPropietarioId,
+   SubtipoPersonaModPropietarioId,
+   SolicitudModificacionPropietarioActual,
+   SolicitudModificacionPropietarioNuevo,
+   SolicitudModificacionPropietarioNuevaDireccion,
+   SolicitudModificacionPropietarioDatosEscriturales,
+   SolicitudModificacionPropietarioDatosEscrituralesAnt,
+   SolicitudModificacionPropietarioNacionalidad,
+   SolicitudModificacionPropietarioNotaria,
+   SolicitudModificacionPropietarioNotariaTxt,
+   SolicitudModificacionPropietarioFechaEsc,
+   SolicitudModificacionPropietarioNumDoc,
+   SolicitudModificacionPropietarioVolDoc,
+   SolicitudModificacionPropietarioTomoDoc,
+   SolicitudModificacionPropietarioLibroDoc,
+   SolicitudModificacionPropietarioFolioDoc,
+   SolicitudModificacionPropietarioNoBoleta,
+   SolicitudModificacionPropietarioFolioBol,
+   SolicitudModificacionPropietarioPartidaBol,
+   SolicitudModificacionPropietarioAFojasBol,
+   SolicitudModificacionPropietarioTomoBol,
+   SolicitudModificacionPropietarioSeccionBol,
+   SolicitudModificacionPropietarioActoBol,
+   SolicitudModificacionPropietarioLugarReg,
+   SolicitudModificacionPropietarioFechaReg,
+   SolicitudModificacionPropietarioCopropietarios,
+   SolicitudModificacionPropietarioFechaFolio,
+   SolicitudModificacionPropietarioNota,
+   SubtipoPredioModPropietarioCveCatastral,
+   SolicitudModificacionPropietarioStatus,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
 );
 
@@ -1172,6 +1272,10 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 );
 
 CREATE TABLE AL23SolAltaPredio (
+   SolAltaPredioAreaGolfBajo REAL,
+   SolAltaPredioAreaGolfAlto REAL,
+   SolAltaPredioAreaMangle REAL,
+   SolAltaPredioAreaConstruccion REAL,
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SubtipoTipoDocumentoAltaPredioId INTEGER,
@@ -1443,6 +1547,12 @@ CREATE TABLE Catastro_Poblacion (
    CveFteMT,
    CatastroPoblacionId,
    CatastroPoblacionNombre,
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId)
 );
 
@@ -1805,6 +1915,7 @@ CREATE TABLE SolicitudModDatosGralesAntes (
    SubtipoDistritoId TEXT,
    SubtipoMunicipioId TEXT,
    PredioId INTEGER,
+   SubtipoLocalidadId TEXT,
    PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
 );
 
@@ -1893,6 +2004,7 @@ CREATE TABLE AL23CoeficienteZona (
    CoeficienteZonaId INTEGER NOT NULL,
    CoeficienteZonaDescripcion TEXT,
    CoeficienteZona REAL,
+   CoeficienteZonaEDC TEXT,
    CoeficienteZonaIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
 );
@@ -2145,6 +2257,7 @@ CREATE TABLE AL23ValoresTerreno (
    PobSectorId TEXT NOT NULL,
    PobSectorZonaId TEXT NOT NULL,
    PobSectorZonaValorMetros NUMERIC,
+   PobSectorZonaValorBasuraMensual NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
 );
 
@@ -2185,6 +2298,7 @@ CREATE TABLE AL23SolAltaPredioConstruccion (
 );
 
 CREATE TABLE AL23ValoresTiposContruccion (
+   ValoresTiposTasaTerreno REAL,
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
@@ -2547,7 +2661,16 @@ CREATE TABLE SolicitudModDomicilioAntes (
 CREATE TABLE SolicitudModPropietarioAntes (
    CveFteMT TEXT,
    SolicitudModPropietarioAntesId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   SolicitudModPropietarioAntesStatus,
+   SubtipoPersonaId,
+   SolicitudModPropietarioAntesPropAnterior,
+   SolicitudModPropietarioAntesProp,
+   SolicitudModPropietarioAntesDireccion,
+   PredioSubtipoId,
+   SolicitudModPropietarioAntesDatosEscriturales,
+   SolicitudModPropietarioAntesDatosEscrituralesAnt,
+   SolicitudModPropietarioAntesNacionalidad
 );
 
 CREATE TABLE SolicitudModificacionDatosGenerales (
@@ -2731,6 +2854,10 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
 -- part 080: the fiscal-address change requests (wwsolicitudmodificaciondomfiscalaplicar and its export).
+
+-- part 084
+-- Fiscal-address modification requests (AL23 tables): the request of a property
+-- (SubtipoPredioModDomFiscalId) with its status, date and the addresses before and after.
 CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
    CveFteMT TEXT NOT NULL,
    SolicitudModificacionDomicilioFiscalId INTEGER NOT NULL,
@@ -2800,9 +2927,192 @@ CREATE TABLE Requisitos (
 
 -- part 089: the structures and states of conservation of the buildings, whose descriptions the
 -- export of the unit values by building type (exportwwvalorestiposcontruccion) shows.
+-- part 090: the building conservation states and the land-use rows of a registration request (solaltapredioautorizar).
 CREATE TABLE AL23EstructuraEdoConservacion (
    CveFteMT TEXT NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
    EstructuraEdoConservacionDescripcion TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+
+CREATE TABLE AL23SolAltaPredioUsoTerr (
+   CveFteMT TEXT NOT NULL,
+   SolAltaPredioId INTEGER NOT NULL,
+   SolAltaPredioUsoConId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
+);
+
+CREATE TABLE ConsultaDocumentosSolModProp (
+   SolicitudModificacionPropietarioId,
+   CveFteMT,
+   RequisitosId
+);
+
+CREATE TABLE SolicitudFusionPrediosPredios (
+   CveFteMT,
+   SolicitudFusionPrediosId,
+   SubtipoPredioId
+-- part 096
+-- The property-tax cashier slip by cadastral key (pcreapasecajapredialclavet): the property with its
+-- location and catalogues, its account by year-period, the income types and income sources of the
+-- tax, and the slip, its request, movement and detail lines that it writes (its helpers name no
+-- datastore, so all of them are read and written in DEFAULT).
+CREATE TABLE Act_predio (
+   CveFteMT,
+   PredioId INTEGER,
+   PredioCveCatastral,
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
+   PredioColoniaId,
+   PredioCatastralImporte NUMERIC,
+   PredioTotalConstruccion NUMERIC,
+   PredioTotalTerreno NUMERIC,
+   PredioTipo,
+   CvePersona INTEGER,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioUltimoEjericicioPagado INTEGER,
+   EstadoFisicoId INTEGER,
+   PredioNumInt,
+   PredioNumExt,
+   PredioCalle,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE Estado_fisico (
+   EstadoFisicoId INTEGER,
+   EstadoFisicoNombre,
+   PRIMARY KEY (EstadoFisicoId)
+);
+CREATE TABLE Colonia (
+   PredioPaisId,
+   PredioEntidadFederativaId,
+   PredioRegionId,
+   PredioDistritoId,
+   PredioMunicipioId,
+   PredioLocalidadId,
+   PredioColoniaId,
+   PredioColoniaNombre,
+   PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
+);
+CREATE TABLE Predio_cuenta (
+   CveFteMT,
+   PredioId INTEGER,
+   PredioEdoCuentaEjercicio INTEGER,
+   PredioEdoCuentaPeriodo INTEGER,
+   PredioEjericicioPeriodo,
+   PredioEdoCuentaVencimientoFecha,
+   PredioEdoCuentaEstatus,
+   PredioEdoCuentaImporte NUMERIC,
+   PredioEdoCuentaSaldo NUMERIC,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
+);
+CREATE TABLE Fuente_ing_detalle (
+   CveFteMT,
+   TipoIngresoId INTEGER,
+   TipoIngresoGrupoId INTEGER,
+   TipoIngresoTramiteId INTEGER,
+   PRIMARY KEY (CveFteMT, TipoIngresoId)
+);
+CREATE TABLE Fuente_ing_predialt (
+   CveFteMT,
+   FteIngresoPredialTipoId INTEGER,
+   FteIngresoPredialPredioTipo,
+   PRIMARY KEY (CveFteMT, FteIngresoPredialTipoId)
+);
+CREATE TABLE Fuente_Ing_Catastro (
+   EstadoFisicoId INTEGER,
+   CveEjeMT INTEGER,
+   CveFteMT,
+   FteIngresoPredialActualizacionActualId INTEGER,
+   FteIngresoPredialActualizacionAnteriorId INTEGER,
+   FteIngresoPredialAdicionalId INTEGER,
+   FteIngresoPredialEmbargoActualId INTEGER,
+   FteIngresoPredialEmbargoAnteriorId INTEGER,
+   FteIngresoPredialImpuestoId INTEGER,
+   FteIngresoPredialMultaActualId INTEGER,
+   FteIngresoPredialMultaAnteriorId INTEGER,
+   FteIngresoPredialRecargosActualId INTEGER,
+   FteIngresoPredialRecargosAnteriorId INTEGER,
+   FteIngresoPredialRequerimientoActualId INTEGER,
+   FteIngresoPredialRequerimientoAnteriorId INTEGER,
+   FteIngresoPredialRezagoActualId INTEGER,
+   FteIngresoPredialRezagoAnteriorId INTEGER,
+   FteIngresoPredialDescuentoActualizacionId INTEGER,
+   FteIngresoPredialDescuentoMultaId INTEGER,
+   FteIngresoPredialDescuentoRecargosId INTEGER,
+   FteIngresoPredialDescuentoRequerimientoId INTEGER,
+   FteIngresoPredialDescuentoImpuestoAutoridadId INTEGER,
+   FteIngresoPredialAdicionalAnteriorId INTEGER,
+   FteIngresoPredialPagoAnticipadoId INTEGER,
+   FteIngresoPredialLimpiezaPrediosId INTEGER,
+   FteIngresoPredialRezDifAntId INTEGER,
+   FteIngresoPredialRezDifActId INTEGER,
+   FteIngresoPredialActuaDifAntId INTEGER,
+   FteIngresoPredialActualDifActId INTEGER,
+   FteIngresoPredialRecDifAntId INTEGER,
+   FteIngresoPredialRecDifActId INTEGER,
+   FteIngresoPredialDiferenciaAvaluoId INTEGER,
+   PRIMARY KEY (CveFteMT, CveEjeMT, EstadoFisicoId)
+);
+CREATE TABLE S_Pago_Predial (
+   CveFteMT,
+   SPagoPredialId INTEGER,
+   SPagoPredialFecha,
+   PredioId INTEGER,
+   SPagoPredialInicialEjercicio INTEGER,
+   SPagoPredialFinalEjercicio INTEGER,
+   SPagoPredialInicialPeriodo INTEGER,
+   SPagoPredialFinalPeriodo INTEGER,
+   SPagoPredialEstatus,
+   SPagoPredialTotal NUMERIC,
+   PRIMARY KEY (CveFteMT, SPagoPredialId)
+);
+CREATE TABLE Solicitud_Movimiento (
+   CveFteMT,
+   GrupoTramiteId INTEGER,
+   TramiteId INTEGER,
+   SolicitudId INTEGER,
+   SolicitudMovimientoId INTEGER,
+   SolicitudMovimientoFecha,
+   SolicitudMovimientoUsuario,
+   SolicitudMovimientoDescripcion,
+   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudMovimientoId)
+);
+CREATE TABLE Solicitud_Detalle (
+   CveFteMT,
+   TramiteId INTEGER,
+   GrupoTramiteId INTEGER,
+   SolicitudId INTEGER,
+   SolicitudDetalleId INTEGER,
+   SolicitudDetalleFteIngId INTEGER,
+   SolicitudDetalleProtege,
+   SolicitudDetalleCantidad NUMERIC,
+   SolicitudDetalleImporteFijo NUMERIC,
+   SolicitudDetalleEjericicio INTEGER,
+   SolicitudDetallePeriodo INTEGER,
+   SolicitudDetallePrincipalClave INTEGER,
+   PRIMARY KEY (CveFteMT, TramiteId, GrupoTramiteId, SolicitudId, SolicitudDetalleId)
+);
+CREATE TABLE S_Cobro_Predios_Baldios (
+   CveFteMT,
+   SCobroPrediosBaldiosId INTEGER,
+   PredioId INTEGER,
+   SCobroPrediosBaldiosEstatus,
+   SCobroPrediosBaldiosFechaLimpieza,
+   SCobroPrediosBaldiosImporte NUMERIC,
+   PRIMARY KEY (CveFteMT, SCobroPrediosBaldiosId)
+);
+CREATE TABLE Predio_obligaciones (
+   CveFteMT,
+   PredioId INTEGER,
+   PredioObligacionesId INTEGER,
+   PredioObligacionesEstado,
+   PredioObligacionesEjercicio INTEGER,
+   PredioObligacionesPeriodo INTEGER,
+   PredioObligacionesImporte NUMERIC,
+   PredioObligacionesFteIngId INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
 );
