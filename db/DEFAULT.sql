@@ -173,7 +173,6 @@ CREATE TABLE AlPredio (
    PredioCalle TEXT,
    PredioNumExt TEXT,
    PredioCodigoPostal INTEGER,
-   PredioConvenio TEXT,
    PredioNumInt TEXT,
    PredioLocalidadId TEXT,
    PredioColoniaId TEXT,
@@ -2952,6 +2951,9 @@ CREATE TABLE SolicitudFusionPrediosPredios (
    CveFteMT,
    SolicitudFusionPrediosId,
    SubtipoPredioId
+);
+
+
 -- part 096
 -- The property-tax cashier slip by cadastral key (pcreapasecajapredialclavet): the property with its
 -- location and catalogues, its account by year-period, the income types and income sources of the

@@ -1233,6 +1233,7 @@ CREATE TABLE AlTasaAccesorioPredial (
    TasaAccesorioPredialTipo TEXT NOT NULL,
    TasaAccesorioPredialTasa REAL,
    PRIMARY KEY (CveFteMT, TasaAccesorioPredialEjercicio, TasaAccesorioPredialTipo)
+);
 
 -- part 101: the catalogues, regions and blocks that the property screen (predio) looks up.
 CREATE TABLE ALCONDICIONTOPOGRAFICA (
