@@ -1479,6 +1479,7 @@ CREATE TABLE SolicitudDivisionPredios (
    CoeficienteZonaId INTEGER,
    CoeficienteUbicacionId INTEGER,
    CoeficienteFrenteId INTEGER,
+   CoeficienteUrbanizacionId INTEGER,
    SolicitudDivisionPrediosAplicarServicios TEXT,
    SolicitudDivisionPrediosAreaPriv REAL,
    SolicitudDivisionPrediosAreaComun REAL,
@@ -2348,6 +2349,7 @@ CREATE TABLE AL23CoeficienteUrbanizacion (
    CoeficienteUrbanizacionId INTEGER NOT NULL,
    CoeficienteUrbanizacionDescripcion TEXT,
    CoeficienteUrbanizacion REAL,
+   CoeficienteUrbanizacionEDC TEXT,
    CoeficienteUrbanizacionIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUrbanizacionId)
 );
@@ -2629,7 +2631,8 @@ CREATE TABLE PredioEdoCuentaBasura (
    PredioEdoCuentaBasuraPeriodo TEXT,
    PredioEdoCuentaBasuraEstatus TEXT,
    PredioEdoCuentaBasuraSaldo REAL,
-   PredioEdoCuentaBasuraFechaAct TEXT
+   PredioEdoCuentaBasuraFechaAct TEXT,
+   PredioEdoCuentaBasuraFechaRec TEXT
 );
 
 CREATE TABLE SPagoPredialOnline (
@@ -2641,7 +2644,12 @@ CREATE TABLE SPagoPredialOnline (
 CREATE TABLE SPagoPredialPaseBasura (
    CveFteMT TEXT,
    SPagoPredialPaseBasuraId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   CvePersona INTEGER,
+   SPagoPredialPaseBasuraIniEjercicio INTEGER,
+   SPagoPredialPaseBasuraIniPeriodo INTEGER,
+   SPagoPredialPaseBasuraFinEjercicio INTEGER,
+   SPagoPredialPaseBasuraFinPeriodo INTEGER
 );
 
 CREATE TABLE SolicitudBajaPredio (

@@ -182,6 +182,13 @@ CREATE TABLE ALSPAGOPREDIAL (
    SPagoPredialFinalPeriodo INTEGER,
    SPagoPredialImporte REAL,
    SPagoPredialRealDescuentosImporte REAL,
+   SPagoPredialCveCatastral TEXT,
+   SPagoPredialTotal REAL,
+   SPagoPredialCaja INTEGER,
+   SPagoPredialFolio INTEGER,
+   SPagoPredialSerie TEXT,
+   SPagoPredialPagoFecha TEXT,
+   SPagoPredialDescuentoFteIngId INTEGER,
    PRIMARY KEY (CveFteMT, SPagoPredialId)
 );
 
@@ -1111,6 +1118,13 @@ CREATE TABLE FteIngresoPredial (
    FteIngresoPredialRecDifAntId INTEGER,
    FteIngresoPredialRecDifActId INTEGER,
    FteIngresoPredialDiferenciaAvaluoId INTEGER,
+   FteIngresoPredialRecoleccionBasuraId INTEGER,
+   FteIngresoBasuraActualizacionId INTEGER,
+   FteIngresoBasuraRecargosId INTEGER,
+   FteIngresoBasuraDescImpId INTEGER,
+   FteIngresoBasuraDescActId INTEGER,
+   FteIngresoBasuraDescRecId INTEGER,
+   FteIngresoBasuraPagoanticipadoId INTEGER,
    PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId)
 );
 
@@ -1211,6 +1225,14 @@ CREATE TABLE TLPredioColonia (
    PredioColoniaId TEXT NOT NULL,
    PredioColoniaNombre TEXT,
    PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
+);
+-- part 100
+CREATE TABLE AlTasaAccesorioPredial (
+   CveFteMT TEXT NOT NULL,
+   TasaAccesorioPredialEjercicio INTEGER NOT NULL,
+   TasaAccesorioPredialTipo TEXT NOT NULL,
+   TasaAccesorioPredialTasa REAL,
+   PRIMARY KEY (CveFteMT, TasaAccesorioPredialEjercicio, TasaAccesorioPredialTipo)
 );
 
 -- part 101: the catalogues, regions and blocks that the property screen (predio) looks up.
