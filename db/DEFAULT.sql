@@ -1521,7 +1521,6 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosCondominio TEXT,
    SolicitudDivisionPrediosCalculoAutomatico TEXT,
    EstadoFisicoId INTEGER,
-   CoeficienteUrbanizacionId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
