@@ -321,3 +321,31 @@ CREATE TABLE TRACATPREDIOSCONSTRUCCION (
    TraPreClaseCons TEXT,
    PRIMARY KEY (TraPredioId, TraPreConsId)
 );
+
+-- part 104
+-- The cadastre queries listed by wwtraconsultapredios and its export (exportwwtraconsultapredios).
+CREATE TABLE TransaccionesCatastro (
+  TraConsultaPreId INTEGER PRIMARY KEY,
+  TraConsultaCveCatastral TEXT,
+  TraConsultaFechaAlta DATE,
+  TraConsultaEstado TEXT,
+  TraConsultaEjercicio INTEGER,
+  TraConsultaMunicipioId TEXT,
+  TraConsultaNombreMunicipio TEXT,
+  TraConsultaLocalidadId TEXT,
+  TraConsultaNombreLocalidad TEXT,
+  TraConsultaColoniaId TEXT,
+  TraConsultaNombreColonia TEXT,
+  TraConsultaCP INTEGER,
+  TraConsultaCalle TEXT,
+  TraConsultaNumExt TEXT,
+  TraConsultaNumInt TEXT,
+  TraConsultaUbicacion TEXT,
+  TraConsultaPersonaId INTEGER,
+  TraConsultaRFC TEXT,
+  TraConsultaNombrePersona TEXT,
+  TraConsultaDireccionPer TEXT,
+  TraConsultaUltimoPago DATE,
+  TraConsultaFechaEscritura DATE,
+  TraConsultaFechaReg DATETIME
+);
