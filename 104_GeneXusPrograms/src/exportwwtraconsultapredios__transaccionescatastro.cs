@@ -20,6 +20,11 @@ namespace GeneXus.Programs {
 
       private CursorDef[] def;
 
+      public override string getDataStoreName( )
+      {
+         return "TRANSACCIONESCATASTRO";
+      }
+
       private void cursorDefinitions( )
       {
          Object[] prmP00OU2;

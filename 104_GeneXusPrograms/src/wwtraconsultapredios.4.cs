@@ -790,6 +790,11 @@ namespace GeneXus.Programs {
 
     private CursorDef[] def;
 
+    public override string getDataStoreName( )
+    {
+       return "TRANSACCIONESCATASTRO";
+    }
+
     private void cursorDefinitions( )
     {
        Object[] prmH00HZ2;
@@ -831,6 +836,92 @@ namespace GeneXus.Programs {
            new CursorDef("H00HZ2", "SELECT T1.[TraConsultaFechaReg], T1.[TraConsultaFechaEscritura], T1.[TraConsultaUltimoPago], T1.[TraConsultaDireccionPer], T1.[TraConsultaNombrePersona], T1.[TraConsultaRFC], T1.[TraConsultaPersonaId], T1.[TraConsultaUbicacion], T1.[TraConsultaNumInt], T1.[TraConsultaNumExt], T1.[TraConsultaCalle], T1.[TraConsultaCP], T1.[TraConsultaNombreColonia], T1.[TraConsultaColoniaId], T1.[TraConsultaNombreLocalidad], T1.[TraConsultaLocalidadId], T1.[TraConsultaNombreMunicipio], T1.[TraConsultaMunicipioId], T1.[TraConsultaEjercicio], T1.[TraConsultaEstado], T1.[TraConsultaFechaAlta], T1.[TraConsultaCveCatastral], T1.[TraConsultaPreId] FROM [TransaccionesCatastro] T1 WITH (NOLOCK) WHERE (T1.[TraConsultaCveCatastral] like @lV7TraConsultaCveCatastral) AND (T1.[TraConsultaFechaAlta] >= @AV8FromTra) AND (T1.[TraConsultaFechaAlta] <= @AV9ToTraCo) AND (T1.[TraConsultaUltimoPago] >= @AV10FromTr) AND (T1.[TraConsultaUltimoPago] <= @AV11ToTraC) AND (T1.[TraConsultaFechaEscritura] >= @AV12FromTr) AND (T1.[TraConsultaFechaEscritura] <= @AV13ToTraC) AND (T1.[TraConsultaFechaReg] >= @AV14FromTr) AND (T1.[TraConsultaFechaReg] <= @AV15ToTraC) AND (T1.[TraConsultaCveCatastral] like @AV7TraCons) ORDER BY T1.[TraConsultaCveCatastral], T1.[TraConsultaFechaAlta] DESC, T1.[TraConsultaEstado], T1.[TraConsultaEjercicio], T1.[TraConsultaMunicipioId], T1.[TraConsultaNombreMunicipio], T1.[TraConsultaLocalidadId], T1.[TraConsultaNombreLocalidad], T1.[TraConsultaColoniaId], T1.[TraConsultaNombreColonia], T1.[TraConsultaCP], T1.[TraConsultaCalle], T1.[TraConsultaNumExt], T1.[TraConsultaNumInt], T1.[TraConsultaUbicacion], T1.[TraConsultaPersonaId], T1.[TraConsultaRFC], T1.[TraConsultaNombrePersona], T1.[TraConsultaDireccionPer], T1.[TraConsultaCveCatastral], T1.[TraConsultaPreId]  OPTION (FAST 16 )",true, GxErrorMask.GX_NOMASK, false, this,prmH00HZ2,12, GxCacheFrequency.OFF ,true,false )
           ,new CursorDef("H00HZ3", "SELECT COUNT(*) FROM [TransaccionesCatastro] T1 WITH (NOLOCK) WHERE (T1.[TraConsultaCveCatastral] like @lV7TraConsultaCveCatastral) AND (T1.[TraConsultaFechaAlta] >= @AV8FromTra) AND (T1.[TraConsultaFechaAlta] <= @AV9ToTraCo) AND (T1.[TraConsultaUltimoPago] >= @AV10FromTr) AND (T1.[TraConsultaUltimoPago] <= @AV11ToTraC) AND (T1.[TraConsultaFechaEscritura] >= @AV12FromTr) AND (T1.[TraConsultaFechaEscritura] <= @AV13ToTraC) AND (T1.[TraConsultaFechaReg] >= @AV14FromTr) AND (T1.[TraConsultaFechaReg] <= @AV15ToTraC) AND (T1.[TraConsultaCveCatastral] like @AV7TraCons) ",true, GxErrorMask.GX_NOMASK, false, this,prmH00HZ3,0, GxCacheFrequency.OFF ,true,false )
        };
+    }
+
+    /// <summary>
+    /// The statement of the grid (0) and of its count (1) as the filters ask: the key as a prefix
+    /// when given, each date bound only when given; the parameters left out are flagged 1.
+    /// </summary>
+    public override Object [] getDynamicStatement( int cursor ,
+                                                   IGxContext context ,
+                                                   Object [] dynConstraints )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+             case 1 :
+                return conditional_H00HZ2(context, (String)dynConstraints[0], new DateTime[] {(DateTime)dynConstraints[1], (DateTime)dynConstraints[2], (DateTime)dynConstraints[3], (DateTime)dynConstraints[4], (DateTime)dynConstraints[5], (DateTime)dynConstraints[6], (DateTime)dynConstraints[7], (DateTime)dynConstraints[8]}, cursor == 1 );
+       }
+       return base.getDynamicStatement(cursor, context, dynConstraints);
+    }
+
+    protected Object[] conditional_H00HZ2( IGxContext context ,
+                                           String AV7TraConsultaCveCatastral ,
+                                           DateTime[] AVDates ,
+                                           bool bCount )
+    {
+       String[] sColumns = new String[] {"TraConsultaFechaAlta", "TraConsultaFechaAlta", "TraConsultaUltimoPago", "TraConsultaUltimoPago", "TraConsultaFechaEscritura", "TraConsultaFechaEscritura", "TraConsultaFechaReg", "TraConsultaFechaReg"};
+       String[] sParms = new String[] {"@AV8FromTra", "@AV9ToTraCo", "@AV10FromTr", "@AV11ToTraC", "@AV12FromTr", "@AV13ToTraC", "@AV14FromTr", "@AV15ToTraC"};
+       short[] GXv_int = new short[10];
+       String sWhereString = "";
+       if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV7TraConsultaCveCatastral)) )
+       {
+          sWhereString = sWhereString + " AND (T1.[TraConsultaCveCatastral] like @lV7TraConsultaCveCatastral)";
+       }
+       else
+       {
+          GXv_int[0] = 1;
+       }
+       for ( int i = 0 ; i < 8 ; i++ )
+       {
+          if ( AVDates[i] != DateTime.MinValue )
+          {
+             sWhereString = sWhereString + " AND (T1.[" + sColumns[i] + "] " + (((i % 2)==0) ? ">=" : "<=") + " " + sParms[i] + ")";
+          }
+          else
+          {
+             GXv_int[i+1] = 1;
+          }
+       }
+       /* The key is matched once, as a prefix: the exact match of the fixed statement takes no value. */
+       GXv_int[9] = 1;
+       String scmdbuf = (bCount ? "SELECT COUNT(*)" : "SELECT T1.[TraConsultaFechaReg], T1.[TraConsultaFechaEscritura], T1.[TraConsultaUltimoPago], T1.[TraConsultaDireccionPer], T1.[TraConsultaNombrePersona], T1.[TraConsultaRFC], T1.[TraConsultaPersonaId], T1.[TraConsultaUbicacion], T1.[TraConsultaNumInt], T1.[TraConsultaNumExt], T1.[TraConsultaCalle], T1.[TraConsultaCP], T1.[TraConsultaNombreColonia], T1.[TraConsultaColoniaId], T1.[TraConsultaNombreLocalidad], T1.[TraConsultaLocalidadId], T1.[TraConsultaNombreMunicipio], T1.[TraConsultaMunicipioId], T1.[TraConsultaEjercicio], T1.[TraConsultaEstado], T1.[TraConsultaFechaAlta], T1.[TraConsultaCveCatastral], T1.[TraConsultaPreId]") + " FROM [TransaccionesCatastro] T1 WITH (NOLOCK)";
+       if ( StringUtil.Len( sWhereString) > 0 )
+       {
+          scmdbuf = scmdbuf + " WHERE " + sWhereString.Substring(5);
+       }
+       if ( ! bCount )
+       {
+          scmdbuf = scmdbuf + " ORDER BY T1.[TraConsultaCveCatastral], T1.[TraConsultaFechaAlta] DESC, T1.[TraConsultaPreId]";
+       }
+       return new Object[] {scmdbuf, GXv_int} ;
+    }
+
+    /// <summary>
+    /// The values of the statements of getDynamicStatement: the flags come first, then the values,
+    /// each bound only when its flag is 0.
+    /// </summary>
+    public override void setParameters( int cursor ,
+                                        IFieldSetter stmt ,
+                                        Object[] parms )
+    {
+       short sIdx ;
+       switch ( cursor )
+       {
+             case 0 :
+             case 1 :
+                sIdx = 0;
+                for ( int i = 0 ; i < 9 ; i++ )
+                {
+                   if ( (short)parms[i] == 0 )
+                   {
+                      sIdx = (short)(sIdx+1);
+                      stmt.SetParameterObject(sIdx, parms[10+i]);
+                   }
+                }
+                return;
+       }
+       base.setParameters(cursor, stmt, parms);
     }
 
     public void getResults( int cursor ,
