@@ -2398,11 +2398,27 @@ CREATE TABLE AL23ImportacionPredios (
 );
 
 -- Part 071 (verificaautorizarsoldivisionatributoscancun): the area of the registration request of
--- each new parcel of a division, added up to check the division's area.
+-- each new parcel of a division, added up to check the division's area. Part 107 (wwsolicitudaltapredio)
+-- lists the requests by their SolicitudAltaPredio… attributes.
 CREATE TABLE SolicitudAltaPredio (
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SolAltaPredioArea REAL,
+   SolicitudAltaPredioId INTEGER,
+   SolicitudAltaPredioCveCatastral TEXT,
+   SolicitudAltaPredioAltaFecha DATE,
+   SolicitudAltaPredioStatus TEXT,
+   SolicitudAltaPredioCalle TEXT,
+   SolicitudAltaPredioNumExt TEXT,
+   SolicitudAltaPredioPropietario TEXT,
+   SolicitudAltaPredioNacionalidadPropietario TEXT,
+   SolicitudAltaPredioPaisId TEXT,
+   SolicitudAltaPredioEntidadFederativaId TEXT,
+   SolicitudAltaPredioRegionId TEXT,
+   SolicitudAltaPredioDistritoId TEXT,
+   SolicitudAltaPredioMunicipioId TEXT,
+   SolicitudAltaPredioLocalidadId TEXT,
+   SolicitudAltaPredioColoniaId TEXT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 
