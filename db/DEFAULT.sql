@@ -2513,7 +2513,10 @@ CREATE TABLE ConstanciaNoAdeudo (
 CREATE TABLE PredioCambioPropietario (
    CveFteMT TEXT,
    PredioId INTEGER,
-   PredioCambioPropietarioId TEXT
+   PredioCambioPropietarioId TEXT,
+   PredioCambioPropietarioDatosEscriturales TEXT,
+   PredioCambioPropietarioVigInicial DATE,
+   PredioCambioPropietarioUltimoValor NUMERIC
 );
 
 CREATE TABLE PredioEdoCuentaBasura (

@@ -510,6 +510,10 @@ namespace GeneXus.Programs {
       protected void cleanup( )
       {
          CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
       }
 
       protected void CloseOpenCursors( )
