@@ -107,6 +107,29 @@ namespace GeneXus.Utils
          return System.Text.RegularExpressions.Regex.IsMatch(RTrim(s), re, System.Text.RegularExpressions.RegexOptions.Singleline);
       }
 
+      /// <summary>Like, with an escape character (a blank: none) before a '%' or '_' to be taken as itself.</summary>
+      public static bool Like(string s, string pattern, char escape)
+      {
+         if (escape == ' ')
+            return Like(s, pattern);
+         var re = new System.Text.StringBuilder("^");
+         string p = RTrim(pattern);
+         for (int i = 0; i < p.Length; i++)
+         {
+            char c = p[i];
+            if (c == escape && i + 1 < p.Length)
+               re.Append(System.Text.RegularExpressions.Regex.Escape(p[++i].ToString()));
+            else if (c == '%')
+               re.Append(".*");
+            else if (c == '_')
+               re.Append(".");
+            else
+               re.Append(System.Text.RegularExpressions.Regex.Escape(c.ToString()));
+         }
+         re.Append("$");
+         return System.Text.RegularExpressions.Regex.IsMatch(RTrim(s), re.ToString(), System.Text.RegularExpressions.RegexOptions.Singleline);
+      }
+
       /// <summary>A number by a picture: 9 a digit, Z a digit with leading zeros blank, "." the decimals, "," thousands.</summary>
       public static string Format(decimal value, string picture)
       {
