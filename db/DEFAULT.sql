@@ -981,6 +981,15 @@ CREATE TABLE XiPersonas (
    RazonSocialPersona TEXT,
    FechaNacimientoPersona DATE,
    CURPPersona TEXT,
+   CvePais TEXT,
+   CveEntidadFederativa TEXT,
+   CveRegion TEXT,
+   CveDistrito TEXT,
+   CveMunicipio TEXT,
+   CveLocalidad TEXT,
+   CveColonia TEXT,
+   PersonaCodigoPostal INTEGER,
+   FechaAltaPersona DATE,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
