@@ -55,13 +55,11 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ExportWritesTheSheetAndSendsTheBrowserToIt()
+      public void AWrongBirthDateIsRefusedWithItsMessage()
       {
-         Person("MTULUM", 40, "Rosa Canul", "C7", 3);
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vFROMFECHANACIMIENTOPERSONA", "31/02/2026");
 
-         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOEXPORT'.");
-
-         Assert.Contains(".xls", html);
+         Assert.Contains("From Fecha Nacimiento Persona", html);
       }
    }
 }
