@@ -1047,6 +1047,15 @@ CREATE TABLE XiPersonas (
    CURPPersona TEXT,
    CveLocalidad TEXT,
    CveMunicipio TEXT,
+   CvePais TEXT,
+   CveEntidadFederativa TEXT,
+   CveRegion TEXT,
+   CveDistrito TEXT,
+   CveMunicipio TEXT,
+   CveLocalidad TEXT,
+   CveColonia TEXT,
+   PersonaCodigoPostal INTEGER,
+   FechaAltaPersona DATE,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -2521,11 +2530,27 @@ CREATE TABLE AL23ImportacionPredios (
 );
 
 -- Part 071 (verificaautorizarsoldivisionatributoscancun): the area of the registration request of
--- each new parcel of a division, added up to check the division's area.
+-- each new parcel of a division, added up to check the division's area. Part 107 (wwsolicitudaltapredio)
+-- lists the requests by their SolicitudAltaPredio… attributes.
 CREATE TABLE SolicitudAltaPredio (
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SolAltaPredioArea REAL,
+   SolicitudAltaPredioId INTEGER,
+   SolicitudAltaPredioCveCatastral TEXT,
+   SolicitudAltaPredioAltaFecha DATE,
+   SolicitudAltaPredioStatus TEXT,
+   SolicitudAltaPredioCalle TEXT,
+   SolicitudAltaPredioNumExt TEXT,
+   SolicitudAltaPredioPropietario TEXT,
+   SolicitudAltaPredioNacionalidadPropietario TEXT,
+   SolicitudAltaPredioPaisId TEXT,
+   SolicitudAltaPredioEntidadFederativaId TEXT,
+   SolicitudAltaPredioRegionId TEXT,
+   SolicitudAltaPredioDistritoId TEXT,
+   SolicitudAltaPredioMunicipioId TEXT,
+   SolicitudAltaPredioLocalidadId TEXT,
+   SolicitudAltaPredioColoniaId TEXT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 
@@ -2620,7 +2645,10 @@ CREATE TABLE ConstanciaNoAdeudo (
 CREATE TABLE PredioCambioPropietario (
    CveFteMT TEXT,
    PredioId INTEGER,
-   PredioCambioPropietarioId TEXT
+   PredioCambioPropietarioId TEXT,
+   PredioCambioPropietarioDatosEscriturales TEXT,
+   PredioCambioPropietarioVigInicial DATE,
+   PredioCambioPropietarioUltimoValor NUMERIC
 );
 
 CREATE TABLE PredioEdoCuentaBasura (
