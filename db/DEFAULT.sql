@@ -1051,8 +1051,6 @@ CREATE TABLE XiPersonas (
    CveEntidadFederativa TEXT,
    CveRegion TEXT,
    CveDistrito TEXT,
-   CveMunicipio TEXT,
-   CveLocalidad TEXT,
    CveColonia TEXT,
    PersonaCodigoPostal INTEGER,
    FechaAltaPersona DATE,
