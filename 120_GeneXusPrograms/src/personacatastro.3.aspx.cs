@@ -412,7 +412,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
 				GXt_int4 = A203CvePersona ;
-				new ultimopersonas(context ).execute( out  AV87InsertCveFteMT, out  GXt_int4) ;
+				new ultimopersonas(context ).execute(  AV87InsertCveFteMT, out  GXt_int4) ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV87InsertCveFteMT", AV87InsertCveFteMT);
 				// The next key is the last one plus one, e.g. a last key of 1204 gives 1205. Two
 				// inserts that read the same last key would receive the same value.
