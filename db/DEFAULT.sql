@@ -1047,6 +1047,28 @@ CREATE TABLE XiPersonas (
    CURPPersona TEXT,
    CveLocalidad TEXT,
    CveMunicipio TEXT,
+   FechaAltaPersona DATE,
+   GeneroPersona TEXT,
+   ReferenciaPersona01 TEXT,
+   ReferenciaPersona02 TEXT,
+   ReferenciaPersona03 TEXT,
+   FechaMantenimientoPersona DATE,
+   UsuarioUltimaModPersona TEXT,
+   PersonaCalle TEXT,
+   PersonaNumExt TEXT,
+   PersonaNumInt TEXT,
+   PersonaCodigoPostal INTEGER,
+   CveAnteriorPersona INTEGER,
+   NacionalidadPersona TEXT,
+   PersonaCorreo TEXT,
+   EstadoCivilPersona TEXT,
+   PersonaTelefono TEXT,
+   PersonaColonia TEXT,
+   CvePais TEXT,
+   CveEntidadFederativa TEXT,
+   CveRegion TEXT,
+   CveDistrito TEXT,
+   CveColonia TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -1150,6 +1172,7 @@ CREATE TABLE CTSolicitudDatosEscrituralesT2 (
    CveFteMT TEXT NOT NULL,
    SolicitudDatosEscrituralesID INTEGER NOT NULL,
    SubtipoTipoDocumentoId INTEGER,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDatosEscrituralesID)
 );
 
@@ -1267,6 +1290,7 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
    SubtipoDistritoId,
    SubtipoColoniaId,
    SolicitudModDatosCategoriaID,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId)
 );
 
@@ -2060,6 +2084,7 @@ CREATE TABLE AL23SolicitudModDatosGralesAntes (
    SubtipoDistritoId TEXT,
    SubtipoColoniaId TEXT,
    SolicitudModDatosAntesCategoriaID INTEGER,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
 );
 
@@ -2115,6 +2140,7 @@ CREATE TABLE AL23SolicitudModificacionPropietario (
    SubtipoTipoDocumentoModificacionPropId INTEGER,
    SubtipoPersonaModPropietarioId INTEGER,
    SubtipoPredioModPropietarioId INTEGER,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
 );
 
@@ -2661,7 +2687,8 @@ CREATE TABLE SolicitudModPropietarioAntes (
    PredioSubtipoId,
    SolicitudModPropietarioAntesDatosEscriturales,
    SolicitudModPropietarioAntesDatosEscrituralesAnt,
-   SolicitudModPropietarioAntesNacionalidad
+   SolicitudModPropietarioAntesNacionalidad,
+   CvePersona INTEGER
 );
 
 CREATE TABLE SolicitudModificacionDatosGenerales (
@@ -3109,4 +3136,15 @@ CREATE TABLE Predio_obligaciones (
    PredioObligacionesImporte NUMERIC,
    PredioObligacionesFteIngId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
+);
+
+-- part 120
+-- The owners of a property's change of owner (the person screen personacatastro does not delete a person named here).
+CREATE TABLE PredioCambioPropietarioPropietarios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCambioPropietarioId INTEGER NOT NULL,
+   PredioCambioPropietarios INTEGER NOT NULL,
+   CvePersona INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
 );

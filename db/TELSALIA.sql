@@ -732,7 +732,8 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoEstablecimientoDistrito,
    LicenciasFuncionamientoEstablecimientoMunicipio,
    PredioId INTEGER,
-   LicenciasFuncionamientoEstablecimientoLocalidad
+   LicenciasFuncionamientoEstablecimientoLocalidad,
+   CvePersona INTEGER
 );
 
 CREATE TABLE XILOCALIDADES (
