@@ -79,6 +79,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancelLeavesTheScreenWithoutSaving()
+      {
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,40,", TestRoot.Request(Page, "UPD,MTULUM,40,"), "W0001E'DOCANCEL'.", "W0001PERSONACALLE", "Coba");
+
+         Assert.Contains("Object moved", html);
+         Assert.Equal("Juarez", Person("PersonaCalle", 40));
+      }
+
+      [Fact]
       public void GenerateRfcFillsTheRfcFromTheNamesAndBirthDate()
       {
          string html = TestRoot.Submit(Page, "INS,MTULUM,0,", TestRoot.Request(Page, "INS,MTULUM,0,"), "W0001E'PRRFCGENERADO'.", "W0001TIPOPERSONA", "F",
