@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
 			}
 			// Remainder modulo 11; for example a sum of 100 gives 100 - 9*11 = 1, which leads to
 			// check character "9".
-			AV19intOper = AV15intSumas-NumberUtil.Int( (long)(AV15intSumas/ (decimal)(11)))*11 ;
+			AV19intOper = (long)(AV15intSumas-NumberUtil.Int( (long)(AV15intSumas/ (decimal)(11)))*11) ;
 			if ( AV19intOper == 0 )
 			{
 				AV17strDV = "0" ;

@@ -154,7 +154,6 @@ namespace GeneXus.Utils
    {
       public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
       public static decimal Int(decimal value) { return decimal.Truncate(value); }
-      public static long Int(long value) { return value; }
       public static decimal Div(decimal a, decimal b) { return b == 0 ? 0 : decimal.Truncate(a / b); }
       public static decimal CToN(string s, string decimalSeparator, string thousandsSeparator) { return new LocalUtil().CToN(s, string.IsNullOrEmpty(decimalSeparator) ? "." : decimalSeparator, thousandsSeparator); }
       static readonly Random random = new Random();
