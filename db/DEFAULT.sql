@@ -1047,6 +1047,23 @@ CREATE TABLE XiPersonas (
    CURPPersona TEXT,
    CveLocalidad TEXT,
    CveMunicipio TEXT,
+   FechaAltaPersona DATE,
+   GeneroPersona TEXT,
+   ReferenciaPersona01 TEXT,
+   ReferenciaPersona02 TEXT,
+   ReferenciaPersona03 TEXT,
+   FechaMantenimientoPersona DATE,
+   UsuarioUltimaModPersona TEXT,
+   PersonaCalle TEXT,
+   PersonaNumExt TEXT,
+   PersonaNumInt TEXT,
+   PersonaCodigoPostal INTEGER,
+   CveAnteriorPersona INTEGER,
+   NacionalidadPersona TEXT,
+   PersonaCorreo TEXT,
+   EstadoCivilPersona TEXT,
+   PersonaTelefono TEXT,
+   PersonaColonia TEXT,
    CvePais TEXT,
    CveEntidadFederativa TEXT,
    CveRegion TEXT,
@@ -1157,6 +1174,7 @@ CREATE TABLE CTSolicitudDatosEscrituralesT2 (
    CveFteMT TEXT NOT NULL,
    SolicitudDatosEscrituralesID INTEGER NOT NULL,
    SubtipoTipoDocumentoId INTEGER,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDatosEscrituralesID)
 );
 
@@ -1274,6 +1292,7 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
    SubtipoDistritoId,
    SubtipoColoniaId,
    SolicitudModDatosCategoriaID,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModificacionDatosGeneralesId)
 );
 
@@ -2080,6 +2099,7 @@ CREATE TABLE AL23SolicitudModDatosGralesAntes (
    SubtipoDistritoId TEXT,
    SubtipoColoniaId TEXT,
    SolicitudModDatosAntesCategoriaID INTEGER,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
 );
 
@@ -2135,6 +2155,7 @@ CREATE TABLE AL23SolicitudModificacionPropietario (
    SubtipoTipoDocumentoModificacionPropId INTEGER,
    SubtipoPersonaModPropietarioId INTEGER,
    SubtipoPredioModPropietarioId INTEGER,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId)
 );
 
@@ -2707,7 +2728,8 @@ CREATE TABLE SolicitudModPropietarioAntes (
    PredioSubtipoId,
    SolicitudModPropietarioAntesDatosEscriturales,
    SolicitudModPropietarioAntesDatosEscrituralesAnt,
-   SolicitudModPropietarioAntesNacionalidad
+   SolicitudModPropietarioAntesNacionalidad,
+   CvePersona INTEGER
 );
 
 CREATE TABLE SolicitudModificacionDatosGenerales (
@@ -3163,4 +3185,14 @@ CREATE TABLE SolicitudDivisionPrediosTipoInmueble (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, TipoInmuebleId)
+
+-- part 120
+-- The owners of a property's change of owner (the person screen personacatastro does not delete a person named here).
+CREATE TABLE PredioCambioPropietarioPropietarios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCambioPropietarioId INTEGER NOT NULL,
+   PredioCambioPropietarios INTEGER NOT NULL,
+   CvePersona INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
 );
