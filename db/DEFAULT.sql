@@ -1069,8 +1069,6 @@ CREATE TABLE XiPersonas (
    CveRegion TEXT,
    CveDistrito TEXT,
    CveColonia TEXT,
-   PersonaCodigoPostal INTEGER,
-   FechaAltaPersona DATE,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -3185,6 +3183,7 @@ CREATE TABLE SolicitudDivisionPrediosTipoInmueble (
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoInmuebleId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, TipoInmuebleId)
+);
 
 -- part 120
 -- The owners of a property's change of owner (the person screen personacatastro does not delete a person named here).
