@@ -1,0 +1,91 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Cancels the owner-change requests that the administrator's list left in the session ("Guarda SDT Cancelar SolModProp", as verificasolicitudmodificacionpropietarioantescancelaradmin leaves them), with the remarks the user typed in
+   /// observacionesbitacoravallelix. The administrator's list leaves them under the same session key
+   /// as the user's list, so the work is that of cancelarsolicitudmodificacionpropietario, which this procedure runs in its
+   /// own context.
+   /// </summary>
+   public class cancelarsolicitudmodificacionpropietarioadmin : GXProcedure
+   {
+      public cancelarsolicitudmodificacionpropietarioadmin( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetTheme("K2B3");
+      }
+
+      public cancelarsolicitudmodificacionpropietarioadmin( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( string aP0_Observaciones )
+      {
+         this.AV8Observaciones = aP0_Observaciones;
+         initialize();
+         executePrivate();
+      }
+
+      public void executeSubmit( string aP0_Observaciones )
+      {
+         cancelarsolicitudmodificacionpropietarioadmin objcancelarsolicitudmodificacionpropietarioadmin;
+         objcancelarsolicitudmodificacionpropietarioadmin = new cancelarsolicitudmodificacionpropietarioadmin();
+         objcancelarsolicitudmodificacionpropietarioadmin.AV8Observaciones = aP0_Observaciones;
+         objcancelarsolicitudmodificacionpropietarioadmin.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( executePrivateCatch ), objcancelarsolicitudmodificacionpropietarioadmin);
+      }
+
+      void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((cancelarsolicitudmodificacionpropietarioadmin)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog( "Design", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         new cancelarsolicitudmodificacionpropietario(context ).execute(  AV8Observaciones) ;
+         cleanup();
+      }
+
+      protected void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         /* GeneXus formulas. */
+         context.Gx_err = 0;
+      }
+
+      private string AV8Observaciones ;
+   }
+
+}
