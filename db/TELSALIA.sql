@@ -200,6 +200,9 @@ CREATE TABLE TLSOLICITUD (
    SolicitudUsuario TEXT,
    SolicitudObservaciones TEXT,
    SolicitudVencimientoFecha TEXT,
+   SolicitudIP TEXT,
+   SolicitudCantidad REAL,
+   SolicitudArticulo TEXT,
    PRIMARY KEY (CveFteMT, SolicitudId)
 );
 
@@ -217,7 +220,10 @@ CREATE TABLE TLSOLICITUDFUENTESINGRESO (
    SolicitudDetalleCantidad REAL,
    SolicitudDetalleEjericicio INTEGER,
    SolicitudDetallePeriodo INTEGER,
-   SolicitudDetallePrincipalClave INTEGER
+   SolicitudDetallePrincipalClave INTEGER,
+   SolicitudDetallePermiteEliminar TEXT,
+   SolicitudDetallePrincipal INTEGER,
+   SolicitudDetalleImporteUnitario REAL
 );
 
 -- Data sources (lookup 'Fuentes de datos' of the income-source screen, tfteingresoslimpia).
@@ -1282,4 +1288,21 @@ CREATE TABLE ALZONAREGISTRAL (
    ZonaRegistralId INTEGER NOT NULL,
    ZonaRegistralNombre TEXT,
    PRIMARY KEY (CveFteMT, ZonaRegistralId)
+);
+
+-- part 114
+-- Procedure groups and procedures of the office (names shown by the request screen tsolicitudaltep).
+CREATE TABLE TLGRUPOTRAMITE (
+   CveFteMT TEXT NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   GrupoTramiteNombre TEXT,
+   PRIMARY KEY (CveFteMT, GrupoTramiteId)
+);
+
+CREATE TABLE TLTRAMITE (
+   CveFteMT TEXT NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   TramiteId INTEGER NOT NULL,
+   TramiteNombre TEXT,
+   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId)
 );
