@@ -49,6 +49,16 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancelLeavesTheRequestUnchanged()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,3,2,7");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,3,2,7", html, "W0001E'DOCANCEL'.", "W0001SOLICITUDDESCRIPCION", "Otra");
+
+         Assert.Equal("Alta del predio 41", Q("SELECT SolicitudDescripcion FROM TLSOLICITUD WHERE SolicitudId = 7"));
+      }
+
+      [Fact]
       public void EnterInDeleteModeDeletesTheRequestWithItsLines()
       {
          string html = TestRoot.Request(Page, "DLT,MTULUM,3,2,7");
