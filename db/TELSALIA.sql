@@ -371,6 +371,10 @@ CREATE TABLE TEEXPEDIENTESZOFEDOBLIGACION (
    ExpedientesZOFEDId INTEGER NOT NULL,
    ExpedientesZOFEDObligacionId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   ExpedientesZOFEDObligacionEjercicio INTEGER,
+   ExpedientesZOFEDObligacionPeriodo INTEGER,
+   ExpedientesZOFEDObligacionImporte NUMERIC,
+   ExpedientesZOFEDObligacionEstatus TEXT,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDObligacionId)
 );
 
@@ -1130,6 +1134,15 @@ CREATE TABLE TESPAGOEXPEDIENTESZOFED (
    CveFteMT TEXT NOT NULL,
    SPagoExpedientesZOFEDId INTEGER NOT NULL,
    ExpedientesZOFEDId INTEGER,
+   SPagoExpedientesZOFEDFecha DATE,
+   SPagoExpedientesZOFEDInicialEjercicio INTEGER,
+   SPagoExpedientesZOFEDFinalEjercicio INTEGER,
+   SPagoExpedientesZOFEDInicialPeriodo INTEGER,
+   SPagoExpedientesZOFEDFinalPeriodo INTEGER,
+   SPagoExpedientesZOFEDReciboFecha DATE,
+   SPagoExpedientesZOFEDReciboSerie TEXT,
+   SPagoExpedientesZOFEDReciboFolio INTEGER,
+   SPagoExpedientesZOFEDEstatus TEXT,
    PRIMARY KEY (CveFteMT, SPagoExpedientesZOFEDId)
 );
 
@@ -1137,6 +1150,8 @@ CREATE TABLE TEEXPEDIENTESZOFEDMULTAS (
    CveFteMT TEXT NOT NULL,
    ExpedientesZOFEDMultasID INTEGER NOT NULL,
    ExpedientesZOFEDId INTEGER,
+   ExpedientesZOFEDMultasImporte NUMERIC,
+   ExpedientesZOFEDMultasEstatus TEXT,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDMultasID)
 );
 
