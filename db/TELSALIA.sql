@@ -1200,3 +1200,13 @@ CREATE TABLE TLPredioColonia (
    PredioColoniaNombre TEXT,
    PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
 );
+
+-- part 108
+-- Days of a calendar type that are not working days (rdiashabiles: TpoFecCal 'H' holiday).
+CREATE TABLE TECALENDARIOSDIASNODISP (
+   CveFteMT TEXT NOT NULL,
+   CveTipoCalendario TEXT NOT NULL,
+   CveFecCal DATE NOT NULL,
+   TpoFecCal TEXT,
+   PRIMARY KEY (CveFteMT, CveTipoCalendario, CveFecCal)
+);

@@ -13,6 +13,9 @@ namespace GeneXus.Data.NTier
       static readonly Regex ConvertDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertInt = new Regex(@"convert\(\s*(int|bigint|smallint|tinyint)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDec = new Regex(@"convert\(\s*(decimal|numeric|float|money)\s*(\(\s*\d+\s*(,\s*\d+\s*)?\))?\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
+      // CONVERT(char(n), CAST(x AS decimal(p,0))): the code builds the texts it compares with these
+      // (a year and a period joined) as Str(x, n, 0) does, right-aligned in n characters.
+      static readonly Regex ConvertCharDecimal = new Regex(@"convert\(\s*char\s*\(\s*(\d+)\s*\)\s*,\s*CAST\(\s*([^()]+?)\s+AS\s+decimal\s*\(\s*\d+\s*,\s*0\s*\)\s*\)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertChar = new Regex(@"convert\(\s*(n?var)?char\s*(\(\s*\d+\s*\))?\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Str = new Regex(@"\bSTR\(\s*([^(),]+?)\s*,\s*(\d+)\s*,\s*0\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex StrConcat = new Regex(@"(printf\('%\d+d', [^()]*\))\s*\+\s*(?=printf\()");
@@ -45,6 +48,7 @@ namespace GeneXus.Data.NTier
          s = DatabasePrefix.Replace(s, "");
          s = Collate.Replace(s, "");
          s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
+         s = ConvertCharDecimal.Replace(s, "printf('%$1d', $2)");
          s = ConvertInt.Replace(s, "CAST($2 AS INTEGER)");
          s = ConvertDec.Replace(s, "CAST($4 AS REAL)");
          s = ConvertChar.Replace(s, "CAST($3 AS TEXT)");
