@@ -79,13 +79,15 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void SurchargesCountOnlyTheOverdueUnpaidPeriodsOfTheSpan()
       {
-         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA VALUES ('MTULUM', 7, 2020, 1, 'NVO', '2020-02-17 00:00:00', 1000), ('MTULUM', 7, 2020, 2, 'PAG', '2020-04-17 00:00:00', 1000)");
+         // 2020/1 counts; a paid period, a period not yet due and one past the span do not.
+         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA VALUES ('MTULUM', 7, 2020, 1, 'NVO', '2020-02-17 00:00:00', 1000000), ('MTULUM', 7, 2020, 2, 'PAG', '2020-04-17 00:00:00', 1000000), "
+            + "('MTULUM', 7, 2020, 3, 'NVO', '2099-06-17 00:00:00', 1000000), ('MTULUM', 7, 2021, 1, 'NVO', '2021-02-17 00:00:00', 1000000)");
          TestRoot.Execute("TELSALIA", "INSERT INTO COQTASAS1 (CveFteMT, CveEjeTasa, CveMesTasa, INPCMes, TasaRecMes) VALUES ('MTULUM', 2020, 3, 100, 0.0147)");
          decimal importe;
 
          new rcalcularecargosexpedienteszofedporperiodo().execute("MTULUM", 7, 2020, 2020, 1, 6, out importe);
 
-         Assert.True(importe > 0);
+         Assert.Equal(147m, importe);
       }
 
       [Fact]

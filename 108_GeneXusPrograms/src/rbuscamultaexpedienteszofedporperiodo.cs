@@ -81,7 +81,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         A1CveFteMT = "";
          P00MU2_A1881ExpedientesZOFEDMultasImporte = new decimal[1] ;
          pr_telsalia = new DataStoreProvider(context, new rbuscamultaexpedienteszofedporperiodo__telsalia(),
             new Object[][] {

@@ -115,7 +115,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         A1CveFteMT = "";
          P00AC2_A1858ExpedientesZOFEDEdoCuentaSaldo = new decimal[1] ;
          P00AC2_A1856ExpedientesZOFEDEdoCuentaVencimientoFecha = new DateTime[] {DateTime.MinValue} ;
          P00AC2_A1853ExpedientesZOFEDEdoCuentaEjercicio = new short[1] ;

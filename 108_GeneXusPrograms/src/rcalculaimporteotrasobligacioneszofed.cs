@@ -89,7 +89,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         A1CveFteMT = "";
          P00OB2_A1880ExpedientesZOFEDObligacionImporte = new decimal[1] ;
          pr_telsalia = new DataStoreProvider(context, new rcalculaimporteotrasobligacioneszofed__telsalia(),
             new Object[][] {

@@ -95,7 +95,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         A1CveFteMT = "";
          P00IM2_A1858ExpedientesZOFEDEdoCuentaSaldo = new decimal[1] ;
          pr_telsalia = new DataStoreProvider(context, new rcalculaimpuestoexpedienteszofedporperiodo__telsalia(),
             new Object[][] {

@@ -407,21 +407,19 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
          {
-            /* Using cursor T004Q2 */
-            pr_telsalia.execute(0, new Object[] {A1CveFteMT, A1944SPagoExpedientesZOFEDId});
-            if ( (pr_telsalia.getStatus(0) == 103) )
+            /* Using cursor T004Q14 (EndLevel4Q197 closes it) */
+            pr_telsalia.execute(10, new Object[] {A1CveFteMT, A1944SPagoExpedientesZOFEDId});
+            if ( (pr_telsalia.getStatus(10) == 103) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_lock", new Object[] {"TESPAGOEXPEDIENTESZOFED"}), "RecordIsLocked", 1, "");
                AnyError = 1;
-               pr_telsalia.close(0);
                return  ;
             }
-            if ( (pr_telsalia.getStatus(0) == 101) || ( Z1945SPagoExpedientesZOFEDFecha != T004Q2_A1945SPagoExpedientesZOFEDFecha[0] ) || ( Z1946SPagoExpedientesZOFEDInicialEjercicio != T004Q2_A1946SPagoExpedientesZOFEDInicialEjercicio[0] ) || ( Z1947SPagoExpedientesZOFEDFinalEjercicio != T004Q2_A1947SPagoExpedientesZOFEDFinalEjercicio[0] ) || ( Z1948SPagoExpedientesZOFEDInicialPeriodo != T004Q2_A1948SPagoExpedientesZOFEDInicialPeriodo[0] ) || ( Z1949SPagoExpedientesZOFEDFinalPeriodo != T004Q2_A1949SPagoExpedientesZOFEDFinalPeriodo[0] ) || ( Z2176SPagoExpedientesZOFEDReciboFecha != T004Q2_A2176SPagoExpedientesZOFEDReciboFecha[0] ) || ( StringUtil.StrCmp(Z2177SPagoExpedientesZOFEDReciboSerie, T004Q2_A2177SPagoExpedientesZOFEDReciboSerie[0]) != 0 ) || ( Z2178SPagoExpedientesZOFEDReciboFolio != T004Q2_A2178SPagoExpedientesZOFEDReciboFolio[0] ) || ( StringUtil.StrCmp(Z2179SPagoExpedientesZOFEDEstatus, T004Q2_A2179SPagoExpedientesZOFEDEstatus[0]) != 0 ) || ( Z1843ExpedientesZOFEDId != T004Q2_A1843ExpedientesZOFEDId[0] ) )
+            if ( (pr_telsalia.getStatus(10) == 101) || ( Z1945SPagoExpedientesZOFEDFecha != T004Q14_A1945SPagoExpedientesZOFEDFecha[0] ) || ( Z1946SPagoExpedientesZOFEDInicialEjercicio != T004Q14_A1946SPagoExpedientesZOFEDInicialEjercicio[0] ) || ( Z1947SPagoExpedientesZOFEDFinalEjercicio != T004Q14_A1947SPagoExpedientesZOFEDFinalEjercicio[0] ) || ( Z1948SPagoExpedientesZOFEDInicialPeriodo != T004Q14_A1948SPagoExpedientesZOFEDInicialPeriodo[0] ) || ( Z1949SPagoExpedientesZOFEDFinalPeriodo != T004Q14_A1949SPagoExpedientesZOFEDFinalPeriodo[0] ) || ( Z2176SPagoExpedientesZOFEDReciboFecha != T004Q14_A2176SPagoExpedientesZOFEDReciboFecha[0] ) || ( StringUtil.StrCmp(Z2177SPagoExpedientesZOFEDReciboSerie, T004Q14_A2177SPagoExpedientesZOFEDReciboSerie[0]) != 0 ) || ( Z2178SPagoExpedientesZOFEDReciboFolio != T004Q14_A2178SPagoExpedientesZOFEDReciboFolio[0] ) || ( StringUtil.StrCmp(Z2179SPagoExpedientesZOFEDEstatus, T004Q14_A2179SPagoExpedientesZOFEDEstatus[0]) != 0 ) || ( Z1843ExpedientesZOFEDId != T004Q14_A1843ExpedientesZOFEDId[0] ) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_waschg", new Object[] {"TESPAGOEXPEDIENTESZOFED"}), "RecordWasChanged", 1, "");
                AnyError = 1;
             }
-            pr_telsalia.close(0);
          }
       }
 
