@@ -384,6 +384,10 @@ CREATE TABLE TEEXPEDIENTESZOFEDOBLIGACION (
    ExpedientesZOFEDId INTEGER NOT NULL,
    ExpedientesZOFEDObligacionId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   ExpedientesZOFEDObligacionEjercicio INTEGER,
+   ExpedientesZOFEDObligacionPeriodo INTEGER,
+   ExpedientesZOFEDObligacionImporte NUMERIC,
+   ExpedientesZOFEDObligacionEstatus TEXT,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDObligacionId)
 );
 
@@ -1178,6 +1182,15 @@ CREATE TABLE TESPAGOEXPEDIENTESZOFED (
    CveFteMT TEXT NOT NULL,
    SPagoExpedientesZOFEDId INTEGER NOT NULL,
    ExpedientesZOFEDId INTEGER,
+   SPagoExpedientesZOFEDFecha DATE,
+   SPagoExpedientesZOFEDInicialEjercicio INTEGER,
+   SPagoExpedientesZOFEDFinalEjercicio INTEGER,
+   SPagoExpedientesZOFEDInicialPeriodo INTEGER,
+   SPagoExpedientesZOFEDFinalPeriodo INTEGER,
+   SPagoExpedientesZOFEDReciboFecha DATE,
+   SPagoExpedientesZOFEDReciboSerie TEXT,
+   SPagoExpedientesZOFEDReciboFolio INTEGER,
+   SPagoExpedientesZOFEDEstatus TEXT,
    PRIMARY KEY (CveFteMT, SPagoExpedientesZOFEDId)
 );
 
@@ -1185,6 +1198,8 @@ CREATE TABLE TEEXPEDIENTESZOFEDMULTAS (
    CveFteMT TEXT NOT NULL,
    ExpedientesZOFEDMultasID INTEGER NOT NULL,
    ExpedientesZOFEDId INTEGER,
+   ExpedientesZOFEDMultasImporte NUMERIC,
+   ExpedientesZOFEDMultasEstatus TEXT,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDMultasID)
 );
 
@@ -1335,4 +1350,13 @@ CREATE TABLE TLTRAMITE (
    TramiteId INTEGER NOT NULL,
    TramiteNombre TEXT,
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId)
+
+-- part 108
+-- Days of a calendar type that are not working days (rdiashabiles: TpoFecCal 'H' holiday).
+CREATE TABLE TECALENDARIOSDIASNODISP (
+   CveFteMT TEXT NOT NULL,
+   CveTipoCalendario TEXT NOT NULL,
+   CveFecCal DATE NOT NULL,
+   TpoFecCal TEXT,
+   PRIMARY KEY (CveFteMT, CveTipoCalendario, CveFecCal)
 );
