@@ -1350,6 +1350,7 @@ CREATE TABLE TLTRAMITE (
    TramiteId INTEGER NOT NULL,
    TramiteNombre TEXT,
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId)
+);
 
 -- part 108
 -- Days of a calendar type that are not working days (rdiashabiles: TpoFecCal 'H' holiday).
