@@ -20,6 +20,12 @@ namespace GeneXus.Data.NTier
          return "DEFAULT";
       }
 
+      /// <summary>Adds a condition to a dynamic statement's WHERE clause: " WHERE " before the first, " and " before the others.</summary>
+      protected void AddWhere(System.Text.StringBuilder sWhereString, string sCondition)
+      {
+         sWhereString.Append(sWhereString.Length == 0 ? " WHERE " : " and ").Append(sCondition);
+      }
+
       // Helpers of another generated form name their resources and define their statements here.
       public virtual string getResourceName() { return ""; }
       public virtual void cursorDefinitions() { }
