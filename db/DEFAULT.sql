@@ -370,6 +370,13 @@ CREATE TABLE AL23Solicitud (
    SolicitudGalvelixHora,
    SolicitudGalvelixAddressIP,
    SolicitudGalvelixConcepto,
+   SolicitudUsuarioEnviaSol TEXT,
+   SolicitudFechaEnviaSol TEXT,
+   SolicitudHoraEnviaSol TEXT,
+   SolicitudUsuarioAplicaSol TEXT,
+   SolicitudFechaAplicaSol TEXT,
+   SolicitudHoraAplicaSol TEXT,
+   SolicitudObservaciones TEXT,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 
@@ -2925,4 +2932,25 @@ CREATE TABLE SolicitudFusionPrediosPredios (
    CveFteMT,
    SolicitudFusionPrediosId,
    SubtipoPredioId
+);
+
+-- part 113
+-- The request log that the export of a property's requests (exportprediocatastro23solicitudbitacorawc) reads.
+CREATE TABLE SolicitudBitacora (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   Fuentedatos TEXT,
+   SolicitudTipoSolicitud TEXT,
+   SolicitudNumeroSol INTEGER,
+   SolicitudEstadoSolicitud TEXT,
+   SolicitudFechaCreacion TEXT,
+   SolicitudUsuarioEnviaSol TEXT,
+   SolicitudFechaEnviaSol TEXT,
+   SolicitudHoraEnviaSol TEXT,
+   SolicitudUsuarioAplicaSol TEXT,
+   SolicitudFechaAplicaSol TEXT,
+   SolicitudHoraAplicaSol TEXT,
+   SolicitudObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );

@@ -400,13 +400,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The component: its actions (export, refresh), the filters and the search button, the
+      /// The component: its messages, its actions (export, refresh), the filters and the search button, the
       /// order, the grid where its data goes, the pager and the hidden paging fields.
       /// </summary>
       protected void WBA60( )
       {
          nRC_Grid = (short)(nGXsfl_58_idx-1);
          context.WriteHtmlText( "<div class=\"Section_Main\" id=\""+sPrefix+"SECTIONMAIN\">") ;
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, StyleString, ClassString, sPrefix, "false");
          context.WriteHtmlText( "<div class=\"Section_Actions\">") ;
          GxWebStd.gx_button_ctrl( context, imgExport_Internalname, "", imgExport_Tooltiptext, imgExport_Jsonclick, 5, imgExport_Tooltiptext, "", "", "Image_Action", 1, 1, "standard", sPrefix+"E"+"'DOEXPORT'.", "", "", context.GetButtonType( ), "HLP_PredioCatastro23SolicitudBitacoraWC.htm");
          GxWebStd.gx_button_ctrl( context, imgRefresh_Internalname, "", imgRefresh_Tooltiptext, imgRefresh_Jsonclick, 5, imgRefresh_Tooltiptext, "", "", "Image_Action", 1, 1, "standard", sPrefix+"E"+"REFRESH.", "", "", context.GetButtonType( ), "HLP_PredioCatastro23SolicitudBitacoraWC.htm");

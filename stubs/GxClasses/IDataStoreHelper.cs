@@ -42,7 +42,7 @@ namespace GeneXus.Data.NTier
       }
 
       /// <summary>The values in order; a parameter defined Nullable (ParDef) comes as two values, its
-      /// null flag (true: null) and then its value.</summary>
+      /// null flag (true: null) and then its value; a dynamic statement's values follow its flags.</summary>
       public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
       {
          object[] defs = (stmt as FieldSetter)?.Definition?.ParameterDefinitions;
@@ -51,6 +51,16 @@ namespace GeneXus.Data.NTier
             foreach (object d in defs)
                if (d is ParDef p && p.Nullable)
                   nullable++;
+         // A dynamic statement (dynParam): the flags, then the values; a value is bound only when its
+         // parameter stays in the statement (flag 0), in order.
+         if (defs != null && (stmt as FieldSetter)?.Dynamic == true && parms.Length == 2 * defs.Length)
+         {
+            int position = 0;
+            for (int i = 0; i < defs.Length; i++)
+               if (Convert.ToInt32(parms[i]) == 0)
+                  stmt.SetParameterObject(++position, parms[defs.Length + i]);
+            return;
+         }
          if (nullable > 0 && parms.Length == defs.Length + nullable)
          {
             int k = 0;
