@@ -1283,3 +1283,21 @@ CREATE TABLE ALZONAREGISTRAL (
    ZonaRegistralNombre TEXT,
    PRIMARY KEY (CveFteMT, ZonaRegistralId)
 );
+
+-- part 111
+-- The movements of a property's account, kept by the screen tpredioedocuentamov (its TELSALIA statements).
+CREATE TABLE PredioEdoCuentaMov (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaMovId INTEGER NOT NULL,
+   PredioEdoCuentaMovFecha TEXT,
+   PredioEdoCuentaMovUsuario TEXT,
+   PredioEdoCuentaMovTasa REAL,
+   PredioEdoCuentaMovValorCat REAL,
+   PredioEdoCuentaMovOrigen INTEGER,
+   PredioEdoCuentaMovReferenciaId INTEGER,
+   PredioEdoCuentaMovObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaMovId)
+);
