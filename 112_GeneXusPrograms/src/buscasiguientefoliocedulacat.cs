@@ -8,8 +8,8 @@ using GeneXus.Utils;
 using System.Threading;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Next folio of a cadastral certificate of a data source: one past the highest
-   /// PredioCedulaCatastralId recorded for it (1 when none is).
+   /// The folio from which the next cadastral certificate of a data source is numbered: the highest
+   /// PredioCedulaCatastralId recorded for it (0 when none is); its callers add one.
    /// </summary>
    public class buscasiguientefoliocedulacat : GXProcedure
    {
@@ -76,12 +76,12 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         AV9Folio = 1;
+         AV9Folio = 0;
          /* Using cursor P00BF2 */
          pr_default.execute(0, new Object[] {AV8CveFteMT});
          if ( (pr_default.getStatus(0) != 101) )
          {
-            AV9Folio = (int)(P00BF2_A0UltimoFolio[0]+1);
+            AV9Folio = (int)(P00BF2_A0UltimoFolio[0]);
          }
          pr_default.close(0);
          cleanup();
