@@ -371,6 +371,13 @@ CREATE TABLE AL23Solicitud (
    SolicitudGalvelixHora,
    SolicitudGalvelixAddressIP,
    SolicitudGalvelixConcepto,
+   SolicitudUsuarioEnviaSol TEXT,
+   SolicitudFechaEnviaSol TEXT,
+   SolicitudHoraEnviaSol TEXT,
+   SolicitudUsuarioAplicaSol TEXT,
+   SolicitudFechaAplicaSol TEXT,
+   SolicitudHoraAplicaSol TEXT,
+   SolicitudObservaciones TEXT,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
 
@@ -3194,4 +3201,23 @@ CREATE TABLE PredioCambioPropietarioPropietarios (
    PredioCambioPropietarios INTEGER NOT NULL,
    CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
+-- part 113
+-- The request log that the export of a property's requests (exportprediocatastro23solicitudbitacorawc) reads.
+CREATE TABLE SolicitudBitacora (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   SolicitudId INTEGER NOT NULL,
+   Fuentedatos TEXT,
+   SolicitudTipoSolicitud TEXT,
+   SolicitudNumeroSol INTEGER,
+   SolicitudEstadoSolicitud TEXT,
+   SolicitudFechaCreacion TEXT,
+   SolicitudUsuarioEnviaSol TEXT,
+   SolicitudFechaEnviaSol TEXT,
+   SolicitudHoraEnviaSol TEXT,
+   SolicitudUsuarioAplicaSol TEXT,
+   SolicitudFechaAplicaSol TEXT,
+   SolicitudHoraAplicaSol TEXT,
+   SolicitudObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );

@@ -1360,4 +1360,20 @@ CREATE TABLE TECALENDARIOSDIASNODISP (
    CveFecCal DATE NOT NULL,
    TpoFecCal TEXT,
    PRIMARY KEY (CveFteMT, CveTipoCalendario, CveFecCal)
+-- part 111
+-- The movements of a property's account, kept by the screen tpredioedocuentamov (its TELSALIA statements).
+CREATE TABLE PredioEdoCuentaMov (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaMovId INTEGER NOT NULL,
+   PredioEdoCuentaMovFecha TEXT,
+   PredioEdoCuentaMovUsuario TEXT,
+   PredioEdoCuentaMovTasa REAL,
+   PredioEdoCuentaMovValorCat REAL,
+   PredioEdoCuentaMovOrigen INTEGER,
+   PredioEdoCuentaMovReferenciaId INTEGER,
+   PredioEdoCuentaMovObservaciones TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaMovId)
 );
