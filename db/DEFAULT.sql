@@ -3201,6 +3201,7 @@ CREATE TABLE PredioCambioPropietarioPropietarios (
    PredioCambioPropietarios INTEGER NOT NULL,
    CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
+);
 -- part 113
 -- The request log that the export of a property's requests (exportprediocatastro23solicitudbitacorawc) reads.
 CREATE TABLE SolicitudBitacora (

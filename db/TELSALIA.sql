@@ -1360,6 +1360,7 @@ CREATE TABLE TECALENDARIOSDIASNODISP (
    CveFecCal DATE NOT NULL,
    TpoFecCal TEXT,
    PRIMARY KEY (CveFteMT, CveTipoCalendario, CveFecCal)
+);
 -- part 111
 -- The movements of a property's account, kept by the screen tpredioedocuentamov (its TELSALIA statements).
 CREATE TABLE PredioEdoCuentaMov (
