@@ -1313,3 +1313,64 @@ CREATE TABLE ALZONAREGISTRAL (
    ZonaRegistralNombre TEXT,
    PRIMARY KEY (CveFteMT, ZonaRegistralId)
 );
+
+-- part 102
+-- Entities of a tax office and year (entidadesweb).
+CREATE TABLE TNCATENTIDADES (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveNue INTEGER NOT NULL,
+   NomEnt TEXT NOT NULL,
+   NomCorEnt TEXT NOT NULL,
+   RespEnt TEXT NOT NULL,
+   PuestoRes TEXT NOT NULL,
+   PuestoSP TEXT NOT NULL,
+   NivNue INTEGER NOT NULL,
+   NuePreProp TEXT NOT NULL,
+   NUPNomina INTEGER NOT NULL,
+   NUPPrePolEntidad INTEGER NOT NULL,
+   NUEPadre INTEGER NOT NULL,
+   CveEnt01 INTEGER NOT NULL,
+   CveEnt02 INTEGER NOT NULL,
+   CveEnt03 INTEGER NOT NULL,
+   CveEnt04 INTEGER NOT NULL,
+   CveEnt05 INTEGER NOT NULL,
+   CveEnt06 INTEGER NOT NULL,
+   CveEnt07 INTEGER NOT NULL,
+   CveEnt08 INTEGER NOT NULL,
+   CveEnt09 INTEGER NOT NULL,
+   CveEnt10 INTEGER NOT NULL,
+   RefNUE1 INTEGER NOT NULL,
+   RefNUE2 INTEGER NOT NULL,
+   RefNUE3 INTEGER NOT NULL,
+   RefTextoNUE01 TEXT NOT NULL,
+   RefTextoNUE02 TEXT NOT NULL,
+   RefTextoNUE03 TEXT NOT NULL,
+   DepNomina TEXT NOT NULL,
+   CtaNiv1NUEContabilidad TEXT NOT NULL,
+   AuxNueContabildad TEXT NOT NULL,
+   ApliPartidaPreNUE INTEGER NOT NULL,
+   ClasificacionAdministrativaId INTEGER,
+   ClasificacionAdministrativaDescripcion TEXT NOT NULL,
+   ClasificacionAdministrativaClasificacion TEXT NOT NULL,
+   PaisEntidad TEXT,
+   EntidadFederativaEntidad TEXT,
+   MunicipioEntidad TEXT,
+   LocalidadEntidad TEXT,
+   EntidadClaveAlterna TEXT NOT NULL,
+   JurisdiccionId INTEGER,
+   TiposEntidadesId TEXT,
+   TiposEntidadesDescripcion TEXT NOT NULL,
+   EntidadDireccion TEXT NOT NULL,
+   EntidadCodigoPostal INTEGER NOT NULL,
+   EntidadTelefono TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CveNue)
+);
+-- The entities assigned to a user of a tax office and year ('Usuarios Fte Eje Entidades', named by the SQL written for 102).
+CREATE TABLE UsuariosFteEjeEntidades (
+   CveUsr TEXT NOT NULL,
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CveEntUsr INTEGER NOT NULL,
+   PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT, CveEntUsr)
+);
