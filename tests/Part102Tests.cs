@@ -85,6 +85,13 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheYearLookupAnswersNotFoundForAYearTheTaxOfficeLacks()
+      {
+         Assert.Contains(",101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_4,MTULUM,2030"));
+         Assert.DoesNotContain("101", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_4,MTULUM,2026"));
+      }
+
+      [Fact]
       public void AClassificationOtherThanIOrEIsRefused()
       {
          string html = Save("2026", "5", "Tesoreria", "CLASIFICACIONADMINISTRATIVACLASIFICACION", "X");

@@ -72,12 +72,26 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
+         gxfirstwebparm = GetNextPar( );
+         if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_4") == 0 )
+         {
+            /* The year's lookup (gxajaxExecAct_gxLoad_4,fuente,ejercicio): 101 when the tax office lacks it. */
+            A1CveFteMT = GetNextPar( );
+            A39CveEjeMT = (short)(NumberUtil.Val( GetNextPar( ), "."));
+            setAjaxCallMode();
+            if ( ! IsValidAjaxCall( true) )
+            {
+               GxWebError = 1;
+               return  ;
+            }
+            gxLoad_4( A1CveFteMT, A39CveEjeMT) ;
+            return  ;
+         }
       }
 
       protected void INITTRN( )
       {
          initialize_properties( ) ;
-         gxfirstwebparm = GetNextPar( );
          /* The own-budget combo (S/N) and the administrative classification combo (I/E), the values its checks accept. */
          cmbNuePreProp.Name = "NUEPREPROP";
          cmbNuePreProp.WebTags = "";
