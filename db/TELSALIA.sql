@@ -1377,6 +1377,7 @@ CREATE TABLE PredioEdoCuentaMov (
    PredioEdoCuentaMovReferenciaId INTEGER,
    PredioEdoCuentaMovObservaciones TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaMovId)
+);
 -- part 102
 -- Entities of a tax office and year (entidadesweb).
 CREATE TABLE TNCATENTIDADES (
