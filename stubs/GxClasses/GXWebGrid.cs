@@ -159,6 +159,11 @@ namespace GeneXus.WebControls
             var m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(o) ?? "", "'(E[^']*\\.[0-9]{4})'");
             if (m.Success)
                return m.Groups[1].Value;
+            // The event itself as the jsonclick, its quotes escaped for the script
+            // (E\'E_MODIFICAR\'.0003): the same event, unescaped.
+            m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(o) ?? "", "^E\\\\'[^']*\\\\'\\.[0-9]{4}$");
+            if (m.Success)
+               return m.Value.Replace("\\'", "'");
          }
          return "";
       }
