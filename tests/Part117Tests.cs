@@ -118,12 +118,29 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void Dump()
+      public void ApplyingASentRequestCarriesItsValuesToTheValuationAndTheProperty()
       {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MTULUM', 2024, 'CATASTRO1', 'AUTMODPAGO', 'S')");
          TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudModificacionAvaluoPag SET SolicitudModificacionAvaluoPagStatus = 'E' WHERE SolicitudModificacionAvaluoPagId = 5");
-         string html = Task("0001", "4");
-         System.IO.File.WriteAllText("/tmp/h117/apply.html", html);
+         Assert.Contains(">Aplicar solicitud</option>", TestRoot.Request(Page, ""));
+
+         Task("0001", "4");
+
+         Assert.Equal("A", Status(5));
+         Assert.Equal("320|106000", TestRoot.Scalar("DEFAULT", "SELECT CAST(SolicitudAvaluoArea AS INTEGER) || '|' || CAST(SolicitudAvaluoCatastralImporte AS INTEGER) FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 70"));
+      }
+
+      [Fact]
+      public void ARequestOnALoweredPropertyIsNotApplied()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MTULUM', 2024, 'CATASTRO1', 'AUTMODPAGO', 'S')");
+
+         Task("0002", "4");
+
+         Assert.Equal("E", Status(6));
+         Assert.Equal("200", System.Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoArea FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 71")));
       }
    }
 }
