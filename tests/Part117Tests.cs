@@ -60,6 +60,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void OrderingByStatusPutsTheSentRequestFirst()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVORDEREDBY.CLICK.", "vORDEREDBY", "1");
+
+         Assert.Contains("name=\"SOLICITUDMODIFICACIONAVALUOPAGID_0001\" value=\"6\"", html);
+      }
+
+      [Fact]
       public void SendingANewRequestMarksItSent()
       {
          Task("0001", "1");
