@@ -89,5 +89,30 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No se pudo agregar el registro.", html);
          Assert.DoesNotContain("value=\"Av. Tulum\"", html);
       }
+
+      [Fact]
+      public void ANewBoundaryRowIsSavedWithTheNextNumber()
+      {
+         string form = TestRoot.Request(Page, "UPD,MCANCUN,5");
+
+         TestRoot.Submit(Page, "UPD,MCANCUN,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_0001", "N",
+            "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_0001", "12.50", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_0001", "Calle 5", "W0001nIsMod_106_0001", "1", "W0001nRC_Gridcolindancias", "1");
+
+         Assert.Equal("1|N|12.5|Calle 5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesColId || '|' || SolicitudModificacionDatosGeneralesColOrientacion || '|' || SolicitudModificacionDatosGeneralesColMedida || '|' || SolicitudModificacionDatosGeneralesColDescripcion FROM AL23SolicitudModificacionDatosGeneralesColindancias"));
+      }
+
+      [Fact]
+      public void InsertRecordsANewRequest()
+      {
+         string form = TestRoot.Request(Page, "INS,MCANCUN,0");
+
+         TestRoot.Submit(Page, "INS,MCANCUN,0", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", "6", "W0001SUBTIPOPREDIOMODIFICACIONID", "7",
+            "W0001SUBTIPOPOBLACIONSOLMODPREDIOID", "1", "W0001SUBTIPOREGIMENPROPSOLMODPREDIOID", "1", "W0001SUBTIPOTENENCIASOLMODPREDIOID", "2", "W0001SUBTIPOCONDICIONFISICASOLMODPID", "3",
+            "W0001SUBTIPOPAISID", "MX", "W0001SUBTIPOENTIDADFEDERATIVAID", "23", "W0001SUBTIPOREGIONID", "1", "W0001SUBTIPODISTRITOID", "1", "W0001SUBTIPOMUNICIPIOID", "005",
+            "W0001SUBTIPOLOCALIDADID", "0001", "W0001SUBTIPOCOLONIAID", "0001", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba", "W0001SOLICITUDMODIFICACIONDATOSGENERALESNUMERO", "3",
+            "W0001SOLICITUDMODIFICACIONDATOSGENERALESESCRITURAS", "Esc. 9");
+
+         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGenerales"));
+      }
    }
 }
