@@ -101,18 +101,43 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1|N|12.5|Calle 5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesColId || '|' || SolicitudModificacionDatosGeneralesColOrientacion || '|' || SolicitudModificacionDatosGeneralesColMedida || '|' || SolicitudModificacionDatosGeneralesColDescripcion FROM AL23SolicitudModificacionDatosGeneralesColindancias"));
       }
 
-      [Fact]
-      public void InsertRecordsANewRequest()
+      static string Insert(string id)
       {
          string form = TestRoot.Request(Page, "INS,MCANCUN,0");
-
-         TestRoot.Submit(Page, "INS,MCANCUN,0", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", "6", "W0001SUBTIPOPREDIOMODIFICACIONID", "7",
+         return TestRoot.Submit(Page, "INS,MCANCUN,0", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", id, "W0001SUBTIPOPREDIOMODIFICACIONID", "7",
             "W0001SUBTIPOPOBLACIONSOLMODPREDIOID", "1", "W0001SUBTIPOREGIMENPROPSOLMODPREDIOID", "1", "W0001SUBTIPOTENENCIASOLMODPREDIOID", "2", "W0001SUBTIPOCONDICIONFISICASOLMODPID", "3",
             "W0001SUBTIPOPAISID", "MX", "W0001SUBTIPOENTIDADFEDERATIVAID", "23", "W0001SUBTIPOREGIONID", "1", "W0001SUBTIPODISTRITOID", "1", "W0001SUBTIPOMUNICIPIOID", "005",
             "W0001SUBTIPOLOCALIDADID", "0001", "W0001SUBTIPOCOLONIAID", "0001", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba", "W0001SOLICITUDMODIFICACIONDATOSGENERALESNUMERO", "3",
             "W0001SOLICITUDMODIFICACIONDATOSGENERALESESCRITURAS", "Esc. 9");
+      }
 
-         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGenerales"));
+      [Fact]
+      public void InsertRecordsANewRequest()
+      {
+         Insert("6");
+
+         Assert.Equal("AV. COBA", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesCalle FROM AL23SolicitudModificacionDatosGenerales WHERE CveFteMT = 'MCANCUN' AND SolicitudModificacionDatosGeneralesId = 6"));
+      }
+
+      [Fact]
+      public void AnInsertWithTheKeyOfAStoredRequestIsRefused()
+      {
+         string html = Insert("5");
+
+         Assert.Contains("El registro ya existe.", html);
+         Assert.Equal("Av. Tulum", Street());
+      }
+
+      [Fact]
+      public void AColonyThatDoesNotExistStopsTheSave()
+      {
+         TestRoot.Execute("TELSALIA", "DELETE FROM XICOLONIAS");
+         string form = TestRoot.Request(Page, "UPD,MCANCUN,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MCANCUN,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba");
+
+         Assert.Contains("No existe &#39;Subtipo Ubicacion Geografica Sol Mod P&#39;.", html);
+         Assert.Equal("Av. Tulum", Street());
       }
    }
 }
