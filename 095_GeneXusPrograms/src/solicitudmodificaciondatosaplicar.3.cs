@@ -680,7 +680,7 @@ namespace GeneXus.Programs {
          {
             Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
-            Form.Meta.addItem("Description", "Solicitud Modificacion Datos Generales Velmelia", 0) ;
+            Form.Meta.addItem("Description", "Solicitud Modificacion Datos Aplicar", 0) ;
             // Clears any pending redirect and the handled and return flags before the events run.
             context.wjLoc = "";
             context.nUserReturn = 0;

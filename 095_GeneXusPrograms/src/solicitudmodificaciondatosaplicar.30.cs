@@ -1128,7 +1128,7 @@ namespace GeneXus.Programs {
          // 0, T007322 at index 4 and T007375 at index 13. Inserting, removing or reordering a
          // group shifts the index of every cursor after it. Reordering the buffers inside a group
          // puts column values into the wrong fields.
-         pr_telsalia = new DataStoreProvider(context, new solicitudmodificaciondatosaplicar__telsalia(),
+         pr_telsalia = new DataStoreProvider(context, new solicitudmodificaciondatosgeneralescancun__telsalia(),
             new Object[][] {
                 new Object[] {
                T007313_A2987SubtipoTipoDocumentoDatosGNombre, T007313_n2987SubtipoTipoDocumentoDatosGNombre
@@ -1194,7 +1194,7 @@ namespace GeneXus.Programs {
          // 16, T007338 at 27 and T007374 at 59. The empty groups belong to cursors that read no
          // columns into buffers. They must stay in place: dropping the three at 28 to 30 would
          // move T007342 from index 31 down to 28.
-         pr_default = new DataStoreProvider(context, new solicitudmodificaciondatosaplicar__default(),
+         pr_default = new DataStoreProvider(context, new solicitudmodificaciondatosgeneralescancun__default(),
             new Object[][] {
                 new Object[] {
                T00732_A805SolicitudModificacionDatosGeneralesId, T00732_A1CveFteMT, T00732_A845SubtipoServiciosSolModPredioId

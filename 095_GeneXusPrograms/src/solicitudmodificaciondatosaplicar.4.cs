@@ -172,7 +172,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesareatotal_Internalname, "Total", "", "", lblTextblocksolicitudmodificaciondatosgeneralesareatotal_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesareatotal_Internalname, "Total", "", "", lblTextblocksolicitudmodificaciondatosgeneralesareatotal_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"3\" >") ;
             // Str with width 16 and 2 decimals, then trimmed. For example, 1234.5 is sent as
@@ -188,14 +188,14 @@ namespace GeneXus.Programs {
             // allows up to 11 integer digits and 2 decimals. For example, 1234.5 is shown as
             // "1,234.50". This field's display text is always trimmed, whether it is enabled or
             // not.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( A3184SolicitudModificacionDatosGeneralesAreaTotal, 17, 2, ".", "")), StringUtil.LTrim( context.localUtil.Format( A3184SolicitudModificacionDatosGeneralesAreaTotal, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(273);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaTotal_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesAreaTotal_Enabled, 1, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( A3184SolicitudModificacionDatosGeneralesAreaTotal, 17, 2, ".", "")), StringUtil.LTrim( context.localUtil.Format( A3184SolicitudModificacionDatosGeneralesAreaTotal, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(273);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaTotal_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesAreaTotal_Enabled, 1, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesareaprivativa_Internalname, "Privativa", "", "", lblTextblocksolicitudmodificaciondatosgeneralesareaprivativa_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesareaprivativa_Internalname, "Privativa", "", "", lblTextblocksolicitudmodificaciondatosgeneralesareaprivativa_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3185SolicitudModificacionDatosGeneralesAreaPrivativa", StringUtil.LTrim( StringUtil.Str( A3185SolicitudModificacionDatosGeneralesAreaPrivativa, 16, 2)));
@@ -204,12 +204,12 @@ namespace GeneXus.Programs {
             StyleString = "";
             // Unlike the total field, the display text is trimmed only when the field is enabled.
             // A disabled field keeps the leading blanks the picture pads with.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaPrivativa_Internalname, StringUtil.LTrim( StringUtil.NToC( A3185SolicitudModificacionDatosGeneralesAreaPrivativa, 17, 2, ".", "")), ((edtSolicitudModificacionDatosGeneralesAreaPrivativa_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A3185SolicitudModificacionDatosGeneralesAreaPrivativa, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A3185SolicitudModificacionDatosGeneralesAreaPrivativa, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(278);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaPrivativa_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesAreaPrivativa_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaPrivativa_Internalname, StringUtil.LTrim( StringUtil.NToC( A3185SolicitudModificacionDatosGeneralesAreaPrivativa, 17, 2, ".", "")), ((edtSolicitudModificacionDatosGeneralesAreaPrivativa_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A3185SolicitudModificacionDatosGeneralesAreaPrivativa, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A3185SolicitudModificacionDatosGeneralesAreaPrivativa, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(278);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaPrivativa_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesAreaPrivativa_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesareacomun_Internalname, "Común", "", "", lblTextblocksolicitudmodificaciondatosgeneralesareacomun_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesareacomun_Internalname, "Común", "", "", lblTextblocksolicitudmodificaciondatosgeneralesareacomun_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3186SolicitudModificacionDatosGeneralesAreaComun", StringUtil.LTrim( StringUtil.Str( A3186SolicitudModificacionDatosGeneralesAreaComun, 16, 2)));
@@ -218,14 +218,14 @@ namespace GeneXus.Programs {
             StyleString = "";
             // The onblur check uses "," for thousands, "." for decimals and 2 decimal places,
             // matching the picture the value is shown in.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaComun_Internalname, StringUtil.LTrim( StringUtil.NToC( A3186SolicitudModificacionDatosGeneralesAreaComun, 17, 2, ".", "")), ((edtSolicitudModificacionDatosGeneralesAreaComun_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A3186SolicitudModificacionDatosGeneralesAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A3186SolicitudModificacionDatosGeneralesAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(282);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaComun_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesAreaComun_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaComun_Internalname, StringUtil.LTrim( StringUtil.NToC( A3186SolicitudModificacionDatosGeneralesAreaComun, 17, 2, ".", "")), ((edtSolicitudModificacionDatosGeneralesAreaComun_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A3186SolicitudModificacionDatosGeneralesAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A3186SolicitudModificacionDatosGeneralesAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(282);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaComun_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesAreaComun_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosAplicar.htm");
             // The computed total has no onfocus, onchange or onblur handlers. It shares the cell
             // after "Común" and has no label of its own. Whether it appears depends on
             // edtSolicitudModificacionDatosGeneralesAreaTotalSum_Visible.
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3193SolicitudModificacionDatosGeneralesAreaTotalSum", StringUtil.LTrim( StringUtil.Str( A3193SolicitudModificacionDatosGeneralesAreaTotalSum, 16, 2)));
             ClassString = "Attribute_Trn";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaTotalSum_Internalname, StringUtil.LTrim( StringUtil.NToC( A3193SolicitudModificacionDatosGeneralesAreaTotalSum, 17, 2, ".", "")), ((edtSolicitudModificacionDatosGeneralesAreaTotalSum_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A3193SolicitudModificacionDatosGeneralesAreaTotalSum, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A3193SolicitudModificacionDatosGeneralesAreaTotalSum, "ZZ,ZZZ,ZZZ,ZZ9.99")), "", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaTotalSum_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudModificacionDatosGeneralesAreaTotalSum_Visible, edtSolicitudModificacionDatosGeneralesAreaTotalSum_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesAreaTotalSum_Internalname, StringUtil.LTrim( StringUtil.NToC( A3193SolicitudModificacionDatosGeneralesAreaTotalSum, 17, 2, ".", "")), ((edtSolicitudModificacionDatosGeneralesAreaTotalSum_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A3193SolicitudModificacionDatosGeneralesAreaTotalSum, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A3193SolicitudModificacionDatosGeneralesAreaTotalSum, "ZZ,ZZZ,ZZZ,ZZ9.99")), "", "", "", "", "", edtSolicitudModificacionDatosGeneralesAreaTotalSum_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudModificacionDatosGeneralesAreaTotalSum_Visible, edtSolicitudModificacionDatosGeneralesAreaTotalSum_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesnivel_Internalname, "No. Niveles", "", "", lblTextblocksolicitudmodificaciondatosgeneralesnivel_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesnivel_Internalname, "No. Niveles", "", "", lblTextblocksolicitudmodificaciondatosgeneralesnivel_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The level count is a short shown with width 2 and no decimals. The same bound
@@ -268,12 +268,12 @@ namespace GeneXus.Programs {
             // With the picture "Z9", the value 7 becomes " 7". The leading blank is trimmed only
             // while the field is enabled. The onblur handler checks for an integer using "," as
             // the thousands separator.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesNivel_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2914SolicitudModificacionDatosGeneralesNivel), 2, 0, ".", "")), ((edtSolicitudModificacionDatosGeneralesNivel_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A2914SolicitudModificacionDatosGeneralesNivel), "Z9")) : context.localUtil.Format( (decimal)(A2914SolicitudModificacionDatosGeneralesNivel), "Z9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(256);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesNivel_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesNivel_Enabled, 0, 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionDatosGeneralesNivel_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2914SolicitudModificacionDatosGeneralesNivel), 2, 0, ".", "")), ((edtSolicitudModificacionDatosGeneralesNivel_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A2914SolicitudModificacionDatosGeneralesNivel), "Z9")) : context.localUtil.Format( (decimal)(A2914SolicitudModificacionDatosGeneralesNivel), "Z9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(256);\"", "", "", "", "", edtSolicitudModificacionDatosGeneralesNivel_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionDatosGeneralesNivel_Enabled, 0, 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesnota_Internalname, "Nota", "", "", lblTextblocksolicitudmodificaciondatosgeneralesnota_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralesnota_Internalname, "Nota", "", "", lblTextblocksolicitudmodificaciondatosgeneralesnota_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The note is a string, so it is sent to the client as it is, with no numeric
@@ -286,14 +286,14 @@ namespace GeneXus.Programs {
             StyleString = "";
             // The note textarea is 80 columns by 4 rows and is always visible. Only
             // edtSolicitudModificacionDatosGeneralesNota_Enabled varies.
-            GxWebStd.gx_html_textarea( context, edtSolicitudModificacionDatosGeneralesNota_Internalname, A3169SolicitudModificacionDatosGeneralesNota, "", TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\";gx.evt.onblur(260);\"", 0, 1, edtSolicitudModificacionDatosGeneralesNota_Enabled, 0, 80, "chr", 4, "row", StyleString, ClassString, "300", -1, "", true, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_html_textarea( context, edtSolicitudModificacionDatosGeneralesNota_Internalname, A3169SolicitudModificacionDatosGeneralesNota, "", TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\";gx.evt.onblur(260);\"", 0, 1, edtSolicitudModificacionDatosGeneralesNota_Enabled, 0, 80, "chr", 4, "row", StyleString, ClassString, "300", -1, "", true, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralestodosservicios_Internalname, "Todos los Servicios", "", "", lblTextblocksolicitudmodificaciondatosgeneralestodosservicios_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudmodificaciondatosgeneralestodosservicios_Internalname, "Todos los Servicios", "", "", lblTextblocksolicitudmodificaciondatosgeneralestodosservicios_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"3\" >") ;
             // BoolToStr yields "true" or "false". These are the same literals the checkbox below
@@ -315,7 +315,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ClassString = "Attribute_Trn";
             StyleString = "";
-            GxWebStd.gx_html_textarea( context, edtSolicitudModificacionDatosGeneralesObservaciones_Internalname, A841SolicitudModificacionDatosGeneralesObservaciones, "", TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\";gx.evt.onblur(266);\"", 0, edtSolicitudModificacionDatosGeneralesObservaciones_Visible, edtSolicitudModificacionDatosGeneralesObservaciones_Enabled, 0, 80, "chr", 4, "row", StyleString, ClassString, "300", -1, "", true, "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");
+            GxWebStd.gx_html_textarea( context, edtSolicitudModificacionDatosGeneralesObservaciones_Internalname, A841SolicitudModificacionDatosGeneralesObservaciones, "", TempTags+" onchange=\"gx.evt.onchange(this)\" "+" "+"onblur=\";gx.evt.onblur(266);\"", 0, edtSolicitudModificacionDatosGeneralesObservaciones_Visible, edtSolicitudModificacionDatosGeneralesObservaciones_Enabled, 0, 80, "chr", 4, "row", StyleString, ClassString, "300", -1, "", true, "HLP_SolicitudModificacionDatosAplicar.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
