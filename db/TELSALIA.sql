@@ -119,6 +119,20 @@ CREATE TABLE COQRECIBOS (
    CveSerFol TEXT NOT NULL,
    CveFolio INTEGER NOT NULL,
    CveCajero TEXT,
+   RFCRecibo TEXT,
+   ContriRec TEXT,
+   DirRecibo TEXT,
+   EdoRec TEXT,
+   ConRecibo TEXT,
+   HoraRec TEXT,
+   IndDevIng TEXT,
+   TipoRecibo TEXT,
+   ReciboGrupoId INTEGER,
+   ReciboTramiteId INTEGER,
+   ReciboSolicitudId INTEGER,
+   ReciboObservaciones TEXT,
+   ReciboTipoCobro TEXT,
+   ReciboElectronicoFolio INTEGER,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
 
@@ -528,6 +542,12 @@ CREATE TABLE COQRECIBODETALLE (
    CveFolio INTEGER NOT NULL,
    CveDetFolio INTEGER NOT NULL,
    CveFteIng INTEGER,
+   EjeEdoCta INTEGER,
+   PerEdoCta INTEGER,
+   ReciboDetImpAntesDev REAL,
+   ImpIniRec REAL,
+   CanFteIng REAL,
+   ReciboDetallePrincipal INTEGER,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio)
 );
 
@@ -1311,4 +1331,13 @@ CREATE TABLE ALZONAREGISTRAL (
    ZonaRegistralId INTEGER NOT NULL,
    ZonaRegistralNombre TEXT,
    PRIMARY KEY (CveFteMT, ZonaRegistralId)
+);
+
+-- part 123
+-- Receipt folios of a series (reciboconsulta checks that a receipt's folio exists).
+CREATE TABLE COQFOLIOS (
+   CveFteMT TEXT NOT NULL,
+   CveSerFol TEXT NOT NULL,
+   CveFolio INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveSerFol, CveFolio)
 );
