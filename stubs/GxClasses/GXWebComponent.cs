@@ -56,7 +56,7 @@ namespace GeneXus.Http
          string query = context.HttpContext.Request.Url.Query.TrimStart('?');
          if (query.Length > 0)
             foreach (string p in query.Split(','))
-               parms.Add(System.Web.HttpUtility.UrlDecode(p));
+               parms.Add(UrlParm(System.Web.HttpUtility.UrlDecode(p)));
          ComponentInit();
          componentprepare(parms.ToArray());
          componentstart();
@@ -87,6 +87,16 @@ namespace GeneXus.Http
          context.WriteHtmlText(PlaceParametersInForm(html));
       }
 
+      /// <summary>A URL parameter as componentprepare takes it: a date written as a link writes one
+      /// (yyyy-MM-dd) is a DateTime, which the component casts; any other is the text.</summary>
+      static object UrlParm(string p)
+      {
+         if (System.Text.RegularExpressions.Regex.IsMatch(p, @"^\d{4}-\d{2}-\d{2}$")
+            && System.DateTime.TryParseExact(p, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out System.DateTime d))
+            return d;
+         return p;
+      }
+
       static string PlaceParametersInForm(string html)
       {
          int page = html.IndexOf("<!DOCTYPE", System.StringComparison.OrdinalIgnoreCase);
@@ -113,7 +123,7 @@ namespace GeneXus.Http
          var obj = new System.Collections.Generic.List<object> { OwnPrefix, "" };
          if (query.Length > 0)
             foreach (string p in query.Split(','))
-               obj.Add(System.Web.HttpUtility.UrlDecode(p));
+               obj.Add(UrlParm(System.Web.HttpUtility.UrlDecode(p)));
          bool post = request.HttpMethod == "POST";
          string evt = post ? cgiGet("_EventName") : "";
          if (!post)
