@@ -357,6 +357,7 @@ CREATE TABLE TEGIROACTIVIDADIMPORTES (
    GiroActividadEjercicio INTEGER NOT NULL,
    GiroActividadTipoImpuesto TEXT NOT NULL,
    CveFteIng INTEGER,
+   GiroActividadImporte REAL,
    PRIMARY KEY (CveFteMT, GiroActividadId, GiroActividadEjercicio, GiroActividadTipoImpuesto)
 );
 
@@ -586,6 +587,17 @@ CREATE TABLE TECOMERCIO (
    ComercioDistrito,
    ComercioMunicipio,
    ComercioLocalidad,
+   ComercioColoniaId TEXT,
+   ComercioAltaFecha TEXT,
+   ComercioDias TEXT,
+   ComercioHoras TEXT,
+   ComercioDias2 TEXT,
+   ComercioHoras2 TEXT,
+   ComercioObservaciones TEXT,
+   ComercioSeleccionado TEXT,
+   ComercioTipoEstablecimientoId INTEGER,
+   GiroActividadId INTEGER,
+   SindicatoId INTEGER,
    PRIMARY KEY (CveFteMT, ComercioId)
 );
 
@@ -1340,4 +1352,37 @@ CREATE TABLE COQFOLIOS (
    CveSerFol TEXT NOT NULL,
    CveFolio INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveSerFol, CveFolio)
+);
+
+-- part 125
+-- Catalogues of the business screen tcomerciolimpia and the account rows that keep a business
+-- from being deleted.
+CREATE TABLE TECOMERCIOTIPOESTABLECIMIENTO (
+   CveFteMT TEXT NOT NULL,
+   ComercioTipoEstablecimientoId INTEGER NOT NULL,
+   ComercioTipoEstablecimientoNombre TEXT,
+   PRIMARY KEY (CveFteMT, ComercioTipoEstablecimientoId)
+);
+
+CREATE TABLE TEGIROACTIVIDAD (
+   CveFteMT TEXT NOT NULL,
+   GiroActividadId INTEGER NOT NULL,
+   GiroActividadDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, GiroActividadId)
+);
+
+CREATE TABLE TESINDICATO (
+   CveFteMT TEXT NOT NULL,
+   SindicatoId INTEGER NOT NULL,
+   SindicatoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SindicatoId)
+);
+
+CREATE TABLE TECOMERCIOEDOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   ComercioId INTEGER NOT NULL,
+   ComercioEdoCuentaTipoImpuesto TEXT NOT NULL,
+   ComercioEdoCuentaEjercicio INTEGER NOT NULL,
+   ComercioEdoCuentaPeriodo INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ComercioId, ComercioEdoCuentaTipoImpuesto, ComercioEdoCuentaEjercicio, ComercioEdoCuentaPeriodo)
 );
