@@ -296,7 +296,7 @@ namespace GeneXus.Programs {
          standaloneModal( ) ;
       }
 
-      /// <summary>The selection list (a prompt) is not part of the project: the form stays as it is.</summary>
+      /// <summary>The selection list (a prompt) is not part of the project: the business of the key typed is loaded.</summary>
       protected void btn_select( )
       {
          getEqualNoModal( ) ;
