@@ -119,6 +119,20 @@ CREATE TABLE COQRECIBOS (
    CveSerFol TEXT NOT NULL,
    CveFolio INTEGER NOT NULL,
    CveCajero TEXT,
+   RFCRecibo TEXT,
+   ContriRec TEXT,
+   DirRecibo TEXT,
+   EdoRec TEXT,
+   ConRecibo TEXT,
+   HoraRec TEXT,
+   IndDevIng TEXT,
+   TipoRecibo TEXT,
+   ReciboGrupoId INTEGER,
+   ReciboTramiteId INTEGER,
+   ReciboSolicitudId INTEGER,
+   ReciboObservaciones TEXT,
+   ReciboTipoCobro TEXT,
+   ReciboElectronicoFolio INTEGER,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
 
@@ -349,6 +363,7 @@ CREATE TABLE TEGIROACTIVIDADIMPORTES (
    GiroActividadEjercicio INTEGER NOT NULL,
    GiroActividadTipoImpuesto TEXT NOT NULL,
    CveFteIng INTEGER,
+   GiroActividadImporte REAL,
    PRIMARY KEY (CveFteMT, GiroActividadId, GiroActividadEjercicio, GiroActividadTipoImpuesto)
 );
 
@@ -538,6 +553,12 @@ CREATE TABLE COQRECIBODETALLE (
    CveFolio INTEGER NOT NULL,
    CveDetFolio INTEGER NOT NULL,
    CveFteIng INTEGER,
+   EjeEdoCta INTEGER,
+   PerEdoCta INTEGER,
+   ReciboDetImpAntesDev REAL,
+   ImpIniRec REAL,
+   CanFteIng REAL,
+   ReciboDetallePrincipal INTEGER,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio)
 );
 
@@ -576,6 +597,17 @@ CREATE TABLE TECOMERCIO (
    ComercioDistrito,
    ComercioMunicipio,
    ComercioLocalidad,
+   ComercioColoniaId TEXT,
+   ComercioAltaFecha TEXT,
+   ComercioDias TEXT,
+   ComercioHoras TEXT,
+   ComercioDias2 TEXT,
+   ComercioHoras2 TEXT,
+   ComercioObservaciones TEXT,
+   ComercioSeleccionado TEXT,
+   ComercioTipoEstablecimientoId INTEGER,
+   GiroActividadId INTEGER,
+   SindicatoId INTEGER,
    PRIMARY KEY (CveFteMT, ComercioId)
 );
 
@@ -1437,4 +1469,44 @@ CREATE TABLE UsuariosFteEjeEntidades (
    CveEjeMT INTEGER NOT NULL,
    CveEntUsr INTEGER NOT NULL,
    PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT, CveEntUsr)
+-- part 123
+-- Receipt folios of a series (reciboconsulta checks that a receipt's folio exists).
+CREATE TABLE COQFOLIOS (
+   CveFteMT TEXT NOT NULL,
+   CveSerFol TEXT NOT NULL,
+   CveFolio INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveSerFol, CveFolio)
+);
+
+-- part 125
+-- Catalogues of the business screen tcomerciolimpia and the account rows that keep a business
+-- from being deleted.
+CREATE TABLE TECOMERCIOTIPOESTABLECIMIENTO (
+   CveFteMT TEXT NOT NULL,
+   ComercioTipoEstablecimientoId INTEGER NOT NULL,
+   ComercioTipoEstablecimientoNombre TEXT,
+   PRIMARY KEY (CveFteMT, ComercioTipoEstablecimientoId)
+);
+
+CREATE TABLE TEGIROACTIVIDAD (
+   CveFteMT TEXT NOT NULL,
+   GiroActividadId INTEGER NOT NULL,
+   GiroActividadDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, GiroActividadId)
+);
+
+CREATE TABLE TESINDICATO (
+   CveFteMT TEXT NOT NULL,
+   SindicatoId INTEGER NOT NULL,
+   SindicatoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, SindicatoId)
+);
+
+CREATE TABLE TECOMERCIOEDOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   ComercioId INTEGER NOT NULL,
+   ComercioEdoCuentaTipoImpuesto TEXT NOT NULL,
+   ComercioEdoCuentaEjercicio INTEGER NOT NULL,
+   ComercioEdoCuentaPeriodo INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ComercioId, ComercioEdoCuentaTipoImpuesto, ComercioEdoCuentaEjercicio, ComercioEdoCuentaPeriodo)
 );
