@@ -1469,6 +1469,7 @@ CREATE TABLE UsuariosFteEjeEntidades (
    CveEjeMT INTEGER NOT NULL,
    CveEntUsr INTEGER NOT NULL,
    PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT, CveEntUsr)
+);
 -- part 123
 -- Receipt folios of a series (reciboconsulta checks that a receipt's folio exists).
 CREATE TABLE COQFOLIOS (
