@@ -325,7 +325,7 @@ namespace GeneXus.Programs {
          if ( ( StringUtil.Len( sPrefix) == 0 ) )
          {
             context.WriteHtmlText( "<title>") ;
-            context.WriteHtmlText( "Valores Terreno V2") ;
+            context.WriteHtmlText( "Valores Terreno") ;
             context.WriteHtmlTextNl( "</title>") ;
             if ( ( StringUtil.Len( sDynURL) > 0 ) )
             {

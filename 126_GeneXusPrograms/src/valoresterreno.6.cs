@@ -228,7 +228,7 @@ namespace GeneXus.Programs {
          {
             Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
-            Form.Meta.addItem("Description", "Valores Terreno V2", 0) ;
+            Form.Meta.addItem("Description", "Valores Terreno", 0) ;
             context.wjLoc = "";
             context.nUserReturn = 0;
             context.wbHandled = 0;
