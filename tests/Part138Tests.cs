@@ -36,7 +36,7 @@ namespace GeneXus.Programs.Tests
          HttpContext.Current = null;
       }
 
-      /// <summary>The rows of the sheet below the header row, each as its cells' values joined by "|".</summary>
+      /// <summary>The rows of the sheet, each as its (right-trimmed) cells' values joined by "|".</summary>
       static List<string> Export(short year, int poblacion, string zona, string sector, short order)
       {
          string file, error;
@@ -49,7 +49,7 @@ namespace GeneXus.Programs.Tests
          {
             var cells = new List<string>();
             foreach (Match data in Regex.Matches(row.Groups[1].Value, "<Data ss:Type=\"\\w+\">(.*?)</Data>"))
-               cells.Add(data.Groups[1].Value);
+               cells.Add(data.Groups[1].Value.TrimEnd()); // Char columns come padded to their width
             rows.Add(string.Join("|", cells));
          }
          return rows;
