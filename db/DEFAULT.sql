@@ -277,6 +277,7 @@ CREATE TABLE AL23SolicitudAvaluo (
    SolicitudAvaluoEstadoFisicoId INTEGER,
    SolicitudAvaluoCatastroPoblacionId INTEGER,
    SolicitudAvaluoTipoPredio TEXT,
+   SolicitudAvaluoCoeficienteTipoPredioZonaId INTEGER,
    SolicitudAvaluoCatastralImporte REAL,
    SolicitudAvaluoCalculoAutomatico TEXT,
    SolicitudAvaluoAplicaServicios TEXT,
@@ -750,6 +751,7 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioObservaciones,
    CategoriaPredioId,
    SolAltaPredioTipoPredio,
+   CoeficienteTipoPredioZonaId,
    PobSectorId,
    PobSectorZonaId,
    SolAltaPredioArea,
@@ -3221,4 +3223,16 @@ CREATE TABLE SolicitudBitacora (
    SolicitudHoraAplicaSol TEXT,
    SolicitudObservaciones TEXT,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
+);
+
+-- part 139
+-- Coefficient of a property type and zone (the record screen coeficientetipoprediozona).
+CREATE TABLE AL23CoeficienteTipoPredioZona (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteTipoPredio TEXT NOT NULL,
+   CoeficienteTipoPredioZonaId INTEGER NOT NULL,
+   CoeficienteTipoPredioDescripcion TEXT,
+   CoeficienteTipoPredioCoeficiente NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
