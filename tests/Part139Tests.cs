@@ -67,7 +67,7 @@ namespace GeneXus.Programs.Tests
       public void ACoefficientThatAnAppraisalRequestUsesIsNotDeleted()
       {
          Insert("Urbano", "2024", "1.25");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoTipoPredio, SolicitudAvaluoCoeficienteTipoPredioZonaId) VALUES ('MTULUM', 9, 2024, 'Urbano', 5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoTipoPredio, CoefTipoPredioZonaAvaluoId) VALUES ('MTULUM', 9, 2024, 'Urbano', 5)");
          string html = Delete();
          Assert.Contains("No se puede eliminar: el registro tiene Solicitud Avaluo asociados.", html);
          Assert.Equal("Centro|1.25", Stored());
