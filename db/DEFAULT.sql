@@ -3222,3 +3222,15 @@ CREATE TABLE SolicitudBitacora (
    SolicitudObservaciones TEXT,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
+
+-- part 139
+-- Coefficient of a property type and zone (the record screen coeficientetipoprediozona).
+CREATE TABLE AL23CoeficienteTipoPredioZona (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteTipoPredio TEXT NOT NULL,
+   CoeficienteTipoPredioZonaId INTEGER NOT NULL,
+   CoeficienteTipoPredioDescripcion TEXT,
+   CoeficienteTipoPredioCoeficiente NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
+);
