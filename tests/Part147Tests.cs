@@ -1,0 +1,39 @@
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>
+   /// The ZOFEMAT payment slip of part 147 (guardaspagozofematpase): a new pending slip of a case
+   /// file over a range of years and periods, numbered after the office's last one.
+   /// </summary>
+   public class Part147Tests
+   {
+      public Part147Tests()
+      {
+         TestRoot.ResetDatabases();
+      }
+
+      [Fact]
+      public void ASlipIsSavedPendingWithTheNextNumberOfItsOffice()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO TESPAGOEXPEDIENTESZOFED (CveFteMT, SPagoExpedientesZOFEDId, ExpedientesZOFEDId, SPagoExpedientesZOFEDEstatus) VALUES "
+            + "('MTULUM', 4, 7, 'PAG'), ('OTRA', 9, 7, 'NVO')");
+         long id;
+
+         new guardaspagozofematpase().execute("MTULUM", 12, 2025, 2026, 3, 2, out id);
+
+         Assert.Equal(5L, id);
+         Assert.Equal("12|2025|2026|3|2|NVO", TestRoot.Scalar("TELSALIA",
+            "SELECT ExpedientesZOFEDId || '|' || SPagoExpedientesZOFEDInicialEjercicio || '|' || SPagoExpedientesZOFEDFinalEjercicio || '|' || SPagoExpedientesZOFEDInicialPeriodo || '|' || SPagoExpedientesZOFEDFinalPeriodo || '|' || SPagoExpedientesZOFEDEstatus "
+            + "FROM TESPAGOEXPEDIENTESZOFED WHERE CveFteMT = 'MTULUM' AND SPagoExpedientesZOFEDId = 5"));
+      }
+
+      [Fact]
+      public void TheFirstSlipOfAnOfficeIsNumberOne()
+      {
+         long id;
+         new guardaspagozofematpase().execute("MTULUM", 12, 2026, 2026, 1, 1, out id);
+         Assert.Equal(1L, id);
+      }
+   }
+}
