@@ -1438,3 +1438,43 @@ CREATE TABLE UsuariosFteEjeEntidades (
    CveEntUsr INTEGER NOT NULL,
    PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT, CveEntUsr)
 );
+
+-- part 147
+-- ZOFEMAT case files, their account, other obligations and discounts under the names that
+-- obtenerimportezofematpago (pasecajazofematpago.cs) reads.
+CREATE TABLE ExpedientesZOFED (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDId)
+);
+
+CREATE TABLE ExpedientesZOFEDEdoCuenta (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDId INTEGER NOT NULL,
+   ExpedientesZOFEDEdoCuentaEjercicio INTEGER NOT NULL,
+   ExpedientesZOFEDEdoCuentaPeriodo INTEGER NOT NULL,
+   ExpedientesZOFEDEdoCuentaEstatus TEXT,
+   ExpedientesZOFEDEdoCuentaSaldo NUMERIC,
+   ExpedientesZOFEDEdoCuentaVencimientoFecha DATE,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo)
+);
+
+CREATE TABLE ExpedientesZOFEDObligacion (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDId INTEGER NOT NULL,
+   ExpedientesZOFEDObligacionId INTEGER NOT NULL,
+   ExpedientesZOFEDObligacionEjercicio INTEGER,
+   ExpedientesZOFEDObligacionPeriodo INTEGER,
+   ExpedientesZOFEDObligacionEstatus TEXT,
+   ExpedientesZOFEDObligacionImporte NUMERIC,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDObligacionId)
+);
+
+CREATE TABLE ExpedientesZOFEDDescuento (
+   CveFteMT TEXT NOT NULL,
+   ExpedientesZOFEDDescuentoTipoId TEXT NOT NULL,
+   ExpedientesZOFEDDescuentoInicialFecha DATE,
+   ExpedientesZOFEDDescuentoFinalFecha DATE,
+   ExpedientesZOFEDDescuentoTasa NUMERIC,
+   PRIMARY KEY (CveFteMT, ExpedientesZOFEDDescuentoTipoId)
+);

@@ -35,5 +35,21 @@ namespace GeneXus.Programs.Tests
          new guardaspagozofematpase().execute("MTULUM", 12, 2026, 2026, 1, 1, out id);
          Assert.Equal(1L, id);
       }
+
+      [Fact]
+      public void TheAmountOfACaseFileAddsItsPendingBalancesAndTheObligationsOfTheFinalYear()
+      {
+         // 2099/1 not due yet (no update nor surcharge); an obligation of 2099 rounds to whole pesos.
+         TestRoot.Execute("TELSALIA", "INSERT INTO ExpedientesZOFED (CveFteMT, ExpedientesZOFEDId) VALUES ('MTULUM', 12); "
+            + "INSERT INTO ExpedientesZOFEDEdoCuenta (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo, ExpedientesZOFEDEdoCuentaEstatus, ExpedientesZOFEDEdoCuentaSaldo, ExpedientesZOFEDEdoCuentaVencimientoFecha) VALUES "
+            + "('MTULUM', 12, 2099, 1, 'N', 800.40, '2099-02-28 00:00:00'); "
+            + "INSERT INTO ExpedientesZOFEDObligacion (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDObligacionId, ExpedientesZOFEDObligacionEjercicio, ExpedientesZOFEDObligacionPeriodo, ExpedientesZOFEDObligacionEstatus, ExpedientesZOFEDObligacionImporte) VALUES "
+            + "('MTULUM', 12, 1, 2099, 1, 'N', 99.60)");
+         decimal total;
+
+         new obtenerimportezofematpago().execute("MTULUM", 12, 2099, 2099, 1, 2, out total);
+
+         Assert.Equal(900m, total);
+      }
    }
 }

@@ -587,6 +587,11 @@ namespace GeneXus.Programs {
          }
       }
 
+      public override string getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
+
    }
 
 }
