@@ -1510,6 +1510,7 @@ CREATE TABLE TECOMERCIOEDOCUENTA (
    ComercioEdoCuentaEjercicio INTEGER NOT NULL,
    ComercioEdoCuentaPeriodo INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, ComercioId, ComercioEdoCuentaTipoImpuesto, ComercioEdoCuentaEjercicio, ComercioEdoCuentaPeriodo)
+);
 
 -- part 147
 -- ZOFEMAT case files, their account, other obligations and discounts under the names that
