@@ -158,7 +158,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>Runs the posted event (_EventName "EENTER.", "EDELETE.", "EGET.", "EFIRST."…).</summary>
-      protected new void Process( )
+      protected void Process( )
       {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
