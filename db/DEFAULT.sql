@@ -2210,6 +2210,9 @@ CREATE TABLE SolicitudFusionPrediosNuevos (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SolicitudFusionPrediosNuevosId INTEGER NOT NULL,
+   SolicitudFusionPrediosNuevosFechaCreacion TEXT,
+   SolicitudFusionPrediosNuevosNumeroSolAlta INTEGER,
+   SolicitudFusionPrediosNuevosUsuario TEXT,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
 );
 
