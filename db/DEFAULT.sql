@@ -218,6 +218,7 @@ CREATE TABLE AlPredio (
    ViaComunicacionId INTEGER,
    ZonaId INTEGER,
    PredioNotificacionLocalidadId TEXT,
+   PredioNotificacionColoniaId TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -1958,6 +1959,7 @@ CREATE TABLE SolicitudModDatosGralesAntes (
    SubtipoMunicipioId TEXT,
    PredioId INTEGER,
    SubtipoLocalidadId TEXT,
+   SubtipoColoniaId TEXT,
    PRIMARY KEY (CveFteMT, SolicitudModDatosGralesAntesId)
 );
 
