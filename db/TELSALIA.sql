@@ -576,6 +576,7 @@ CREATE TABLE TECOMERCIO (
    ComercioDistrito,
    ComercioMunicipio,
    ComercioLocalidad,
+   ComercioColoniaId,
    PRIMARY KEY (CveFteMT, ComercioId)
 );
 
@@ -750,6 +751,7 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoEstablecimientoMunicipio,
    PredioId INTEGER,
    LicenciasFuncionamientoEstablecimientoLocalidad,
+   LicenciasFuncionamientoEstablecimientoColonia,
    CvePersona INTEGER
 );
 
@@ -777,7 +779,10 @@ CREATE TABLE XICOLONIAS (
    CveDistrito,
    CveMunicipio,
    CveLocalidad,
-   CveColonia
+   CveColonia,
+   NombrePopularColonia,
+   ClasificacionColonia,
+   ObservacionesColonia
 );
 
 CREATE TABLE XIREGIONES (

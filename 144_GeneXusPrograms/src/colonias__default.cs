@@ -77,6 +77,27 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// Each cursor takes the seven key parts as pairs of a null flag and a value; a part whose
+      /// flag is set is bound as NULL.
+      /// </summary>
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         for ( int i = 0 ; i < 7 ; i++ )
+         {
+            if ( (bool)parms[2*i] )
+            {
+               stmt.setNull( i+1 , (i==6 ? SqlDbType.Char : SqlDbType.VarChar) );
+            }
+            else
+            {
+               stmt.SetParameter(i+1, (string)parms[2*i+1]);
+            }
+         }
+      }
+
    }
 
 }
