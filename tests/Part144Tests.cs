@@ -85,6 +85,32 @@ namespace GeneXus.Programs.Tests
       }
 
 
+      static string Insert(string localidad)
+      {
+         const string P = "W0001";
+         string form = TestRoot.Request(Page, "INS,MX,23,R1,D1,009," + localidad + ",");
+         return TestRoot.Submit(Page, "INS,MX,23,R1,D1,009," + localidad + ",", form, P + "EENTER.", P + "CVEPAIS", "MX", P + "CVEENTIDADFEDERATIVA", "23",
+            P + "CVEREGION", "R1", P + "CVEDISTRITO", "D1", P + "CVEMUNICIPIO", "009", P + "CVELOCALIDAD", localidad, P + "CVECOLONIA", "C8",
+            P + "NOMBRECOLONIA", "la veleta", P + "CODIGOPOSTALCOLONIA", "77760", P + "CLASIFICACIONCOLONIA", "R");
+      }
+
+      [Fact]
+      public void InsertAddsTheColonyUnderItsLocality()
+      {
+         Insert("0001");
+
+         Assert.Equal("LA VELETA|77760|R", TestRoot.Scalar("TELSALIA", "SELECT NombreColonia || '|' || CodigoPostalColonia || '|' || ClasificacionColonia FROM XICOLONIAS WHERE CveColonia = 'C8' AND CveLocalidad = '0001'"));
+      }
+
+      [Fact]
+      public void InsertUnderAnUnknownLocalityIsRefused()
+      {
+         string html = Insert("0009");
+
+         Assert.Contains("No existe &#39;Localidades&#39;.", html);
+         Assert.Equal(1L, (long)TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM XICOLONIAS"));
+      }
+
       static string Prefix(string html)
       {
          return html.Contains("name=\"W0001NOMBRECOLONIA\"") ? "W0001" : "";
