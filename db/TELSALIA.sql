@@ -608,6 +608,7 @@ CREATE TABLE TECOMERCIO (
    ComercioTipoEstablecimientoId INTEGER,
    GiroActividadId INTEGER,
    SindicatoId INTEGER,
+   ComercioColoniaId,
    PRIMARY KEY (CveFteMT, ComercioId)
 );
 
@@ -782,6 +783,7 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoEstablecimientoMunicipio,
    PredioId INTEGER,
    LicenciasFuncionamientoEstablecimientoLocalidad,
+   LicenciasFuncionamientoEstablecimientoColonia,
    CvePersona INTEGER
 );
 
@@ -809,7 +811,10 @@ CREATE TABLE XICOLONIAS (
    CveDistrito,
    CveMunicipio,
    CveLocalidad,
-   CveColonia
+   CveColonia,
+   NombrePopularColonia,
+   ClasificacionColonia,
+   ObservacionesColonia
 );
 
 CREATE TABLE XIREGIONES (
