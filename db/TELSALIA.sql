@@ -608,7 +608,6 @@ CREATE TABLE TECOMERCIO (
    ComercioTipoEstablecimientoId INTEGER,
    GiroActividadId INTEGER,
    SindicatoId INTEGER,
-   ComercioColoniaId,
    PRIMARY KEY (CveFteMT, ComercioId)
 );
 
@@ -1079,11 +1078,11 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaSaldo REAL,
    PredioEdoCuentaEstatus TEXT,
    PredioEdoCuentaVencimientoFecha TEXT,
+   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
+   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    -- Year and bimester of the charge as computed columns that the payment calculations compare
    -- with the range asked for: 20243 (obtenerimportepredialpagotul) and 2024-3 (the cashier-slip
    -- request, pguardarsolicitudtlaniapagopredialpase).
-   PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
-   PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
 );
 
