@@ -2412,6 +2412,7 @@ CREATE TABLE AL23SolicitudBajaPredio (
    SolicitudBajaPredioObservacionesBaja TEXT,
    SubtipoBajaPredioId INTEGER,
    SolicitudBajaPredioFechaCreacion TEXT,
+   SolicitudBajaPredioUsuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudBajaPredioId)
 );
 
