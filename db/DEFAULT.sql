@@ -3139,3 +3139,39 @@ CREATE TABLE SolicitudDivisionPrediosTipoInmueble (
    TipoInmuebleId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, TipoInmuebleId)
 );
+
+-- part 128 (acreaestadoscuentabasuramasivo): the parameter row of the mass waste-collection
+-- charge run (process CREAADEUDOSBASURAMAS: progress id, data source, user), the properties it
+-- reads (those that generate waste, PredioGeneraBasura = 1) and the twelve monthly
+-- waste-collection charges it writes per property and year, named as its SQL names them.
+CREATE TABLE ListaParametrosProcesos (
+   ListaParametrosProcesosNombre TEXT NOT NULL,
+   ListaParametrosProcesosParametro_1 TEXT,
+   ListaParametrosProcesosParametro_2 TEXT,
+   PRIMARY KEY (ListaParametrosProcesosNombre)
+);
+
+CREATE TABLE Predios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioStatus TEXT,
+   CatastroPoblacionId INTEGER,
+   PobSectorId TEXT,
+   PobSectorZonaId TEXT,
+   PredioGeneraBasura INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+
+CREATE TABLE PrediosEdoCtaBasura (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaBasuraEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaBasuraPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaBasuraImporte REAL,
+   PredioEdoCuentaBasuraEstatus TEXT,
+   PredioEdoCuentaBasuraSaldo REAL,
+   PredioEdoCuentaBasuraFecha TEXT,
+   PredioEdoCuentaBasuraFechaAct TEXT,
+   PredioEdoCuentaBasuraFechaRec TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
+);
