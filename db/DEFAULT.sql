@@ -2615,7 +2615,13 @@ CREATE TABLE ConstanciaNoAdeudo (
    CveFteMT TEXT,
    ConstanciaNoAdeudoEjercicio TEXT,
    ConstanciaNoAdeudoId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   ConstanciaNoAdeudoEntregado TEXT,
+   ConstanciaNoAdeudoFechaCertificado TEXT,
+   ConstanciaNoAdeudoUltEjercicio INTEGER,
+   ConstanciaNoAdeudoUltPeriodo INTEGER,
+   ConstanciaNoAdeudoUsuario TEXT,
+   ConstanciaNoAdeudoHora TEXT
 );
 
 CREATE TABLE PredioCambioPropietario (
