@@ -431,7 +431,7 @@ namespace GeneXus.Programs {
       private SdtK2BContext AV8Context ;
    }
 
-   public class exportwwprediocedulacatastralvallelix__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class exportwwprediocedulacatastralvallelix__default : DataStoreHelperBase, IDataStoreHelper
    {
       protected Object[] conditional_P00MY2( IGxContext context ,
                                              int AV10PredioCedulaCatastralId ,
