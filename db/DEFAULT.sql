@@ -3181,3 +3181,19 @@ CREATE TABLE PrediosEdoCtaBasura (
    PredioEdoCuentaBasuraFechaRec TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
 );
+
+-- part 130 (exportwwprediocedulacatastralvallelix): the cadastral certificates that the list's
+-- spreadsheet export reads, named as its SQL names them.
+CREATE TABLE TmpPredioCedulaCatastralVallelix (
+   CveFteMT TEXT NOT NULL,
+   PredioCedulaCatastralId INTEGER NOT NULL,
+   PredioCedulaCatastralFolioFisico INTEGER,
+   PredioCedulaCatastralFechaImpresion TEXT,
+   PredioCedulaCatastralClaveCat TEXT,
+   PredioCedulaCatastralNombre TEXT,
+   PredioCedulaCatastralUsuario TEXT,
+   PredioCedulaCatastralHoraImpresion TEXT,
+   PredioCedulaCatastralEstructuraEdoConserv TEXT,
+   PredioCedulaCatastralTipoInmueble TEXT,
+   PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
+);
