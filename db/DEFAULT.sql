@@ -2450,6 +2450,7 @@ CREATE TABLE AL23SolicitudBajaPredio (
    SolicitudBajaPredioObservacionesBaja TEXT,
    SubtipoBajaPredioId INTEGER,
    SolicitudBajaPredioFechaCreacion TEXT,
+   SolicitudBajaPredioUsuarioAlta TEXT,
    PRIMARY KEY (CveFteMT, SolicitudBajaPredioId)
 );
 
@@ -2668,7 +2669,13 @@ CREATE TABLE ConstanciaNoAdeudo (
    CveFteMT TEXT,
    ConstanciaNoAdeudoEjercicio TEXT,
    ConstanciaNoAdeudoId TEXT,
-   PredioId INTEGER
+   PredioId INTEGER,
+   ConstanciaNoAdeudoEntregado TEXT,
+   ConstanciaNoAdeudoFechaCertificado TEXT,
+   ConstanciaNoAdeudoUltEjercicio INTEGER,
+   ConstanciaNoAdeudoUltPeriodo INTEGER,
+   ConstanciaNoAdeudoUsuario TEXT,
+   ConstanciaNoAdeudoHora TEXT
 );
 
 CREATE TABLE PredioCambioPropietario (
@@ -3238,4 +3245,54 @@ CREATE TABLE AL23CoeficienteTipoPredioZona (
    CoeficienteTipoPredioDescripcion TEXT,
    CoeficienteTipoPredioCoeficiente NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
+-- part 128 (acreaestadoscuentabasuramasivo): the parameter row of the mass waste-collection
+-- charge run (process CREAADEUDOSBASURAMAS: progress id, data source, user), the properties it
+-- reads (those that generate waste, PredioGeneraBasura = 1) and the twelve monthly
+-- waste-collection charges it writes per property and year, named as its SQL names them.
+CREATE TABLE ListaParametrosProcesos (
+   ListaParametrosProcesosNombre TEXT NOT NULL,
+   ListaParametrosProcesosParametro_1 TEXT,
+   ListaParametrosProcesosParametro_2 TEXT,
+   PRIMARY KEY (ListaParametrosProcesosNombre)
+);
+
+CREATE TABLE Predios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioStatus TEXT,
+   CatastroPoblacionId INTEGER,
+   PobSectorId TEXT,
+   PobSectorZonaId TEXT,
+   PredioGeneraBasura INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+
+CREATE TABLE PrediosEdoCtaBasura (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaBasuraEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaBasuraPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaBasuraImporte REAL,
+   PredioEdoCuentaBasuraEstatus TEXT,
+   PredioEdoCuentaBasuraSaldo REAL,
+   PredioEdoCuentaBasuraFecha TEXT,
+   PredioEdoCuentaBasuraFechaAct TEXT,
+   PredioEdoCuentaBasuraFechaRec TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
+);
+
+-- part 130 (exportwwprediocedulacatastralvallelix): the cadastral certificates that the list's
+-- spreadsheet export reads, named as its SQL names them.
+CREATE TABLE TmpPredioCedulaCatastralVallelix (
+   CveFteMT TEXT NOT NULL,
+   PredioCedulaCatastralId INTEGER NOT NULL,
+   PredioCedulaCatastralFolioFisico INTEGER,
+   PredioCedulaCatastralFechaImpresion TEXT,
+   PredioCedulaCatastralClaveCat TEXT,
+   PredioCedulaCatastralNombre TEXT,
+   PredioCedulaCatastralUsuario TEXT,
+   PredioCedulaCatastralHoraImpresion TEXT,
+   PredioCedulaCatastralEstructuraEdoConserv TEXT,
+   PredioCedulaCatastralTipoInmueble TEXT,
+   PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
 );
