@@ -3245,6 +3245,7 @@ CREATE TABLE AL23CoeficienteTipoPredioZona (
    CoeficienteTipoPredioDescripcion TEXT,
    CoeficienteTipoPredioCoeficiente NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
+);
 -- part 128 (acreaestadoscuentabasuramasivo): the parameter row of the mass waste-collection
 -- charge run (process CREAADEUDOSBASURAMAS: progress id, data source, user), the properties it
 -- reads (those that generate waste, PredioGeneraBasura = 1) and the twelve monthly
