@@ -81,7 +81,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"Media cuadra\"", html);
          Assert.Contains("<option value=\"       2\" selected=\"selected\">Construido</option>", html);
          Assert.Contains("<td>Casa habitaci&#243;n", html);
-         Assert.Contains("<option value=\"P\" selected=\"selected\">Privativo</option>", html);
+         Assert.Contains("<td>Privativo<input type=\"hidden\" name=\"W0001SOLICITUDAVALUOCONSTRUCCIONCLASE_0001\" value=\"P\"/>", html);
          // Land 200 m2 at 100 by the zone coefficient 1.1; the row 10 m2 at 2000; tax: the stored
          // cadastral value 42000 by the coefficient 0.01 of the property type.
          Assert.Contains("name=\"W0001vTERRENODESPUES\" id=\"W0001vTERRENODESPUES\" value=\"22,000.00\"", html);

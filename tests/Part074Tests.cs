@@ -49,7 +49,7 @@ namespace GeneXus.Programs.Tests
 
       static List<string> Rows(string file)
       {
-         string xml = File.ReadAllText(Path.Combine(TestRoot.Path, file));
+         string xml = File.ReadAllText(Path.Combine(TestRoot.Path, file.Replace(".\\", "").Replace('\\', '/')));
          var rows = new List<string>();
          foreach (Match row in Regex.Matches(xml, "<Row ss:Index=\"\\d+\">(.*?)</Row>"))
          {
