@@ -174,8 +174,25 @@ namespace GeneXus.Http
             context.WriteHtmlText("<input type=\"file\" name=\"" + H(id) + "\"/>");
       }
 
+      /// <summary>
+      /// An image draws nothing, unless the page gives it an event to raise (its jsonclick event,
+      /// as "E\\'DONEXT\\'." or "EENTER."): then it is a button posting that event, shown while its
+      /// visibility (the eighth argument) is on, captioned with its tooltip (the third after it).
+      /// </summary>
       public static void gx_bitmap(IGxContext context, string id, string image, string imageUri, string link, string target, string alt, int enabled, params object[] rest)
       {
+         if (enabled == 0 || rest == null)
+            return;
+         foreach (object o in rest)
+         {
+            string evt = o as string;
+            if (evt != null && System.Text.RegularExpressions.Regex.IsMatch(evt, @"^E(\\?'[^']+\\?'|[A-Z]+)\.$"))
+            {
+               string caption = Arg(rest, 2) as string;
+               gx_button_ctrl(context, id, "", string.IsNullOrEmpty(caption) ? alt : caption, "", 5, caption, "", "", "Image", 1, 1, "standard", evt);
+               return;
+            }
+         }
       }
    }
 }
