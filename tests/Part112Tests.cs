@@ -82,6 +82,7 @@ namespace GeneXus.Programs.Tests
          string first = TestRoot.Request(Page, "");
          string next = TestRoot.Submit(Page, "", first, "E'DONEXT'.");
 
+         Assert.Contains("E&#39;DONEXT&#39;.", first);
          Assert.Contains("KEY-050", first);
          Assert.DoesNotContain("KEY-051", first);
          Assert.Contains("KEY-051", next);
@@ -96,6 +97,22 @@ namespace GeneXus.Programs.Tests
          string answer = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOGRIDCONFIRMAR'.", "vTAREAS", "6", "vSELECTED_0002", "true");
 
          Assert.Equal("entitymanagerevderel.aspx?DSP,MVALLE,502,ConsultaDocumentosPredio", Location(answer));
+      }
+
+      [Fact]
+      public void TheCertificateTasksAreOfferedToUsersWithTheAttribute()
+      {
+         ListData();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MVALLE; MT_Ejercicio=2024";
+         Assert.DoesNotContain("Modo gráfico", HttpUtility.HtmlDecode(TestRoot.Request(Page, "")));
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MVALLE', 2024, 'CATASTRO1', 'IMPCEDCAT', 'S')");
+
+         string html = HttpUtility.HtmlDecode(TestRoot.Request(Page, ""));
+
+         Assert.Contains("Cédula Catastral (Modo texto)", html);
+         Assert.Contains("Cédula Catastral (Modo gráfico)", html);
+         Assert.DoesNotContain("Consulta documentos", html);
       }
 
       [Fact]
