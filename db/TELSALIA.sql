@@ -1497,6 +1497,7 @@ CREATE TABLE TEGIROACTIVIDAD (
    CveFteMT TEXT NOT NULL,
    GiroActividadId INTEGER NOT NULL,
    GiroActividadDescripcion TEXT,
+   GiroActividadExplicacion TEXT,
    PRIMARY KEY (CveFteMT, GiroActividadId)
 );
 
