@@ -41,5 +41,34 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("LUIS GOMEZ", html);
          Assert.DoesNotContain("ANA PEREZ", html);
       }
+
+      [Fact]
+      public void NextShowsTheFollowingFiftyRequests()
+      {
+         TestRoot.Execute("DEFAULT", "WITH RECURSIVE n(i) AS (SELECT 10 UNION ALL SELECT i + 1 FROM n WHERE i < 64) "
+            + "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, SolAltaPredioCalle, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, SolAltaPredioLoteImportacion, SolAltaPredioOrigen) "
+            + "SELECT 'MTULUM', i, '903-000-' || i, '2024-03-01 00:00:00', 'N', 'CALLE', 'DUENO ' || i, 'X', 0, 'N' FROM n");
+
+         string first = TestRoot.Request(Page, "");
+         string next = TestRoot.Submit(Page, "", first, "E'DONEXT'.");
+
+         Assert.DoesNotContain("DUENO 60", first);
+         Assert.Contains("DUENO 60", next);
+         Assert.DoesNotContain("ANA PEREZ", next);
+      }
+
+      [Fact]
+      public void AnInvalidDateFilterIsReported()
+      {
+         string html = System.Net.WebUtility.HtmlDecode(TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLALTAPREDIOALTAFECHA", "31/02/2024"));
+
+         Assert.Contains("Fecha no válida: Fecha de alta", html);
+      }
+
+      [Fact]
+      public void InsertOpensTheEntityManagerOfTheRequest()
+      {
+         Assert.Contains("entitymanagercylalin.aspx?INS,,0,", TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOINSERT'."));
+      }
    }
 }
