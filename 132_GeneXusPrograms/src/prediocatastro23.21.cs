@@ -654,7 +654,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void AddRow1M70( )
       {
-         nGXsfl_485_idx = (int)(nGXsfl_485_idx+1);
+         nGXsfl_485_idx = (short)(nGXsfl_485_idx+1);
          sGXsfl_485_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_485_idx), 4, 0)), 4, "0");
          edtPredioColindanciasId_Internalname = sPrefix+"PREDIOCOLINDANCIASID_"+sGXsfl_485_idx;
          cmbPredioColindanciasOrientacionGeografica_Internalname = sPrefix+"PREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_"+sGXsfl_485_idx;
