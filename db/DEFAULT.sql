@@ -219,6 +219,30 @@ CREATE TABLE AlPredio (
    ZonaId INTEGER,
    PredioNotificacionLocalidadId TEXT,
    PredioNotificacionColoniaId TEXT,
+   PredioNombreColonia TEXT,
+   PredioUltimoRegistro INTEGER,
+   CatastroNacionalidadPropietario TEXT,
+   CatastroEntreCalle TEXT,
+   CatastroYCalle TEXT,
+   PredioAnteriorCveCatastral TEXT,
+   PredioFechaUltimoPago TEXT,
+   PredioFechaEscritura TEXT,
+   PredioEscNumDoc TEXT,
+   PredioEscVolDoc TEXT,
+   PredioEscTomoDoc TEXT,
+   PredioEscLibroDoc TEXT,
+   PredioEscFolioDoc TEXT,
+   PredioEscNoBoleta TEXT,
+   PredioEscFolioBol TEXT,
+   PredioEscPartidaBol TEXT,
+   PredioEscAFojasBol TEXT,
+   PredioEscTomoBol TEXT,
+   PredioEscSeccionBol TEXT,
+   PredioEscActoBol TEXT,
+   PredioEscLugarReg TEXT,
+   PredioEscFechaReg TEXT,
+   PredioEscEntidadCorett TEXT,
+   PredioEscOrigen TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
@@ -3296,4 +3320,13 @@ CREATE TABLE TmpPredioCedulaCatastralVallelix (
    PredioCedulaCatastralEstructuraEdoConserv TEXT,
    PredioCedulaCatastralTipoInmueble TEXT,
    PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
+);
+-- part 132
+CREATE TABLE TSPagoPredialPaseBasura (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL
+);
+CREATE TABLE SolicitudModDomFiscalAntes (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL
 );
