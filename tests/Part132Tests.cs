@@ -44,6 +44,11 @@ namespace GeneXus.Programs.Tests
          TestRoot.Cookies = "";
       }
 
+      static string Text(string html)
+      {
+         return System.Net.WebUtility.HtmlDecode(html);
+      }
+
       static object Default(string sql)
       {
          return TestRoot.Scalar("DEFAULT", sql);
@@ -62,7 +67,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void UpdateSavesTheChangedAddressAndANewBoundary()
+      public void UpdateSavesTheChangedAddress()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
 
@@ -83,6 +88,7 @@ namespace GeneXus.Programs.Tests
             "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CATASTROPOBLACIONID", "1", "W0001EJERCICIOAVALUOACTUAL", "2024",
             "W0001COEFICIENTEZONAID", "1", "W0001COEFICIENTEUBICACIONID", "1", "W0001COEFICIENTEFRENTEID", "1", "W0001COEFICIENTESUPERFICIEID", "1", "W0001POBSECTORID", "S1", "W0001POBSECTORZONAID", "Z1");
 
+         Assert.Contains("Datos agregados.", saved);
          Assert.Equal("09-001-0602|MORELOS|40", Default("SELECT PredioCveCatastral || '|' || PredioCalle || '|' || CvePersona FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 602"));
       }
 
@@ -90,11 +96,56 @@ namespace GeneXus.Programs.Tests
       public void DeleteRemovesThePropertyWithItsBoundariesAndServices()
       {
          string html = TestRoot.Request(Page, "DLT,MTULUM,601,");
+         Assert.Equal(1L, Default("SELECT COUNT(*) FROM AlPredio WHERE PredioId = 601"));
 
-         string done = TestRoot.Submit(Page, "DLT,MTULUM,601,", html, "W0001EENTER.");
+         TestRoot.Submit(Page, "DLT,MTULUM,601,", html, "W0001EENTER.");
 
          Assert.Equal(0L, Default("SELECT COUNT(*) FROM AlPredio WHERE PredioId = 601"));
          Assert.Equal(0L, Default("SELECT (SELECT COUNT(*) FROM PredioColindancias WHERE PredioId = 601) + (SELECT COUNT(*) FROM PredioServicios WHERE PredioId = 601)"));
+      }
+
+      [Fact]
+      public void UpdateSavesAChangedAndANewBoundaryRow()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,601,", html, "W0001EENTER.", "W0001PREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001nIsMod_70_0001", "1",
+            "W0001nRC_Gridcolindancias", "2", "W0001PREDIOCOLINDANCIASID_0002", "2", "W0001PREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0002", "S",
+            "W0001PREDIOCOLINDANCIASMEDIDAMTS_0002", "10.5", "W0001PREDIOCOLINDANCIASDESCRIPCION_0002", "Calle 5", "W0001nIsMod_70_0002", "1");
+
+         Assert.Equal("1:20.0:N;2:10.5:S", Default("SELECT group_concat(PredioColindanciasId || ':' || printf('%.1f', PredioColindanciasMedidaMts) || ':' || PredioColindanciasOrientacionGeografica, ';') FROM (SELECT * FROM PredioColindancias WHERE PredioId = 601 ORDER BY PredioColindanciasId)"));
+      }
+
+      [Fact]
+      public void SavingWithAnUnknownZoneCoefficientIsRefused()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
+
+         string saved = Text(TestRoot.Submit(Page, "UPD,MTULUM,601,", html, "W0001EENTER.", "W0001COEFICIENTEZONAID", "9", "W0001PREDIOCALLE", "Hidalgo"));
+
+         Assert.Contains("No existe 'Coeficiente Zona'.", saved);
+         Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 601"));
+      }
+
+      [Fact]
+      public void DeleteIsRefusedWhileANoDebtCertificateNamesTheProperty()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO ConstanciaNoAdeudo (CveFteMT, PredioId) VALUES ('MTULUM', 601)");
+         string html = TestRoot.Request(Page, "DLT,MTULUM,601,");
+
+         string done = Text(TestRoot.Submit(Page, "DLT,MTULUM,601,", html, "W0001EENTER."));
+
+         Assert.Contains("Constancia No Adeudo", done);
+         Assert.Equal(1L, Default("SELECT COUNT(*) FROM AlPredio WHERE PredioId = 601"));
+      }
+
+      [Fact]
+      public void AnUnknownKeyOpensNoProperty()
+      {
+         string html = Text(TestRoot.Request(Page, "UPD,MTULUM,999,"));
+
+         Assert.Contains("No se pudo agregar el registro.", html);
+         Assert.DoesNotContain("value=\"09-001-0601\"", html);
       }
    }
 }
