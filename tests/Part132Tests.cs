@@ -147,5 +147,16 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No se pudo agregar el registro.", html);
          Assert.DoesNotContain("value=\"09-001-0601\"", html);
       }
+
+      [Fact]
+      public void CancellingLeavesTheScreenWithoutSaving()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
+
+         string left = TestRoot.Submit(Page, "UPD,MTULUM,601,", html, "W0001E'DOCANCEL'.", "W0001PREDIOCALLE", "Hidalgo");
+
+         Assert.DoesNotContain("name=\"W0001PREDIOCALLE\"", left);
+         Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 601"));
+      }
    }
 }
