@@ -158,5 +158,12 @@ namespace GeneXus.Programs.Tests
          Assert.DoesNotContain("name=\"W0001PREDIOCALLE\"", left);
          Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 601"));
       }
+
+      [Fact]
+      public void TheRegimeLookupAnswersWithItsNameOrNotFound()
+      {
+         Assert.Contains("\"Privada\"", TestRoot.Request("prediocatastro23.aspx", "gxajaxExecAct_gxLoad_112,MTULUM,1"));
+         Assert.Contains(",101)", TestRoot.Request("prediocatastro23.aspx", "gxajaxExecAct_gxLoad_112,MTULUM,7"));
+      }
    }
 }
