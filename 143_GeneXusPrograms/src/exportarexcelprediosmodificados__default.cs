@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp((string)dc[8], "S") == 0 )
          {
-            sWhereString = sWhereString + " and (LTRIM(RTRIM(CONVERT(char(4), T1.[PredioUltimoEjericicioPagado]))) + '-' + LTRIM(RTRIM(CONVERT(char(1), T1.[PredioUltimoPeriodoPagado]))) < @AV39ConcatenaEjerPerPredio)";
+            sWhereString = sWhereString + " and (RTRIM(LTRIM(CONVERT(char(4), T1.[PredioUltimoEjericicioPagado]))) + '-' + RTRIM(LTRIM(CONVERT(char(1), T1.[PredioUltimoPeriodoPagado]))) < @AV39ConcatenaEjerPerPredio)";
          }
          else
          {

@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp(AV25Adeudo, "S") == 0 )
          {
-            sWhereString = sWhereString + " and (LTRIM(RTRIM(CONVERT(char(4), T1.[PredioUltimoEjericicioPagado]))) + '-' + LTRIM(RTRIM(CONVERT(char(1), T1.[PredioUltimoPeriodoPagado]))) < @AV15ConcatenaEjerPerPredio)";
+            sWhereString = sWhereString + " and (RTRIM(LTRIM(CONVERT(char(4), T1.[PredioUltimoEjericicioPagado]))) + '-' + RTRIM(LTRIM(CONVERT(char(1), T1.[PredioUltimoPeriodoPagado]))) < @AV15ConcatenaEjerPerPredio)";
          }
          else
          {

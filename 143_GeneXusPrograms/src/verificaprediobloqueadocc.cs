@@ -90,7 +90,6 @@ namespace GeneXus.Programs {
       public override void initialize( )
       {
          A1CveFteMT = "";
-         AV9PredioCveCatastral = "";
          A3025PredioBloqueado = "";
          P00VQ2_A1CveFteMT = new string[] {""} ;
          P00VQ2_A259PredioId = new long[1] ;
