@@ -228,32 +228,32 @@ namespace GeneXus.Programs {
             // variables that sendrow_442 renders.
             while ( (pr_default.getStatus(0) != 101) )
             {
-               A1CveFteMT = H00BM2_A1CveFteMT[0] ;
+               A1CveFteMT = H00BI2_A1CveFteMT[0] ;
                AssignAttri("", false, "A1CveFteMT", A1CveFteMT);
-               A276PredioStatus = H00BM2_A276PredioStatus[0] ;
+               A276PredioStatus = H00BI2_A276PredioStatus[0] ;
                AssignAttri("", false, "A276PredioStatus", A276PredioStatus);
-               A250PredioContribuyenteNombre = H00BM2_A250PredioContribuyenteNombre[0] ;
+               A250PredioContribuyenteNombre = H00BI2_A250PredioContribuyenteNombre[0] ;
                AssignAttri("", false, "A250PredioContribuyenteNombre", A250PredioContribuyenteNombre);
-               n250PredioContribuyenteNombre = H00BM2_n250PredioContribuyenteNombre[0] ;
-               A267PredioNumExt = H00BM2_A267PredioNumExt[0] ;
+               n250PredioContribuyenteNombre = H00BI2_n250PredioContribuyenteNombre[0] ;
+               A267PredioNumExt = H00BI2_A267PredioNumExt[0] ;
                AssignAttri("", false, "A267PredioNumExt", A267PredioNumExt);
-               A239PredioCalle = H00BM2_A239PredioCalle[0] ;
+               A239PredioCalle = H00BI2_A239PredioCalle[0] ;
                AssignAttri("", false, "A239PredioCalle", A239PredioCalle);
-               A232PredioAltaFecha = H00BM2_A232PredioAltaFecha[0] ;
+               A232PredioAltaFecha = H00BI2_A232PredioAltaFecha[0] ;
                AssignAttri("", false, "A232PredioAltaFecha", context.localUtil.Format(A232PredioAltaFecha, "99/99/9999"));
-               A254PredioCveCatastral = H00BM2_A254PredioCveCatastral[0] ;
+               A254PredioCveCatastral = H00BI2_A254PredioCveCatastral[0] ;
                AssignAttri("", false, "A254PredioCveCatastral", A254PredioCveCatastral);
-               A259PredioId = H00BM2_A259PredioId[0] ;
+               A259PredioId = H00BI2_A259PredioId[0] ;
                AssignAttri("", false, "A259PredioId", StringUtil.LTrimStr( (decimal)(A259PredioId), 16, 0));
-               A281PredioTotalTerreno = H00BM2_A281PredioTotalTerreno[0] ;
+               A281PredioTotalTerreno = H00BI2_A281PredioTotalTerreno[0] ;
                AssignAttri("", false, "A281PredioTotalTerreno", StringUtil.LTrimStr( A281PredioTotalTerreno, 18, 2));
-               A280PredioTotalConstruccion = H00BM2_A280PredioTotalConstruccion[0] ;
+               A280PredioTotalConstruccion = H00BI2_A280PredioTotalConstruccion[0] ;
                AssignAttri("", false, "A280PredioTotalConstruccion", StringUtil.LTrimStr( A280PredioTotalConstruccion, 18, 2));
-               A277PredioTerrenoImporte = H00BM2_A277PredioTerrenoImporte[0] ;
+               A277PredioTerrenoImporte = H00BI2_A277PredioTerrenoImporte[0] ;
                AssignAttri("", false, "A277PredioTerrenoImporte", StringUtil.LTrimStr( A277PredioTerrenoImporte, 18, 2));
-               A244PredioConstruccionImporte = H00BM2_A244PredioConstruccionImporte[0] ;
+               A244PredioConstruccionImporte = H00BI2_A244PredioConstruccionImporte[0] ;
                AssignAttri("", false, "A244PredioConstruccionImporte", StringUtil.LTrimStr( A244PredioConstruccionImporte, 18, 2));
-               A240PredioCatastralImporte = H00BM2_A240PredioCatastralImporte[0] ;
+               A240PredioCatastralImporte = H00BI2_A240PredioCatastralImporte[0] ;
                AssignAttri("", false, "A240PredioCatastralImporte", StringUtil.LTrimStr( A240PredioCatastralImporte, 18, 2));
                // This flag records that the cursor returned at least one row, whether or not the
                // row lands on the current page.

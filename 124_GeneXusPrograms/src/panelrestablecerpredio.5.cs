@@ -716,25 +716,25 @@ namespace GeneXus.Programs {
          AV43HttpRequest = new GxHttpRequest( context);
          BackMsgLst = new msglist();
          LclMsgLst = new msglist();
-         H00BM2_A1CveFteMT = new string[] {""} ;
-         H00BM2_A276PredioStatus = new string[] {""} ;
-         H00BM2_A250PredioContribuyenteNombre = new string[] {""} ;
-         H00BM2_n250PredioContribuyenteNombre = new bool[] {false} ;
-         H00BM2_A267PredioNumExt = new string[] {""} ;
-         H00BM2_A239PredioCalle = new string[] {""} ;
-         H00BM2_A232PredioAltaFecha = new DateTime[] {DateTime.MinValue} ;
-         H00BM2_A254PredioCveCatastral = new string[] {""} ;
-         H00BM2_A259PredioId = new long[1] ;
-         H00BM2_A281PredioTotalTerreno = new decimal[1] ;
-         H00BM2_A280PredioTotalConstruccion = new decimal[1] ;
-         H00BM2_A277PredioTerrenoImporte = new decimal[1] ;
-         H00BM2_A244PredioConstruccionImporte = new decimal[1] ;
-         H00BM2_A240PredioCatastralImporte = new decimal[1] ;
+         H00BI2_A1CveFteMT = new string[] {""} ;
+         H00BI2_A276PredioStatus = new string[] {""} ;
+         H00BI2_A250PredioContribuyenteNombre = new string[] {""} ;
+         H00BI2_n250PredioContribuyenteNombre = new bool[] {false} ;
+         H00BI2_A267PredioNumExt = new string[] {""} ;
+         H00BI2_A239PredioCalle = new string[] {""} ;
+         H00BI2_A232PredioAltaFecha = new DateTime[] {DateTime.MinValue} ;
+         H00BI2_A254PredioCveCatastral = new string[] {""} ;
+         H00BI2_A259PredioId = new long[1] ;
+         H00BI2_A281PredioTotalTerreno = new decimal[1] ;
+         H00BI2_A280PredioTotalConstruccion = new decimal[1] ;
+         H00BI2_A277PredioTerrenoImporte = new decimal[1] ;
+         H00BI2_A244PredioConstruccionImporte = new decimal[1] ;
+         H00BI2_A240PredioCatastralImporte = new decimal[1] ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.panelrestablecerpredio__default(),
             new Object[][] {
                 new Object[] {
-               H00BM2_A1CveFteMT, H00BM2_A276PredioStatus, H00BM2_A250PredioContribuyenteNombre, H00BM2_n250PredioContribuyenteNombre, H00BM2_A267PredioNumExt, H00BM2_A239PredioCalle, H00BM2_A232PredioAltaFecha, H00BM2_A254PredioCveCatastral, H00BM2_A259PredioId, H00BM2_A281PredioTotalTerreno,
-               H00BM2_A280PredioTotalConstruccion, H00BM2_A277PredioTerrenoImporte, H00BM2_A244PredioConstruccionImporte, H00BM2_A240PredioCatastralImporte
+               H00BI2_A1CveFteMT, H00BI2_A276PredioStatus, H00BI2_A250PredioContribuyenteNombre, H00BI2_n250PredioContribuyenteNombre, H00BI2_A267PredioNumExt, H00BI2_A239PredioCalle, H00BI2_A232PredioAltaFecha, H00BI2_A254PredioCveCatastral, H00BI2_A259PredioId, H00BI2_A281PredioTotalTerreno,
+               H00BI2_A280PredioTotalConstruccion, H00BI2_A277PredioTerrenoImporte, H00BI2_A244PredioConstruccionImporte, H00BI2_A240PredioCatastralImporte
                }
             }
          );
