@@ -1701,6 +1701,15 @@ CREATE TABLE Persona (
    CvePersona,
    PersonaRFC,
    PersonaNombreCompleto,
+   TipoPersona TEXT,
+   ApellidoPaternoPersona TEXT,
+   ApellidoMaternoPersona TEXT,
+   NombrePersona TEXT,
+   RazonSocialPersona TEXT,
+   RFCPersona TEXT,
+   PersonaCalle TEXT,
+   PersonaNumExt TEXT,
+   PersonaNumInt TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -3296,4 +3305,49 @@ CREATE TABLE TmpPredioCedulaCatastralVallelix (
    PredioCedulaCatastralEstructuraEdoConserv TEXT,
    PredioCedulaCatastralTipoInmueble TEXT,
    PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
+);
+
+-- part 149 (solicitudcambiopropietarioexpress): the express owner-change requests and the values before each
+CREATE TABLE AL23SolicitudCambioPropietarioExpressTran (
+   CveFteMT TEXT NOT NULL,
+   SolicitudPropietarioExpressId INTEGER NOT NULL,
+   SolicitudPropietarioExpressPredioId INTEGER,
+   SolicitudPropietarioExpressContribuyente TEXT,
+   SolicitudPropietarioExpressCvePersona INTEGER,
+   SolicitudPropietarioExpressTipoPersona TEXT,
+   SolicitudPropietarioExpressNombre TEXT,
+   SolicitudPropietarioExpressApellidoPaterno TEXT,
+   SolicitudPropietarioExpressApellidoMaterno TEXT,
+   SolicitudPropietarioExpressNombreCompleto TEXT,
+   SolicitudPropietarioExpressRazonSocial TEXT,
+   SolicitudPropietarioExpressRFC TEXT,
+   SolicitudPropietarioExpressCalle TEXT,
+   SolicitudPropietarioExpressNumExt TEXT,
+   SolicitudPropietarioExpressNumInt TEXT,
+   SolicitudPropietarioExpressCveCatastral TEXT,
+   SolicitudPropietarioExpressDireccion TEXT,
+   SolicitudPropietarioExpressNacionalidad TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudPropietarioExpressId)
+);
+
+CREATE TABLE AL23SolicitudCambioPropietarioExpressAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudCambioPropietarioExpressAntesId INTEGER NOT NULL,
+   SolicitudCambioPropietarioExpressAntesPredioId INTEGER,
+   SolicitudCambioPropietarioExpressAntesCveCatastral TEXT,
+   SolicitudCambioPropietarioExpressAntesContribuyente TEXT,
+   SolicitudCambioPropietarioExpressAntesDireccion TEXT,
+   SolicitudCambioPropietarioExpressAntesCvePersona INTEGER,
+   SolicitudCambioPropietarioExpressAntesTipoPersona TEXT,
+   SolicitudCambioPropietarioExpressAntesNombre TEXT,
+   SolicitudCambioPropietarioExpressAntesApellidoPaterno TEXT,
+   SolicitudCambioPropietarioExpressAntesApellidoMaterno TEXT,
+   SolicitudCambioPropietarioExpressAntesNombreCompleto TEXT,
+   SolicitudCambioPropietarioExpressAntesRazonSocial TEXT,
+   SolicitudCambioPropietarioExpressAntesRFC TEXT,
+   SolicitudCambioPropietarioExpressAntesCalle TEXT,
+   SolicitudCambioPropietarioExpressAntesNumExt TEXT,
+   SolicitudCambioPropietarioExpressAntesNumInt TEXT,
+   SolicitudCambioPropietarioExpressAntesNacionalidad TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudCambioPropietarioExpressAntesId)
 );

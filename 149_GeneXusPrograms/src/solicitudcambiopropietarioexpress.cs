@@ -2190,7 +2190,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions for the two single-row lookups in S122.
    /// </summary>
-   public class solicitudcambiopropietarioexpress__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class solicitudcambiopropietarioexpress__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

@@ -103,8 +103,12 @@ namespace GeneXus.Http
       /// (cgiGet reads the last non-empty value, the box's when checked).</summary>
       public static void gx_checkbox_ctrl(IGxContext context, string id, string value, string link, int visible, int enabled, string checkedValue, string tooltip, string style, string cls, string tags)
       {
+         // An invisible checkbox stays in the form (hidden), so its value posts back as it was drawn.
          if (visible == 0)
+         {
+            gx_hidden_field(context, id, value);
             return;
+         }
          context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(id) + "\" value=\"false\"/>");
          context.WriteHtmlText("<input type=\"checkbox\" name=\"" + H(id) + "\" id=\"" + H(id) + "\" value=\"" + H(checkedValue) + "\""
             + (StringUtil.StrCmp(value, checkedValue) == 0 ? " checked=\"checked\"" : "") + (enabled != 0 ? "" : " disabled=\"disabled\"") + "/>");
