@@ -295,6 +295,16 @@ CREATE TABLE TRACATPREDIOS (
    TraPreCoefTipoZonaId INTEGER,
    TraPreUbiComercial TEXT,
    TraCatObservacionesCatastro TEXT,
+   TraPreCvePer INTEGER,
+   TraPreRFC TEXT,
+   TraPreCveCatastralAnt TEXT,
+   TraPreRegimenCon TEXT,
+   TraPreNombreCon TEXT,
+   TraPrePropietario TEXT,
+   TraPreDireccionProp TEXT,
+   TraPrePropietarioAnt TEXT,
+   TraPreUltEjerPag INTEGER,
+   TraPreUltPerPag INTEGER,
    PRIMARY KEY (TraPredioId)
 );
 CREATE TABLE TRACATPREDIOSCOLINDANCIAS (
