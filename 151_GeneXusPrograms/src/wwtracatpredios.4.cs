@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
          subGrid_Linesclass = ( ( ((int)((nGXsfl_69_idx) % (2))) == 0 ) ? "Grid_WorkWithEven" : "Grid_WorkWithOdd");
          GridRow.AddObjectProperty("GridName", "Grid");
          GridRow.AddObjectProperty("Class", subGrid_Linesclass);
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavDisplay_Internalname, edtavDisplay_Link, "Mostrar", "", edtavDisplay_Link, "", edtavDisplay_Tooltiptext, "", "", "", "", "", "", "", 0, edtavDisplay_Visible});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV15Display,edtavDisplay_Link,(String)"",(String)"",(String)"K2B3",edtavDisplay_Visible,(short)1,(String)"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,(String)"",(short)0});
          ROClassString = "Attribute_Grid";
          AddCell( edtTraPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2468TraPredioId), 6, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2468TraPredioId), "ZZZZZ9")), "", 1);
          AddCell( edtTraPreCveCatastral_Internalname, StringUtil.RTrim( A2469TraPreCveCatastral), StringUtil.RTrim( A2469TraPreCveCatastral), "", 1);
@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The page: the title and the refresh action, the filters with the search button (EENTER.),
+      /// The page: the title and the refresh action, the messages, the filters with the search button (EENTER.),
       /// the grid where its data goes and the pager.
       /// </summary>
       protected void WBI20( )
@@ -276,6 +276,11 @@ namespace GeneXus.Programs {
          StyleString = "";
          GxWebStd.gx_label_ctrl( context, lblPgmdescriptortextblock_Internalname, "Trabajar con Presolicitudes", "", "", lblPgmdescriptortextblock_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_WWTraCatPredios.htm");
          GxWebStd.gx_button_ctrl( context, imgRefresh_Internalname, "", imgRefresh_Tooltiptext, imgRefresh_Jsonclick, 5, imgRefresh_Tooltiptext, "", "", "Image_Action", 1, 1, "standard", "EREFRESH.", "", "", context.GetButtonType( ), "HLP_WWTraCatPredios.htm");
+         context.WriteHtmlText( "<div class=\"Section\" id=\"K2BSectionErrorViewerContainer\">") ;
+         ClassString = "ErrorViewer";
+         StyleString = "";
+         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, StyleString, ClassString, "", "false");
+         context.WriteHtmlText( "</div>") ;
          wb_table_filters_I22( ) ;
          if ( wbEnd == 69 )
          {
