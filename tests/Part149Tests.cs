@@ -119,5 +119,15 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(0L, Requests());
          Assert.Equal("F", TestRoot.Scalar("DEFAULT", "SELECT TipoPersona FROM Persona WHERE CvePersona = 40"));
       }
+
+      [Fact]
+      public void CancelLeavesThePageWithoutSaving()
+      {
+         string html = TestRoot.Submit(Page, Query, TestRoot.Request(Page, Query), "E'E_CANCELAR'.", "vDIRECCIONPREDIO", "OTRA");
+
+         Assert.DoesNotContain("name=\"vDIRECCIONPREDIO\"", html);
+         Assert.Equal("CALLE 3 # 12", TestRoot.Scalar("DEFAULT", "SELECT PredioDireccionPropietario FROM Predio"));
+         Assert.Equal(0L, Requests());
+      }
    }
 }
