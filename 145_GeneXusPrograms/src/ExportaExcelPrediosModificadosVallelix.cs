@@ -1605,6 +1605,8 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class exportaexcelprediosmodificadosvallelix__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		private CursorDef[] def;
+
 		protected Object[] conditional_P00MV2( IGxContext context ,
 		                                       short AV19OrderedBy ,
 		                                       string AV36Adeudo ,
@@ -1997,6 +1999,8 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class exportaexcelprediosmodificadosvallelix__telsalia : DataStoreHelperBase, IDataStoreHelper
 	{
+		private CursorDef[] def;
+
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
