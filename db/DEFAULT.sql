@@ -3351,3 +3351,10 @@ CREATE TABLE AL23SolicitudCambioPropietarioExpressAntes (
    SolicitudCambioPropietarioExpressAntesNacionalidad TEXT,
    PRIMARY KEY (CveFteMT, SolicitudCambioPropietarioExpressAntesId)
 );
+
+-- part 145 (belvalio): the physical states that the property list shows by name
+CREATE TABLE EstadoFisico (
+   EstadoFisicoId INTEGER NOT NULL,
+   EstadoFisicoNombre TEXT,
+   PRIMARY KEY (EstadoFisicoId)
+);

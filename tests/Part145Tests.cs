@@ -1,0 +1,75 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   public class Part145Tests : IDisposable
+   {
+      const string Page = "belvalio.aspx";
+
+      public Part145Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=15%2F03%2F2026";
+         TestRoot.Execute("DEFAULT", "INSERT INTO EstadoFisico VALUES (1, 'Bueno'); "
+            + "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioStatus, PredioCalle, PredioNumExt, PredioContribuyenteNombre, PredioCatastralImporte, EstadoFisicoId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioTipo) VALUES "
+            + "('MTULUM', 501, '09-001-0501', '2024-03-01', 'A', 'JUAREZ', '12', 'ROSA CANUL', 150000.5, 1, 2024, 6, 'Urbano'), "
+            + "('MTULUM', 502, '09-002-0502', '2025-05-10', 'A', 'HIDALGO', '7', 'JUAN POOT', 98000, 1, 2026, 1, 'Urbano'), "
+            + "('MTULUM', 503, '09-001-0503', '2025-07-20', 'B', 'JUAREZ', '30', 'LUIS MAY', 0, 1, 2023, 2, 'Rural'), "
+            + "('MCANCUN', 504, '09-001-0504', '2025-07-20', 'A', 'JUAREZ', '31', 'ANA CHI', 0, 1, 2023, 2, 'Rural')");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+      }
+
+      static string Ids(string html)
+      {
+         var ids = new System.Collections.Generic.List<string>();
+         foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "name=\"PREDIOID_[0-9]{4}\" value=\"([0-9]+)\""))
+            ids.Add(m.Groups[1].Value);
+         return string.Join(",", ids);
+      }
+
+      static string Search(params string[] filters)
+      {
+         return TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", filters);
+      }
+
+      [Fact]
+      public void TheListShowsTheOfficesRegisteredPropertiesWithALinkToEachOne()
+      {
+         string html = TestRoot.Request(Page, "");
+
+         Assert.Equal("501,502", Ids(html));
+         Assert.Contains("ROSA CANUL", html);
+         Assert.Contains("150000.50", html);
+         Assert.Contains("Bueno", html);
+         Assert.Contains("href=\"entitymanagerpriverex.aspx?DSP,MTULUM,501,\"", html);
+      }
+
+      [Fact]
+      public void SearchKeepsThePropertiesThatMatchTheFilters()
+      {
+         Assert.Equal("503", Ids(Search("vPREDIOSTATUS", "B", "vPREDIOCALLE", "JUAR")));
+         Assert.Equal("502", Ids(Search("vPREDIOCVECATASTRAL", "09-002")));
+         Assert.Equal("502", Ids(Search("vPREDIOCONTRIBUYENTENOMBRE", "JUAN")));
+         Assert.Equal("501", Ids(Search("vPREDIOID", "501", "vPREDIONUMEXT", "12")));
+      }
+
+      [Fact]
+      public void ASearchThatMatchesNothingShowsAnEmptyList()
+      {
+         Assert.Equal("", Ids(Search("vPREDIOCALLE", "MORELOS")));
+      }
+
+      [Fact]
+      public void ExportWithoutThePermissionIsRefused()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOEXPORT'.");
+
+         Assert.Contains("No posee los permisos suficientes para imprimir este reporte", html);
+      }
+   }
+}
