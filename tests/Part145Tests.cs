@@ -71,5 +71,15 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("No posee los permisos suficientes para imprimir este reporte", html);
       }
+
+      [Fact]
+      public void WithDebtKeepsOnlyThePropertiesPaidBeforeTheCurrentPeriod()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) "
+            + "VALUES ('MTULUM', 505, '09-003-0505', 'A', 2099, 1)");
+
+         Assert.Equal("501,502,505", Ids(TestRoot.Request(Page, "")));
+         Assert.Equal("501,502", Ids(Search("vADEUDO", "S")));
+      }
    }
 }

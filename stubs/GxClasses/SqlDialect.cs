@@ -19,8 +19,8 @@ namespace GeneXus.Data.NTier
       static readonly Regex ConvertChar = new Regex(@"convert\(\s*(n?var)?char\s*(\(\s*\d+\s*\))?\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Str = new Regex(@"\bSTR\(\s*([^(),]+?)\s*,\s*(\d+)\s*,\s*0\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex StrConcat = new Regex(@"(printf\('%\d+d', [^()]*\))\s*\+\s*(?=printf\()");
-      // RTRIM(LTRIM(…)) + '-' + RTRIM(LTRIM(…)): texts joined with a literal between them.
-      static readonly Regex TrimConcat = new Regex(@"(RTRIM\(LTRIM\((?:[^()]|\([^()]*\))*\)\))\s*\+\s*('(?:[^']|'')*')\s*\+\s*(?=RTRIM\()", RegexOptions.IgnoreCase);
+      // RTRIM(LTRIM(…)) or LTRIM(RTRIM(…)) + '-' + the same: texts joined with a literal between them.
+      static readonly Regex TrimConcat = new Regex(@"((?:RTRIM\(LTRIM|LTRIM\(RTRIM)\((?:[^()]|\([^()]*\))*\)\))\s*\+\s*('(?:[^']|'')*')\s*\+\s*(?=(?:RTRIM\(LTRIM|LTRIM\(RTRIM)\()", RegexOptions.IgnoreCase);
       static readonly Regex Functions = new Regex(@"\b(ISNULL|LEN|SUBSTRING|GETDATE)\s*\(", RegexOptions.IgnoreCase);
       // A table named with its owner, or with its database and owner (TransaccionesCatastro.dbo.SolAltaPredio):
       // the datastores of one server are the one SQLite file of the datastore, so the name stands alone.
