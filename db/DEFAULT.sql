@@ -1725,6 +1725,15 @@ CREATE TABLE Persona (
    CvePersona,
    PersonaRFC,
    PersonaNombreCompleto,
+   TipoPersona TEXT,
+   ApellidoPaternoPersona TEXT,
+   ApellidoMaternoPersona TEXT,
+   NombrePersona TEXT,
+   RazonSocialPersona TEXT,
+   RFCPersona TEXT,
+   PersonaCalle TEXT,
+   PersonaNumExt TEXT,
+   PersonaNumInt TEXT,
    PRIMARY KEY (CveFteMT, CvePersona)
 );
 
@@ -3329,4 +3338,55 @@ CREATE TABLE TSPagoPredialPaseBasura (
 CREATE TABLE SolicitudModDomFiscalAntes (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL
+
+-- part 149 (solicitudcambiopropietarioexpress): the express owner-change requests and the values before each
+CREATE TABLE AL23SolicitudCambioPropietarioExpressTran (
+   CveFteMT TEXT NOT NULL,
+   SolicitudPropietarioExpressId INTEGER NOT NULL,
+   SolicitudPropietarioExpressPredioId INTEGER,
+   SolicitudPropietarioExpressContribuyente TEXT,
+   SolicitudPropietarioExpressCvePersona INTEGER,
+   SolicitudPropietarioExpressTipoPersona TEXT,
+   SolicitudPropietarioExpressNombre TEXT,
+   SolicitudPropietarioExpressApellidoPaterno TEXT,
+   SolicitudPropietarioExpressApellidoMaterno TEXT,
+   SolicitudPropietarioExpressNombreCompleto TEXT,
+   SolicitudPropietarioExpressRazonSocial TEXT,
+   SolicitudPropietarioExpressRFC TEXT,
+   SolicitudPropietarioExpressCalle TEXT,
+   SolicitudPropietarioExpressNumExt TEXT,
+   SolicitudPropietarioExpressNumInt TEXT,
+   SolicitudPropietarioExpressCveCatastral TEXT,
+   SolicitudPropietarioExpressDireccion TEXT,
+   SolicitudPropietarioExpressNacionalidad TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudPropietarioExpressId)
+);
+
+CREATE TABLE AL23SolicitudCambioPropietarioExpressAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudCambioPropietarioExpressAntesId INTEGER NOT NULL,
+   SolicitudCambioPropietarioExpressAntesPredioId INTEGER,
+   SolicitudCambioPropietarioExpressAntesCveCatastral TEXT,
+   SolicitudCambioPropietarioExpressAntesContribuyente TEXT,
+   SolicitudCambioPropietarioExpressAntesDireccion TEXT,
+   SolicitudCambioPropietarioExpressAntesCvePersona INTEGER,
+   SolicitudCambioPropietarioExpressAntesTipoPersona TEXT,
+   SolicitudCambioPropietarioExpressAntesNombre TEXT,
+   SolicitudCambioPropietarioExpressAntesApellidoPaterno TEXT,
+   SolicitudCambioPropietarioExpressAntesApellidoMaterno TEXT,
+   SolicitudCambioPropietarioExpressAntesNombreCompleto TEXT,
+   SolicitudCambioPropietarioExpressAntesRazonSocial TEXT,
+   SolicitudCambioPropietarioExpressAntesRFC TEXT,
+   SolicitudCambioPropietarioExpressAntesCalle TEXT,
+   SolicitudCambioPropietarioExpressAntesNumExt TEXT,
+   SolicitudCambioPropietarioExpressAntesNumInt TEXT,
+   SolicitudCambioPropietarioExpressAntesNacionalidad TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudCambioPropietarioExpressAntesId)
+);
+
+-- part 145 (belvalio): the physical states that the property list shows by name
+CREATE TABLE EstadoFisico (
+   EstadoFisicoId INTEGER NOT NULL,
+   EstadoFisicoNombre TEXT,
+   PRIMARY KEY (EstadoFisicoId)
 );
