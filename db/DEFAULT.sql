@@ -3338,6 +3338,7 @@ CREATE TABLE TSPagoPredialPaseBasura (
 CREATE TABLE SolicitudModDomFiscalAntes (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL
+);
 
 -- part 149 (solicitudcambiopropietarioexpress): the express owner-change requests and the values before each
 CREATE TABLE AL23SolicitudCambioPropietarioExpressTran (
