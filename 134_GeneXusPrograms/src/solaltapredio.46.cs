@@ -53,6 +53,7 @@ namespace GeneXus.Programs {
          cmbSolAltaPredioAplicaServicios = new GXCombobox();
          cmbSolAltaPredioColindanciasOrientacionGeografica = new GXCombobox();
          cmbServiciosMpal = new GXCombobox();
+         cmbSolAltaPredioClaseConstruccion = new GXCombobox();
       }
 
       protected void UserMain( )
