@@ -110,5 +110,20 @@ namespace GeneXus.Programs.Tests
 
          Assert.DoesNotContain("value=\"0901005001\"", html);
       }
+         [Fact]
+      public void TheEntityManagerHoldsTheRequestScreen()
+      {
+         string html = TestRoot.Request("entitymanagersolaltapredio.aspx", "DSP,MTULUM,5,");
+
+         Assert.Contains("name=\"W0001SOLALTAPREDIOCVECATASTRAL\"", html);
+         Assert.Contains("value=\"0901005001\"", html);
+      }
+
+      [Fact]
+      public void ThePopulationLookupAnswersTheNameOrNotFound()
+      {
+         Assert.Contains("\"TULUM\"", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_214,MTULUM,90"));
+         Assert.Contains("101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_214,MTULUM,77"));
+      }
    }
 }
