@@ -125,5 +125,31 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("\"TULUM\"", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_214,MTULUM,90"));
          Assert.Contains("101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_214,MTULUM,77"));
       }
+         [Fact]
+      public void AnInsertWithoutColonySectorOrAreaIsRefused()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLALTAPREDIOID", "6", "W0001SOLALTAPREDIOCVECATASTRAL", "0901005002",
+            "W0001CVEPERSONA", "40", "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024", "W0001SOLALTAPREDIOCALLE", "CALLE 8");
+
+         Assert.Contains("Es necesario ingresar el campo de &quot;Colonia&quot;", html);
+         Assert.Contains("Es necesario ingresar el campo de &quot;Sector&quot;", html);
+         Assert.Contains("El valor de &#225;rea del terreno tiene que ser mayor a cero", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6"));
+      }
+
+      [Fact]
+      public void UpdateAddsABoundaryRowGivenAsTheScriptAddsIt()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001nRC_Gridcolindancias", "1", "W0001nIsMod_97_0001", "1",
+            "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "S",
+            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20.5", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CON CALLE 8");
+
+         Assert.Equal("S|20.5|CON CALLE 8", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion "
+            + "FROM AL23SolAltaPredioColindancias WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 5 AND SolAltaPredioColindanciasId = 1")));
+      }
    }
 }
