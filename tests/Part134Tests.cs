@@ -151,5 +151,15 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("S|20.5|CON CALLE 8", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion "
             + "FROM AL23SolAltaPredioColindancias WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 5 AND SolAltaPredioColindanciasId = 1")));
       }
+         [Fact]
+      public void CancellingLeavesTheRequestUnchanged()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001E'DOCANCEL'.", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+
+         Assert.DoesNotContain("name=\"W0001SOLALTAPREDIOCALLE\"", html);
+         Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
+      }
    }
 }

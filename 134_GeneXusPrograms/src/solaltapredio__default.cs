@@ -8,6 +8,7 @@ namespace GeneXus.Programs {
    /// read, lock, insert, update, delete, list), the catalog lookups of its checks and of the page
    /// script's lookups, the key walk and the tables whose rows refuse a delete. Written after the
    /// authorizing screen's helper (090), with the columns this screen reads and writes besides.
+   /// Position 10 (a second read of the request's key) is run by no piece of the screen.
    /// </summary>
    public class solaltapredio__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -190,7 +191,8 @@ namespace GeneXus.Programs {
           } ;
           Object[] prmT0023d10 ;
           prmT0023d10 = new Object[] {
-          
+          new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+          new ParDef("SolAltaPredioId",GXType.Int32,8,0)
           } ;
           Object[] prmT0023d11 ;
           prmT0023d11 = new Object[] {
@@ -902,7 +904,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("T0023d7", "SELECT [ServiciosDescripcion], [ServiciosFactorDemerito], [ServiciosMpal] FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @ServiciosPrediosId", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d7,1, 0,true,false )
              ,new CursorDef("T0023d8", "SELECT [SolAltaPredioColindanciasOrientacionGeografica], [SolAltaPredioColindanciasMedidaMts], [SolAltaPredioColindanciasDescripcion] FROM [AL23SolAltaPredioColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [SolAltaPredioColindanciasId] = @SolAltaPredioColindanciasId", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d8,1, 0,true,false )
              ,new CursorDef("T0023d9", "SELECT [SolAltaPredioColindanciasOrientacionGeografica], [SolAltaPredioColindanciasMedidaMts], [SolAltaPredioColindanciasDescripcion], [SolAltaPredioColindanciasId] FROM [AL23SolAltaPredioColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [SolAltaPredioColindanciasId] = @SolAltaPredioColindanciasId", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d9,1, 0,true,false )
-             ,new CursorDef("T0023d10", "SELECT 1", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d10,1, 0,true,false )
+             ,new CursorDef("T0023d10", "SELECT [CveFteMT], [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d10,1, 0,true,false )
              ,new CursorDef("T0023d11", "SELECT [SolAltaPredioCveCatastral], [SolAltaPredioAltaFecha], [SolAltaPredioStatus], [SolAltaPredioCveCatastralAnterior], [SolAltaPredioCodigoPostal], [SolAltaPredioCalle], [SolAltaPredioNumExt], [SolAltaPredioNumInt], [SolAltaPredioEntreCalle], [SolAltaPredioYCalle], [SolAltaPredioRegimenCondominio], [SolAltaPredioCondominio], [SolAltaPredioPropietario], [SolAltaPredioDireccionPropietario], [SolAltaPredioNacionalidadPropietario], [SolAltaPredioPropietarioAnterior], [SolAltaPredioUltimoEjercicioPagado], [SolAltaPredioUltimoPeriodoPagado], [SolAltaPredioDatosEscriturales], [SolAltaPredioDatosEscrituralesAnteriores], [SolAltaPredioFechaUltimoPago], [SolAltaPredioUltimoRegistro], [SolAltaPredioArea], [SolAltaPredioTerrenoImporte], [SolAltaPredioConstruccionImporte], [SolAltaPredioCatastralImporte], [SolAltaPredioImpuestoPredial], [SolAltaPredioUbicacionComercial], [SolAltaPredioCalculoAutomatico], [SolAltaPredioTasaImpuestoPredial], [SolAltaPredioAplicaServicios], [SolAltaPredioUltimoValorConstruccion], [SolAltaPredioAreaPrivativo], [SolAltaPredioAreaComun], [SolAltaPredioAreaConstruccion], [RegimenPropiedadId], [TenenciaId], [EstadoFisicoId], [CondicionFisicaId], [CatastroPoblacionId], [CvePersona], [CveEjeMT], [CoeficienteZonaId], [CoeficienteUbicacionId], [CoeficienteFrenteId], [CoeficienteSuperficieId], [PobSectorId], [PobSectorZonaId], [CategoriaPredioId], [SolAltaPredioTipoPredio], [SolAltaPredioSubtipoPais], [SolAltaPredioSubtipoEntidad], [SolAltaPredioSubtipoRegion], [SolaltaPredioSubtipoDistrito], [SolAltaPredioSubtipoMunicipio], [SolAltaPredioSubtipoLocalidad], [SolAltaPredioSubtipoColonia], [SolAltaPredioAreaMangle], [SolAltaPredioAreaGolfAlto], [SolAltaPredioAreaGolfBajo], [SolAltaPredioId], [SolAltaPredioObservaciones], [CveFteMT], [SolAltaPredioOrigen], [CoefTipoPredioZonaPredioId], [SolAltaPredioUsuarioEnviaSol], [SolAltaPredioFechaEnviaSol], [SolAltaPredioHoraEnviaSol], [SolAltaPredioLoteImportacion] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d11,1, 0,true,false )
              ,new CursorDef("T0023d12", "SELECT [RegimenPropiedadNombre] FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @RegimenPropiedadId", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d12,1, 0,true,false )
              ,new CursorDef("T0023d13", "SELECT [TenenciaNombre] FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @TenenciaId", true, GxErrorMask.GX_NOMASK, false, this,prmT0023d13,1, 0,true,false )
