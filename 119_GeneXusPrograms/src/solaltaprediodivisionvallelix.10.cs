@@ -1,3 +1,8 @@
+using System;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+using GeneXus.WebControls;
+using GeneXus.Application;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivisionvallelix
    {
@@ -76,10 +81,10 @@ namespace GeneXus.Programs {
       private bool n2308SolAltaPredioCoeficienteUrbComun ;
       private bool n2318TipoInmuebleSolAltaDescripcion ;
       private bool n2336CoeficienteUrbanizacionId ;
-      private int nGXsfl_414_idx ;
-      private int nGXsfl_420_idx ;
+      private short nGXsfl_414_idx ;
+      private short nGXsfl_420_idx ;
       private short nGXsfl_427_idx ;
-      private int nGXsfl_442_idx ;
+      private short nGXsfl_442_idx ;
       private short nRC_Gridusodestino ;
       private string sCtrlAV22CveFteMT ;
       private string sCtrlAV73SolAltaPredioId ;
@@ -89,6 +94,56 @@ namespace GeneXus.Programs {
       private string sGXsfl_442_idx ;
       private string wcpOAV22CveFteMT ;
       private int wcpOAV73SolAltaPredioId ;
+      private string[] T005T100_A710SolAltaPredioSubtipoMunicipioDescripcion = new string[] {""} ;
+      private bool[] T005T100_n710SolAltaPredioSubtipoMunicipioDescripcion = new bool[] {false} ;
+      private string[] T005T101_A2286SubtipoTipoDocumentoAltaPredioNombre = new string[] {""} ;
+      private bool[] T005T101_n2286SubtipoTipoDocumentoAltaPredioNombre = new bool[] {false} ;
+      private decimal[] T005T102_A427CoeficienteZona = new decimal[] {0} ;
+      private string[] T005T102_A462CoeficienteZonaDescripcion = new string[] {""} ;
+      private decimal[] T005T103_A428CoeficienteUbicacionHabitacional = new decimal[] {0} ;
+      private decimal[] T005T103_A429CoeficienteUbicacionComercial = new decimal[] {0} ;
+      private string[] T005T103_A459CoeficienteUbicacionDescripcion = new string[] {""} ;
+      private decimal[] T005T104_A430CoeficienteFrente = new decimal[] {0} ;
+      private string[] T005T104_A453CoeficienteFrenteDescripcion = new string[] {""} ;
+      private decimal[] T005T105_A431CoeficienteSuperficie = new decimal[] {0} ;
+      private string[] T005T105_A456CoeficienteSuperficieDescripcion = new string[] {""} ;
+      private string[] T005T106_A2337CoeficienteUrbanizacionDescripcion = new string[] {""} ;
+      private decimal[] T005T106_A2338CoeficienteUrbanizacion = new decimal[] {0} ;
+      private string[] T005T107_A157EstadoFisicoNombre = new string[] {""} ;
+      private string[] T005T108_A1328CategoriaPredioDescripcion = new string[] {""} ;
+      private bool[] T005T108_n1328CategoriaPredioDescripcion = new bool[] {false} ;
+      private string[] T005T109_A150RegimenPropiedadNombre = new string[] {""} ;
+      private string[] T005T110_A153TenenciaNombre = new string[] {""} ;
+      private string[] T005T111_A166CondicionFisicaNombre = new string[] {""} ;
+      private string[] T005T112_A208NombreCompletoPersona = new string[] {""} ;
+      private string[] T005T112_A210RFCPersona = new string[] {""} ;
+      private string[] T005T112_A221DireccionPersona = new string[] {""} ;
+      private string[] T005T113_A493PobSectorDefinicion = new string[] {""} ;
+      private string[] T005T114_A499PobSectorZonaDefinicion = new string[] {""} ;
+      private decimal[] T005T115_A500PobSectorZonaValorMetros = new decimal[] {0} ;
+      private string[] T005T116_A711SolAltaPredioSubtipoLocalidadNombre = new string[] {""} ;
+      private bool[] T005T116_n711SolAltaPredioSubtipoLocalidadNombre = new bool[] {false} ;
+      private string[] T005T117_A712SolAltaPredioSubtipoColoniaNombre = new string[] {""} ;
+      private int[] T005T117_A713SolAltaPredioSubtipoColoniaCodigoPostal = new int[] {0} ;
+      private bool[] T005T117_n712SolAltaPredioSubtipoColoniaNombre = new bool[] {false} ;
+      private bool[] T005T117_n713SolAltaPredioSubtipoColoniaCodigoPostal = new bool[] {false} ;
+      private string[] T005T137_A2318TipoInmuebleSolAltaDescripcion = new string[] {""} ;
+      private bool[] T005T137_n2318TipoInmuebleSolAltaDescripcion = new bool[] {false} ;
+      private string[] T005T16_A2304SolAltaPredioEntidadCorett = new string[] {""} ;
+      private decimal[] T005T16_A2308SolAltaPredioCoeficienteUrbComun = new decimal[] {0} ;
+      private int[] T005T16_A2336CoeficienteUrbanizacionId = new int[] {0} ;
+      private int[] T005T48_A158TipoDocumentoId = new int[] {0} ;
+      private string[] T005T48_A159TipoDocumentoNombre = new string[] {""} ;
+      private decimal[] T005T93_A1100SolAltaPredioSumaMetrosConstruidos = new decimal[] {0} ;
+      private decimal[] T005T96_A1102SolAltaPredioValorConstruccionCalculado = new decimal[] {0} ;
+      private bool[] T005T96_n1102SolAltaPredioValorConstruccionCalculado = new bool[] {false} ;
+      private decimal[] T005T98_A1111SolAltaPredioSumaFactorDemerito = new decimal[] {0} ;
+      private bool[] T005T98_n1111SolAltaPredioSumaFactorDemerito = new bool[] {false} ;
+      private string[] T005T99_A185CatastroPoblacionNombre = new string[] {""} ;
+      private decimal GXt_decimal29 ;
+      private bool GXt_boolean28 ;
+      private string edtTipoInmuebleSolAltaId_Internalname ;
+      private GXWebGrid GridusodestinoContainer ;
    }
 
 }

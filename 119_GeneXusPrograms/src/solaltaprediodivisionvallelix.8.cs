@@ -44,7 +44,7 @@ namespace GeneXus.Programs
          /*  Sending validation outputs */
          isValidOutput.Add(GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-         wbTemp = (string)(context.ResponseContentType( "application/json"));
+         wbTemp = (short)(context.ResponseContentType( "application/json"));
       }
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace GeneXus.Programs
          /*  Sending validation outputs */
          isValidOutput.Add(GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-         wbTemp = (string)(context.ResponseContentType( "application/json"));
+         wbTemp = (short)(context.ResponseContentType( "application/json"));
       }
 
 		/// <summary>
@@ -158,7 +158,7 @@ namespace GeneXus.Programs
          /*  Sending validation outputs */
          isValidOutput.Add(GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-         wbTemp = (string)(context.ResponseContentType( "application/json"));
+         wbTemp = (short)(context.ResponseContentType( "application/json"));
       }
 
 		/// <summary>
@@ -227,7 +227,7 @@ namespace GeneXus.Programs
          /*  Sending validation outputs */
          isValidOutput.Add(GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-         wbTemp = (string)(context.ResponseContentType( "application/json"));
+         wbTemp = (short)(context.ResponseContentType( "application/json"));
       }
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace GeneXus.Programs
          /*  Sending validation outputs */
          isValidOutput.Add(GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-         wbTemp = (string)(context.ResponseContentType( "application/json"));
+         wbTemp = (short)(context.ResponseContentType( "application/json"));
       }
 
 		/// <summary>
@@ -391,7 +391,7 @@ namespace GeneXus.Programs
          /*  Sending validation outputs */
          isValidOutput.Add(GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-         wbTemp = (string)(context.ResponseContentType( "application/json"));
+         wbTemp = (short)(context.ResponseContentType( "application/json"));
       }
 
 		/// <summary>
@@ -433,7 +433,7 @@ namespace GeneXus.Programs
          /*  Sending validation outputs */
          isValidOutput.Add(GX_msglist.ToJavascriptSource());
          context.GX_webresponse.AddString(isValidOutput.ToJSonString());
-         wbTemp = (string)(context.ResponseContentType( "application/json"));
+         wbTemp = (short)(context.ResponseContentType( "application/json"));
       }
 
 	}

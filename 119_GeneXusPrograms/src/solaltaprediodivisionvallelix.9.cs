@@ -22568,6 +22568,7 @@ namespace GeneXus.Programs {
          GridconstruccionRow = new GXWebRow();
          GridconstruccionColumn = new GXWebColumn();
          GridusoterrenoContainer = new GXWebGrid( context);
+         GridusodestinoContainer = new GXWebGrid( context);
          GridusoterrenoRow = new GXWebRow();
          GridusoterrenoColumn = new GXWebColumn();
          T005T2_A697SolAltaPredioId = new int[1] ;
