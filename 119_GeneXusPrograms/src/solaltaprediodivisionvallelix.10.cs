@@ -86,14 +86,10 @@ namespace GeneXus.Programs {
       private short nGXsfl_427_idx ;
       private short nGXsfl_442_idx ;
       private short nRC_Gridusodestino ;
-      private string sCtrlAV22CveFteMT ;
-      private string sCtrlAV73SolAltaPredioId ;
       private string sGXsfl_414_idx ;
       private string sGXsfl_420_idx ;
       private string sGXsfl_427_idx ;
       private string sGXsfl_442_idx ;
-      private string wcpOAV22CveFteMT ;
-      private int wcpOAV73SolAltaPredioId ;
       private string[] T005T100_A710SolAltaPredioSubtipoMunicipioDescripcion = new string[] {""} ;
       private bool[] T005T100_n710SolAltaPredioSubtipoMunicipioDescripcion = new bool[] {false} ;
       private string[] T005T101_A2286SubtipoTipoDocumentoAltaPredioNombre = new string[] {""} ;
@@ -144,6 +140,11 @@ namespace GeneXus.Programs {
       private bool GXt_boolean28 ;
       private string edtTipoInmuebleSolAltaId_Internalname ;
       private GXWebGrid GridusodestinoContainer ;
+      private bool[] T005T93_n1100SolAltaPredioSumaMetrosConstruidos = new bool[] {false} ;
+      private int[] T005T113_A2816PobSectorCodigoPostal = new int[] {0} ;
+      private bool[] T005T113_n2816PobSectorCodigoPostal = new bool[] {false} ;
+      private int[] T005T121_A3066SolAltaPredioUsoConId = new int[] {0} ;
+      private string[] T005T48_A1CveFteMT = new string[] {""} ;
    }
 
 }

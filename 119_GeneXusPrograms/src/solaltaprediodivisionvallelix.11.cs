@@ -1590,7 +1590,7 @@ namespace GeneXus.Programs {
          // Status 101 means the lookup returned no row. The error is raised only when both key
          // parts are filled, so an empty fund key or an empty conservation id passes without a
          // message.
-         if ( (pr_default.getStatus(98) == 101) )
+         if ( (pr_default.getStatus(140) == 101) )
          {
             if ( ! ( (String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) || String.IsNullOrEmpty(StringUtil.RTrim( A432EstructuraEdoConservacionId)))) )
             {
@@ -1615,13 +1615,13 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A465EstructuraEdoConservacionDescripcion))+"\"");
          context.GX_webresponse.AddString(")");
-         if ( (pr_default.getStatus(98) == 101) )
+         if ( (pr_default.getStatus(140) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
          }
          context.GX_webresponse.AddString(")");
-         pr_default.close(98);
+         pr_default.close(140);
       }
 
       protected void gxLoad_276( string A1CveFteMT ,
@@ -2291,8 +2291,8 @@ namespace GeneXus.Programs {
                                  int A2317TipoInmuebleSolAltaId )
       {
          /* Using cursor T005T137 */
-         pr_default.execute(98, new Object[] {A1CveFteMT, A2317TipoInmuebleSolAltaId});
-         if ( (pr_default.getStatus(98) == 101) )
+         pr_default.execute(140, new Object[] {A1CveFteMT, A2317TipoInmuebleSolAltaId});
+         if ( (pr_default.getStatus(140) == 101) )
          {
             AnyError1 = 1;
             GX_msglist.addItem("No existe 'Tipo Inmueble'.", "ForeignKeyNotFound", 1, "TIPOINMUEBLESOLALTAID");
@@ -2309,13 +2309,13 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A2318TipoInmuebleSolAltaDescripcion))+"\"");
          context.GX_webresponse.AddString(")");
-         if ( (pr_default.getStatus(98) == 101) )
+         if ( (pr_default.getStatus(140) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
          }
          context.GX_webresponse.AddString(")");
-         pr_default.close(98);
+         pr_default.close(140);
       }
 
    }

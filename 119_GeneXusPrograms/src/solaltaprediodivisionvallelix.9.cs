@@ -8272,11 +8272,11 @@ namespace GeneXus.Programs {
                   // columns such as A715SolAltaPredioStatus and A723SolAltaPredioPropietario are
                   // passed alone. The array must keep the parameter order of statement 59. Moving
                   // or dropping one entry shifts every later value onto the wrong column.
-                  pr_default.execute(59, new Object[] {A715SolAltaPredioStatus, n1165SolAltaPredioOrigen, A1165SolAltaPredioOrigen, n928SolAltaPredioLoteImportacion, A928SolAltaPredioLoteImportacion, n2416SolAltaPredioUsuarioAlta, A2416SolAltaPredioUsuarioAlta, n2797SolAltaPredioColonia, A2797SolAltaPredioColonia, n995SolAltaPredioCodigoPostal, A995SolAltaPredioCodigoPostal, n1072SolAltaPredioTerrenoImporte, A1072SolAltaPredioTerrenoImporte, n1073SolAltaPredioConstruccionImporte, A1073SolAltaPredioConstruccionImporte, n1074SolAltaPredioCatastralImporte, A1074SolAltaPredioCatastralImporte, n1084SolAltaPredioImpuestoPredial, A1084SolAltaPredioImpuestoPredial, n1108SolAltaPredioTasaImpuestoPredial, A1108SolAltaPredioTasaImpuestoPredial, A723SolAltaPredioPropietario, n3106SolAltaPredioUbicacion, A3106SolAltaPredioUbicacion, n2306SolAltaPredioAreaPrivativo, A2306SolAltaPredioAreaPrivativo, n2307SolAltaPredioAreaComun, A2307SolAltaPredioAreaComun, n3029SolAltaPredioAreaMangle, A3029SolAltaPredioAreaMangle, A698SolAltaPredioCveCatastral, A714SolAltaPredioAltaFecha, n734SolAltaPredioCveCatastralAnterior, A734SolAltaPredioCveCatastralAnterior, A733SolAltaPredioCalle, n717SolAltaPredioNumExt, A717SolAltaPredioNumExt, n718SolAltaPredioNumInt, A718SolAltaPredioNumInt, n719SolAltaPredioEntreCalle, A719SolAltaPredioEntreCalle, n720SolAltaPredioYCalle, A720SolAltaPredioYCalle, n721SolAltaPredioRegimenCondominio, A721SolAltaPredioRegimenCondominio, n722SolAltaPredioCondominio, A722SolAltaPredioCondominio, A724SolAltaPredioDireccionPropietario, A725SolAltaPredioNacionalidadPropietario, n726SolAltaPredioPropietarioAnterior, A726SolAltaPredioPropietarioAnterior, n727SolAltaPredioUltimoEjercicioPagado, A727SolAltaPredioUltimoEjercicioPagado, n728SolAltaPredioUltimoPeriodoPagado, A728SolAltaPredioUltimoPeriodoPagado, n729SolAltaPredioDatosEscriturales, A729SolAltaPredioDatosEscriturales, n730SolAltaPredioDatosEscrituralesAnteriores, A730SolAltaPredioDatosEscrituralesAnteriores, n731SolAltaPredioObservaciones, A731SolAltaPredioObservaciones, n735SolAltaPredioUsuarioEnviaSol, A735SolAltaPredioUsuarioEnviaSol, n740SolAltaPredioFechaEnviaSol, A740SolAltaPredioFechaEnviaSol, n741SolAltaPredioHoraEnviaSol, A741SolAltaPredioHoraEnviaSol, n1030SolAltaPredioFechaUltimoPago, A1030SolAltaPredioFechaUltimoPago, n732SolAltaPredioUltimoRegistro, A732SolAltaPredioUltimoRegistro, n1071SolAltaPredioArea, A1071SolAltaPredioArea, n3065SolAltaPredioAreaConstruccion, A3065SolAltaPredioAreaConstruccion, n1075SolAltaPredioUbicacionComercial, A1075SolAltaPredioUbicacionComercial, n1076SolAltaPredioCalculoAutomatico, A1076SolAltaPredioCalculoAutomatico, n1109SolAltaPredioAplicaServicios, A1109SolAltaPredioAplicaServicios, n1077SolAltaPredioUltimoValorConstruccion, A1077SolAltaPredioUltimoValorConstruccion, n2288SolAltaPredioFechaEsc, A2288SolAltaPredioFechaEsc, n2289SolAltaPredioNotaria, A2289SolAltaPredioNotaria, n3182SolAltaPredioNotariaTxt, A3182SolAltaPredioNotariaTxt, n2290SolAltaPredioNumDoc, A2290SolAltaPredioNumDoc, n2291SolAltaPredioVolDoc, A2291SolAltaPredioVolDoc, n2292SolAltaPredioTomoDoc, A2292SolAltaPredioTomoDoc, n2293SolAltaPredioLibroDoc, A2293SolAltaPredioLibroDoc, n2294SolAltaPredioFolioDoc, A2294SolAltaPredioFolioDoc, n2295SolAltaPredioNoBoleta, A2295SolAltaPredioNoBoleta, n2296SolAltaPredioFolioBol, A2296SolAltaPredioFolioBol, n2297SolAltaPredioPartidaBol, A2297SolAltaPredioPartidaBol, n2298SolAltaPredioAFojasBol, A2298SolAltaPredioAFojasBol, n2299SolAltaPredioTomoBol, A2299SolAltaPredioTomoBol, n2300SolAltaPredioSeccionBol, A2300SolAltaPredioSeccionBol, n2301SolAltaPredioActoBol, A2301SolAltaPredioActoBol, n2302SolAltaPredioLugarReg, A2302SolAltaPredioLugarReg, n2303SolAltaPredioFechaReg, A2303SolAltaPredioFechaReg, n2805SolAltaPredioSeccionCUP, A2805SolAltaPredioSeccionCUP, n2806SolAltaPredioManzanaCUP, A2806SolAltaPredioManzanaCUP, n2880SolAltaPredioLoteCUP, A2880SolAltaPredioLoteCUP, n2305SolAltaPredioPorcentajeIndiviso, A2305SolAltaPredioPorcentajeIndiviso, n2913SolAltaPredioNivel, A2913SolAltaPredioNivel, n2937SolAltaPredioCopropietarios, A2937SolAltaPredioCopropietarios, n2938SolAltaPredioTodosServicios, A2938SolAltaPredioTodosServicios, n3028SolAltaPredioFechaFolioEsc, A3028SolAltaPredioFechaFolioEsc, n3030SolAltaPredioTieneGolf, A3030SolAltaPredioTieneGolf, n3031SolAltaPredioAreaGolfAlto, A3031SolAltaPredioAreaGolfAlto, n3032SolAltaPredioAreaGolfBajo, A3032SolAltaPredioAreaGolfBajo, A149RegimenPropiedadId, A152TenenciaId, n156EstadoFisicoId, A156EstadoFisicoId, n2285SubtipoTipoDocumentoAltaPredioId, A2285SubtipoTipoDocumentoAltaPredioId, A165CondicionFisicaId, A184CatastroPoblacionId, A203CvePersona, n39CveEjeMT, A39CveEjeMT, n409CoeficienteZonaId, A409CoeficienteZonaId, n412CoeficienteUbicacionId, A412CoeficienteUbicacionId, n416CoeficienteFrenteId, A416CoeficienteFrenteId, n419CoeficienteSuperficieId, A419CoeficienteSuperficieId, n492PobSectorId, A492PobSectorId, n498PobSectorZonaId, A498PobSectorZonaId, n1327CategoriaPredioId, A1327CategoriaPredioId, n1070SolAltaPredioTipoPredio, A1070SolAltaPredioTipoPredio, n2772CoefTipoPredioZonaPredioId, A2772CoefTipoPredioZonaPredioId, n3006UsoSueloId, A3006UsoSueloId, n703SolAltaPredioSubtipoPais, A703SolAltaPredioSubtipoPais, n704SolAltaPredioSubtipoEntidad, A704SolAltaPredioSubtipoEntidad, n705SolAltaPredioSubtipoRegion, A705SolAltaPredioSubtipoRegion, n706SolaltaPredioSubtipoDistrito, A706SolaltaPredioSubtipoDistrito, n707SolAltaPredioSubtipoMunicipio, A707SolAltaPredioSubtipoMunicipio, n708SolAltaPredioSubtipoLocalidad, A708SolAltaPredioSubtipoLocalidad, n709SolAltaPredioSubtipoColonia, A709SolAltaPredioSubtipoColonia, A1CveFteMT, A697SolAltaPredioId});
-                  pr_default.close(59);
+                  pr_default.execute(120, new Object[] {A715SolAltaPredioStatus, n1165SolAltaPredioOrigen, A1165SolAltaPredioOrigen, n928SolAltaPredioLoteImportacion, A928SolAltaPredioLoteImportacion, n2416SolAltaPredioUsuarioAlta, A2416SolAltaPredioUsuarioAlta, n2797SolAltaPredioColonia, A2797SolAltaPredioColonia, n995SolAltaPredioCodigoPostal, A995SolAltaPredioCodigoPostal, n1072SolAltaPredioTerrenoImporte, A1072SolAltaPredioTerrenoImporte, n1073SolAltaPredioConstruccionImporte, A1073SolAltaPredioConstruccionImporte, n1074SolAltaPredioCatastralImporte, A1074SolAltaPredioCatastralImporte, n1084SolAltaPredioImpuestoPredial, A1084SolAltaPredioImpuestoPredial, n1108SolAltaPredioTasaImpuestoPredial, A1108SolAltaPredioTasaImpuestoPredial, A723SolAltaPredioPropietario, n3106SolAltaPredioUbicacion, A3106SolAltaPredioUbicacion, n2306SolAltaPredioAreaPrivativo, A2306SolAltaPredioAreaPrivativo, n2307SolAltaPredioAreaComun, A2307SolAltaPredioAreaComun, n3029SolAltaPredioAreaMangle, A3029SolAltaPredioAreaMangle, A698SolAltaPredioCveCatastral, A714SolAltaPredioAltaFecha, n734SolAltaPredioCveCatastralAnterior, A734SolAltaPredioCveCatastralAnterior, A733SolAltaPredioCalle, n717SolAltaPredioNumExt, A717SolAltaPredioNumExt, n718SolAltaPredioNumInt, A718SolAltaPredioNumInt, n719SolAltaPredioEntreCalle, A719SolAltaPredioEntreCalle, n720SolAltaPredioYCalle, A720SolAltaPredioYCalle, n721SolAltaPredioRegimenCondominio, A721SolAltaPredioRegimenCondominio, n722SolAltaPredioCondominio, A722SolAltaPredioCondominio, A724SolAltaPredioDireccionPropietario, A725SolAltaPredioNacionalidadPropietario, n726SolAltaPredioPropietarioAnterior, A726SolAltaPredioPropietarioAnterior, n727SolAltaPredioUltimoEjercicioPagado, A727SolAltaPredioUltimoEjercicioPagado, n728SolAltaPredioUltimoPeriodoPagado, A728SolAltaPredioUltimoPeriodoPagado, n729SolAltaPredioDatosEscriturales, A729SolAltaPredioDatosEscriturales, n730SolAltaPredioDatosEscrituralesAnteriores, A730SolAltaPredioDatosEscrituralesAnteriores, n731SolAltaPredioObservaciones, A731SolAltaPredioObservaciones, n735SolAltaPredioUsuarioEnviaSol, A735SolAltaPredioUsuarioEnviaSol, n740SolAltaPredioFechaEnviaSol, A740SolAltaPredioFechaEnviaSol, n741SolAltaPredioHoraEnviaSol, A741SolAltaPredioHoraEnviaSol, n1030SolAltaPredioFechaUltimoPago, A1030SolAltaPredioFechaUltimoPago, n732SolAltaPredioUltimoRegistro, A732SolAltaPredioUltimoRegistro, n1071SolAltaPredioArea, A1071SolAltaPredioArea, n3065SolAltaPredioAreaConstruccion, A3065SolAltaPredioAreaConstruccion, n1075SolAltaPredioUbicacionComercial, A1075SolAltaPredioUbicacionComercial, n1076SolAltaPredioCalculoAutomatico, A1076SolAltaPredioCalculoAutomatico, n1109SolAltaPredioAplicaServicios, A1109SolAltaPredioAplicaServicios, n1077SolAltaPredioUltimoValorConstruccion, A1077SolAltaPredioUltimoValorConstruccion, n2288SolAltaPredioFechaEsc, A2288SolAltaPredioFechaEsc, n2289SolAltaPredioNotaria, A2289SolAltaPredioNotaria, n3182SolAltaPredioNotariaTxt, A3182SolAltaPredioNotariaTxt, n2290SolAltaPredioNumDoc, A2290SolAltaPredioNumDoc, n2291SolAltaPredioVolDoc, A2291SolAltaPredioVolDoc, n2292SolAltaPredioTomoDoc, A2292SolAltaPredioTomoDoc, n2293SolAltaPredioLibroDoc, A2293SolAltaPredioLibroDoc, n2294SolAltaPredioFolioDoc, A2294SolAltaPredioFolioDoc, n2295SolAltaPredioNoBoleta, A2295SolAltaPredioNoBoleta, n2296SolAltaPredioFolioBol, A2296SolAltaPredioFolioBol, n2297SolAltaPredioPartidaBol, A2297SolAltaPredioPartidaBol, n2298SolAltaPredioAFojasBol, A2298SolAltaPredioAFojasBol, n2299SolAltaPredioTomoBol, A2299SolAltaPredioTomoBol, n2300SolAltaPredioSeccionBol, A2300SolAltaPredioSeccionBol, n2301SolAltaPredioActoBol, A2301SolAltaPredioActoBol, n2302SolAltaPredioLugarReg, A2302SolAltaPredioLugarReg, n2303SolAltaPredioFechaReg, A2303SolAltaPredioFechaReg, n2805SolAltaPredioSeccionCUP, A2805SolAltaPredioSeccionCUP, n2806SolAltaPredioManzanaCUP, A2806SolAltaPredioManzanaCUP, n2880SolAltaPredioLoteCUP, A2880SolAltaPredioLoteCUP, n2305SolAltaPredioPorcentajeIndiviso, A2305SolAltaPredioPorcentajeIndiviso, n2913SolAltaPredioNivel, A2913SolAltaPredioNivel, n2937SolAltaPredioCopropietarios, A2937SolAltaPredioCopropietarios, n2938SolAltaPredioTodosServicios, A2938SolAltaPredioTodosServicios, n3028SolAltaPredioFechaFolioEsc, A3028SolAltaPredioFechaFolioEsc, n3030SolAltaPredioTieneGolf, A3030SolAltaPredioTieneGolf, n3031SolAltaPredioAreaGolfAlto, A3031SolAltaPredioAreaGolfAlto, n3032SolAltaPredioAreaGolfBajo, A3032SolAltaPredioAreaGolfBajo, A149RegimenPropiedadId, A152TenenciaId, n156EstadoFisicoId, A156EstadoFisicoId, n2285SubtipoTipoDocumentoAltaPredioId, A2285SubtipoTipoDocumentoAltaPredioId, A165CondicionFisicaId, A184CatastroPoblacionId, A203CvePersona, n39CveEjeMT, A39CveEjeMT, n409CoeficienteZonaId, A409CoeficienteZonaId, n412CoeficienteUbicacionId, A412CoeficienteUbicacionId, n416CoeficienteFrenteId, A416CoeficienteFrenteId, n419CoeficienteSuperficieId, A419CoeficienteSuperficieId, n492PobSectorId, A492PobSectorId, n498PobSectorZonaId, A498PobSectorZonaId, n1327CategoriaPredioId, A1327CategoriaPredioId, n1070SolAltaPredioTipoPredio, A1070SolAltaPredioTipoPredio, n2772CoefTipoPredioZonaPredioId, A2772CoefTipoPredioZonaPredioId, n3006UsoSueloId, A3006UsoSueloId, n703SolAltaPredioSubtipoPais, A703SolAltaPredioSubtipoPais, n704SolAltaPredioSubtipoEntidad, A704SolAltaPredioSubtipoEntidad, n705SolAltaPredioSubtipoRegion, A705SolAltaPredioSubtipoRegion, n706SolaltaPredioSubtipoDistrito, A706SolaltaPredioSubtipoDistrito, n707SolAltaPredioSubtipoMunicipio, A707SolAltaPredioSubtipoMunicipio, n708SolAltaPredioSubtipoLocalidad, A708SolAltaPredioSubtipoLocalidad, n709SolAltaPredioSubtipoColonia, A709SolAltaPredioSubtipoColonia, A1CveFteMT, A697SolAltaPredioId});
+                  pr_default.close(120);
                   // The status is read after the cursor is closed. 103 is the only code checked
                   // here, and it means another user holds the row.
-                  if ( (pr_default.getStatus(59) == 103) )
+                  if ( (pr_default.getStatus(120) == 103) )
                   {
                      // Reports the lock and sets AnyError. The update is not retried. Because the
                      // test below then fails, the else branch also adds the unexpected-error
@@ -9953,29 +9953,29 @@ namespace GeneXus.Programs {
             pr_default.close(3);
             pr_default.close(1);
             pr_default.close(0);
-            pr_default.close(65);
-            pr_default.close(66);
-            pr_default.close(77);
-            pr_telsalia.close(22);
-            pr_default.close(67);
-            pr_default.close(68);
-            pr_default.close(64);
-            pr_default.close(73);
-            pr_default.close(74);
-            pr_default.close(75);
-            pr_default.close(76);
-            pr_default.close(70);
-            pr_default.close(71);
-            pr_default.close(72);
-            pr_default.close(69);
+            pr_default.close(126);
+            pr_default.close(127);
+            pr_default.close(138);
+            pr_telsalia.close(36);
+            pr_default.close(128);
+            pr_default.close(129);
+            pr_default.close(125);
+            pr_default.close(134);
+            pr_default.close(135);
+            pr_default.close(136);
+            pr_default.close(137);
+            pr_default.close(131);
+            pr_default.close(132);
+            pr_default.close(133);
+            pr_default.close(130);
             pr_default.close(79);
-            pr_default.close(78);
-            pr_telsalia.close(19);
-            pr_telsalia.close(20);
-            pr_telsalia.close(21);
-            pr_default.close(61);
-            pr_default.close(62);
-            pr_default.close(63);
+            pr_default.close(139);
+            pr_telsalia.close(33);
+            pr_telsalia.close(34);
+            pr_telsalia.close(35);
+            pr_default.close(122);
+            pr_default.close(123);
+            pr_default.close(124);
             pr_default.close(10);
             pr_default.close(5);
             pr_default.close(6);
@@ -10022,29 +10022,29 @@ namespace GeneXus.Programs {
             pr_default.close(3);
             pr_default.close(1);
             pr_default.close(0);
-            pr_default.close(65);
-            pr_default.close(66);
-            pr_default.close(77);
-            pr_telsalia.close(22);
-            pr_default.close(67);
-            pr_default.close(68);
-            pr_default.close(64);
-            pr_default.close(73);
-            pr_default.close(74);
-            pr_default.close(75);
-            pr_default.close(76);
-            pr_default.close(70);
-            pr_default.close(71);
-            pr_default.close(72);
-            pr_default.close(69);
+            pr_default.close(126);
+            pr_default.close(127);
+            pr_default.close(138);
+            pr_telsalia.close(36);
+            pr_default.close(128);
+            pr_default.close(129);
+            pr_default.close(125);
+            pr_default.close(134);
+            pr_default.close(135);
+            pr_default.close(136);
+            pr_default.close(137);
+            pr_default.close(131);
+            pr_default.close(132);
+            pr_default.close(133);
+            pr_default.close(130);
             pr_default.close(79);
-            pr_default.close(78);
-            pr_telsalia.close(19);
-            pr_telsalia.close(20);
-            pr_telsalia.close(21);
-            pr_default.close(61);
-            pr_default.close(62);
-            pr_default.close(63);
+            pr_default.close(139);
+            pr_telsalia.close(33);
+            pr_telsalia.close(34);
+            pr_telsalia.close(35);
+            pr_default.close(122);
+            pr_default.close(123);
+            pr_default.close(124);
             pr_default.close(10);
             pr_default.close(5);
             pr_default.close(6);
@@ -14758,8 +14758,8 @@ namespace GeneXus.Programs {
 			// with. A later call can compare against them to tell whether the component was given
 			// new parameters.
 			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOGx_mode", StringUtil.RTrim( wcpOGx_mode));
-			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV7CveFteMT", StringUtil.RTrim( wcpOAV7CveFteMT));
-			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8SolAltaPredioId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV8SolAltaPredioId), 8, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV22CveFteMT", StringUtil.RTrim( wcpOAV22CveFteMT));
+			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV73SolAltaPredioId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV73SolAltaPredioId), 8, 0, ".", "")));
 			// The O fields carry earlier working values of the derived totals and last-record
 			// counters. A postback can compare them with the current values to see what changed.
 			GxWebStd.gx_hidden_field( context, sPrefix+"O1077SolAltaPredioUltimoValorConstruccion", StringUtil.LTrim( StringUtil.NToC( (decimal)(O1077SolAltaPredioUltimoValorConstruccion), 8, 0, ".", "")));
@@ -16317,10 +16317,10 @@ namespace GeneXus.Programs {
 			A2816PobSectorCodigoPostal = GX_Parm5;
 			n2816PobSectorCodigoPostal = false;
 			/* Using cursor T005T110 */
-			pr_default.execute(70, new Object[] {A1CveFteMT, A184CatastroPoblacionId, n492PobSectorId, A492PobSectorId});
+			pr_default.execute(131, new Object[] {A1CveFteMT, A184CatastroPoblacionId, n492PobSectorId, A492PobSectorId});
 			// Status 101 means the lookup found no row. An error is raised only if every key part
 			// was entered; a blank part or a zero population id means nothing is reported.
-			if ( (pr_default.getStatus(70) == 101) )
+			if ( (pr_default.getStatus(131) == 101) )
 			{
 				// A value of only spaces is empty after RTrim, so it counts as not entered.
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) || A184CatastroPoblacionId == 0 || String.IsNullOrEmpty(StringUtil.RTrim( A492PobSectorId)) ) )
@@ -16347,7 +16347,7 @@ namespace GeneXus.Programs {
 				n2816PobSectorCodigoPostal = T005T110_n2816PobSectorCodigoPostal[0];
 			}
 			// The cursor is closed before dynload_actions runs, so it is released on every path.
-			pr_default.close(70);
+			pr_default.close(131);
 			dynload_actions();
 			// On any error the outputs are cleared. The client then gets an empty definition and a
 			// postal code of 0 instead of the values it sent.
@@ -16386,8 +16386,8 @@ namespace GeneXus.Programs {
 			n498PobSectorZonaId = false;
 			A499PobSectorZonaDefinicion = GX_Parm5;
 			/* Using cursor T005T111 */
-			pr_default.execute(71, new Object[] {A1CveFteMT, A184CatastroPoblacionId, n492PobSectorId, A492PobSectorId, n498PobSectorZonaId, A498PobSectorZonaId});
-			if ( (pr_default.getStatus(71) == 101) )
+			pr_default.execute(132, new Object[] {A1CveFteMT, A184CatastroPoblacionId, n492PobSectorId, A492PobSectorId, n498PobSectorZonaId, A498PobSectorZonaId});
+			if ( (pr_default.getStatus(132) == 101) )
 			{
 				// The zone id adds a fourth key part. If any part is blank, no not-found message
 				// is raised.
@@ -16406,7 +16406,7 @@ namespace GeneXus.Programs {
 			{
 				A499PobSectorZonaDefinicion = T005T111_A499PobSectorZonaDefinicion[0];
 			}
-			pr_default.close(71);
+			pr_default.close(132);
 			dynload_actions();
 			if ( AnyError == 1 )
 			{
@@ -16433,8 +16433,8 @@ namespace GeneXus.Programs {
 			A1328CategoriaPredioDescripcion = GX_Parm3;
 			n1328CategoriaPredioDescripcion = false;
 			/* Using cursor T005T109 */
-			pr_default.execute(69, new Object[] {A1CveFteMT, n1327CategoriaPredioId, A1327CategoriaPredioId});
-			if ( (pr_default.getStatus(69) == 101) )
+			pr_default.execute(130, new Object[] {A1CveFteMT, n1327CategoriaPredioId, A1327CategoriaPredioId});
+			if ( (pr_default.getStatus(130) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) || 0 == A1327CategoriaPredioId ) )
 				{
@@ -16451,7 +16451,7 @@ namespace GeneXus.Programs {
 				// The description's null flag is taken from the row together with its value.
 				n1328CategoriaPredioDescripcion = T005T109_n1328CategoriaPredioDescripcion[0];
 			}
-			pr_default.close(69);
+			pr_default.close(130);
 			dynload_actions();
 			if ( AnyError == 1 )
 			{
@@ -16517,8 +16517,8 @@ namespace GeneXus.Programs {
 			A710SolAltaPredioSubtipoMunicipioDescripcion = GX_Parm6;
 			n710SolAltaPredioSubtipoMunicipioDescripcion = false;
 			/* Using cursor T005T106 */
-			pr_telsalia.execute(19, new Object[] {n703SolAltaPredioSubtipoPais, A703SolAltaPredioSubtipoPais, n704SolAltaPredioSubtipoEntidad, A704SolAltaPredioSubtipoEntidad, n705SolAltaPredioSubtipoRegion, A705SolAltaPredioSubtipoRegion, n706SolaltaPredioSubtipoDistrito, A706SolaltaPredioSubtipoDistrito, n707SolAltaPredioSubtipoMunicipio, A707SolAltaPredioSubtipoMunicipio});
-			if ( (pr_telsalia.getStatus(19) == 101) )
+			pr_telsalia.execute(33, new Object[] {n703SolAltaPredioSubtipoPais, A703SolAltaPredioSubtipoPais, n704SolAltaPredioSubtipoEntidad, A704SolAltaPredioSubtipoEntidad, n705SolAltaPredioSubtipoRegion, A705SolAltaPredioSubtipoRegion, n706SolaltaPredioSubtipoDistrito, A706SolaltaPredioSubtipoDistrito, n707SolAltaPredioSubtipoMunicipio, A707SolAltaPredioSubtipoMunicipio});
+			if ( (pr_telsalia.getStatus(33) == 101) )
 			{
 				// Any of the five parts left blank suppresses the not-found message.
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A703SolAltaPredioSubtipoPais)) || String.IsNullOrEmpty(StringUtil.RTrim( A704SolAltaPredioSubtipoEntidad)) || String.IsNullOrEmpty(StringUtil.RTrim( A705SolAltaPredioSubtipoRegion)) || String.IsNullOrEmpty(StringUtil.RTrim( A706SolaltaPredioSubtipoDistrito)) || String.IsNullOrEmpty(StringUtil.RTrim( A707SolAltaPredioSubtipoMunicipio)) ) )
@@ -16540,7 +16540,7 @@ namespace GeneXus.Programs {
 				// marked as null.
 				n710SolAltaPredioSubtipoMunicipioDescripcion = T005T106_n710SolAltaPredioSubtipoMunicipioDescripcion[0];
 			}
-			pr_telsalia.close(19);
+			pr_telsalia.close(33);
 			dynload_actions();
 			if ( AnyError == 1 )
 			{
@@ -17833,10 +17833,10 @@ namespace GeneXus.Programs {
          A1111SolAltaPredioSumaFactorDemerito = GX_Parm12;
          n1111SolAltaPredioSumaFactorDemerito = false;
          /* Using cursor T005T95 */
-         pr_default.execute(61, new Object[] {A1CveFteMT, A697SolAltaPredioId});
+         pr_default.execute(122, new Object[] {A1CveFteMT, A697SolAltaPredioId});
          // Status 101 means the cursor returned no row. A parcel with no built area then reports
          // zero square metres instead of null.
-         if ( (pr_default.getStatus(61) != 101) )
+         if ( (pr_default.getStatus(122) != 101) )
          {
             A1100SolAltaPredioSumaMetrosConstruidos = T005T95_A1100SolAltaPredioSumaMetrosConstruidos[0];
             n1100SolAltaPredioSumaMetrosConstruidos = T005T95_n1100SolAltaPredioSumaMetrosConstruidos[0];
@@ -17846,10 +17846,10 @@ namespace GeneXus.Programs {
             A1100SolAltaPredioSumaMetrosConstruidos = 0;
             n1100SolAltaPredioSumaMetrosConstruidos = false;
          }
-         pr_default.close(61);
+         pr_default.close(122);
          /* Using cursor T005T98 */
-         pr_default.execute(62, new Object[] {A1CveFteMT, A697SolAltaPredioId});
-         if ( (pr_default.getStatus(62) != 101) )
+         pr_default.execute(123, new Object[] {A1CveFteMT, A697SolAltaPredioId});
+         if ( (pr_default.getStatus(123) != 101) )
          {
             A1102SolAltaPredioValorConstruccionCalculado = T005T98_A1102SolAltaPredioValorConstruccionCalculado[0];
             n1102SolAltaPredioValorConstruccionCalculado = T005T98_n1102SolAltaPredioValorConstruccionCalculado[0];
@@ -17859,7 +17859,7 @@ namespace GeneXus.Programs {
             A1102SolAltaPredioValorConstruccionCalculado = 0;
             n1102SolAltaPredioValorConstruccionCalculado = false;
          }
-         pr_default.close(62);
+         pr_default.close(123);
          // This must run after cursor 62 has loaded the building value, since the fallback
          // branches test that value; moving it earlier would decide on the value the client sent.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( 0 != AV37Insert_CondicionFisicaId ) )
@@ -17913,8 +17913,8 @@ namespace GeneXus.Programs {
             }
          }
          /* Using cursor T005T100 */
-         pr_default.execute(63, new Object[] {A1CveFteMT, A697SolAltaPredioId});
-         if ( (pr_default.getStatus(63) != 101) )
+         pr_default.execute(124, new Object[] {A1CveFteMT, A697SolAltaPredioId});
+         if ( (pr_default.getStatus(124) != 101) )
          {
             A1111SolAltaPredioSumaFactorDemerito = T005T100_A1111SolAltaPredioSumaFactorDemerito[0];
             n1111SolAltaPredioSumaFactorDemerito = T005T100_n1111SolAltaPredioSumaFactorDemerito[0];
@@ -17924,7 +17924,7 @@ namespace GeneXus.Programs {
             A1111SolAltaPredioSumaFactorDemerito = 0;
             n1111SolAltaPredioSumaFactorDemerito = false;
          }
-         pr_default.close(63);
+         pr_default.close(124);
          dynload_actions( ) ;
          // On error the three totals are reset to zero before they are written out. The client
          // then never sees partial sums, but the condition and state ids are still sent as
@@ -18135,10 +18135,10 @@ namespace GeneXus.Programs {
          A184CatastroPoblacionId = GX_Parm2;
          A185CatastroPoblacionNombre = GX_Parm3;
          /* Using cursor T005T105 */
-         pr_default.execute(68, new Object[] {A1CveFteMT, A184CatastroPoblacionId});
+         pr_default.execute(129, new Object[] {A1CveFteMT, A184CatastroPoblacionId});
          // When the row is missing the name is not read from the cursor, because its buffer holds
          // no current row.
-         if ( (pr_default.getStatus(68) == 101) )
+         if ( (pr_default.getStatus(129) == 101) )
          {
             AnyError1 = 1;
             AnyError184 = 1;
@@ -18152,7 +18152,7 @@ namespace GeneXus.Programs {
          {
             A185CatastroPoblacionNombre = T005T105_A185CatastroPoblacionNombre[0];
          }
-         pr_default.close(68);
+         pr_default.close(129);
          dynload_actions( ) ;
          if ( AnyError == 1 )
          {
@@ -18175,8 +18175,8 @@ namespace GeneXus.Programs {
          A165CondicionFisicaId = GX_Parm2;
          A166CondicionFisicaNombre = GX_Parm3;
          /* Using cursor T005T104 */
-         pr_default.execute(67, new Object[] {A1CveFteMT, A165CondicionFisicaId});
-         if ( (pr_default.getStatus(67) == 101) )
+         pr_default.execute(128, new Object[] {A1CveFteMT, A165CondicionFisicaId});
+         if ( (pr_default.getStatus(128) == 101) )
          {
             AnyError1 = 1;
             AnyError165 = 1;
@@ -18190,7 +18190,7 @@ namespace GeneXus.Programs {
          {
             A166CondicionFisicaNombre = T005T104_A166CondicionFisicaNombre[0];
          }
-         pr_default.close(67);
+         pr_default.close(128);
          dynload_actions( ) ;
          if ( AnyError == 1 )
          {
@@ -18231,10 +18231,10 @@ namespace GeneXus.Programs {
          A723SolAltaPredioPropietario = GX_Parm10;
          A724SolAltaPredioDireccionPropietario = GX_Parm11;
          /* Using cursor T005T101 */
-         pr_default.execute(64, new Object[] {A1CveFteMT, A203CvePersona});
+         pr_default.execute(125, new Object[] {A1CveFteMT, A203CvePersona});
          // Status 101 means no person matches both key parts. Unlike the other checks, this one
          // reports an error even when a key part is blank.
-         if ( (pr_default.getStatus(64) == 101) )
+         if ( (pr_default.getStatus(125) == 101) )
          {
             AnyError1 = 1;
             AnyError203 = 1;
@@ -18248,7 +18248,7 @@ namespace GeneXus.Programs {
             A208NombreCompletoPersona = T005T101_A208NombreCompletoPersona[0];
             A221DireccionPersona = T005T101_A221DireccionPersona[0];
          }
-         pr_default.close(64);
+         pr_default.close(125);
          // Both branches of this decision end with the owner name set to the person's full name,
          // so the owner name always follows the selected person.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A723SolAltaPredioPropietario), "") == 0 ) && ( Gx_BScreen == 0 ) )
@@ -18344,10 +18344,10 @@ namespace GeneXus.Programs {
          }
          pr_telsalia.close(31);
          /* Using cursor T005T112 */
-         pr_default.execute(72, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, A184CatastroPoblacionId, n492PobSectorId, A492PobSectorId, n498PobSectorZonaId, A498PobSectorZonaId});
+         pr_default.execute(133, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, A184CatastroPoblacionId, n492PobSectorId, A492PobSectorId, n498PobSectorZonaId, A498PobSectorZonaId});
          // The zone-value lookup needs all five key parts. If any part is blank or zero, a missing
          // row is not reported.
-         if ( (pr_default.getStatus(72) == 101) )
+         if ( (pr_default.getStatus(133) == 101) )
          {
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( A1CveFteMT), "") != 0 ) && ! (0==A39CveEjeMT) && ! (0==A184CatastroPoblacionId) && ( StringUtil.StrCmp(StringUtil.RTrim( A492PobSectorId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A498PobSectorZonaId), "") != 0 ) )
             {
@@ -18365,7 +18365,7 @@ namespace GeneXus.Programs {
          {
             A500PobSectorZonaValorMetros = T005T112_A500PobSectorZonaValorMetros[0];
          }
-         pr_default.close(72);
+         pr_default.close(133);
          // The land value the page sent is replaced by the one computed from the source key,
          // cadastral key and year. The value assigned beforehand does not reach the callee through
          // an out parameter.
@@ -18412,10 +18412,10 @@ namespace GeneXus.Programs {
          A462CoeficienteZonaDescripcion = GX_Parm4;
          A427CoeficienteZona = GX_Parm5;
          /* Using cursor T005T113 */
-         pr_default.execute(73, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n409CoeficienteZonaId, A409CoeficienteZonaId});
+         pr_default.execute(134, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n409CoeficienteZonaId, A409CoeficienteZonaId});
          // As with the other coefficient checks, a missing row only counts when the source, the
          // year and the coefficient id are all filled.
-         if ( (pr_default.getStatus(73) == 101) )
+         if ( (pr_default.getStatus(134) == 101) )
          {
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( A1CveFteMT), "") != 0 ) && ! (0==A39CveEjeMT) && ! (0==A409CoeficienteZonaId) )
             {
@@ -18434,7 +18434,7 @@ namespace GeneXus.Programs {
             A462CoeficienteZonaDescripcion = T005T113_A462CoeficienteZonaDescripcion[0];
             A427CoeficienteZona = T005T113_A427CoeficienteZona[0];
          }
-         pr_default.close(73);
+         pr_default.close(134);
          dynload_actions( ) ;
          // On error both values are reset so the page clears them instead of showing the previous
          // coefficient.
@@ -18472,10 +18472,10 @@ namespace GeneXus.Programs {
          A428CoeficienteUbicacionHabitacional = GX_Parm5;
          A429CoeficienteUbicacionComercial = GX_Parm6;
          /* Using cursor T005T114 */
-         pr_default.execute(74, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n412CoeficienteUbicacionId, A412CoeficienteUbicacionId});
+         pr_default.execute(135, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n412CoeficienteUbicacionId, A412CoeficienteUbicacionId});
          // A missing row is reported only when the source, the year and the location id are all
          // set.
-         if ( (pr_default.getStatus(74) == 101) )
+         if ( (pr_default.getStatus(135) == 101) )
          {
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( A1CveFteMT), "") != 0 ) && ! (0==A39CveEjeMT) && ! (0==A412CoeficienteUbicacionId) )
             {
@@ -18493,7 +18493,7 @@ namespace GeneXus.Programs {
             A428CoeficienteUbicacionHabitacional = T005T114_A428CoeficienteUbicacionHabitacional[0];
             A429CoeficienteUbicacionComercial = T005T114_A429CoeficienteUbicacionComercial[0];
          }
-         pr_default.close(74);
+         pr_default.close(135);
          dynload_actions( ) ;
          // Both coefficients are zeroed on error so neither keeps a value from an earlier key.
          if ( ( AnyError == 1 ) )
@@ -18527,10 +18527,10 @@ namespace GeneXus.Programs {
          A453CoeficienteFrenteDescripcion = GX_Parm4;
          A430CoeficienteFrente = GX_Parm5;
          /* Using cursor T005T115 */
-         pr_default.execute(75, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n416CoeficienteFrenteId, A416CoeficienteFrenteId});
+         pr_default.execute(136, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n416CoeficienteFrenteId, A416CoeficienteFrenteId});
          // A missing row is reported only when the source, the year and the frontage id are all
          // set.
-         if ( (pr_default.getStatus(75) == 101) )
+         if ( (pr_default.getStatus(136) == 101) )
          {
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( A1CveFteMT), "") != 0 ) && ! (0==A39CveEjeMT) && ! (0==A416CoeficienteFrenteId) )
             {
@@ -18547,7 +18547,7 @@ namespace GeneXus.Programs {
             A453CoeficienteFrenteDescripcion = T005T115_A453CoeficienteFrenteDescripcion[0];
             A430CoeficienteFrente = T005T115_A430CoeficienteFrente[0];
          }
-         pr_default.close(75);
+         pr_default.close(136);
          dynload_actions( ) ;
          if ( ( AnyError == 1 ) )
          {
@@ -18578,10 +18578,10 @@ namespace GeneXus.Programs {
          A456CoeficienteSuperficieDescripcion = GX_Parm4;
          A431CoeficienteSuperficie = GX_Parm5;
          /* Using cursor T005T116 */
-         pr_default.execute(76, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n419CoeficienteSuperficieId, A419CoeficienteSuperficieId});
+         pr_default.execute(137, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n419CoeficienteSuperficieId, A419CoeficienteSuperficieId});
          // A missing row is reported only when the source, the year and the surface id are all
          // set.
-         if ( (pr_default.getStatus(76) == 101) )
+         if ( (pr_default.getStatus(137) == 101) )
          {
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( A1CveFteMT), "") != 0 ) && ! (0==A39CveEjeMT) && ! (0==A419CoeficienteSuperficieId) )
             {
@@ -18598,7 +18598,7 @@ namespace GeneXus.Programs {
             A456CoeficienteSuperficieDescripcion = T005T116_A456CoeficienteSuperficieDescripcion[0];
             A431CoeficienteSuperficie = T005T116_A431CoeficienteSuperficie[0];
          }
-         pr_default.close(76);
+         pr_default.close(137);
          dynload_actions( ) ;
          if ( ( AnyError == 1 ) )
          {
@@ -18630,10 +18630,10 @@ namespace GeneXus.Programs {
          A3007UsoSueloDescripcion = GX_Parm4;
          A3008UsoSueloCoeficiente = GX_Parm5;
          /* Using cursor T005T119 */
-         pr_default.execute(78, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n3006UsoSueloId, A3006UsoSueloId});
+         pr_default.execute(139, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n3006UsoSueloId, A3006UsoSueloId});
          // A missing row is reported only when the source, the year and the land-use id are all
          // set.
-         if ( (pr_default.getStatus(78) == 101) )
+         if ( (pr_default.getStatus(139) == 101) )
          {
             if ( ( StringUtil.StrCmp(StringUtil.RTrim( A1CveFteMT), "") != 0 ) && ! (0==A39CveEjeMT) && ! (0==A3006UsoSueloId) )
             {
@@ -18650,7 +18650,7 @@ namespace GeneXus.Programs {
             A3007UsoSueloDescripcion = T005T119_A3007UsoSueloDescripcion[0];
             A3008UsoSueloCoeficiente = T005T119_A3008UsoSueloCoeficiente[0];
          }
-         pr_default.close(78);
+         pr_default.close(139);
          dynload_actions( ) ;
          // On error the description and coefficient are blanked before they are written to the
          // response.
@@ -18735,8 +18735,8 @@ namespace GeneXus.Programs {
          A152TenenciaId = GX_Parm2;
          A153TenenciaNombre = GX_Parm3;
          /* Using cursor T005T103 */
-         pr_default.execute(66, new Object[] {A1CveFteMT, A152TenenciaId});
-         if ( (pr_default.getStatus(66) == 101) )
+         pr_default.execute(127, new Object[] {A1CveFteMT, A152TenenciaId});
+         if ( (pr_default.getStatus(127) == 101) )
          {
             AnyError1 = 1;
             AnyError152 = 1;
@@ -18748,7 +18748,7 @@ namespace GeneXus.Programs {
          {
             A153TenenciaNombre = T005T103_A153TenenciaNombre[0];
          }
-         pr_default.close(66);
+         pr_default.close(127);
          dynload_actions( ) ;
          if ( AnyError == 1 )
          {
@@ -18962,8 +18962,8 @@ namespace GeneXus.Programs {
          A1108SolAltaPredioTasaImpuestoPredial = GX_Parm10;
          n1108SolAltaPredioTasaImpuestoPredial = false;
          /* Using cursor T005T117 */
-         pr_default.execute(77, new Object[] {A1CveFteMT, n156EstadoFisicoId, A156EstadoFisicoId});
-         if ( (pr_default.getStatus(77) == 101) )
+         pr_default.execute(138, new Object[] {A1CveFteMT, n156EstadoFisicoId, A156EstadoFisicoId});
+         if ( (pr_default.getStatus(138) == 101) )
          {
             // As with the subtype, a missing row is an error only when both key parts are given.
             if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) || (0==A156EstadoFisicoId) ) )
@@ -18979,7 +18979,7 @@ namespace GeneXus.Programs {
          {
             A157EstadoFisicoNombre = T005T117_A157EstadoFisicoNombre[0];
          }
-         pr_default.close(77);
+         pr_default.close(138);
          GXt_decimal34 = A1104SolAltaPredioTasaImpuestoPredialCalculado;
          // These arguments are passed by ref, so the procedure may change the fiscal year,
          // property type, population or state id that are used afterwards. The incoming rate is
@@ -21377,7 +21377,7 @@ namespace GeneXus.Programs {
          sGXsfl_447_idx = "" ;
          sPrefix = "" ;
          wcpOGx_mode = "" ;
-         wcpOAV7CveFteMT = "" ;
+         wcpOAV22CveFteMT = "" ;
          scmdbuf = "" ;
          gxfirstwebparm = "" ;
          gxfirstwebparm_bkp = "" ;
@@ -22413,8 +22413,8 @@ namespace GeneXus.Programs {
          i3030SolAltaPredioTieneGolf = "" ;
          i2310SolAltaPredioClaseConstruccion = "" ;
          sCtrlGx_mode = "" ;
-         sCtrlAV7CveFteMT = "" ;
-         sCtrlAV8SolAltaPredioId = "" ;
+         sCtrlAV22CveFteMT = "" ;
+         sCtrlAV73SolAltaPredioId = "" ;
          GXt_char242 = "" ;
          subGridcolindancias_Internalname = "" ;
          subGridservicios_Internalname = "" ;
@@ -23526,6 +23526,7 @@ namespace GeneXus.Programs {
                T005T20_A2286SubtipoTipoDocumentoAltaPredioNombre, T005T20_n2286SubtipoTipoDocumentoAltaPredioNombre
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
                T005T35_A703SolAltaPredioSubtipoPais, T005T35_n703SolAltaPredioSubtipoPais
@@ -23549,19 +23550,25 @@ namespace GeneXus.Programs {
                T005T41_A712SolAltaPredioSubtipoColoniaNombre, T005T41_n712SolAltaPredioSubtipoColoniaNombre, T005T41_A713SolAltaPredioSubtipoColoniaCodigoPostal, T005T41_n713SolAltaPredioSubtipoColoniaCodigoPostal
                }
                ,                new Object[] {
-               T005T49_A1CveFteMT, T005T49_A158TipoDocumentoId, T005T49_A159TipoDocumentoNombre
+               T005T48_A1CveFteMT, T005T48_A158TipoDocumentoId, T005T48_A159TipoDocumentoNombre
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
                T005T82_A710SolAltaPredioSubtipoMunicipioDescripcion, T005T82_n710SolAltaPredioSubtipoMunicipioDescripcion
@@ -23573,16 +23580,16 @@ namespace GeneXus.Programs {
                T005T84_A712SolAltaPredioSubtipoColoniaNombre, T005T84_n712SolAltaPredioSubtipoColoniaNombre, T005T84_A713SolAltaPredioSubtipoColoniaCodigoPostal, T005T84_n713SolAltaPredioSubtipoColoniaCodigoPostal
                }
                ,                new Object[] {
-               T005T106_A710SolAltaPredioSubtipoMunicipioDescripcion, T005T106_n710SolAltaPredioSubtipoMunicipioDescripcion
+               T005T100_A710SolAltaPredioSubtipoMunicipioDescripcion, T005T100_n710SolAltaPredioSubtipoMunicipioDescripcion
                }
                ,                new Object[] {
-               T005T107_A711SolAltaPredioSubtipoLocalidadNombre, T005T107_n711SolAltaPredioSubtipoLocalidadNombre
+               T005T101_A2286SubtipoTipoDocumentoAltaPredioNombre, T005T101_n2286SubtipoTipoDocumentoAltaPredioNombre
                }
                ,                new Object[] {
-               T005T108_A712SolAltaPredioSubtipoColoniaNombre, T005T108_n712SolAltaPredioSubtipoColoniaNombre, T005T108_A713SolAltaPredioSubtipoColoniaCodigoPostal, T005T108_n713SolAltaPredioSubtipoColoniaCodigoPostal
+               T005T116_A711SolAltaPredioSubtipoLocalidadNombre, T005T116_n711SolAltaPredioSubtipoLocalidadNombre
                }
                ,                new Object[] {
-               T005T118_A2286SubtipoTipoDocumentoAltaPredioNombre, T005T118_n2286SubtipoTipoDocumentoAltaPredioNombre
+               T005T117_A712SolAltaPredioSubtipoColoniaNombre, T005T117_n712SolAltaPredioSubtipoColoniaNombre, T005T117_A713SolAltaPredioSubtipoColoniaCodigoPostal, T005T117_n713SolAltaPredioSubtipoColoniaCodigoPostal
                }
                ,                new Object[] {
                T005T158_A1CveFteMT, T005T158_A158TipoDocumentoId, T005T158_A159TipoDocumentoNombre
@@ -23597,14 +23604,34 @@ namespace GeneXus.Programs {
                T005T161_A1CveFteMT, T005T161_A158TipoDocumentoId, T005T161_A159TipoDocumentoNombre
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T005T49_A1CveFteMT, T005T49_A158TipoDocumentoId, T005T49_A159TipoDocumentoNombre
+               }
+               ,                new Object[] {
+               T005T106_A710SolAltaPredioSubtipoMunicipioDescripcion, T005T106_n710SolAltaPredioSubtipoMunicipioDescripcion
+               }
+               ,                new Object[] {
+               T005T107_A711SolAltaPredioSubtipoLocalidadNombre, T005T107_n711SolAltaPredioSubtipoLocalidadNombre
+               }
+               ,                new Object[] {
+               T005T108_A712SolAltaPredioSubtipoColoniaNombre, T005T108_n712SolAltaPredioSubtipoColoniaNombre, T005T108_A713SolAltaPredioSubtipoColoniaCodigoPostal, T005T108_n713SolAltaPredioSubtipoColoniaCodigoPostal
+               }
+               ,                new Object[] {
+               T005T118_A2286SubtipoTipoDocumentoAltaPredioNombre, T005T118_n2286SubtipoTipoDocumentoAltaPredioNombre
                }
             }
          );
@@ -23716,38 +23743,55 @@ namespace GeneXus.Programs {
                T005T54_A3030SolAltaPredioTieneGolf, T005T54_n3030SolAltaPredioTieneGolf, T005T54_A3031SolAltaPredioAreaGolfAlto, T005T54_n3031SolAltaPredioAreaGolfAlto, T005T54_A3032SolAltaPredioAreaGolfBajo, T005T54_n3032SolAltaPredioAreaGolfBajo, T005T54_A3007UsoSueloDescripcion, T005T54_A3008UsoSueloCoeficiente, T005T54_A1CveFteMT, T005T54_A149RegimenPropiedadId, T005T54_A152TenenciaId, T005T54_A156EstadoFisicoId, T005T54_n156EstadoFisicoId, T005T54_A2285SubtipoTipoDocumentoAltaPredioId, T005T54_n2285SubtipoTipoDocumentoAltaPredioId, T005T54_A165CondicionFisicaId, T005T54_A184CatastroPoblacionId, T005T54_A203CvePersona, T005T54_A39CveEjeMT, T005T54_n39CveEjeMT, T005T54_A409CoeficienteZonaId, T005T54_n409CoeficienteZonaId, T005T54_A412CoeficienteUbicacionId, T005T54_n412CoeficienteUbicacionId, T005T54_A416CoeficienteFrenteId, T005T54_n416CoeficienteFrenteId, T005T54_A419CoeficienteSuperficieId, T005T54_n419CoeficienteSuperficieId, T005T54_A492PobSectorId, T005T54_n492PobSectorId, T005T54_A498PobSectorZonaId, T005T54_n498PobSectorZonaId, T005T54_A1327CategoriaPredioId, T005T54_n1327CategoriaPredioId, T005T54_A1070SolAltaPredioTipoPredio, T005T54_n1070SolAltaPredioTipoPredio, T005T54_A2772CoefTipoPredioZonaPredioId, T005T54_n2772CoefTipoPredioZonaPredioId, T005T54_A3006UsoSueloId, T005T54_n3006UsoSueloId, T005T54_A703SolAltaPredioSubtipoPais, T005T54_n703SolAltaPredioSubtipoPais, T005T54_A704SolAltaPredioSubtipoEntidad, T005T54_n704SolAltaPredioSubtipoEntidad, T005T54_A705SolAltaPredioSubtipoRegion, T005T54_n705SolAltaPredioSubtipoRegion, T005T54_A706SolaltaPredioSubtipoDistrito, T005T54_n706SolaltaPredioSubtipoDistrito, T005T54_A707SolAltaPredioSubtipoMunicipio, T005T54_n707SolAltaPredioSubtipoMunicipio, T005T54_A708SolAltaPredioSubtipoLocalidad, T005T54_n708SolAltaPredioSubtipoLocalidad, T005T54_A709SolAltaPredioSubtipoColonia, T005T54_n709SolAltaPredioSubtipoColonia, T005T54_A1100SolAltaPredioSumaMetrosConstruidos, T005T54_n1100SolAltaPredioSumaMetrosConstruidos, T005T54_A1102SolAltaPredioValorConstruccionCalculado, T005T54_n1102SolAltaPredioValorConstruccionCalculado, T005T54_A1111SolAltaPredioSumaFactorDemerito, T005T54_n1111SolAltaPredioSumaFactorDemerito, T005T54_A697SolAltaPredioId, T005T54_A715SolAltaPredioStatus, T005T54_A1165SolAltaPredioOrigen, T005T54_n1165SolAltaPredioOrigen, T005T54_A928SolAltaPredioLoteImportacion, T005T54_n928SolAltaPredioLoteImportacion, T005T54_A2416SolAltaPredioUsuarioAlta, T005T54_n2416SolAltaPredioUsuarioAlta, T005T54_A2797SolAltaPredioColonia, T005T54_n2797SolAltaPredioColonia, T005T54_A995SolAltaPredioCodigoPostal, T005T54_n995SolAltaPredioCodigoPostal, T005T54_A1072SolAltaPredioTerrenoImporte, T005T54_n1072SolAltaPredioTerrenoImporte, T005T54_A1073SolAltaPredioConstruccionImporte, T005T54_n1073SolAltaPredioConstruccionImporte, T005T54_A1074SolAltaPredioCatastralImporte, T005T54_n1074SolAltaPredioCatastralImporte, T005T54_A1084SolAltaPredioImpuestoPredial, T005T54_n1084SolAltaPredioImpuestoPredial, T005T54_A1108SolAltaPredioTasaImpuestoPredial, T005T54_n1108SolAltaPredioTasaImpuestoPredial, T005T54_A723SolAltaPredioPropietario, T005T54_A3106SolAltaPredioUbicacion, T005T54_n3106SolAltaPredioUbicacion, T005T54_A2306SolAltaPredioAreaPrivativo, T005T54_n2306SolAltaPredioAreaPrivativo, T005T54_A2307SolAltaPredioAreaComun, T005T54_n2307SolAltaPredioAreaComun, T005T54_A3029SolAltaPredioAreaMangle, T005T54_n3029SolAltaPredioAreaMangle, T005T54_A698SolAltaPredioCveCatastral, T005T54_A714SolAltaPredioAltaFecha, T005T54_A210RFCPersona, T005T54_A208NombreCompletoPersona, T005T54_A221DireccionPersona, T005T54_A150RegimenPropiedadNombre, T005T54_A153TenenciaNombre, T005T54_A166CondicionFisicaNombre, T005T54_A185CatastroPoblacionNombre, T005T54_A734SolAltaPredioCveCatastralAnterior, T005T54_n734SolAltaPredioCveCatastralAnterior, T005T54_A733SolAltaPredioCalle, T005T54_A717SolAltaPredioNumExt, T005T54_n717SolAltaPredioNumExt, T005T54_A718SolAltaPredioNumInt, T005T54_n718SolAltaPredioNumInt, T005T54_A719SolAltaPredioEntreCalle, T005T54_n719SolAltaPredioEntreCalle, T005T54_A720SolAltaPredioYCalle, T005T54_n720SolAltaPredioYCalle, T005T54_A721SolAltaPredioRegimenCondominio, T005T54_n721SolAltaPredioRegimenCondominio, T005T54_A722SolAltaPredioCondominio, T005T54_n722SolAltaPredioCondominio, T005T54_A724SolAltaPredioDireccionPropietario, T005T54_A725SolAltaPredioNacionalidadPropietario, T005T54_A726SolAltaPredioPropietarioAnterior, T005T54_n726SolAltaPredioPropietarioAnterior, T005T54_A727SolAltaPredioUltimoEjercicioPagado, T005T54_n727SolAltaPredioUltimoEjercicioPagado, T005T54_A728SolAltaPredioUltimoPeriodoPagado, T005T54_n728SolAltaPredioUltimoPeriodoPagado, T005T54_A729SolAltaPredioDatosEscriturales, T005T54_n729SolAltaPredioDatosEscriturales, T005T54_A730SolAltaPredioDatosEscrituralesAnteriores, T005T54_n730SolAltaPredioDatosEscrituralesAnteriores, T005T54_A731SolAltaPredioObservaciones, T005T54_n731SolAltaPredioObservaciones, T005T54_A735SolAltaPredioUsuarioEnviaSol, T005T54_n735SolAltaPredioUsuarioEnviaSol, T005T54_A740SolAltaPredioFechaEnviaSol, T005T54_n740SolAltaPredioFechaEnviaSol, T005T54_A741SolAltaPredioHoraEnviaSol, T005T54_n741SolAltaPredioHoraEnviaSol, T005T54_A1030SolAltaPredioFechaUltimoPago, T005T54_n1030SolAltaPredioFechaUltimoPago, T005T54_A732SolAltaPredioUltimoRegistro, T005T54_n732SolAltaPredioUltimoRegistro, T005T54_A1328CategoriaPredioDescripcion, T005T54_n1328CategoriaPredioDescripcion, T005T54_A2773CoefTipoPredioZonaPredioDes, T005T54_n2773CoefTipoPredioZonaPredioDes, T005T54_A2774CoefTipoPredioZonaPredioCoef, T005T54_n2774CoefTipoPredioZonaPredioCoef, T005T54_A493PobSectorDefinicion, T005T54_A499PobSectorZonaDefinicion, T005T54_A2816PobSectorCodigoPostal, T005T54_n2816PobSectorCodigoPostal, T005T54_A500PobSectorZonaValorMetros, T005T54_A1071SolAltaPredioArea, T005T54_n1071SolAltaPredioArea, T005T54_A3065SolAltaPredioAreaConstruccion, T005T54_n3065SolAltaPredioAreaConstruccion, T005T54_A462CoeficienteZonaDescripcion, T005T54_A427CoeficienteZona, T005T54_A459CoeficienteUbicacionDescripcion, T005T54_A428CoeficienteUbicacionHabitacional, T005T54_A429CoeficienteUbicacionComercial, T005T54_A453CoeficienteFrenteDescripcion, T005T54_A430CoeficienteFrente, T005T54_A456CoeficienteSuperficieDescripcion, T005T54_A431CoeficienteSuperficie, T005T54_A1075SolAltaPredioUbicacionComercial, T005T54_n1075SolAltaPredioUbicacionComercial, T005T54_A157EstadoFisicoNombre, T005T54_A1076SolAltaPredioCalculoAutomatico, T005T54_n1076SolAltaPredioCalculoAutomatico, T005T54_A1109SolAltaPredioAplicaServicios, T005T54_n1109SolAltaPredioAplicaServicios, T005T54_A1077SolAltaPredioUltimoValorConstruccion, T005T54_n1077SolAltaPredioUltimoValorConstruccion, T005T54_A2288SolAltaPredioFechaEsc, T005T54_n2288SolAltaPredioFechaEsc, T005T54_A2289SolAltaPredioNotaria, T005T54_n2289SolAltaPredioNotaria, T005T54_A3182SolAltaPredioNotariaTxt, T005T54_n3182SolAltaPredioNotariaTxt, T005T54_A2290SolAltaPredioNumDoc, T005T54_n2290SolAltaPredioNumDoc, T005T54_A2291SolAltaPredioVolDoc, T005T54_n2291SolAltaPredioVolDoc, T005T54_A2292SolAltaPredioTomoDoc, T005T54_n2292SolAltaPredioTomoDoc, T005T54_A2293SolAltaPredioLibroDoc, T005T54_n2293SolAltaPredioLibroDoc, T005T54_A2294SolAltaPredioFolioDoc, T005T54_n2294SolAltaPredioFolioDoc, T005T54_A2295SolAltaPredioNoBoleta, T005T54_n2295SolAltaPredioNoBoleta, T005T54_A2296SolAltaPredioFolioBol, T005T54_n2296SolAltaPredioFolioBol, T005T54_A2297SolAltaPredioPartidaBol, T005T54_n2297SolAltaPredioPartidaBol, T005T54_A2298SolAltaPredioAFojasBol, T005T54_n2298SolAltaPredioAFojasBol, T005T54_A2299SolAltaPredioTomoBol, T005T54_n2299SolAltaPredioTomoBol, T005T54_A2300SolAltaPredioSeccionBol, T005T54_n2300SolAltaPredioSeccionBol, T005T54_A2301SolAltaPredioActoBol, T005T54_n2301SolAltaPredioActoBol, T005T54_A2302SolAltaPredioLugarReg, T005T54_n2302SolAltaPredioLugarReg, T005T54_A2303SolAltaPredioFechaReg, T005T54_n2303SolAltaPredioFechaReg, T005T54_A2805SolAltaPredioSeccionCUP, T005T54_n2805SolAltaPredioSeccionCUP, T005T54_A2806SolAltaPredioManzanaCUP, T005T54_n2806SolAltaPredioManzanaCUP, T005T54_A2880SolAltaPredioLoteCUP, T005T54_n2880SolAltaPredioLoteCUP, T005T54_A2305SolAltaPredioPorcentajeIndiviso, T005T54_n2305SolAltaPredioPorcentajeIndiviso, T005T54_A2913SolAltaPredioNivel, T005T54_n2913SolAltaPredioNivel, T005T54_A2937SolAltaPredioCopropietarios, T005T54_n2937SolAltaPredioCopropietarios, T005T54_A2938SolAltaPredioTodosServicios, T005T54_n2938SolAltaPredioTodosServicios, T005T54_A3028SolAltaPredioFechaFolioEsc, T005T54_n3028SolAltaPredioFechaFolioEsc
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
                T005T85_A157EstadoFisicoNombre
@@ -23768,10 +23812,196 @@ namespace GeneXus.Programs {
                T005T90_A3030SolAltaPredioTieneGolf, T005T90_n3030SolAltaPredioTieneGolf, T005T90_A3031SolAltaPredioAreaGolfAlto, T005T90_n3031SolAltaPredioAreaGolfAlto, T005T90_A3032SolAltaPredioAreaGolfBajo, T005T90_n3032SolAltaPredioAreaGolfBajo, T005T90_A1CveFteMT, T005T90_A149RegimenPropiedadId, T005T90_A152TenenciaId, T005T90_A156EstadoFisicoId, T005T90_n156EstadoFisicoId, T005T90_A2285SubtipoTipoDocumentoAltaPredioId, T005T90_n2285SubtipoTipoDocumentoAltaPredioId, T005T90_A165CondicionFisicaId, T005T90_A184CatastroPoblacionId, T005T90_A203CvePersona, T005T90_A39CveEjeMT, T005T90_n39CveEjeMT, T005T90_A409CoeficienteZonaId, T005T90_n409CoeficienteZonaId, T005T90_A412CoeficienteUbicacionId, T005T90_n412CoeficienteUbicacionId, T005T90_A416CoeficienteFrenteId, T005T90_n416CoeficienteFrenteId, T005T90_A419CoeficienteSuperficieId, T005T90_n419CoeficienteSuperficieId, T005T90_A492PobSectorId, T005T90_n492PobSectorId, T005T90_A498PobSectorZonaId, T005T90_n498PobSectorZonaId, T005T90_A1327CategoriaPredioId, T005T90_n1327CategoriaPredioId, T005T90_A1070SolAltaPredioTipoPredio, T005T90_n1070SolAltaPredioTipoPredio, T005T90_A2772CoefTipoPredioZonaPredioId, T005T90_n2772CoefTipoPredioZonaPredioId, T005T90_A3006UsoSueloId, T005T90_n3006UsoSueloId, T005T90_A703SolAltaPredioSubtipoPais, T005T90_n703SolAltaPredioSubtipoPais, T005T90_A704SolAltaPredioSubtipoEntidad, T005T90_n704SolAltaPredioSubtipoEntidad, T005T90_A705SolAltaPredioSubtipoRegion, T005T90_n705SolAltaPredioSubtipoRegion, T005T90_A706SolaltaPredioSubtipoDistrito, T005T90_n706SolaltaPredioSubtipoDistrito, T005T90_A707SolAltaPredioSubtipoMunicipio, T005T90_n707SolAltaPredioSubtipoMunicipio, T005T90_A708SolAltaPredioSubtipoLocalidad, T005T90_n708SolAltaPredioSubtipoLocalidad, T005T90_A709SolAltaPredioSubtipoColonia, T005T90_n709SolAltaPredioSubtipoColonia, T005T90_A697SolAltaPredioId, T005T90_A715SolAltaPredioStatus, T005T90_A1165SolAltaPredioOrigen, T005T90_n1165SolAltaPredioOrigen, T005T90_A928SolAltaPredioLoteImportacion, T005T90_n928SolAltaPredioLoteImportacion, T005T90_A2416SolAltaPredioUsuarioAlta, T005T90_n2416SolAltaPredioUsuarioAlta, T005T90_A2797SolAltaPredioColonia, T005T90_n2797SolAltaPredioColonia, T005T90_A995SolAltaPredioCodigoPostal, T005T90_n995SolAltaPredioCodigoPostal, T005T90_A1072SolAltaPredioTerrenoImporte, T005T90_n1072SolAltaPredioTerrenoImporte, T005T90_A1073SolAltaPredioConstruccionImporte, T005T90_n1073SolAltaPredioConstruccionImporte, T005T90_A1074SolAltaPredioCatastralImporte, T005T90_n1074SolAltaPredioCatastralImporte, T005T90_A1084SolAltaPredioImpuestoPredial, T005T90_n1084SolAltaPredioImpuestoPredial, T005T90_A1108SolAltaPredioTasaImpuestoPredial, T005T90_n1108SolAltaPredioTasaImpuestoPredial, T005T90_A723SolAltaPredioPropietario, T005T90_A3106SolAltaPredioUbicacion, T005T90_n3106SolAltaPredioUbicacion, T005T90_A2306SolAltaPredioAreaPrivativo, T005T90_n2306SolAltaPredioAreaPrivativo, T005T90_A2307SolAltaPredioAreaComun, T005T90_n2307SolAltaPredioAreaComun, T005T90_A3029SolAltaPredioAreaMangle, T005T90_n3029SolAltaPredioAreaMangle, T005T90_A698SolAltaPredioCveCatastral, T005T90_A714SolAltaPredioAltaFecha, T005T90_A734SolAltaPredioCveCatastralAnterior, T005T90_n734SolAltaPredioCveCatastralAnterior, T005T90_A733SolAltaPredioCalle, T005T90_A717SolAltaPredioNumExt, T005T90_n717SolAltaPredioNumExt, T005T90_A718SolAltaPredioNumInt, T005T90_n718SolAltaPredioNumInt, T005T90_A719SolAltaPredioEntreCalle, T005T90_n719SolAltaPredioEntreCalle, T005T90_A720SolAltaPredioYCalle, T005T90_n720SolAltaPredioYCalle, T005T90_A721SolAltaPredioRegimenCondominio, T005T90_n721SolAltaPredioRegimenCondominio, T005T90_A722SolAltaPredioCondominio, T005T90_n722SolAltaPredioCondominio, T005T90_A724SolAltaPredioDireccionPropietario, T005T90_A725SolAltaPredioNacionalidadPropietario, T005T90_A726SolAltaPredioPropietarioAnterior, T005T90_n726SolAltaPredioPropietarioAnterior, T005T90_A727SolAltaPredioUltimoEjercicioPagado, T005T90_n727SolAltaPredioUltimoEjercicioPagado, T005T90_A728SolAltaPredioUltimoPeriodoPagado, T005T90_n728SolAltaPredioUltimoPeriodoPagado, T005T90_A729SolAltaPredioDatosEscriturales, T005T90_n729SolAltaPredioDatosEscriturales, T005T90_A730SolAltaPredioDatosEscrituralesAnteriores, T005T90_n730SolAltaPredioDatosEscrituralesAnteriores, T005T90_A731SolAltaPredioObservaciones, T005T90_n731SolAltaPredioObservaciones, T005T90_A735SolAltaPredioUsuarioEnviaSol, T005T90_n735SolAltaPredioUsuarioEnviaSol, T005T90_A740SolAltaPredioFechaEnviaSol, T005T90_n740SolAltaPredioFechaEnviaSol, T005T90_A741SolAltaPredioHoraEnviaSol, T005T90_n741SolAltaPredioHoraEnviaSol, T005T90_A1030SolAltaPredioFechaUltimoPago, T005T90_n1030SolAltaPredioFechaUltimoPago, T005T90_A732SolAltaPredioUltimoRegistro, T005T90_n732SolAltaPredioUltimoRegistro, T005T90_A1071SolAltaPredioArea, T005T90_n1071SolAltaPredioArea, T005T90_A3065SolAltaPredioAreaConstruccion, T005T90_n3065SolAltaPredioAreaConstruccion, T005T90_A1075SolAltaPredioUbicacionComercial, T005T90_n1075SolAltaPredioUbicacionComercial, T005T90_A1076SolAltaPredioCalculoAutomatico, T005T90_n1076SolAltaPredioCalculoAutomatico, T005T90_A1109SolAltaPredioAplicaServicios, T005T90_n1109SolAltaPredioAplicaServicios, T005T90_A1077SolAltaPredioUltimoValorConstruccion, T005T90_n1077SolAltaPredioUltimoValorConstruccion, T005T90_A2288SolAltaPredioFechaEsc, T005T90_n2288SolAltaPredioFechaEsc, T005T90_A2289SolAltaPredioNotaria, T005T90_n2289SolAltaPredioNotaria, T005T90_A3182SolAltaPredioNotariaTxt, T005T90_n3182SolAltaPredioNotariaTxt, T005T90_A2290SolAltaPredioNumDoc, T005T90_n2290SolAltaPredioNumDoc, T005T90_A2291SolAltaPredioVolDoc, T005T90_n2291SolAltaPredioVolDoc, T005T90_A2292SolAltaPredioTomoDoc, T005T90_n2292SolAltaPredioTomoDoc, T005T90_A2293SolAltaPredioLibroDoc, T005T90_n2293SolAltaPredioLibroDoc, T005T90_A2294SolAltaPredioFolioDoc, T005T90_n2294SolAltaPredioFolioDoc, T005T90_A2295SolAltaPredioNoBoleta, T005T90_n2295SolAltaPredioNoBoleta, T005T90_A2296SolAltaPredioFolioBol, T005T90_n2296SolAltaPredioFolioBol, T005T90_A2297SolAltaPredioPartidaBol, T005T90_n2297SolAltaPredioPartidaBol, T005T90_A2298SolAltaPredioAFojasBol, T005T90_n2298SolAltaPredioAFojasBol, T005T90_A2299SolAltaPredioTomoBol, T005T90_n2299SolAltaPredioTomoBol, T005T90_A2300SolAltaPredioSeccionBol, T005T90_n2300SolAltaPredioSeccionBol, T005T90_A2301SolAltaPredioActoBol, T005T90_n2301SolAltaPredioActoBol, T005T90_A2302SolAltaPredioLugarReg, T005T90_n2302SolAltaPredioLugarReg, T005T90_A2303SolAltaPredioFechaReg, T005T90_n2303SolAltaPredioFechaReg, T005T90_A2805SolAltaPredioSeccionCUP, T005T90_n2805SolAltaPredioSeccionCUP, T005T90_A2806SolAltaPredioManzanaCUP, T005T90_n2806SolAltaPredioManzanaCUP, T005T90_A2880SolAltaPredioLoteCUP, T005T90_n2880SolAltaPredioLoteCUP, T005T90_A2305SolAltaPredioPorcentajeIndiviso, T005T90_n2305SolAltaPredioPorcentajeIndiviso, T005T90_A2913SolAltaPredioNivel, T005T90_n2913SolAltaPredioNivel, T005T90_A2937SolAltaPredioCopropietarios, T005T90_n2937SolAltaPredioCopropietarios, T005T90_A2938SolAltaPredioTodosServicios, T005T90_n2938SolAltaPredioTodosServicios, T005T90_A3028SolAltaPredioFechaFolioEsc, T005T90_n3028SolAltaPredioFechaFolioEsc
                }
                ,                new Object[] {
+               
                }
                ,                new Object[] {
+               T005T93_A1100SolAltaPredioSumaMetrosConstruidos, T005T93_n1100SolAltaPredioSumaMetrosConstruidos
                }
                ,                new Object[] {
+               T005T96_A1102SolAltaPredioValorConstruccionCalculado, T005T96_n1102SolAltaPredioValorConstruccionCalculado
+               }
+               ,                new Object[] {
+               T005T98_A1111SolAltaPredioSumaFactorDemerito, T005T98_n1111SolAltaPredioSumaFactorDemerito
+               }
+               ,                new Object[] {
+               T005T99_A185CatastroPoblacionNombre
+               }
+               ,                new Object[] {
+               T005T102_A462CoeficienteZonaDescripcion, T005T102_A427CoeficienteZona
+               }
+               ,                new Object[] {
+               T005T103_A459CoeficienteUbicacionDescripcion, T005T103_A428CoeficienteUbicacionHabitacional, T005T103_A429CoeficienteUbicacionComercial
+               }
+               ,                new Object[] {
+               T005T104_A453CoeficienteFrenteDescripcion, T005T104_A430CoeficienteFrente
+               }
+               ,                new Object[] {
+               T005T105_A456CoeficienteSuperficieDescripcion, T005T105_A431CoeficienteSuperficie
+               }
+               ,                new Object[] {
+               T005T106_A2337CoeficienteUrbanizacionDescripcion, T005T106_A2338CoeficienteUrbanizacion
+               }
+               ,                new Object[] {
+               T005T107_A157EstadoFisicoNombre
+               }
+               ,                new Object[] {
+               T005T108_A1328CategoriaPredioDescripcion, T005T108_n1328CategoriaPredioDescripcion
+               }
+               ,                new Object[] {
+               T005T109_A150RegimenPropiedadNombre
+               }
+               ,                new Object[] {
+               T005T110_A153TenenciaNombre
+               }
+               ,                new Object[] {
+               T005T111_A166CondicionFisicaNombre
+               }
+               ,                new Object[] {
+               T005T112_A210RFCPersona, T005T112_A208NombreCompletoPersona, T005T112_A221DireccionPersona
+               }
+               ,                new Object[] {
+               T005T113_A493PobSectorDefinicion, T005T113_A2816PobSectorCodigoPostal, T005T113_n2816PobSectorCodigoPostal
+               }
+               ,                new Object[] {
+               T005T114_A499PobSectorZonaDefinicion
+               }
+               ,                new Object[] {
+               T005T115_A500PobSectorZonaValorMetros
+               }
+               ,                new Object[] {
+               T005T121_A1CveFteMT, T005T121_A697SolAltaPredioId, T005T121_A3066SolAltaPredioUsoConId
+               }
+               ,                new Object[] {
+               T005T122_A1CveFteMT, T005T122_A697SolAltaPredioId, T005T122_A1231RequisitosId
+               }
+               ,                new Object[] {
+               T005T120_A2773CoefTipoPredioZonaPredioDes, T005T120_n2773CoefTipoPredioZonaPredioDes, T005T120_A2774CoefTipoPredioZonaPredioCoef, T005T120_n2774CoefTipoPredioZonaPredioCoef
+               }
+               ,                new Object[] {
+               T005T121_A1CveFteMT, T005T121_A697SolAltaPredioId, T005T121_A2317TipoInmuebleSolAltaId
+               }
+               ,                new Object[] {
+               T005T122_A1CveFteMT, T005T122_A697SolAltaPredioId, T005T122_A1231RequisitosId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T005T124_A1CveFteMT, T005T124_A697SolAltaPredioId
+               }
+               ,                new Object[] {
+               T005T125_A697SolAltaPredioId, T005T125_A699SolAltaPredioColindanciasId, T005T125_A700SolAltaPredioColindanciasOrientacionGeografica, T005T125_A701SolAltaPredioColindanciasMedidaMts, T005T125_A702SolAltaPredioColindanciasDescripcion, T005T125_A1CveFteMT
+               }
+               ,                new Object[] {
+               T005T126_A1CveFteMT, T005T126_A697SolAltaPredioId, T005T126_A699SolAltaPredioColindanciasId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T005T130_A1CveFteMT, T005T130_A697SolAltaPredioId, T005T130_A699SolAltaPredioColindanciasId
+               }
+               ,                new Object[] {
+               T005T131_A697SolAltaPredioId, T005T131_A635ServiciosDescripcion, T005T131_A636ServiciosFactorDemerito, T005T131_A637ServiciosMpal, T005T131_A1CveFteMT, T005T131_A634ServiciosPrediosId
+               }
+               ,                new Object[] {
+               T005T132_A635ServiciosDescripcion, T005T132_A636ServiciosFactorDemerito, T005T132_A637ServiciosMpal
+               }
+               ,                new Object[] {
+               T005T133_A1CveFteMT, T005T133_A697SolAltaPredioId, T005T133_A634ServiciosPrediosId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T005T136_A635ServiciosDescripcion, T005T136_A636ServiciosFactorDemerito, T005T136_A637ServiciosMpal
+               }
+               ,                new Object[] {
+               T005T137_A1CveFteMT, T005T137_A697SolAltaPredioId, T005T137_A634ServiciosPrediosId
+               }
+               ,                new Object[] {
+               T005T138_A39CveEjeMT, T005T138_n39CveEjeMT, T005T138_A697SolAltaPredioId, T005T138_A1078SolAltaPredioConstruccionId, T005T138_A1083SolAltaPredioConstruccionCoeficiente, T005T138_n1083SolAltaPredioConstruccionCoeficiente, T005T138_A2310SolAltaPredioClaseConstruccion, T005T138_n2310SolAltaPredioClaseConstruccion, T005T138_A471TipoInmuebleDescripcion, T005T138_A465EstructuraEdoConservacionDescripcion, T005T138_A1079SolAltaPredioConstruccionArea, T005T138_n1079SolAltaPredioConstruccionArea, T005T138_A426TiposContruccionValor, T005T138_A1081SolAltaPredioConstruccionEdadTotalInmueble, T005T138_n1081SolAltaPredioConstruccionEdadTotalInmueble, T005T138_A1082SolAltaPredioConstruccionEdadTranscurrida, T005T138_n1082SolAltaPredioConstruccionEdadTranscurrida, T005T138_A3073ValoresTiposTasaTerreno, T005T138_n3073ValoresTiposTasaTerreno, T005T138_A1CveFteMT, T005T138_A432EstructuraEdoConservacionId, T005T138_n432EstructuraEdoConservacionId, T005T138_A422TipoInmuebleId, T005T138_n422TipoInmuebleId
+               }
+               ,                new Object[] {
+               T005T139_A465EstructuraEdoConservacionDescripcion
+               }
+               ,                new Object[] {
+               T005T140_A471TipoInmuebleDescripcion
+               }
+               ,                new Object[] {
+               T005T141_A426TiposContruccionValor, T005T141_A3073ValoresTiposTasaTerreno, T005T141_n3073ValoresTiposTasaTerreno
+               }
+               ,                new Object[] {
+               T005T142_A1CveFteMT, T005T142_A697SolAltaPredioId, T005T142_A1078SolAltaPredioConstruccionId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T005T146_A471TipoInmuebleDescripcion
+               }
+               ,                new Object[] {
+               T005T147_A465EstructuraEdoConservacionDescripcion
+               }
+               ,                new Object[] {
+               T005T148_A426TiposContruccionValor, T005T148_A3073ValoresTiposTasaTerreno, T005T148_n3073ValoresTiposTasaTerreno
+               }
+               ,                new Object[] {
+               T005T149_A1CveFteMT, T005T149_A697SolAltaPredioId, T005T149_A1078SolAltaPredioConstruccionId
+               }
+               ,                new Object[] {
+               T005T150_A697SolAltaPredioId, T005T150_A3066SolAltaPredioUsoConId, T005T150_A3060UsoSolAltaDescripcion, T005T150_n3060UsoSolAltaDescripcion, T005T150_A3099SolAltaPredioUsoDesc, T005T150_n3099SolAltaPredioUsoDesc, T005T150_A3067SolAltaPredioUsoFactor, T005T150_n3067SolAltaPredioUsoFactor, T005T150_A3094SolAltaPredioUsoRT, T005T150_n3094SolAltaPredioUsoRT, T005T150_A3068SolAltaPredioUsoM2, T005T150_n3068SolAltaPredioUsoM2, T005T150_A3069SolAltaPredioUsoValor, T005T150_n3069SolAltaPredioUsoValor, T005T150_A3070SolAltaPredioUsoCoef, T005T150_n3070SolAltaPredioUsoCoef, T005T150_A3095SolAltaPredioUsoClase, T005T150_n3095SolAltaPredioUsoClase, T005T150_A3071SolAltaPredioUsoValorTerreno, T005T150_n3071SolAltaPredioUsoValorTerreno, T005T150_A1CveFteMT, T005T150_A3059UsoSolAltaId
+               }
+               ,                new Object[] {
+               T005T151_A3060UsoSolAltaDescripcion, T005T151_n3060UsoSolAltaDescripcion
+               }
+               ,                new Object[] {
+               T005T152_A1CveFteMT, T005T152_A697SolAltaPredioId, T005T152_A3066SolAltaPredioUsoConId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T005T156_A3060UsoSolAltaDescripcion, T005T156_n3060UsoSolAltaDescripcion
+               }
+               ,                new Object[] {
+               T005T157_A1CveFteMT, T005T157_A697SolAltaPredioId, T005T157_A3066SolAltaPredioUsoConId
+               }
+               ,                new Object[] {
+               T005T162_A428CoeficienteUbicacionHabitacional
+               }
+               ,                new Object[] {
+               T005T163_A1CveFteMT, T005T163_A697SolAltaPredioId, T005T163_A1078SolAltaPredioConstruccionId, T005T163_A422TipoInmuebleId, T005T163_n422TipoInmuebleId, T005T163_A432EstructuraEdoConservacionId, T005T163_n432EstructuraEdoConservacionId, T005T163_A1079SolAltaPredioConstruccionArea, T005T163_n1079SolAltaPredioConstruccionArea
+               }
+               ,                new Object[] {
+               T005T164_A3073ValoresTiposTasaTerreno, T005T164_n3073ValoresTiposTasaTerreno
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
                }
                ,                new Object[] {
                T005T95_A1100SolAltaPredioSumaMetrosConstruidos, T005T95_n1100SolAltaPredioSumaMetrosConstruidos
@@ -23828,115 +24058,7 @@ namespace GeneXus.Programs {
                T005T119_A3007UsoSueloDescripcion, T005T119_A3008UsoSueloCoeficiente
                }
                ,                new Object[] {
-               T005T120_A2773CoefTipoPredioZonaPredioDes, T005T120_n2773CoefTipoPredioZonaPredioDes, T005T120_A2774CoefTipoPredioZonaPredioCoef, T005T120_n2774CoefTipoPredioZonaPredioCoef
-               }
-               ,                new Object[] {
-               T005T121_A1CveFteMT, T005T121_A697SolAltaPredioId, T005T121_A2317TipoInmuebleSolAltaId
-               }
-               ,                new Object[] {
-               T005T122_A1CveFteMT, T005T122_A697SolAltaPredioId, T005T122_A1231RequisitosId
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               T005T124_A1CveFteMT, T005T124_A697SolAltaPredioId
-               }
-               ,                new Object[] {
-               T005T125_A697SolAltaPredioId, T005T125_A699SolAltaPredioColindanciasId, T005T125_A700SolAltaPredioColindanciasOrientacionGeografica, T005T125_A701SolAltaPredioColindanciasMedidaMts, T005T125_A702SolAltaPredioColindanciasDescripcion, T005T125_A1CveFteMT
-               }
-               ,                new Object[] {
-               T005T126_A1CveFteMT, T005T126_A697SolAltaPredioId, T005T126_A699SolAltaPredioColindanciasId
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               T005T130_A1CveFteMT, T005T130_A697SolAltaPredioId, T005T130_A699SolAltaPredioColindanciasId
-               }
-               ,                new Object[] {
-               T005T131_A697SolAltaPredioId, T005T131_A635ServiciosDescripcion, T005T131_A636ServiciosFactorDemerito, T005T131_A637ServiciosMpal, T005T131_A1CveFteMT, T005T131_A634ServiciosPrediosId
-               }
-               ,                new Object[] {
-               T005T132_A635ServiciosDescripcion, T005T132_A636ServiciosFactorDemerito, T005T132_A637ServiciosMpal
-               }
-               ,                new Object[] {
-               T005T133_A1CveFteMT, T005T133_A697SolAltaPredioId, T005T133_A634ServiciosPrediosId
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               T005T136_A635ServiciosDescripcion, T005T136_A636ServiciosFactorDemerito, T005T136_A637ServiciosMpal
-               }
-               ,                new Object[] {
-               T005T137_A1CveFteMT, T005T137_A697SolAltaPredioId, T005T137_A634ServiciosPrediosId
-               }
-               ,                new Object[] {
-               T005T138_A39CveEjeMT, T005T138_n39CveEjeMT, T005T138_A697SolAltaPredioId, T005T138_A1078SolAltaPredioConstruccionId, T005T138_A1083SolAltaPredioConstruccionCoeficiente, T005T138_n1083SolAltaPredioConstruccionCoeficiente, T005T138_A2310SolAltaPredioClaseConstruccion, T005T138_n2310SolAltaPredioClaseConstruccion, T005T138_A471TipoInmuebleDescripcion, T005T138_A465EstructuraEdoConservacionDescripcion, T005T138_A1079SolAltaPredioConstruccionArea, T005T138_n1079SolAltaPredioConstruccionArea, T005T138_A426TiposContruccionValor, T005T138_A1081SolAltaPredioConstruccionEdadTotalInmueble, T005T138_n1081SolAltaPredioConstruccionEdadTotalInmueble, T005T138_A1082SolAltaPredioConstruccionEdadTranscurrida, T005T138_n1082SolAltaPredioConstruccionEdadTranscurrida, T005T138_A3073ValoresTiposTasaTerreno, T005T138_n3073ValoresTiposTasaTerreno, T005T138_A1CveFteMT, T005T138_A432EstructuraEdoConservacionId, T005T138_n432EstructuraEdoConservacionId, T005T138_A422TipoInmuebleId, T005T138_n422TipoInmuebleId
-               }
-               ,                new Object[] {
-               T005T139_A465EstructuraEdoConservacionDescripcion
-               }
-               ,                new Object[] {
-               T005T140_A471TipoInmuebleDescripcion
-               }
-               ,                new Object[] {
-               T005T141_A426TiposContruccionValor, T005T141_A3073ValoresTiposTasaTerreno, T005T141_n3073ValoresTiposTasaTerreno
-               }
-               ,                new Object[] {
-               T005T142_A1CveFteMT, T005T142_A697SolAltaPredioId, T005T142_A1078SolAltaPredioConstruccionId
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               T005T146_A471TipoInmuebleDescripcion
-               }
-               ,                new Object[] {
-               T005T147_A465EstructuraEdoConservacionDescripcion
-               }
-               ,                new Object[] {
-               T005T148_A426TiposContruccionValor, T005T148_A3073ValoresTiposTasaTerreno, T005T148_n3073ValoresTiposTasaTerreno
-               }
-               ,                new Object[] {
-               T005T149_A1CveFteMT, T005T149_A697SolAltaPredioId, T005T149_A1078SolAltaPredioConstruccionId
-               }
-               ,                new Object[] {
-               T005T150_A697SolAltaPredioId, T005T150_A3066SolAltaPredioUsoConId, T005T150_A3060UsoSolAltaDescripcion, T005T150_n3060UsoSolAltaDescripcion, T005T150_A3099SolAltaPredioUsoDesc, T005T150_n3099SolAltaPredioUsoDesc, T005T150_A3067SolAltaPredioUsoFactor, T005T150_n3067SolAltaPredioUsoFactor, T005T150_A3094SolAltaPredioUsoRT, T005T150_n3094SolAltaPredioUsoRT, T005T150_A3068SolAltaPredioUsoM2, T005T150_n3068SolAltaPredioUsoM2, T005T150_A3069SolAltaPredioUsoValor, T005T150_n3069SolAltaPredioUsoValor, T005T150_A3070SolAltaPredioUsoCoef, T005T150_n3070SolAltaPredioUsoCoef, T005T150_A3095SolAltaPredioUsoClase, T005T150_n3095SolAltaPredioUsoClase, T005T150_A3071SolAltaPredioUsoValorTerreno, T005T150_n3071SolAltaPredioUsoValorTerreno, T005T150_A1CveFteMT, T005T150_A3059UsoSolAltaId
-               }
-               ,                new Object[] {
-               T005T151_A3060UsoSolAltaDescripcion, T005T151_n3060UsoSolAltaDescripcion
-               }
-               ,                new Object[] {
-               T005T152_A1CveFteMT, T005T152_A697SolAltaPredioId, T005T152_A3066SolAltaPredioUsoConId
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               }
-               ,                new Object[] {
-               T005T156_A3060UsoSolAltaDescripcion, T005T156_n3060UsoSolAltaDescripcion
-               }
-               ,                new Object[] {
-               T005T157_A1CveFteMT, T005T157_A697SolAltaPredioId, T005T157_A3066SolAltaPredioUsoConId
-               }
-               ,                new Object[] {
-               T005T162_A428CoeficienteUbicacionHabitacional
-               }
-               ,                new Object[] {
-               T005T163_A1CveFteMT, T005T163_A697SolAltaPredioId, T005T163_A1078SolAltaPredioConstruccionId, T005T163_A422TipoInmuebleId, T005T163_n422TipoInmuebleId, T005T163_A432EstructuraEdoConservacionId, T005T163_n432EstructuraEdoConservacionId, T005T163_A1079SolAltaPredioConstruccionArea, T005T163_n1079SolAltaPredioConstruccionArea
-               }
-               ,                new Object[] {
-               T005T164_A3073ValoresTiposTasaTerreno, T005T164_n3073ValoresTiposTasaTerreno
+               T005T137_A2318TipoInmuebleSolAltaDescripcion, T005T137_n2318TipoInmuebleSolAltaDescripcion
                }
             }
          );
@@ -25162,8 +25284,8 @@ namespace GeneXus.Programs {
                // wcpO values are the component parameters from the previous request. They are read
                // so a change of parameters can be detected.
                wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");
-               wcpOAV7CveFteMT = cgiGet( sPrefix+"wcpOAV7CveFteMT");
-               wcpOAV8SolAltaPredioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolAltaPredioId"), ".", ","));
+               wcpOAV22CveFteMT = cgiGet( sPrefix+"wcpOAV22CveFteMT");
+               wcpOAV73SolAltaPredioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV73SolAltaPredioId"), ".", ","));
                // Attributes that have no visible control are restored first from their Z copy and
                // then, further down, from their own hidden field. The later read wins, and the Z
                // read only matters when that hidden field is missing.
@@ -26446,11 +26568,11 @@ namespace GeneXus.Programs {
 		/// </summary>
 		private short GXt_int33 ;
 		/// <summary>
-		/// wcpOAV8SolAltaPredioId, wcpOGx_mode and wcpOAV7CveFteMT pair with AV73SolAltaPredioId,
-		/// Gx_mode and AV22CveFteMT, with matching types. sCtrlGx_mode, sCtrlAV7CveFteMT and
-		/// sCtrlAV8SolAltaPredioId form a third set for the same three values.
+		/// wcpOAV73SolAltaPredioId, wcpOGx_mode and wcpOAV22CveFteMT pair with AV73SolAltaPredioId,
+		/// Gx_mode and AV22CveFteMT, with matching types. sCtrlGx_mode, sCtrlAV22CveFteMT and
+		/// sCtrlAV73SolAltaPredioId form a third set for the same three values.
 		/// </summary>
-		private int wcpOAV8SolAltaPredioId ;
+		private int wcpOAV73SolAltaPredioId ;
 		private int AV75SolicitudDivisionPrediosId ;
 		/// <summary>
 		/// A697SolAltaPredioId together with A1CveFteMT is the pair every child and key-only buffer
@@ -27233,7 +27355,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		private string sPrefix ;
 		private string wcpOGx_mode ;
-		private string wcpOAV7CveFteMT ;
+		private string wcpOAV22CveFteMT ;
 		/// <summary>
 		/// scmdbuf is a plain string buffer that starts null.
 		/// </summary>
@@ -28377,8 +28499,8 @@ namespace GeneXus.Programs {
 		/// (AV73SolAltaPredioId). Moving between them needs conversion.
 		/// </summary>
 		private string sCtrlGx_mode ;
-		private string sCtrlAV7CveFteMT ;
-		private string sCtrlAV8SolAltaPredioId ;
+		private string sCtrlAV22CveFteMT ;
+		private string sCtrlAV73SolAltaPredioId ;
 		private string GXt_char242 ;
 		private string subGridcolindancias_Internalname ;
 		private string subGridservicios_Internalname ;
@@ -30314,8 +30436,8 @@ namespace GeneXus.Programs {
 								// no error. It is keyed by the source key A1CveFteMT and the
 								// request id A697SolAltaPredioId, and its cursor is closed
 								// straight away.
-								pr_default.execute(60, new Object[] {A1CveFteMT, A697SolAltaPredioId});
-								pr_default.close(60);
+								pr_default.execute(121, new Object[] {A1CveFteMT, A697SolAltaPredioId});
+								pr_default.close(121);
 								if ( ( (int)((AnyError)) == 0 ) )
 								{
 									if ( ( (int)((AnyError)) == 0 ) )

@@ -75,8 +75,8 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[56])
          ,new ForEachCursor(def[57])
          ,new UpdateCursor(def[58])
-         ,new UpdateCursor(def[59])
-         ,new UpdateCursor(def[60])
+         ,new ForEachCursor(def[59])
+         ,new ForEachCursor(def[60])
          ,new ForEachCursor(def[61])
          ,new ForEachCursor(def[62])
          ,new ForEachCursor(def[63])
@@ -136,6 +136,27 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[117])
          ,new ForEachCursor(def[118])
          ,new ForEachCursor(def[119])
+         ,new UpdateCursor(def[120])
+         ,new UpdateCursor(def[121])
+         ,new ForEachCursor(def[122])
+         ,new ForEachCursor(def[123])
+         ,new ForEachCursor(def[124])
+         ,new ForEachCursor(def[125])
+         ,new ForEachCursor(def[126])
+         ,new ForEachCursor(def[127])
+         ,new ForEachCursor(def[128])
+         ,new ForEachCursor(def[129])
+         ,new ForEachCursor(def[130])
+         ,new ForEachCursor(def[131])
+         ,new ForEachCursor(def[132])
+         ,new ForEachCursor(def[133])
+         ,new ForEachCursor(def[134])
+         ,new ForEachCursor(def[135])
+         ,new ForEachCursor(def[136])
+         ,new ForEachCursor(def[137])
+         ,new ForEachCursor(def[138])
+         ,new ForEachCursor(def[139])
+         ,new ForEachCursor(def[140])
        };
       }
 
@@ -1055,6 +1076,122 @@ namespace GeneXus.Programs {
             new ParDef("TipoInmuebleId",GXType.Int32,8,0){Nullable=true} ,
             new ParDef("EstructuraEdoConservacionId",GXType.VarChar,250,0){Nullable=true}
             } ;
+                        Object[] prmT005T93_g59 ;
+            prmT005T93_g59 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T96_g60 ;
+            prmT005T96_g60 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T98_g61 ;
+            prmT005T98_g61 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T99_g62 ;
+            prmT005T99_g62 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CatastroPoblacionId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T102_g63 ;
+            prmT005T102_g63 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CveEjeMT",GXType.Int16,8,0){Nullable=true} ,
+            new ParDef("CoeficienteZonaId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T103_g64 ;
+            prmT005T103_g64 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CveEjeMT",GXType.Int16,8,0){Nullable=true} ,
+            new ParDef("CoeficienteUbicacionId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T104_g65 ;
+            prmT005T104_g65 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CveEjeMT",GXType.Int16,8,0){Nullable=true} ,
+            new ParDef("CoeficienteFrenteId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T105_g66 ;
+            prmT005T105_g66 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CveEjeMT",GXType.Int16,8,0){Nullable=true} ,
+            new ParDef("CoeficienteSuperficieId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T106_g67 ;
+            prmT005T106_g67 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CveEjeMT",GXType.Int16,8,0){Nullable=true} ,
+            new ParDef("CoeficienteUrbanizacionId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T107_g68 ;
+            prmT005T107_g68 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("EstadoFisicoId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T108_g69 ;
+            prmT005T108_g69 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CategoriaPredioId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T109_g70 ;
+            prmT005T109_g70 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("RegimenPropiedadId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T110_g71 ;
+            prmT005T110_g71 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("TenenciaId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T111_g72 ;
+            prmT005T111_g72 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CondicionFisicaId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T112_g73 ;
+            prmT005T112_g73 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CvePersona",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T113_g74 ;
+            prmT005T113_g74 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CatastroPoblacionId",GXType.Int32,8,0) ,
+            new ParDef("PobSectorId",GXType.VarChar,250,0){Nullable=true}
+            } ;
+            Object[] prmT005T114_g75 ;
+            prmT005T114_g75 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CatastroPoblacionId",GXType.Int32,8,0) ,
+            new ParDef("PobSectorId",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("PobSectorZonaId",GXType.VarChar,250,0){Nullable=true}
+            } ;
+            Object[] prmT005T115_g76 ;
+            prmT005T115_g76 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("CveEjeMT",GXType.Int16,8,0){Nullable=true} ,
+            new ParDef("CatastroPoblacionId",GXType.Int32,8,0) ,
+            new ParDef("PobSectorId",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("PobSectorZonaId",GXType.VarChar,250,0){Nullable=true}
+            } ;
+            Object[] prmT005T121_g77 ;
+            prmT005T121_g77 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T122_g78 ;
+            prmT005T122_g78 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T137_x140 ;
+            prmT005T137_x140 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("TipoInmuebleSolAltaId",GXType.Int32,8,0)
+            } ;
             def= new CursorDef[] {
                  new CursorDef("T005T2", "SELECT [SolAltaPredioId], [SolAltaPredioUsoConId], [SolAltaPredioUsoDesc], [SolAltaPredioUsoFactor], [SolAltaPredioUsoRT], [SolAltaPredioUsoM2], [SolAltaPredioUsoValor], [SolAltaPredioUsoCoef], [SolAltaPredioUsoClase], [SolAltaPredioUsoValorTerreno], [CveFteMT], [UsoSolAltaId] FROM [SolAltaPredioUso] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [SolAltaPredioUsoConId] = @SolAltaPredioUsoConId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T2_0,1,0,true,false )
                 ,new CursorDef("T005T3", "SELECT [SolAltaPredioId], [SolAltaPredioUsoConId], [SolAltaPredioUsoDesc], [SolAltaPredioUsoFactor], [SolAltaPredioUsoRT], [SolAltaPredioUsoM2], [SolAltaPredioUsoValor], [SolAltaPredioUsoCoef], [SolAltaPredioUsoClase], [SolAltaPredioUsoValorTerreno], [CveFteMT], [UsoSolAltaId] FROM [SolAltaPredioUso] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [SolAltaPredioUsoConId] = @SolAltaPredioUsoConId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T3_1,1,0,true,false )
@@ -1115,26 +1252,26 @@ namespace GeneXus.Programs {
                 ,new CursorDef("T005T89", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [SolAltaPredio] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [SolAltaPredioId] < @SolAltaPredioId) ORDER BY [CveFteMT] DESC, [SolAltaPredioId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T89_56,1,0,true,false )
                 ,new CursorDef("T005T90", "SELECT [SolAltaPredioTieneGolf], [SolAltaPredioAreaGolfAlto], [SolAltaPredioAreaGolfBajo], [CveFteMT], [RegimenPropiedadId], [TenenciaId], [EstadoFisicoId], [SubtipoTipoDocumentoAltaPredioId], [CondicionFisicaId], [CatastroPoblacionId], [CvePersona], [CveEjeMT], [CoeficienteZonaId], [CoeficienteUbicacionId], [CoeficienteFrenteId], [CoeficienteSuperficieId], [PobSectorId], [PobSectorZonaId], [CategoriaPredioId], [SolAltaPredioTipoPredio], [CoefTipoPredioZonaPredioId], [UsoSueloId], [SolAltaPredioSubtipoPais], [SolAltaPredioSubtipoEntidad], [SolAltaPredioSubtipoRegion], [SolaltaPredioSubtipoDistrito], [SolAltaPredioSubtipoMunicipio], [SolAltaPredioSubtipoLocalidad], [SolAltaPredioSubtipoColonia], [SolAltaPredioId], [SolAltaPredioStatus], [SolAltaPredioOrigen], [SolAltaPredioLoteImportacion], [SolAltaPredioUsuarioAlta], [SolAltaPredioColonia], [SolAltaPredioCodigoPostal], [SolAltaPredioTerrenoImporte], [SolAltaPredioConstruccionImporte], [SolAltaPredioCatastralImporte], [SolAltaPredioImpuestoPredial], [SolAltaPredioTasaImpuestoPredial], [SolAltaPredioPropietario], [SolAltaPredioUbicacion], [SolAltaPredioAreaPrivativo], [SolAltaPredioAreaComun], [SolAltaPredioAreaMangle], [SolAltaPredioCveCatastral], [SolAltaPredioAltaFecha], [SolAltaPredioCveCatastralAnterior], [SolAltaPredioCalle], [SolAltaPredioNumExt], [SolAltaPredioNumInt], [SolAltaPredioEntreCalle], [SolAltaPredioYCalle], [SolAltaPredioRegimenCondominio], [SolAltaPredioCondominio], [SolAltaPredioDireccionPropietario], [SolAltaPredioNacionalidadPropietario], [SolAltaPredioPropietarioAnterior], [SolAltaPredioUltimoEjercicioPagado], [SolAltaPredioUltimoPeriodoPagado], [SolAltaPredioDatosEscriturales], [SolAltaPredioDatosEscrituralesAnteriores], [SolAltaPredioObservaciones], [SolAltaPredioUsuarioEnviaSol], [SolAltaPredioFechaEnviaSol], [SolAltaPredioHoraEnviaSol], [SolAltaPredioFechaUltimoPago], [SolAltaPredioUltimoRegistro], [SolAltaPredioArea], [SolAltaPredioAreaConstruccion], [SolAltaPredioUbicacionComercial], [SolAltaPredioCalculoAutomatico], [SolAltaPredioAplicaServicios], [SolAltaPredioUltimoValorConstruccion], [SolAltaPredioFechaEsc], [SolAltaPredioNotaria], [SolAltaPredioNotariaTxt], [SolAltaPredioNumDoc], [SolAltaPredioVolDoc], [SolAltaPredioTomoDoc], [SolAltaPredioLibroDoc], [SolAltaPredioFolioDoc], [SolAltaPredioNoBoleta], [SolAltaPredioFolioBol], [SolAltaPredioPartidaBol], [SolAltaPredioAFojasBol], [SolAltaPredioTomoBol], [SolAltaPredioSeccionBol], [SolAltaPredioActoBol], [SolAltaPredioLugarReg], [SolAltaPredioFechaReg], [SolAltaPredioSeccionCUP], [SolAltaPredioManzanaCUP], [SolAltaPredioLoteCUP], [SolAltaPredioPorcentajeIndiviso], [SolAltaPredioNivel], [SolAltaPredioCopropietarios], [SolAltaPredioTodosServicios], [SolAltaPredioFechaFolioEsc] FROM [SolAltaPredio] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T90_57,1,0,true,false )
                 ,new CursorDef("T005T91", "INSERT INTO [SolAltaPredio]([SolAltaPredioId], [SolAltaPredioStatus], [SolAltaPredioOrigen], [SolAltaPredioLoteImportacion], [SolAltaPredioUsuarioAlta], [SolAltaPredioColonia], [SolAltaPredioCodigoPostal], [SolAltaPredioTerrenoImporte], [SolAltaPredioConstruccionImporte], [SolAltaPredioCatastralImporte], [SolAltaPredioImpuestoPredial], [SolAltaPredioTasaImpuestoPredial], [SolAltaPredioPropietario], [SolAltaPredioUbicacion], [SolAltaPredioAreaPrivativo], [SolAltaPredioAreaComun], [SolAltaPredioAreaMangle], [SolAltaPredioCveCatastral], [SolAltaPredioAltaFecha], [SolAltaPredioCveCatastralAnterior], [SolAltaPredioCalle], [SolAltaPredioNumExt], [SolAltaPredioNumInt], [SolAltaPredioEntreCalle], [SolAltaPredioYCalle], [SolAltaPredioRegimenCondominio], [SolAltaPredioCondominio], [SolAltaPredioDireccionPropietario], [SolAltaPredioNacionalidadPropietario], [SolAltaPredioPropietarioAnterior], [SolAltaPredioUltimoEjercicioPagado], [SolAltaPredioUltimoPeriodoPagado], [SolAltaPredioDatosEscriturales], [SolAltaPredioDatosEscrituralesAnteriores], [SolAltaPredioObservaciones], [SolAltaPredioUsuarioEnviaSol], [SolAltaPredioFechaEnviaSol], [SolAltaPredioHoraEnviaSol], [SolAltaPredioFechaUltimoPago], [SolAltaPredioUltimoRegistro], [SolAltaPredioArea], [SolAltaPredioAreaConstruccion], [SolAltaPredioUbicacionComercial], [SolAltaPredioCalculoAutomatico], [SolAltaPredioAplicaServicios], [SolAltaPredioUltimoValorConstruccion], [SolAltaPredioFechaEsc], [SolAltaPredioNotaria], [SolAltaPredioNotariaTxt], [SolAltaPredioNumDoc], [SolAltaPredioVolDoc], [SolAltaPredioTomoDoc], [SolAltaPredioLibroDoc], [SolAltaPredioFolioDoc], [SolAltaPredioNoBoleta], [SolAltaPredioFolioBol], [SolAltaPredioPartidaBol], [SolAltaPredioAFojasBol], [SolAltaPredioTomoBol], [SolAltaPredioSeccionBol], [SolAltaPredioActoBol], [SolAltaPredioLugarReg], [SolAltaPredioFechaReg], [SolAltaPredioSeccionCUP], [SolAltaPredioManzanaCUP], [SolAltaPredioLoteCUP], [SolAltaPredioPorcentajeIndiviso], [SolAltaPredioNivel], [SolAltaPredioCopropietarios], [SolAltaPredioTodosServicios], [SolAltaPredioFechaFolioEsc], [SolAltaPredioTieneGolf], [SolAltaPredioAreaGolfAlto], [SolAltaPredioAreaGolfBajo], [CveFteMT], [RegimenPropiedadId], [TenenciaId], [EstadoFisicoId], [SubtipoTipoDocumentoAltaPredioId], [CondicionFisicaId], [CatastroPoblacionId], [CvePersona], [CveEjeMT], [CoeficienteZonaId], [CoeficienteUbicacionId], [CoeficienteFrenteId], [CoeficienteSuperficieId], [PobSectorId], [PobSectorZonaId], [CategoriaPredioId], [SolAltaPredioTipoPredio], [CoefTipoPredioZonaPredioId], [UsoSueloId], [SolAltaPredioSubtipoPais], [SolAltaPredioSubtipoEntidad], [SolAltaPredioSubtipoRegion], [SolaltaPredioSubtipoDistrito], [SolAltaPredioSubtipoMunicipio], [SolAltaPredioSubtipoLocalidad], [SolAltaPredioSubtipoColonia]) VALUES(@SolAltaPredioId, @SolAltaPredioStatus, @SolAltaPredioOrigen, @SolAltaPredioLoteImportacion, @SolAltaPredioUsuarioAlta, @SolAltaPredioColonia, @SolAltaPredioCodigoPostal, @SolAltaPredioTerrenoImporte, @SolAltaPredioConstruccionImporte, @SolAltaPredioCatastralImporte, @SolAltaPredioImpuestoPredial, @SolAltaPredioTasaImpuestoPredial, @SolAltaPredioPropietario, @SolAltaPredioUbicacion, @SolAltaPredioAreaPrivativo, @SolAltaPredioAreaComun, @SolAltaPredioAreaMangle, @SolAltaPredioCveCatastral, @SolAltaPredioAltaFecha, @SolAltaPredioCveCatastralAnterior, @SolAltaPredioCalle, @SolAltaPredioNumExt, @SolAltaPredioNumInt, @SolAltaPredioEntreCalle, @SolAltaPredioYCalle, @SolAltaPredioRegimenCondominio, @SolAltaPredioCondominio, @SolAltaPredioDireccionPropietario, @SolAltaPredioNacionalidadPropietario, @SolAltaPredioPropietarioAnterior, @SolAltaPredioUltimoEjercicioPagado, @SolAltaPredioUltimoPeriodoPagado, @SolAltaPredioDatosEscriturales, @SolAltaPredioDatosEscrituralesAnteriores, @SolAltaPredioObservaciones, @SolAltaPredioUsuarioEnviaSol, @SolAltaPredioFechaEnviaSol, @SolAltaPredioHoraEnviaSol, @SolAltaPredioFechaUltimoPago, @SolAltaPredioUltimoRegistro, @SolAltaPredioArea, @SolAltaPredioAreaConstruccion, @SolAltaPredioUbicacionComercial, @SolAltaPredioCalculoAutomatico, @SolAltaPredioAplicaServicios, @SolAltaPredioUltimoValorConstruccion, @SolAltaPredioFechaEsc, @SolAltaPredioNotaria, @SolAltaPredioNotariaTxt, @SolAltaPredioNumDoc, @SolAltaPredioVolDoc, @SolAltaPredioTomoDoc, @SolAltaPredioLibroDoc, @SolAltaPredioFolioDoc, @SolAltaPredioNoBoleta, @SolAltaPredioFolioBol, @SolAltaPredioPartidaBol, @SolAltaPredioAFojasBol, @SolAltaPredioTomoBol, @SolAltaPredioSeccionBol, @SolAltaPredioActoBol, @SolAltaPredioLugarReg, @SolAltaPredioFechaReg, @SolAltaPredioSeccionCUP, @SolAltaPredioManzanaCUP, @SolAltaPredioLoteCUP, @SolAltaPredioPorcentajeIndiviso, @SolAltaPredioNivel, @SolAltaPredioCopropietarios, @SolAltaPredioTodosServicios, @SolAltaPredioFechaFolioEsc, @SolAltaPredioTieneGolf, @SolAltaPredioAreaGolfAlto, @SolAltaPredioAreaGolfBajo, @CveFteMT, @RegimenPropiedadId, @TenenciaId, @EstadoFisicoId, @SubtipoTipoDocumentoAltaPredioId, @CondicionFisicaId, @CatastroPoblacionId, @CvePersona, @CveEjeMT, @CoeficienteZonaId, @CoeficienteUbicacionId, @CoeficienteFrenteId, @CoeficienteSuperficieId, @PobSectorId, @PobSectorZonaId, @CategoriaPredioId, @SolAltaPredioTipoPredio, @CoefTipoPredioZonaPredioId, @UsoSueloId, @SolAltaPredioSubtipoPais, @SolAltaPredioSubtipoEntidad, @SolAltaPredioSubtipoRegion, @SolaltaPredioSubtipoDistrito, @SolAltaPredioSubtipoMunicipio, @SolAltaPredioSubtipoLocalidad, @SolAltaPredioSubtipoColonia)", GxErrorMask.GX_NOMASK,prmT005T91_58)
-                ,new CursorDef("T005T92", "UPDATE [SolAltaPredio] SET [SolAltaPredioStatus]=@SolAltaPredioStatus, [SolAltaPredioOrigen]=@SolAltaPredioOrigen, [SolAltaPredioLoteImportacion]=@SolAltaPredioLoteImportacion, [SolAltaPredioUsuarioAlta]=@SolAltaPredioUsuarioAlta, [SolAltaPredioColonia]=@SolAltaPredioColonia, [SolAltaPredioCodigoPostal]=@SolAltaPredioCodigoPostal, [SolAltaPredioTerrenoImporte]=@SolAltaPredioTerrenoImporte, [SolAltaPredioConstruccionImporte]=@SolAltaPredioConstruccionImporte, [SolAltaPredioCatastralImporte]=@SolAltaPredioCatastralImporte, [SolAltaPredioImpuestoPredial]=@SolAltaPredioImpuestoPredial, [SolAltaPredioTasaImpuestoPredial]=@SolAltaPredioTasaImpuestoPredial, [SolAltaPredioPropietario]=@SolAltaPredioPropietario, [SolAltaPredioUbicacion]=@SolAltaPredioUbicacion, [SolAltaPredioAreaPrivativo]=@SolAltaPredioAreaPrivativo, [SolAltaPredioAreaComun]=@SolAltaPredioAreaComun, [SolAltaPredioAreaMangle]=@SolAltaPredioAreaMangle, [SolAltaPredioCveCatastral]=@SolAltaPredioCveCatastral, [SolAltaPredioAltaFecha]=@SolAltaPredioAltaFecha, [SolAltaPredioCveCatastralAnterior]=@SolAltaPredioCveCatastralAnterior, [SolAltaPredioCalle]=@SolAltaPredioCalle, [SolAltaPredioNumExt]=@SolAltaPredioNumExt, [SolAltaPredioNumInt]=@SolAltaPredioNumInt, [SolAltaPredioEntreCalle]=@SolAltaPredioEntreCalle, [SolAltaPredioYCalle]=@SolAltaPredioYCalle, [SolAltaPredioRegimenCondominio]=@SolAltaPredioRegimenCondominio, [SolAltaPredioCondominio]=@SolAltaPredioCondominio, [SolAltaPredioDireccionPropietario]=@SolAltaPredioDireccionPropietario, [SolAltaPredioNacionalidadPropietario]=@SolAltaPredioNacionalidadPropietario, [SolAltaPredioPropietarioAnterior]=@SolAltaPredioPropietarioAnterior, [SolAltaPredioUltimoEjercicioPagado]=@SolAltaPredioUltimoEjercicioPagado, [SolAltaPredioUltimoPeriodoPagado]=@SolAltaPredioUltimoPeriodoPagado, [SolAltaPredioDatosEscriturales]=@SolAltaPredioDatosEscriturales, [SolAltaPredioDatosEscrituralesAnteriores]=@SolAltaPredioDatosEscrituralesAnteriores, [SolAltaPredioObservaciones]=@SolAltaPredioObservaciones, [SolAltaPredioUsuarioEnviaSol]=@SolAltaPredioUsuarioEnviaSol, [SolAltaPredioFechaEnviaSol]=@SolAltaPredioFechaEnviaSol, [SolAltaPredioHoraEnviaSol]=@SolAltaPredioHoraEnviaSol, [SolAltaPredioFechaUltimoPago]=@SolAltaPredioFechaUltimoPago, [SolAltaPredioUltimoRegistro]=@SolAltaPredioUltimoRegistro, [SolAltaPredioArea]=@SolAltaPredioArea, [SolAltaPredioAreaConstruccion]=@SolAltaPredioAreaConstruccion, [SolAltaPredioUbicacionComercial]=@SolAltaPredioUbicacionComercial, [SolAltaPredioCalculoAutomatico]=@SolAltaPredioCalculoAutomatico, [SolAltaPredioAplicaServicios]=@SolAltaPredioAplicaServicios, [SolAltaPredioUltimoValorConstruccion]=@SolAltaPredioUltimoValorConstruccion, [SolAltaPredioFechaEsc]=@SolAltaPredioFechaEsc, [SolAltaPredioNotaria]=@SolAltaPredioNotaria, [SolAltaPredioNotariaTxt]=@SolAltaPredioNotariaTxt, [SolAltaPredioNumDoc]=@SolAltaPredioNumDoc, [SolAltaPredioVolDoc]=@SolAltaPredioVolDoc, [SolAltaPredioTomoDoc]=@SolAltaPredioTomoDoc, [SolAltaPredioLibroDoc]=@SolAltaPredioLibroDoc, [SolAltaPredioFolioDoc]=@SolAltaPredioFolioDoc, [SolAltaPredioNoBoleta]=@SolAltaPredioNoBoleta, [SolAltaPredioFolioBol]=@SolAltaPredioFolioBol, [SolAltaPredioPartidaBol]=@SolAltaPredioPartidaBol, [SolAltaPredioAFojasBol]=@SolAltaPredioAFojasBol, [SolAltaPredioTomoBol]=@SolAltaPredioTomoBol, [SolAltaPredioSeccionBol]=@SolAltaPredioSeccionBol, [SolAltaPredioActoBol]=@SolAltaPredioActoBol, [SolAltaPredioLugarReg]=@SolAltaPredioLugarReg, [SolAltaPredioFechaReg]=@SolAltaPredioFechaReg, [SolAltaPredioSeccionCUP]=@SolAltaPredioSeccionCUP, [SolAltaPredioManzanaCUP]=@SolAltaPredioManzanaCUP, [SolAltaPredioLoteCUP]=@SolAltaPredioLoteCUP, [SolAltaPredioPorcentajeIndiviso]=@SolAltaPredioPorcentajeIndiviso, [SolAltaPredioNivel]=@SolAltaPredioNivel, [SolAltaPredioCopropietarios]=@SolAltaPredioCopropietarios, [SolAltaPredioTodosServicios]=@SolAltaPredioTodosServicios, [SolAltaPredioFechaFolioEsc]=@SolAltaPredioFechaFolioEsc, [SolAltaPredioTieneGolf]=@SolAltaPredioTieneGolf, [SolAltaPredioAreaGolfAlto]=@SolAltaPredioAreaGolfAlto, [SolAltaPredioAreaGolfBajo]=@SolAltaPredioAreaGolfBajo, [RegimenPropiedadId]=@RegimenPropiedadId, [TenenciaId]=@TenenciaId, [EstadoFisicoId]=@EstadoFisicoId, [SubtipoTipoDocumentoAltaPredioId]=@SubtipoTipoDocumentoAltaPredioId, [CondicionFisicaId]=@CondicionFisicaId, [CatastroPoblacionId]=@CatastroPoblacionId, [CvePersona]=@CvePersona, [CveEjeMT]=@CveEjeMT, [CoeficienteZonaId]=@CoeficienteZonaId, [CoeficienteUbicacionId]=@CoeficienteUbicacionId, [CoeficienteFrenteId]=@CoeficienteFrenteId, [CoeficienteSuperficieId]=@CoeficienteSuperficieId, [PobSectorId]=@PobSectorId, [PobSectorZonaId]=@PobSectorZonaId, [CategoriaPredioId]=@CategoriaPredioId, [SolAltaPredioTipoPredio]=@SolAltaPredioTipoPredio, [CoefTipoPredioZonaPredioId]=@CoefTipoPredioZonaPredioId, [UsoSueloId]=@UsoSueloId, [SolAltaPredioSubtipoPais]=@SolAltaPredioSubtipoPais, [SolAltaPredioSubtipoEntidad]=@SolAltaPredioSubtipoEntidad, [SolAltaPredioSubtipoRegion]=@SolAltaPredioSubtipoRegion, [SolaltaPredioSubtipoDistrito]=@SolaltaPredioSubtipoDistrito, [SolAltaPredioSubtipoMunicipio]=@SolAltaPredioSubtipoMunicipio, [SolAltaPredioSubtipoLocalidad]=@SolAltaPredioSubtipoLocalidad, [SolAltaPredioSubtipoColonia]=@SolAltaPredioSubtipoColonia  WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId", GxErrorMask.GX_NOMASK,prmT005T92_59)
-                ,new CursorDef("T005T93", "DELETE FROM [SolAltaPredio]  WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId", GxErrorMask.GX_NOMASK,prmT005T93_60)
-                ,new CursorDef("T005T95", "SELECT COALESCE( T1.[SolAltaPredioSumaMetrosConstruidos], 0) AS SolAltaPredioSumaMetrosConstruidos FROM (SELECT SUM([SolAltaPredioConstruccionArea]) AS SolAltaPredioSumaMetrosConstruidos, [CveFteMT], [SolAltaPredioId] FROM [SolAltaPredioConstruccion] WITH (UPDLOCK) GROUP BY [CveFteMT], [SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T95_61,1,0,true,false )
-                ,new CursorDef("T005T98", "SELECT COALESCE( T1.[SolAltaPredioValorConstruccionCalculado], 0) AS SolAltaPredioValorConstruccionCalculado FROM (SELECT SUM(COALESCE( T2.[SolAltaPredioConstruccionArea], 0) * COALESCE( T4.[TiposContruccionValor], 0) * COALESCE( T2.[SolAltaPredioConstruccionCoeficiente], 0) * ( CASE WHEN COALESCE( T2.[SolAltaPredioConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T2.[SolAltaPredioConstruccionEdadTranscurrida], 0) AS decimal( 9, 5)) / COALESCE( T2.[SolAltaPredioConstruccionEdadTotalInmueble], 0)) ELSE 1 END)) AS SolAltaPredioValorConstruccionCalculado, T2.[CveFteMT], T2.[SolAltaPredioId] FROM (([SolAltaPredioConstruccion] T2 WITH (NOLOCK) INNER JOIN [SolAltaPredio] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[SolAltaPredioId] = T2.[SolAltaPredioId]) LEFT JOIN [TiposContruccion] T4 WITH (NOLOCK) ON T4.[CveFteMT] = T2.[CveFteMT] AND T4.[CveEjeMT] = T3.[CveEjeMT] AND T4.[TipoInmuebleId] = T2.[TipoInmuebleId] AND T4.[EstructuraEdoConservacionId] = T2.[EstructuraEdoConservacionId]) GROUP BY T2.[CveFteMT], T2.[SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T98_62,1,0,true,false )
-                ,new CursorDef("T005T100", "SELECT COALESCE( T1.[SolAltaPredioSumaFactorDemerito], 0) AS SolAltaPredioSumaFactorDemerito FROM (SELECT SUM(T3.[ServiciosFactorDemerito]) AS SolAltaPredioSumaFactorDemerito, T2.[CveFteMT], T2.[SolAltaPredioId] FROM ([SolAltaPredioServicios] T2 WITH (NOLOCK) INNER JOIN [AL23Servicios] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[ServiciosPrediosId] = T2.[ServiciosPrediosId]) GROUP BY T2.[CveFteMT], T2.[SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T100_63,1,0,true,false )
-                ,new CursorDef("T005T101", "SELECT [RFCPersona], [NombreCompletoPersona], [DireccionPersona] FROM [XiPersonas] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona",true, GxErrorMask.GX_NOMASK, false, this,prmT005T101_64,1,0,true,false )
-                ,new CursorDef("T005T102", "SELECT [RegimenPropiedadNombre] FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @RegimenPropiedadId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T102_65,1,0,true,false )
-                ,new CursorDef("T005T103", "SELECT [TenenciaNombre] FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @TenenciaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T103_66,1,0,true,false )
-                ,new CursorDef("T005T104", "SELECT [CondicionFisicaNombre] FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @CondicionFisicaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T104_67,1,0,true,false )
-                ,new CursorDef("T005T105", "SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T105_68,1,0,true,false )
-                ,new CursorDef("T005T109", "SELECT [CategoriaPredioDescripcion] FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @CategoriaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T109_69,1,0,true,false )
-                ,new CursorDef("T005T110", "SELECT [PobSectorDefinicion], [PobSectorCodigoPostal] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T110_70,1,0,true,false )
-                ,new CursorDef("T005T111", "SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId AND [PobSectorZonaId] = @PobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T111_71,1,0,true,false )
-                ,new CursorDef("T005T112", "SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId AND [PobSectorZonaId] = @PobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T112_72,1,0,true,false )
-                ,new CursorDef("T005T113", "SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteZonaId] = @CoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T113_73,1,0,true,false )
-                ,new CursorDef("T005T114", "SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteUbicacionId] = @CoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T114_74,1,0,true,false )
-                ,new CursorDef("T005T115", "SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteFrenteId] = @CoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T115_75,1,0,true,false )
-                ,new CursorDef("T005T116", "SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteSuperficieId] = @CoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T116_76,1,0,true,false )
-                ,new CursorDef("T005T117", "SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @EstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T117_77,1,0,true,false )
-                ,new CursorDef("T005T119", "SELECT [UsoSueloDescripcion], [UsoSueloCoeficiente] FROM [AL23UsoSuelo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [UsoSueloId] = @UsoSueloId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T119_78,1,0,true,false )
+                ,new CursorDef("T005T93", "SELECT COALESCE( T1.[SolAltaPredioSumaMetrosConstruidos], 0) AS SolAltaPredioSumaMetrosConstruidos FROM (SELECT SUM([SolAltaPredioConstruccionArea]) AS SolAltaPredioSumaMetrosConstruidos, [CveFteMT], [SolAltaPredioId] FROM [SolAltaPredioConstruccion] WITH (UPDLOCK) GROUP BY [CveFteMT], [SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T93_g59,1,0,true,false )
+                ,new CursorDef("T005T96", "SELECT COALESCE( T1.[SolAltaPredioValorConstruccionCalculado], 0) AS SolAltaPredioValorConstruccionCalculado FROM (SELECT SUM(COALESCE( T2.[SolAltaPredioConstruccionArea], 0) * COALESCE( T4.[TiposContruccionValor], 0) * COALESCE( T2.[SolAltaPredioConstruccionCoeficiente], 0) * ( CASE WHEN COALESCE( T2.[SolAltaPredioConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T2.[SolAltaPredioConstruccionEdadTranscurrida], 0) AS decimal( 9, 5)) / COALESCE( T2.[SolAltaPredioConstruccionEdadTotalInmueble], 0)) ELSE 1 END)) AS SolAltaPredioValorConstruccionCalculado, T2.[CveFteMT], T2.[SolAltaPredioId] FROM (([SolAltaPredioConstruccion] T2 WITH (NOLOCK) INNER JOIN [SolAltaPredio] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[SolAltaPredioId] = T2.[SolAltaPredioId]) LEFT JOIN [TiposContruccion] T4 WITH (NOLOCK) ON T4.[CveFteMT] = T2.[CveFteMT] AND T4.[CveEjeMT] = T3.[CveEjeMT] AND T4.[TipoInmuebleId] = T2.[TipoInmuebleId] AND T4.[EstructuraEdoConservacionId] = T2.[EstructuraEdoConservacionId]) GROUP BY T2.[CveFteMT], T2.[SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T96_g60,1,0,true,false )
+                ,new CursorDef("T005T98", "SELECT COALESCE( T1.[SolAltaPredioSumaFactorDemerito], 0) AS SolAltaPredioSumaFactorDemerito FROM (SELECT SUM(T3.[ServiciosFactorDemerito]) AS SolAltaPredioSumaFactorDemerito, T2.[CveFteMT], T2.[SolAltaPredioId] FROM ([SolAltaPredioServicios] T2 WITH (NOLOCK) INNER JOIN [AL23Servicios] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[ServiciosPrediosId] = T2.[ServiciosPrediosId]) GROUP BY T2.[CveFteMT], T2.[SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T98_g61,1,0,true,false )
+                ,new CursorDef("T005T99", "SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T99_g62,1,0,true,false )
+                ,new CursorDef("T005T102", "SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteZonaId] = @CoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T102_g63,1,0,true,false )
+                ,new CursorDef("T005T103", "SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteUbicacionId] = @CoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T103_g64,1,0,true,false )
+                ,new CursorDef("T005T104", "SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteFrenteId] = @CoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T104_g65,1,0,true,false )
+                ,new CursorDef("T005T105", "SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteSuperficieId] = @CoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T105_g66,1,0,true,false )
+                ,new CursorDef("T005T106", "SELECT [CoeficienteUrbanizacionDescripcion], [CoeficienteUrbanizacion] FROM [AL23CoeficienteUrbanizacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteUrbanizacionId] = @CoeficienteUrbanizacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T106_g67,1,0,true,false )
+                ,new CursorDef("T005T107", "SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @EstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T107_g68,1,0,true,false )
+                ,new CursorDef("T005T108", "SELECT [CategoriaPredioDescripcion] FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @CategoriaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T108_g69,1,0,true,false )
+                ,new CursorDef("T005T109", "SELECT [RegimenPropiedadNombre] FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @RegimenPropiedadId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T109_g70,1,0,true,false )
+                ,new CursorDef("T005T110", "SELECT [TenenciaNombre] FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @TenenciaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T110_g71,1,0,true,false )
+                ,new CursorDef("T005T111", "SELECT [CondicionFisicaNombre] FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @CondicionFisicaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T111_g72,1,0,true,false )
+                ,new CursorDef("T005T112", "SELECT [RFCPersona], [NombreCompletoPersona], [DireccionPersona] FROM [XiPersonas] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona",true, GxErrorMask.GX_NOMASK, false, this,prmT005T112_g73,1,0,true,false )
+                ,new CursorDef("T005T113", "SELECT [PobSectorDefinicion], [PobSectorCodigoPostal] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T113_g74,1,0,true,false )
+                ,new CursorDef("T005T114", "SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId AND [PobSectorZonaId] = @PobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T114_g75,1,0,true,false )
+                ,new CursorDef("T005T115", "SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId AND [PobSectorZonaId] = @PobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T115_g76,1,0,true,false )
+                ,new CursorDef("T005T121", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId], [SolAltaPredioUsoConId] FROM [SolAltaPredioUso] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T121_g77,1,0,true,false )
+                ,new CursorDef("T005T122", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId], [RequisitosId] FROM [SolAltaPredioRequisitos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T122_g78,1,0,true,false )
                 ,new CursorDef("T005T120", "SELECT [CoefTipoPredioZonaPredioDes], [CoefTipoPredioZonaPredioCoef] FROM [AL23CoefTipoPredioZonaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoefTipoPredioZonaPredioTipoPredio] = @SolAltaPredioTipoPredio AND [CoefTipoPredioZonaPredioId] = @CoefTipoPredioZonaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T120_79,1,0,true,false )
                 ,new CursorDef("T005T121", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId], [TipoInmuebleSolAltaId] FROM [PrideTraUsoDes] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T121_80,1,0,true,false )
                 ,new CursorDef("T005T122", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId], [RequisitosId] FROM [SolAltaPredioRequisitos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T122_81,1,0,true,false )
@@ -1176,6 +1313,27 @@ namespace GeneXus.Programs {
                 ,new CursorDef("T005T162", "SELECT [CoeficienteUbicacionHabitacional] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteUbicacionId] = @CoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T162_117,1,0,true,false )
                 ,new CursorDef("T005T163", "SELECT [CveFteMT], [SolAltaPredioId], [SolAltaPredioConstruccionId], [TipoInmuebleId], [EstructuraEdoConservacionId], [SolAltaPredioConstruccionArea] FROM [SolAltaPredioConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId ORDER BY [CveFteMT], [SolAltaPredioId], [SolAltaPredioConstruccionId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T163_118,1,0,true,false )
                 ,new CursorDef("T005T164", "SELECT [ValoresTiposTasaTerreno] FROM [TiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [TipoInmuebleId] = @TipoInmuebleId AND [EstructuraEdoConservacionId] = @EstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T164_119,1,0,true,false )
+                ,new CursorDef("T005T92", "UPDATE [SolAltaPredio] SET [SolAltaPredioStatus]=@SolAltaPredioStatus, [SolAltaPredioOrigen]=@SolAltaPredioOrigen, [SolAltaPredioLoteImportacion]=@SolAltaPredioLoteImportacion, [SolAltaPredioUsuarioAlta]=@SolAltaPredioUsuarioAlta, [SolAltaPredioColonia]=@SolAltaPredioColonia, [SolAltaPredioCodigoPostal]=@SolAltaPredioCodigoPostal, [SolAltaPredioTerrenoImporte]=@SolAltaPredioTerrenoImporte, [SolAltaPredioConstruccionImporte]=@SolAltaPredioConstruccionImporte, [SolAltaPredioCatastralImporte]=@SolAltaPredioCatastralImporte, [SolAltaPredioImpuestoPredial]=@SolAltaPredioImpuestoPredial, [SolAltaPredioTasaImpuestoPredial]=@SolAltaPredioTasaImpuestoPredial, [SolAltaPredioPropietario]=@SolAltaPredioPropietario, [SolAltaPredioUbicacion]=@SolAltaPredioUbicacion, [SolAltaPredioAreaPrivativo]=@SolAltaPredioAreaPrivativo, [SolAltaPredioAreaComun]=@SolAltaPredioAreaComun, [SolAltaPredioAreaMangle]=@SolAltaPredioAreaMangle, [SolAltaPredioCveCatastral]=@SolAltaPredioCveCatastral, [SolAltaPredioAltaFecha]=@SolAltaPredioAltaFecha, [SolAltaPredioCveCatastralAnterior]=@SolAltaPredioCveCatastralAnterior, [SolAltaPredioCalle]=@SolAltaPredioCalle, [SolAltaPredioNumExt]=@SolAltaPredioNumExt, [SolAltaPredioNumInt]=@SolAltaPredioNumInt, [SolAltaPredioEntreCalle]=@SolAltaPredioEntreCalle, [SolAltaPredioYCalle]=@SolAltaPredioYCalle, [SolAltaPredioRegimenCondominio]=@SolAltaPredioRegimenCondominio, [SolAltaPredioCondominio]=@SolAltaPredioCondominio, [SolAltaPredioDireccionPropietario]=@SolAltaPredioDireccionPropietario, [SolAltaPredioNacionalidadPropietario]=@SolAltaPredioNacionalidadPropietario, [SolAltaPredioPropietarioAnterior]=@SolAltaPredioPropietarioAnterior, [SolAltaPredioUltimoEjercicioPagado]=@SolAltaPredioUltimoEjercicioPagado, [SolAltaPredioUltimoPeriodoPagado]=@SolAltaPredioUltimoPeriodoPagado, [SolAltaPredioDatosEscriturales]=@SolAltaPredioDatosEscriturales, [SolAltaPredioDatosEscrituralesAnteriores]=@SolAltaPredioDatosEscrituralesAnteriores, [SolAltaPredioObservaciones]=@SolAltaPredioObservaciones, [SolAltaPredioUsuarioEnviaSol]=@SolAltaPredioUsuarioEnviaSol, [SolAltaPredioFechaEnviaSol]=@SolAltaPredioFechaEnviaSol, [SolAltaPredioHoraEnviaSol]=@SolAltaPredioHoraEnviaSol, [SolAltaPredioFechaUltimoPago]=@SolAltaPredioFechaUltimoPago, [SolAltaPredioUltimoRegistro]=@SolAltaPredioUltimoRegistro, [SolAltaPredioArea]=@SolAltaPredioArea, [SolAltaPredioAreaConstruccion]=@SolAltaPredioAreaConstruccion, [SolAltaPredioUbicacionComercial]=@SolAltaPredioUbicacionComercial, [SolAltaPredioCalculoAutomatico]=@SolAltaPredioCalculoAutomatico, [SolAltaPredioAplicaServicios]=@SolAltaPredioAplicaServicios, [SolAltaPredioUltimoValorConstruccion]=@SolAltaPredioUltimoValorConstruccion, [SolAltaPredioFechaEsc]=@SolAltaPredioFechaEsc, [SolAltaPredioNotaria]=@SolAltaPredioNotaria, [SolAltaPredioNotariaTxt]=@SolAltaPredioNotariaTxt, [SolAltaPredioNumDoc]=@SolAltaPredioNumDoc, [SolAltaPredioVolDoc]=@SolAltaPredioVolDoc, [SolAltaPredioTomoDoc]=@SolAltaPredioTomoDoc, [SolAltaPredioLibroDoc]=@SolAltaPredioLibroDoc, [SolAltaPredioFolioDoc]=@SolAltaPredioFolioDoc, [SolAltaPredioNoBoleta]=@SolAltaPredioNoBoleta, [SolAltaPredioFolioBol]=@SolAltaPredioFolioBol, [SolAltaPredioPartidaBol]=@SolAltaPredioPartidaBol, [SolAltaPredioAFojasBol]=@SolAltaPredioAFojasBol, [SolAltaPredioTomoBol]=@SolAltaPredioTomoBol, [SolAltaPredioSeccionBol]=@SolAltaPredioSeccionBol, [SolAltaPredioActoBol]=@SolAltaPredioActoBol, [SolAltaPredioLugarReg]=@SolAltaPredioLugarReg, [SolAltaPredioFechaReg]=@SolAltaPredioFechaReg, [SolAltaPredioSeccionCUP]=@SolAltaPredioSeccionCUP, [SolAltaPredioManzanaCUP]=@SolAltaPredioManzanaCUP, [SolAltaPredioLoteCUP]=@SolAltaPredioLoteCUP, [SolAltaPredioPorcentajeIndiviso]=@SolAltaPredioPorcentajeIndiviso, [SolAltaPredioNivel]=@SolAltaPredioNivel, [SolAltaPredioCopropietarios]=@SolAltaPredioCopropietarios, [SolAltaPredioTodosServicios]=@SolAltaPredioTodosServicios, [SolAltaPredioFechaFolioEsc]=@SolAltaPredioFechaFolioEsc, [SolAltaPredioTieneGolf]=@SolAltaPredioTieneGolf, [SolAltaPredioAreaGolfAlto]=@SolAltaPredioAreaGolfAlto, [SolAltaPredioAreaGolfBajo]=@SolAltaPredioAreaGolfBajo, [RegimenPropiedadId]=@RegimenPropiedadId, [TenenciaId]=@TenenciaId, [EstadoFisicoId]=@EstadoFisicoId, [SubtipoTipoDocumentoAltaPredioId]=@SubtipoTipoDocumentoAltaPredioId, [CondicionFisicaId]=@CondicionFisicaId, [CatastroPoblacionId]=@CatastroPoblacionId, [CvePersona]=@CvePersona, [CveEjeMT]=@CveEjeMT, [CoeficienteZonaId]=@CoeficienteZonaId, [CoeficienteUbicacionId]=@CoeficienteUbicacionId, [CoeficienteFrenteId]=@CoeficienteFrenteId, [CoeficienteSuperficieId]=@CoeficienteSuperficieId, [PobSectorId]=@PobSectorId, [PobSectorZonaId]=@PobSectorZonaId, [CategoriaPredioId]=@CategoriaPredioId, [SolAltaPredioTipoPredio]=@SolAltaPredioTipoPredio, [CoefTipoPredioZonaPredioId]=@CoefTipoPredioZonaPredioId, [UsoSueloId]=@UsoSueloId, [SolAltaPredioSubtipoPais]=@SolAltaPredioSubtipoPais, [SolAltaPredioSubtipoEntidad]=@SolAltaPredioSubtipoEntidad, [SolAltaPredioSubtipoRegion]=@SolAltaPredioSubtipoRegion, [SolaltaPredioSubtipoDistrito]=@SolaltaPredioSubtipoDistrito, [SolAltaPredioSubtipoMunicipio]=@SolAltaPredioSubtipoMunicipio, [SolAltaPredioSubtipoLocalidad]=@SolAltaPredioSubtipoLocalidad, [SolAltaPredioSubtipoColonia]=@SolAltaPredioSubtipoColonia  WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId", GxErrorMask.GX_NOMASK,prmT005T92_59)
+                ,new CursorDef("T005T93", "DELETE FROM [SolAltaPredio]  WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId", GxErrorMask.GX_NOMASK,prmT005T93_60)
+                ,new CursorDef("T005T95", "SELECT COALESCE( T1.[SolAltaPredioSumaMetrosConstruidos], 0) AS SolAltaPredioSumaMetrosConstruidos FROM (SELECT SUM([SolAltaPredioConstruccionArea]) AS SolAltaPredioSumaMetrosConstruidos, [CveFteMT], [SolAltaPredioId] FROM [SolAltaPredioConstruccion] WITH (UPDLOCK) GROUP BY [CveFteMT], [SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T95_61,1,0,true,false )
+                ,new CursorDef("T005T98", "SELECT COALESCE( T1.[SolAltaPredioValorConstruccionCalculado], 0) AS SolAltaPredioValorConstruccionCalculado FROM (SELECT SUM(COALESCE( T2.[SolAltaPredioConstruccionArea], 0) * COALESCE( T4.[TiposContruccionValor], 0) * COALESCE( T2.[SolAltaPredioConstruccionCoeficiente], 0) * ( CASE WHEN COALESCE( T2.[SolAltaPredioConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T2.[SolAltaPredioConstruccionEdadTranscurrida], 0) AS decimal( 9, 5)) / COALESCE( T2.[SolAltaPredioConstruccionEdadTotalInmueble], 0)) ELSE 1 END)) AS SolAltaPredioValorConstruccionCalculado, T2.[CveFteMT], T2.[SolAltaPredioId] FROM (([SolAltaPredioConstruccion] T2 WITH (NOLOCK) INNER JOIN [SolAltaPredio] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[SolAltaPredioId] = T2.[SolAltaPredioId]) LEFT JOIN [TiposContruccion] T4 WITH (NOLOCK) ON T4.[CveFteMT] = T2.[CveFteMT] AND T4.[CveEjeMT] = T3.[CveEjeMT] AND T4.[TipoInmuebleId] = T2.[TipoInmuebleId] AND T4.[EstructuraEdoConservacionId] = T2.[EstructuraEdoConservacionId]) GROUP BY T2.[CveFteMT], T2.[SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T98_62,1,0,true,false )
+                ,new CursorDef("T005T100", "SELECT COALESCE( T1.[SolAltaPredioSumaFactorDemerito], 0) AS SolAltaPredioSumaFactorDemerito FROM (SELECT SUM(T3.[ServiciosFactorDemerito]) AS SolAltaPredioSumaFactorDemerito, T2.[CveFteMT], T2.[SolAltaPredioId] FROM ([SolAltaPredioServicios] T2 WITH (NOLOCK) INNER JOIN [AL23Servicios] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[ServiciosPrediosId] = T2.[ServiciosPrediosId]) GROUP BY T2.[CveFteMT], T2.[SolAltaPredioId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolAltaPredioId] = @SolAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T100_63,1,0,true,false )
+                ,new CursorDef("T005T101", "SELECT [RFCPersona], [NombreCompletoPersona], [DireccionPersona] FROM [XiPersonas] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CvePersona] = @CvePersona",true, GxErrorMask.GX_NOMASK, false, this,prmT005T101_64,1,0,true,false )
+                ,new CursorDef("T005T102", "SELECT [RegimenPropiedadNombre] FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @RegimenPropiedadId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T102_65,1,0,true,false )
+                ,new CursorDef("T005T103", "SELECT [TenenciaNombre] FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @TenenciaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T103_66,1,0,true,false )
+                ,new CursorDef("T005T104", "SELECT [CondicionFisicaNombre] FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @CondicionFisicaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T104_67,1,0,true,false )
+                ,new CursorDef("T005T105", "SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T105_68,1,0,true,false )
+                ,new CursorDef("T005T109", "SELECT [CategoriaPredioDescripcion] FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @CategoriaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T109_69,1,0,true,false )
+                ,new CursorDef("T005T110", "SELECT [PobSectorDefinicion], [PobSectorCodigoPostal] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T110_70,1,0,true,false )
+                ,new CursorDef("T005T111", "SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId AND [PobSectorZonaId] = @PobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T111_71,1,0,true,false )
+                ,new CursorDef("T005T112", "SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CatastroPoblacionId] = @CatastroPoblacionId AND [PobSectorId] = @PobSectorId AND [PobSectorZonaId] = @PobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T112_72,1,0,true,false )
+                ,new CursorDef("T005T113", "SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteZonaId] = @CoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T113_73,1,0,true,false )
+                ,new CursorDef("T005T114", "SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteUbicacionId] = @CoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T114_74,1,0,true,false )
+                ,new CursorDef("T005T115", "SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteFrenteId] = @CoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T115_75,1,0,true,false )
+                ,new CursorDef("T005T116", "SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [CoeficienteSuperficieId] = @CoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T116_76,1,0,true,false )
+                ,new CursorDef("T005T117", "SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @EstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T117_77,1,0,true,false )
+                ,new CursorDef("T005T119", "SELECT [UsoSueloDescripcion], [UsoSueloCoeficiente] FROM [AL23UsoSuelo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [UsoSueloId] = @UsoSueloId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T119_78,1,0,true,false )
+                ,new CursorDef("T005T137", "SELECT [TipoInmuebleSolAltaDescripcion] FROM [AL23TipoInmuebleSolAlta] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleSolAltaId] = @TipoInmuebleSolAltaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T137_x140,1,0,true,false )
             };
          }
       }
@@ -1191,6 +1349,27 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
             case 0 :
+               ((int[]) buf[0])[0] = rslt.getInt(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(3);
+               ((decimal[]) buf[4])[0] = rslt.getDecimal(4) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(4);
+               ((decimal[]) buf[6])[0] = rslt.getDecimal(5) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[8])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(7);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(8) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(8);
+               ((string[]) buf[14])[0] = rslt.getVarchar(9) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(9);
+               ((decimal[]) buf[16])[0] = rslt.getDecimal(10) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(10);
+               ((string[]) buf[18])[0] = rslt.getVarchar(11) ;
+               ((int[]) buf[19])[0] = rslt.getInt(12) ;
+               return;
             case 1 :
                ((int[]) buf[0])[0] = rslt.getInt(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
@@ -1214,14 +1393,28 @@ namespace GeneXus.Programs {
                ((int[]) buf[19])[0] = rslt.getInt(12) ;
                return;
             case 2 :
-            case 28 :
-            case 69 :
-            case 110 :
-            case 115 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
                return;
             case 3 :
+               ((int[]) buf[0])[0] = rslt.getInt(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((decimal[]) buf[2])[0] = rslt.getDecimal(3) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(3);
+               ((string[]) buf[4])[0] = rslt.getVarchar(4) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(4);
+               ((decimal[]) buf[6])[0] = rslt.getDecimal(5) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(5);
+               ((short[]) buf[8])[0] = rslt.getShort(6) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(6);
+               ((short[]) buf[10])[0] = rslt.getShort(7) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(7);
+               ((string[]) buf[12])[0] = rslt.getVarchar(8) ;
+               ((string[]) buf[13])[0] = rslt.getVarchar(9) ;
+               ((bool[]) buf[14])[0] = rslt.wasNull(9);
+               ((int[]) buf[15])[0] = rslt.getInt(10) ;
+               ((bool[]) buf[16])[0] = rslt.wasNull(10);
+               return;
             case 4 :
                ((int[]) buf[0])[0] = rslt.getInt(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
@@ -1242,50 +1435,40 @@ namespace GeneXus.Programs {
                ((bool[]) buf[16])[0] = rslt.wasNull(10);
                return;
             case 5 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
             case 6 :
-            case 15 :
-            case 16 :
-            case 17 :
-            case 18 :
-            case 19 :
-            case 26 :
-            case 52 :
-            case 53 :
-            case 65 :
-            case 66 :
-            case 67 :
-            case 68 :
-            case 71 :
-            case 77 :
-            case 98 :
-            case 99 :
-            case 105 :
-            case 106 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                return;
             case 7 :
-            case 100 :
-            case 107 :
                ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
                ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
                ((bool[]) buf[2])[0] = rslt.wasNull(2);
                return;
             case 8 :
+               ((int[]) buf[0])[0] = rslt.getInt(1) ;
+               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
             case 9 :
                ((int[]) buf[0])[0] = rslt.getInt(1) ;
                ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
                ((int[]) buf[2])[0] = rslt.getInt(3) ;
                return;
             case 10 :
-            case 91 :
-            case 95 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
                ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                return;
             case 11 :
+               ((int[]) buf[0])[0] = rslt.getInt(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               ((decimal[]) buf[3])[0] = rslt.getDecimal(4) ;
+               ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+               ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
+               return;
             case 12 :
-            case 84 :
                ((int[]) buf[0])[0] = rslt.getInt(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
                ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
@@ -1294,8 +1477,6 @@ namespace GeneXus.Programs {
                ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
                return;
             case 13 :
-            case 14 :
-            case 57 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
                ((decimal[]) buf[2])[0] = rslt.getDecimal(2) ;
@@ -1483,54 +1664,265 @@ namespace GeneXus.Programs {
                ((DateTime[]) buf[184])[0] = rslt.getGXDate(100) ;
                ((bool[]) buf[185])[0] = rslt.wasNull(100);
                return;
+            case 14 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((decimal[]) buf[2])[0] = rslt.getDecimal(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((decimal[]) buf[4])[0] = rslt.getDecimal(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getVarchar(4) ;
+               ((int[]) buf[7])[0] = rslt.getInt(5) ;
+               ((int[]) buf[8])[0] = rslt.getInt(6) ;
+               ((int[]) buf[9])[0] = rslt.getInt(7) ;
+               ((bool[]) buf[10])[0] = rslt.wasNull(7);
+               ((int[]) buf[11])[0] = rslt.getInt(8) ;
+               ((bool[]) buf[12])[0] = rslt.wasNull(8);
+               ((int[]) buf[13])[0] = rslt.getInt(9) ;
+               ((int[]) buf[14])[0] = rslt.getInt(10) ;
+               ((int[]) buf[15])[0] = rslt.getInt(11) ;
+               ((short[]) buf[16])[0] = rslt.getShort(12) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(12);
+               ((int[]) buf[18])[0] = rslt.getInt(13) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(13);
+               ((int[]) buf[20])[0] = rslt.getInt(14) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(14);
+               ((int[]) buf[22])[0] = rslt.getInt(15) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(15);
+               ((int[]) buf[24])[0] = rslt.getInt(16) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(16);
+               ((string[]) buf[26])[0] = rslt.getVarchar(17) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(17);
+               ((string[]) buf[28])[0] = rslt.getVarchar(18) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(18);
+               ((int[]) buf[30])[0] = rslt.getInt(19) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(19);
+               ((string[]) buf[32])[0] = rslt.getVarchar(20) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(20);
+               ((int[]) buf[34])[0] = rslt.getInt(21) ;
+               ((bool[]) buf[35])[0] = rslt.wasNull(21);
+               ((int[]) buf[36])[0] = rslt.getInt(22) ;
+               ((bool[]) buf[37])[0] = rslt.wasNull(22);
+               ((string[]) buf[38])[0] = rslt.getVarchar(23) ;
+               ((bool[]) buf[39])[0] = rslt.wasNull(23);
+               ((string[]) buf[40])[0] = rslt.getVarchar(24) ;
+               ((bool[]) buf[41])[0] = rslt.wasNull(24);
+               ((string[]) buf[42])[0] = rslt.getVarchar(25) ;
+               ((bool[]) buf[43])[0] = rslt.wasNull(25);
+               ((string[]) buf[44])[0] = rslt.getVarchar(26) ;
+               ((bool[]) buf[45])[0] = rslt.wasNull(26);
+               ((string[]) buf[46])[0] = rslt.getVarchar(27) ;
+               ((bool[]) buf[47])[0] = rslt.wasNull(27);
+               ((string[]) buf[48])[0] = rslt.getVarchar(28) ;
+               ((bool[]) buf[49])[0] = rslt.wasNull(28);
+               ((string[]) buf[50])[0] = rslt.getVarchar(29) ;
+               ((bool[]) buf[51])[0] = rslt.wasNull(29);
+               ((int[]) buf[52])[0] = rslt.getInt(30) ;
+               ((string[]) buf[53])[0] = rslt.getVarchar(31) ;
+               ((string[]) buf[54])[0] = rslt.getVarchar(32) ;
+               ((bool[]) buf[55])[0] = rslt.wasNull(32);
+               ((int[]) buf[56])[0] = rslt.getInt(33) ;
+               ((bool[]) buf[57])[0] = rslt.wasNull(33);
+               ((string[]) buf[58])[0] = rslt.getVarchar(34) ;
+               ((bool[]) buf[59])[0] = rslt.wasNull(34);
+               ((string[]) buf[60])[0] = rslt.getVarchar(35) ;
+               ((bool[]) buf[61])[0] = rslt.wasNull(35);
+               ((int[]) buf[62])[0] = rslt.getInt(36) ;
+               ((bool[]) buf[63])[0] = rslt.wasNull(36);
+               ((decimal[]) buf[64])[0] = rslt.getDecimal(37) ;
+               ((bool[]) buf[65])[0] = rslt.wasNull(37);
+               ((decimal[]) buf[66])[0] = rslt.getDecimal(38) ;
+               ((bool[]) buf[67])[0] = rslt.wasNull(38);
+               ((decimal[]) buf[68])[0] = rslt.getDecimal(39) ;
+               ((bool[]) buf[69])[0] = rslt.wasNull(39);
+               ((decimal[]) buf[70])[0] = rslt.getDecimal(40) ;
+               ((bool[]) buf[71])[0] = rslt.wasNull(40);
+               ((decimal[]) buf[72])[0] = rslt.getDecimal(41) ;
+               ((bool[]) buf[73])[0] = rslt.wasNull(41);
+               ((string[]) buf[74])[0] = rslt.getVarchar(42) ;
+               ((string[]) buf[75])[0] = rslt.getVarchar(43) ;
+               ((bool[]) buf[76])[0] = rslt.wasNull(43);
+               ((decimal[]) buf[77])[0] = rslt.getDecimal(44) ;
+               ((bool[]) buf[78])[0] = rslt.wasNull(44);
+               ((decimal[]) buf[79])[0] = rslt.getDecimal(45) ;
+               ((bool[]) buf[80])[0] = rslt.wasNull(45);
+               ((decimal[]) buf[81])[0] = rslt.getDecimal(46) ;
+               ((bool[]) buf[82])[0] = rslt.wasNull(46);
+               ((string[]) buf[83])[0] = rslt.getVarchar(47) ;
+               ((DateTime[]) buf[84])[0] = rslt.getGXDate(48) ;
+               ((string[]) buf[85])[0] = rslt.getVarchar(49) ;
+               ((bool[]) buf[86])[0] = rslt.wasNull(49);
+               ((string[]) buf[87])[0] = rslt.getVarchar(50) ;
+               ((string[]) buf[88])[0] = rslt.getVarchar(51) ;
+               ((bool[]) buf[89])[0] = rslt.wasNull(51);
+               ((string[]) buf[90])[0] = rslt.getVarchar(52) ;
+               ((bool[]) buf[91])[0] = rslt.wasNull(52);
+               ((string[]) buf[92])[0] = rslt.getVarchar(53) ;
+               ((bool[]) buf[93])[0] = rslt.wasNull(53);
+               ((string[]) buf[94])[0] = rslt.getVarchar(54) ;
+               ((bool[]) buf[95])[0] = rslt.wasNull(54);
+               ((string[]) buf[96])[0] = rslt.getVarchar(55) ;
+               ((bool[]) buf[97])[0] = rslt.wasNull(55);
+               ((string[]) buf[98])[0] = rslt.getVarchar(56) ;
+               ((bool[]) buf[99])[0] = rslt.wasNull(56);
+               ((string[]) buf[100])[0] = rslt.getVarchar(57) ;
+               ((string[]) buf[101])[0] = rslt.getVarchar(58) ;
+               ((string[]) buf[102])[0] = rslt.getVarchar(59) ;
+               ((bool[]) buf[103])[0] = rslt.wasNull(59);
+               ((short[]) buf[104])[0] = rslt.getShort(60) ;
+               ((bool[]) buf[105])[0] = rslt.wasNull(60);
+               ((short[]) buf[106])[0] = rslt.getShort(61) ;
+               ((bool[]) buf[107])[0] = rslt.wasNull(61);
+               ((string[]) buf[108])[0] = rslt.getVarchar(62) ;
+               ((bool[]) buf[109])[0] = rslt.wasNull(62);
+               ((string[]) buf[110])[0] = rslt.getVarchar(63) ;
+               ((bool[]) buf[111])[0] = rslt.wasNull(63);
+               ((string[]) buf[112])[0] = rslt.getVarchar(64) ;
+               ((bool[]) buf[113])[0] = rslt.wasNull(64);
+               ((string[]) buf[114])[0] = rslt.getVarchar(65) ;
+               ((bool[]) buf[115])[0] = rslt.wasNull(65);
+               ((DateTime[]) buf[116])[0] = rslt.getGXDate(66) ;
+               ((bool[]) buf[117])[0] = rslt.wasNull(66);
+               ((string[]) buf[118])[0] = rslt.getVarchar(67) ;
+               ((bool[]) buf[119])[0] = rslt.wasNull(67);
+               ((DateTime[]) buf[120])[0] = rslt.getGXDate(68) ;
+               ((bool[]) buf[121])[0] = rslt.wasNull(68);
+               ((int[]) buf[122])[0] = rslt.getInt(69) ;
+               ((bool[]) buf[123])[0] = rslt.wasNull(69);
+               ((decimal[]) buf[124])[0] = rslt.getDecimal(70) ;
+               ((bool[]) buf[125])[0] = rslt.wasNull(70);
+               ((decimal[]) buf[126])[0] = rslt.getDecimal(71) ;
+               ((bool[]) buf[127])[0] = rslt.wasNull(71);
+               ((string[]) buf[128])[0] = rslt.getVarchar(72) ;
+               ((bool[]) buf[129])[0] = rslt.wasNull(72);
+               ((string[]) buf[130])[0] = rslt.getVarchar(73) ;
+               ((bool[]) buf[131])[0] = rslt.wasNull(73);
+               ((string[]) buf[132])[0] = rslt.getVarchar(74) ;
+               ((bool[]) buf[133])[0] = rslt.wasNull(74);
+               ((int[]) buf[134])[0] = rslt.getInt(75) ;
+               ((bool[]) buf[135])[0] = rslt.wasNull(75);
+               ((DateTime[]) buf[136])[0] = rslt.getGXDate(76) ;
+               ((bool[]) buf[137])[0] = rslt.wasNull(76);
+               ((short[]) buf[138])[0] = rslt.getShort(77) ;
+               ((bool[]) buf[139])[0] = rslt.wasNull(77);
+               ((string[]) buf[140])[0] = rslt.getVarchar(78) ;
+               ((bool[]) buf[141])[0] = rslt.wasNull(78);
+               ((string[]) buf[142])[0] = rslt.getVarchar(79) ;
+               ((bool[]) buf[143])[0] = rslt.wasNull(79);
+               ((string[]) buf[144])[0] = rslt.getVarchar(80) ;
+               ((bool[]) buf[145])[0] = rslt.wasNull(80);
+               ((string[]) buf[146])[0] = rslt.getVarchar(81) ;
+               ((bool[]) buf[147])[0] = rslt.wasNull(81);
+               ((string[]) buf[148])[0] = rslt.getVarchar(82) ;
+               ((bool[]) buf[149])[0] = rslt.wasNull(82);
+               ((string[]) buf[150])[0] = rslt.getVarchar(83) ;
+               ((bool[]) buf[151])[0] = rslt.wasNull(83);
+               ((string[]) buf[152])[0] = rslt.getVarchar(84) ;
+               ((bool[]) buf[153])[0] = rslt.wasNull(84);
+               ((string[]) buf[154])[0] = rslt.getVarchar(85) ;
+               ((bool[]) buf[155])[0] = rslt.wasNull(85);
+               ((string[]) buf[156])[0] = rslt.getVarchar(86) ;
+               ((bool[]) buf[157])[0] = rslt.wasNull(86);
+               ((string[]) buf[158])[0] = rslt.getVarchar(87) ;
+               ((bool[]) buf[159])[0] = rslt.wasNull(87);
+               ((string[]) buf[160])[0] = rslt.getVarchar(88) ;
+               ((bool[]) buf[161])[0] = rslt.wasNull(88);
+               ((string[]) buf[162])[0] = rslt.getVarchar(89) ;
+               ((bool[]) buf[163])[0] = rslt.wasNull(89);
+               ((string[]) buf[164])[0] = rslt.getVarchar(90) ;
+               ((bool[]) buf[165])[0] = rslt.wasNull(90);
+               ((string[]) buf[166])[0] = rslt.getVarchar(91) ;
+               ((bool[]) buf[167])[0] = rslt.wasNull(91);
+               ((DateTime[]) buf[168])[0] = rslt.getGXDate(92) ;
+               ((bool[]) buf[169])[0] = rslt.wasNull(92);
+               ((string[]) buf[170])[0] = rslt.getVarchar(93) ;
+               ((bool[]) buf[171])[0] = rslt.wasNull(93);
+               ((string[]) buf[172])[0] = rslt.getVarchar(94) ;
+               ((bool[]) buf[173])[0] = rslt.wasNull(94);
+               ((string[]) buf[174])[0] = rslt.getVarchar(95) ;
+               ((bool[]) buf[175])[0] = rslt.wasNull(95);
+               ((decimal[]) buf[176])[0] = rslt.getDecimal(96) ;
+               ((bool[]) buf[177])[0] = rslt.wasNull(96);
+               ((short[]) buf[178])[0] = rslt.getShort(97) ;
+               ((bool[]) buf[179])[0] = rslt.wasNull(97);
+               ((string[]) buf[180])[0] = rslt.getVarchar(98) ;
+               ((bool[]) buf[181])[0] = rslt.wasNull(98);
+               ((bool[]) buf[182])[0] = rslt.getBool(99) ;
+               ((bool[]) buf[183])[0] = rslt.wasNull(99);
+               ((DateTime[]) buf[184])[0] = rslt.getGXDate(100) ;
+               ((bool[]) buf[185])[0] = rslt.wasNull(100);
+               return;
+            case 15 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 16 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 17 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 18 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 19 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
             case 20 :
-            case 64 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
                ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                return;
             case 21 :
-            case 23 :
-            case 24 :
-            case 30 :
-            case 73 :
-            case 75 :
-            case 76 :
-            case 78 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
                return;
             case 22 :
-            case 74 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
                ((decimal[]) buf[2])[0] = rslt.getDecimal(3) ;
                return;
+            case 23 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 24 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
             case 25 :
-            case 70 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
                ((bool[]) buf[2])[0] = rslt.wasNull(2);
                return;
+            case 26 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
             case 27 :
-            case 72 :
-            case 117 :
                ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
                return;
+            case 28 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 29 :
-            case 79 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
                ((decimal[]) buf[2])[0] = rslt.getDecimal(2) ;
                ((bool[]) buf[3])[0] = rslt.wasNull(2);
                return;
+            case 30 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
             case 31 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 32 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 33 :
-            case 61 :
-            case 62 :
-            case 63 :
-            case 119 :
                ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
                return;
@@ -1758,23 +2150,324 @@ namespace GeneXus.Programs {
                ((DateTime[]) buf[220])[0] = rslt.getGXDate(129) ;
                ((bool[]) buf[221])[0] = rslt.wasNull(129);
                return;
+            case 52 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 53 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
             case 54 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               return;
             case 55 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               return;
             case 56 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               return;
+            case 57 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((decimal[]) buf[2])[0] = rslt.getDecimal(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((decimal[]) buf[4])[0] = rslt.getDecimal(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getVarchar(4) ;
+               ((int[]) buf[7])[0] = rslt.getInt(5) ;
+               ((int[]) buf[8])[0] = rslt.getInt(6) ;
+               ((int[]) buf[9])[0] = rslt.getInt(7) ;
+               ((bool[]) buf[10])[0] = rslt.wasNull(7);
+               ((int[]) buf[11])[0] = rslt.getInt(8) ;
+               ((bool[]) buf[12])[0] = rslt.wasNull(8);
+               ((int[]) buf[13])[0] = rslt.getInt(9) ;
+               ((int[]) buf[14])[0] = rslt.getInt(10) ;
+               ((int[]) buf[15])[0] = rslt.getInt(11) ;
+               ((short[]) buf[16])[0] = rslt.getShort(12) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(12);
+               ((int[]) buf[18])[0] = rslt.getInt(13) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(13);
+               ((int[]) buf[20])[0] = rslt.getInt(14) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(14);
+               ((int[]) buf[22])[0] = rslt.getInt(15) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(15);
+               ((int[]) buf[24])[0] = rslt.getInt(16) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(16);
+               ((string[]) buf[26])[0] = rslt.getVarchar(17) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(17);
+               ((string[]) buf[28])[0] = rslt.getVarchar(18) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(18);
+               ((int[]) buf[30])[0] = rslt.getInt(19) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(19);
+               ((string[]) buf[32])[0] = rslt.getVarchar(20) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(20);
+               ((int[]) buf[34])[0] = rslt.getInt(21) ;
+               ((bool[]) buf[35])[0] = rslt.wasNull(21);
+               ((int[]) buf[36])[0] = rslt.getInt(22) ;
+               ((bool[]) buf[37])[0] = rslt.wasNull(22);
+               ((string[]) buf[38])[0] = rslt.getVarchar(23) ;
+               ((bool[]) buf[39])[0] = rslt.wasNull(23);
+               ((string[]) buf[40])[0] = rslt.getVarchar(24) ;
+               ((bool[]) buf[41])[0] = rslt.wasNull(24);
+               ((string[]) buf[42])[0] = rslt.getVarchar(25) ;
+               ((bool[]) buf[43])[0] = rslt.wasNull(25);
+               ((string[]) buf[44])[0] = rslt.getVarchar(26) ;
+               ((bool[]) buf[45])[0] = rslt.wasNull(26);
+               ((string[]) buf[46])[0] = rslt.getVarchar(27) ;
+               ((bool[]) buf[47])[0] = rslt.wasNull(27);
+               ((string[]) buf[48])[0] = rslt.getVarchar(28) ;
+               ((bool[]) buf[49])[0] = rslt.wasNull(28);
+               ((string[]) buf[50])[0] = rslt.getVarchar(29) ;
+               ((bool[]) buf[51])[0] = rslt.wasNull(29);
+               ((int[]) buf[52])[0] = rslt.getInt(30) ;
+               ((string[]) buf[53])[0] = rslt.getVarchar(31) ;
+               ((string[]) buf[54])[0] = rslt.getVarchar(32) ;
+               ((bool[]) buf[55])[0] = rslt.wasNull(32);
+               ((int[]) buf[56])[0] = rslt.getInt(33) ;
+               ((bool[]) buf[57])[0] = rslt.wasNull(33);
+               ((string[]) buf[58])[0] = rslt.getVarchar(34) ;
+               ((bool[]) buf[59])[0] = rslt.wasNull(34);
+               ((string[]) buf[60])[0] = rslt.getVarchar(35) ;
+               ((bool[]) buf[61])[0] = rslt.wasNull(35);
+               ((int[]) buf[62])[0] = rslt.getInt(36) ;
+               ((bool[]) buf[63])[0] = rslt.wasNull(36);
+               ((decimal[]) buf[64])[0] = rslt.getDecimal(37) ;
+               ((bool[]) buf[65])[0] = rslt.wasNull(37);
+               ((decimal[]) buf[66])[0] = rslt.getDecimal(38) ;
+               ((bool[]) buf[67])[0] = rslt.wasNull(38);
+               ((decimal[]) buf[68])[0] = rslt.getDecimal(39) ;
+               ((bool[]) buf[69])[0] = rslt.wasNull(39);
+               ((decimal[]) buf[70])[0] = rslt.getDecimal(40) ;
+               ((bool[]) buf[71])[0] = rslt.wasNull(40);
+               ((decimal[]) buf[72])[0] = rslt.getDecimal(41) ;
+               ((bool[]) buf[73])[0] = rslt.wasNull(41);
+               ((string[]) buf[74])[0] = rslt.getVarchar(42) ;
+               ((string[]) buf[75])[0] = rslt.getVarchar(43) ;
+               ((bool[]) buf[76])[0] = rslt.wasNull(43);
+               ((decimal[]) buf[77])[0] = rslt.getDecimal(44) ;
+               ((bool[]) buf[78])[0] = rslt.wasNull(44);
+               ((decimal[]) buf[79])[0] = rslt.getDecimal(45) ;
+               ((bool[]) buf[80])[0] = rslt.wasNull(45);
+               ((decimal[]) buf[81])[0] = rslt.getDecimal(46) ;
+               ((bool[]) buf[82])[0] = rslt.wasNull(46);
+               ((string[]) buf[83])[0] = rslt.getVarchar(47) ;
+               ((DateTime[]) buf[84])[0] = rslt.getGXDate(48) ;
+               ((string[]) buf[85])[0] = rslt.getVarchar(49) ;
+               ((bool[]) buf[86])[0] = rslt.wasNull(49);
+               ((string[]) buf[87])[0] = rslt.getVarchar(50) ;
+               ((string[]) buf[88])[0] = rslt.getVarchar(51) ;
+               ((bool[]) buf[89])[0] = rslt.wasNull(51);
+               ((string[]) buf[90])[0] = rslt.getVarchar(52) ;
+               ((bool[]) buf[91])[0] = rslt.wasNull(52);
+               ((string[]) buf[92])[0] = rslt.getVarchar(53) ;
+               ((bool[]) buf[93])[0] = rslt.wasNull(53);
+               ((string[]) buf[94])[0] = rslt.getVarchar(54) ;
+               ((bool[]) buf[95])[0] = rslt.wasNull(54);
+               ((string[]) buf[96])[0] = rslt.getVarchar(55) ;
+               ((bool[]) buf[97])[0] = rslt.wasNull(55);
+               ((string[]) buf[98])[0] = rslt.getVarchar(56) ;
+               ((bool[]) buf[99])[0] = rslt.wasNull(56);
+               ((string[]) buf[100])[0] = rslt.getVarchar(57) ;
+               ((string[]) buf[101])[0] = rslt.getVarchar(58) ;
+               ((string[]) buf[102])[0] = rslt.getVarchar(59) ;
+               ((bool[]) buf[103])[0] = rslt.wasNull(59);
+               ((short[]) buf[104])[0] = rslt.getShort(60) ;
+               ((bool[]) buf[105])[0] = rslt.wasNull(60);
+               ((short[]) buf[106])[0] = rslt.getShort(61) ;
+               ((bool[]) buf[107])[0] = rslt.wasNull(61);
+               ((string[]) buf[108])[0] = rslt.getVarchar(62) ;
+               ((bool[]) buf[109])[0] = rslt.wasNull(62);
+               ((string[]) buf[110])[0] = rslt.getVarchar(63) ;
+               ((bool[]) buf[111])[0] = rslt.wasNull(63);
+               ((string[]) buf[112])[0] = rslt.getVarchar(64) ;
+               ((bool[]) buf[113])[0] = rslt.wasNull(64);
+               ((string[]) buf[114])[0] = rslt.getVarchar(65) ;
+               ((bool[]) buf[115])[0] = rslt.wasNull(65);
+               ((DateTime[]) buf[116])[0] = rslt.getGXDate(66) ;
+               ((bool[]) buf[117])[0] = rslt.wasNull(66);
+               ((string[]) buf[118])[0] = rslt.getVarchar(67) ;
+               ((bool[]) buf[119])[0] = rslt.wasNull(67);
+               ((DateTime[]) buf[120])[0] = rslt.getGXDate(68) ;
+               ((bool[]) buf[121])[0] = rslt.wasNull(68);
+               ((int[]) buf[122])[0] = rslt.getInt(69) ;
+               ((bool[]) buf[123])[0] = rslt.wasNull(69);
+               ((decimal[]) buf[124])[0] = rslt.getDecimal(70) ;
+               ((bool[]) buf[125])[0] = rslt.wasNull(70);
+               ((decimal[]) buf[126])[0] = rslt.getDecimal(71) ;
+               ((bool[]) buf[127])[0] = rslt.wasNull(71);
+               ((string[]) buf[128])[0] = rslt.getVarchar(72) ;
+               ((bool[]) buf[129])[0] = rslt.wasNull(72);
+               ((string[]) buf[130])[0] = rslt.getVarchar(73) ;
+               ((bool[]) buf[131])[0] = rslt.wasNull(73);
+               ((string[]) buf[132])[0] = rslt.getVarchar(74) ;
+               ((bool[]) buf[133])[0] = rslt.wasNull(74);
+               ((int[]) buf[134])[0] = rslt.getInt(75) ;
+               ((bool[]) buf[135])[0] = rslt.wasNull(75);
+               ((DateTime[]) buf[136])[0] = rslt.getGXDate(76) ;
+               ((bool[]) buf[137])[0] = rslt.wasNull(76);
+               ((short[]) buf[138])[0] = rslt.getShort(77) ;
+               ((bool[]) buf[139])[0] = rslt.wasNull(77);
+               ((string[]) buf[140])[0] = rslt.getVarchar(78) ;
+               ((bool[]) buf[141])[0] = rslt.wasNull(78);
+               ((string[]) buf[142])[0] = rslt.getVarchar(79) ;
+               ((bool[]) buf[143])[0] = rslt.wasNull(79);
+               ((string[]) buf[144])[0] = rslt.getVarchar(80) ;
+               ((bool[]) buf[145])[0] = rslt.wasNull(80);
+               ((string[]) buf[146])[0] = rslt.getVarchar(81) ;
+               ((bool[]) buf[147])[0] = rslt.wasNull(81);
+               ((string[]) buf[148])[0] = rslt.getVarchar(82) ;
+               ((bool[]) buf[149])[0] = rslt.wasNull(82);
+               ((string[]) buf[150])[0] = rslt.getVarchar(83) ;
+               ((bool[]) buf[151])[0] = rslt.wasNull(83);
+               ((string[]) buf[152])[0] = rslt.getVarchar(84) ;
+               ((bool[]) buf[153])[0] = rslt.wasNull(84);
+               ((string[]) buf[154])[0] = rslt.getVarchar(85) ;
+               ((bool[]) buf[155])[0] = rslt.wasNull(85);
+               ((string[]) buf[156])[0] = rslt.getVarchar(86) ;
+               ((bool[]) buf[157])[0] = rslt.wasNull(86);
+               ((string[]) buf[158])[0] = rslt.getVarchar(87) ;
+               ((bool[]) buf[159])[0] = rslt.wasNull(87);
+               ((string[]) buf[160])[0] = rslt.getVarchar(88) ;
+               ((bool[]) buf[161])[0] = rslt.wasNull(88);
+               ((string[]) buf[162])[0] = rslt.getVarchar(89) ;
+               ((bool[]) buf[163])[0] = rslt.wasNull(89);
+               ((string[]) buf[164])[0] = rslt.getVarchar(90) ;
+               ((bool[]) buf[165])[0] = rslt.wasNull(90);
+               ((string[]) buf[166])[0] = rslt.getVarchar(91) ;
+               ((bool[]) buf[167])[0] = rslt.wasNull(91);
+               ((DateTime[]) buf[168])[0] = rslt.getGXDate(92) ;
+               ((bool[]) buf[169])[0] = rslt.wasNull(92);
+               ((string[]) buf[170])[0] = rslt.getVarchar(93) ;
+               ((bool[]) buf[171])[0] = rslt.wasNull(93);
+               ((string[]) buf[172])[0] = rslt.getVarchar(94) ;
+               ((bool[]) buf[173])[0] = rslt.wasNull(94);
+               ((string[]) buf[174])[0] = rslt.getVarchar(95) ;
+               ((bool[]) buf[175])[0] = rslt.wasNull(95);
+               ((decimal[]) buf[176])[0] = rslt.getDecimal(96) ;
+               ((bool[]) buf[177])[0] = rslt.wasNull(96);
+               ((short[]) buf[178])[0] = rslt.getShort(97) ;
+               ((bool[]) buf[179])[0] = rslt.wasNull(97);
+               ((string[]) buf[180])[0] = rslt.getVarchar(98) ;
+               ((bool[]) buf[181])[0] = rslt.wasNull(98);
+               ((bool[]) buf[182])[0] = rslt.getBool(99) ;
+               ((bool[]) buf[183])[0] = rslt.wasNull(99);
+               ((DateTime[]) buf[184])[0] = rslt.getGXDate(100) ;
+               ((bool[]) buf[185])[0] = rslt.wasNull(100);
+               return;
+            case 59 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 60 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 61 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 62 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 63 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 64 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               ((decimal[]) buf[2])[0] = rslt.getDecimal(3) ;
+               return;
+            case 65 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 66 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 67 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 68 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 69 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 70 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 71 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 72 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 73 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
+            case 74 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((bool[]) buf[2])[0] = rslt.wasNull(2);
+               return;
+            case 75 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 76 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               return;
+            case 77 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 78 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 79 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((decimal[]) buf[2])[0] = rslt.getDecimal(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               return;
+            case 80 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 81 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
             case 83 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
-            case 80 :
-            case 81 :
+            case 84 :
+               ((int[]) buf[0])[0] = rslt.getInt(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               ((decimal[]) buf[3])[0] = rslt.getDecimal(4) ;
+               ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+               ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
+               return;
             case 85 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
             case 89 :
-            case 92 :
-            case 96 :
-            case 101 :
-            case 108 :
-            case 111 :
-            case 116 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
                ((int[]) buf[2])[0] = rslt.getInt(3) ;
@@ -1786,6 +2479,26 @@ namespace GeneXus.Programs {
                ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
                ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
                ((int[]) buf[5])[0] = rslt.getInt(6) ;
+               return;
+            case 91 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
+            case 92 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 95 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
+            case 96 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
                return;
             case 97 :
                ((short[]) buf[0])[0] = rslt.getShort(1) ;
@@ -1813,6 +2526,38 @@ namespace GeneXus.Programs {
                ((int[]) buf[22])[0] = rslt.getInt(15) ;
                ((bool[]) buf[23])[0] = rslt.wasNull(15);
                return;
+            case 98 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 99 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 100 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               ((bool[]) buf[2])[0] = rslt.wasNull(2);
+               return;
+            case 101 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 105 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 106 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 107 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               ((bool[]) buf[2])[0] = rslt.wasNull(2);
+               return;
+            case 108 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
             case 109 :
                ((int[]) buf[0])[0] = rslt.getInt(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
@@ -1837,6 +2582,27 @@ namespace GeneXus.Programs {
                ((string[]) buf[20])[0] = rslt.getVarchar(12) ;
                ((int[]) buf[21])[0] = rslt.getInt(13) ;
                return;
+            case 110 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 111 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 115 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 116 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 117 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               return;
             case 118 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
@@ -1847,6 +2613,82 @@ namespace GeneXus.Programs {
                ((bool[]) buf[6])[0] = rslt.wasNull(5);
                ((decimal[]) buf[7])[0] = rslt.getDecimal(6) ;
                ((bool[]) buf[8])[0] = rslt.wasNull(6);
+               return;
+            case 119 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 122 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 123 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 124 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 125 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
+            case 126 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 127 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 128 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 129 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 130 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 131 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((bool[]) buf[2])[0] = rslt.wasNull(2);
+               return;
+            case 132 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 133 :
+               ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
+               return;
+            case 134 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 135 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               ((decimal[]) buf[2])[0] = rslt.getDecimal(3) ;
+               return;
+            case 136 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 137 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 138 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               return;
+            case 139 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
+               return;
+            case 140 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
                return;
          }
       }

@@ -46,6 +46,11 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[29])
          ,new ForEachCursor(def[30])
          ,new ForEachCursor(def[31])
+         ,new ForEachCursor(def[32])
+         ,new ForEachCursor(def[33])
+         ,new ForEachCursor(def[34])
+         ,new ForEachCursor(def[35])
+         ,new ForEachCursor(def[36])
        };
       }
 
@@ -254,6 +259,42 @@ namespace GeneXus.Programs {
             new ParDef("CveFteMT",GXType.VarChar,250,0) ,
             new ParDef("CveEjeMT",GXType.Int16,4,0){Nullable=true}
             } ;
+                        Object[] prmT005T48_g9 ;
+            prmT005T48_g9 = new Object[] {
+            
+            } ;
+            Object[] prmT005T100_g19 ;
+            prmT005T100_g19 = new Object[] {
+            new ParDef("SolAltaPredioSubtipoPais",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoEntidad",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoRegion",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolaltaPredioSubtipoDistrito",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoMunicipio",GXType.VarChar,250,0){Nullable=true}
+            } ;
+            Object[] prmT005T101_g20 ;
+            prmT005T101_g20 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SubtipoTipoDocumentoAltaPredioId",GXType.Int32,8,0){Nullable=true}
+            } ;
+            Object[] prmT005T116_g21 ;
+            prmT005T116_g21 = new Object[] {
+            new ParDef("SolAltaPredioSubtipoPais",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoEntidad",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoRegion",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolaltaPredioSubtipoDistrito",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoMunicipio",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoLocalidad",GXType.VarChar,250,0){Nullable=true}
+            } ;
+            Object[] prmT005T117_g22 ;
+            prmT005T117_g22 = new Object[] {
+            new ParDef("SolAltaPredioSubtipoPais",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoEntidad",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoRegion",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolaltaPredioSubtipoDistrito",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoMunicipio",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoLocalidad",GXType.VarChar,250,0){Nullable=true} ,
+            new ParDef("SolAltaPredioSubtipoColonia",GXType.VarChar,250,0){Nullable=true}
+            } ;
             def= new CursorDef[] {
                  new CursorDef("T005T20", "SELECT [TipoDocumentoNombre] AS SubtipoTipoDocumentoAltaPredioNombre FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T20_0,1,0,true,false )
                 ,new CursorDef("T005T24", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T24_1,1,0,true,false )
@@ -264,7 +305,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("T005T39", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T39_6,1,0,true,false )
                 ,new CursorDef("T005T40", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T40_7,1,0,true,false )
                 ,new CursorDef("T005T41", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T41_8,1,0,true,false )
-                ,new CursorDef("T005T49", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T49_9,1,0,true,false )
+                ,new CursorDef("T005T48", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T48_g9,1,0,true,false )
                 ,new CursorDef("T005T50", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T50_10,1,0,true,false )
                 ,new CursorDef("T005T51", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T51_11,1,0,true,false )
                 ,new CursorDef("T005T52", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T52_12,1,0,true,false )
@@ -274,10 +315,10 @@ namespace GeneXus.Programs {
                 ,new CursorDef("T005T82", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T82_16,1,0,true,false )
                 ,new CursorDef("T005T83", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T83_17,1,0,true,false )
                 ,new CursorDef("T005T84", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T84_18,1,0,true,false )
-                ,new CursorDef("T005T106", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T106_19,1,0,true,false )
-                ,new CursorDef("T005T107", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T107_20,1,0,true,false )
-                ,new CursorDef("T005T108", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T108_21,1,0,true,false )
-                ,new CursorDef("T005T118", "SELECT [TipoDocumentoNombre] AS SubtipoTipoDocumentoAltaPredioNombre FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T118_22,1,0,true,false )
+                ,new CursorDef("T005T100", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T100_g19,1,0,true,false )
+                ,new CursorDef("T005T101", "SELECT [TipoDocumentoNombre] AS SubtipoTipoDocumentoAltaPredioNombre FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T101_g20,1,0,true,false )
+                ,new CursorDef("T005T116", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T116_g21,1,0,true,false )
+                ,new CursorDef("T005T117", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T117_g22,1,0,true,false )
                 ,new CursorDef("T005T158", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T158_23,1,0,true,false )
                 ,new CursorDef("T005T159", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T159_24,1,0,true,false )
                 ,new CursorDef("T005T160", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T160_25,1,0,true,false )
@@ -287,6 +328,11 @@ namespace GeneXus.Programs {
                 ,new CursorDef("T005T78", "SELECT [CvePais], [CveEntidadFederativa], [CveRegion] FROM [XIREGIONES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T78_29,1,0,true,false )
                 ,new CursorDef("T005T79", "SELECT [CvePais], [CveEntidadFederativa], [CveRegion], [CveDistrito] FROM [XIDISTRITOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T79_30,1,0,true,false )
                 ,new CursorDef("T005T81", "SELECT [CveFteMT] FROM [XI000004] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T81_31,1,0,true,false )
+                ,new CursorDef("T005T49", "SELECT [CveFteMT], [TipoDocumentoId], [TipoDocumentoNombre] FROM [ALTIPODOCUMENTO] WITH (NOLOCK) ORDER BY [TipoDocumentoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T49_9,1,0,true,false )
+                ,new CursorDef("T005T106", "SELECT [NombreMunicipio] AS SolAltaPredioSubtipoMunicipioDescripcion FROM [XIMUNICIPIOS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T106_19,1,0,true,false )
+                ,new CursorDef("T005T107", "SELECT [NombreLocalidad] AS SolAltaPredioSubtipoLocalidadNombre FROM [XILOCALIDADES] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T107_20,1,0,true,false )
+                ,new CursorDef("T005T108", "SELECT [NombreColonia] AS SolAltaPredioSubtipoColoniaNombre, [CodigoPostalColonia] AS SolAltaPredioSubtipoColoniaCodigoPostal FROM [XICOLONIAS] WITH (NOLOCK) WHERE [CvePais] = @SolAltaPredioSubtipoPais AND [CveEntidadFederativa] = @SolAltaPredioSubtipoEntidad AND [CveRegion] = @SolAltaPredioSubtipoRegion AND [CveDistrito] = @SolaltaPredioSubtipoDistrito AND [CveMunicipio] = @SolAltaPredioSubtipoMunicipio AND [CveLocalidad] = @SolAltaPredioSubtipoLocalidad AND [CveColonia] = @SolAltaPredioSubtipoColonia ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T108_21,1,0,true,false )
+                ,new CursorDef("T005T118", "SELECT [TipoDocumentoNombre] AS SubtipoTipoDocumentoAltaPredioNombre FROM [ALTIPODOCUMENTO] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoDocumentoId] = @SubtipoTipoDocumentoAltaPredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T118_22,1,0,true,false )
             };
          }
       }
@@ -302,36 +348,118 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
             case 0 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 2 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 3 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 4 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 5 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 6 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
             case 7 :
-            case 16 :
-            case 17 :
-            case 19 :
-            case 20 :
-            case 22 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
                return;
             case 8 :
-            case 18 :
-            case 21 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
                ((int[]) buf[2])[0] = rslt.getInt(2) ;
                ((bool[]) buf[3])[0] = rslt.wasNull(2);
                return;
             case 9 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
+            case 16 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 17 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 18 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((int[]) buf[2])[0] = rslt.getInt(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               return;
+            case 19 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 20 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 21 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 22 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((int[]) buf[2])[0] = rslt.getInt(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               return;
             case 23 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
             case 24 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
             case 25 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
             case 26 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
                ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
+            case 32 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               return;
+            case 33 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 34 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               return;
+            case 35 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((int[]) buf[2])[0] = rslt.getInt(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               return;
+            case 36 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
                return;
          }
       }
