@@ -145,6 +145,13 @@ namespace GeneXus.Programs {
       private bool[] T005T113_n2816PobSectorCodigoPostal = new bool[] {false} ;
       private int[] T005T121_A3066SolAltaPredioUsoConId = new int[] {0} ;
       private string[] T005T48_A1CveFteMT = new string[] {""} ;
+      private string[] T005T54_A2304SolAltaPredioEntidadCorett = new string[] {""} ;
+      private decimal[] T005T54_A2308SolAltaPredioCoeficienteUrbComun = new decimal[] {0} ;
+      private bool[] T005T54_n2308SolAltaPredioCoeficienteUrbComun = new bool[] {false} ;
+      private int[] T005T54_A2336CoeficienteUrbanizacionId = new int[] {0} ;
+      private bool[] T005T54_n2336CoeficienteUrbanizacionId = new bool[] {false} ;
+      private bool[] T005T16_n2308SolAltaPredioCoeficienteUrbComun = new bool[] {false} ;
+      private bool[] T005T16_n2336CoeficienteUrbanizacionId = new bool[] {false} ;
    }
 
 }
