@@ -26,6 +26,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsoSuelo (CveFteMT, CveEjeMT, UsoSueloId, UsoSueloDescripcion, UsoSueloCoeficiente) VALUES ('MCUN', 2024, 1, 'HABITACIONAL', 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MCUN', 1, 'AGUA', 0.1, 'A')");
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MCUN', 2024)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmuebleSolAlta (CveFteMT, TipoInmuebleSolAltaId, TipoInmuebleSolAltaDescripcion) VALUES ('MCUN', 3, 'CASA HABITACION')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteUrbanizacion (CveFteMT, CveEjeMT, CoeficienteUrbanizacionId, CoeficienteUrbanizacionDescripcion, CoeficienteUrbanizacion) VALUES ('MCUN', 2024, 1, 'URBANIZADO', 1)");
       }
 
@@ -61,7 +62,8 @@ namespace GeneXus.Programs.Tests
             "W0001SOLALTAPREDIOENTIDADCORETT", "CORETT QR", "W0001COEFICIENTEURBANIZACIONID", "1",
             "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "N",
             "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CALLE UNO", "W0001nIsMod_97_0001", "1",
-            "W0001SERVICIOSPREDIOSID_0001", "1", "W0001nIsMod_98_0001", "1");
+            "W0001SERVICIOSPREDIOSID_0001", "1", "W0001nIsMod_98_0001", "1",
+            "W0001TIPOINMUEBLESOLALTAID_0001", "3", "W0001nIsMod_235_0001", "1");
       }
 
       [Fact]
@@ -74,6 +76,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("name=\"W0001COEFICIENTEURBANIZACIONID\"", html);
          Assert.Contains("name=\"W0001nRC_Gridcolindancias\"", html);
          Assert.Contains("name=\"W0001nRC_Gridservicios\"", html);
+         Assert.Contains("name=\"W0001TIPOINMUEBLESOLALTAID_0001\"", html);
          Assert.Contains("value=\"W0001EENTER.\"", html);
       }
 
@@ -88,6 +91,7 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1|1|N|20|CALLE UNO", TestRoot.Scalar("DEFAULT",
             "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM SolAltaPredioColindancias"));
          Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || ServiciosPrediosId FROM SolAltaPredioServicios"));
+         Assert.Equal("1|3", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || TipoInmuebleSolAltaId FROM PrideTraUsoDes"));
       }
 
       [Fact]
@@ -95,6 +99,7 @@ namespace GeneXus.Programs.Tests
       {
          InsertRequest();
          TestRoot.Execute("DEFAULT", "UPDATE SolAltaPredio SET SolAltaPredioEntidadCorett = 'CORETT QR'");
+         TestRoot.Execute("DEFAULT", "INSERT INTO PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
 
          string html = TestRoot.Request(Page, "DSP,MCUN,5");
 
@@ -103,6 +108,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("CANCUN", html);
          Assert.Contains("PRIVADA", html);
          Assert.Contains("LOTE 4", html);
+         Assert.Contains("CASA HABITACION", html);
          Assert.DoesNotContain("value=\"W0001EENTER.\"", html);
       }
 
@@ -119,14 +125,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void DeleteRemovesTheRequestAndItsBoundaries()
+      public void DeleteRemovesTheRequestWithItsBoundariesAndUseDestinations()
       {
          InsertRequest();
+         TestRoot.Execute("DEFAULT", "INSERT INTO PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
 
          string html = TestRoot.Submit(Page, "DLT,MCUN,5", TestRoot.Request(Page, "DLT,MCUN,5"), "W0001EENTER.");
 
          Assert.Equal("", Messages(html));
-         Assert.Equal("0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM SolAltaPredioColindancias)"));
+         Assert.Equal("0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM SolAltaPredioColindancias) || '|' || (SELECT COUNT(*) FROM PrideTraUsoDes)"));
       }
 
       [Fact]

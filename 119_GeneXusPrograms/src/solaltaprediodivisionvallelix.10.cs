@@ -85,7 +85,6 @@ namespace GeneXus.Programs {
       private short nGXsfl_420_idx ;
       private short nGXsfl_427_idx ;
       private short nGXsfl_442_idx ;
-      private short nRC_Gridusodestino ;
       private string sGXsfl_414_idx ;
       private string sGXsfl_420_idx ;
       private string sGXsfl_427_idx ;
@@ -139,7 +138,6 @@ namespace GeneXus.Programs {
       private decimal GXt_decimal29 ;
       private bool GXt_boolean28 ;
       private string edtTipoInmuebleSolAltaId_Internalname ;
-      private GXWebGrid GridusodestinoContainer ;
       private bool[] T005T93_n1100SolAltaPredioSumaMetrosConstruidos = new bool[] {false} ;
       private int[] T005T113_A2816PobSectorCodigoPostal = new int[] {0} ;
       private bool[] T005T113_n2816PobSectorCodigoPostal = new bool[] {false} ;

@@ -1111,7 +1111,7 @@ namespace GeneXus.Programs {
          subGridcolindancias_Internalname = sPrefix+"GRIDCOLINDANCIAS";
          subGridservicios_Internalname = sPrefix+"GRIDSERVICIOS";
          subGridconstruccion_Internalname = sPrefix+"GRIDCONSTRUCCION";
-         subGridusoterreno_Internalname = sPrefix+"GRIDUSOTERRENO";
+         subGridusodestino_Internalname = sPrefix+"GRIDUSOTERRENO";
       }
       /// <summary>
       /// Returns the recalculated property-tax rate to the browser as a one-element JavaScript
@@ -1676,169 +1676,6 @@ namespace GeneXus.Programs {
 		}
 		private short nGXsfl_447_idx ;
 		private string sGXsfl_447_idx ;
-
-		/// <summary>
-		/// Walks the land-use grid and picks insert, update or delete for each row from its posted
-		/// flags, then writes the row's values back to the post.
-		/// </summary>
-		protected void CONFIRM_5T235( )
-		{
-			nGXsfl_447_idx = 0;
-			// Each row's action comes from its posted flags. If a row neither exists nor is
-			// modified, it is a blank new row and is skipped. If it is new and not deleted, it is
-			// inserted, unless its key is already found, which is a duplicate-key error. If it
-			// exists and its record is found, it is deleted if flagged, updated if modified, and
-			// otherwise left alone. If it exists but its record is no longer found, that is an
-			// error unless the row was also flagged deleted, in which case it is ignored.
-			while ( nGXsfl_447_idx < nRC_Gridusoterreno )
-			{
-				ReadRow5T235( ) ;
-				// A new row the user never touched is skipped, so trailing empty grid lines raise
-				// no errors.
-				if ( ( nRcdExists_235 == 0 ) && ( nIsMod_235 == 0 ) )
-				{
-				}
-				else
-				{
-					GetKey5T235( ) ;
-					// A new row whose key already exists would clash on insert, so it is rejected
-					// rather than turned into an update.
-					if ( ( nRcdExists_235 == 0 ) && ( nRcdDeleted_235 == 0 ) )
-					{
-						if ( RcdFound235 == 0 )
-						{
-							Gx_mode = "INS" ;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-							BeforeValidate5T235( ) ;
-							if ( AnyError == 0 )
-							{
-								CheckExtendedTable5T235( ) ;
-								if ( AnyError == 0 )
-								{
-									ZM5T235( 315) ;
-								}
-								// Closed whether or not the check passed.
-								CloseExtendedTableCursors5T235 ();
-								if ( AnyError == 0 )
-								{
-									IsConfirmed = 1 ;
-								}
-							}
-						}
-						else
-						{
-							GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
-							AnyError = 1 ;
-							GX_FocusControl = edtSolAltaPredioUsoConId_Internalname ;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-						}
-					}
-					else
-					{
-						if ( RcdFound235 != 0 )
-						{
-							if ( nRcdDeleted_235 != 0 )
-							{
-								Gx_mode = "DLT" ;
-								context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-								// Before the delete checks, the stored record is reloaded, so they
-								// run against database values and not against what was posted.
-								getByPrimaryKey5T235( ) ;
-								Load5T235( ) ;
-								BeforeValidate5T235( ) ;
-								if ( AnyError == 0 )
-								{
-									OnDeleteControls5T235( ) ;
-								}
-							}
-							else
-							{
-								if ( nIsMod_235 != 0 )
-								{
-									Gx_mode = "UPD" ;
-									context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-									BeforeValidate5T235( ) ;
-									if ( AnyError == 0 )
-									{
-										CheckExtendedTable5T235( ) ;
-										if ( AnyError == 0 )
-										{
-											ZM5T235( 315) ;
-										}
-										CloseExtendedTableCursors5T235 ();
-										if ( AnyError == 0 )
-										{
-											IsConfirmed = 1 ;
-										}
-									}
-								}
-							}
-						}
-						else
-						{
-							// The record vanished after the grid was loaded. This is an error only
-							// if the user still meant to keep the row.
-							if ( nRcdDeleted_235 == 0 )
-							{
-								GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "");
-								AnyError = 1 ;
-								GX_FocusControl = edtSolAltaPredioUsoConId_Internalname ;
-								context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-							}
-						}
-					}
-				}
-				// Current and original values are posted back for every row, even after an error,
-				// so the grid round-trips its state on the next request. Numbers are formatted
-				// with a fixed width and scale, for example 12.5 with 18,2 gives "12.50".
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoConId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3066SolAltaPredioUsoConId), 8, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+edtUsoSolAltaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3059UsoSolAltaId), 8, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+edtUsoSolAltaDescripcion_Internalname, StringUtil.RTrim( A3060UsoSolAltaDescripcion)) ;
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoDesc_Internalname, StringUtil.RTrim( A3099SolAltaPredioUsoDesc)) ;
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoFactor_Internalname, StringUtil.LTrim( StringUtil.NToC( A3067SolAltaPredioUsoFactor, 4, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoRT_Internalname, StringUtil.LTrim( StringUtil.NToC( A3094SolAltaPredioUsoRT, 4, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoM2_Internalname, StringUtil.LTrim( StringUtil.NToC( A3068SolAltaPredioUsoM2, 17, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoValor_Internalname, StringUtil.LTrim( StringUtil.NToC( A3069SolAltaPredioUsoValor, 18, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoCoef_Internalname, StringUtil.LTrim( StringUtil.NToC( A3070SolAltaPredioUsoCoef, 4, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+cmbSolAltaPredioUsoClase_Internalname, StringUtil.RTrim( A3095SolAltaPredioUsoClase)) ;
-				ChangePostValue( sPrefix+edtSolAltaPredioUsoValorTerreno_Internalname, StringUtil.LTrim( StringUtil.NToC( A3071SolAltaPredioUsoValorTerreno, 18, 2, ".", ""))) ;
-				// Original values travel in hidden fields named with the row suffix. For example,
-				// row 7 gives "ZT_Z3066SolAltaPredioUsoConId_0007".
-				ChangePostValue( sPrefix+"ZT_"+"Z3066SolAltaPredioUsoConId_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3066SolAltaPredioUsoConId), 8, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3099SolAltaPredioUsoDesc_"+sGXsfl_447_idx, StringUtil.RTrim( Z3099SolAltaPredioUsoDesc)) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3067SolAltaPredioUsoFactor_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3067SolAltaPredioUsoFactor, 4, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3094SolAltaPredioUsoRT_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3094SolAltaPredioUsoRT, 4, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3068SolAltaPredioUsoM2_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3068SolAltaPredioUsoM2, 16, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3069SolAltaPredioUsoValor_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3069SolAltaPredioUsoValor, 18, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3070SolAltaPredioUsoCoef_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3070SolAltaPredioUsoCoef, 4, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3095SolAltaPredioUsoClase_"+sGXsfl_447_idx, StringUtil.RTrim( Z3095SolAltaPredioUsoClase)) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3071SolAltaPredioUsoValorTerreno_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3071SolAltaPredioUsoValorTerreno, 18, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_"+"Z3059UsoSolAltaId_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3059UsoSolAltaId), 8, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"nRcdDeleted_235_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_235), 4, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"nRcdExists_235_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_235), 4, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"nIsMod_235_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_235), 4, 0, ".", ""))) ;
-				// Per-column Enabled states are posted only for rows the user modified.
-				if ( nIsMod_235 != 0 )
-				{
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoConId_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaId_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaDescripcion_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoDesc_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoFactor_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoRT_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoM2_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValor_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoCoef_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSolAltaPredioUsoClase.Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValorTerreno_Enabled), 5, 0, ".", ""))) ;
-				}
-				nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
-				// The row suffix is the index left-padded to four digits, so 3 becomes "0003". It
-				// must match the names read by ReadRow5T235. The loop counter is a short, as is
-				// nRC_Gridusoterreno.
-				sGXsfl_447_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_447_idx), 4, 0), 4, "0") ;
-			}
-		}
       /// <summary>
       /// Confirms every row of the construction grid without saving it, and keeps the page totals
       /// in step with those rows. The O* fields hold the last confirmed value of each total. Each
@@ -2795,11 +2632,11 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
-            subGridusoterreno_Rows = 1;
+            subGridusodestino_Rows = 1;
          }
          else if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
          {
-            subGridusoterreno_Rows = 0;
+            subGridusodestino_Rows = 0;
          }
          // The property tax field is always read-only in every mode; nothing in this method ever
          // enables it.
@@ -9150,32 +8987,6 @@ namespace GeneXus.Programs {
          N156EstadoFisicoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
          n156EstadoFisicoId = ((0==A156EstadoFisicoId) ? true : false);
       }
-
-      /// <summary>
-      /// Moves to the next row of the land-use grid, builds the control names for that row, and
-      /// renders it. The names use their own counter, nGXsfl_447_idx, which is separate from the
-      /// building grid's counter.
-      /// </summary>
-      protected void AddRow5T235( )
-      {
-         nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
-         // The same four-digit padding as the building grid, so row 12 becomes "0012".
-         sGXsfl_447_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_447_idx), 4, 0)), 4, "0");
-         edtSolAltaPredioUsoConId_Internalname = sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx;
-         edtUsoSolAltaId_Internalname = sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx;
-         edtUsoSolAltaDescripcion_Internalname = sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx;
-         edtSolAltaPredioUsoDesc_Internalname = sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx;
-         edtSolAltaPredioUsoFactor_Internalname = sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx;
-         edtSolAltaPredioUsoRT_Internalname = sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx;
-         edtSolAltaPredioUsoM2_Internalname = sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx;
-         edtSolAltaPredioUsoValor_Internalname = sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx;
-         edtSolAltaPredioUsoCoef_Internalname = sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx;
-         cmbSolAltaPredioUsoClase_Internalname = sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx;
-         edtSolAltaPredioUsoValorTerreno_Internalname = sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx;
-         // All the row's control names are set before this call, because SendRow5T235 runs with
-         // whatever names the fields hold at that moment.
-         SendRow5T235( ) ;
-      }
       /// <summary>
       /// Writes the boundaries and services sections, and does so only when wbgen is true. Each
       /// grid is filled from storage, from the rows the page posted, or on a first load from
@@ -9718,139 +9529,6 @@ namespace GeneXus.Programs {
             // The next table is written inside the Section div opened just above.
             wb_table5_419_5T96( true) ;
          }
-      }
-      /// <summary>
-      /// This walks every posted row of the land-use grid. Row state comes from three flags.
-      /// nRcdExists_235 means the row was loaded from the database. nIsMod_235 means it was edited.
-      /// nRcdDeleted_235 means it was marked for removal. A row with none of these set is left
-      /// untouched.
-      /// </summary>
-      protected void ProcessNestedLevel5T235( )
-      {
-         nGXsfl_447_idx = 0;
-         while ( nGXsfl_447_idx < nRC_Gridusoterreno )
-         {
-            ReadRow5T235( ) ;
-            // Rows that neither exist nor were modified are blank grid lines. They are skipped, so
-            // they are never inserted.
-            if ( ( nRcdExists_235 != 0 ) || ( nIsMod_235 != 0 ) )
-            {
-               standaloneNotModal5T235( ) ;
-               GetKey5T235( ) ;
-               // A new row that is not marked deleted goes to insert. If GetKey finds its key
-               // already stored, the insert is refused as a duplicate.
-               if ( ( nRcdExists_235 == 0 ) && ( nRcdDeleted_235 == 0 ) )
-               {
-                  if ( RcdFound235 == 0 )
-                  {
-                     Gx_mode = "INS";
-                     AssignAttri(sPrefix, false, "Gx_mode", Gx_mode);
-                     Insert5T235( ) ;
-                  }
-                  else
-                  {
-                     GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
-                     AnyError = 1;
-                     GX_FocusControl = edtSolAltaPredioUsoConId_Internalname;
-                     AssignAttri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-                  }
-               }
-               else
-               {
-                  // An existing row that the key lookup can no longer find was removed by someone
-                  // else. That raises GXM_recdeleted, unless the user was deleting it anyway.
-                  if ( RcdFound235 != 0 )
-                  {
-                     // A delete is issued only when the row is marked deleted and was originally
-                     // loaded. A row added and then deleted in the same post never reaches the
-                     // database.
-                     if ( ( nRcdDeleted_235 != 0 ) && ( nRcdExists_235 != 0 ) )
-                     {
-                        Gx_mode = "DLT";
-                        AssignAttri(sPrefix, false, "Gx_mode", Gx_mode);
-                        Delete5T235( ) ;
-                     }
-                     else
-                     {
-                        // An update is issued only for rows loaded from the database that were
-                        // edited. Unchanged existing rows cause no write.
-                        if ( nIsMod_235 != 0 )
-                        {
-                           if ( nRcdExists_235 != 0 )
-                           {
-                              Gx_mode = "UPD";
-                              AssignAttri(sPrefix, false, "Gx_mode", Gx_mode);
-                              Update5T235( ) ;
-                           }
-                        }
-                     }
-                  }
-                  else
-                  {
-                     if ( nRcdDeleted_235 == 0 )
-                     {
-                        GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "");
-                        AnyError = 1;
-                        GX_FocusControl = edtSolAltaPredioUsoConId_Internalname;
-                        AssignAttri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-                     }
-                  }
-               }
-            }
-            // Each row's current values are written back into the post data, whether or not it was
-            // saved. This lets the grid redisplay what was entered when the save fails.
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoConId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3066SolAltaPredioUsoConId), 8, 0, ".", ""))) ;
-            ChangePostValue( sPrefix+edtUsoSolAltaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3059UsoSolAltaId), 8, 0, ".", ""))) ;
-            ChangePostValue( sPrefix+edtUsoSolAltaDescripcion_Internalname, StringUtil.RTrim( A3060UsoSolAltaDescripcion)) ;
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoDesc_Internalname, StringUtil.RTrim( A3099SolAltaPredioUsoDesc)) ;
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoFactor_Internalname, StringUtil.LTrim( StringUtil.NToC( A3067SolAltaPredioUsoFactor, 4, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoRT_Internalname, StringUtil.LTrim( StringUtil.NToC( A3094SolAltaPredioUsoRT, 4, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoM2_Internalname, StringUtil.LTrim( StringUtil.NToC( A3068SolAltaPredioUsoM2, 17, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoValor_Internalname, StringUtil.LTrim( StringUtil.NToC( A3069SolAltaPredioUsoValor, 18, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoCoef_Internalname, StringUtil.LTrim( StringUtil.NToC( A3070SolAltaPredioUsoCoef, 4, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+cmbSolAltaPredioUsoClase_Internalname, StringUtil.RTrim( A3095SolAltaPredioUsoClase)) ;
-            ChangePostValue( sPrefix+edtSolAltaPredioUsoValorTerreno_Internalname, StringUtil.LTrim( StringUtil.NToC( A3071SolAltaPredioUsoValorTerreno, 18, 2, ".", ""))) ;
-            // The ZT_ hidden fields carry each row's old values and are suffixed with the row
-            // index. Their widths must stay as shown to match how they are read back on the next
-            // post.
-            ChangePostValue( sPrefix+"ZT_Z3066SolAltaPredioUsoConId_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3066SolAltaPredioUsoConId), 8, 0, ".", ""))) ;
-            ChangePostValue( sPrefix+"ZT_Z3099SolAltaPredioUsoDesc_"+sGXsfl_447_idx, StringUtil.RTrim( Z3099SolAltaPredioUsoDesc)) ;
-            ChangePostValue( sPrefix+"ZT_Z3067SolAltaPredioUsoFactor_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3067SolAltaPredioUsoFactor, 4, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+"ZT_Z3094SolAltaPredioUsoRT_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3094SolAltaPredioUsoRT, 4, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+"ZT_Z3068SolAltaPredioUsoM2_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3068SolAltaPredioUsoM2, 16, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+"ZT_Z3069SolAltaPredioUsoValor_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3069SolAltaPredioUsoValor, 18, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+"ZT_Z3070SolAltaPredioUsoCoef_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3070SolAltaPredioUsoCoef, 4, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+"ZT_Z3095SolAltaPredioUsoClase_"+sGXsfl_447_idx, StringUtil.RTrim( Z3095SolAltaPredioUsoClase)) ;
-            ChangePostValue( sPrefix+"ZT_Z3071SolAltaPredioUsoValorTerreno_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( Z3071SolAltaPredioUsoValorTerreno, 18, 2, ".", ""))) ;
-            ChangePostValue( sPrefix+"ZT_Z3059UsoSolAltaId_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3059UsoSolAltaId), 8, 0, ".", ""))) ;
-            // The row-state flags are posted back so the next request can rebuild each row's
-            // exists, modified and deleted status.
-            ChangePostValue( sPrefix+"nRcdDeleted_235_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_235), 4, 0, ".", ""))) ;
-            ChangePostValue( sPrefix+"nRcdExists_235_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_235), 4, 0, ".", ""))) ;
-            ChangePostValue( sPrefix+"nIsMod_235_"+sGXsfl_447_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_235), 4, 0, ".", ""))) ;
-            // Enabled states are re-posted only for modified rows.
-            if ( nIsMod_235 != 0 )
-            {
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoConId_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaId_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaDescripcion_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoDesc_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoFactor_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoRT_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoM2_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValor_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoCoef_Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSolAltaPredioUsoClase.Enabled), 5, 0, ".", ""))) ;
-               ChangePostValue( sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValorTerreno_Enabled), 5, 0, ".", ""))) ;
-            }
-            nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
-         }
-         // After the loop, the shared row buffers and state flags are reset. Later code then does
-         // not see the last grid row's values.
-         InitAll5T235( ) ;
-         nRcdExists_235 = 0;
-         nIsMod_235 = 0;
-         nRcdDeleted_235 = 0;
       }
 
       /// <summary>
@@ -11892,172 +11570,6 @@ namespace GeneXus.Programs {
 			edtSolAltaPredioValorM2Terreno_Enabled = 0;
 		}
 
-		/// <summary>
-		/// Keeps the Z fields, the values as last read, that the concurrency check compares
-		/// against. Positive 314 (or 0) refreshes only the non-key columns: from the database row
-		/// outside insert mode, from the current values in insert mode. -314 copies every
-		/// attribute, keys included, after a full load.
-		/// </summary>
-		protected void ZM5T235( short GX_JID )
-		{
-			if ( ( GX_JID == 314 ) || ( GX_JID == 0 ) )
-			{
-				if ( ! ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
-				{
-					Z3099SolAltaPredioUsoDesc = T005T3_A3099SolAltaPredioUsoDesc[0];
-					Z3067SolAltaPredioUsoFactor = T005T3_A3067SolAltaPredioUsoFactor[0];
-					Z3094SolAltaPredioUsoRT = T005T3_A3094SolAltaPredioUsoRT[0];
-					Z3068SolAltaPredioUsoM2 = T005T3_A3068SolAltaPredioUsoM2[0];
-					Z3069SolAltaPredioUsoValor = T005T3_A3069SolAltaPredioUsoValor[0];
-					Z3070SolAltaPredioUsoCoef = T005T3_A3070SolAltaPredioUsoCoef[0];
-					Z3095SolAltaPredioUsoClase = T005T3_A3095SolAltaPredioUsoClase[0];
-					Z3071SolAltaPredioUsoValorTerreno = T005T3_A3071SolAltaPredioUsoValorTerreno[0];
-					Z3059UsoSolAltaId = T005T3_A3059UsoSolAltaId[0];
-				}
-				else
-				{
-					Z3099SolAltaPredioUsoDesc = A3099SolAltaPredioUsoDesc;
-					Z3067SolAltaPredioUsoFactor = A3067SolAltaPredioUsoFactor;
-					Z3094SolAltaPredioUsoRT = A3094SolAltaPredioUsoRT;
-					Z3068SolAltaPredioUsoM2 = A3068SolAltaPredioUsoM2;
-					Z3069SolAltaPredioUsoValor = A3069SolAltaPredioUsoValor;
-					Z3070SolAltaPredioUsoCoef = A3070SolAltaPredioUsoCoef;
-					Z3095SolAltaPredioUsoClase = A3095SolAltaPredioUsoClase;
-					Z3071SolAltaPredioUsoValorTerreno = A3071SolAltaPredioUsoValorTerreno;
-					Z3059UsoSolAltaId = A3059UsoSolAltaId;
-				}
-			}
-			if ( GX_JID == -314 )
-			{
-				Z697SolAltaPredioId = A697SolAltaPredioId;
-				Z3066SolAltaPredioUsoConId = A3066SolAltaPredioUsoConId;
-				Z3099SolAltaPredioUsoDesc = A3099SolAltaPredioUsoDesc;
-				Z3067SolAltaPredioUsoFactor = A3067SolAltaPredioUsoFactor;
-				Z3094SolAltaPredioUsoRT = A3094SolAltaPredioUsoRT;
-				Z3068SolAltaPredioUsoM2 = A3068SolAltaPredioUsoM2;
-				Z3069SolAltaPredioUsoValor = A3069SolAltaPredioUsoValor;
-				Z3070SolAltaPredioUsoCoef = A3070SolAltaPredioUsoCoef;
-				Z3095SolAltaPredioUsoClase = A3095SolAltaPredioUsoClase;
-				Z3071SolAltaPredioUsoValorTerreno = A3071SolAltaPredioUsoValorTerreno;
-				Z1CveFteMT = A1CveFteMT;
-				Z3059UsoSolAltaId = A3059UsoSolAltaId;
-				Z3060UsoSolAltaDescripcion = A3060UsoSolAltaDescripcion;
-			}
-		}
-
-		/// <summary>
-		/// These fields are read-only on this screen whatever the mode.
-		/// </summary>
-		protected void standaloneNotModal5T235( )
-		{
-			edtSolAltaPredioUsoConId_Enabled = 0;
-			edtUsoSolAltaId_Enabled = 0;
-			edtSolAltaPredioUsoFactor_Enabled = 0;
-			edtSolAltaPredioUsoM2_Enabled = 0;
-			edtSolAltaPredioUsoValor_Enabled = 0;
-			edtSolAltaPredioUsoCoef_Enabled = 0;
-			edtSolAltaPredioUsoValorTerreno_Enabled = 0;
-			edtSolAltaPredioUsoDesc_Enabled = 0;
-			edtSolAltaPredioUsoRT_Enabled = 0;
-			cmbSolAltaPredioUsoClase.Enabled = 0;
-			edtUsoSolAltaDescripcion_Enabled = 0;
-		}
-
-		/// <summary>
-		/// Outside insert mode the row id is a key and cannot be edited. In display and delete
-		/// modes every field is locked.
-		/// </summary>
-		protected void standaloneModal5T235( )
-		{
-			if ( ! ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
-			{
-				edtSolAltaPredioUsoConId_Enabled = 0;
-			}
-			if ( StringUtil.StrCmp(sMode235, "DSP") == 0 || StringUtil.StrCmp(sMode235, "DLT") == 0 )
-			{
-				DisableAttributes5T235( ) ;
-			}
-		}
-
-		protected void Load5T235( )
-		{
-			/* Using cursor T005T150 */
-			pr_default.execute(109, new Object[] {A1CveFteMT, A697SolAltaPredioId, A3066SolAltaPredioUsoConId});
-			if ( (pr_default.getStatus(109) != 101) )
-			{
-				RcdFound235 = 1;
-				A3060UsoSolAltaDescripcion = T005T150_A3060UsoSolAltaDescripcion[0];
-				n3060UsoSolAltaDescripcion = T005T150_n3060UsoSolAltaDescripcion[0];
-				A3099SolAltaPredioUsoDesc = T005T150_A3099SolAltaPredioUsoDesc[0];
-				n3099SolAltaPredioUsoDesc = T005T150_n3099SolAltaPredioUsoDesc[0];
-				A3067SolAltaPredioUsoFactor = T005T150_A3067SolAltaPredioUsoFactor[0];
-				n3067SolAltaPredioUsoFactor = T005T150_n3067SolAltaPredioUsoFactor[0];
-				A3094SolAltaPredioUsoRT = T005T150_A3094SolAltaPredioUsoRT[0];
-				n3094SolAltaPredioUsoRT = T005T150_n3094SolAltaPredioUsoRT[0];
-				A3068SolAltaPredioUsoM2 = T005T150_A3068SolAltaPredioUsoM2[0];
-				n3068SolAltaPredioUsoM2 = T005T150_n3068SolAltaPredioUsoM2[0];
-				A3069SolAltaPredioUsoValor = T005T150_A3069SolAltaPredioUsoValor[0];
-				n3069SolAltaPredioUsoValor = T005T150_n3069SolAltaPredioUsoValor[0];
-				A3070SolAltaPredioUsoCoef = T005T150_A3070SolAltaPredioUsoCoef[0];
-				n3070SolAltaPredioUsoCoef = T005T150_n3070SolAltaPredioUsoCoef[0];
-				A3095SolAltaPredioUsoClase = T005T150_A3095SolAltaPredioUsoClase[0];
-				n3095SolAltaPredioUsoClase = T005T150_n3095SolAltaPredioUsoClase[0];
-				A3071SolAltaPredioUsoValorTerreno = T005T150_A3071SolAltaPredioUsoValorTerreno[0];
-				n3071SolAltaPredioUsoValorTerreno = T005T150_n3071SolAltaPredioUsoValorTerreno[0];
-				A3059UsoSolAltaId = T005T150_A3059UsoSolAltaId[0];
-				// Called with -314 so that the Z snapshot includes the keys and the description of
-				// the referenced use type, and not only the editable columns.
-				ZM5T235( -314) ;
-			}
-			pr_default.close(109);
-			OnLoadActions5T235( ) ;
-		}
-
-		protected void OnLoadActions5T235( )
-		{
-		}
-
-		protected void CheckExtendedTable5T235( )
-		{
-			// Marks this as a server-side screen validation and sends that flag to the client
-			// before the extended checks run.
-			Gx_BScreen = 1;
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_BScreen", StringUtil.Str( (decimal)(Gx_BScreen), 1, 0));
-			standaloneModal5T235( ) ;
-			/* Using cursor T005T4 */
-			pr_default.execute(2, new Object[] {A1CveFteMT, A3059UsoSolAltaId});
-			// Status 101 means no matching use type exists for this source key and id. The error
-			// is recorded on both the general and the field-specific flags so the description is
-			// not read from an empty cursor below.
-			if ( (pr_default.getStatus(2) == 101) )
-			{
-				AnyError1 = 1;
-				AnyError3059 = 1;
-				GX_msglist.addItem("No existe 'Uso Sol Alta'.", "ForeignKeyNotFound", 1, "USOSOLALTAID");
-				AnyError = 1;
-				GX_FocusControl = edtUsoSolAltaId_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-			}
-			if ( (0==AnyError1) && (0==AnyError3059) )
-			{
-				A3060UsoSolAltaDescripcion = T005T4_A3060UsoSolAltaDescripcion[0];
-				n3060UsoSolAltaDescripcion = T005T4_n3060UsoSolAltaDescripcion[0];
-			}
-			pr_default.close(2);
-			// Only C, P, X or blank is accepted for the class; any other value fails validation
-			// without stopping the remaining checks.
-			if ( ! ( ( StringUtil.StrCmp(A3095SolAltaPredioUsoClase, "C") == 0 ) || ( StringUtil.StrCmp(A3095SolAltaPredioUsoClase, "P") == 0 ) || ( StringUtil.StrCmp(A3095SolAltaPredioUsoClase, "X") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A3095SolAltaPredioUsoClase)) ) )
-			{
-				GX_msglist.addItem("Campo Clase fuera de rango", "OutOfRange", 1, "");
-				AnyError = 1;
-			}
-		}
-
-		protected void CloseExtendedTableCursors5T235( )
-		{
-			pr_default.close(2);
-		}
-
 		protected void enableDisable5T235( )
 		{
 		}
@@ -12101,323 +11613,6 @@ namespace GeneXus.Programs {
 			pr_default.close(110);
 		}
 
-		/// <summary>
-		/// Only tests whether a row exists for the full three-part key; no values are loaded.
-		/// </summary>
-		protected void GetKey5T235( )
-		{
-			pr_default.execute(111, new Object[] {A1CveFteMT, A697SolAltaPredioId, A3066SolAltaPredioUsoConId});
-			if ( (pr_default.getStatus(111) != 101) )
-			{
-				RcdFound235 = 1;
-			}
-			else
-			{
-				RcdFound235 = 0;
-			}
-			pr_default.close(111);
-		}
-
-		protected void getByPrimaryKey5T235( )
-		{
-			/* Using cursor T005T3 */
-			pr_default.execute(1, new Object[] {A1CveFteMT, A697SolAltaPredioId, A3066SolAltaPredioUsoConId});
-			if ( (pr_default.getStatus(1) != 101) )
-			{
-				ZM5T235( 314) ;
-				RcdFound235 = 1;
-				InitializeNonKey5T235( ) ;
-				A3066SolAltaPredioUsoConId = T005T3_A3066SolAltaPredioUsoConId[0];
-				A3099SolAltaPredioUsoDesc = T005T3_A3099SolAltaPredioUsoDesc[0];
-				n3099SolAltaPredioUsoDesc = T005T3_n3099SolAltaPredioUsoDesc[0];
-				A3067SolAltaPredioUsoFactor = T005T3_A3067SolAltaPredioUsoFactor[0];
-				n3067SolAltaPredioUsoFactor = T005T3_n3067SolAltaPredioUsoFactor[0];
-				A3094SolAltaPredioUsoRT = T005T3_A3094SolAltaPredioUsoRT[0];
-				n3094SolAltaPredioUsoRT = T005T3_n3094SolAltaPredioUsoRT[0];
-				A3068SolAltaPredioUsoM2 = T005T3_A3068SolAltaPredioUsoM2[0];
-				n3068SolAltaPredioUsoM2 = T005T3_n3068SolAltaPredioUsoM2[0];
-				A3069SolAltaPredioUsoValor = T005T3_A3069SolAltaPredioUsoValor[0];
-				n3069SolAltaPredioUsoValor = T005T3_n3069SolAltaPredioUsoValor[0];
-				A3070SolAltaPredioUsoCoef = T005T3_A3070SolAltaPredioUsoCoef[0];
-				n3070SolAltaPredioUsoCoef = T005T3_n3070SolAltaPredioUsoCoef[0];
-				A3095SolAltaPredioUsoClase = T005T3_A3095SolAltaPredioUsoClase[0];
-				n3095SolAltaPredioUsoClase = T005T3_n3095SolAltaPredioUsoClase[0];
-				A3071SolAltaPredioUsoValorTerreno = T005T3_A3071SolAltaPredioUsoValorTerreno[0];
-				n3071SolAltaPredioUsoValorTerreno = T005T3_n3071SolAltaPredioUsoValorTerreno[0];
-				A3059UsoSolAltaId = T005T3_A3059UsoSolAltaId[0];
-				Z1CveFteMT = A1CveFteMT;
-				Z697SolAltaPredioId = A697SolAltaPredioId;
-				Z3066SolAltaPredioUsoConId = A3066SolAltaPredioUsoConId;
-				// Gx_mode is switched to display only while loading, so that standaloneModal
-				// disables the fields. It is then restored so the caller's insert, update or
-				// delete mode is not lost; the value is also pushed to the client both times.
-				sMode235 = Gx_mode;
-				Gx_mode = "DSP";
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-				Load5T235( ) ;
-				Gx_mode = sMode235;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-			}
-			else
-			{
-				RcdFound235 = 0;
-				InitializeNonKey5T235( ) ;
-				sMode235 = Gx_mode;
-				Gx_mode = "DSP";
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-				standaloneModal5T235( ) ;
-				Gx_mode = sMode235;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-			}
-			pr_default.close(1);
-		}
-
-		protected void CheckOptimisticConcurrency5T235( )
-		{
-			// Inserts have no previously read row to compare against, so the check only runs for
-			// update and delete.
-			if ( ! ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
-			{
-				/* Using cursor T005T2 */
-				pr_default.execute(0, new Object[] {A1CveFteMT, A697SolAltaPredioId, A3066SolAltaPredioUsoConId});
-				// Status 103 means the row is locked by another session; this is reported as a
-				// lock, not as a change, and the field comparison is skipped.
-				if ( (pr_default.getStatus(0) == 103) )
-				{
-					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"AL23SolAltaPredioUsoTerr"}), "RecordIsLocked", 1, "");
-					AnyError = 1;
-				}
-				else
-				{
-					Gx_longc = false;
-					// Optimistic concurrency: the row counts as changed when it no longer exists
-					// (status 101) or any stored column differs from the value captured in the Z
-					// fields when the row was read. The test is split across two conditions only
-					// to keep each expression short; Gx_longc carries the first half into the
-					// second.
-					if ( (pr_default.getStatus(0) == 101) || ( StringUtil.StrCmp(Z3099SolAltaPredioUsoDesc, T005T2_A3099SolAltaPredioUsoDesc[0]) != 0 ) || ( Z3067SolAltaPredioUsoFactor != T005T2_A3067SolAltaPredioUsoFactor[0] ) || ( Z3094SolAltaPredioUsoRT != T005T2_A3094SolAltaPredioUsoRT[0] ) || ( Z3068SolAltaPredioUsoM2 != T005T2_A3068SolAltaPredioUsoM2[0] ) || ( Z3069SolAltaPredioUsoValor != T005T2_A3069SolAltaPredioUsoValor[0] ) )
-					{
-						Gx_longc = true;
-					}
-					if ( Gx_longc || ( Z3070SolAltaPredioUsoCoef != T005T2_A3070SolAltaPredioUsoCoef[0] ) || ( StringUtil.StrCmp(Z3095SolAltaPredioUsoClase, T005T2_A3095SolAltaPredioUsoClase[0]) != 0 ) || ( Z3071SolAltaPredioUsoValorTerreno != T005T2_A3071SolAltaPredioUsoValorTerreno[0] ) || ( Z3059UsoSolAltaId != T005T2_A3059UsoSolAltaId[0] ) )
-					{
-						GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"AL23SolAltaPredioUsoTerr"}), "RecordWasChanged", 1, "");
-						AnyError = 1;
-					}
-				}
-			}
-		}
-
-		protected void Insert5T235( )
-		{
-			BeforeValidate5T235( ) ;
-			if ( AnyError == 0 )
-			{
-				CheckExtendedTable5T235( ) ;
-			}
-			if ( AnyError == 0 )
-			{
-				// In insert mode this copies the current values into the Z snapshot; the
-				// concurrency check that follows is skipped for inserts anyway.
-				ZM5T235( 0) ;
-				CheckOptimisticConcurrency5T235( ) ;
-				if ( AnyError == 0 )
-				{
-					AfterConfirm5T235( ) ;
-					if ( AnyError == 0 )
-					{
-						BeforeInsert5T235( ) ;
-						if ( AnyError == 0 )
-						{
-							pr_default.execute(112, new Object[] {A697SolAltaPredioId, A3066SolAltaPredioUsoConId, n3099SolAltaPredioUsoDesc, A3099SolAltaPredioUsoDesc, n3067SolAltaPredioUsoFactor, A3067SolAltaPredioUsoFactor, n3094SolAltaPredioUsoRT, A3094SolAltaPredioUsoRT, n3068SolAltaPredioUsoM2, A3068SolAltaPredioUsoM2, n3069SolAltaPredioUsoValor, A3069SolAltaPredioUsoValor, n3070SolAltaPredioUsoCoef, A3070SolAltaPredioUsoCoef, n3095SolAltaPredioUsoClase, A3095SolAltaPredioUsoClase, n3071SolAltaPredioUsoValorTerreno, A3071SolAltaPredioUsoValorTerreno, A1CveFteMT, A3059UsoSolAltaId});
-							pr_default.close(112);
-							// Status 1 after the insert means the key already exists, and it is
-							// reported as a duplicate primary key.
-							if ( (pr_default.getStatus(112) == 1) )
-							{
-								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
-								AnyError = 1;
-							}
-						}
-						else
-						{
-							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-							AnyError = 1;
-						}
-					}
-				}
-				else
-				{
-					// If the concurrency check fails, the row is reloaded so the user sees the
-					// values now stored.
-					Load5T235( ) ;
-				}
-				EndLevel5T235( ) ;
-			}
-			CloseExtendedTableCursors5T235( ) ;
-		}
-
-		protected void Update5T235( )
-		{
-			BeforeValidate5T235( ) ;
-			if ( AnyError == 0 )
-			{
-				CheckExtendedTable5T235( ) ;
-			}
-			if ( AnyError == 0 )
-			{
-				CheckOptimisticConcurrency5T235( ) ;
-				if ( AnyError == 0 )
-				{
-					AfterConfirm5T235( ) ;
-					if ( AnyError == 0 )
-					{
-						BeforeUpdate5T235( ) ;
-						if ( AnyError == 0 )
-						{
-							pr_default.execute(113, new Object[] {n3099SolAltaPredioUsoDesc, A3099SolAltaPredioUsoDesc, n3067SolAltaPredioUsoFactor, A3067SolAltaPredioUsoFactor, n3094SolAltaPredioUsoRT, A3094SolAltaPredioUsoRT, n3068SolAltaPredioUsoM2, A3068SolAltaPredioUsoM2, n3069SolAltaPredioUsoValor, A3069SolAltaPredioUsoValor, n3070SolAltaPredioUsoCoef, A3070SolAltaPredioUsoCoef, n3095SolAltaPredioUsoClase, A3095SolAltaPredioUsoClase, n3071SolAltaPredioUsoValorTerreno, A3071SolAltaPredioUsoValorTerreno, A3059UsoSolAltaId, A1CveFteMT, A697SolAltaPredioId, A3066SolAltaPredioUsoConId});
-							pr_default.close(113);
-							// Status 103 means the row was locked by another session when the
-							// update ran.
-							if ( (pr_default.getStatus(113) == 103) )
-							{
-								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"AL23SolAltaPredioUsoTerr"}), "RecordIsLocked", 1, "");
-								AnyError = 1;
-							}
-							DeferredUpdate5T235( ) ;
-							if ( AnyError == 0 )
-							{
-								if ( AnyError == 0 )
-								{
-									// After a successful update the row is read again so the
-									// displayed values and the Z snapshot match what is now
-									// stored.
-									getByPrimaryKey5T235( ) ;
-								}
-							}
-							else
-							{
-								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-								AnyError = 1;
-							}
-						}
-					}
-				}
-				EndLevel5T235( ) ;
-			}
-			CloseExtendedTableCursors5T235( ) ;
-		}
-
-		protected void DeferredUpdate5T235( )
-		{
-		}
-
-		protected void Delete5T235( )
-		{
-			// Delete mode is set first so that the field disabling done in standaloneModal and
-			// EndLevel behaves as for a delete.
-			Gx_mode = "DLT";
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-			BeforeValidate5T235( ) ;
-			if ( AnyError == 0 )
-			{
-				// Delete runs the concurrency check but not CheckExtendedTable, so the class range
-				// and use-type lookup are not re-validated for a row being removed.
-				CheckOptimisticConcurrency5T235( ) ;
-			}
-			if ( AnyError == 0 )
-			{
-				OnDeleteControls5T235( ) ;
-				AfterConfirm5T235( ) ;
-				if ( AnyError == 0 )
-				{
-					BeforeDelete5T235( ) ;
-					if ( AnyError == 0 )
-					{
-						pr_default.execute(114, new Object[] {A1CveFteMT, A697SolAltaPredioId, A3066SolAltaPredioUsoConId});
-						pr_default.close(114);
-						if ( AnyError != 0 )
-						{
-							GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-							AnyError = 1;
-						}
-					}
-				}
-			}
-			// Gx_mode is forced to DLT around EndLevel and then restored to its value on entry to
-			// that step.
-			sMode235 = Gx_mode;
-			Gx_mode = "DLT";
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-			EndLevel5T235( ) ;
-			Gx_mode = sMode235;
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-		}
-
-		protected void OnDeleteControls5T235( )
-		{
-			standaloneModal5T235( ) ;
-			if ( AnyError == 0 )
-			{
-				/* Using cursor T005T156 */
-				pr_default.execute(115, new Object[] {A1CveFteMT, A3059UsoSolAltaId});
-				A3060UsoSolAltaDescripcion = T005T156_A3060UsoSolAltaDescripcion[0];
-				n3060UsoSolAltaDescripcion = T005T156_n3060UsoSolAltaDescripcion[0];
-				pr_default.close(115);
-			}
-		}
-
-		protected void EndLevel5T235( )
-		{
-			// Cursor 0, the concurrency read, is only opened outside insert mode, so it is only
-			// closed then.
-			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
-			{
-				pr_default.close(0);
-			}
-			// On any error the pending redirect and user-return flag are cleared so the screen
-			// stays put and shows the messages.
-			if ( AnyError != 0 )
-			{
-				context.wjLoc = "";
-				context.nUserReturn = 0;
-			}
-		}
-
-		/// <summary>
-		/// Opens a scan of the use rows of one request (source key plus request id). RcdFound235 is
-		/// 1 while a row is current and 0 once the cursor reports 101.
-		/// </summary>
-		protected void ScanStart5T235( )
-		{
-			/* Scan By routine */
-			/* Using cursor T005T157 */
-			pr_default.execute(116, new Object[] {A1CveFteMT, A697SolAltaPredioId});
-			RcdFound235 = 0;
-			if ( (pr_default.getStatus(116) != 101) )
-			{
-				RcdFound235 = 1;
-				A3066SolAltaPredioUsoConId = T005T157_A3066SolAltaPredioUsoConId[0];
-			}
-		}
-
-		protected void ScanNext5T235( )
-		{
-			/* Scan next routine */
-			pr_default.readNext(116);
-			RcdFound235 = 0;
-			if ( (pr_default.getStatus(116) != 101) )
-			{
-				RcdFound235 = 1;
-				A3066SolAltaPredioUsoConId = T005T157_A3066SolAltaPredioUsoConId[0];
-			}
-		}
-
-		protected void ScanEnd5T235( )
-		{
-			pr_default.close(1);
-		}
-
 		protected void AfterConfirm5T235( )
 		{
 		}
@@ -12440,21 +11635,6 @@ namespace GeneXus.Programs {
 
 		protected void BeforeValidate5T235( )
 		{
-		}
-
-		protected void DisableAttributes5T235( )
-		{
-			edtSolAltaPredioUsoConId_Enabled = 0;
-			edtUsoSolAltaId_Enabled = 0;
-			edtUsoSolAltaDescripcion_Enabled = 0;
-			edtSolAltaPredioUsoDesc_Enabled = 0;
-			edtSolAltaPredioUsoFactor_Enabled = 0;
-			edtSolAltaPredioUsoRT_Enabled = 0;
-			edtSolAltaPredioUsoM2_Enabled = 0;
-			edtSolAltaPredioUsoValor_Enabled = 0;
-			edtSolAltaPredioUsoCoef_Enabled = 0;
-			cmbSolAltaPredioUsoClase.Enabled = 0;
-			edtSolAltaPredioUsoValorTerreno_Enabled = 0;
 		}
 
 		/// <summary>
@@ -13360,60 +12540,24 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "<div id=\"div_level_content_UsoTerreno\" class=\"Section_GridLevelContent\">") ;
             context.WriteHtmlText( "<div class=\"Section_Grid\">") ;
-            GridusoterrenoContainer.AddObjectProperty("GridName", "Gridusoterreno");
-            GridusoterrenoContainer.AddObjectProperty("Class", "Grid_Transaction");
-            GridusoterrenoContainer.AddObjectProperty("Cellpadding", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
-            GridusoterrenoContainer.AddObjectProperty("Cellspacing", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
-            GridusoterrenoContainer.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridusoterreno_Backcolorstyle), 1, 0, ".", "")));
-            GridusoterrenoContainer.AddObjectProperty("CmpContext", sPrefix);
-            GridusoterrenoContainer.AddObjectProperty("InMasterPage", "false");
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3066SolAltaPredioUsoConId), 8, 0, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoConId_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3059UsoSolAltaId), 8, 0, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaId_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.RTrim( A3060UsoSolAltaDescripcion));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaDescripcion_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.RTrim( A3099SolAltaPredioUsoDesc));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoDesc_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A3067SolAltaPredioUsoFactor, 4, 2, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoFactor_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A3094SolAltaPredioUsoRT, 4, 2, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoRT_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A3068SolAltaPredioUsoM2, 17, 2, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoM2_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A3069SolAltaPredioUsoValor, 18, 2, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValor_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A3070SolAltaPredioUsoCoef, 4, 2, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoCoef_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.RTrim( A3095SolAltaPredioUsoClase));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSolAltaPredioUsoClase.Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
-            GridusoterrenoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A3071SolAltaPredioUsoValorTerreno, 18, 2, ".", "")));
-            GridusoterrenoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValorTerreno_Enabled), 5, 0, ".", "")));
-            GridusoterrenoContainer.AddColumnProperties(GridusoterrenoColumn);
-            GridusoterrenoContainer.AddObjectProperty("Allowselection", "false");
-            GridusoterrenoContainer.AddObjectProperty("Allowcollapsing", (subGridusoterreno_Allowcollapsing==1 ? "true" : "false"));
-            GridusoterrenoContainer.AddObjectProperty("Collapsed", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridusoterreno_Collapsed), 9, 0, ".", "")));
+            GridusodestinoContainer.AddObjectProperty("GridName", "Gridusodestino");
+            GridusodestinoContainer.AddObjectProperty("Class", "Grid_Transaction");
+            GridusodestinoContainer.AddObjectProperty("Cellpadding", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridusodestinoContainer.AddObjectProperty("Cellspacing", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridusodestinoContainer.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridusodestino_Backcolorstyle), 1, 0, ".", "")));
+            GridusodestinoContainer.AddObjectProperty("CmpContext", sPrefix);
+            GridusodestinoContainer.AddObjectProperty("InMasterPage", "false");
+            GridusodestinoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridusodestinoColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2317TipoInmuebleSolAltaId), 8, 0, ".", "")));
+            GridusodestinoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleSolAltaId_Enabled), 5, 0, ".", "")));
+            GridusodestinoContainer.AddColumnProperties(GridusodestinoColumn);
+            GridusodestinoColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridusodestinoColumn.AddObjectProperty("Value", StringUtil.RTrim( A2318TipoInmuebleSolAltaDescripcion));
+            GridusodestinoColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleSolAltaDescripcion_Enabled), 5, 0, ".", "")));
+            GridusodestinoContainer.AddColumnProperties(GridusodestinoColumn);
+            GridusodestinoContainer.AddObjectProperty("Allowselection", "false");
+            GridusodestinoContainer.AddObjectProperty("Allowcollapsing", (subGridusodestino_Allowcollapsing==1 ? "true" : "false"));
+            GridusodestinoContainer.AddObjectProperty("Collapsed", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridusodestino_Collapsed), 9, 0, ".", "")));
             // Row index for the land-use grid, separate from the construction grid's index.
             nGXsfl_447_idx = 0;
             // The land-use grid follows the same rules as the construction grid: key 1 with no
@@ -13421,7 +12565,7 @@ namespace GeneXus.Programs {
             // rows, and anything else scans the store.
             if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
             {
-               nBlankRcdCount235 = subGridusoterreno_Rows;
+               nBlankRcdCount235 = subGridusodestino_Rows;
                if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
                {
                   nRcdExists_235 = 1;
@@ -13434,7 +12578,7 @@ namespace GeneXus.Programs {
                      ScanNext5T235( ) ;
                   }
                   ScanEnd5T235( ) ;
-                  nBlankRcdCount235 = subGridusoterreno_Rows;
+                  nBlankRcdCount235 = subGridusodestino_Rows;
                }
             }
             else
@@ -13465,25 +12609,9 @@ namespace GeneXus.Programs {
                   sMode235 = Gx_mode;
                   // One pass per posted land-use row. ReadRow5T235 must advance nGXsfl_447_idx for
                   // the loop to end.
-                  while ( nGXsfl_447_idx < nRC_Gridusoterreno )
+                  while ( nGXsfl_447_idx < nRC_Gridusodestino )
                   {
                      ReadRow5T235( ) ;
-                     // Editable state per land-use row, read from the posted "Enabled" hidden
-                     // fields.
-                     edtSolAltaPredioUsoConId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtUsoSolAltaId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtUsoSolAltaDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtSolAltaPredioUsoDesc_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtSolAltaPredioUsoFactor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtSolAltaPredioUsoRT_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtSolAltaPredioUsoM2_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtSolAltaPredioUsoValor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtSolAltaPredioUsoCoef_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     // The land-use class is a combo, so its enabled flag is set on the combo
-                     // control.
-                     cmbSolAltaPredioUsoClase.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     edtSolAltaPredioUsoValorTerreno_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-                     // A posted land-use row with no stored record is handled in insert mode.
                      if ( ( nRcdExists_235 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
                      {
                         Gx_mode = "INS";
@@ -13516,7 +12644,7 @@ namespace GeneXus.Programs {
                {
                   // The default path loads the stored land-use rows and applies the standalone
                   // rules to each one.
-                  nBlankRcdCount235 = subGridusoterreno_Rows;
+                  nBlankRcdCount235 = subGridusodestino_Rows;
                   nRcdExists_235 = 1;
                   ScanStart5T235( ) ;
                   while ( RcdFound235 != 0 )
@@ -13572,7 +12700,7 @@ namespace GeneXus.Programs {
                   if ( ( nKeyPressed == 4 ) && ( fRowAdded == 0 ) )
                   {
                      fRowAdded = 1;
-                     GX_FocusControl = edtSolAltaPredioUsoConId_Internalname;
+                     GX_FocusControl = edtTipoInmuebleSolAltaId_Internalname;
                      context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
                   }
                   nBlankRcdCount235 = (short)(nBlankRcdCount235-1);
@@ -13599,17 +12727,17 @@ namespace GeneXus.Programs {
             }
             sStyleString = " style=\"display:none;\"";
             sStyleString = "";
-            context.WriteHtmlText( "<div id=\""+sPrefix+"GridusoterrenoContainerDiv\" "+sStyleString+"></div>") ;
-            context.httpAjaxContext.ajax_rsp_assign_grid(sPrefix+"_Gridusoterreno", GridusoterrenoContainer);
+            context.WriteHtmlText( "<div id=\""+sPrefix+"GridusodestinoContainerDiv\" "+sStyleString+"></div>") ;
+            context.httpAjaxContext.ajax_rsp_assign_grid(sPrefix+"_Gridusodestino", GridusodestinoContainer);
             // The land-use grid is serialized the same way as the construction grid.
-            GxWebStd.gx_hidden_field( context, sPrefix+"GridusoterrenoContainerData", GridusoterrenoContainer.ToJavascriptSource());
+            GxWebStd.gx_hidden_field( context, sPrefix+"GridusodestinoContainerData", GridusodestinoContainer.ToJavascriptSource());
             if ( context.isAjaxRequest( ) )
             {
-               GxWebStd.gx_hidden_field( context, sPrefix+"GridusoterrenoContainerDataV", GridusoterrenoContainer.GridValuesHidden());
+               GxWebStd.gx_hidden_field( context, sPrefix+"GridusodestinoContainerDataV", GridusodestinoContainer.GridValuesHidden());
             }
             else
             {
-               context.WriteHtmlText( "<input type=\"hidden\" name=\""+sPrefix+"GridusoterrenoContainerDataV\" value='"+GridusoterrenoContainer.GridValuesHidden()+"'>") ;
+               context.WriteHtmlText( "<input type=\"hidden\" name=\""+sPrefix+"GridusodestinoContainerDataV\" value='"+GridusodestinoContainer.GridValuesHidden()+"'>") ;
             }
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
@@ -13903,448 +13031,6 @@ namespace GeneXus.Programs {
 			context.httpAjaxContext.ajax_sending_grid_row(null);
 			GridconstruccionContainer.AddRow(GridconstruccionRow);
 		}
-		/// <summary>
-		/// Renders one land-use grid row for the row index held in sGXsfl_447_idx, then writes that
-		/// row's hidden state fields. Every control and hidden field name is suffixed with this
-		/// index, so the index must be set before the call or the row's fields collide with another
-		/// row's.
-		/// </summary>
-		protected void SendRow5T235( )
-		{
-			GridusoterrenoRow = GXWebRow.GetNew(context);
-			// Backcolorstyle picks the row colouring: 0 is class-only, 1 is one uniform colour, 2
-			// is a fixed colour, and 3 alternates by row index. Any other value leaves Backstyle,
-			// Backcolor and Linesclass as the previous row left them.
-			if ( subGridusoterreno_Backcolorstyle == 0 )
-			{
-				subGridusoterreno_Backstyle = 0;
-				// The line class is only derived when a base class is set. With an empty class,
-				// Linesclass keeps its prior value instead of becoming a bare suffix such as
-				// "Odd".
-				if ( StringUtil.StrCmp(subGridusoterreno_Class, "") != 0 )
-				{
-					subGridusoterreno_Linesclass = subGridusoterreno_Class+"Odd";
-				}
-			}
-			else if ( subGridusoterreno_Backcolorstyle == 1 )
-			{
-				subGridusoterreno_Backstyle = 0;
-				subGridusoterreno_Backcolor = subGridusoterreno_Allbackcolor;
-				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"GridusoterrenoContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGridusoterreno_Backcolor), 9, 0)));
-				if ( StringUtil.StrCmp(subGridusoterreno_Class, "") != 0 )
-				{
-					subGridusoterreno_Linesclass = subGridusoterreno_Class+"Uniform";
-				}
-			}
-			else if ( subGridusoterreno_Backcolorstyle == 2 )
-			{
-				subGridusoterreno_Backstyle = 1;
-				if ( StringUtil.StrCmp(subGridusoterreno_Class, "") != 0 )
-				{
-					subGridusoterreno_Linesclass = subGridusoterreno_Class+"Odd";
-				}
-				subGridusoterreno_Backcolor = (int)(0xFBFAE0);
-				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"GridusoterrenoContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGridusoterreno_Backcolor), 9, 0)));
-			}
-			else if ( subGridusoterreno_Backcolorstyle == 3 )
-			{
-				subGridusoterreno_Backstyle = 1;
-				// Alternation is keyed on the row index parity, so index 2 gets the "Even" class
-				// and white, while index 3 gets "Odd" and the other colour. Renumbering rows
-				// shifts the stripes.
-				if ( ( nGXsfl_447_idx % 2 ) == 0 )
-				{
-					subGridusoterreno_Backcolor = (int)(0xFFFFFF);
-					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"GridusoterrenoContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGridusoterreno_Backcolor), 9, 0)));
-					if ( StringUtil.StrCmp(subGridusoterreno_Class, "") != 0 )
-					{
-						subGridusoterreno_Linesclass = subGridusoterreno_Class+"Even";
-					}
-				}
-				else
-				{
-					subGridusoterreno_Backcolor = (int)(0xFBFAE0);
-					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"GridusoterrenoContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGridusoterreno_Backcolor), 9, 0)));
-					if ( StringUtil.StrCmp(subGridusoterreno_Class, "") != 0 )
-					{
-						subGridusoterreno_Linesclass = subGridusoterreno_Class+"Odd";
-					}
-				}
-			}
-			// gxoch1 marks the row as modified on the client by setting nIsMod_235 for this index
-			// to 1. That hidden field is written further down under the same name, so the two name
-			// patterns must stay in step. The number passed to onfocus and onblur is the control's
-			// own id, and 447 is the grid id.
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 448,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			// The first value is the raw number used for posting back, and the second is the
-			// formatted display text. An id of 0 shows as "0", because the "ZZZZZZZ9" picture
-			// keeps the last digit.
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoConId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A3066SolAltaPredioUsoConId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A3066SolAltaPredioUsoConId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onblur(448);\"","","","","",edtSolAltaPredioUsoConId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoConId_Enabled,(short)1,(short)66,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 449,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			// This column passes 0 where the other editable columns pass a pixel width.
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtUsoSolAltaId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A3059UsoSolAltaId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A3059UsoSolAltaId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onblur(449);\"","","","","",edtUsoSolAltaId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtUsoSolAltaId_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			// The catalogue description has no TempTags and no onchange or onblur handlers.
-			// Editing it therefore never sets the modified flag, and it has no Z hidden field
-			// below.
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtUsoSolAltaDescripcion_Internalname,StringUtil.RTrim( A3060UsoSolAltaDescripcion),StringUtil.RTrim( context.localUtil.Format( A3060UsoSolAltaDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",edtUsoSolAltaDescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)0,(int)edtUsoSolAltaDescripcion_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)447,(short)1,(short)1,(bool)true,(string)"left"});
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 451,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoDesc_Internalname,StringUtil.RTrim( A3099SolAltaPredioUsoDesc),StringUtil.RTrim( context.localUtil.Format( A3099SolAltaPredioUsoDesc, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(451);\"","","","","",edtSolAltaPredioUsoDesc_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoDesc_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"left"});
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 452,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			// The factor is carried as 4 digits with 2 decimals, so the largest value is 9.99 and
-			// the "9.99" picture always shows a leading digit, for example 0.50. The client
-			// validator uses ',' as the thousands separator and '.' as the decimal point, with 2
-			// decimals.
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoFactor_Internalname,StringUtil.LTrim( StringUtil.NToC( A3067SolAltaPredioUsoFactor, 4, 2, ".", "")),StringUtil.LTrim( context.localUtil.Format( A3067SolAltaPredioUsoFactor, "9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(452);\"","","","","",edtSolAltaPredioUsoFactor_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoFactor_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 453,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoRT_Internalname,StringUtil.LTrim( StringUtil.NToC( A3094SolAltaPredioUsoRT, 4, 2, ".", "")),StringUtil.LTrim( context.localUtil.Format( A3094SolAltaPredioUsoRT, "9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(453);\"","","","","",edtSolAltaPredioUsoRT_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoRT_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 454,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			// The area is built with 17 digits and 2 decimals here, while its Z hidden field below
-			// is built with 16 digits. Values near the top of the range can be written differently
-			// in the two places.
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoM2_Internalname,StringUtil.LTrim( StringUtil.NToC( A3068SolAltaPredioUsoM2, 17, 2, ".", "")),StringUtil.LTrim( context.localUtil.Format( A3068SolAltaPredioUsoM2, "ZZ,ZZZ,ZZZ,ZZ9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(454);\"","","","","",edtSolAltaPredioUsoM2_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoM2_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)17,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 455,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoValor_Internalname,StringUtil.LTrim( StringUtil.NToC( A3069SolAltaPredioUsoValor, 18, 2, ".", "")),StringUtil.LTrim( context.localUtil.Format( A3069SolAltaPredioUsoValor, "ZZ,ZZZ,ZZZ,ZZ9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(455);\"","","","","",edtSolAltaPredioUsoValor_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoValor_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)18,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 456,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoCoef_Internalname,StringUtil.LTrim( StringUtil.NToC( A3070SolAltaPredioUsoCoef, 4, 2, ".", "")),StringUtil.LTrim( context.localUtil.Format( A3070SolAltaPredioUsoCoef, "9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(456);\"","","","","",edtSolAltaPredioUsoCoef_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoCoef_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 457,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			// The combobox is one shared object reused for every row. It is renamed per row and
-			// its item list is rebuilt on each call, so the items are added here rather than once.
-			GXCCtl = "SOLALTAPREDIOUSOCLASE_" + sGXsfl_447_idx;
-			cmbSolAltaPredioUsoClase.Name = GXCCtl;
-			cmbSolAltaPredioUsoClase.WebTags = "";
-			cmbSolAltaPredioUsoClase.addItem("C", "Común", 0);
-			cmbSolAltaPredioUsoClase.addItem("P", "Privativo", 0);
-			cmbSolAltaPredioUsoClase.addItem("X", "Complementaria", 0);
-			// When the row has no class value yet, the first listed item becomes the value, with
-			// getItemValue counted from 1. This fills a blank class with "C" and clears its null
-			// flag. An existing value is never overwritten.
-			if ( cmbSolAltaPredioUsoClase.ItemCount > 0 )
-			{
-				if ( String.IsNullOrEmpty(StringUtil.RTrim( A3095SolAltaPredioUsoClase)) )
-				{
-					A3095SolAltaPredioUsoClase = cmbSolAltaPredioUsoClase.getItemValue(1);
-					n3095SolAltaPredioUsoClase = false;
-				}
-			}
-			GridusoterrenoRow.AddColumnProperties("combobox", 2, this.isAjaxCallMode(), new Object[] {(GXCombobox)cmbSolAltaPredioUsoClase,(string)cmbSolAltaPredioUsoClase_Internalname,A3095SolAltaPredioUsoClase,(short)1,(string)cmbSolAltaPredioUsoClase_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,cmbSolAltaPredioUsoClase.Enabled,(short)1,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(457);\"","",(bool)true});
-			// CurrentValue is set after the row column is added, so the selected value reaches the
-			// client through the "Values" property sent next.
-			cmbSolAltaPredioUsoClase.CurrentValue = A3095SolAltaPredioUsoClase;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbSolAltaPredioUsoClase_Internalname, "Values", cmbSolAltaPredioUsoClase.ToJavascriptSource());
-			TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_235_" + sGXsfl_447_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 458,'"+sPrefix+"',false,'"+sGXsfl_447_idx+"',447)\"";
-			ClassString = "Attribute_Grid";
-			StyleString = "";
-			ROClassString = ClassString;
-			GridusoterrenoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(string)edtSolAltaPredioUsoValorTerreno_Internalname,StringUtil.LTrim( StringUtil.NToC( A3071SolAltaPredioUsoValorTerreno, 18, 2, ".", "")),StringUtil.LTrim( context.localUtil.Format( A3071SolAltaPredioUsoValorTerreno, "ZZ,ZZZ,ZZZ,ZZ9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(458);\"","","","","",edtSolAltaPredioUsoValorTerreno_Jsonclick,(short)0,(string)ClassString,(string)StyleString,ROClassString,(short)-1,(int)edtSolAltaPredioUsoValorTerreno_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)18,(short)0,(short)0,(short)447,(short)1,(short)-1,(bool)true,(string)"right"});
-			// This brackets the hidden fields written below so they are tied to this grid row. It
-			// is closed by the matching null call before the row is added to the container.
-			context.httpAjaxContext.ajax_sending_grid_row(GridusoterrenoRow);
-			// The Z fields carry the values the row had when it was loaded, so the next request
-			// can compare them with the posted values to find edits. Each one must use the same
-			// precision as its on-screen column, or an unchanged value could compare as changed.
-			GXCCtl = "Z3066SolAltaPredioUsoConId_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3066SolAltaPredioUsoConId), 8, 0, ".", "")));
-			GXCCtl = "Z3099SolAltaPredioUsoDesc_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.RTrim( Z3099SolAltaPredioUsoDesc));
-			GXCCtl = "Z3067SolAltaPredioUsoFactor_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z3067SolAltaPredioUsoFactor, 4, 2, ".", "")));
-			GXCCtl = "Z3094SolAltaPredioUsoRT_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z3094SolAltaPredioUsoRT, 4, 2, ".", "")));
-			GXCCtl = "Z3068SolAltaPredioUsoM2_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z3068SolAltaPredioUsoM2, 16, 2, ".", "")));
-			GXCCtl = "Z3069SolAltaPredioUsoValor_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z3069SolAltaPredioUsoValor, 18, 2, ".", "")));
-			GXCCtl = "Z3070SolAltaPredioUsoCoef_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z3070SolAltaPredioUsoCoef, 4, 2, ".", "")));
-			GXCCtl = "Z3095SolAltaPredioUsoClase_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.RTrim( Z3095SolAltaPredioUsoClase));
-			GXCCtl = "Z3071SolAltaPredioUsoValorTerreno_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z3071SolAltaPredioUsoValorTerreno, 18, 2, ".", "")));
-			GXCCtl = "Z3059UsoSolAltaId_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3059UsoSolAltaId), 8, 0, ".", "")));
-			// nRcdDeleted, nRcdExists and nIsMod are per-row state flags that travel round trips
-			// in hidden fields. nIsMod is the field the client-side gxoch1 handlers set to 1.
-			GXCCtl = "nRcdDeleted_235_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_235), 4, 0, ".", "")));
-			GXCCtl = "nRcdExists_235_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_235), 4, 0, ".", "")));
-			GXCCtl = "nIsMod_235_" + sGXsfl_447_idx;
-			GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_235), 4, 0, ".", "")));
-			// The enabled state of each column is echoed per row, so the client keeps each row's
-			// read-only state across requests.
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoConId_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaId_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtUsoSolAltaDescripcion_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoDesc_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoFactor_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoRT_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoM2_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValor_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoCoef_Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSolAltaPredioUsoClase.Enabled), 5, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolAltaPredioUsoValorTerreno_Enabled), 5, 0, ".", "")));
-			// This closes the row scope opened before the hidden fields. Leaving it out would
-			// attach later output to this row.
-			context.httpAjaxContext.ajax_sending_grid_row(null);
-			GridusoterrenoContainer.AddRow(GridusoterrenoRow);
-		}
-		protected void ReadRow5T235( )
-		{
-			// The index is advanced before use, so each call reads the next row. The first call
-			// after a reset to 0 reads row 1. The suffix is padded to four digits, so row 7
-			// becomes "0007" and a control name such as SOLALTAPREDIOUSOM2_0007 gets the component
-			// prefix in front.
-			nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
-			sGXsfl_447_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_447_idx), 4, 0), 4, "0");
-			edtSolAltaPredioUsoConId_Internalname = sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx ;
-			edtUsoSolAltaId_Internalname = sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx ;
-			edtUsoSolAltaDescripcion_Internalname = sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx ;
-			edtSolAltaPredioUsoDesc_Internalname = sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx ;
-			edtSolAltaPredioUsoFactor_Internalname = sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx ;
-			edtSolAltaPredioUsoRT_Internalname = sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx ;
-			edtSolAltaPredioUsoM2_Internalname = sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx ;
-			edtSolAltaPredioUsoValor_Internalname = sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx ;
-			edtSolAltaPredioUsoCoef_Internalname = sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx ;
-			cmbSolAltaPredioUsoClase_Internalname = sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx ;
-			edtSolAltaPredioUsoValorTerreno_Internalname = sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx ;
-			// Each control's enabled state comes back from a hidden field named after the control
-			// plus "Enabled". This restores the row's state from the previous render. A missing or
-			// non-numeric field is parsed by CToN, with "." as the decimal separator and "," as
-			// the thousands separator.
-			edtSolAltaPredioUsoConId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtUsoSolAltaId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtUsoSolAltaDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtSolAltaPredioUsoDesc_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtSolAltaPredioUsoFactor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtSolAltaPredioUsoRT_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtSolAltaPredioUsoM2_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtSolAltaPredioUsoValor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtSolAltaPredioUsoCoef_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			cmbSolAltaPredioUsoClase.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			edtSolAltaPredioUsoValorTerreno_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx+"Enabled"), ".", ","));
-			// A value outside 0..99999999 is not stored. Instead the row gets a bad-number
-			// message, AnyError and wbErr are set, focus moves to the field, and the attribute is
-			// zeroed. Reading continues after an error, so every field is checked. When several
-			// fields fail, focus ends on the last one in this order.
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoConId_Internalname), ".", ",") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoConId_Internalname), ".", ",") <= Convert.ToDecimal( 99999999 ) ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLALTAPREDIOUSOCONID");
-				AnyError = 1;
-				GX_FocusControl = edtSolAltaPredioUsoConId_Internalname;
-				// Focus is sent back in the Ajax response under the component prefix, so the
-				// browser can move the cursor to the failing field.
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3066SolAltaPredioUsoConId = 0;
-			}
-			else
-			{
-				A3066SolAltaPredioUsoConId = (int)(context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoConId_Internalname), ".", ","));
-			}
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtUsoSolAltaId_Internalname), ".", ",") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtUsoSolAltaId_Internalname), ".", ",") <= Convert.ToDecimal( 99999999 ) ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "USOSOLALTAID");
-				AnyError = 1;
-				GX_FocusControl = edtUsoSolAltaId_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3059UsoSolAltaId = 0;
-			}
-			else
-			{
-				A3059UsoSolAltaId = (int)(context.localUtil.CToN( cgiGet( edtUsoSolAltaId_Internalname), ".", ","));
-			}
-			// The use description is always marked non-null, even when it is posted empty.
-			A3060UsoSolAltaDescripcion = cgiGet( edtUsoSolAltaDescripcion_Internalname);
-			n3060UsoSolAltaDescripcion = false;
-			A3099SolAltaPredioUsoDesc = cgiGet( edtSolAltaPredioUsoDesc_Internalname);
-			n3099SolAltaPredioUsoDesc = false;
-			// This overrides the line above. A description that is empty or only trailing spaces
-			// is stored as null.
-			n3099SolAltaPredioUsoDesc = (String.IsNullOrEmpty(StringUtil.RTrim( A3099SolAltaPredioUsoDesc)) ? true : false);
-			// Factor, RT and coefficient all accept only 0..9.99. A posted 10 is rejected and
-			// stored as 0.
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoFactor_Internalname), ".", ",") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoFactor_Internalname), ".", ",") <= 9.99M ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLALTAPREDIOUSOFACTOR");
-				AnyError = 1;
-				GX_FocusControl = edtSolAltaPredioUsoFactor_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3067SolAltaPredioUsoFactor = 0;
-				n3067SolAltaPredioUsoFactor = false;
-			}
-			else
-			{
-				A3067SolAltaPredioUsoFactor = context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoFactor_Internalname), ".", ",");
-				n3067SolAltaPredioUsoFactor = false;
-			}
-			// Zero counts as null for this column. That holds both for a real 0 and for the 0 set
-			// on a range error, so it overrides the false flag set in either branch.
-			n3067SolAltaPredioUsoFactor = ((Convert.ToDecimal(0)==A3067SolAltaPredioUsoFactor) ? true : false);
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoRT_Internalname), ".", ",") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoRT_Internalname), ".", ",") <= 9.99M ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLALTAPREDIOUSORT");
-				AnyError = 1;
-				GX_FocusControl = edtSolAltaPredioUsoRT_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3094SolAltaPredioUsoRT = 0;
-				n3094SolAltaPredioUsoRT = false;
-			}
-			else
-			{
-				A3094SolAltaPredioUsoRT = context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoRT_Internalname), ".", ",");
-				n3094SolAltaPredioUsoRT = false;
-			}
-			n3094SolAltaPredioUsoRT = ((Convert.ToDecimal(0)==A3094SolAltaPredioUsoRT) ? true : false);
-			// Area accepts 0 up to 9999999999999.99, so negative areas are rejected.
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoM2_Internalname), ".", ",") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoM2_Internalname), ".", ",") <= 9999999999999.99M ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLALTAPREDIOUSOM2");
-				AnyError = 1;
-				GX_FocusControl = edtSolAltaPredioUsoM2_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3068SolAltaPredioUsoM2 = 0;
-				n3068SolAltaPredioUsoM2 = false;
-			}
-			else
-			{
-				A3068SolAltaPredioUsoM2 = context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoM2_Internalname), ".", ",");
-				n3068SolAltaPredioUsoM2 = false;
-			}
-			n3068SolAltaPredioUsoM2 = ((Convert.ToDecimal(0)==A3068SolAltaPredioUsoM2) ? true : false);
-			// The value and land value ranges are asymmetric. They allow negatives down to
-			// -99999999999999.99, one digit fewer than the upper limit of 999999999999999.99.
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoValor_Internalname), ".", ",") >= -99999999999999.99M) && ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoValor_Internalname), ".", ",") <= 999999999999999.99M ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLALTAPREDIOUSOVALOR");
-				AnyError = 1;
-				GX_FocusControl = edtSolAltaPredioUsoValor_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3069SolAltaPredioUsoValor = 0;
-				n3069SolAltaPredioUsoValor = false;
-			}
-			else
-			{
-				A3069SolAltaPredioUsoValor = context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoValor_Internalname), ".", ",");
-				n3069SolAltaPredioUsoValor = false;
-			}
-			n3069SolAltaPredioUsoValor = ((Convert.ToDecimal(0)==A3069SolAltaPredioUsoValor) ? true : false);
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoCoef_Internalname), ".", ",") >= Convert.ToDecimal( 0 )) && ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoCoef_Internalname), ".", ",") <= 9.99M ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLALTAPREDIOUSOCOEF");
-				AnyError = 1;
-				GX_FocusControl = edtSolAltaPredioUsoCoef_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3070SolAltaPredioUsoCoef = 0;
-				n3070SolAltaPredioUsoCoef = false;
-			}
-			else
-			{
-				A3070SolAltaPredioUsoCoef = context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoCoef_Internalname), ".", ",");
-				n3070SolAltaPredioUsoCoef = false;
-			}
-			n3070SolAltaPredioUsoCoef = ((Convert.ToDecimal(0)==A3070SolAltaPredioUsoCoef) ? true : false);
-			// The combo's Name is set to the row-specific control name before CurrentValue is
-			// read, so the posted selection binds to this row's control.
-			cmbSolAltaPredioUsoClase.Name = cmbSolAltaPredioUsoClase_Internalname;
-			cmbSolAltaPredioUsoClase.CurrentValue = cgiGet( cmbSolAltaPredioUsoClase_Internalname);
-			A3095SolAltaPredioUsoClase = cgiGet( cmbSolAltaPredioUsoClase_Internalname);
-			n3095SolAltaPredioUsoClase = false;
-			// A class that is blank after right-trimming is stored as null.
-			n3095SolAltaPredioUsoClase = (String.IsNullOrEmpty(StringUtil.RTrim( A3095SolAltaPredioUsoClase)) ? true : false);
-			if ( ! ( ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoValorTerreno_Internalname), ".", ",") >= -99999999999999.99M) && ( context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoValorTerreno_Internalname), ".", ",") <= 999999999999999.99M ) ) )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLALTAPREDIOUSOVALORTERRENO");
-				AnyError = 1;
-				GX_FocusControl = edtSolAltaPredioUsoValorTerreno_Internalname;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-				wbErr = true;
-				A3071SolAltaPredioUsoValorTerreno = 0;
-				n3071SolAltaPredioUsoValorTerreno = false;
-			}
-			else
-			{
-				A3071SolAltaPredioUsoValorTerreno = context.localUtil.CToN( cgiGet( edtSolAltaPredioUsoValorTerreno_Internalname), ".", ",");
-				n3071SolAltaPredioUsoValorTerreno = false;
-			}
-			n3071SolAltaPredioUsoValorTerreno = ((Convert.ToDecimal(0)==A3071SolAltaPredioUsoValorTerreno) ? true : false);
-			// The Z fields are the row's previous values, posted back in hidden fields keyed by
-			// the attribute name and the row suffix. Unlike the visible fields, they get no range
-			// check.
-			GXCCtl = "Z3066SolAltaPredioUsoConId_" + sGXsfl_447_idx;
-			Z3066SolAltaPredioUsoConId = (int)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-			GXCCtl = "Z3099SolAltaPredioUsoDesc_" + sGXsfl_447_idx;
-			Z3099SolAltaPredioUsoDesc = cgiGet( sPrefix+GXCCtl);
-			// The null flags here are recomputed from the current A values, not from the Z values
-			// just read. That leaves them equal to the flags set earlier.
-			n3099SolAltaPredioUsoDesc = (String.IsNullOrEmpty(StringUtil.RTrim( A3099SolAltaPredioUsoDesc)) ? true : false);
-			GXCCtl = "Z3067SolAltaPredioUsoFactor_" + sGXsfl_447_idx;
-			Z3067SolAltaPredioUsoFactor = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-			n3067SolAltaPredioUsoFactor = ((Convert.ToDecimal(0)==A3067SolAltaPredioUsoFactor) ? true : false);
-			GXCCtl = "Z3094SolAltaPredioUsoRT_" + sGXsfl_447_idx;
-			Z3094SolAltaPredioUsoRT = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-			n3094SolAltaPredioUsoRT = ((Convert.ToDecimal(0)==A3094SolAltaPredioUsoRT) ? true : false);
-			GXCCtl = "Z3068SolAltaPredioUsoM2_" + sGXsfl_447_idx;
-			Z3068SolAltaPredioUsoM2 = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-			n3068SolAltaPredioUsoM2 = ((Convert.ToDecimal(0)==A3068SolAltaPredioUsoM2) ? true : false);
-			GXCCtl = "Z3069SolAltaPredioUsoValor_" + sGXsfl_447_idx;
-			Z3069SolAltaPredioUsoValor = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-			n3069SolAltaPredioUsoValor = ((Convert.ToDecimal(0)==A3069SolAltaPredioUsoValor) ? true : false);
-			GXCCtl = "Z3070SolAltaPredioUsoCoef_" + sGXsfl_447_idx;
-			Z3070SolAltaPredioUsoCoef = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-			n3070SolAltaPredioUsoCoef = ((Convert.ToDecimal(0)==A3070SolAltaPredioUsoCoef) ? true : false);
-			GXCCtl = "Z3095SolAltaPredioUsoClase_" + sGXsfl_447_idx;
-			Z3095SolAltaPredioUsoClase = cgiGet( sPrefix+GXCCtl);
-			n3095SolAltaPredioUsoClase = (String.IsNullOrEmpty(StringUtil.RTrim( A3095SolAltaPredioUsoClase)) ? true : false);
-			GXCCtl = "Z3071SolAltaPredioUsoValorTerreno_" + sGXsfl_447_idx;
-			Z3071SolAltaPredioUsoValorTerreno = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-			n3071SolAltaPredioUsoValorTerreno = ((Convert.ToDecimal(0)==A3071SolAltaPredioUsoValorTerreno) ? true : false);
-			GXCCtl = "Z3059UsoSolAltaId_" + sGXsfl_447_idx;
-			Z3059UsoSolAltaId = (int)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-			// The deleted, exists and modified markers for the row come back from hidden fields
-			// and are parsed as shorts. A missing field is read through CToN like the other
-			// numbers.
-			GXCCtl = "nRcdDeleted_235_" + sGXsfl_447_idx;
-			nRcdDeleted_235 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-			GXCCtl = "nRcdExists_235_" + sGXsfl_447_idx;
-			nRcdExists_235 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-			GXCCtl = "nIsMod_235_" + sGXsfl_447_idx;
-			nIsMod_235 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-		}
 
 		/// <summary>
 		/// This takes the current enabled states as the defaults. It includes the controls of this
@@ -14364,7 +13050,7 @@ namespace GeneXus.Programs {
 			defedtSolAltaPredioUsoDesc_Enabled = edtSolAltaPredioUsoDesc_Enabled;
 			defedtUsoSolAltaDescripcion_Enabled = edtUsoSolAltaDescripcion_Enabled;
 			defedtUsoSolAltaId_Enabled = edtUsoSolAltaId_Enabled;
-			defedtSolAltaPredioUsoConId_Enabled = edtSolAltaPredioUsoConId_Enabled;
+			defedtTipoInmuebleSolAltaId_Enabled = edtTipoInmuebleSolAltaId_Enabled;
 			defedtSolAltaPredioUsoConId_Enabled = edtSolAltaPredioUsoConId_Enabled;
 			defedtSolAltaPredioConstruccionId_Enabled = edtSolAltaPredioConstruccionId_Enabled;
 			defedtSolAltaPredioConstruccionId_Enabled = edtSolAltaPredioConstruccionId_Enabled;
@@ -14525,7 +13211,7 @@ namespace GeneXus.Programs {
          edtSolAltaPredioUsoValorTerreno_Internalname = sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx;
          // For the land-use grid, every stored field of the row plus UsoSolAltaId is restored.
          // UsoSolAltaDescripcion gets a control name only.
-         while ( nGXsfl_447_idx < nRC_Gridusoterreno )
+         while ( nGXsfl_447_idx < nRC_Gridusodestino )
          {
             nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
             sGXsfl_447_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_447_idx), 4, 0), 4, "0");
@@ -14788,7 +13474,7 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridcolindancias", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_407_idx), 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridservicios", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_413_idx), 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridconstruccion", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_429_idx), 4, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridusoterreno", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_447_idx), 4, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridusodestino", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_447_idx), 4, 0, ".", "")));
 			// Each N field is filled from the matching current A attribute, not from a Z value.
 			// This keeps the current foreign-key values alongside the values as read.
 			GxWebStd.gx_hidden_field( context, sPrefix+"N39CveEjeMT", StringUtil.LTrim( StringUtil.NToC( (decimal)(A39CveEjeMT), 4, 0, ".", "")));
@@ -17296,274 +15982,6 @@ namespace GeneXus.Programs {
 			// added. It is sent as a single script.
 			context.GX_webresponse.AddString(GridconstruccionContainer.ToJavascriptSource());
 			/* End function gxnrGridconstruccion_newrow */
-		}
-		/// <summary>
-		/// Writes grid rows from the given index up to the row count in insert mode. Before each
-		/// row it rebuilds the option lists and fills blank attributes with their defaults. It
-		/// finishes by sending the grid container script.
-		/// </summary>
-		protected void gxnrGridusoterreno_newrow( short nRC_Gridusoterreno ,
-												  short nGXsfl_447_idx ,
-												  string sGXsfl_447_idx ,
-												  string sPrefix )
-		{
-			GxWebStd.set_html_headers( context, 0, "", "");
-			Gx_mode = "INS";
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-			edtSolAltaPredioUsoConId_Internalname = sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx;
-			edtUsoSolAltaId_Internalname = sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx;
-			edtUsoSolAltaDescripcion_Internalname = sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx;
-			edtSolAltaPredioUsoDesc_Internalname = sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx;
-			edtSolAltaPredioUsoFactor_Internalname = sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx;
-			edtSolAltaPredioUsoRT_Internalname = sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx;
-			edtSolAltaPredioUsoM2_Internalname = sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx;
-			edtSolAltaPredioUsoValor_Internalname = sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx;
-			edtSolAltaPredioUsoCoef_Internalname = sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx;
-			cmbSolAltaPredioUsoClase_Internalname = sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx;
-			edtSolAltaPredioUsoValorTerreno_Internalname = sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx;
-			// Nothing is written when the starting index is already above the row count. Control
-			// names are built before the loop and rebuilt after each increment, so each row's
-			// names carry its own suffix.
-			while ( nGXsfl_447_idx <= nRC_Gridusoterreno )
-			{
-				standaloneNotModal( ) ;
-				standaloneModal( ) ;
-				standaloneNotModal5T235( ) ;
-				standaloneModal5T235( ) ;
-				cmbSolAltaPredioStatus.Name = "SOLALTAPREDIOSTATUS";
-				cmbSolAltaPredioStatus.WebTags = "";
-				cmbSolAltaPredioStatus.addItem("N", "Nueva", 0);
-				cmbSolAltaPredioStatus.addItem("E", "Enviada", 0);
-				cmbSolAltaPredioStatus.addItem("A", "Aplicada", 0);
-				cmbSolAltaPredioStatus.addItem("C", "Cancelada", 0);
-				cmbSolAltaPredioStatus.addItem("R", "Rechazada", 0);
-				// Each default is applied only when the attribute is blank after trimming. A value
-				// already entered or loaded is kept.
-				if ( cmbSolAltaPredioStatus.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A715SolAltaPredioStatus)) )
-					{
-						// A blank status takes the value of item 1 of the list just built.
-						A715SolAltaPredioStatus = cmbSolAltaPredioStatus.getItemValue(1);
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A715SolAltaPredioStatus", A715SolAltaPredioStatus);
-					}
-				}
-				cmbSolAltaPredioRegimenCondominio.Name = "SOLALTAPREDIOREGIMENCONDOMINIO";
-				cmbSolAltaPredioRegimenCondominio.WebTags = "";
-				cmbSolAltaPredioRegimenCondominio.addItem("S", "Si", 0);
-				cmbSolAltaPredioRegimenCondominio.addItem("N", "No", 0);
-				if ( cmbSolAltaPredioRegimenCondominio.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A721SolAltaPredioRegimenCondominio)) )
-					{
-						A721SolAltaPredioRegimenCondominio = "N";
-						n721SolAltaPredioRegimenCondominio = false;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A721SolAltaPredioRegimenCondominio", A721SolAltaPredioRegimenCondominio);
-					}
-				}
-				cmbSolAltaPredioNacionalidadPropietario.Name = "SOLALTAPREDIONACIONALIDADPROPIETARIO";
-				cmbSolAltaPredioNacionalidadPropietario.WebTags = "";
-				cmbSolAltaPredioNacionalidadPropietario.addItem("M", "Mexicana", 0);
-				cmbSolAltaPredioNacionalidadPropietario.addItem("E", "Extranjero", 0);
-				if ( cmbSolAltaPredioNacionalidadPropietario.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A725SolAltaPredioNacionalidadPropietario)) )
-					{
-						// A blank owner nationality takes AV12CatastroNacionalidadPropietario and
-						// not a fixed list item.
-						A725SolAltaPredioNacionalidadPropietario = AV12CatastroNacionalidadPropietario;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A725SolAltaPredioNacionalidadPropietario", A725SolAltaPredioNacionalidadPropietario);
-					}
-				}
-				cmbSolAltaPredioTipoPredio.Name = "SOLALTAPREDIOTIPOPREDIO";
-				cmbSolAltaPredioTipoPredio.WebTags = "";
-				cmbSolAltaPredioTipoPredio.addItem("Urbano", "Urbano", 0);
-				cmbSolAltaPredioTipoPredio.addItem("Rural", "Rustico", 0);
-				cmbSolAltaPredioTipoPredio.addItem("SubUrbano", "Sub Urbano", 0);
-				cmbSolAltaPredioTipoPredio.addItem("Fraccion", "Fraccionamiento", 0);
-				cmbSolAltaPredioTipoPredio.addItem("Condominio", "Condominio", 0);
-				cmbSolAltaPredioTipoPredio.addItem("", ".:Todos:.", 0);
-				if ( cmbSolAltaPredioTipoPredio.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A1070SolAltaPredioTipoPredio)) )
-					{
-						A1070SolAltaPredioTipoPredio = AV68PredioTipo;
-						n1070SolAltaPredioTipoPredio = false;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1070SolAltaPredioTipoPredio", A1070SolAltaPredioTipoPredio);
-					}
-				}
-				cmbSolAltaPredioCalculoAutomatico.Name = "SOLALTAPREDIOCALCULOAUTOMATICO";
-				cmbSolAltaPredioCalculoAutomatico.WebTags = "";
-				cmbSolAltaPredioCalculoAutomatico.addItem("S", "Si", 0);
-				cmbSolAltaPredioCalculoAutomatico.addItem("N", "No", 0);
-				if ( cmbSolAltaPredioCalculoAutomatico.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A1076SolAltaPredioCalculoAutomatico)) )
-					{
-						A1076SolAltaPredioCalculoAutomatico = "S";
-						n1076SolAltaPredioCalculoAutomatico = false;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1076SolAltaPredioCalculoAutomatico", A1076SolAltaPredioCalculoAutomatico);
-					}
-				}
-				cmbSolAltaPredioUbicacionComercial.Name = "SOLALTAPREDIOUBICACIONCOMERCIAL";
-				cmbSolAltaPredioUbicacionComercial.WebTags = "";
-				cmbSolAltaPredioUbicacionComercial.addItem("S", "Si", 0);
-				cmbSolAltaPredioUbicacionComercial.addItem("N", "No", 0);
-				if ( cmbSolAltaPredioUbicacionComercial.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A1075SolAltaPredioUbicacionComercial)) )
-					{
-						A1075SolAltaPredioUbicacionComercial = AV69PredioUbicacionComercial;
-						n1075SolAltaPredioUbicacionComercial = false;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1075SolAltaPredioUbicacionComercial", A1075SolAltaPredioUbicacionComercial);
-					}
-				}
-				cmbSolAltaPredioAplicaServicios.Name = "SOLALTAPREDIOAPLICASERVICIOS";
-				cmbSolAltaPredioAplicaServicios.WebTags = "";
-				cmbSolAltaPredioAplicaServicios.addItem("S", "Si", 0);
-				cmbSolAltaPredioAplicaServicios.addItem("N", "No", 0);
-				if ( cmbSolAltaPredioAplicaServicios.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A1109SolAltaPredioAplicaServicios)) )
-					{
-						A1109SolAltaPredioAplicaServicios = AV7AplicaServicios;
-						n1109SolAltaPredioAplicaServicios = false;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1109SolAltaPredioAplicaServicios", A1109SolAltaPredioAplicaServicios);
-					}
-				}
-				cmbSolAltaPredioTieneGolf.Name = "SOLALTAPREDIOTIENEGOLF";
-				cmbSolAltaPredioTieneGolf.WebTags = "";
-				cmbSolAltaPredioTieneGolf.addItem("S", "Si", 0);
-				cmbSolAltaPredioTieneGolf.addItem("N", "No", 0);
-				if ( cmbSolAltaPredioTieneGolf.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A3030SolAltaPredioTieneGolf)) )
-					{
-						A3030SolAltaPredioTieneGolf = "N";
-						n3030SolAltaPredioTieneGolf = false;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3030SolAltaPredioTieneGolf", A3030SolAltaPredioTieneGolf);
-					}
-				}
-				dynSubtipoTipoDocumentoAltaPredioId.Name = "SUBTIPOTIPODOCUMENTOALTAPREDIOID";
-				dynSubtipoTipoDocumentoAltaPredioId.WebTags = "";
-				// The document subtype list is emptied before it is refilled from the cursor.
-				// Without this, every row pass would append duplicate entries.
-				dynSubtipoTipoDocumentoAltaPredioId.removeAllItems();
-				/* Using cursor T005T161 */
-				pr_telsalia.execute(26);
-				// Status 101 marks the end of the cursor. Each id is written as an 8-digit number
-				// with no decimals and used as the item value.
-				while ( (pr_telsalia.getStatus(26) != 101) )
-				{
-					dynSubtipoTipoDocumentoAltaPredioId.addItem(StringUtil.Str( (decimal)(T005T161_A158TipoDocumentoId[0]), 8, 0), T005T161_A159TipoDocumentoNombre[0], 0);
-					pr_telsalia.readNext(26);
-				}
-				pr_telsalia.close(26);
-				if ( dynSubtipoTipoDocumentoAltaPredioId.ItemCount > 0 )
-				{
-					// Zero counts as unset for the subtype id. It is then set to the number parsed
-					// from item 1 of the list.
-					if ( 0 == A2285SubtipoTipoDocumentoAltaPredioId )
-					{
-						// Item values were written with Str, so they are parsed back with "." as
-						// the decimal separator.
-						A2285SubtipoTipoDocumentoAltaPredioId = (int)(NumberUtil.Val( dynSubtipoTipoDocumentoAltaPredioId.getItemValue(1), "."));
-						n2285SubtipoTipoDocumentoAltaPredioId = false;
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2285SubtipoTipoDocumentoAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A2285SubtipoTipoDocumentoAltaPredioId), 8, 0)));
-					}
-				}
-				chkSolAltaPredioTodosServicios.Name = "SOLALTAPREDIOTODOSSERVICIOS";
-				chkSolAltaPredioTodosServicios.WebTags = "";
-				chkSolAltaPredioTodosServicios.Caption = "";
-				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, chkSolAltaPredioTodosServicios_Internalname, "Caption", chkSolAltaPredioTodosServicios.Caption);
-				chkSolAltaPredioTodosServicios.CheckedValue = "false";
-				// These option lists are named with the row indexes of other grids (407, 413,
-				// 429), not the index of the grid being written.
-				GXCCtl = "SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_" + sGXsfl_407_idx;
-				cmbSolAltaPredioColindanciasOrientacionGeografica.Name = GXCCtl;
-				cmbSolAltaPredioColindanciasOrientacionGeografica.WebTags = "";
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("N", "Norte", 0);
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("S", "Sur", 0);
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("E", "Este", 0);
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("O", "Oeste", 0);
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("NE", "Noreste", 0);
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("SE", "Sureste", 0);
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("NO", "Noroeste", 0);
-				cmbSolAltaPredioColindanciasOrientacionGeografica.addItem("SO", "Suroeste", 0);
-				if ( cmbSolAltaPredioColindanciasOrientacionGeografica.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A700SolAltaPredioColindanciasOrientacionGeografica)) )
-					{
-						// Orientation and municipal service take item 1 of their lists as the
-						// default. Construction class defaults to "P".
-						A700SolAltaPredioColindanciasOrientacionGeografica = cmbSolAltaPredioColindanciasOrientacionGeografica.getItemValue(1);
-					}
-				}
-				GXCCtl = "SERVICIOSMPAL_" + sGXsfl_413_idx;
-				cmbServiciosMpal.Name = GXCCtl;
-				cmbServiciosMpal.WebTags = "";
-				cmbServiciosMpal.addItem("A", "Agua Potable", 0);
-				cmbServiciosMpal.addItem("D", "Drenaje", 0);
-				cmbServiciosMpal.addItem("E", "Energía Eléctrica", 0);
-				cmbServiciosMpal.addItem("P", "Pavimento", 0);
-				cmbServiciosMpal.addItem("N", "No Aplica", 0);
-				if ( cmbServiciosMpal.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A637ServiciosMpal)) )
-					{
-						A637ServiciosMpal = cmbServiciosMpal.getItemValue(1);
-					}
-				}
-				GXCCtl = "SOLALTAPREDIOCLASECONSTRUCCION_" + sGXsfl_429_idx;
-				cmbSolAltaPredioClaseConstruccion.Name = GXCCtl;
-				cmbSolAltaPredioClaseConstruccion.WebTags = "";
-				cmbSolAltaPredioClaseConstruccion.addItem("C", "Común", 0);
-				cmbSolAltaPredioClaseConstruccion.addItem("P", "Privativo", 0);
-				cmbSolAltaPredioClaseConstruccion.addItem("X", "Complementaria", 0);
-				if ( cmbSolAltaPredioClaseConstruccion.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A2310SolAltaPredioClaseConstruccion)) )
-					{
-						A2310SolAltaPredioClaseConstruccion = "P";
-						n2310SolAltaPredioClaseConstruccion = false;
-					}
-				}
-				GXCCtl = "SOLALTAPREDIOUSOCLASE_" + sGXsfl_447_idx;
-				cmbSolAltaPredioUsoClase.Name = GXCCtl;
-				cmbSolAltaPredioUsoClase.WebTags = "";
-				cmbSolAltaPredioUsoClase.addItem("C", "Común", 0);
-				cmbSolAltaPredioUsoClase.addItem("P", "Privativo", 0);
-				cmbSolAltaPredioUsoClase.addItem("X", "Complementaria", 0);
-				if ( cmbSolAltaPredioUsoClase.ItemCount > 0 )
-				{
-					if ( String.IsNullOrEmpty(StringUtil.RTrim( A3095SolAltaPredioUsoClase)) )
-					{
-						A3095SolAltaPredioUsoClase = cmbSolAltaPredioUsoClase.getItemValue(1);
-						n3095SolAltaPredioUsoClase = false;
-					}
-				}
-				// Dynamic lists are loaded before the row is sent, so the row is written with its
-				// options filled in.
-				dynload_actions( ) ;
-				SendRow5T235( ) ;
-				nGXsfl_447_idx = (short)(nGXsfl_447_idx+1);
-				// The row suffix is the index left-padded with zeros to 4 digits, for example 7
-				// becomes "0007". It must match the suffix used when the row controls were named.
-				sGXsfl_447_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_447_idx), 4, 0), 4, "0");
-				edtSolAltaPredioUsoConId_Internalname = sPrefix+"SOLALTAPREDIOUSOCONID_"+sGXsfl_447_idx;
-				edtUsoSolAltaId_Internalname = sPrefix+"USOSOLALTAID_"+sGXsfl_447_idx;
-				edtUsoSolAltaDescripcion_Internalname = sPrefix+"USOSOLALTADESCRIPCION_"+sGXsfl_447_idx;
-				edtSolAltaPredioUsoDesc_Internalname = sPrefix+"SOLALTAPREDIOUSODESC_"+sGXsfl_447_idx;
-				edtSolAltaPredioUsoFactor_Internalname = sPrefix+"SOLALTAPREDIOUSOFACTOR_"+sGXsfl_447_idx;
-				edtSolAltaPredioUsoRT_Internalname = sPrefix+"SOLALTAPREDIOUSORT_"+sGXsfl_447_idx;
-				edtSolAltaPredioUsoM2_Internalname = sPrefix+"SOLALTAPREDIOUSOM2_"+sGXsfl_447_idx;
-				edtSolAltaPredioUsoValor_Internalname = sPrefix+"SOLALTAPREDIOUSOVALOR_"+sGXsfl_447_idx;
-				edtSolAltaPredioUsoCoef_Internalname = sPrefix+"SOLALTAPREDIOUSOCOEF_"+sGXsfl_447_idx;
-				cmbSolAltaPredioUsoClase_Internalname = sPrefix+"SOLALTAPREDIOUSOCLASE_"+sGXsfl_447_idx;
-				edtSolAltaPredioUsoValorTerreno_Internalname = sPrefix+"SOLALTAPREDIOUSOVALORTERRENO_"+sGXsfl_447_idx;
-			}
-			// The grid container script is written once, after all rows have been sent.
-			context.GX_webresponse.AddString(GridusoterrenoContainer.ToJavascriptSource());
 		}
 
 		protected void GetSolAltaPredioSumaValorTerreno( int A697SolAltaPredioId ,
@@ -22160,8 +20578,8 @@ namespace GeneXus.Programs {
          edtValoresTiposTasaTerreno_Jsonclick = "" ;
          edtSolAltaPredioM2Terreno_Jsonclick = "" ;
          edtSolAltaPredioValorM2Terreno_Jsonclick = "" ;
-         subGridusoterreno_Class = "" ;
-         subGridusoterreno_Linesclass = "" ;
+         subGridusodestino_Class = "" ;
+         subGridusodestino_Linesclass = "" ;
          edtSolAltaPredioUsoConId_Jsonclick = "" ;
          edtUsoSolAltaId_Jsonclick = "" ;
          edtUsoSolAltaDescripcion_Jsonclick = "" ;
@@ -22434,7 +20852,7 @@ namespace GeneXus.Programs {
          subGridcolindancias_Internalname = "" ;
          subGridservicios_Internalname = "" ;
          subGridconstruccion_Internalname = "" ;
-         subGridusoterreno_Internalname = "" ;
+         subGridusodestino_Internalname = "" ;
          GXt_char243 = "" ;
          A2288SolAltaPredioFechaEsc = DateTime.MinValue ;
          A2303SolAltaPredioFechaReg = DateTime.MinValue ;
@@ -22582,10 +21000,9 @@ namespace GeneXus.Programs {
          GridconstruccionContainer = new GXWebGrid( context);
          GridconstruccionRow = new GXWebRow();
          GridconstruccionColumn = new GXWebColumn();
-         GridusoterrenoContainer = new GXWebGrid( context);
          GridusodestinoContainer = new GXWebGrid( context);
-         GridusoterrenoRow = new GXWebRow();
-         GridusoterrenoColumn = new GXWebColumn();
+         GridusodestinoRow = new GXWebRow();
+         GridusodestinoColumn = new GXWebColumn();
          T005T2_A697SolAltaPredioId = new int[1] ;
          T005T2_A3066SolAltaPredioUsoConId = new int[1] ;
          T005T2_A3099SolAltaPredioUsoDesc = new string[] {""} ;
@@ -24075,6 +22492,21 @@ namespace GeneXus.Programs {
                ,                new Object[] {
                T005T137_A2318TipoInmuebleSolAltaDescripcion, T005T137_n2318TipoInmuebleSolAltaDescripcion
                }
+               ,                new Object[] {
+               T005T260_A2318TipoInmuebleSolAltaDescripcion, T005T260_n2318TipoInmuebleSolAltaDescripcion, T005T260_A2317TipoInmuebleSolAltaId
+               }
+               ,                new Object[] {
+               T005T261_A1CveFteMT, T005T261_A697SolAltaPredioId, T005T261_A2317TipoInmuebleSolAltaId
+               }
+               ,                new Object[] {
+               T005T262_A1CveFteMT, T005T262_A697SolAltaPredioId, T005T262_A2317TipoInmuebleSolAltaId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
             }
          );
          /* GeneXus formulas. */
@@ -25393,7 +23825,7 @@ namespace GeneXus.Programs {
                nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
                nRC_Gridservicios = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridservicios"), ".", ","));
                nRC_Gridconstruccion = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridconstruccion"), ".", ","));
-               nRC_Gridusoterreno = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridusoterreno"), ".", ","));
+               nRC_Gridusodestino = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridusodestino"), ".", ","));
                // N fields hold foreign-key values as loaded. They are restored with the record and
                // are not edited here.
                N39CveEjeMT = (short)(context.localUtil.CToN( cgiGet( sPrefix+"N39CveEjeMT"), ".", ","));
@@ -26472,7 +24904,7 @@ namespace GeneXus.Programs {
 		private short nRC_Gridcolindancias ;
 		private short nRC_Gridservicios ;
 		private short nRC_Gridconstruccion ;
-		private short nRC_Gridusoterreno ;
+		private short nRC_Gridusodestino ;
 		/// <summary>
 		/// IsConfirmed, IsModified, AnyError and nKeyPressed are shorts used as counters or flags.
 		/// All start at 0.
@@ -26518,10 +24950,10 @@ namespace GeneXus.Programs {
 		private short nRcdExists_124 ;
 		private short RcdFound124 ;
 		private short nBlankRcdUsr124 ;
-		private short subGridusoterreno_Backcolorstyle ;
-		private short subGridusoterreno_Allowcollapsing ;
-		private short subGridusoterreno_Collapsed ;
-		private short subGridusoterreno_Rows ;
+		private short subGridusodestino_Backcolorstyle ;
+		private short subGridusodestino_Allowcollapsing ;
+		private short subGridusodestino_Collapsed ;
+		private short subGridusodestino_Rows ;
 		private short nBlankRcdCount235 ;
 		private short nRcdExists_235 ;
 		private short RcdFound235 ;
@@ -26577,7 +25009,7 @@ namespace GeneXus.Programs {
 		private short subGridcolindancias_Backstyle ;
 		private short subGridservicios_Backstyle ;
 		private short subGridconstruccion_Backstyle ;
-		private short subGridusoterreno_Backstyle ;
+		private short subGridusodestino_Backstyle ;
 		/// <summary>
 		/// The i-prefixed shorts (i39, i727, i728, i2913) match their attributes' short type.
 		/// </summary>
@@ -27051,8 +25483,8 @@ namespace GeneXus.Programs {
 		private int subGridconstruccion_Allbackcolor ;
 		private int imgprompt_422_Visible ;
 		private int imgprompt_432_Visible ;
-		private int subGridusoterreno_Backcolor ;
-		private int subGridusoterreno_Allbackcolor ;
+		private int subGridusodestino_Backcolor ;
+		private int subGridusodestino_Allbackcolor ;
 		/// <summary>
 		/// These fields shadow _Enabled fields of grid columns, mostly of the land-use grid. They
 		/// are int like the fields they shadow, so values copy across without a cast.
@@ -28238,8 +26670,8 @@ namespace GeneXus.Programs {
 		private string edtValoresTiposTasaTerreno_Jsonclick ;
 		private string edtSolAltaPredioM2Terreno_Jsonclick ;
 		private string edtSolAltaPredioValorM2Terreno_Jsonclick ;
-		private string subGridusoterreno_Class ;
-		private string subGridusoterreno_Linesclass ;
+		private string subGridusodestino_Class ;
+		private string subGridusodestino_Linesclass ;
 		private string edtSolAltaPredioUsoConId_Jsonclick ;
 		private string edtUsoSolAltaId_Jsonclick ;
 		private string edtUsoSolAltaDescripcion_Jsonclick ;
@@ -28528,7 +26960,7 @@ namespace GeneXus.Programs {
 		private string subGridcolindancias_Internalname ;
 		private string subGridservicios_Internalname ;
 		private string subGridconstruccion_Internalname ;
-		private string subGridusoterreno_Internalname ;
+		private string subGridusodestino_Internalname ;
 		private string GXt_char243 ;
 		/// <summary>
 		/// DateTime is a value type and starts at default(DateTime). EscFecha, FechaReg,
@@ -28866,15 +27298,15 @@ namespace GeneXus.Programs {
 		private GXWebGrid GridcolindanciasContainer ;
 		private GXWebGrid GridserviciosContainer ;
 		private GXWebGrid GridconstruccionContainer ;
-		private GXWebGrid GridusoterrenoContainer ;
+		private GXWebGrid GridusodestinoContainer ;
 		private GXWebRow GridcolindanciasRow ;
 		private GXWebRow GridserviciosRow ;
 		private GXWebRow GridconstruccionRow ;
-		private GXWebRow GridusoterrenoRow ;
+		private GXWebRow GridusodestinoRow ;
 		private GXWebColumn GridcolindanciasColumn ;
 		private GXWebColumn GridserviciosColumn ;
 		private GXWebColumn GridconstruccionColumn ;
-		private GXWebColumn GridusoterrenoColumn ;
+		private GXWebColumn GridusodestinoColumn ;
 		/// <summary>
 		/// Form is a GXWebForm and null until assigned.
 		/// </summary>
@@ -30879,7 +29311,7 @@ namespace GeneXus.Programs {
       edtUsoSolAltaDescripcion_Jsonclick = "";
       edtUsoSolAltaId_Jsonclick = "";
       edtSolAltaPredioUsoConId_Jsonclick = "";
-      subGridusoterreno_Class = "Grid_Transaction";
+      subGridusodestino_Class = "Grid_Transaction";
       edtSolAltaPredioValorM2Terreno_Jsonclick = "";
       edtSolAltaPredioM2Terreno_Jsonclick = "";
       edtValoresTiposTasaTerreno_Jsonclick = "";
@@ -31266,8 +29698,8 @@ namespace GeneXus.Programs {
       edtavReal_Enabled = 0;
       // The land-use grid shows five rows per page and cannot be collapsed. The construction,
       // services and boundary grids repeat the same three settings below.
-      subGridusoterreno_Rows = 5;
-      subGridusoterreno_Allowcollapsing = 0;
+      subGridusodestino_Rows = 5;
+      subGridusodestino_Allowcollapsing = 0;
       edtSolAltaPredioUsoValorTerreno_Enabled = 1;
       ((GeneXus.WebControls.GXWebControl)cmbSolAltaPredioUsoClase).Enabled = 1;
       edtSolAltaPredioUsoCoef_Enabled = 1;
@@ -31279,7 +29711,9 @@ namespace GeneXus.Programs {
       edtUsoSolAltaDescripcion_Enabled = 0;
       edtUsoSolAltaId_Enabled = 1;
       edtSolAltaPredioUsoConId_Enabled = 1;
-      subGridusoterreno_Backcolorstyle = 3;
+      edtTipoInmuebleSolAltaId_Enabled = 1;
+      edtTipoInmuebleSolAltaDescripcion_Enabled = 0;
+      subGridusodestino_Backcolorstyle = 3;
       subGridconstruccion_Rows = 5;
       subGridconstruccion_Allowcollapsing = 0;
       // In the construction grid, the land-value, square-metre and rate columns start read-only.

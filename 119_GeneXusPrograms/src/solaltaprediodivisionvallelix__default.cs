@@ -157,6 +157,11 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[138])
          ,new ForEachCursor(def[139])
          ,new ForEachCursor(def[140])
+         ,new ForEachCursor(def[141])
+         ,new ForEachCursor(def[142])
+         ,new ForEachCursor(def[143])
+         ,new UpdateCursor(def[144])
+         ,new UpdateCursor(def[145])
        };
       }
 
@@ -1198,7 +1203,36 @@ namespace GeneXus.Programs {
             new ParDef("CveFteMT",GXType.VarChar,250,0) ,
             new ParDef("TipoInmuebleSolAltaId",GXType.Int32,8,0)
             } ;
-            def= new CursorDef[] {
+                        Object[] prmT005T160_l141 ;
+            prmT005T160_l141 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0) ,
+            new ParDef("TipoInmuebleSolAltaId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T161_l142 ;
+            prmT005T161_l142 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0) ,
+            new ParDef("TipoInmuebleSolAltaId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T162_l143 ;
+            prmT005T162_l143 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T163_l144 ;
+            prmT005T163_l144 = new Object[] {
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0) ,
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("TipoInmuebleSolAltaId",GXType.Int32,8,0)
+            } ;
+            Object[] prmT005T164_l145 ;
+            prmT005T164_l145 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,250,0) ,
+            new ParDef("SolAltaPredioId",GXType.Int32,8,0) ,
+            new ParDef("TipoInmuebleSolAltaId",GXType.Int32,8,0)
+            } ;
+def= new CursorDef[] {
                  new CursorDef("T005T2", "SELECT [SolAltaPredioId], [SolAltaPredioUsoConId], [SolAltaPredioUsoDesc], [SolAltaPredioUsoFactor], [SolAltaPredioUsoRT], [SolAltaPredioUsoM2], [SolAltaPredioUsoValor], [SolAltaPredioUsoCoef], [SolAltaPredioUsoClase], [SolAltaPredioUsoValorTerreno], [CveFteMT], [UsoSolAltaId] FROM [SolAltaPredioUso] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [SolAltaPredioUsoConId] = @SolAltaPredioUsoConId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T2_0,1,0,true,false )
                 ,new CursorDef("T005T3", "SELECT [SolAltaPredioId], [SolAltaPredioUsoConId], [SolAltaPredioUsoDesc], [SolAltaPredioUsoFactor], [SolAltaPredioUsoRT], [SolAltaPredioUsoM2], [SolAltaPredioUsoValor], [SolAltaPredioUsoCoef], [SolAltaPredioUsoClase], [SolAltaPredioUsoValorTerreno], [CveFteMT], [UsoSolAltaId] FROM [SolAltaPredioUso] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [SolAltaPredioUsoConId] = @SolAltaPredioUsoConId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T3_1,1,0,true,false )
                 ,new CursorDef("T005T4", "SELECT [UsoSolAltaDescripcion] FROM [AL23UsoSolAlta] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [UsoSolAltaId] = @UsoSolAltaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T4_2,1,0,true,false )
@@ -1340,6 +1374,11 @@ namespace GeneXus.Programs {
                 ,new CursorDef("T005T117", "SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @EstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T117_77,1,0,true,false )
                 ,new CursorDef("T005T119", "SELECT [UsoSueloDescripcion], [UsoSueloCoeficiente] FROM [AL23UsoSuelo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @CveEjeMT AND [UsoSueloId] = @UsoSueloId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T119_78,1,0,true,false )
                 ,new CursorDef("T005T137", "SELECT [TipoInmuebleSolAltaDescripcion] FROM [AL23TipoInmuebleSolAlta] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleSolAltaId] = @TipoInmuebleSolAltaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T137_x140,1,0,true,false )
+                ,new CursorDef("T005T160", "SELECT T2.[TipoInmuebleSolAltaDescripcion], T1.[TipoInmuebleSolAltaId] FROM ([PrideTraUsoDes] T1 WITH (NOLOCK) LEFT JOIN [AL23TipoInmuebleSolAlta] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TipoInmuebleSolAltaId] = T1.[TipoInmuebleSolAltaId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolAltaPredioId] = @SolAltaPredioId and T1.[TipoInmuebleSolAltaId] = @TipoInmuebleSolAltaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T160_l141,1,0,true,false )
+                ,new CursorDef("T005T161", "SELECT [CveFteMT], [SolAltaPredioId], [TipoInmuebleSolAltaId] FROM [PrideTraUsoDes] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [TipoInmuebleSolAltaId] = @TipoInmuebleSolAltaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005T161_l142,1,0,true,false )
+                ,new CursorDef("T005T162", "SELECT [CveFteMT], [SolAltaPredioId], [TipoInmuebleSolAltaId] FROM [PrideTraUsoDes] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolAltaPredioId] = @SolAltaPredioId ORDER BY [CveFteMT], [SolAltaPredioId], [TipoInmuebleSolAltaId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005T162_l143,1,0,true,false )
+                ,new CursorDef("T005T163", "INSERT INTO [PrideTraUsoDes]([SolAltaPredioId], [CveFteMT], [TipoInmuebleSolAltaId]) VALUES(@SolAltaPredioId, @CveFteMT, @TipoInmuebleSolAltaId)", GxErrorMask.GX_NOMASK,prmT005T163_l144)
+                ,new CursorDef("T005T164", "DELETE FROM [PrideTraUsoDes]  WHERE [CveFteMT] = @CveFteMT AND [SolAltaPredioId] = @SolAltaPredioId AND [TipoInmuebleSolAltaId] = @TipoInmuebleSolAltaId", GxErrorMask.GX_NOMASK,prmT005T164_l145)
             };
          }
       }
@@ -1354,6 +1393,22 @@ namespace GeneXus.Programs {
       {
          switch ( cursor )
          {
+            case 141 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((int[]) buf[2])[0] = rslt.getInt(2) ;
+               return;
+            case 142 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+            case 143 :
+               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
+               return;
+
             case 0 :
                ((int[]) buf[0])[0] = rslt.getInt(1) ;
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
