@@ -52,9 +52,9 @@ namespace GeneXus.Programs.Tests
          return m.Success ? System.Web.HttpUtility.HtmlDecode(m.Groups[1].Value) : "";
       }
 
-      static string Enter(string form)
+      static string Enter(string form, params string[] changes)
       {
-         return TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "100",
+         var fields = new System.Collections.Generic.List<string> { "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "100",
             "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
             "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "200",
             "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
@@ -63,7 +63,9 @@ namespace GeneXus.Programs.Tests
             "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "N",
             "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CALLE UNO", "W0001nIsMod_97_0001", "1",
             "W0001SERVICIOSPREDIOSID_0001", "1", "W0001nIsMod_98_0001", "1",
-            "W0001TIPOINMUEBLESOLALTAID_0001", "3", "W0001nIsMod_235_0001", "1");
+            "W0001TIPOINMUEBLESOLALTAID_0001", "3", "W0001nIsMod_235_0001", "1" };
+         fields.AddRange(changes);
+         return TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", fields.ToArray());
       }
 
       [Fact]
@@ -159,6 +161,15 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Error: Se debe ingresar el campo \"Clave catastral\", favor de verificar", messages);
          Assert.Contains("No existe 'XiPersonas'.", messages);
          Assert.Contains("El valor de área del terreno tiene que ser mayor a cero", messages);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
+      }
+
+      [Fact]
+      public void AnUnknownUrbanizationCoefficientIsRefused()
+      {
+         string html = Enter(TestRoot.Request(Page, "INS,MCUN,0"), "W0001COEFICIENTEURBANIZACIONID", "9");
+
+         Assert.Contains("No existe 'Coeficiente Urbanizacion'.", Messages(html));
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
       }
 

@@ -4338,6 +4338,24 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A431CoeficienteSuperficie", StringUtil.LTrim( StringUtil.Str( A431CoeficienteSuperficie, 4, 2)));
          }
          pr_default.close(24);
+         /* Using cursor T005T106 */
+         pr_default.execute(67, new Object[] {A1CveFteMT, n39CveEjeMT, A39CveEjeMT, n2336CoeficienteUrbanizacionId, A2336CoeficienteUrbanizacionId});
+         if ( (pr_default.getStatus(67) == 101) )
+         {
+            if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) || (0==A39CveEjeMT) || (0==A2336CoeficienteUrbanizacionId) ) )
+            {
+               GX_msglist.addItem("No existe 'Coeficiente Urbanizacion'.", "ForeignKeyNotFound", 1, "COEFICIENTEURBANIZACIONID");
+               AnyError = 1;
+               GX_FocusControl = edtCoeficienteUrbanizacionId_Internalname;
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
+            }
+         }
+         else
+         {
+            A2337CoeficienteUrbanizacionDescripcion = T005T106_A2337CoeficienteUrbanizacionDescripcion[0];
+            A2338CoeficienteUrbanizacion = T005T106_A2338CoeficienteUrbanizacion[0];
+         }
+         pr_default.close(67);
          /* Using cursor T005T32 */
          pr_default.execute(28, new Object[] {A1CveFteMT, n1327CategoriaPredioId, A1327CategoriaPredioId});
          if ( (pr_default.getStatus(28) == 101) )
