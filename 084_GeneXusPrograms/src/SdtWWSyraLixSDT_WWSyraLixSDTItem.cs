@@ -89,6 +89,50 @@ namespace GeneXus.Programs
             {
                gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluotramitestatus = (int)(NumberUtil.Val( oReader.Value, "."));
             }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "PredioCveCatastral") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Prediocvecatastral = oReader.Value;
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoSolVigente") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolvigente = oReader.Value;
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoArea") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoarea = NumberUtil.Val( oReader.Value, ".");
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoSumaMetrosConstruidos") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosumametrosconstruidos = NumberUtil.Val( oReader.Value, ".");
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoTerrenoImporte") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoterrenoimporte = NumberUtil.Val( oReader.Value, ".");
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoConstruccionImporte") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoconstruccionimporte = NumberUtil.Val( oReader.Value, ".");
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoImpuestoPredial") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoimpuestopredial = NumberUtil.Val( oReader.Value, ".");
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoSolAnterior") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolanterior = (int)(NumberUtil.Val( oReader.Value, "."));
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoValorCatAnt") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluovalorcatant = NumberUtil.Val( oReader.Value, ".");
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoUsuarioAlta") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluousuarioalta = oReader.Value;
+            }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoObservacionesBitacora") == 0 )
+            {
+               gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoobservacionesbitacora = oReader.Value;
+            }
             GXSoapError = (short)(oReader.Read());
          }
          return GXSoapError ;
@@ -119,6 +163,17 @@ namespace GeneXus.Programs
          oWriter.WriteElement("SolicitudAvaluoStatus", StringUtil.RTrim( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluostatus));
          oWriter.WriteElement("SolicitudAvaluoTipoPredio", StringUtil.RTrim( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluotipopredio));
          oWriter.WriteElement("SolicitudAvaluoTramiteStatus", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluotramitestatus), 18, 0)));
+         oWriter.WriteElement("PredioCveCatastral", StringUtil.RTrim( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Prediocvecatastral));
+         oWriter.WriteElement("SolicitudAvaluoSolVigente", StringUtil.RTrim( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolvigente));
+         oWriter.WriteElement("SolicitudAvaluoArea", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoarea, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoSumaMetrosConstruidos", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosumametrosconstruidos, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoTerrenoImporte", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoterrenoimporte, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoConstruccionImporte", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoconstruccionimporte, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoImpuestoPredial", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoimpuestopredial, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoSolAnterior", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolanterior), 18, 0)));
+         oWriter.WriteElement("SolicitudAvaluoValorCatAnt", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluovalorcatant, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoUsuarioAlta", StringUtil.RTrim( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluousuarioalta));
+         oWriter.WriteElement("SolicitudAvaluoObservacionesBitacora", StringUtil.RTrim( gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoobservacionesbitacora));
          oWriter.WriteEndElement();
       }
 
@@ -302,6 +357,138 @@ namespace GeneXus.Programs
 
       }
 
+      public string gxTpr_Prediocvecatastral
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Prediocvecatastral ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Prediocvecatastral = value;
+         }
+
+      }
+
+      public string gxTpr_Solicitudavaluosolvigente
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolvigente ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolvigente = value;
+         }
+
+      }
+
+      public decimal gxTpr_Solicitudavaluoarea
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoarea ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoarea = value;
+         }
+
+      }
+
+      public decimal gxTpr_Solicitudavaluosumametrosconstruidos
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosumametrosconstruidos ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosumametrosconstruidos = value;
+         }
+
+      }
+
+      public decimal gxTpr_Solicitudavaluoterrenoimporte
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoterrenoimporte ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoterrenoimporte = value;
+         }
+
+      }
+
+      public decimal gxTpr_Solicitudavaluoconstruccionimporte
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoconstruccionimporte ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoconstruccionimporte = value;
+         }
+
+      }
+
+      public decimal gxTpr_Solicitudavaluoimpuestopredial
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoimpuestopredial ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoimpuestopredial = value;
+         }
+
+      }
+
+      public int gxTpr_Solicitudavaluosolanterior
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolanterior ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolanterior = value;
+         }
+
+      }
+
+      public decimal gxTpr_Solicitudavaluovalorcatant
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluovalorcatant ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluovalorcatant = value;
+         }
+
+      }
+
+      public string gxTpr_Solicitudavaluousuarioalta
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluousuarioalta ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluousuarioalta = value;
+         }
+
+      }
+
+      public string gxTpr_Solicitudavaluoobservacionesbitacora
+      {
+         get {
+            return gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoobservacionesbitacora ;
+         }
+
+         set {
+            gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoobservacionesbitacora = value;
+         }
+
+      }
+
       public void initialize( )
       {
          gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Cveftemt = "" ;
@@ -309,6 +496,10 @@ namespace GeneXus.Programs
          gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluodisminucion = "" ;
          gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluostatus = "" ;
          gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluotipopredio = "" ;
+         gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Prediocvecatastral = "" ;
+         gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolvigente = "" ;
+         gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluousuarioalta = "" ;
+         gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoobservacionesbitacora = "" ;
          sTagName = "" ;
       }
 
@@ -328,6 +519,17 @@ namespace GeneXus.Programs
       private string gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluostatus ;
       private string gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluotipopredio ;
       private int gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluotramitestatus ;
+      private string gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Prediocvecatastral ;
+      private string gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolvigente ;
+      private decimal gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoarea ;
+      private decimal gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosumametrosconstruidos ;
+      private decimal gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoterrenoimporte ;
+      private decimal gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoconstruccionimporte ;
+      private decimal gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoimpuestopredial ;
+      private int gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluosolanterior ;
+      private decimal gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluovalorcatant ;
+      private string gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluousuarioalta ;
+      private string gxTv_SdtWWSyraLixSDT_WWSyraLixSDTItem_Solicitudavaluoobservacionesbitacora ;
       private GeneXus.Application.IGxContext context ;
    }
 }
