@@ -351,8 +351,8 @@ namespace GeneXus.Programs {
 			context.wbGlbDoneStart = 1;
 			nDoneStart = 1;
 			sXEvt = cgiGet( "_EventName");
-			// Posted values are read only on a POST to a component that already existed. On the
-			// first render there is nothing posted to read, and dynload_actions runs instead.
+			// Posted values are read only on a POST. On the first render there is nothing posted
+			// to read, and dynload_actions runs instead.
 			if ( ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
 			{
 				// The accepted range follows the field's 8-digit width. Out-of-range input adds a
@@ -465,11 +465,9 @@ namespace GeneXus.Programs {
 					AV33K2BMaxPages = (int)(context.localUtil.CToN( cgiGet( edtavK2bmaxpages_Internalname), ".", ","));
 					context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV33K2BMaxPages", StringUtil.LTrim( StringUtil.Str( (decimal)(AV33K2BMaxPages), 6, 0)));
 				}
-				// Grid state comes back through hidden fields named with sPrefix. This keeps the
-				// state separate when more than one instance of this component is on the page.
+				// The rows drawn and the paging come back through hidden fields; the property and
+				// cadastral-key filters are this list's own.
 				nRC_Grid = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid"), ".", ","));
-				// The wcpO values are the parameters the component was last rendered with. They
-				// are read back so that later code can detect a change in the parameters.
 				AV10PredioId = (long)(context.localUtil.CToN( cgiGet( edtavPredioid_Internalname), ".", ","));
 				AV11PredioCveCatastral = cgiGet( edtavPrediocvecatastral_Internalname);
 				GRID_nFirstRecordOnPage = (int)(context.localUtil.CToN( cgiGet( "GRID_nFirstRecordOnPage"), ".", ","));
@@ -622,7 +620,7 @@ namespace GeneXus.Programs {
       {
          if ( nDonePA == 0 )
          {
-            // Properties are initialized here only when the component has a prefix.
+            // sPrefix is always empty on this page; the guard is kept from its twin.
             if ( StringUtil.Len( sPrefix) != 0 )
             {
                initialize_properties( ) ;
@@ -877,7 +875,7 @@ namespace GeneXus.Programs {
       protected void RFFJ2( )
       {
          GridContainer.PageSize = subGrid_Recordsperpage( );
-         // wbStart and wbEnd mark the grid control, 69, whose rendering this refresh brackets.
+         // wbStart and wbEnd mark the grid control, 94, whose rendering this refresh brackets.
          wbStart = 94;
          nGXsfl_94_idx = 1;
          // The row index is kept as a zero-padded 4-digit string, for example 1 becomes "0001". It
@@ -1162,8 +1160,7 @@ namespace GeneXus.Programs {
       protected void EVTFJ2( )
       {
          sXEvt = cgiGet( "_EventName");
-         // An empty sPrefix means the component runs stand-alone, so every event is accepted.
-         // Otherwise StringSearch must find the prefix somewhere in the event name.
+         // sPrefix is always empty on this page, so every posted event is accepted.
          if ( ( StringUtil.Len( sPrefix) == 0 || StringUtil.StringSearch( sXEvt, sPrefix, 1) > 0 ) && ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
          {
             // Nothing is dispatched once a redirect is pending (wjLoc set), the user has returned
@@ -1238,9 +1235,9 @@ namespace GeneXus.Programs {
                            // "RFR" only reloads dynamic content. "REFRESH" also runs E11FJ2.
                            if ( StringUtil.StrCmp(sEvt, "RFR") == 0 )
                            {
-                              // An embedded component runs its start logic (STRUPFJ0) once, before
-                              // its first event, while nDoneStart is still 0. Every branch repeats
-                              // this guard, so the first event of any kind triggers it.
+                              // sPrefix is always empty on this page, so STRUPFJ0 has already
+                              // run (ExecuteStartEvent) before any event and this guard never
+                              // fires.
                               if ( StringUtil.Len( sPrefix) != 0 && nDoneStart == 0 )
                               {
                                  STRUPFJ0( ) ;
@@ -1521,7 +1518,7 @@ namespace GeneXus.Programs {
                               // becomes "0003". Control ids are built from that padded form.
                               nGXsfl_94_idx = (short)(NumberUtil.Val( sEvtType, "."));
                               sGXsfl_94_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_94_idx), 4, 0), 4, "0");
-                              // Each grid control id is the prefix plus the column name plus the
+                              // Each grid control id is the column name plus the
                               // row suffix, for example "vSELECTED_0003". This is how the posted
                               // values of the clicked row are found.
                               chkavSelected_Internalname = "vSELECTED_"+sGXsfl_94_idx;
@@ -1837,28 +1834,6 @@ namespace GeneXus.Programs {
          SubsflControlProps_942( ) ;
       }
 
-      /// <summary>
-      /// The component: the actions on top, messages and filters (wb_table1_3_FJ2 and the tables
-      /// it chains to), then, once the grid is loaded (wbEnd 69), the order, the grid where its
-      /// data goes, the pager and the tasks, and the hidden current page and page count.
-      /// </summary>
-      protected void DrawFilterLabelFJ2( string sLabelInternalname ,
-                                         string sCaption ,
-                                         string sLabelJsonclick )
-      {
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, sLabelInternalname, sCaption, "", "", sLabelJsonclick, "", "", "TextBlock_Filter", 0, "", 1, 1, 0, "HLP_WWSyraLix.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-      }
-
-      protected void DrawFilterEndFJ2( )
-      {
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-      }
-
       protected void AddGridColumnFJ2( string sTitle ,
                                        int nVisible )
       {
@@ -1869,9 +1844,8 @@ namespace GeneXus.Programs {
       }
 
 		/// <summary>
-		/// Every control name is built from sPrefix at the moment this runs. The prefix keeps
-		/// controls apart when more than one instance of the component shares a page. If sPrefix
-		/// changes after this call, the names already stored keep the old prefix.
+		/// The names of the page's controls, as the drawing and the reading of the form use
+		/// them.
 		/// </summary>
 		protected void init_default_properties( )
 		{
@@ -1930,8 +1904,7 @@ namespace GeneXus.Programs {
 			edtavK2bmaxpages_Internalname = "vK2BMAXPAGES";
 			tblK2btablehiddenitemscontainer_Internalname = "K2BTABLEHIDDENITEMSCONTAINER";
 			tblTable1_Internalname = "TABLE1";
-			// The form and grid names take the same prefix as their controls, so client-side
-			// lookups by name stay within this instance.
+			// The form and the grid.
 			Form.Internalname = "FORM";
 			subGrid_Internalname = "GRID";
 		}
@@ -1943,33 +1916,6 @@ namespace GeneXus.Programs {
 		public override void initialize_properties( )
 		{
 			init_default_properties();
-			edtSolicitudAvaluoObservacionesBitacora_Jsonclick = "";
-			edtSolicitudAvaluoUsuarioAlta_Jsonclick = "";
-			edtSolicitudAvaluoValorCatAnt_Jsonclick = "";
-			cmbSolicitudAvaluoDisminucion_Jsonclick = "";
-			dynSolicitudAvaluoTramiteStatus_Jsonclick = "";
-			edtSolicitudAvaluoSolModPago_Jsonclick = "";
-			edtSolicitudAvaluoSolAnterior_Jsonclick = "";
-			edtPredioUltimoPeriodoPagado_Jsonclick = "";
-			edtPredioUltimoEjericicioPagado_Jsonclick = "";
-			edtSolicitudAvaluoImpuestoPredial_Jsonclick = "";
-			edtSolicitudAvaluoEstadoFisicoId_Jsonclick = "";
-			edtSolicitudAvaluoCatastroPoblacionId_Jsonclick = "";
-			edtSolicitudAvaluoCatastralImporte_Jsonclick = "";
-			edtSolicitudAvaluoConstruccionImporte_Jsonclick = "";
-			edtSolicitudAvaluoTerrenoImporte_Jsonclick = "";
-			edtSolicitudAvaluoSumaMetrosConstruidos_Jsonclick = "";
-			edtSolicitudAvaluoArea_Jsonclick = "";
-			cmbSolicitudAvaluoTipoPredio_Jsonclick = "";
-			cmbSolicitudAvaluoStatus_Jsonclick = "";
-			edtSolicitudAvaluoAltaFecha_Jsonclick = "";
-			cmbSolicitudAvaluoSolVigente_Jsonclick = "";
-			edtSolicitudAvaluoEjercicioAvaluoActual_Jsonclick = "";
-			edtPredioCveCatastral_Jsonclick = "";
-			edtPredioId_Jsonclick = "";
-			edtSolicitudAvaluoId_Jsonclick = "";
-			edtCveFteMT_Jsonclick = "";
-			edtavDelete_Jsonclick = "";
 			// Filter and action controls start enabled (1). Later code may switch them off per
 			// request, but only after this reset has run.
 			edtavDelete_Enabled = 1;
@@ -2002,18 +1948,14 @@ namespace GeneXus.Programs {
 			imgLast_Visible = 1;
 			imgNext_Visible = 1;
 			cmbavTareas_Jsonclick = "";
-			edtavK2bmaxpages_Jsonclick = "";
-			edtavCurrentpage_Jsonclick = "";
 			// The grid starts neither collapsible nor sortable by column header. Ordering is done
 			// through the order-by combo instead.
-			subGrid_Allowcollapsing = 0;
 			edtavDelete_Tooltiptext = "";
 			edtavDelete_Link = "";
 			edtavUpdate_Tooltiptext = "";
 			edtavUpdate_Link = "";
 			edtavDisplay_Tooltiptext = "";
 			edtavDisplay_Link = "";
-			subGrid_Sortable = 0;
 			edtavDelete_Visible = -1;
 			edtavUpdate_Visible = -1;
 			edtavDisplay_Visible = -1;
@@ -2046,8 +1988,7 @@ namespace GeneXus.Programs {
 		{
 			base.flushBuffer();
 			CloseOpenCursors();
-			// Only a component running as the main program closes the connections. When embedded,
-			// the hosting page still needs them and closes them itself.
+			// Only the page running as the main program closes the connections.
 			if ( IsMain )
 			{
 				context.CloseConnections();
@@ -2065,7 +2006,6 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override void initialize( )
 		{
-			wcpOAV8CveFteMT = "";
 			gxfirstwebparm = "";
 			gxfirstwebparm_bkp = "";
 			sPrefix = "";
@@ -2073,8 +2013,6 @@ namespace GeneXus.Programs {
 			AV28Update = "";
 			AV27Display = "";
 			AV41Pgmname = "";
-			sDynURL = "";
-			FormProcess = "";
 			AV37SolicitudAvaluoDisminucion = "";
 			AV38SolicitudAvaluoSolVigente = "";
 			AV13SolicitudAvaluoStatus = "";
@@ -2134,7 +2072,6 @@ namespace GeneXus.Programs {
 			gxdynajaxctrlcodr = new GxStringCollection();
 			gxdynajaxctrldescr = new GxStringCollection();
 			gxwrpcisep = "";
-			scmdbuf = "";
 			// Each buffer is a one-element array the cursor writes the current row into. It must
 			// exist before the provider below is built, since the provider receives these
 			// references.
@@ -2203,18 +2140,15 @@ namespace GeneXus.Programs {
 			H00FJ7_A2314TramitesSolAvaluoNivel = new int[1] ;
 			H00FJ7_n2314TramitesSolAvaluoNivel = new bool[] {false} ;
 			A2312TramitesSolAvaluoDescripcion = "";
-			// The request object is created per instance and reads from the current context. Do
-			// not share it between components.
+			// The request object is created per instance and reads from the current context.
 			AV21HTTPRequest = new GxHttpRequest( context);
 			AV18GridStateKey = "";
 			AV19GridState = new SdtK2BGridState(context);
 			AV20GridStateFilterValue = new SdtK2BGridState_FilterValue(context);
 			AV30TrnContext = new SdtK2BTrnContext(context);
-			AV31TrnContextAtt = new SdtK2BTrnContext_Attribute(context);
 			// The selected-rows collection is typed by name the same way. Its item class must
 			// match the one created below for AV23SelectedRow.
 			AV22SelectedRows = new GxObjectCollection( context, "WWSyraLixSDT.WWSyraLixSDTItem", "Galvelix_23", "SdtWWSyraLixSDT_WWSyraLixSDTItem", "GeneXus.Programs");
-			GXt_date30 = DateTime.MinValue;
 			AV23SelectedRow = new SdtWWSyraLixSDT_WWSyraLixSDTItem(context);
 			AV25ExcelFilename = "";
 			AV26ErrorMessage = "";
@@ -2226,29 +2160,7 @@ namespace GeneXus.Programs {
 			GXt_char21 = "";
 			GXt_char20 = "";
 			GXt_char19 = "";
-			GXt_char18 = "";
-			GXt_char17 = "";
-			GXt_char16 = "";
-			GXt_char15 = "";
-			GXt_char14 = "";
-			GXt_char13 = "";
-			GXt_char12 = "";
-			GXt_char11 = "";
-			GXt_char10 = "";
-			GXt_char9 = "";
-			GXt_char8 = "";
-			GXt_char7 = "";
-			GXt_char6 = "";
-			GXt_char5 = "";
-			GXt_char4 = "";
 			GXt_char3 = "";
-			GXt_char2 = "";
-			GXt_char1 = "";
-			GXt_char33 = "";
-			GXt_char34 = "";
-			GXt_char35 = "";
-			GXt_char36 = "";
-			GXt_char37 = "";
 			GridColumn = new GXWebColumn();
 			TempTags = "";
 			imgButtondisparetareas_Jsonclick = "";
@@ -2265,21 +2177,14 @@ namespace GeneXus.Programs {
 			lblK2bfiltertextsolicitudavaluostatus_Jsonclick = "";
 			lblK2bfiltertextsolicitudavaluoejercicioavaluoactual_Jsonclick = "";
 			lblK2bfiltertextsolicitudavaluoaltafecha_Jsonclick = "";
-			GXt_char38 = "";
 			lblK2bfiltertextsolicitudavaluotipopredio_Jsonclick = "";
 			lblK2bfiltertexttramite_Jsonclick = "";
 			imgExport_Jsonclick = "";
 			imgReport_Jsonclick = "";
 			imgRefresh_Jsonclick = "";
 			imgInsert_Jsonclick = "";
-			BackMsgLst = new msglist();
-			LclMsgLst = new msglist();
-			sCtrlAV8CveFteMT = "";
-			sCtrlAV9PredioId = "";
 			GridRow = new GXWebRow();
-			GXt_char39 = "";
 			ROClassString = "";
-			GXt_char40 = "";
 			// The provider binds each cursor to the buffer list at the same position: first
 			// H00FJ2, then H00FJ4, then H00FJ6, then H00FJ7. Within each list the arrays must
 			// follow the column order the cursor reads, with each n* flag right after its value.
@@ -2312,9 +2217,7 @@ namespace GeneXus.Programs {
 			// initialization.
 			context.Gx_err = 0;
 		}
-		short nGotPars ;
 		short GxWebError ;
-		short nDynComponent ;
 		short nRC_Grid ;
 		short chkavSelected_Titleformat ;
 		short initialized ;
@@ -2328,7 +2231,6 @@ namespace GeneXus.Programs {
 		short subGrid_Rows ;
 		short wbEnd ;
 		short wbStart ;
-		short nDraw ;
 		short nDoneStart ;
 		short A501SolicitudAvaluoEjercicioAvaluoActual ;
 		short A284PredioUltimoEjericicioPagado ;
@@ -2336,15 +2238,7 @@ namespace GeneXus.Programs {
 		short nDonePA ;
 		short AV8Tareas ;
 		short GXt_int23 ;
-		short GXt_int28 ;
-		short GXt_int29 ;
 		short subGrid_Backcolorstyle ;
-		short subGrid_Titlebackstyle ;
-		short subGrid_Sortable ;
-		short subGrid_Allowcollapsing ;
-		short subGrid_Collapsed ;
-		short nGXWrapped ;
-		short subGrid_Backstyle ;
 		IGxDataStore dsDORRELOR;
 		IGxDataStore dsTransaccionesCatastro;
 		IGxDataStore dsTelsalia;
@@ -2375,23 +2269,11 @@ namespace GeneXus.Programs {
 		int imgPrevious_Visible ;
 		int imgNext_Visible ;
 		int imgLast_Visible ;
-		int GXt_int25 ;
-		int GXt_int26 ;
-		int GXt_int27 ;
-		int GXt_int31 ;
-		int GXt_int32 ;
-		int subGrid_Titlebackcolor ;
-		int subGrid_Allbackcolor ;
 		int edtavSolicitudavaluoid_Enabled ;
 		int edtavSolicitudavaluoejercicioavaluoactual_Enabled ;
 		int edtavSolicitudavaluoaltafecha_Enabled ;
-		int idxLst ;
-		int subGrid_Backcolor ;
 		int edtavDelete_Enabled ;
-		long AV9PredioId ;
-		long wcpOAV9PredioId ;
 		long A259PredioId ;
-		long GXt_int24 ;
 		decimal A647SolicitudAvaluoTasaImpuestoPredialCalculado ;
 		decimal A532SolicitudAvaluoArea ;
 		decimal A567SolicitudAvaluoSumaMetrosConstruidos ;
@@ -2401,19 +2283,13 @@ namespace GeneXus.Programs {
 		decimal A579SolicitudAvaluoImpuestoPredial ;
 		decimal A2401SolicitudAvaluoValorCatAnt ;
 		decimal GXt_decimal22 ;
-		string AV8CveFteMT ;
-		string wcpOAV8CveFteMT ;
 		string gxfirstwebparm ;
 		string gxfirstwebparm_bkp ;
 		string sPrefix ;
-		string sCompPrefix ;
-		string sSFPrefix ;
 		string edtavDelete_Tooltiptext ;
 		string edtavUpdate_Tooltiptext ;
 		string edtavDisplay_Tooltiptext ;
 		string AV41Pgmname ;
-		string sDynURL ;
-		string FormProcess ;
 		string AV37SolicitudAvaluoDisminucion ;
 		string AV38SolicitudAvaluoSolVigente ;
 		string AV13SolicitudAvaluoStatus ;
@@ -2424,7 +2300,6 @@ namespace GeneXus.Programs {
 		string EvtGridId ;
 		string EvtRowId ;
 		string sEvtType ;
-		bool entryPointCalled ;
 		bool wbLoad ;
 		bool Rfr0gs ;
 		bool returnInSub ;
@@ -2481,7 +2356,6 @@ namespace GeneXus.Programs {
 		string GXCCtl ;
 		string edtavSolicitudavaluoid_Internalname ;
 		string gxwrpcisep ;
-		string scmdbuf ;
 		string lV37SolicitudAvaluoDisminucion ;
 		string lV38SolicitudAvaluoSolVigente ;
 		string A1547SolicitudAvaluoAplicaTodoAnio ;
@@ -2529,7 +2403,6 @@ namespace GeneXus.Programs {
 		SdtK2BGridState_FilterValue AV20GridStateFilterValue ;
 		SdtWWSyraLixSDT_WWSyraLixSDTItem AV23SelectedRow ;
 		SdtK2BTrnContext AV30TrnContext ;
-		SdtK2BTrnContext_Attribute AV31TrnContextAtt ;
 		/// <summary>
 		/// The row index is kept both as a number and as a four-digit zero-padded string that is
 		/// used in control names. For example, row 1 is "0001" and row 12 is "0012", so the two
@@ -2554,33 +2427,9 @@ namespace GeneXus.Programs {
 		string GXt_char21 ;
 		string GXt_char20 ;
 		string GXt_char19 ;
-		string GXt_char18 ;
-		string GXt_char17 ;
-		string GXt_char16 ;
-		string GXt_char15 ;
-		string GXt_char14 ;
-		string GXt_char13 ;
-		string GXt_char12 ;
-		string GXt_char11 ;
-		string GXt_char10 ;
-		string GXt_char9 ;
-		string GXt_char8 ;
-		string GXt_char7 ;
-		string GXt_char6 ;
-		string GXt_char5 ;
-		string GXt_char4 ;
 		string GXt_char3 ;
-		string GXt_char2 ;
-		string GXt_char1 ;
-		string GXt_char33 ;
-		string GXt_char34 ;
-		string GXt_char35 ;
-		string GXt_char36 ;
-		string GXt_char37 ;
 		string tblK2btablehiddenitemscontainer_Internalname ;
 		string TempTags ;
-		string edtavCurrentpage_Jsonclick ;
-		string edtavK2bmaxpages_Jsonclick ;
 		string tblK2btableactionsbottomcontainer_Internalname ;
 		string tblTableactioncombotareas_Internalname ;
 		string cmbavTareas_Jsonclick ;
@@ -2621,7 +2470,6 @@ namespace GeneXus.Programs {
 		string lblK2bfiltertextsolicitudavaluoaltafecha_Internalname ;
 		string lblK2bfiltertextsolicitudavaluoaltafecha_Jsonclick ;
 		string edtavSolicitudavaluoaltafecha_Jsonclick ;
-		string GXt_char38 ;
 		string lblK2bfiltertextsolicitudavaluotipopredio_Internalname ;
 		string lblK2bfiltertextsolicitudavaluotipopredio_Jsonclick ;
 		string cmbavSolicitudavaluotipopredio_Jsonclick ;
@@ -2636,40 +2484,8 @@ namespace GeneXus.Programs {
 		string imgInsert_Jsonclick ;
 		string tblK2btableactionstopcontainer_Internalname ;
 		string tblK2btableactionsleftcontainer_Internalname ;
-		string sCtrlAV8CveFteMT ;
-		string sCtrlAV9PredioId ;
-		string edtavDelete_Jsonclick ;
-		string GXt_char39 ;
 		string ROClassString ;
-		string edtCveFteMT_Jsonclick ;
-		string edtSolicitudAvaluoId_Jsonclick ;
-		string edtPredioId_Jsonclick ;
-		string edtPredioCveCatastral_Jsonclick ;
-		string edtSolicitudAvaluoEjercicioAvaluoActual_Jsonclick ;
-		string cmbSolicitudAvaluoSolVigente_Jsonclick ;
-		string edtSolicitudAvaluoAltaFecha_Jsonclick ;
-		string cmbSolicitudAvaluoStatus_Jsonclick ;
-		string cmbSolicitudAvaluoTipoPredio_Jsonclick ;
-		string edtSolicitudAvaluoArea_Jsonclick ;
-		string edtSolicitudAvaluoSumaMetrosConstruidos_Jsonclick ;
-		string edtSolicitudAvaluoTerrenoImporte_Jsonclick ;
-		string edtSolicitudAvaluoConstruccionImporte_Jsonclick ;
-		string edtSolicitudAvaluoCatastralImporte_Jsonclick ;
-		string edtSolicitudAvaluoCatastroPoblacionId_Jsonclick ;
-		string edtSolicitudAvaluoEstadoFisicoId_Jsonclick ;
-		string edtSolicitudAvaluoImpuestoPredial_Jsonclick ;
-		string edtPredioUltimoEjericicioPagado_Jsonclick ;
-		string edtPredioUltimoPeriodoPagado_Jsonclick ;
-		string edtSolicitudAvaluoSolAnterior_Jsonclick ;
-		string edtSolicitudAvaluoSolModPago_Jsonclick ;
-		string dynSolicitudAvaluoTramiteStatus_Jsonclick ;
-		string cmbSolicitudAvaluoDisminucion_Jsonclick ;
-		string edtSolicitudAvaluoValorCatAnt_Jsonclick ;
-		string edtSolicitudAvaluoUsuarioAlta_Jsonclick ;
-		string edtSolicitudAvaluoObservacionesBitacora_Jsonclick ;
 		string A2449SolicitudAvaluoObservacionesBitacora ;
-		string GXt_char40 ;
-		DateTime GXt_date30 ;
 		bool wbErr ;
 		string AV18GridStateKey ;
 		string AV25ExcelFilename ;
@@ -2749,8 +2565,6 @@ namespace GeneXus.Programs {
 		GXCombobox cmbavTramite ;
 		GxHttpRequest AV21HTTPRequest ;
 		SdtK2BContext AV5Context ;
-		msglist BackMsgLst ;
-		msglist LclMsgLst ;
 
 		long GXt_int6 ;
 		GXMasterPage MasterPageObj ;

@@ -8,10 +8,12 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Record screen of a request to modify the valuation of a paid property
-   /// (AL23SolicitudModificacionAvaluoPag), keyed by CveFteMT and SolicitudModificacionAvaluoPagId,
-   /// beside the amounts of the valuation request it refers to. It is served only as a component:
-   /// opened on its own it is held by a page under the prefix W0001.
+   /// Record screen of a paid-valuation change request to apply (the list
+   /// wwsolicitudmodavaluopagaplicar's screen, AL23SolicitudModificacionAvaluoPag), keyed by CveFteMT
+   /// and SolicitudModificacionAvaluoPagId, beside the amounts of the valuation request it refers
+   /// to: its entry, drawing and start-up, written as its twin solicitudmodificacionavaluopagado
+   /// (044) has them (same fields, controls and cursors). It is served only as a component: opened
+   /// on its own it is held by a page under the prefix W0001.
    /// </summary>
    public partial class solicitudmodavaluopagaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
