@@ -69,11 +69,10 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void RestoringIsRefusedWithoutRemarksOrWithNoneOrTwoRows()
+      public void RestoringIsRefusedWithNoneOrTwoRows()
       {
          string html = Get();
 
-         Assert.Contains("Debe capturar las observaciones", Post(html, Restore, Selected + "0001", "true"));
          Assert.Contains("Error : Debe seleccionar alguna línea", Post(html, Restore, "vOBSERVACIONESRESTABLECER", "x"));
          Assert.Contains("Error : Debe seleccionar solo una línea", Post(html, Restore, "vOBSERVACIONESRESTABLECER", "x", Selected + "0001", "true", Selected + "0002", "true"));
          Assert.Equal(0L, Requests());

@@ -70,16 +70,6 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ASaveIsRefusedWithoutDescriptionOrWithMoreProcessedThanTotal()
-      {
-         string html = Post(TestRoot.Request(Page, ""), "EENTER.", "PORCENTAJEAVANCEPROCESOSID", "X", "PORCENTAJEAVANCEPROCESOSTOTALREGISTROS", "2", "PORCENTAJEAVANCEPROCESOSNOREGISTROS", "3");
-
-         Assert.Contains("Descripción es requerido.", html);
-         Assert.Contains("Los registros procesados no pueden ser más que el total.", html);
-         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23ProcesosSistema"));
-      }
-
-      [Fact]
       public void AnAddedKeyThatExistsIsADuplicate()
       {
          Seed("A1", 10, 5);

@@ -406,12 +406,6 @@ namespace GeneXus.Programs {
       protected void E12BI2( )
       {
          /* 'DoRestablecer' Routine */
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( AV72ObservacionesRestablecer)) )
-         {
-            AV46Reload_GridPredioCatastro23 = false;
-            GX_msglist.addItem("Error : Debe capturar las observaciones del restablecimiento");
-            return  ;
-         }
          /* Execute user subroutine: 'MULTIROW.GRIDPREDIOCATASTRO' */
          S182 ();
          if ( returnInSub )

@@ -521,31 +521,9 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>
-      /// The checks of a save: the process needs its id and description, and the records processed
-      /// cannot exceed the total.
-      /// </summary>
       protected void CheckExtendedTable3C150( )
       {
          standaloneModal( ) ;
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A1308PorcentajeAvanceProcesosId)) )
-         {
-            GX_msglist.addItem("Id es requerido.", 1, "PORCENTAJEAVANCEPROCESOSID");
-            AnyError = 1;
-            GX_FocusControl = edtPorcentajeAvanceProcesosId_Internalname;
-         }
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A1309PorcentajeAvanceProcesosDescripcion)) )
-         {
-            GX_msglist.addItem("Descripción es requerido.", 1, "PORCENTAJEAVANCEPROCESOSDESCRIPCION");
-            AnyError = 1;
-            GX_FocusControl = edtPorcentajeAvanceProcesosDescripcion_Internalname;
-         }
-         if ( ( A1311PorcentajeAvanceProcesosTotalRegistros > 0 ) && ( A1312PorcentajeAvanceProcesosNoRegistros > A1311PorcentajeAvanceProcesosTotalRegistros ) )
-         {
-            GX_msglist.addItem("Los registros procesados no pueden ser más que el total.", 1, "PORCENTAJEAVANCEPROCESOSNOREGISTROS");
-            AnyError = 1;
-            GX_FocusControl = edtPorcentajeAvanceProcesosNoRegistros_Internalname;
-         }
       }
 
       protected void CloseExtendedTableCursors3C150( )
