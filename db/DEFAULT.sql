@@ -3330,3 +3330,25 @@ CREATE TABLE SolicitudModDomFiscalAntes (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL
 );
+-- part 157
+CREATE TABLE AL23ImportacionPrediosAvaluos (
+   ImportacionPrediosAvaluosId INTEGER NOT NULL,
+   ImportacionPrediosAvaluosStatus TEXT,
+   ImportacionPrediosAvaluosArchivo BLOB,
+   ImportacionPrediosAvaluosConsArch BLOB,
+   ImportacionPrediosAvaluosUsosArch BLOB,
+   ImportacionPrediosAvaluosExtension TEXT,
+   ImportacionPrediosAvaluosConsExt TEXT,
+   ImportacionPrediosAvaluosUsosExt TEXT,
+   ImportacionPrediosAvaluosNombreArchivo TEXT,
+   ImportacionPrediosAvaluosConsNombre TEXT,
+   ImportacionPrediosAvaluosUsosNombre TEXT,
+   CveFteMT TEXT,
+   PRIMARY KEY (ImportacionPrediosAvaluosId)
+);
+CREATE TABLE AL182CatastroPoblacionSector (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
+);
