@@ -402,8 +402,19 @@ namespace GeneXus.Programs {
       {
       }
 
+      /// <summary>
+      /// The rule that the screen's Ajax numbering (GX4ASAIMPORTACIONPREDIOSAVALUOSID5R238) shows,
+      /// run on the server: a new import is numbered one after the last.
+      /// </summary>
       protected void BeforeInsert5R238( )
       {
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            GXt_int3 = A2326ImportacionPrediosAvaluosId;
+            new ultimoimportacionprediosavaluos(context ).execute( out  GXt_int3) ;
+            A2326ImportacionPrediosAvaluosId = (int)(GXt_int3+1);
+            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2326ImportacionPrediosAvaluosId", StringUtil.LTrim( StringUtil.Str( (decimal)(A2326ImportacionPrediosAvaluosId), 8, 0)));
+         }
       }
 
       protected void BeforeUpdate5R238( )

@@ -125,7 +125,7 @@ namespace GeneXus.Programs
             AV12I = context.FileIOInstance.dfrgnum( out  AV36PorcentajeIndiviso) ;
             AV12I = context.FileIOInstance.dfrgtxt( out  AV37RegimenCondominio, 1) ;
             AV12I = context.FileIOInstance.dfrgtxt( out  AV38RegimenCondominioNombre, 40) ;
-            /* As the checker: a line is taken when its last column was read. */
+               /* As the checker: a line is taken when its last column was read. */
             if ( ( AV12I == 0 ) && ! S111( ) )
             {
                S121 ();
@@ -207,7 +207,6 @@ namespace GeneXus.Programs
 
       public override void initialize( )
       {
-         AV8ImportacionPrediosAvaluosArchivo = "";
          AV9Context = new SdtK2BContext(context);
          AV10SDTError = new GxObjectCollection( context, "MuestraErroresImportacionSolAvaluo.MuestraErroresImportacionSolAvaluoItem", "Galvelix_23", "SdtMuestraErroresImportacionSolAvaluo_MuestraErroresImportacionSolAvaluoItem", "GeneXus.Programs") ;
          AV11SolicitudAvaluo = new GxObjectCollection( context, "MuestraErroresImportacionSolAvaluo.MuestraErroresImportacionSolAvaluoItem", "Galvelix_23", "SdtMuestraErroresImportacionSolAvaluo_MuestraErroresImportacionSolAvaluoItem", "GeneXus.Programs") ;
