@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
                // Each lookup reports through its out flag, so the value copied in beforehand does
                // not carry over between checks.
                GXt_boolean6 = AV51IsErrorCampo;
-               new buscaexistacvecatastral(context ).execute(  AV7CveFteMT, ref  AV44SubtipoPredioModPropietarioCveCatastral, out  GXt_boolean6) ;
+               new buscaexistacvecatastral(context ).execute(  AV7CveFteMT, ref  AV29SubtipoPredioModificacionCveCatastral, out  GXt_boolean6) ;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV7CveFteMT", AV7CveFteMT);
                AV51IsErrorCampo = GXt_boolean6;
                if ( AV51IsErrorCampo )
