@@ -3390,6 +3390,7 @@ CREATE TABLE EstadoFisico (
    EstadoFisicoId INTEGER NOT NULL,
    EstadoFisicoNombre TEXT,
    PRIMARY KEY (EstadoFisicoId)
+);
 -- part 157
 CREATE TABLE AL23ImportacionPrediosAvaluos (
    ImportacionPrediosAvaluosId INTEGER NOT NULL,
