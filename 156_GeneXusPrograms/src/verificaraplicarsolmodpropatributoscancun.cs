@@ -12,8 +12,7 @@ namespace GeneXus.Programs {
    /// Checks the requests selected in the Cancún list before applying them: every one must be
    /// "Enviada" (E). Then the list goes to the session under the key observacionesbitacora's apply
    /// step reads ("SDT Autorizar SolModProp Atributo") and the remarks window opens; otherwise the
-   /// system message says why. As its siblings (verificaraplicarsolmodpropatributosadmin and the
-   /// Cancún cancel check).
+   /// system message says why. As its sibling verificaraplicarsolmodpropatributosadmin.
    /// </summary>
    public class verificaraplicarsolmodpropatributoscancun : GXProcedure
    {
@@ -109,8 +108,6 @@ namespace GeneXus.Programs {
          AV11VentanaMensaje.Height = 200;
          AV11VentanaMensaje.Width = 600;
          context.NewWindow(AV11VentanaMensaje);
-         new cierrapantalla(context ).execute(  ) ;
-         context.wjLoc = "wwsolicitudmodificacionpropietariocancun.aspx";
       }
 
       protected void cleanup( )
