@@ -135,23 +135,6 @@ namespace GeneXus.Programs
 			{
 				this_Class = "K2BWarning";
 			}
-			// Nationality is set to "M" every time this runs, replacing any value that was loaded
-			// or entered; the nationality field is locked in standaloneNotModal.
-			A1304SolicitudModificacionPropietarioNacionalidad = "M";
-			n1304SolicitudModificacionPropietarioNacionalidad = false;
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1304SolicitudModificacionPropietarioNacionalidad", A1304SolicitudModificacionPropietarioNacionalidad);
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
-			{
-				// In update mode the new owner's address and name always come from AV2335 and
-				// AV2334, the same values the send call receives by ref.
-				A942SolicitudModificacionPropietarioNuevaDireccion = AV2335DireccionPersona;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A942SolicitudModificacionPropietarioNuevaDireccion", A942SolicitudModificacionPropietarioNuevaDireccion);
-			}
-			if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
-			{
-				A941SolicitudModificacionPropietarioNuevo = AV2334NombreCompletoPersona;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A941SolicitudModificacionPropietarioNuevo", A941SolicitudModificacionPropietarioNuevo);
-			}
 			// In insert mode a nonzero id supplied by the caller replaces the subtype key; zero
 			// leaves the current value. The property subtype is shown with 16 digits, the person
 			// subtype with 8.

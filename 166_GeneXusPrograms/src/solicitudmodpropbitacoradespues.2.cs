@@ -78,7 +78,7 @@ namespace GeneXus.Programs
 				// A negative argument tells ZM2O115 to take its values from the row just read, as
 				// opposed to the positive call in getByPrimaryKey. Keep the sign if this call is
 				// moved.
-				ZM2O115( -32) ;
+				ZM2O115( -19) ;
 			}
 			pr_default.close(4);
 			// This runs whether or not a row was found, so Pgmname and observations are always set
@@ -317,7 +317,7 @@ namespace GeneXus.Programs
 			pr_default.execute(1, new Object[] {A1CveFteMT, A935SolicitudModificacionPropietarioId});
 			if ( (pr_default.getStatus(1) != 101) )
 			{
-				ZM2O115( 32) ;
+				ZM2O115( 19) ;
 				RcdFound115 = 1;
 				A935SolicitudModificacionPropietarioId = T002O3_A935SolicitudModificacionPropietarioId[0];
 				AssignAttri(sPrefix, false, "A935SolicitudModificacionPropietarioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A935SolicitudModificacionPropietarioId), 8, 0)));

@@ -207,11 +207,11 @@ namespace GeneXus.Programs {
                {
                   Gx_longc = true;
                }
-               if ( Gx_longc || ( StringUtil.StrCmp(Z938SolicitudModificacionPropietarioAnterior, T002O12_A938SolicitudModificacionPropietarioAnterior[0]) != 0 ) || ( StringUtil.StrCmp(Z1230SolicitudModificacionPropietarioAnteriorPredio, T002O12_A1230SolicitudModificacionPropietarioAnteriorPredio[0]) != 0 ) || ( StringUtil.StrCmp(Z939SolicitudModificacionPropietarioActual, T002O12_A939SolicitudModificacionPropietarioActual[0]) != 0 ) || ( StringUtil.StrCmp(Z940SolicitudModificacionPropietarioActualDireccion, T002O12_A940SolicitudModificacionPropietarioActualDireccion[0]) != 0 ) || ( StringUtil.StrCmp(Z991SolicitudModificacionPropietarioDatosEscriturales, T002O12_A991SolicitudModificacionPropietarioDatosEscriturales[0]) != 0 ) )
+               if ( Gx_longc || ( StringUtil.StrCmp(Z938SolicitudModificacionPropietarioAnterior, T002O12_A938SolicitudModificacionPropietarioAnterior[0]) != 0 ) || ( StringUtil.StrCmp(Z939SolicitudModificacionPropietarioActual, T002O12_A939SolicitudModificacionPropietarioActual[0]) != 0 ) || ( StringUtil.StrCmp(Z940SolicitudModificacionPropietarioActualDireccion, T002O12_A940SolicitudModificacionPropietarioActualDireccion[0]) != 0 ) || ( StringUtil.StrCmp(Z991SolicitudModificacionPropietarioDatosEscriturales, T002O12_A991SolicitudModificacionPropietarioDatosEscriturales[0]) != 0 ) )
                {
                   Gx_longc = true;
                }
-               if ( Gx_longc || ( StringUtil.StrCmp(Z992SolicitudModificacionPropietarioDatosEscrituralesAnt, T002O12_A992SolicitudModificacionPropietarioDatosEscrituralesAnt[0]) != 0 ) || ( StringUtil.StrCmp(Z949SolicitudModificacionPropietarioChar1, T002O12_A949SolicitudModificacionPropietarioChar1[0]) != 0 ) || ( StringUtil.StrCmp(Z2419SolicitudModificacionPropietarioUsuarioAlta, T002O12_A2419SolicitudModificacionPropietarioUsuarioAlta[0]) != 0 ) || ( Z931SubtipoPersonaModPropietarioId != T002O12_A931SubtipoPersonaModPropietarioId[0] ) || ( Z929SubtipoPredioModPropietarioId != T002O12_A929SubtipoPredioModPropietarioId[0] ) )
+               if ( Gx_longc || ( StringUtil.StrCmp(Z992SolicitudModificacionPropietarioDatosEscrituralesAnt, T002O12_A992SolicitudModificacionPropietarioDatosEscrituralesAnt[0]) != 0 ) || ( Z931SubtipoPersonaModPropietarioId != T002O12_A931SubtipoPersonaModPropietarioId[0] ) || ( Z929SubtipoPredioModPropietarioId != T002O12_A929SubtipoPredioModPropietarioId[0] ) )
                {
                   GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   Object[]  {"AL23SolicitudModificacionPropietario"}), "RecordWasChanged", 1, "");
                   AnyError = 1;
