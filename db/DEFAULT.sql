@@ -347,6 +347,7 @@ CREATE TABLE AL23SolicitudAvaluoConstruccion (
    SolicitudAvaluoConstruccionCoeficienteConstruccion REAL,
    SolicitudAvaluoConstruccionValor REAL,
    SolicitudAvaluoConstruccionArea REAL,
+   SolicitudAvaluoTipoTasaTerr REAL,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
 );
 

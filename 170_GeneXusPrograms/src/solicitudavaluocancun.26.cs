@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
          // The counter is incremented before the names are built, so the first call after a reset
          // to zero reads the row with suffix "0001". Every name below depends on this suffix, so
          // the order cannot change.
-         nGXsfl_229_idx = (int)(nGXsfl_229_idx+1);
+         nGXsfl_229_idx = (short)(nGXsfl_229_idx+1);
          // Builds the four-digit, zero-padded row suffix that the posted control names carry. For
          // example, index 7 becomes "0007" and index 123 becomes "0123".
          sGXsfl_229_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_229_idx), 4, 0)), 4, "0");
@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void AddRow6P277( )
       {
-         nGXsfl_247_idx = (int)(nGXsfl_247_idx+1);
+         nGXsfl_247_idx = (short)(nGXsfl_247_idx+1);
          // Uses the same four-digit, zero-padded suffix as the other grid, so index 12 gives
          // "0012".
          sGXsfl_247_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_247_idx), 4, 0)), 4, "0");
