@@ -81,6 +81,9 @@ CREATE TABLE COQCAJAS (
    CveFteMT TEXT NOT NULL,
    CveCaja INTEGER NOT NULL,
    NomCaja TEXT,
+   CveSerFol TEXT,
+   CajaRedondea TEXT,
+   CajaUltimoRecibo INTEGER,
    PRIMARY KEY (CveFteMT, CveCaja)
 );
 
@@ -109,6 +112,14 @@ CREATE TABLE COQPAGOPAQUETE (
    CveFecAsi TEXT NOT NULL,
    CveCajero TEXT NOT NULL,
    PagoPaqueteId INTEGER NOT NULL,
+   PagoPaqueteEstado TEXT,
+   PagoPaqueteRecibidoImporte NUMERIC,
+   PagoPaqueteFormaPago TEXT,
+   PagoPaqueteObservacionesAux TEXT,
+   PagoPaqueteCuentaBancaria INTEGER,
+   PagoPaqueteBanco TEXT,
+   PagoPaqueteFechaDocumento DATE,
+   PagoPaqueteReferencia TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId)
 );
 
@@ -133,6 +144,14 @@ CREATE TABLE COQRECIBOS (
    ReciboObservaciones TEXT,
    ReciboTipoCobro TEXT,
    ReciboElectronicoFolio INTEGER,
+   ReciboArticulo TEXT,
+   ReciboObservacionesAux TEXT,
+   ReciboFormaPago TEXT,
+   ReciboCuentaBancaria INTEGER,
+   ReciboBancoCve TEXT,
+   ReciboFechaDocumento DATE,
+   ReciboReferencia TEXT,
+   UsuREC TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
 
@@ -465,6 +484,9 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTOOBLIGACION (
    LicenciasFuncionamientoId INTEGER NOT NULL,
    LicenciasFuncionamientoObligacionId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   LicenciasFuncionamientoObligacionEjercicio INTEGER,
+   LicenciasFuncionamientoObligacionPeriodo INTEGER,
+   LicenciasFuncionamientoObligacionEstatus TEXT,
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
 );
 
@@ -783,7 +805,9 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    PredioId INTEGER,
    LicenciasFuncionamientoEstablecimientoLocalidad,
    LicenciasFuncionamientoEstablecimientoColonia,
-   CvePersona INTEGER
+   CvePersona INTEGER,
+   LicenciasFuncionamientoUltimoEjercicioPagado INTEGER,
+   LicenciasFuncionamientoUltimoPeriodoPagado INTEGER
 );
 
 CREATE TABLE XILOCALIDADES (
@@ -1385,6 +1409,7 @@ CREATE TABLE TLTRAMITE (
    GrupoTramiteId INTEGER NOT NULL,
    TramiteId INTEGER NOT NULL,
    TramiteNombre TEXT,
+   TramiteTipoRecibo TEXT,
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId)
 );
 
@@ -1480,6 +1505,10 @@ CREATE TABLE COQFOLIOS (
    CveFteMT TEXT NOT NULL,
    CveSerFol TEXT NOT NULL,
    CveFolio INTEGER NOT NULL,
+   EdoFol TEXT,
+   FecFol DATE,
+   FolioCaja INTEGER,
+   FolioCajero TEXT,
    PRIMARY KEY (CveFteMT, CveSerFol, CveFolio)
 );
 
@@ -1555,4 +1584,67 @@ CREATE TABLE ExpedientesZOFEDDescuento (
    ExpedientesZOFEDDescuentoFinalFecha DATE,
    ExpedientesZOFEDDescuentoTasa NUMERIC,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDDescuentoTipoId)
+);
+
+-- part 163: the requests of a cashier's payment package, its forms of payment, and the licence
+-- payment slips with the licence account they pay (pgenerarecibospaquetesolicitudesaltep and the
+-- procedures it calls).
+CREATE TABLE COQPAGOPAQUETESOLICITUDES (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveCajero TEXT NOT NULL,
+   PagoPaqueteId INTEGER NOT NULL,
+   PagoPaqueteGrupoId INTEGER NOT NULL,
+   PagoPaqueteTramiteId INTEGER NOT NULL,
+   PagoPaqueteSolicitudId INTEGER NOT NULL,
+   PagoPaqueteContribuyente TEXT,
+   PagoPaqueteDescripcion TEXT,
+   PagoPaqueteImporte NUMERIC,
+   PagoPaqueteTipoCobro TEXT,
+   PagoPaqueteSerie TEXT,
+   PagoPaqueteFolio INTEGER,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId, PagoPaqueteGrupoId, PagoPaqueteTramiteId, PagoPaqueteSolicitudId)
+);
+
+CREATE TABLE COQFORMASPAGOPAQUETE (
+   CveFteMT TEXT NOT NULL,
+   CveCaja INTEGER NOT NULL,
+   CveFecAsi TEXT NOT NULL,
+   CveCajero TEXT NOT NULL,
+   PagoPaqueteId INTEGER NOT NULL,
+   FormaPagoPaqueteId INTEGER NOT NULL,
+   FormaPagoPaqueteFormaPago TEXT,
+   FormaPagoPaqueteCuentaBancaria INTEGER,
+   FormaPagoPaqueteReferencia TEXT,
+   FormaPagoPaqueteImporte NUMERIC,
+   FormaPagoPaqueteBanco TEXT,
+   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId, FormaPagoPaqueteId)
+);
+
+CREATE TABLE TEPAGOLICENCIA (
+   CveFteMT TEXT NOT NULL,
+   PagoLicenciaId INTEGER NOT NULL,
+   LicenciasFuncionamientoId INTEGER,
+   PagoLicenciaReciboFecha DATE,
+   PagoLicenciaReciboFolio INTEGER,
+   PagoLicenciaReciboSerie TEXT,
+   PagoLicenciaEstatus TEXT,
+   PagoLicenciaFinalEjercicio INTEGER,
+   PagoLicenciaFinalPeriodo INTEGER,
+   PagoLicenciaCobrarLiceciaSiNo TEXT,
+   PagoLicenciaCobrarBasuraSiNo TEXT,
+   PRIMARY KEY (CveFteMT, PagoLicenciaId)
+);
+
+CREATE TABLE TELICENCIASFUNCIONAMIENTOESTADOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaTipo TEXT NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaEjercicio INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaPeriodo INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaEstatus TEXT,
+   LicenciasFuncionamientoEstadoCuentaVencimiento DATE,
+   LicenciasFuncionamientoEstadoCuentaSaldo NUMERIC,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoEstadoCuentaTipo, LicenciasFuncionamientoEstadoCuentaEjercicio, LicenciasFuncionamientoEstadoCuentaPeriodo)
 );
