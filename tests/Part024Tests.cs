@@ -9,7 +9,7 @@ namespace GeneXus.Programs.Tests
       public Part024Tests()
       {
          TestRoot.ResetDatabases();
-         TestRoot.Execute("TELSALIA", "INSERT INTO COQCAJAS VALUES ('MTULUM', 3, 'Caja Palacio'); "
+         TestRoot.Execute("TELSALIA", "INSERT INTO COQCAJAS (CveFteMT, CveCaja, NomCaja) VALUES ('MTULUM', 3, 'Caja Palacio'); "
             + "INSERT INTO COQCAJEROS (CveCajero, NomCajero, CveFteMT) VALUES ('CAJ01', 'Ana Perez', 'MTULUM'); "
             + "INSERT INTO COQSERIES VALUES ('MTULUM', 'A', 'Serie A', 'A', 1, 9999); "
             + "INSERT INTO COQCAJACOB (CveFteMT, CveCaja, CveFecAsi) VALUES ('MTULUM', 3, '2026-12-13 00:00:00')");
