@@ -1923,6 +1923,7 @@ CREATE TABLE AL23TipoInmueble (
    TipoInmuebleId INTEGER NOT NULL,
    TipoInmuebleDescripcion TEXT,
    TipoInmuebleEsHabitacional TEXT,
+   TipoInmuebleEDC TEXT,
    PRIMARY KEY (CveFteMT, TipoInmuebleId)
 );
 
@@ -3032,6 +3033,7 @@ CREATE TABLE AL23EstructuraEdoConservacion (
    CveFteMT TEXT NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
    EstructuraEdoConservacionDescripcion TEXT,
+   EstructuraEdoConservacionEDC TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
 );
 

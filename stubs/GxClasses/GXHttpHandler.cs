@@ -43,6 +43,8 @@ namespace GeneXus.Http
                httpContext.Response.ClearContent();
                httpContext.Response.StatusCode = 200;
                httpContext.Response.StatusDescription = "OK";
+               // What the refused pass read or began stays out of the host's way (SQLite locks the file).
+               context.CloseConnections();
                var host = (GXWebComponent)Activator.CreateInstance(GetType());
                host.context.HttpContext = httpContext;
                try
