@@ -3332,3 +3332,40 @@ CREATE TABLE SolicitudModDomFiscalAntes (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL
 );
+
+-- part 154
+CREATE TABLE AL23ImportacionPrediosAvaluos (
+   CveFteMT TEXT NOT NULL,
+   ImportacionPrediosAvaluosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ImportacionPrediosAvaluosId)
+);
+
+CREATE TABLE AL23AuxiliarReporte (
+   CveFteMT TEXT NOT NULL,
+   AuxiliarReporteId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, AuxiliarReporteId)
+);
+
+CREATE TABLE EmailConfig (
+   CveFteMT TEXT NOT NULL,
+   EmailConfigId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, EmailConfigId)
+);
+
+CREATE TABLE AlCategoriaPredio (
+   CveFteMT TEXT NOT NULL,
+   CategoriaPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CategoriaPredioId)
+);
+
+CREATE TABLE SolicitudCambioPropietarioExpressAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudCambioPropietarioExpressAntesId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudCambioPropietarioExpressAntesId)
+);
+
+CREATE TABLE SolicitudPropietarioExpress (
+   CveFteMT TEXT NOT NULL,
+   SolicitudPropietarioExpressId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudPropietarioExpressId)
+);

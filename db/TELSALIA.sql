@@ -250,6 +250,10 @@ CREATE TABLE TLSOLICITUDFUENTESINGRESO (
 -- Data sources (lookup 'Fuentes de datos' of the income-source screen, tfteingresoslimpia).
 CREATE TABLE XI000003 (
    CveFteMT TEXT NOT NULL,
+   NomFteMT TEXT,
+   FuenteDatosControl1 TEXT,
+   FuenteDatosControl2 TEXT,
+   FuenteDatosControl3 TEXT,
    PRIMARY KEY (CveFteMT)
 );
 
@@ -1555,4 +1559,71 @@ CREATE TABLE ExpedientesZOFEDDescuento (
    ExpedientesZOFEDDescuentoFinalFecha DATE,
    ExpedientesZOFEDDescuentoTasa NUMERIC,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDDescuentoTipoId)
+);
+
+-- part 154
+CREATE TABLE TECONFIGURACIONTRANSITO (
+   CveFteMT TEXT NOT NULL,
+   ConfiguracionTransitoId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ConfiguracionTransitoId)
+);
+
+CREATE TABLE TECATEGORIASESTABLECIMIENTOS (
+   CveFteMT TEXT NOT NULL,
+   CategoriasEstablecimientosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CategoriasEstablecimientosId)
+);
+
+CREATE TABLE TETIPOSZONAS (
+   CveFteMT TEXT NOT NULL,
+   TiposZonasId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, TiposZonasId)
+);
+
+CREATE TABLE TETIPOSESTABLECIMIENTOS (
+   CveFteMT TEXT NOT NULL,
+   TiposEstablecimientosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, TiposEstablecimientosId)
+);
+
+CREATE TABLE TEOFICINASFISCALES (
+   CveFteMT TEXT NOT NULL,
+   OficinasFiscalesId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, OficinasFiscalesId)
+);
+
+CREATE TABLE TEPAGOLICENCIA (
+   CveFteMT TEXT NOT NULL,
+   PagoLicenciaId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PagoLicenciaId)
+);
+
+CREATE TABLE TELICENCIASFUNCIONAMIENTOESTADOCUENTA (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaTipo TEXT NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaEjercicio INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaPeriodo INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoEstadoCuentaTipo, LicenciasFuncionamientoEstadoCuentaEjercicio, LicenciasFuncionamientoEstadoCuentaPeriodo)
+);
+
+CREATE TABLE MATIPOINGRESO (
+   CveFteMT TEXT NOT NULL,
+   TipoIngresoId TEXT NOT NULL,
+   TipoIngresoGrupoId INTEGER NOT NULL,
+   TipoIngresoTramiteId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, TipoIngresoId, TipoIngresoGrupoId, TipoIngresoTramiteId)
+);
+
+CREATE TABLE TECALENDARIOFECHASCONTROL (
+   CveFteMT TEXT NOT NULL,
+   CveTipoCalendario TEXT NOT NULL,
+   CveFecCal TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CveTipoCalendario, CveFecCal)
+);
+
+CREATE TABLE ALZONA (
+   CveFteMT TEXT NOT NULL,
+   ZonaId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ZonaId)
 );
