@@ -551,7 +551,7 @@ namespace GeneXus.Programs {
          AV1618Pgmname = "FuenteDatos";
          if ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) )
          {
-            GX_msglist.addItem(context.GetMessage( "GXM_required", new   object[]  {"Fuente de datos"}), 1, "CVEFTEMT");
+            GX_msglist.addItem("Fuente de datos es requerido.", 1, "CVEFTEMT");
             AnyError = 1;
             GX_FocusControl = edtCveFteMT_Internalname;
          }

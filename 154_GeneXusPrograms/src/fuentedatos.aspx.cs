@@ -90,6 +90,11 @@ namespace GeneXus.Programs {
          // all five columns. The buffers registered for a cursor must match what that cursor
          // selects, both in number and in type.
          T00015_A1CveFteMT = new string[] {""} ;
+         T00012_A1CveFteMT = new string[] {""} ;
+         T00012_A5NomFteMT = new string[] {""} ;
+         T00012_A2FuenteDatosControl1 = new string[] {""} ;
+         T00012_A3FuenteDatosControl2 = new string[] {""} ;
+         T00012_A4FuenteDatosControl3 = new string[] {""} ;
          T00013_A1CveFteMT = new string[] {""} ;
          T00013_A5NomFteMT = new string[] {""} ;
          T00013_A2FuenteDatosControl1 = new string[] {""} ;

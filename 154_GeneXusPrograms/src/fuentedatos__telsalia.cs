@@ -195,22 +195,22 @@ namespace GeneXus.Programs
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
                ((string[]) buf[1])[0] = rslt.getString(2, 60);
                ((string[]) buf[2])[0] = rslt.getString(3, 60);
-               ((string[]) buf[3])[0] = rslt.getString(4, 60);
-               ((string[]) buf[4])[0] = rslt.getString(5, 60);
+               ((string[]) buf[3])[0] = rslt.getVarchar(4);
+               ((string[]) buf[4])[0] = rslt.getVarchar(5);
                return;
             case 1 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
                ((string[]) buf[1])[0] = rslt.getString(2, 60);
                ((string[]) buf[2])[0] = rslt.getString(3, 60);
-               ((string[]) buf[3])[0] = rslt.getString(4, 60);
-               ((string[]) buf[4])[0] = rslt.getString(5, 60);
+               ((string[]) buf[3])[0] = rslt.getVarchar(4);
+               ((string[]) buf[4])[0] = rslt.getVarchar(5);
                return;
             case 2 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
                ((string[]) buf[1])[0] = rslt.getString(2, 60);
                ((string[]) buf[2])[0] = rslt.getString(3, 60);
-               ((string[]) buf[3])[0] = rslt.getString(4, 60);
-               ((string[]) buf[4])[0] = rslt.getString(5, 60);
+               ((string[]) buf[3])[0] = rslt.getVarchar(4);
+               ((string[]) buf[4])[0] = rslt.getVarchar(5);
                return;
             case 3 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
@@ -225,8 +225,8 @@ namespace GeneXus.Programs
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
                ((string[]) buf[1])[0] = rslt.getString(2, 60);
                ((string[]) buf[2])[0] = rslt.getString(3, 60);
-               ((string[]) buf[3])[0] = rslt.getString(4, 60);
-               ((string[]) buf[4])[0] = rslt.getString(5, 60);
+               ((string[]) buf[3])[0] = rslt.getVarchar(4);
+               ((string[]) buf[4])[0] = rslt.getVarchar(5);
                return;
             case 10 :
                ((string[]) buf[0])[0] = rslt.getString(1, 10);
