@@ -42,5 +42,36 @@ namespace GeneXus.Programs.Tests
          Insert("2024", "3", "BU", "1500");
          Assert.Equal("1500.0|0.5", Stored());
       }
+   
+      [Fact]
+      public void ConfirmingInUpdateModeChangesTheValueAndInDeleteModeRemovesIt()
+      {
+         Insert("2024", "3", "BU", "1500");
+         const string q = "UPD,MTULUM,2024,3,BU";
+         string html = TestRoot.Request(Page, q);
+         Assert.Contains("value=\"1500.00\"", html);
+         TestRoot.Submit(Page, q, html, "W0001EENTER.", "W0001TIPOSCONTRUCCIONVALOR", "1750");
+         Assert.Equal("1750.0|0.5", Stored());
+
+         const string d = "DLT,MTULUM,2024,3,BU";
+         TestRoot.Submit(Page, d, TestRoot.Request(Page, d), "W0001EENTER.");
+         Assert.Null(Stored());
+      }
+
+      [Fact]
+      public void AYearOrABuildingTypeTheDataSourceLacksIsRefused()
+      {
+         Assert.Contains("No existe &#39;Ejercios presupuestales&#39;.", Insert("2031", "3", "BU", "1500"));
+         Assert.Contains("No existe &#39;Tipo Inmueble&#39;.", Insert("2024", "9", "BU", "1500"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23ValoresTiposContruccion"));
+      }
+
+      [Fact]
+      public void ASecondValueForTheSameTypeAndStateIsRefused()
+      {
+         Insert("2024", "3", "BU", "1500");
+         Assert.Contains("El registro ya existe.", Insert("2024", "3", "BU", "900"));
+         Assert.Equal("1500.0|0.5", Stored());
+      }
    }
 }
