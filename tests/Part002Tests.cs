@@ -12,7 +12,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.ResetDatabases();
          // A signed-in user of the MTULUM office: new services go to the data source of the context.
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
-         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 VALUES ('MTULUM')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 (CveFteMT) VALUES ('MTULUM')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios VALUES ('MTULUM', 7, 'Agua potable', 0.05, 'A', 'A', 'S')");
       }
 

@@ -12,7 +12,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.ResetDatabases();
          // A signed-in user of the MTULUM office: new document types go to the data source of the context.
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
-         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 VALUES ('MTULUM'); "
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 (CveFteMT) VALUES ('MTULUM'); "
             + "INSERT INTO ALTIPODOCUMENTO VALUES ('MTULUM', 41, 'Escritura', 'ESCRITURA PUBLICA')");
       }
 
@@ -85,7 +85,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void TheFirstTypeOfADataSourceIsNumberOne()
       {
-         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 VALUES ('MCANCUN')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 (CveFteMT) VALUES ('MCANCUN')");
          TestRoot.Cookies = TestRoot.Cookies.Replace("MTULUM", "MCANCUN");
 
          TestRoot.Submit(Page, "INS,,0", TestRoot.Request(Page, "INS,,0"), "W0001EENTER.", "W0001TIPODOCUMENTONOMBRE", "Boleta", "W0001TIPODOCUMENTODESCRIPCION", "BOLETA");

@@ -9,7 +9,7 @@ namespace GeneXus.Programs.Tests
       public Part011Tests()
       {
          TestRoot.ResetDatabases();
-         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 VALUES ('MTULUM'); "
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 (CveFteMT) VALUES ('MTULUM'); "
             + "INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, ClasFteIng, DesFteIng, ImpFteIng, PerModImpCto, TpoFteIng, PorcentajeImpBaseFteIng, FteIngresoDescuento, FtoLFteIng, DiaVenCto) "
             + "VALUES ('MTULUM', 10, 1, 'Impuesto predial', 1500.5, 'S', 'I', 12.5, 'N', 'RECIBO', 17)");
       }
