@@ -13,14 +13,6 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class fuentedatos : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      string edtFuenteDatosControl2_Jsonclick ;
-      string edtFuenteDatosControl3_Jsonclick ;
-      string tblTable2_Internalname ;
-      string tblTable1_Internalname ;
-      string bttCancel_Caption ;
-      string AV19ButtonCancel ;
-      string wcpOAV7CveFteMTPosted ;
-
       protected void initialize_properties( )
       {
          init_default_properties( ) ;
