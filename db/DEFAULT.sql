@@ -1933,6 +1933,7 @@ CREATE TABLE AL23TipoInmueble (
    TipoInmuebleId INTEGER NOT NULL,
    TipoInmuebleDescripcion TEXT,
    TipoInmuebleEsHabitacional TEXT,
+   TipoInmuebleEDC TEXT,
    PRIMARY KEY (CveFteMT, TipoInmuebleId)
 );
 
@@ -3042,6 +3043,7 @@ CREATE TABLE AL23EstructuraEdoConservacion (
    CveFteMT TEXT NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
    EstructuraEdoConservacionDescripcion TEXT,
+   EstructuraEdoConservacionEDC TEXT,
    PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
 );
 
@@ -3413,4 +3415,39 @@ CREATE TABLE AL182CatastroPoblacionSector (
    CatastroPoblacionId INTEGER NOT NULL,
    PobSectorId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
+-- part 154
+CREATE TABLE AL23ImportacionPrediosAvaluos (
+   CveFteMT TEXT NOT NULL,
+   ImportacionPrediosAvaluosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, ImportacionPrediosAvaluosId)
+);
+
+CREATE TABLE AL23AuxiliarReporte (
+   CveFteMT TEXT NOT NULL,
+   AuxiliarReporteId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, AuxiliarReporteId)
+);
+
+CREATE TABLE EmailConfig (
+   CveFteMT TEXT NOT NULL,
+   EmailConfigId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, EmailConfigId)
+);
+
+CREATE TABLE AlCategoriaPredio (
+   CveFteMT TEXT NOT NULL,
+   CategoriaPredioId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CategoriaPredioId)
+);
+
+CREATE TABLE SolicitudCambioPropietarioExpressAntes (
+   CveFteMT TEXT NOT NULL,
+   SolicitudCambioPropietarioExpressAntesId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudCambioPropietarioExpressAntesId)
+);
+
+CREATE TABLE SolicitudPropietarioExpress (
+   CveFteMT TEXT NOT NULL,
+   SolicitudPropietarioExpressId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudPropietarioExpressId)
 );
