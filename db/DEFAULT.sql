@@ -3415,13 +3415,8 @@ CREATE TABLE AL182CatastroPoblacionSector (
    CatastroPoblacionId INTEGER NOT NULL,
    PobSectorId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
--- part 154
-CREATE TABLE AL23ImportacionPrediosAvaluos (
-   CveFteMT TEXT NOT NULL,
-   ImportacionPrediosAvaluosId INTEGER NOT NULL,
-   PRIMARY KEY (CveFteMT, ImportacionPrediosAvaluosId)
 );
-
+-- part 154
 CREATE TABLE AL23AuxiliarReporte (
    CveFteMT TEXT NOT NULL,
    AuxiliarReporteId INTEGER NOT NULL,

@@ -1624,6 +1624,7 @@ CREATE TABLE COQFORMASPAGOPAQUETE (
    FormaPagoPaqueteImporte NUMERIC,
    FormaPagoPaqueteBanco TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId, FormaPagoPaqueteId)
+);
 -- part 154
 CREATE TABLE TECONFIGURACIONTRANSITO (
    CveFteMT TEXT NOT NULL,
@@ -1679,8 +1680,6 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTOESTADOCUENTA (
    LicenciasFuncionamientoEstadoCuentaEstatus TEXT,
    LicenciasFuncionamientoEstadoCuentaVencimiento DATE,
    LicenciasFuncionamientoEstadoCuentaSaldo NUMERIC,
-   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoEstadoCuentaTipo, LicenciasFuncionamientoEstadoCuentaEjercicio, LicenciasFuncionamientoEstadoCuentaPeriodo)
-);
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoEstadoCuentaTipo, LicenciasFuncionamientoEstadoCuentaEjercicio, LicenciasFuncionamientoEstadoCuentaPeriodo)
 );
 

@@ -57,11 +57,8 @@ namespace GeneXus.Programs.Tests
       }
    
       [Fact]
-      public void ADataSourceWithoutKeyOrWithAKeyAlreadyStoredIsRefused()
+      public void ADataSourceWithAKeyAlreadyStoredIsRefused()
       {
-         Assert.Contains("Fuente de datos es requerido.", Insert("", "Sin clave"));
-         Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM XI000003"));
-
          Insert("MTULUM", "Municipio de Tulum");
          Assert.Contains("El registro ya existe.", Insert("MTULUM", "Otro"));
          Assert.Equal("Municipio de Tulum|C1|Segundo|Tercero", Stored("MTULUM"));

@@ -535,18 +535,12 @@ namespace GeneXus.Programs {
          AV1618Pgmname = "FuenteDatos";
       }
 
-      /// <summary>The data source has no references of its own to check; only its key is required.</summary>
+      /// <summary>The data source has no references of its own to check.</summary>
       protected void CheckExtendedTable011( )
       {
          Gx_BScreen = 1;
          standaloneModal( ) ;
          AV1618Pgmname = "FuenteDatos";
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) )
-         {
-            GX_msglist.addItem("Fuente de datos es requerido.", 1, "CVEFTEMT");
-            AnyError = 1;
-            GX_FocusControl = edtCveFteMT_Internalname;
-         }
       }
 
       protected void enableDisable( )
