@@ -2723,12 +2723,17 @@ CREATE TABLE PredioCambioPropietario (
 CREATE TABLE PredioEdoCuentaBasura (
    CveFteMT TEXT,
    PredioId INTEGER,
-   PredioEdoCuentaBasuraEjercicio TEXT,
-   PredioEdoCuentaBasuraPeriodo TEXT,
+   PredioEdoCuentaBasuraEjercicio INTEGER,
+   PredioEdoCuentaBasuraPeriodo INTEGER,
    PredioEdoCuentaBasuraEstatus TEXT,
    PredioEdoCuentaBasuraSaldo REAL,
    PredioEdoCuentaBasuraFechaAct TEXT,
-   PredioEdoCuentaBasuraFechaRec TEXT
+   PredioEdoCuentaBasuraFechaRec TEXT,
+   PredioEdoCuentaBasuraImporte REAL,
+   PredioEdoCuentaBasuraFecha TEXT,
+   PredioEdoCuentaBasuraSerie TEXT,
+   PredioEdoCuentaBasuraFolio INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
 );
 
 CREATE TABLE SPagoPredialOnline (

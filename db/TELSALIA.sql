@@ -1078,6 +1078,19 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaSaldo REAL,
    PredioEdoCuentaEstatus TEXT,
    PredioEdoCuentaVencimientoFecha TEXT,
+   PredioEdoCuentaActualizacionFecha TEXT,
+   PredioEdoCuentaNumVecesRequerido INTEGER,
+   PredioEdoCuentaAccesorio1Importe REAL,
+   PredioEdoCuentaSerie TEXT,
+   PredioEdoCuentaFolio INTEGER,
+   PredioEdoCuentaTasa REAL,
+   PredioEdoCuentaCatastralImporte REAL,
+   PredioEdoCuentaSCuotaMinimaId INTEGER,
+   PredioEdoCuentaAnteriorImporte REAL,
+   PredioEdoCuentaAnteriorSaldo REAL,
+   PredioEdoCuentaRecargos REAL,
+   PredioEdoCuentaSpagoPredialId INTEGER,
+   PredioEdoCuentaPagado REAL,
    PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    -- Year and bimester of the charge as computed columns that the payment calculations compare
@@ -1555,4 +1568,15 @@ CREATE TABLE ExpedientesZOFEDDescuento (
    ExpedientesZOFEDDescuentoFinalFecha DATE,
    ExpedientesZOFEDDescuentoTasa NUMERIC,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDDescuentoTipoId)
+);
+
+-- part 169
+-- Receipts of a property's account charge (predioedocuenta: a charge with receipts is not deleted).
+CREATE TABLE PredioEdoCuentaRecibo (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaReciboId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaReciboId)
 );
