@@ -60,5 +60,15 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No existe &#39;AlPredio&#39;.", html);
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PredioEdoCuentaBasura"));
       }
+
+      [Fact]
+      public void CancelLeavesTheScreenWithoutSaving()
+      {
+         Insert("501", "120.50");
+         const string q = "UPD,MTULUM,501,2024,3";
+         string html = TestRoot.Submit(Page, q, TestRoot.Request(Page, q), "W0001E'DOCANCEL'.", "W0001PREDIOEDOCUENTABASURASALDO", "0");
+         Assert.Contains("Object moved", html);
+         Assert.Equal("120.5|120.5|NVO|A|77", Stored());
+      }
    }
 }

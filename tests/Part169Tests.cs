@@ -71,5 +71,15 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Recibos del estado de cuenta del predio", html);
          Assert.NotNull(Stored());
       }
+
+      [Fact]
+      public void CancelLeavesTheScreenWithoutSaving()
+      {
+         Insert("501");
+         const string q = "UPD,MTULUM,501,2024,2";
+         string html = TestRoot.Submit(Page, q, TestRoot.Request(Page, q), "W0001E'DOCANCEL'.", "W0001PREDIOEDOCUENTASALDO", "0");
+         Assert.Contains("Object moved", html);
+         Assert.Equal("850.0|850.0|NVO|2024-04-30|1", Stored());
+      }
    }
 }

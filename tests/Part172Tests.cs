@@ -75,5 +75,22 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("id=\"W0001PREDIOEDOCUENTABASURAIMPORTE\" value=\"120.50\" maxlength=\"18\" readonly=\"readonly\"", html);
       }
+
+      [Fact]
+      public void NextShowsTheSecondPageOfFiftyAndLastTheSame()
+      {
+         TestRoot.Execute("DEFAULT", "WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 51) "
+            + "INSERT INTO PredioEdoCuentaBasura (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo, PredioEdoCuentaBasuraImporte, PredioEdoCuentaBasuraSaldo, PredioEdoCuentaBasuraEstatus, PredioEdoCuentaBasuraFecha) "
+            + "SELECT 'MTULUM', 501, 1970 + i, 1, 10, 10, 'NVO', " + Today + " FROM n");
+         string first = TestRoot.Request(Page, "MTULUM,501");
+         Assert.Contains("name=\"W0001PREDIOEDOCUENTABASURAEJERCICIO_0050\" value=\"2020\"", first);
+
+         string next = TestRoot.Submit(Page, "MTULUM,501", first, "W0001E'DONEXT'.");
+         Assert.Contains("name=\"W0001PREDIOEDOCUENTABASURAEJERCICIO_0001\" value=\"2021\"", next);
+         Assert.DoesNotContain("W0001PREDIOEDOCUENTABASURAEJERCICIO_0002", next);
+
+         string last = TestRoot.Submit(Page, "MTULUM,501", first, "W0001E'DOLAST'.");
+         Assert.Contains("name=\"W0001PREDIOEDOCUENTABASURAEJERCICIO_0001\" value=\"2021\"", last);
+      }
    }
 }
