@@ -1106,6 +1106,19 @@ CREATE TABLE PredioEdoCuenta (
    PredioEdoCuentaSaldo REAL,
    PredioEdoCuentaEstatus TEXT,
    PredioEdoCuentaVencimientoFecha TEXT,
+   PredioEdoCuentaActualizacionFecha TEXT,
+   PredioEdoCuentaNumVecesRequerido INTEGER,
+   PredioEdoCuentaAccesorio1Importe REAL,
+   PredioEdoCuentaSerie TEXT,
+   PredioEdoCuentaFolio INTEGER,
+   PredioEdoCuentaTasa REAL,
+   PredioEdoCuentaCatastralImporte REAL,
+   PredioEdoCuentaSCuotaMinimaId INTEGER,
+   PredioEdoCuentaAnteriorImporte REAL,
+   PredioEdoCuentaAnteriorSaldo REAL,
+   PredioEdoCuentaRecargos REAL,
+   PredioEdoCuentaSpagoPredialId INTEGER,
+   PredioEdoCuentaPagado REAL,
    PredioEdoCuentaEjericicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    PredioConcatenaEjercicioPeriodo TEXT GENERATED ALWAYS AS (CAST(PredioEdoCuentaEjercicio AS TEXT) || '-' || CAST(PredioEdoCuentaPeriodo AS TEXT)) VIRTUAL,
    -- Year and bimester of the charge as computed columns that the payment calculations compare
@@ -1702,4 +1715,13 @@ CREATE TABLE ALZONA (
    CveFteMT TEXT NOT NULL,
    ZonaId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, ZonaId)
+-- part 169
+-- Receipts of a property's account charge (predioedocuenta: a charge with receipts is not deleted).
+CREATE TABLE PredioEdoCuentaRecibo (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaReciboId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaReciboId)
 );
