@@ -1715,6 +1715,7 @@ CREATE TABLE ALZONA (
    CveFteMT TEXT NOT NULL,
    ZonaId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, ZonaId)
+);
 -- part 169
 -- Receipts of a property's account charge (predioedocuenta: a charge with receipts is not deleted).
 CREATE TABLE PredioEdoCuentaRecibo (
