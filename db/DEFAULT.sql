@@ -2103,6 +2103,7 @@ CREATE TABLE AL23CoeficienteFrente (
    CoeficienteFrenteId INTEGER NOT NULL,
    CoeficienteFrenteDescripcion TEXT,
    CoeficienteFrente REAL,
+   CoeficienteFrenteEDC TEXT,
    CoeficienteFrenteIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteFrenteId)
 );
