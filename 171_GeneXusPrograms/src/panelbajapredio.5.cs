@@ -72,6 +72,9 @@ namespace GeneXus.Programs {
       {
          chkavMultirowitemselected_gridprediocatastro23 = new GXCheckbox();
          cmbavPrediostatus = new GXCombobox();
+         cmbavPrediostatus_filter = new GXCombobox();
+         cmbavPredioprefusion = new GXCombobox();
+         cmbavPrediofusion = new GXCombobox();
       }
 
       protected void INITWEB( )
@@ -607,6 +610,13 @@ namespace GeneXus.Programs {
             {
                AV146PredioStatus = cmbavPrediostatus.getItemValue(1);
             }
+            // The status filter offers the statuses of the grid, after an empty "Todos" (ours).
+            cmbavPrediostatus_filter.Name = "vPREDIOSTATUS_FILTER";
+            cmbavPrediostatus_filter.WebTags = "";
+            cmbavPrediostatus_filter.addItem("", "Todos", 0);
+            cmbavPrediostatus_filter.addItem("A", "Alta", 0);
+            cmbavPrediostatus_filter.addItem("B", "Baja", 0);
+            cmbavPrediostatus_filter.addItem("I", "Inhabilitado", 0);
             GXCCtl = "vMULTIROWITEMSELECTED_GRIDPREDIOCATASTRO23_" + sGXsfl_48_idx;
             chkavMultirowitemselected_gridprediocatastro23.Name = GXCCtl;
             chkavMultirowitemselected_gridprediocatastro23.WebTags = "";
@@ -641,6 +651,13 @@ namespace GeneXus.Programs {
             FilterEdit( lblTextblock_var_prediocalle_filter_Internalname, "Calle", edtavPrediocalle_filter_Internalname, AV160PredioCalle_Filter, edtavPrediocalle_filter_Enabled, 50) ;
             FilterEdit( lblTextblock_var_predionumext_filter_Internalname, "Número exterior", edtavPredionumext_filter_Internalname, AV162PredioNumExt_Filter, edtavPredionumext_filter_Enabled, 20) ;
             FilterEdit( lblTextblock_var_prediocontribuyentenombre_filter_Internalname, "Contribuyente", edtavPrediocontribuyentenombre_filter_Internalname, AV163PredioContribuyenteNombre_Filter, edtavPrediocontribuyentenombre_filter_Enabled, 100) ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock_var_prediostatus_filter_Internalname, "Status", "", "", "", "", "", "TextBlock_FilterDesc", 0, "", 1, 1, 0, "HLP_PanelBajaPredio.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_combobox_ctrl1( context, cmbavPrediostatus_filter, cmbavPrediostatus_filter_Internalname, AV161PredioStatus_Filter, 1, "", 0, "", "char", "", 1, cmbavPrediostatus_filter.Enabled, 0, 0, 1, "chr", 0, "", "", "Attribute_Filter", " onchange=\"gx.evt.onchange(this)\"", "", true, "HLP_PanelBajaPredio.htm");
+            cmbavPrediostatus_filter.CurrentValue = AV161PredioStatus_Filter;
+            context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
             context.WriteHtmlText( "</table>") ;
@@ -723,6 +740,8 @@ namespace GeneXus.Programs {
          edtavPrediocalle_filter_Internalname = "vPREDIOCALLE_FILTER";
          lblTextblock_var_predionumext_filter_Internalname = "TEXTBLOCK_VAR_PREDIONUMEXT_FILTER";
          edtavPredionumext_filter_Internalname = "vPREDIONUMEXT_FILTER";
+         cmbavPrediostatus_filter_Internalname = "vPREDIOSTATUS_FILTER";
+         lblTextblock_var_prediostatus_filter_Internalname = "TEXTBLOCK_VAR_PREDIOSTATUS_FILTER";
          lblTextblock_var_prediocontribuyentenombre_filter_Internalname = "TEXTBLOCK_VAR_PREDIOCONTRIBUYENTENOMBRE_FILTER";
          edtavPrediocontribuyentenombre_filter_Internalname = "vPREDIOCONTRIBUYENTENOMBRE_FILTER";
          tblTable3_Internalname = "TABLE3";
@@ -736,6 +755,9 @@ namespace GeneXus.Programs {
          bttBajapredio_Internalname = "BAJAPREDIO";
          lblTextblockobservaciones_Internalname = "TEXTBLOCKOBSERVACIONES";
          edtavObservacionesbaja_Internalname = "vOBSERVACIONESBAJA";
+         lblTextblock_var_observacionesbaja_Internalname = "TEXTBLOCK_VAR_OBSERVACIONESBAJA";
+         tblTable7_Internalname = "TABLE7";
+         tblTable8_Internalname = "TABLE8";
          tblTable6_Internalname = "TABLE6";
          tblTable4_Internalname = "TABLE4";
          tblTable1_Internalname = "TABLE1";
@@ -1243,6 +1265,7 @@ namespace GeneXus.Programs {
       private string sGXsfl_48_idx="0001" ;
       private string tblTable7_Internalname ;
       private string tblTable8_Internalname ;
+      private string lblTextblock_var_prediostatus_filter_Internalname ;
       private bool entryPointCalled ;
       private GeneXus.Http.GXMasterPage MasterPageObj ;
    }
