@@ -61,9 +61,10 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void RemovingAPropertyCreatesItsRequestWithTheRemarks()
       {
-         string answer = Post(Get(), Remove, Selected + "0001", "true", "vOBSERVACIONESBAJA", "predio duplicado");
+         // The message window's redirect is followed by the screen's close (cierrapantalla), whose
+         // redirect the stand-in keeps.
+         Post(Get(), Remove, Selected + "0001", "true", "vOBSERVACIONESBAJA", "predio duplicado");
 
-         Assert.Contains("mensaje.aspx?", answer);
          Assert.Equal("N|41|predio duplicado|CATASTRO1", TestRoot.Scalar("DEFAULT",
             "SELECT SolicitudBajaPredioStatus || '|' || SubtipoBajaPredioId || '|' || SolicitudBajaPredioObservacionesBaja || '|' || SolicitudBajaPredioUsuarioAlta FROM AL23SolicitudBajaPredio WHERE CveFteMT = 'MCANCUN' AND SolicitudBajaPredioId = 1"));
       }
@@ -73,7 +74,10 @@ namespace GeneXus.Programs.Tests
       {
          string html = Get();
 
-         Assert.Contains("tiene adeudos por pagar", Post(html, Remove, Selected + "0002", "true", "vOBSERVACIONESBAJA", "x"));
+         string inDebt = Uri.UnescapeDataString(Post(html, Remove, Selected + "0002", "true", "vOBSERVACIONESBAJA", "x").Replace('+', ' '));
+
+         Assert.Contains("mensaje.aspx?", inDebt);
+         Assert.Contains("tiene adeudos por pagar", inDebt);
          Assert.Contains("Error : Debe seleccionar alguna línea", Post(html, Remove, "vOBSERVACIONESBAJA", "x"));
          Assert.Contains("Error : Debe seleccionar solo una línea", Post(html, Remove, "vOBSERVACIONESBAJA", "x", Selected + "0001", "true", Selected + "0002", "true"));
          Assert.Equal(0L, Requests());

@@ -884,6 +884,9 @@ namespace GeneXus.Programs {
          edtavPrediocatastralimporte_Jsonclick = "";
          GXt_char1 = "";
          GXt_char2 = "";
+         AV126DebePredial = "";
+         AV164ObservacionesBaja = "";
+         AV127VentanaMensaje = new GXWindow();
          Gridprediocatastro23Container = new GXWebGrid( context);
          Gridprediocatastro23Column = new GXWebColumn();
          AV132HttpRequest = new GxHttpRequest( context);
