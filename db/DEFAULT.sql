@@ -2105,6 +2105,7 @@ CREATE TABLE AL23CoeficienteFrente (
    CoeficienteFrenteId INTEGER NOT NULL,
    CoeficienteFrenteDescripcion TEXT,
    CoeficienteFrente REAL,
+   CoeficienteFrenteEDC TEXT,
    CoeficienteFrenteIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteFrenteId)
 );
