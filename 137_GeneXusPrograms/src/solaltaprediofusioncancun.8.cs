@@ -23640,6 +23640,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</table>") ;
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
+            wb_table20_600_6T96( true) ;
             RenderHtmlCloseForm6T96( ) ;
          }
       }
@@ -23931,6 +23932,45 @@ namespace GeneXus.Programs {
       protected void wb_table18_273_6T96e( bool wbgen )
       {
          wb_table13_16_6T96e( wbgen) ;
+      }
+
+      /// <summary>
+      /// The buttons: Confirmar (ENTER), Cancelar (both 'CANCELARBUTTON'), and the previous and
+      /// next request of the same division ('PRIMERBUTTON', 'SIGUIENTEBUTTON'), which the start
+      /// event hides when there is none.
+      /// </summary>
+      protected void wb_table20_600_6T96( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblActionscontainerbuttons_Internalname, tblActionscontainerbuttons_Internalname, "", "Table_TrnActionsContainer", 0, "", "", 0, 0, sStyleString, "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            ClassString = "Button_Standard";
+            StyleString = "";
+            GxWebStd.gx_button_ctrl( context, bttEnter_Internalname, "", bttEnter_Caption, "", 5, "Confirmar", "", StyleString, ClassString, bttEnter_Visible, bttEnter_Enabled, "standard", sPrefix+"E"+"ENTER.", "", "", context.GetButtonType( ), "HLP_SolAltaPredioDivisionVelmelia.htm");
+            GxWebStd.gx_button_ctrl( context, bttCancel_Internalname, "", bttCancel_Caption, "", 5, "Cancelar", "", StyleString, ClassString, bttCancel_Visible, 1, "standard", sPrefix+"E"+"\\'CANCELARBUTTON\\'.", "", "", context.GetButtonType( ), "HLP_SolAltaPredioDivisionVelmelia.htm");
+            GxWebStd.gx_button_ctrl( context, bttCancel2_Internalname, "", "Cancelar", "", 5, "Cancelar", "", StyleString, ClassString, bttCancel2_Visible, bttCancel2_Enabled, "standard", sPrefix+"E"+"\\'CANCELARBUTTON\\'.", "", "", context.GetButtonType( ), "HLP_SolAltaPredioDivisionVelmelia.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            GxWebStd.gx_table_start( context, tblTablenav_Internalname, tblTablenav_Internalname, "", "Table_TrnActionsContainer", 0, "", "", 0, 0, sStyleString, "", tblTablenav_Visible);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_button_ctrl( context, bttBtnanterior_Internalname, "", "Anterior", bttBtnanterior_Jsonclick, 5, "Anterior", "", StyleString, ClassString, bttBtnanterior_Visible, 1, "standard", sPrefix+"E"+"\\'PRIMERBUTTON\\'.", "", "", context.GetButtonType( ), "HLP_SolAltaPredioDivisionVelmelia.htm");
+            GxWebStd.gx_button_ctrl( context, bttBtnsiguiente_Internalname, "", "Siguiente", bttBtnsiguiente_Jsonclick, 5, "Siguiente", "", StyleString, ClassString, bttBtnsiguiente_Visible, 1, "standard", sPrefix+"E"+"\\'SIGUIENTEBUTTON\\'.", "", "", context.GetButtonType( ), "HLP_SolAltaPredioDivisionVelmelia.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+         }
+         else
+         {
+         }
       }
 
       /// <summary>

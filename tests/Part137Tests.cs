@@ -1,0 +1,198 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>
+   /// The new-property request of a merge (Cancún), solaltaprediofusioncancun, answered on its own
+   /// with the prefix W0001: it opens, inserts a request with its boundary rows, shows, updates and
+   /// deletes one, and reports what its checks refuse; and the owner of the merge's main property
+   /// that its start event inherits (buscapersonaprediofusion).
+   /// </summary>
+   public class Part137Tests : IDisposable
+   {
+      const string Page = "solaltaprediofusioncancun.aspx";
+
+      public Part137Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MCUN; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlRegimenPropiedad (CveFteMT, RegimenPropiedadId, RegimenPropiedadNombre) VALUES ('MCUN', 1, 'PRIVADA')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTenencia (CveFteMT, TenenciaId, TenenciaNombre) VALUES ('MCUN', 1, 'PROPIA')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlCondicionFisica (CveFteMT, CondicionFisicaId, CondicionFisicaNombre) VALUES ('MCUN', 1, 'BALDIO')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlEstadoFisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('MCUN', 1, 'BALDIO'), ('MCUN', 2, 'CONSTRUIDO')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('MCUN', 100, 'CANCUN')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO XiPersonas (CveFteMT, CvePersona, NombreCompletoPersona, RFCPersona, DireccionPersona) VALUES ('MCUN', 88, 'PEREZ ANA', 'PEAA800101', 'AV TULUM 5')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO ValorTerrenoM2 (CveFteMT, CveEjeMT, ValorTerrenoM2Zona, ValorTerrenoM2Importe) VALUES ('MCUN', 2024, '1002', 850)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MCUN', 2024, 'Urbano', 100, 1, 0.002), ('MCUN', 2024, 'Urbano', 100, 2, 0.003)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MCUN', 2024, 1, 'CENTRO', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteUbicacion (CveFteMT, CveEjeMT, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial) VALUES ('MCUN', 2024, 1, 'MEDIO', 1, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MCUN', 2024, 1, 'UN FRENTE', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie) VALUES ('MCUN', 2024, 1, 'HASTA 500', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsoSuelo (CveFteMT, CveEjeMT, UsoSueloId, UsoSueloDescripcion, UsoSueloCoeficiente) VALUES ('MCUN', 2024, 1, 'HABITACIONAL', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MCUN', 1, 'AGUA', 0.1, 'A')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MCUN', 2024)");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+      }
+
+      /// <summary>A request saved as the screen saves one: request 5 of the office, with one boundary.</summary>
+      static void InsertRequest()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT, CatastroPoblacionId, "
+            + "CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, EstadoFisicoId, SolAltaPredioTipoPredio, SolAltaPredioArea, SolAltaPredioAreaPrivativo, SolAltaPredioNacionalidadPropietario, "
+            + "SolAltaPredioUbicacionComercial, SolAltaPredioRegimenCondominio, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioTieneGolf, SolAltaPredioCalle, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, UsoSueloId) "
+            + "VALUES ('MCUN', 5, '100200300400500605', '2024-03-01 00:00:00', 'N', 2024, 100, 88, 1, 1, 1, 1, 'Urbano', 300, 300, 'M', 'N', 'N', 'S', 'N', 'N', 'CALLE PALMAS', 'PEREZ ANA', 'AV TULUM 5', 1, 1, 1, 1, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
+            + "VALUES ('MCUN', 5, 1, 'S', 15, 'LOTE 4')");
+      }
+
+      static string Messages(string html)
+      {
+         var m = System.Text.RegularExpressions.Regex.Match(html, "id=\"gxErrorViewer\" class=\"gx_ev\">(.*?)</div>");
+         return m.Success ? System.Web.HttpUtility.HtmlDecode(m.Groups[1].Value) : "";
+      }
+
+      [Fact]
+      public void InsertOpensTheEmptyRequestWithItsFourGrids()
+      {
+         string html = TestRoot.Request(Page, "INS,MCUN,0");
+
+         Assert.Contains("name=\"W0001SOLALTAPREDIOCVECATASTRAL\"", html);
+         Assert.Contains("name=\"W0001nRC_Gridcolindancias\"", html);
+         Assert.Contains("name=\"W0001nRC_Gridservicios\"", html);
+         Assert.Contains("name=\"W0001nRC_Gridconstruccion\"", html);
+         Assert.Contains("name=\"W0001nRC_Gridusoterreno\"", html);
+         Assert.Contains("value=\"W0001EENTER.\"", html);
+      }
+
+      [Fact]
+      public void EnterInsertsTheRequestWithItsBoundaryAndServiceRowsAndTheTaxRateOfItsTypeAndState()
+      {
+         string form = TestRoot.Request(Page, "INS,MCUN,0");
+
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "100",
+            "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
+            "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "200",
+            "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
+            "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M", "W0001SOLALTAPREDIOUBICACIONCOMERCIAL", "N",
+            "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "N",
+            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CALLE UNO", "W0001nIsMod_97_0001", "1",
+            "W0001SERVICIOSPREDIOSID_0001", "1", "W0001nIsMod_98_0001", "1");
+
+         Assert.Equal("", Messages(html));
+         Assert.Equal("1|1|AGUA", TestRoot.Scalar("DEFAULT", "SELECT s.SolAltaPredioId || '|' || s.ServiciosPrediosId || '|' || c.ServiciosDescripcion FROM SolAltaPredioServicios s JOIN AL23Servicios c ON c.CveFteMT = s.CveFteMT AND c.ServiciosPrediosId = s.ServiciosPrediosId"));
+         Assert.Equal("1|100200300400500600|N|AV UNO|88|200|2|0.003", TestRoot.Scalar("DEFAULT",
+            "SELECT SolAltaPredioId || '|' || SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioArea || '|' || EstadoFisicoId || '|' || SolAltaPredioTasaImpuestoPredial FROM SolAltaPredio WHERE CveFteMT = 'MCUN'"));
+         Assert.Equal("1|1|N|20|CALLE UNO", TestRoot.Scalar("DEFAULT",
+            "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM SolAltaPredioColindancias"));
+      }
+
+      [Fact]
+      public void DisplayShowsTheRequestWithTheNamesOfItsCatalogsAndItsBoundary()
+      {
+         InsertRequest();
+
+         string html = TestRoot.Request(Page, "DSP,MCUN,5");
+
+         Assert.Contains("value=\"100200300400500605\"", html);
+         Assert.Contains("CALLE PALMAS", html);
+         Assert.Contains("CANCUN", html);
+         Assert.Contains("PRIVADA", html);
+         Assert.Contains("LOTE 4", html);
+         Assert.DoesNotContain("value=\"W0001EENTER.\"", html);
+      }
+
+      [Fact]
+      public void UpdateSavesTheChangedStreet()
+      {
+         InsertRequest();
+         string form = TestRoot.Request(Page, "UPD,MCUN,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MCUN,5", form, "W0001EENTER.", "W0001SOLALTAPREDIOCALLE", "AV COBA");
+
+         Assert.Equal("", Messages(html));
+         Assert.Equal("AV COBA|100200300400500605|88", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCalle || '|' || SolAltaPredioCveCatastral || '|' || CvePersona FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 5"));
+      }
+
+      [Fact]
+      public void DeleteRemovesTheRequestAndItsBoundaries()
+      {
+         InsertRequest();
+         string form = TestRoot.Request(Page, "DLT,MCUN,5");
+
+         TestRoot.Submit(Page, "DLT,MCUN,5", form, "W0001EENTER.");
+
+         Assert.Equal("0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM SolAltaPredioColindancias)"));
+      }
+
+      [Fact]
+      public void DeleteIsRefusedWhileAUseDestinationNamesTheRequest()
+      {
+         InsertRequest();
+         TestRoot.Execute("DEFAULT", "INSERT INTO PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
+         string form = TestRoot.Request(Page, "DLT,MCUN,5");
+
+         string html = TestRoot.Submit(Page, "DLT,MCUN,5", form, "W0001EENTER.");
+
+         Assert.Contains("No se puede eliminar: el registro tiene Uso Destino asociados.", Messages(html));
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
+      }
+
+      [Fact]
+      public void EnterOnAnEmptyRequestReportsTheMissingKeyOwnerAndAreaAndSavesNothing()
+      {
+         string form = TestRoot.Request(Page, "INS,MCUN,0");
+
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.");
+
+         string messages = Messages(html);
+         Assert.Contains("Error: Se debe ingresar el campo \"Clave catastral\", favor de verificar", messages);
+         Assert.Contains("No existe 'XiPersonas'.", messages);
+         Assert.Contains("El valor de área del terreno tiene que ser mayor a cero", messages);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
+      }
+
+      [Fact]
+      public void ARequestThatDoesNotExistIsReported()
+      {
+         InsertRequest();
+
+         string html = TestRoot.Request(Page, "UPD,MCUN,77");
+
+         Assert.Contains("No se pudo agregar el registro.", Messages(html));
+         Assert.DoesNotContain("CALLE PALMAS", html);
+      }
+
+      [Fact]
+      public void TheOwnerOfTheMergesMainPropertyIsInherited()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, CvePersona, PredioContribuyenteNombre, PredioDireccionPropietario, CatastroNacionalidadPropietario) "
+            + "VALUES ('MCUN', 41, 88, 'PEREZ ANA', 'AV TULUM 5', 'M')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, PredioPrincipalFusionId) VALUES ('MCUN', 12, 41)");
+         var request = new System.Web.HttpRequest("x.aspx", "http://localhost/x.aspx", "");
+         System.Web.HttpContext.Current = new System.Web.HttpContext(request, new System.Web.HttpResponse(new System.IO.StringWriter()));
+         var context = new GeneXus.Application.GxContext();
+         try
+         {
+            int fusion = 12, persona;
+            string nombre = "", direccion = "", nacionalidad = "";
+            new buscapersonaprediofusion(context).execute("MCUN", ref fusion, out persona, ref nombre, ref direccion, ref nacionalidad);
+            Assert.Equal("88|PEREZ ANA|AV TULUM 5|M", persona + "|" + nombre + "|" + direccion + "|" + nacionalidad);
+
+            // A merge request that is not found leaves the values as they were.
+            fusion = 99;
+            new buscapersonaprediofusion(context).execute("MCUN", ref fusion, out persona, ref nombre, ref direccion, ref nacionalidad);
+            Assert.Equal("0|PEREZ ANA", persona + "|" + nombre);
+         }
+         finally
+         {
+            context.CloseConnections();
+            System.Web.HttpContext.Current = null;
+         }
+      }
+   }
+}
