@@ -70,7 +70,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void EnterInsertsTheRequestWithItsBoundaryAndServiceRowsAndTheTaxRateOfItsTypeAndState()
+      public void EnterInsertsTheRequestWithItsRowsAndRecordsItAsANewPropertyOfTheMerge()
       {
          string form = TestRoot.Request(Page, "INS,MCUN,0");
 
@@ -81,9 +81,10 @@ namespace GeneXus.Programs.Tests
             "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M", "W0001SOLALTAPREDIOUBICACIONCOMERCIAL", "N",
             "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "N",
             "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CALLE UNO", "W0001nIsMod_97_0001", "1",
-            "W0001SERVICIOSPREDIOSID_0001", "1", "W0001nIsMod_98_0001", "1");
+            "W0001SERVICIOSPREDIOSID_0001", "1", "W0001nIsMod_98_0001", "1", "W0001vSOLICITUDFUSIONPREDIOSID", "12");
 
          Assert.Equal("", Messages(html));
+         Assert.Equal("12|1|1|CATASTRO1", TestRoot.Scalar("DEFAULT", "SELECT SolicitudFusionPrediosId || '|' || SolicitudFusionPrediosNuevosId || '|' || SolicitudFusionPrediosNuevosNumeroSolAlta || '|' || SolicitudFusionPrediosNuevosUsuario FROM AL23SolicitudFusionPrediosNuevos"));
          Assert.Equal("1|1|AGUA", TestRoot.Scalar("DEFAULT", "SELECT s.SolAltaPredioId || '|' || s.ServiciosPrediosId || '|' || c.ServiciosDescripcion FROM SolAltaPredioServicios s JOIN AL23Servicios c ON c.CveFteMT = s.CveFteMT AND c.ServiciosPrediosId = s.ServiciosPrediosId"));
          Assert.Equal("1|100200300400500600|N|AV UNO|88|200|2|0.003", TestRoot.Scalar("DEFAULT",
             "SELECT SolAltaPredioId || '|' || SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioArea || '|' || EstadoFisicoId || '|' || SolAltaPredioTasaImpuestoPredial FROM SolAltaPredio WHERE CveFteMT = 'MCUN'"));

@@ -1272,7 +1272,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void XC_204_6T96( string Gx_mode ,
                                   string A1CveFteMT ,
-                                  int AV78SolicitudDivisionPrediosId ,
+                                  int AV103SolicitudFusionPrediosId ,
                                   int A697SolAltaPredioId )
       {
          // StrCmp is compared to the literal "INS", so a mode string in different case or with
@@ -1281,9 +1281,9 @@ namespace GeneXus.Programs {
          {
             // Parcel creation must happen once per insert; calling this handler again in insert
             // mode calls the creation procedure again with the same identifiers.
-            new creapredionuevosolicituddivision(context ).execute(  A1CveFteMT,  AV78SolicitudDivisionPrediosId,  A697SolAltaPredioId) ;
+            new creapredionuevosolicitudfusion(context ).execute(  A1CveFteMT,  AV103SolicitudFusionPrediosId,  A697SolAltaPredioId) ;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV78SolicitudDivisionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV78SolicitudDivisionPrediosId), 8, 0)));
+            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV103SolicitudFusionPrediosId), 8, 0)));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
          }
          GxWebStd.set_html_headers( context, 0, "", "");
@@ -1302,14 +1302,14 @@ namespace GeneXus.Programs {
       /// of form mode.
       /// </summary>
       protected void XC_205_6T96( string A1CveFteMT ,
-                                  int AV78SolicitudDivisionPrediosId ,
+                                  int AV103SolicitudFusionPrediosId ,
                                   int A697SolAltaPredioId )
       {
          // This relies on the parcel identified by the request and parcel ids, so it is meant to
          // run after the parcel exists.
-         new guardaavaluosterrenosolaltaprediodivision(context ).execute(  A1CveFteMT,  AV78SolicitudDivisionPrediosId,  A697SolAltaPredioId) ;
+         new guardaavaluosterrenosolaltaprediodivision(context ).execute(  A1CveFteMT,  AV103SolicitudFusionPrediosId,  A697SolAltaPredioId) ;
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-         context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV78SolicitudDivisionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV78SolicitudDivisionPrediosId), 8, 0)));
+         context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV103SolicitudFusionPrediosId), 8, 0)));
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
          GxWebStd.set_html_headers( context, 0, "", "");
          context.GX_webresponse.AddString("new Array( new Array(");
@@ -6583,10 +6583,10 @@ namespace GeneXus.Programs {
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
 					// NumberUtil.Val parses with "." as the decimal separator, and the cast to int
 					// drops any fraction. For example, "12.9" becomes 12.
-					AV78SolicitudDivisionPrediosId = (int)(NumberUtil.Val( GetNextPar( ), "."));
+					AV103SolicitudFusionPrediosId = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					// The number is formatted to width 8 with no decimals, then left-trimmed. For
 					// example, 123 is sent back as "123".
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV78SolicitudDivisionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV78SolicitudDivisionPrediosId), 8, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV103SolicitudFusionPrediosId), 8, 0)));
 					A697SolAltaPredioId = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
 					// Parameters are read and echoed before the call is validated. A rejected call
@@ -6597,15 +6597,15 @@ namespace GeneXus.Programs {
 						GxWebError = 1;
 						return  ;
 					}
-					XC_204_6T96( Gx_mode, A1CveFteMT, AV78SolicitudDivisionPrediosId, A697SolAltaPredioId) ;
+					XC_204_6T96( Gx_mode, A1CveFteMT, AV103SolicitudFusionPrediosId, A697SolAltaPredioId) ;
 					return  ;
 				}
 				else if ( ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action205") == 0 ) )
 				{
 					A1CveFteMT = GetNextPar( );
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-					AV78SolicitudDivisionPrediosId = (int)(NumberUtil.Val( GetNextPar( ), "."));
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV78SolicitudDivisionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV78SolicitudDivisionPrediosId), 8, 0)));
+					AV103SolicitudFusionPrediosId = (int)(NumberUtil.Val( GetNextPar( ), "."));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV103SolicitudFusionPrediosId), 8, 0)));
 					A697SolAltaPredioId = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
 					setAjaxCallMode();
@@ -6614,7 +6614,7 @@ namespace GeneXus.Programs {
 						GxWebError = 1;
 						return  ;
 					}
-					XC_205_6T96( A1CveFteMT, AV78SolicitudDivisionPrediosId, A697SolAltaPredioId) ;
+					XC_205_6T96( A1CveFteMT, AV103SolicitudFusionPrediosId, A697SolAltaPredioId) ;
 					return  ;
 				}
 				else if ( ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxAggSel16_SOLALTAPREDIOVALORM2GBAJO") == 0 ) )
@@ -11963,16 +11963,18 @@ namespace GeneXus.Programs {
             {
                // This runs after the commit, outside the transaction just closed. A failure here
                // leaves the parcel record already saved.
-               new GeneXus.Programs.creapredionuevosolicituddivision(context ).execute(  A1CveFteMT,  AV78SolicitudDivisionPrediosId,  A697SolAltaPredioId) ;
+               new GeneXus.Programs.creapredionuevosolicitudfusion(context ).execute(  A1CveFteMT,  AV103SolicitudFusionPrediosId,  A697SolAltaPredioId) ;
                AssignAttri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-               AssignAttri(sPrefix, false, "AV78SolicitudDivisionPrediosId", StringUtil.LTrimStr( (decimal)(AV78SolicitudDivisionPrediosId), 8, 0));
+               AssignAttri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrimStr( (decimal)(AV103SolicitudFusionPrediosId), 8, 0));
                AssignAttri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrimStr( (decimal)(A697SolAltaPredioId), 8, 0));
             }
             // This runs after every successful save, whether insert or update. It receives the
             // same key used for the parent row.
-            new GeneXus.Programs.guardaavaluosterrenosolaltaprediodivision(context ).execute(  A1CveFteMT,  AV78SolicitudDivisionPrediosId,  A697SolAltaPredioId) ;
+            new GeneXus.Programs.guardaavaluosterrenosolaltaprediodivision(context ).execute(  A1CveFteMT,  AV103SolicitudFusionPrediosId,  A697SolAltaPredioId) ;
+            // The valuation reopens a division request; a new property of a merge goes back to its merge request.
+            context.wjLoc = formatLink("entitymanagersolicitudfusionpredioscancun.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +AV103SolicitudFusionPrediosId) + "," + UrlEncode(StringUtil.RTrim("SolicitudFusionPrediosNuevos"));
             AssignAttri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-            AssignAttri(sPrefix, false, "AV78SolicitudDivisionPrediosId", StringUtil.LTrimStr( (decimal)(AV78SolicitudDivisionPrediosId), 8, 0));
+            AssignAttri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrimStr( (decimal)(AV103SolicitudFusionPrediosId), 8, 0));
             AssignAttri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrimStr( (decimal)(A697SolAltaPredioId), 8, 0));
             // The transaction is marked as ended only on the commit path.
             trnEnded = 1;
@@ -16869,7 +16871,7 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOULTIMOEJERCICIOPAGADO", StringUtil.LTrim( StringUtil.NToC( (decimal)(A727SolAltaPredioUltimoEjercicioPagado), 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOULTIMOPERIODOPAGADO", StringUtil.LTrim( StringUtil.NToC( (decimal)(A728SolAltaPredioUltimoPeriodoPagado), 2, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"vMODE", StringUtil.RTrim( Gx_mode));
-			GxWebStd.gx_hidden_field( context, sPrefix+"vSOLICITUDDIVISIONPREDIOSID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV78SolicitudDivisionPrediosId), 8, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"vSOLICITUDFUSIONPREDIOSID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV103SolicitudFusionPrediosId), 8, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOUSUARIOENVIASOL", StringUtil.RTrim( A735SolAltaPredioUsuarioEnviaSol));
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOFECHAENVIASOL", context.localUtil.DToC( A740SolAltaPredioFechaEnviaSol, 0, "/"));
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLALTAPREDIOHORAENVIASOL", StringUtil.RTrim( A741SolAltaPredioHoraEnviaSol));
@@ -28084,7 +28086,7 @@ namespace GeneXus.Programs {
                // The mode from vMODE overrides the one read from "Mode" earlier, so the hidden
                // variable decides the mode.
                Gx_mode = cgiGet( sPrefix+"vMODE");
-               AV78SolicitudDivisionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDDIVISIONPREDIOSID"), ".", ","));
+               AV103SolicitudFusionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDFUSIONPREDIOSID"), ".", ","));
                A735SolAltaPredioUsuarioEnviaSol = cgiGet( sPrefix+"SOLALTAPREDIOUSUARIOENVIASOL");
                n735SolAltaPredioUsuarioEnviaSol = (String.IsNullOrEmpty(StringUtil.RTrim( A735SolAltaPredioUsuarioEnviaSol)) ? true : false);
                A740SolAltaPredioFechaEnviaSol = context.localUtil.CToD( cgiGet( sPrefix+"SOLALTAPREDIOFECHAENVIASOL"), 0);
@@ -28757,7 +28759,6 @@ namespace GeneXus.Programs {
 		/// sCtrlAV8SolAltaPredioId form a third set for the same three values.
 		/// </summary>
 		private int wcpOAV8SolAltaPredioId ;
-		private int AV78SolicitudDivisionPrediosId ;
 		/// <summary>
 		/// A697SolAltaPredioId together with A1CveFteMT is the pair every child and key-only buffer
 		/// reads. A header is never identified by the int id alone.
