@@ -61,6 +61,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = TestRoot.Request(Page, "INS,MCUN,0");
 
+         Assert.Contains("Datos del predio", html);
          Assert.Contains("name=\"W0001SOLALTAPREDIOCVECATASTRAL\"", html);
          Assert.Contains("name=\"W0001nRC_Gridcolindancias\"", html);
          Assert.Contains("name=\"W0001nRC_Gridservicios\"", html);

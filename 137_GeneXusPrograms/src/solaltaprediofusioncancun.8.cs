@@ -23623,7 +23623,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td>") ;
             context.WriteHtmlText( "<div class=\"Section\">") ;
-            wb_table13_16_6T96( true) ;
+            wb_table3_12_6T96( true) ;
          }
       }
 
