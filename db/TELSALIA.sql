@@ -422,6 +422,8 @@ CREATE TABLE TEEXPEDIENTESZOFEDOBLIGACION (
    ExpedientesZOFEDObligacionPeriodo INTEGER,
    ExpedientesZOFEDObligacionImporte NUMERIC,
    ExpedientesZOFEDObligacionEstatus TEXT,
+   ExpedientesZOFEDObligacionObservaciones TEXT,
+   ExpedientesZOFEDObligacionUsuario TEXT,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDObligacionId)
 );
 

@@ -512,7 +512,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(isValidOutput.ToJSonString());
 			// The content type is set to application/json so the client reads the body as data
 			// rather than HTML.
-			wbTemp = (String)(context.ResponseContentType("application/json")) ;
+			wbTemp = context.ResponseContentType("application/json") ;
 		}
 
 	}
