@@ -8,7 +8,6 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using System.Deployment.Application;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
