@@ -32,19 +32,65 @@ namespace GeneXus.Programs.Tests
       {
          string html = TestRoot.Request(Page, "DSP,MCANCUN,3");
 
-         Assert.Contains("101-001-0012", html);
-         Assert.Contains("Tulipanes", html);
+         Assert.Contains("value=\"101-001-0012\"", html);
+         Assert.Contains("value=\"Tulipanes\"", html);
+         Assert.Contains("value=\"01/12/2026\"", html);
+      }
+
+      static string Insert(string parcel)
+      {
+         string prm = "INS,MCANCUN,0";
+         return TestRoot.Submit(Page, prm, TestRoot.Request(Page, prm), "W0001EENTER.", "W0001CVEFTEMT", "MCANCUN", "W0001SOLICITUDFUSIONPREDIOSID", "4",
+            "W0001SOLICITUDFUSIONPREDIOSFECHACREACION", "10/12/2026", "W0001SOLICITUDFUSIONPREDIOSSTATUS", "N", "W0001PREDIOPRINCIPALFUSIONID", "11",
+            "W0001SUBTIPOPREDIOID_0001", parcel, "W0001nIsMod_100_0001", "1");
       }
 
       [Fact]
-      public void Dump()
+      public void ConfirmingANewRequestRecordsItAndItsProperty()
       {
-         string html = TestRoot.Request(Page, "DLT,MCANCUN,3");
-         System.IO.File.WriteAllText("/tmp/h153/dlt.html", html);
-         string res = TestRoot.Submit(Page, "DLT,MCANCUN,3", html, "W0001EENTER.");
-         System.IO.File.WriteAllText("/tmp/h153/dlt2.html", res);
-         string ins = TestRoot.Request(Page, "INS,MCANCUN,0");
-         System.IO.File.WriteAllText("/tmp/h153/ins.html", ins);
+         string html = Insert("12");
+
+         Assert.Contains("Datos agregados.", html);
+         Assert.Equal("N|11", TestRoot.Scalar("DEFAULT", "SELECT SolicitudFusionPrediosStatus || '|' || PredioPrincipalFusionId FROM AL23SolicitudFusionPredios WHERE SolicitudFusionPrediosId = 4"));
+         Assert.Equal(12L, TestRoot.Scalar("DEFAULT", "SELECT SubtipoPredioId FROM AL23SolicitudFusionPrediosDetalle WHERE SolicitudFusionPrediosId = 4"));
+      }
+
+      [Fact]
+      public void DeletingTheRequestDeletesItsProperties()
+      {
+         string form = TestRoot.Request(Page, "DLT,MCANCUN,3");
+         string html = TestRoot.Submit(Page, "DLT,MCANCUN,3", form, "W0001EENTER.");
+
+         Assert.Equal(0L, Count("AL23SolicitudFusionPredios"));
+         Assert.Equal(0L, Count("AL23SolicitudFusionPrediosDetalle"));
+      }
+
+      [Fact]
+      public void ARequestWithNewPropertiesIsNotDeleted()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPrediosNuevos (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId) VALUES ('MCANCUN', 3, 1)");
+         string form = TestRoot.Request(Page, "DLT,MCANCUN,3");
+         string html = TestRoot.Submit(Page, "DLT,MCANCUN,3", form, "W0001EENTER.");
+
+         Assert.Contains("Solicitud Fusion Predios Nuevos", html);
+         Assert.Equal(1L, Count("AL23SolicitudFusionPredios"));
+      }
+
+      [Fact]
+      public void APropertyThatDoesNotExistIsRefused()
+      {
+         string html = Insert("99");
+
+         Assert.Contains("No existe &#39;Subtipo Predio&#39;.", html);
+         Assert.Equal(0L, (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudFusionPredios WHERE SolicitudFusionPrediosId = 4"));
+      }
+
+      [Fact]
+      public void AnUnknownRequestIsNotFound()
+      {
+         string html = TestRoot.Request(Page, "UPD,MCANCUN,77");
+
+         Assert.Contains("No se pudo agregar el registro.", html);
       }
    }
 }
