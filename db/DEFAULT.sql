@@ -3452,3 +3452,11 @@ CREATE TABLE SolicitudPropietarioExpress (
    SolicitudPropietarioExpressId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, SolicitudPropietarioExpressId)
 );
+
+-- part 195
+CREATE TABLE TransaccionPrueba (
+   TransaccionPruebaId INTEGER NOT NULL PRIMARY KEY,
+   TransaccionPruebaNombre TEXT,
+   CveFteMT TEXT,
+   CvePersona INTEGER
+);
