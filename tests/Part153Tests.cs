@@ -28,9 +28,9 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void TheRequestShowsItsPropertiesToMerge()
+      public void TheListsDisplayLinkShowsTheRequestWithItsPropertiesToMerge()
       {
-         string html = TestRoot.Request(Page, "DSP,MCANCUN,3");
+         string html = TestRoot.Request("entitymanagersolicitudfusionpredioscancun.aspx", "DSP,MCANCUN,3,");
 
          Assert.Contains("value=\"101-001-0012\"", html);
          Assert.Contains("value=\"Tulipanes\"", html);
