@@ -3414,3 +3414,12 @@ CREATE TABLE AL182CatastroPoblacionSector (
    PobSectorId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
 );
+
+-- part 170
+-- Land uses of an appraisal request's land-use grid (solicitudavaluocancun: UsoSolAvaluoId).
+CREATE TABLE AL23UsoSolAvaluo (
+   CveFteMT TEXT NOT NULL,
+   UsoSolAvaluoId INTEGER NOT NULL,
+   UsoSolAvaluoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, UsoSolAvaluoId)
+);
