@@ -100,5 +100,78 @@ namespace GeneXus.Programs.Tests
       {
          Assert.Equal(0, BlockMessages().ItemCount);
       }
+
+      const string Page = "solicitudavaluocancun.aspx";
+
+      // Request 7 with every choice set and every catalogue row its check looks up.
+      static void CompleteRequest()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoStatus = 'N', SolicitudAvaluoTipoPredio = 'Urbano', SolicitudAvaluoCatastroPoblacionId = 1, "
+            + "SolicitudAvaluoPobSectorId = '01', SolicitudAvaluoPobSectorZonaId = '02', SolicitudAvaluoCoeficienteZonaId = 1, SolicitudAvaluoCoeficienteFrenteId = 1, "
+            + "SolicitudAvaluoCoeficienteSuperficieId = 1, SolicitudAvaluoEstadoFisicoId = 1, SolicitudAvaluoPredioUbicacionComercial = 'N', SolicitudAvaluoCalculoAutomatico = 'N', "
+            + "SolicitudAvaluoAplicaServicios = 'N', SolicitudAvaluoTieneGolf = 'N', SolicitudAvaluoTieneSascabera = 'N', SolicitudAvaluoSolVigente = 'S', "
+            + "SolicitudAvaluoAplicaTodoAnio = 'S', SolicitudAvaluoTerrProdAgricola = 'N', SolicitudAvaluoAltaFecha = '2026-01-15' WHERE SolicitudAvaluoId = 7; "
+            + "INSERT INTO AlCatastroPoblacion VALUES ('MCANCUN', 1, 'Cancun'); "
+            + "INSERT INTO Catastro_Sector (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorDefinicion) VALUES ('MCANCUN', 1, '01', 'Centro'); "
+            + "INSERT INTO Catastro_Sector_Zona (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaDefinicion) VALUES ('MCANCUN', 1, '01', '02', 'Zona 2'); "
+            + "INSERT INTO ValorZonaPoblacion VALUES ('MCANCUN', 2026, 1, '01', '02', 850); "
+            + "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MCANCUN', 2026, 1, 'Zona A', 1); "
+            + "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MCANCUN', 2026, 1, 'Un frente', 1); "
+            + "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie) VALUES ('MCANCUN', 2026, 1, 'Hasta 200', 1); "
+            + "INSERT INTO AlEstadoFisico VALUES ('MCANCUN', 1, 'Construido'), ('MCANCUN', 2, 'Baldio'); "
+            + "INSERT INTO AlCondicionFisica (CveFteMT, CondicionFisicaId, CondicionFisicaNombre) VALUES ('MCANCUN', 1, 'Sin construccion'); "
+            + "UPDATE AlPredio SET CatastroPoblacionId = 1 WHERE PredioId = 501; "
+            + "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) "
+            + "VALUES ('MCANCUN', 2026, 'Urbano', 1, 2, 0.002)");
+      }
+
+      [Fact]
+      public void TheScreenShowsARequestWithItsCatalogueNames()
+      {
+         CompleteRequest();
+
+         string html = TestRoot.Request(Page, "DSP,MCANCUN,7");
+
+         Assert.Contains("01-001-0501", html);
+         Assert.Contains("value=\"Centro\"", html);
+         Assert.Contains("value=\"Zona A\"", html);
+      }
+
+      [Fact]
+      public void SavingInUpdateModeWritesTheRequest()
+      {
+         CompleteRequest();
+         string html = TestRoot.Request(Page, "UPD,MCANCUN,7");
+
+         string done = TestRoot.Submit(Page, "UPD,MCANCUN,7", html, "W0001EENTER.", "W0001SOLICITUDAVALUOOBSERVACIONES", "Revisado");
+
+         Assert.Equal("Revisado|N|120.0|01|02|Urbano|2026|1", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoObservaciones || '|' || SolicitudAvaluoStatus || '|' || SolicitudAvaluoArea "
+            + "|| '|' || SolicitudAvaluoPobSectorId || '|' || SolicitudAvaluoPobSectorZonaId || '|' || SolicitudAvaluoTipoPredio || '|' || SolicitudAvaluoEjercicioAvaluoActual "
+            + "|| '|' || SolicitudAvaluoCoeficienteUbicacionId FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
+      }
+
+      [Fact]
+      public void ARequestWithoutATaxRateForItsKindOfPropertyIsNotSaved()
+      {
+         CompleteRequest();
+         TestRoot.Execute("DEFAULT", "DELETE FROM AlTasaImpuestoPredial");
+         string html = TestRoot.Request(Page, "UPD,MCANCUN,7");
+
+         string done = TestRoot.Submit(Page, "UPD,MCANCUN,7", html, "W0001EENTER.", "W0001SOLICITUDAVALUOOBSERVACIONES", "Revisado");
+
+         Assert.Contains("No existe tasa impositiva", done);
+         Assert.NotEqual("Revisado", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoObservaciones FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
+      }
+
+      [Fact]
+      public void ARequestMissingItsCataloguesIsNotSaved()
+      {
+         string html = TestRoot.Request(Page, "UPD,MCANCUN,7");
+
+         string done = TestRoot.Submit(Page, "UPD,MCANCUN,7", html, "W0001EENTER.", "W0001SOLICITUDAVALUOOBSERVACIONES", "Revisado");
+
+         Assert.Contains("No existe &#39;Coeficiente Zona Avaluo&#39;.", done);
+         Assert.NotEqual("Revisado", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoObservaciones FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
+      }
    }
 }
