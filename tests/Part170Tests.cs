@@ -173,5 +173,31 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No existe &#39;Coeficiente Zona Avaluo&#39;.", done);
          Assert.NotEqual("Revisado", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoObservaciones FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
       }
+
+      [Fact]
+      public void TheGridsShowTheConstructionsAndLandUsesAndSurviveASave()
+      {
+         CompleteRequest();
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoAreaConstruccion = 60; "
+            + "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) "
+            + "VALUES ('MCANCUN', 2026, 'Urbano', 1, 1, 0.002); "
+            + "INSERT INTO AL23SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, "
+            + "SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionArea, SolicitudAvaluoConstruccionClase, SolicitudAvaluoConstruccionCoeficienteConstruccion) "
+            + "VALUES ('MCANCUN', 7, 1, 4, 'CB', 60, 'P', 1); "
+            + "INSERT INTO AL23EstructuraEdoConservacion VALUES ('MCANCUN', 'CB', 'Concreto bueno'); "
+            + "INSERT INTO AL23UsoSolAvaluo VALUES ('MCANCUN', 4, 'Habitacional'); "
+            + "INSERT INTO AL23SolicitudAvaluoUsoTerr (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId, UsoSolAvaluoId, SolicitudAvaluoUsoDesc, SolicitudAvaluoUsoM2) "
+            + "VALUES ('MCANCUN', 7, 1, 4, 'Casa', 120)");
+
+         string html = TestRoot.Request(Page, "UPD,MCANCUN,7");
+         System.IO.File.WriteAllText("/tmp/h170b/grid.html", html);
+         string done = TestRoot.Submit(Page, "UPD,MCANCUN,7", html, "W0001EENTER.", "W0001SOLICITUDAVALUOOBSERVACIONES", "Revisado");
+         System.IO.File.WriteAllText("/tmp/h170b/grid2.html", done);
+
+         Assert.Contains("Concreto bueno", html);
+         Assert.Contains("Habitacional", html);
+         Assert.Equal("Revisado", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoObservaciones FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
+         Assert.Equal("60.0|CB", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoConstruccionArea || '|' || SolicitudAvaluoConstruccionEstructuraEdoConservacionId FROM AL23SolicitudAvaluoConstruccion"));
+      }
    }
 }
