@@ -190,14 +190,20 @@ namespace GeneXus.Programs.Tests
             + "VALUES ('MCANCUN', 7, 1, 4, 'Casa', 120)");
 
          string html = TestRoot.Request(Page, "UPD,MCANCUN,7");
-         System.IO.File.WriteAllText("/tmp/h170b/grid.html", html);
          string done = TestRoot.Submit(Page, "UPD,MCANCUN,7", html, "W0001EENTER.", "W0001SOLICITUDAVALUOOBSERVACIONES", "Revisado");
-         System.IO.File.WriteAllText("/tmp/h170b/grid2.html", done);
 
          Assert.Contains("Concreto bueno", html);
          Assert.Contains("Habitacional", html);
          Assert.Equal("Revisado", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoObservaciones FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
          Assert.Equal("60.0|CB", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoConstruccionArea || '|' || SolicitudAvaluoConstruccionEstructuraEdoConservacionId FROM AL23SolicitudAvaluoConstruccion"));
+      }
+
+      [Fact]
+      public void AnUnknownRequestIsReportedAsNotFound()
+      {
+         string html = TestRoot.Request(Page, "DSP,MCANCUN,99");
+
+         Assert.Contains("No se pudo agregar el registro.", html);
       }
    }
 }
