@@ -205,5 +205,16 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("No se pudo agregar el registro.", html);
       }
+
+      [Fact]
+      public void DeletingRemovesTheRequest()
+      {
+         CompleteRequest();
+         string html = TestRoot.Request(Page, "DLT,MCANCUN,7");
+
+         TestRoot.Submit(Page, "DLT,MCANCUN,7", html, "W0001EENTER.");
+
+         Assert.Equal(0L, (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
+      }
    }
 }
