@@ -3459,4 +3459,12 @@ CREATE TABLE TransaccionPrueba (
    TransaccionPruebaNombre TEXT,
    CveFteMT TEXT,
    CvePersona INTEGER
+
+-- part 170
+-- Land uses of an appraisal request's land-use grid (solicitudavaluocancun: UsoSolAvaluoId).
+CREATE TABLE AL23UsoSolAvaluo (
+   CveFteMT TEXT NOT NULL,
+   UsoSolAvaluoId INTEGER NOT NULL,
+   UsoSolAvaluoDescripcion TEXT,
+   PRIMARY KEY (CveFteMT, UsoSolAvaluoId)
 );
