@@ -3459,6 +3459,7 @@ CREATE TABLE TransaccionPrueba (
    TransaccionPruebaNombre TEXT,
    CveFteMT TEXT,
    CvePersona INTEGER
+);
 
 -- part 170
 -- Land uses of an appraisal request's land-use grid (solicitudavaluocancun: UsoSolAvaluoId).
