@@ -1726,3 +1726,20 @@ CREATE TABLE PredioEdoCuentaRecibo (
    PredioEdoCuentaReciboId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaReciboId)
 );
+
+-- part 183
+CREATE TABLE ALCONFIGURACIONFIRMASFTODECLARACIONISABI (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ConfiguracionFirmasIsabiId INTEGER NOT NULL,
+   ConfiguracionFirmasIsabiTesorero TEXT,
+   ConfiguracionFirmasIsabiRevIng TEXT,
+   ConfiguracionFirmasIsabiRevCat TEXT,
+   ConfiguracionFirmasIsabiVerAva TEXT,
+   ConfiguracionFirmasIsabiAutorizo TEXT,
+   ConfiguracionFirmasIsabiUsuAlta TEXT,
+   ConfiguracionFirmasIsabiFecAlta TEXT,
+   ConfiguracionFirmasIsabiUsuMod TEXT,
+   ConfiguracionFirmasIsabiFecMod TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ConfiguracionFirmasIsabiId)
+);
