@@ -1693,6 +1693,8 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTOESTADOCUENTA (
    LicenciasFuncionamientoEstadoCuentaEstatus TEXT,
    LicenciasFuncionamientoEstadoCuentaVencimiento DATE,
    LicenciasFuncionamientoEstadoCuentaSaldo NUMERIC,
+   LicenciasFuncionamientoEstadoCuentaImporte NUMERIC,
+   LicenciasFuncionamientoEstadoCuentaModificacion DATE,
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoEstadoCuentaTipo, LicenciasFuncionamientoEstadoCuentaEjercicio, LicenciasFuncionamientoEstadoCuentaPeriodo)
 );
 
