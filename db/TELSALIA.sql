@@ -1695,6 +1695,8 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTOESTADOCUENTA (
    LicenciasFuncionamientoEstadoCuentaEstatus TEXT,
    LicenciasFuncionamientoEstadoCuentaVencimiento DATE,
    LicenciasFuncionamientoEstadoCuentaSaldo NUMERIC,
+   LicenciasFuncionamientoEstadoCuentaImporte NUMERIC,
+   LicenciasFuncionamientoEstadoCuentaModificacion DATE,
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoEstadoCuentaTipo, LicenciasFuncionamientoEstadoCuentaEjercicio, LicenciasFuncionamientoEstadoCuentaPeriodo)
 );
 
@@ -1727,4 +1729,21 @@ CREATE TABLE PredioEdoCuentaRecibo (
    PredioEdoCuentaPeriodo INTEGER NOT NULL,
    PredioEdoCuentaReciboId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaReciboId)
+);
+
+-- part 183
+CREATE TABLE ALCONFIGURACIONFIRMASFTODECLARACIONISABI (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ConfiguracionFirmasIsabiId INTEGER NOT NULL,
+   ConfiguracionFirmasIsabiTesorero TEXT,
+   ConfiguracionFirmasIsabiRevIng TEXT,
+   ConfiguracionFirmasIsabiRevCat TEXT,
+   ConfiguracionFirmasIsabiVerAva TEXT,
+   ConfiguracionFirmasIsabiAutorizo TEXT,
+   ConfiguracionFirmasIsabiUsuAlta TEXT,
+   ConfiguracionFirmasIsabiFecAlta TEXT,
+   ConfiguracionFirmasIsabiUsuMod TEXT,
+   ConfiguracionFirmasIsabiFecMod TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ConfiguracionFirmasIsabiId)
 );
