@@ -206,10 +206,6 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV30FromSolicitudModificacionPropietarioFechaCreacion", context.localUtil.Format(AV30FromSolicitudModificacionPropietarioFechaCreacion, "99/99/9999"));
 			AV31ToSolicitudModificacionPropietarioFechaCreacion = DateTimeUtil.ServerDate( context, "DEFAULT");
 			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV31ToSolicitudModificacionPropietarioFechaCreacion", context.localUtil.Format(AV31ToSolicitudModificacionPropietarioFechaCreacion, "99/99/9999"));
-			// The creating-user filter defaults to the logged-in user, so users first see their
-			// own requests.
-			AV34SolicitudModificacionPropietarioUsuarioAlta = AV5Context.gxTpr_Usercode;
-			context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV34SolicitudModificacionPropietarioUsuarioAlta", AV34SolicitudModificacionPropietarioUsuarioAlta);
 			chkavSelected_Titleformat = 1;
 			((GXWebControl)chkavSelected).Title.Text = "<input name=\"allbox\" type=\"checkbox\" value=\"Check All\" onClick=\"checkall(event);\" class=\"K2BCheckBoxInGrid\" >";
 			imgReport_Tooltiptext = "Reporte PDF";
@@ -262,22 +258,6 @@ namespace GeneXus.Programs
 			if (returnInSub) return;
 			S122 ();
 			if (returnInSub) return;
-			GXt_char3 = AV6PermiteAutorizarModProp;
-			GXt_int4 = AV5Context.gxTpr_Ejercicio;
-			GXt_char2 = AV5Context.gxTpr_Usercode;
-			GXt_char1 = "AUTCAMPROP";
-			// The ejercicio and user code are passed by reference and copied back into the context
-			// below, so the callee may change them; the "AUTCAMPROP" attribute's answer lands in
-			// GXt_char3.
-			new verificaatributousuario(context ).execute( AV5Context.gxTpr_Fuentedatos, ref  GXt_int4, ref  GXt_char2, ref  GXt_char1, out  GXt_char3) ;
-			AV5Context.gxTpr_Ejercicio = GXt_int4;
-			AV5Context.gxTpr_Usercode = GXt_char2;
-			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Context", AV5Context);
-			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Context", AV5Context);
-			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Context", AV5Context);
-			// Only the exact value "S" later makes the apply button visible; any other answer,
-			// including empty, hides it.
-			AV6PermiteAutorizarModProp = GXt_char3;
 			AV46TipoSolicitud = "SMP";
 		}
 
@@ -318,18 +298,6 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop("", false, lblK2bpagecount_Internalname, "Caption", lblK2bpagecount_Caption);
 			S142 ();
 			if (returnInSub) return;
-			// The apply button's visibility is reset on every load so a stale state from an
-			// earlier response is overwritten.
-			if ( StringUtil.StrCmp(AV6PermiteAutorizarModProp, "S") == 0 )
-			{
-				bttAplicar_Visible = 1;
-				context.httpAjaxContext.ajax_rsp_assign_prop("", false, bttAplicar_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttAplicar_Visible), 5, 0)));
-			}
-			else
-			{
-				bttAplicar_Visible = 0;
-				context.httpAjaxContext.ajax_rsp_assign_prop("", false, bttAplicar_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttAplicar_Visible), 5, 0)));
-			}
 		}
 
 		/// <summary>
