@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the owner-change requests selected in a property's list before applying them: only sent
+   /// Checks the owner-change requests selected in the list of requests before applying them: only sent
    /// requests (status "E") can be applied; one in another status stops the whole batch with a
    /// message. Otherwise the batch goes to the session (where aplicarsolicitudmodpropatributos reads
    /// it) and the remarks window opens to apply them.

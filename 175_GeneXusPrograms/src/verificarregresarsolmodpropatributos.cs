@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the owner-change requests selected in a property's list before returning them to their
+   /// Checks the owner-change requests selected in the list of requests before returning them to their
    /// maker: only sent requests (status "E") can be returned; one in another status stops the whole
    /// batch with a message. Otherwise the batch goes to the session (where regresarsolmodpropatributos
    /// reads it) and the remarks window opens to return them.

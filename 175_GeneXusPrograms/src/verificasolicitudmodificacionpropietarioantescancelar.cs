@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the owner-change requests selected in a property's list before cancelling them: one
+   /// Checks the owner-change requests selected in the list of requests before cancelling them: one
    /// request applied or already cancelled (status "A" or "C") stops the whole batch with a message.
    /// Otherwise the batch goes to the session (where cancelarsolicitudmodificacionpropietario reads it)
    /// and the remarks window opens to cancel them, as the Cancún list's check does.

@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the owner-change requests selected in a property's list before sending them: only new
+   /// Checks the owner-change requests selected in the list of requests before sending them: only new
    /// requests (status "N") can be sent; one in another status stops the whole batch with a message.
    /// Otherwise the batch goes to the session (where enviarsolicitudmodificacionpropietario reads it)
    /// and the remarks window opens to send them.
