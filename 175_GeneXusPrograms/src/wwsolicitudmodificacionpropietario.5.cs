@@ -10,7 +10,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The generated members of the Cancún owner-change request list that no piece held: entry,
+   /// The generated members of the owner-change request list that no piece held: entry,
    /// event dispatch, drawing of the filters, the grid and its rows, the pager and the actions, and
    /// the fields they use.
    /// </summary>
