@@ -1290,6 +1290,9 @@ CREATE TABLE TEEXPEDIENTESZOFEDEDOCUENTA (
    ExpedientesZOFEDEdoCuentaEstatus TEXT,
    ExpedientesZOFEDEdoCuentaVencimientoFecha DATE,
    ExpedientesZOFEDEdoCuentaSaldo NUMERIC,
+   ExpedientesZOFEDEdoCuentaImporte NUMERIC,
+   ExpedientesZOFEDEdoCuentaActualizacionFecha DATE,
+   ExpedientesZOFEDEdoCuentaNumVecesRequerido INTEGER,
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo)
 );
 
