@@ -1609,23 +1609,23 @@ namespace GeneXus.Programs {
       {
          RcdFound104 = 0;
          /* Using cursor T002936 */
-         pr_default.execute(25, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId});
+         pr_default.execute(65, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId});
          // Status 101 from pr_default means the cursor has no row. If nothing is returned,
          // RcdFound104 stays 0 and the current key is left as it was.
-         if ( (pr_default.getStatus(25) != 101) )
+         if ( (pr_default.getStatus(65) != 101) )
          {
             // The loop skips every row whose key is less than the current pair, comparing CveFteMT
             // first and the Id only when the CveFteMT values are equal. The first row left in the
             // cursor is then the earliest candidate for the next record.
-            while ( (pr_default.getStatus(25) != 101) && ( ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) < 0 ) || ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002936_A805SolicitudModificacionDatosGeneralesId[0] < A805SolicitudModificacionDatosGeneralesId ) ) )
+            while ( (pr_default.getStatus(65) != 101) && ( ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) < 0 ) || ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002936_A805SolicitudModificacionDatosGeneralesId[0] < A805SolicitudModificacionDatosGeneralesId ) ) )
             {
-               pr_default.readNext(25);
+               pr_default.readNext(65);
             }
             // The current key is taken only when the row is strictly greater. A row equal to the
             // current key, or running off the end, leaves RcdFound104 at 0. For example, from
             // ("A", 5) the rows ("A", 5) and ("A", 3) are skipped, and ("A", 7) or ("B", 1)
             // becomes the next record.
-            if ( (pr_default.getStatus(25) != 101) && ( ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) > 0 ) || ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002936_A805SolicitudModificacionDatosGeneralesId[0] > A805SolicitudModificacionDatosGeneralesId ) ) )
+            if ( (pr_default.getStatus(65) != 101) && ( ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) > 0 ) || ( StringUtil.StrCmp(T002936_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002936_A805SolicitudModificacionDatosGeneralesId[0] > A805SolicitudModificacionDatosGeneralesId ) ) )
             {
                A1CveFteMT = T002936_A1CveFteMT[0];
                // Each key change is pushed to the client through the ajax response so the form
@@ -1645,19 +1645,19 @@ namespace GeneXus.Programs {
       {
          RcdFound104 = 0;
          /* Using cursor T002937 */
-         pr_default.execute(26, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId});
-         if ( (pr_default.getStatus(26) != 101) )
+         pr_default.execute(66, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId});
+         if ( (pr_default.getStatus(66) != 101) )
          {
             // This mirrors move_next with the comparisons reversed: rows greater than the current
             // key are skipped. The cursor is therefore expected to return keys from highest to
             // lowest.
-            while ( (pr_default.getStatus(26) != 101) && ( ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) > 0 ) || ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002937_A805SolicitudModificacionDatosGeneralesId[0] > A805SolicitudModificacionDatosGeneralesId ) ) )
+            while ( (pr_default.getStatus(66) != 101) && ( ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) > 0 ) || ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002937_A805SolicitudModificacionDatosGeneralesId[0] > A805SolicitudModificacionDatosGeneralesId ) ) )
             {
-               pr_default.readNext(26);
+               pr_default.readNext(66);
             }
             // Only a strictly smaller key is accepted as the previous record. From ("B", 1), a row
             // ("A", 9) would be chosen.
-            if ( (pr_default.getStatus(26) != 101) && ( ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) < 0 ) || ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002937_A805SolicitudModificacionDatosGeneralesId[0] < A805SolicitudModificacionDatosGeneralesId ) ) )
+            if ( (pr_default.getStatus(66) != 101) && ( ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) < 0 ) || ( StringUtil.StrCmp(T002937_A1CveFteMT[0], A1CveFteMT) == 0 ) && ( T002937_A805SolicitudModificacionDatosGeneralesId[0] < A805SolicitudModificacionDatosGeneralesId ) ) )
             {
                A1CveFteMT = T002937_A1CveFteMT[0];
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
@@ -2009,10 +2009,10 @@ namespace GeneXus.Programs {
         protected void Load29283( )
         {
             /* Using cursor T002956 */
-            pr_default.execute(41, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
+            pr_default.execute(81, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
             // Status 101 means no row matched the three-part key, and the found flag is left
             // unchanged.
-            if ( (pr_default.getStatus(41) != 101) )
+            if ( (pr_default.getStatus(81) != 101) )
             {
                 RcdFound283 = 1;
                 A3188SolicitudDatosGeneralesConsDesTipo = T002956_A3188SolicitudDatosGeneralesConsDesTipo[0];
@@ -2028,7 +2028,7 @@ namespace GeneXus.Programs {
                 // The full snapshot, keys included, is refreshed from the loaded row.
                 ZM29283(-105) ;
             }
-            pr_default.close(41);
+            pr_default.close(81);
             OnLoadActions29283( ) ;
         }
 
@@ -2063,9 +2063,9 @@ namespace GeneXus.Programs {
         protected void GetKey29283( )
         {
             /* Using cursor T002957 */
-            pr_default.execute(42, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
+            pr_default.execute(82, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
             // Only existence is checked here; no column values are read.
-            if ( (pr_default.getStatus(42) != 101) )
+            if ( (pr_default.getStatus(82) != 101) )
             {
                 RcdFound283 = 1;
             }
@@ -2073,7 +2073,7 @@ namespace GeneXus.Programs {
             {
                 RcdFound283 = 0;
             }
-            pr_default.close(42);
+            pr_default.close(82);
         }
 
         protected void getByPrimaryKey29283( )
@@ -2180,10 +2180,10 @@ namespace GeneXus.Programs {
                         if ( AnyError == 0 )
                         {
                             /* Using cursor T002958 */
-                            pr_default.execute(43, new Object[] {A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId, n3188SolicitudDatosGeneralesConsDesTipo, A3188SolicitudDatosGeneralesConsDesTipo, n3189SolicitudDatosGeneralesConsEst, A3189SolicitudDatosGeneralesConsEst, n3190SolicitudDatosGeneralesConsArea, A3190SolicitudDatosGeneralesConsArea, n3191SolicitudDatosGeneralesConsImporte, A3191SolicitudDatosGeneralesConsImporte, n3192SolicitudDatosGeneralesConsClase, A3192SolicitudDatosGeneralesConsClase, A1CveFteMT});
-                            pr_default.close(43);
+                            pr_default.execute(83, new Object[] {A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId, n3188SolicitudDatosGeneralesConsDesTipo, A3188SolicitudDatosGeneralesConsDesTipo, n3189SolicitudDatosGeneralesConsEst, A3189SolicitudDatosGeneralesConsEst, n3190SolicitudDatosGeneralesConsArea, A3190SolicitudDatosGeneralesConsArea, n3191SolicitudDatosGeneralesConsImporte, A3191SolicitudDatosGeneralesConsImporte, n3192SolicitudDatosGeneralesConsClase, A3192SolicitudDatosGeneralesConsClase, A1CveFteMT});
+                            pr_default.close(83);
                             // Status 1 from the insert cursor means the key already exists.
-                            if ( (pr_default.getStatus(43) == 1) )
+                            if ( (pr_default.getStatus(83) == 1) )
                             {
                                 GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
                                 AnyError = 1;
@@ -2232,11 +2232,11 @@ namespace GeneXus.Programs {
                         if ( AnyError == 0 )
                         {
                             /* Using cursor T002959 */
-                            pr_default.execute(44, new Object[] {n3188SolicitudDatosGeneralesConsDesTipo, A3188SolicitudDatosGeneralesConsDesTipo, n3189SolicitudDatosGeneralesConsEst, A3189SolicitudDatosGeneralesConsEst, n3190SolicitudDatosGeneralesConsArea, A3190SolicitudDatosGeneralesConsArea, n3191SolicitudDatosGeneralesConsImporte, A3191SolicitudDatosGeneralesConsImporte, n3192SolicitudDatosGeneralesConsClase, A3192SolicitudDatosGeneralesConsClase, A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
-                            pr_default.close(44);
+                            pr_default.execute(84, new Object[] {n3188SolicitudDatosGeneralesConsDesTipo, A3188SolicitudDatosGeneralesConsDesTipo, n3189SolicitudDatosGeneralesConsEst, A3189SolicitudDatosGeneralesConsEst, n3190SolicitudDatosGeneralesConsArea, A3190SolicitudDatosGeneralesConsArea, n3191SolicitudDatosGeneralesConsImporte, A3191SolicitudDatosGeneralesConsImporte, n3192SolicitudDatosGeneralesConsClase, A3192SolicitudDatosGeneralesConsClase, A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
+                            pr_default.close(84);
                             // A lock on the update itself is reported like the one found in the
                             // concurrency check.
-                            if ( (pr_default.getStatus(44) == 103) )
+                            if ( (pr_default.getStatus(84) == 103) )
                             {
                                 GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"AL23SolicitudDatosGeneralesConstruccion"}), "RecordIsLocked", 1, "");
                                 AnyError = 1;
@@ -2289,8 +2289,8 @@ namespace GeneXus.Programs {
                     if ( AnyError == 0 )
                     {
                         /* Using cursor T002960 */
-                        pr_default.execute(45, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
-                        pr_default.close(45);
+                        pr_default.execute(85, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId, A3187SolicitudDatosGeneralesConsId});
+                        pr_default.close(85);
                         if ( AnyError == 0 )
                         {
                         }
@@ -2337,11 +2337,11 @@ namespace GeneXus.Programs {
         protected void ScanStart29283( )
         {
             /* Using cursor T002961 */
-            pr_default.execute(46, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId});
+            pr_default.execute(86, new Object[] {A1CveFteMT, A805SolicitudModificacionDatosGeneralesId});
             // The flag is cleared first, so an empty result leaves it at 0 and the last key value
             // untouched.
             RcdFound283 = 0;
-            if ( (pr_default.getStatus(46) != 101) )
+            if ( (pr_default.getStatus(86) != 101) )
             {
                 RcdFound283 = 1;
                 A3187SolicitudDatosGeneralesConsId = T002961_A3187SolicitudDatosGeneralesConsId[0];
@@ -2350,10 +2350,10 @@ namespace GeneXus.Programs {
 
         protected void ScanNext29283( )
         {
-            pr_default.readNext(46);
+            pr_default.readNext(86);
             // The flag is cleared before each read, so reaching the end leaves it at 0.
             RcdFound283 = 0;
-            if ( (pr_default.getStatus(46) != 101) )
+            if ( (pr_default.getStatus(86) != 101) )
             {
                 RcdFound283 = 1;
                 A3187SolicitudDatosGeneralesConsId = T002961_A3187SolicitudDatosGeneralesConsId[0];
@@ -2943,7 +2943,7 @@ namespace GeneXus.Programs {
 					subGridcolindancias_Backstyle = 1;
 					// Report style: even rows get white and "Even", odd rows get the tinted colour
 					// and "Odd". Row 1 is therefore tinted.
-					if ( ((int)((nGXsfl_293_idx) % (2))) == 0 )
+					if ( ((int)((nGXsfl_176_idx) % (2))) == 0 )
 					{
 						subGridcolindancias_Backcolor = (int)(0xFFFFFF);
 						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"GridcolindanciasContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGridcolindancias_Backcolor), 9, 0)));
@@ -2964,19 +2964,19 @@ namespace GeneXus.Programs {
 				}
 				// Every editable field marks its row as modified when it changes, by setting the
 				// nIsMod_106 hidden field for the same row suffix.
-				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_293_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 294,'"+sPrefix+"',false,'"+sGXsfl_293_idx+"',293)\"";
+				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_176_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 294,'"+sPrefix+"',false,'"+sGXsfl_176_idx+"',293)\"";
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
 				GridcolindanciasRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtSolicitudModificacionDatosGeneralesColId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A849SolicitudModificacionDatosGeneralesColId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A849SolicitudModificacionDatosGeneralesColId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onblur(294);\"",""+"",""+"",""+"",""+"",edtSolicitudModificacionDatosGeneralesColId_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSolicitudModificacionDatosGeneralesColId_Enabled,(short)1,(short)66,(String)"px",(short)17,(String)"px",(short)8,(short)0,(short)0,(short)293,(short)1,(short)-1,(bool)true,(String)"right"});
 				ClassString = "Attribute_Grid";
 				StyleString = "";
-				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_293_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 295,'"+sPrefix+"',false,'"+sGXsfl_293_idx+"',293)\"";
+				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_176_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 295,'"+sPrefix+"',false,'"+sGXsfl_176_idx+"',293)\"";
 				// The orientation options are rebuilt only for the first row of an Ajax call. The
 				// same combobox object then serves every later row.
-				if ( ( nGXsfl_293_idx == 1 ) && ( isAjaxCallMode( ) ) )
+				if ( ( nGXsfl_176_idx == 1 ) && ( isAjaxCallMode( ) ) )
 				{
-					GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_293_idx;
+					GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_176_idx;
 					cmbSolicitudModificacionDatosGeneralesColOrientacion.Name = GXCCtl;
 					cmbSolicitudModificacionDatosGeneralesColOrientacion.WebTags = "";
 					cmbSolicitudModificacionDatosGeneralesColOrientacion.addItem("N", "Norte", 0);
@@ -3002,7 +3002,7 @@ namespace GeneXus.Programs {
 				GridcolindanciasRow.AddColumnProperties("combobox", 2, isAjaxCallMode(), new Object[] {(GXCombobox)cmbSolicitudModificacionDatosGeneralesColOrientacion,(String)cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname,(String)A850SolicitudModificacionDatosGeneralesColOrientacion,(short)1,(String)cmbSolicitudModificacionDatosGeneralesColOrientacion_Jsonclick,(short)0,(String)"",(String)"char",(String)"",(short)-1,cmbSolicitudModificacionDatosGeneralesColOrientacion.Enabled,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)StyleString,(String)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(295);\"",(String)"",(bool)true});
 				cmbSolicitudModificacionDatosGeneralesColOrientacion.CurrentValue = A850SolicitudModificacionDatosGeneralesColOrientacion;
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname, "Values", cmbSolicitudModificacionDatosGeneralesColOrientacion.ToJavascriptSource());
-				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_293_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 296,'"+sPrefix+"',false,'"+sGXsfl_293_idx+"',293)\"";
+				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_176_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 296,'"+sPrefix+"',false,'"+sGXsfl_176_idx+"',293)\"";
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
@@ -3010,7 +3010,7 @@ namespace GeneXus.Programs {
 				// It is shown with thousands grouping, and left-trimmed only while the field is
 				// enabled.
 				GridcolindanciasRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtSolicitudModificacionDatosGeneralesColMedida_Internalname,StringUtil.LTrim( StringUtil.NToC( A851SolicitudModificacionDatosGeneralesColMedida, 17, 2, ".", "")),((edtSolicitudModificacionDatosGeneralesColMedida_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A851SolicitudModificacionDatosGeneralesColMedida, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A851SolicitudModificacionDatosGeneralesColMedida, "ZZ,ZZZ,ZZZ,ZZ9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(296);\"",""+"",""+"",""+"",""+"",edtSolicitudModificacionDatosGeneralesColMedida_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSolicitudModificacionDatosGeneralesColMedida_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)17,(short)0,(short)0,(short)293,(short)1,(short)-1,(bool)true,(String)"right"});
-				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_293_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 297,'"+sPrefix+"',false,'"+sGXsfl_293_idx+"',293)\"";
+				TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_106_" + sGXsfl_176_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 297,'"+sPrefix+"',false,'"+sGXsfl_176_idx+"',293)\"";
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
@@ -3021,25 +3021,25 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_sending_grid_row(GridcolindanciasRow);
 				// These hidden fields carry the original (Z) values and the row state back on
 				// post. ReadRow29106 reads them under the same names.
-				GXCCtl = "Z849SolicitudModificacionDatosGeneralesColId_" + sGXsfl_293_idx;
+				GXCCtl = "Z849SolicitudModificacionDatosGeneralesColId_" + sGXsfl_176_idx;
 				GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z849SolicitudModificacionDatosGeneralesColId), 8, 0, ".", "")));
-				GXCCtl = "Z850SolicitudModificacionDatosGeneralesColOrientacion_" + sGXsfl_293_idx;
+				GXCCtl = "Z850SolicitudModificacionDatosGeneralesColOrientacion_" + sGXsfl_176_idx;
 				GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.RTrim( Z850SolicitudModificacionDatosGeneralesColOrientacion));
-				GXCCtl = "Z851SolicitudModificacionDatosGeneralesColMedida_" + sGXsfl_293_idx;
+				GXCCtl = "Z851SolicitudModificacionDatosGeneralesColMedida_" + sGXsfl_176_idx;
 				// The original measure is written with 16 digits, while the edit field uses 17.
 				GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z851SolicitudModificacionDatosGeneralesColMedida, 16, 2, ".", "")));
-				GXCCtl = "Z852SolicitudModificacionDatosGeneralesColDescripcion_" + sGXsfl_293_idx;
+				GXCCtl = "Z852SolicitudModificacionDatosGeneralesColDescripcion_" + sGXsfl_176_idx;
 				GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.RTrim( Z852SolicitudModificacionDatosGeneralesColDescripcion));
-				GXCCtl = "nRcdDeleted_106_" + sGXsfl_293_idx;
+				GXCCtl = "nRcdDeleted_106_" + sGXsfl_176_idx;
 				GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_106), 4, 0, ".", "")));
-				GXCCtl = "nRcdExists_106_" + sGXsfl_293_idx;
+				GXCCtl = "nRcdExists_106_" + sGXsfl_176_idx;
 				GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_106), 4, 0, ".", "")));
-				GXCCtl = "nIsMod_106_" + sGXsfl_293_idx;
+				GXCCtl = "nIsMod_106_" + sGXsfl_176_idx;
 				GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_106), 4, 0, ".", "")));
-				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_293_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolicitudModificacionDatosGeneralesColId_Enabled), 5, 0, ".", "")));
-				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_293_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSolicitudModificacionDatosGeneralesColOrientacion.Enabled), 5, 0, ".", "")));
-				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_293_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolicitudModificacionDatosGeneralesColMedida_Enabled), 5, 0, ".", "")));
-				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_293_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolicitudModificacionDatosGeneralesColDescripcion_Enabled), 5, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_176_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolicitudModificacionDatosGeneralesColId_Enabled), 5, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_176_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSolicitudModificacionDatosGeneralesColOrientacion.Enabled), 5, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_176_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolicitudModificacionDatosGeneralesColMedida_Enabled), 5, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_176_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSolicitudModificacionDatosGeneralesColDescripcion_Enabled), 5, 0, ".", "")));
 				// Closes the row's hidden-field scope before the row is added to the container.
 				context.httpAjaxContext.ajax_sending_grid_row(null);
 				GridcolindanciasContainer.AddRow(GridcolindanciasRow);
@@ -3053,20 +3053,20 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void ReadRow29106( )
 		{
-			nGXsfl_293_idx = (short)(nGXsfl_293_idx+1);
+			nGXsfl_176_idx = (short)(nGXsfl_176_idx+1);
 			// The row suffix is the index zero-padded to four digits, e.g. 7 becomes "0007". It
 			// must match the suffix SendRow29106 wrote, or every cgiGet below finds no field.
-			sGXsfl_293_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_293_idx), 4, 0)), 4, "0");
-			edtSolicitudModificacionDatosGeneralesColId_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_293_idx;
-			cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_293_idx;
-			edtSolicitudModificacionDatosGeneralesColMedida_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_293_idx;
-			edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_293_idx;
+			sGXsfl_176_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_176_idx), 4, 0)), 4, "0");
+			edtSolicitudModificacionDatosGeneralesColId_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_176_idx;
+			cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_176_idx;
+			edtSolicitudModificacionDatosGeneralesColMedida_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_176_idx;
+			edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_176_idx;
 			// The enabled flags round-trip through hidden fields, so a control disabled on the
 			// server stays disabled when the page posts back.
-			edtSolicitudModificacionDatosGeneralesColId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_293_idx+"Enabled"), ".", ","));
-			cmbSolicitudModificacionDatosGeneralesColOrientacion.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_293_idx+"Enabled"), ".", ","));
-			edtSolicitudModificacionDatosGeneralesColMedida_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_293_idx+"Enabled"), ".", ","));
-			edtSolicitudModificacionDatosGeneralesColDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_293_idx+"Enabled"), ".", ","));
+			edtSolicitudModificacionDatosGeneralesColId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_176_idx+"Enabled"), ".", ","));
+			cmbSolicitudModificacionDatosGeneralesColOrientacion.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_176_idx+"Enabled"), ".", ","));
+			edtSolicitudModificacionDatosGeneralesColMedida_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_176_idx+"Enabled"), ".", ","));
+			edtSolicitudModificacionDatosGeneralesColDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_176_idx+"Enabled"), ".", ","));
 			// Ids outside 0..99999999 (eight digits, matching the 8-digit field drawn for this
 			// column) queue a bad-number message, move focus to the field and store 0 rather than
 			// the entered value. Reading then continues with the other fields.
@@ -3104,21 +3104,21 @@ namespace GeneXus.Programs {
 			A852SolicitudModificacionDatosGeneralesColDescripcion = cgiGet( edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname);
 			// The Z fields hold the values the row had when it was drawn. They are read back
 			// separately from the edited values so the two can be compared later.
-			GXCCtl = "Z849SolicitudModificacionDatosGeneralesColId_" + sGXsfl_293_idx;
+			GXCCtl = "Z849SolicitudModificacionDatosGeneralesColId_" + sGXsfl_176_idx;
 			Z849SolicitudModificacionDatosGeneralesColId = (int)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-			GXCCtl = "Z850SolicitudModificacionDatosGeneralesColOrientacion_" + sGXsfl_293_idx;
+			GXCCtl = "Z850SolicitudModificacionDatosGeneralesColOrientacion_" + sGXsfl_176_idx;
 			Z850SolicitudModificacionDatosGeneralesColOrientacion = cgiGet( sPrefix+GXCCtl);
-			GXCCtl = "Z851SolicitudModificacionDatosGeneralesColMedida_" + sGXsfl_293_idx;
+			GXCCtl = "Z851SolicitudModificacionDatosGeneralesColMedida_" + sGXsfl_176_idx;
 			Z851SolicitudModificacionDatosGeneralesColMedida = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-			GXCCtl = "Z852SolicitudModificacionDatosGeneralesColDescripcion_" + sGXsfl_293_idx;
+			GXCCtl = "Z852SolicitudModificacionDatosGeneralesColDescripcion_" + sGXsfl_176_idx;
 			Z852SolicitudModificacionDatosGeneralesColDescripcion = cgiGet( sPrefix+GXCCtl);
 			// Deleted, exists and modified flags come back per row as whole numbers. nIsMod is set
 			// to 1 on the client by the gxoch1 handler each field carries.
-			GXCCtl = "nRcdDeleted_106_" + sGXsfl_293_idx;
+			GXCCtl = "nRcdDeleted_106_" + sGXsfl_176_idx;
 			nRcdDeleted_106 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-			GXCCtl = "nRcdExists_106_" + sGXsfl_293_idx;
+			GXCCtl = "nRcdExists_106_" + sGXsfl_176_idx;
 			nRcdExists_106 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-			GXCCtl = "nIsMod_106_" + sGXsfl_293_idx;
+			GXCCtl = "nIsMod_106_" + sGXsfl_176_idx;
 			nIsMod_106 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
 		}
 		/// <summary>
@@ -3128,19 +3128,19 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void AddRow29107( )
 		{
-			nGXsfl_299_idx = (short)(nGXsfl_299_idx+1);
-			sGXsfl_299_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_299_idx), 4, 0)), 4, "0");
-			edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx;
-			imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_299_idx;
-			edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_299_idx;
-			edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_299_idx;
-			cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx;
+			nGXsfl_182_idx = (short)(nGXsfl_182_idx+1);
+			sGXsfl_182_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_182_idx), 4, 0)), 4, "0");
+			edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx;
+			imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_182_idx;
+			edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_182_idx;
+			edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_182_idx;
+			cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_182_idx;
 			SendRow29107( ) ;
 		}
       /// <summary>
       /// Renders one row of the services grid. It sets the row style, the prompt link, the four
       /// visible cells and the hidden per-row state that ReadRow29107 reads back. It uses the
-      /// current nGXsfl_299_idx and sGXsfl_299_idx, so the caller must set them for this row first.
+      /// current nGXsfl_182_idx and sGXsfl_182_idx, so the caller must set them for this row first.
       /// </summary>
       protected void SendRow29107( )
       {
@@ -3186,7 +3186,7 @@ namespace GeneXus.Programs {
             // In report style, even row indexes get the first color and the "Even" class. Odd
             // indexes get the second color and the "Odd" class. For example, row 2 is Even and row
             // 3 is Odd.
-            if ( ((int)((nGXsfl_299_idx) % (2))) == 0 )
+            if ( ((int)((nGXsfl_182_idx) % (2))) == 0 )
             {
                subGridservicios_Backcolor = (int)(0x00FFFFFF);
                context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"GridserviciosContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGridservicios_Backcolor), 9, 0)));
@@ -3212,7 +3212,7 @@ namespace GeneXus.Programs {
             // The prompt receives the CVEFTEMT control as input and writes the row's subtype id as
             // output (isOut). It also passes this row's nIsMod field, so choosing a value marks
             // the row as modified.
-            imgprompt_845_Link = "javascript:gx.popup.openPrompt('"+"promptservicios.aspx"+"',["+"{Ctrl:gx.dom.el('"+sPrefix+"CVEFTEMT"+"'), id:'"+sPrefix+"CVEFTEMT"+"'"+"},{Ctrl:gx.dom.el('"+sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx+"'), id:'"+sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx+"',isOut: true}],"+"gx.dom.form()."+sPrefix+"nIsMod_107_"+sGXsfl_299_idx+","+"'"+sPrefix+"'"+", false,"+"false"+");";
+            imgprompt_845_Link = "javascript:gx.popup.openPrompt('"+"promptservicios.aspx"+"',["+"{Ctrl:gx.dom.el('"+sPrefix+"CVEFTEMT"+"'), id:'"+sPrefix+"CVEFTEMT"+"'"+"},{Ctrl:gx.dom.el('"+sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx+"'), id:'"+sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx+"',isOut: true}],"+"gx.dom.form()."+sPrefix+"nIsMod_107_"+sGXsfl_182_idx+","+"'"+sPrefix+"'"+", false,"+"false"+");";
          }
          else
          {
@@ -3220,7 +3220,7 @@ namespace GeneXus.Programs {
          }
          // Changing the id sets this row's nIsMod hidden field to 1 on the client. The server then
          // reads that flag back as a modified row.
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_107_"+sGXsfl_299_idx+"',1);\"  onfocus=\""+"gx.evt.onfocus(this, 300,'"+sPrefix+"',false,'"+sGXsfl_299_idx+"',299)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_107_"+sGXsfl_182_idx+"',1);\"  onfocus=\""+"gx.evt.onfocus(this, 300,'"+sPrefix+"',false,'"+sGXsfl_182_idx+"',299)\"";
          /* Subfile cell */
          /* Single line edit */
          ClassString = "Attribute_Grid";
@@ -3251,7 +3251,7 @@ namespace GeneXus.Programs {
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
-         GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_299_idx;
+         GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_182_idx;
          cmbSubtipoServiciosSolModPredioServMpal.Name = GXCCtl;
          cmbSubtipoServiciosSolModPredioServMpal.WebTags = "";
          // The items are fixed codes: A, D, E, P and N. They are re-added on every row because the
@@ -3280,22 +3280,22 @@ namespace GeneXus.Programs {
          // The hidden fields written between these two calls belong to this row in Ajax responses.
          // Passing null ends that association before the row is added to the container.
          context.httpAjaxContext.ajax_sending_grid_row(GridserviciosRow);
-         GXCCtl = "Z845SubtipoServiciosSolModPredioId_" + sGXsfl_299_idx;
+         GXCCtl = "Z845SubtipoServiciosSolModPredioId_" + sGXsfl_182_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z845SubtipoServiciosSolModPredioId), 8, 0, ".", "")));
-         GXCCtl = "nRcdDeleted_107_" + sGXsfl_299_idx;
+         GXCCtl = "nRcdDeleted_107_" + sGXsfl_182_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_107), 4, 0, ".", "")));
-         GXCCtl = "nRcdExists_107_" + sGXsfl_299_idx;
+         GXCCtl = "nRcdExists_107_" + sGXsfl_182_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_107), 4, 0, ".", "")));
-         GXCCtl = "nIsMod_107_" + sGXsfl_299_idx;
+         GXCCtl = "nIsMod_107_" + sGXsfl_182_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_107), 4, 0, ".", "")));
          // Each editable control's Enabled state is stored per row. This lets ReadRow29107 restore
          // it on postback.
-         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSubtipoServiciosSolModPredioId_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_299_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSubtipoServiciosSolModPredioDescripcion_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_299_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSubtipoServiciosSolModPredioFactor_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSubtipoServiciosSolModPredioServMpal.Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSubtipoServiciosSolModPredioId_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_182_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSubtipoServiciosSolModPredioDescripcion_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_182_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtSubtipoServiciosSolModPredioFactor_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_182_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbSubtipoServiciosSolModPredioServMpal.Enabled), 5, 0, ".", "")));
          // The prompt link is stored per row so it can be read back with the row.
-         GxWebStd.gx_hidden_field( context, sPrefix+"PROMPT_845_"+sGXsfl_299_idx+"Link", StringUtil.RTrim( imgprompt_845_Link));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PROMPT_845_"+sGXsfl_182_idx+"Link", StringUtil.RTrim( imgprompt_845_Link));
          context.httpAjaxContext.ajax_sending_grid_row(null);
          GridserviciosContainer.AddRow(GridserviciosRow);
       }
@@ -3307,23 +3307,23 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void ReadRow29107( )
       {
-         nGXsfl_299_idx = (short)((short)(nGXsfl_299_idx+1));
+         nGXsfl_182_idx = (short)((short)(nGXsfl_182_idx+1));
          // The row suffix is the counter zero-padded to four digits. For example, 7 becomes
          // "0007", giving control names such as SUBTIPOSERVICIOSSOLMODPREDIOID_0007. It has to
          // match the suffix used when the row was rendered, or cgiGet finds nothing.
-         sGXsfl_299_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_299_idx), 4, 0)), 4, "0");
-         edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx;
-         imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_299_idx;
-         edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_299_idx;
-         edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_299_idx;
-         cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx;
+         sGXsfl_182_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_182_idx), 4, 0)), 4, "0");
+         edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx;
+         imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_182_idx;
+         edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_182_idx;
+         edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_182_idx;
+         cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_182_idx;
          // Enabled states come back from hidden fields rather than being recomputed. The server
          // therefore sees each row as it was rendered, including rows whose fields were disabled.
-         edtSubtipoServiciosSolModPredioId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx+"Enabled"), ".", ","));
-         edtSubtipoServiciosSolModPredioDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_299_idx+"Enabled"), ".", ","));
-         edtSubtipoServiciosSolModPredioFactor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_299_idx+"Enabled"), ".", ","));
-         cmbSubtipoServiciosSolModPredioServMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx+"Enabled"), ".", ","));
-         imgprompt_1_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_299_idx+"Link");
+         edtSubtipoServiciosSolModPredioId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx+"Enabled"), ".", ","));
+         edtSubtipoServiciosSolModPredioDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_182_idx+"Enabled"), ".", ","));
+         edtSubtipoServiciosSolModPredioFactor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_182_idx+"Enabled"), ".", ","));
+         cmbSubtipoServiciosSolModPredioServMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_182_idx+"Enabled"), ".", ","));
+         imgprompt_1_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_182_idx+"Link");
          // Out-of-range input is rejected here rather than cast. The id is rendered with 8 integer
          // digits, so anything outside 0..99999999 cannot be shown back. The posted text is parsed
          // twice, once for each bound.
@@ -3359,13 +3359,13 @@ namespace GeneXus.Programs {
          // These hidden fields carry state between round trips. Z845 is the id as it was when the
          // row was sent. nRcdDeleted, nRcdExists and nIsMod are per-row flags. They are read back
          // under the same names and in the same order as SendRow29107 writes them.
-         GXCCtl = "Z845SubtipoServiciosSolModPredioId_" + sGXsfl_299_idx;
+         GXCCtl = "Z845SubtipoServiciosSolModPredioId_" + sGXsfl_182_idx;
          Z845SubtipoServiciosSolModPredioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-         GXCCtl = "nRcdDeleted_107_" + sGXsfl_299_idx;
+         GXCCtl = "nRcdDeleted_107_" + sGXsfl_182_idx;
          nRcdDeleted_107 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-         GXCCtl = "nRcdExists_107_" + sGXsfl_299_idx;
+         GXCCtl = "nRcdExists_107_" + sGXsfl_182_idx;
          nRcdExists_107 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-         GXCCtl = "nIsMod_107_" + sGXsfl_299_idx;
+         GXCCtl = "nIsMod_107_" + sGXsfl_182_idx;
          nIsMod_107 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
       }
 
@@ -3482,8 +3482,8 @@ namespace GeneXus.Programs {
          // rows, so the server knows how many posted rows to read back. If a count were missing,
          // the rows would not be read.
          GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridconstruccion", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_285_idx), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridcolindancias", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_293_idx), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridservicios", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_299_idx), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridcolindancias", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_176_idx), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridservicios", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_182_idx), 4, 0, ".", "")));
          // N fields carry the current value of each foreign key, written from the A attribute. On
          // the next request they can be compared with the posted value to see whether the user
          // changed that key.
@@ -4547,9 +4547,9 @@ namespace GeneXus.Programs {
                A3192SolicitudDatosGeneralesConsClase = cmbSolicitudDatosGeneralesConsClase.getItemValue(1);
                n3192SolicitudDatosGeneralesConsClase = false;
             }
-            // This combo's name uses the sGXsfl_293_idx suffix rather than the row index of this
+            // This combo's name uses the sGXsfl_176_idx suffix rather than the row index of this
             // loop, so it does not advance with the rows sent here.
-            GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_293_idx;
+            GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_176_idx;
             cmbSolicitudModificacionDatosGeneralesColOrientacion.Name = GXCCtl;
             cmbSolicitudModificacionDatosGeneralesColOrientacion.WebTags = "";
             cmbSolicitudModificacionDatosGeneralesColOrientacion.addItem("N", "Norte", 0);
@@ -4565,8 +4565,8 @@ namespace GeneXus.Programs {
             {
                A850SolicitudModificacionDatosGeneralesColOrientacion = cmbSolicitudModificacionDatosGeneralesColOrientacion.getItemValue(1);
             }
-            // Named with the sGXsfl_299_idx suffix, which this loop never changes.
-            GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_299_idx;
+            // Named with the sGXsfl_182_idx suffix, which this loop never changes.
+            GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_182_idx;
             cmbSubtipoServiciosSolModPredioServMpal.Name = GXCCtl;
             cmbSubtipoServiciosSolModPredioServMpal.WebTags = "";
             cmbSubtipoServiciosSolModPredioServMpal.addItem("A", "Agua Potable", 0);
@@ -4735,8 +4735,8 @@ namespace GeneXus.Programs {
       /// It fills each row's option lists and defaults, then sends the row.
       /// </summary>
       protected void gxnrGridcolindancias_newrow( short nRC_Gridcolindancias ,
-                                                  short nGXsfl_293_idx ,
-                                                  string sGXsfl_293_idx ,
+                                                  short nGXsfl_176_idx ,
+                                                  string sGXsfl_176_idx ,
                                                   string sPrefix )
       {
          GxWebStd.set_html_headers( context, 0, "", "");
@@ -4746,14 +4746,14 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
          // Names are set before the loop so the first row's controls carry the starting suffix.
          // Inside the loop they are refreshed only after each row is sent.
-         edtSolicitudModificacionDatosGeneralesColId_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_293_idx;
-         cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_293_idx;
-         edtSolicitudModificacionDatosGeneralesColMedida_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_293_idx;
-         edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_293_idx;
+         edtSolicitudModificacionDatosGeneralesColId_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_176_idx;
+         cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_176_idx;
+         edtSolicitudModificacionDatosGeneralesColMedida_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_176_idx;
+         edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_176_idx;
          // Rows are emitted from the given starting index up to nRC_Gridcolindancias inclusive. If
          // the start index is already greater than the count, no row is sent, but the container
          // script is still written.
-         while ( nGXsfl_293_idx <= nRC_Gridcolindancias )
+         while ( nGXsfl_176_idx <= nRC_Gridcolindancias )
          {
             // The standalone routines run before the combos are filled on every row, so each row's
             // defaults are reset before SendRow29106 reads them.
@@ -4857,7 +4857,7 @@ namespace GeneXus.Programs {
             }
             // The orientation combo is named with the current neighbouring-boundaries row suffix,
             // so each row's orientation has its own name.
-            GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_293_idx;
+            GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_176_idx;
             cmbSolicitudModificacionDatosGeneralesColOrientacion.Name = GXCCtl;
             cmbSolicitudModificacionDatosGeneralesColOrientacion.WebTags = "";
             cmbSolicitudModificacionDatosGeneralesColOrientacion.addItem("N", "Norte", 0);
@@ -4879,7 +4879,7 @@ namespace GeneXus.Programs {
             }
             // The services combo is named with the services grid index (299), which this method
             // does not advance.
-            GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_299_idx;
+            GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_182_idx;
             cmbSubtipoServiciosSolModPredioServMpal.Name = GXCCtl;
             cmbSubtipoServiciosSolModPredioServMpal.WebTags = "";
             cmbSubtipoServiciosSolModPredioServMpal.addItem("A", "Agua Potable", 0);
@@ -4901,18 +4901,18 @@ namespace GeneXus.Programs {
             // The row is written only after all combos are ready. Moving this call earlier would
             // send a row with incomplete option lists or defaults.
             SendRow29106( ) ;
-            nGXsfl_293_idx = (short)(nGXsfl_293_idx+1);
+            nGXsfl_176_idx = (short)(nGXsfl_176_idx+1);
             // The numeric index is rendered as a four-digit, zero-padded suffix. For example, 7
             // becomes "0007". Every control name in a row ends with this suffix, so the recomputed
             // names below must use this same format.
-            sGXsfl_293_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_293_idx), 4, 0), 4, "0");
+            sGXsfl_176_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_176_idx), 4, 0), 4, "0");
             // Control names are rebuilt after the increment. This lets the next iteration, and the
             // SendRow call that follows it, address the new row's controls rather than the row
             // just sent.
-            edtSolicitudModificacionDatosGeneralesColId_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_293_idx;
-            cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_293_idx;
-            edtSolicitudModificacionDatosGeneralesColMedida_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_293_idx;
-            edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_293_idx;
+            edtSolicitudModificacionDatosGeneralesColId_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLID_"+sGXsfl_176_idx;
+            cmbSolicitudModificacionDatosGeneralesColOrientacion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_"+sGXsfl_176_idx;
+            edtSolicitudModificacionDatosGeneralesColMedida_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLMEDIDA_"+sGXsfl_176_idx;
+            edtSolicitudModificacionDatosGeneralesColDescripcion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESCOLDESCRIPCION_"+sGXsfl_176_idx;
          }
          // After the loop, the whole grid container is serialized once to JavaScript and appended
          // to the response.
@@ -4925,21 +4925,21 @@ namespace GeneXus.Programs {
       /// uses cursor 18, the 73107 routines, and the 299 row suffix.
       /// </summary>
       protected void gxnrGridservicios_newrow( short nRC_Gridservicios ,
-                                               short nGXsfl_299_idx ,
-                                               string sGXsfl_299_idx ,
+                                               short nGXsfl_182_idx ,
+                                               string sGXsfl_182_idx ,
                                                string sPrefix )
       {
          GxWebStd.set_html_headers( context, 0, "", "");
          Gx_mode = "INS";
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-         edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx;
-         imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_299_idx;
-         edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_299_idx;
-         edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_299_idx;
-         cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx;
-         // Services rows run from nGXsfl_299_idx up to nRC_Gridservicios inclusive. A start index
+         edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx;
+         imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_182_idx;
+         edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_182_idx;
+         edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_182_idx;
+         cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_182_idx;
+         // Services rows run from nGXsfl_182_idx up to nRC_Gridservicios inclusive. A start index
          // beyond the count sends no row.
-         while ( nGXsfl_299_idx <= nRC_Gridservicios )
+         while ( nGXsfl_182_idx <= nRC_Gridservicios )
          {
             standaloneNotModal( ) ;
             standaloneModal( ) ;
@@ -5024,7 +5024,7 @@ namespace GeneXus.Programs {
             }
             // Here the orientation combo is named with the boundaries index, which this loop does
             // not change, so every services row uses the same suffix.
-            GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_293_idx;
+            GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_176_idx;
             cmbSolicitudModificacionDatosGeneralesColOrientacion.Name = GXCCtl;
             cmbSolicitudModificacionDatosGeneralesColOrientacion.WebTags = "";
             cmbSolicitudModificacionDatosGeneralesColOrientacion.addItem("N", "Norte", 0);
@@ -5044,7 +5044,7 @@ namespace GeneXus.Programs {
             }
             // The services combo takes the current services row suffix, which this loop advances
             // after each SendRow29107 call.
-            GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_299_idx;
+            GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_182_idx;
             cmbSubtipoServiciosSolModPredioServMpal.Name = GXCCtl;
             cmbSubtipoServiciosSolModPredioServMpal.WebTags = "";
             cmbSubtipoServiciosSolModPredioServMpal.addItem("A", "Agua Potable", 0);
@@ -5062,17 +5062,17 @@ namespace GeneXus.Programs {
             }
             dynload_actions( ) ;
             SendRow29107( ) ;
-            nGXsfl_299_idx = (short)(nGXsfl_299_idx+1);
+            nGXsfl_182_idx = (short)(nGXsfl_182_idx+1);
             // Same four-digit padding as above: for example, 12 becomes "0012". The names of all
             // five per-row controls below depend on it.
-            sGXsfl_299_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_299_idx), 4, 0), 4, "0");
-            edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_299_idx;
+            sGXsfl_182_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_182_idx), 4, 0), 4, "0");
+            edtSubtipoServiciosSolModPredioId_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOID_"+sGXsfl_182_idx;
             // The prompt image is renamed per row along with the editable fields, so each row's
             // prompt targets its own controls.
-            imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_299_idx;
-            edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_299_idx;
-            edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_299_idx;
-            cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx;
+            imgprompt_845_Internalname = sPrefix+"PROMPT_845_"+sGXsfl_182_idx;
+            edtSubtipoServiciosSolModPredioDescripcion_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_182_idx;
+            edtSubtipoServiciosSolModPredioFactor_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_182_idx;
+            cmbSubtipoServiciosSolModPredioServMpal_Internalname = sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_182_idx;
          }
          // The services container script is written once after all rows have been sent.
          context.GX_webresponse.AddString(GridserviciosContainer.ToJavascriptSource());
@@ -5111,10 +5111,10 @@ namespace GeneXus.Programs {
          AV1267Subdivision = GX_Parm11;
          AV1268Condominio = GX_Parm12;
          /* Using cursor T002951 */
-         pr_default.execute(36, new Object[] {A1CveFteMT, A801SubtipoPredioModificacionId});
+         pr_default.execute(76, new Object[] {A1CveFteMT, A801SubtipoPredioModificacionId});
          // Status 101 means the cursor returned no row. The focus goes to the CveFteMT field
          // because the key is made of CveFteMT together with the subtype id.
-         if ( (pr_default.getStatus(36) == 101) )
+         if ( (pr_default.getStatus(76) == 101) )
          {
             AnyError1 = 1;
             AnyError801 = 1;
@@ -5132,7 +5132,7 @@ namespace GeneXus.Programs {
          }
          // The cursor is closed whether or not a row was found, so cursor 36 can be run again on
          // the next validation.
-         pr_default.close(36);
+         pr_default.close(76);
          // Each split procedure gets the current field through GXt_char125 and writes its result
          // back through the same temporary. The seven calls below reuse one variable, so each
          // field has to be copied out before the next call loads it again.
@@ -5204,8 +5204,8 @@ namespace GeneXus.Programs {
          A819SubtipoPoblacionSolModPredioNombre = GX_Parm3;
          n819SubtipoPoblacionSolModPredioNombre = false;
          /* Using cursor T002950 */
-         pr_default.execute(35, new Object[] {A1CveFteMT, A818SubtipoPoblacionSolModPredioId});
-         if ( (pr_default.getStatus(35) == 101) )
+         pr_default.execute(75, new Object[] {A1CveFteMT, A818SubtipoPoblacionSolModPredioId});
+         if ( (pr_default.getStatus(75) == 101) )
          {
             AnyError1 = 1;
             AnyError818 = 1;
@@ -5218,7 +5218,7 @@ namespace GeneXus.Programs {
             A819SubtipoPoblacionSolModPredioNombre = T002950_A819SubtipoPoblacionSolModPredioNombre[0];
             n819SubtipoPoblacionSolModPredioNombre = T002950_n819SubtipoPoblacionSolModPredioNombre[0];
          }
-         pr_default.close(35);
+         pr_default.close(75);
          dynload_actions( ) ;
          /*  Sending Event outputs  */
          if ( AnyError == 1 )
@@ -5245,8 +5245,8 @@ namespace GeneXus.Programs {
          A813SubtipoRegimenPropSolModPredioNombre = GX_Parm3;
          n813SubtipoRegimenPropSolModPredioNombre = false;
          /* Using cursor T002942 */
-         pr_default.execute(31, new Object[] {A1CveFteMT, A812SubtipoRegimenPropSolModPredioId});
-         if ( (pr_default.getStatus(31) == 101) )
+         pr_default.execute(71, new Object[] {A1CveFteMT, A812SubtipoRegimenPropSolModPredioId});
+         if ( (pr_default.getStatus(71) == 101) )
          {
             AnyError1 = 1;
             AnyError812 = 1;
@@ -5259,7 +5259,7 @@ namespace GeneXus.Programs {
             A813SubtipoRegimenPropSolModPredioNombre = T002942_A813SubtipoRegimenPropSolModPredioNombre[0];
             n813SubtipoRegimenPropSolModPredioNombre = T002942_n813SubtipoRegimenPropSolModPredioNombre[0];
          }
-         pr_default.close(31);
+         pr_default.close(71);
          dynload_actions( ) ;
          /*  Sending Event outputs  */
          if ( AnyError == 1 )
@@ -5286,8 +5286,8 @@ namespace GeneXus.Programs {
          A815SubtipoTenenciaSolModPredioNombre = GX_Parm3;
          n815SubtipoTenenciaSolModPredioNombre = false;
          /* Using cursor T002943 */
-         pr_default.execute(32, new Object[] {A1CveFteMT, A814SubtipoTenenciaSolModPredioId});
-         if ( (pr_default.getStatus(32) == 101) )
+         pr_default.execute(72, new Object[] {A1CveFteMT, A814SubtipoTenenciaSolModPredioId});
+         if ( (pr_default.getStatus(72) == 101) )
          {
             AnyError1 = 1;
             AnyError814 = 1;
@@ -5300,7 +5300,7 @@ namespace GeneXus.Programs {
             A815SubtipoTenenciaSolModPredioNombre = T002943_A815SubtipoTenenciaSolModPredioNombre[0];
             n815SubtipoTenenciaSolModPredioNombre = T002943_n815SubtipoTenenciaSolModPredioNombre[0];
          }
-         pr_default.close(32);
+         pr_default.close(72);
          dynload_actions( ) ;
          /*  Sending Event outputs  */
          if ( AnyError == 1 )
@@ -5535,8 +5535,8 @@ namespace GeneXus.Programs {
          A1067SubtipoPersonaSolModDatosDireccion = GX_Parm5;
          n1067SubtipoPersonaSolModDatosDireccion = false;
          /* Using cursor T002947 */
-         pr_default.execute(33, new Object[] {A1CveFteMT, n1064SubtipoPersonaSolModDatosId, A1064SubtipoPersonaSolModDatosId});
-         if ( (pr_default.getStatus(33) == 101) )
+         pr_default.execute(73, new Object[] {A1CveFteMT, n1064SubtipoPersonaSolModDatosId, A1064SubtipoPersonaSolModDatosId});
+         if ( (pr_default.getStatus(73) == 101) )
          {
             // A missing row is an error only when both the key and the person id are given. A
             // blank key or an id of 0 means the optional reference is left empty, so no message is
@@ -5562,7 +5562,7 @@ namespace GeneXus.Programs {
             A1067SubtipoPersonaSolModDatosDireccion = T002947_A1067SubtipoPersonaSolModDatosDireccion[0];
             n1067SubtipoPersonaSolModDatosDireccion = T002947_n1067SubtipoPersonaSolModDatosDireccion[0];
          }
-         pr_default.close(33);
+         pr_default.close(73);
          dynload_actions( ) ;
          /*  Sending Event outputs  */
          if ( AnyError == 1 )
@@ -5725,22 +5725,22 @@ namespace GeneXus.Programs {
 		{
 			pr_default.close(59);
 			pr_default.close(58);
-			pr_default.close(52);
-			pr_default.close(46);
-			pr_default.close(40);
-			pr_default.close(26);
-			pr_default.close(25);
-			pr_default.close(31);
-			pr_default.close(32);
+			pr_default.close(92);
+			pr_default.close(86);
+			pr_default.close(80);
+			pr_default.close(66);
+			pr_default.close(65);
+			pr_default.close(71);
+			pr_default.close(72);
 			pr_telsalia.close(12);
-			pr_default.close(34);
-			pr_default.close(35);
-			pr_default.close(33);
-			pr_default.close(36);
+			pr_default.close(74);
+			pr_default.close(75);
+			pr_default.close(73);
+			pr_default.close(76);
 			pr_telsalia.close(9);
 			pr_telsalia.close(10);
 			pr_telsalia.close(11);
-			pr_default.close(37);
+			pr_default.close(77);
 		}
       /// <summary>
       /// Runs before the component is drawn. Background requests are recognised by the first
@@ -6243,8 +6243,8 @@ namespace GeneXus.Programs {
             else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridcolindancias") == 0 )
             {
                nRC_Gridcolindancias = (short)(NumberUtil.Val( GetNextPar( ), "."));
-               nGXsfl_293_idx = (short)(NumberUtil.Val( GetNextPar( ), "."));
-               sGXsfl_293_idx = GetNextPar( );
+               nGXsfl_176_idx = (short)(NumberUtil.Val( GetNextPar( ), "."));
+               sGXsfl_176_idx = GetNextPar( );
                sPrefix = GetNextPar( );
                setAjaxCallMode();
                if ( ! IsValidAjaxCall( true) )
@@ -6252,14 +6252,14 @@ namespace GeneXus.Programs {
                   GxWebError = 1;
                   return  ;
                }
-               gxnrGridcolindancias_newrow( nRC_Gridcolindancias, nGXsfl_293_idx, sGXsfl_293_idx, sPrefix) ;
+               gxnrGridcolindancias_newrow( nRC_Gridcolindancias, nGXsfl_176_idx, sGXsfl_176_idx, sPrefix) ;
                return  ;
             }
             else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridservicios") == 0 )
             {
                nRC_Gridservicios = (short)(NumberUtil.Val( GetNextPar( ), "."));
-               nGXsfl_299_idx = (short)(NumberUtil.Val( GetNextPar( ), "."));
-               sGXsfl_299_idx = GetNextPar( );
+               nGXsfl_182_idx = (short)(NumberUtil.Val( GetNextPar( ), "."));
+               sGXsfl_182_idx = GetNextPar( );
                sPrefix = GetNextPar( );
                setAjaxCallMode();
                if ( ! IsValidAjaxCall( true) )
@@ -6267,7 +6267,7 @@ namespace GeneXus.Programs {
                   GxWebError = 1;
                   return  ;
                }
-               gxnrGridservicios_newrow( nRC_Gridservicios, nGXsfl_299_idx, sGXsfl_299_idx, sPrefix) ;
+               gxnrGridservicios_newrow( nRC_Gridservicios, nGXsfl_182_idx, sGXsfl_182_idx, sPrefix) ;
                return  ;
             }
             else if ( ! IsValidAjaxCall( false) )
@@ -6366,7 +6366,7 @@ namespace GeneXus.Programs {
          }
          // The boundary orientation accepts one-letter and two-letter codes, so the stored value
          // must allow two characters. A blank value defaults to "N".
-         GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_293_idx;
+         GXCCtl = "SOLICITUDMODIFICACIONDATOSGENERALESCOLORIENTACION_" + sGXsfl_176_idx;
          cmbSolicitudModificacionDatosGeneralesColOrientacion.Name = GXCCtl;
          cmbSolicitudModificacionDatosGeneralesColOrientacion.WebTags = "";
          cmbSolicitudModificacionDatosGeneralesColOrientacion.addItem("N", "Norte", 0);
@@ -6382,7 +6382,7 @@ namespace GeneXus.Programs {
             // Unlike the other defaults, this column has no null flag to clear.
             A850SolicitudModificacionDatosGeneralesColOrientacion = cmbSolicitudModificacionDatosGeneralesColOrientacion.getItemValue(1);
          }
-         GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_299_idx;
+         GXCCtl = "SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_" + sGXsfl_182_idx;
          cmbSubtipoServiciosSolModPredioServMpal.Name = GXCCtl;
          cmbSubtipoServiciosSolModPredioServMpal.WebTags = "";
          // Public service codes. "N" means the service does not apply, and it is still a
@@ -7543,59 +7543,68 @@ namespace GeneXus.Programs {
                 new Object[] {
                T002913_A2987SubtipoTipoDocumentoDatosGNombre, T002913_n2987SubtipoTipoDocumentoDatosGNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002918_A827SubtipoMunicipioNombre, T002918_n827SubtipoMunicipioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002919_A828SubtipoLocalidadNombre, T002919_n828SubtipoLocalidadNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002920_A829SubtipoColoniaNombre, T002920_n829SubtipoColoniaNombre, T002920_A830SubtipoCodigoPostal, T002920_n830SubtipoCodigoPostal
                }
-               , new Object[] {
+               ,                new Object[] {
                T002922_A1CveFteMT, T002922_A158TipoDocumentoId, T002922_A159TipoDocumentoNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002926_A2987SubtipoTipoDocumentoDatosGNombre, T002926_n2987SubtipoTipoDocumentoDatosGNombre
                }
-               , new Object[] {
-               T002932_A827SubtipoMunicipioNombre, T002932_n827SubtipoMunicipioNombre
+               ,                new Object[] {
+               T002940_A827SubtipoMunicipioNombre, T002940_n827SubtipoMunicipioNombre
                }
-               , new Object[] {
-               T002933_A828SubtipoLocalidadNombre, T002933_n828SubtipoLocalidadNombre
+               ,                new Object[] {
+               T002941_A828SubtipoLocalidadNombre, T002941_n828SubtipoLocalidadNombre
                }
-               , new Object[] {
-               T002934_A829SubtipoColoniaNombre, T002934_n829SubtipoColoniaNombre, T002934_A830SubtipoCodigoPostal, T002934_n830SubtipoCodigoPostal
+               ,                new Object[] {
+               T002942_A829SubtipoColoniaNombre, T002942_n829SubtipoColoniaNombre, T002942_A830SubtipoCodigoPostal, T002942_n830SubtipoCodigoPostal
                }
-               , new Object[] {
+               ,                new Object[] {
                T002944_A827SubtipoMunicipioNombre, T002944_n827SubtipoMunicipioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002945_A828SubtipoLocalidadNombre, T002945_n828SubtipoLocalidadNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002946_A829SubtipoColoniaNombre, T002946_n829SubtipoColoniaNombre, T002946_A830SubtipoCodigoPostal, T002946_n830SubtipoCodigoPostal
                }
-               , new Object[] {
+               ,                new Object[] {
                T002948_A2987SubtipoTipoDocumentoDatosGNombre, T002948_n2987SubtipoTipoDocumentoDatosGNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002975_A820SubtipoPaisId, T002975_A821SubtipoEntidadFederativaId, T002975_A822SubtipoRegionId, T002975_A113NombreRegion, T002975_n113NombreRegion
                }
-               , new Object[] {
+               ,                new Object[] {
                T002976_A820SubtipoPaisId, T002976_A821SubtipoEntidadFederativaId, T002976_A822SubtipoRegionId, T002976_A823SubtipoDistritoId, T002976_A120NombreDistrito, T002976_n120NombreDistrito
                }
-               , new Object[] {
+               ,                new Object[] {
                T002977_A820SubtipoPaisId, T002977_A821SubtipoEntidadFederativaId, T002977_A822SubtipoRegionId, T002977_A823SubtipoDistritoId, T002977_A824SubtipoMunicipioId, T002977_A827SubtipoMunicipioNombre, T002977_n827SubtipoMunicipioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002978_A1CveFteMT, T002978_A158TipoDocumentoId, T002978_A159TipoDocumentoNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002979_A1CveFteMT, T002979_A158TipoDocumentoId, T002979_A159TipoDocumentoNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002980_A1CveFteMT, T002980_A158TipoDocumentoId, T002980_A159TipoDocumentoNombre
+               }
+               ,                new Object[] {
+               T002932_A827SubtipoMunicipioNombre, T002932_n827SubtipoMunicipioNombre
+               }
+               ,                new Object[] {
+               T002933_A828SubtipoLocalidadNombre, T002933_n828SubtipoLocalidadNombre
+               }
+               ,                new Object[] {
+               T002934_A829SubtipoColoniaNombre, T002934_n829SubtipoColoniaNombre, T002934_A830SubtipoCodigoPostal, T002934_n830SubtipoCodigoPostal
                }
             }
          );
@@ -7607,217 +7616,283 @@ namespace GeneXus.Programs {
          pr_default = new DataStoreProvider(context, new solicitudmodificaciondatosgenerales__default(),
             new Object[][] {
                 new Object[] {
-               T00292_A805SolicitudModificacionDatosGeneralesId, T00292_A1CveFteMT, T00292_A845SubtipoServiciosSolModPredioId
+               T0029g0_A805SolicitudModificacionDatosGeneralesId, T0029g0_A1CveFteMT, T0029g0_A845SubtipoServiciosSolModPredioId
                }
-               , new Object[] {
+               ,                new Object[] {
                T00293_A805SolicitudModificacionDatosGeneralesId, T00293_A1CveFteMT, T00293_A845SubtipoServiciosSolModPredioId
                }
-               , new Object[] {
+               ,                new Object[] {
                T00294_A846SubtipoServiciosSolModPredioDescripcion, T00294_n846SubtipoServiciosSolModPredioDescripcion, T00294_A847SubtipoServiciosSolModPredioFactor, T00294_n847SubtipoServiciosSolModPredioFactor, T00294_A848SubtipoServiciosSolModPredioServMpal, T00294_n848SubtipoServiciosSolModPredioServMpal
                }
-               , new Object[] {
+               ,                new Object[] {
                T00295_A805SolicitudModificacionDatosGeneralesId, T00295_A849SolicitudModificacionDatosGeneralesColId, T00295_A850SolicitudModificacionDatosGeneralesColOrientacion, T00295_A851SolicitudModificacionDatosGeneralesColMedida, T00295_A852SolicitudModificacionDatosGeneralesColDescripcion, T00295_A1CveFteMT
                }
-               , new Object[] {
+               ,                new Object[] {
                T00296_A805SolicitudModificacionDatosGeneralesId, T00296_A849SolicitudModificacionDatosGeneralesColId, T00296_A850SolicitudModificacionDatosGeneralesColOrientacion, T00296_A851SolicitudModificacionDatosGeneralesColMedida, T00296_A852SolicitudModificacionDatosGeneralesColDescripcion, T00296_A1CveFteMT
                }
-               , new Object[] {
-               T00297_A805SolicitudModificacionDatosGeneralesId, T00297_A3187SolicitudDatosGeneralesConsId, T00297_A3188SolicitudDatosGeneralesConsDesTipo, T00297_n3188SolicitudDatosGeneralesConsDesTipo, T00297_A3189SolicitudDatosGeneralesConsEst, T00297_n3189SolicitudDatosGeneralesConsEst, T00297_A3190SolicitudDatosGeneralesConsArea, T00297_n3190SolicitudDatosGeneralesConsArea, T00297_A3191SolicitudDatosGeneralesConsImporte, T00297_n3191SolicitudDatosGeneralesConsImporte,
-               T00297_A3192SolicitudDatosGeneralesConsClase, T00297_n3192SolicitudDatosGeneralesConsClase, T00297_A1CveFteMT
+               ,                new Object[] {
+               T00297_A805SolicitudModificacionDatosGeneralesId, T00297_A3187SolicitudDatosGeneralesConsId, T00297_A3188SolicitudDatosGeneralesConsDesTipo, T00297_n3188SolicitudDatosGeneralesConsDesTipo, T00297_A3189SolicitudDatosGeneralesConsEst, T00297_n3189SolicitudDatosGeneralesConsEst, T00297_A3190SolicitudDatosGeneralesConsArea, T00297_n3190SolicitudDatosGeneralesConsArea, T00297_A3191SolicitudDatosGeneralesConsImporte, T00297_n3191SolicitudDatosGeneralesConsImporte, T00297_A3192SolicitudDatosGeneralesConsClase, T00297_n3192SolicitudDatosGeneralesConsClase, T00297_A1CveFteMT
                }
-               , new Object[] {
-               T00298_A805SolicitudModificacionDatosGeneralesId, T00298_A3187SolicitudDatosGeneralesConsId, T00298_A3188SolicitudDatosGeneralesConsDesTipo, T00298_n3188SolicitudDatosGeneralesConsDesTipo, T00298_A3189SolicitudDatosGeneralesConsEst, T00298_n3189SolicitudDatosGeneralesConsEst, T00298_A3190SolicitudDatosGeneralesConsArea, T00298_n3190SolicitudDatosGeneralesConsArea, T00298_A3191SolicitudDatosGeneralesConsImporte, T00298_n3191SolicitudDatosGeneralesConsImporte,
-               T00298_A3192SolicitudDatosGeneralesConsClase, T00298_n3192SolicitudDatosGeneralesConsClase, T00298_A1CveFteMT
+               ,                new Object[] {
+               T00298_A805SolicitudModificacionDatosGeneralesId, T00298_A3187SolicitudDatosGeneralesConsId, T00298_A3188SolicitudDatosGeneralesConsDesTipo, T00298_n3188SolicitudDatosGeneralesConsDesTipo, T00298_A3189SolicitudDatosGeneralesConsEst, T00298_n3189SolicitudDatosGeneralesConsEst, T00298_A3190SolicitudDatosGeneralesConsArea, T00298_n3190SolicitudDatosGeneralesConsArea, T00298_A3191SolicitudDatosGeneralesConsImporte, T00298_n3191SolicitudDatosGeneralesConsImporte, T00298_A3192SolicitudDatosGeneralesConsClase, T00298_n3192SolicitudDatosGeneralesConsClase, T00298_A1CveFteMT
                }
-               , new Object[] {
-               T00299_A805SolicitudModificacionDatosGeneralesId, T00299_A806SolicitudModificacionDatosGeneralesStatus, T00299_A872SolicitudModificacionDatosGeneralesFechaCreacion, T00299_n872SolicitudModificacionDatosGeneralesFechaCreacion, T00299_A811SolicitudModificacionDatosGeneralesAltaFecha, T00299_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00299_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00299_A996SolicitudModificacionDatosGeneralesCodigoPostal, T00299_n996SolicitudModificacionDatosGeneralesCodigoPostal, T00299_A1068SolicitudModificacionDatosGeneralesPropietarioActual,
-               T00299_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T00299_A3174SolicitudModificacionDatosGeneralesCopropietarios, T00299_n3174SolicitudModificacionDatosGeneralesCopropietarios, T00299_A832SolicitudModificacionDatosGeneralesCalle, T00299_A833SolicitudModificacionDatosGeneralesNumero, T00299_A834SolicitudModificacionDatosGeneralesNumInt, T00299_n834SolicitudModificacionDatosGeneralesNumInt, T00299_A835SolicitudModificacionDatosGeneralesEntreCalle, T00299_n835SolicitudModificacionDatosGeneralesEntreCalle, T00299_A836SolicitudModificacionDatosGeneralesYCalle,
-               T00299_n836SolicitudModificacionDatosGeneralesYCalle, T00299_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T00299_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T00299_A838SolicitudModificacionDatosGeneralesCondominio, T00299_n838SolicitudModificacionDatosGeneralesCondominio, T00299_A839SolicitudModificacionDatosGeneralesEscrituras, T00299_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T00299_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T00299_A841SolicitudModificacionDatosGeneralesObservaciones, T00299_n841SolicitudModificacionDatosGeneralesObservaciones,
-               T00299_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00299_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00299_A853SolicitudModificacionDatosGeneralesUltReg, T00299_n853SolicitudModificacionDatosGeneralesUltReg, T00299_A2914SolicitudModificacionDatosGeneralesNivel, T00299_n2914SolicitudModificacionDatosGeneralesNivel, T00299_A2941SolicitudModificacionDatosGeneralesTodosServicios, T00299_n2941SolicitudModificacionDatosGeneralesTodosServicios, T00299_A2989SolicitudModificacionDatosGeneralesNotaria, T00299_n2989SolicitudModificacionDatosGeneralesNotaria,
-               T00299_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T00299_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T00299_A2990SolicitudModificacionDatosGeneralesFechaEsc, T00299_n2990SolicitudModificacionDatosGeneralesFechaEsc, T00299_A2991SolicitudModificacionDatosGeneralesNumDoc, T00299_n2991SolicitudModificacionDatosGeneralesNumDoc, T00299_A2992SolicitudModificacionDatosGeneralesVolDoc, T00299_n2992SolicitudModificacionDatosGeneralesVolDoc, T00299_A2993SolicitudModificacionDatosGeneralesTomoDoc, T00299_n2993SolicitudModificacionDatosGeneralesTomoDoc,
-               T00299_A2994SolicitudModificacionDatosGeneralesLibroDoc, T00299_n2994SolicitudModificacionDatosGeneralesLibroDoc, T00299_A2995SolicitudModificacionDatosGeneralesFolioDoc, T00299_n2995SolicitudModificacionDatosGeneralesFolioDoc, T00299_A2996SolicitudModificacionDatosGeneralesNoBoleta, T00299_n2996SolicitudModificacionDatosGeneralesNoBoleta, T00299_A2997SolicitudModificacionDatosGeneralesFolioBol, T00299_n2997SolicitudModificacionDatosGeneralesFolioBol, T00299_A2998SolicitudModificacionDatosGeneralesPartidaBol, T00299_n2998SolicitudModificacionDatosGeneralesPartidaBol,
-               T00299_A2999SolicitudModificacionDatosGeneralesAFojasBol, T00299_n2999SolicitudModificacionDatosGeneralesAFojasBol, T00299_A3000SolicitudModificacionDatosGeneralesTomoBol, T00299_n3000SolicitudModificacionDatosGeneralesTomoBol, T00299_A3001SolicitudModificacionDatosGeneralesSeccionBol, T00299_n3001SolicitudModificacionDatosGeneralesSeccionBol, T00299_A3002SolicitudModificacionDatosGeneralesActoBol, T00299_n3002SolicitudModificacionDatosGeneralesActoBol, T00299_A3003SolicitudModificacionDatosGeneralesLugarReg, T00299_n3003SolicitudModificacionDatosGeneralesLugarReg,
-               T00299_A3004SolicitudModificacionDatosGeneralesFechaReg, T00299_n3004SolicitudModificacionDatosGeneralesFechaReg, T00299_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00299_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00299_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T00299_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T00299_A3105SolicitudModificacionDatosGUbicacion, T00299_n3105SolicitudModificacionDatosGUbicacion, T00299_A2418SolicitudModificacionDatosGUsuarioAlta, T00299_n2418SolicitudModificacionDatosGUsuarioAlta,
-               T00299_A3169SolicitudModificacionDatosGeneralesNota, T00299_n3169SolicitudModificacionDatosGeneralesNota, T00299_A3184SolicitudModificacionDatosGeneralesAreaTotal, T00299_n3184SolicitudModificacionDatosGeneralesAreaTotal, T00299_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00299_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00299_A3186SolicitudModificacionDatosGeneralesAreaComun, T00299_n3186SolicitudModificacionDatosGeneralesAreaComun, T00299_A1CveFteMT, T00299_A812SubtipoRegimenPropSolModPredioId,
-               T00299_A814SubtipoTenenciaSolModPredioId, T00299_A2986SubtipoTipoDocumentoDatosGId, T00299_n2986SubtipoTipoDocumentoDatosGId, T00299_A816SubtipoCondicionFisicaSolModPId, T00299_A818SubtipoPoblacionSolModPredioId, T00299_A1064SubtipoPersonaSolModDatosId, T00299_n1064SubtipoPersonaSolModDatosId, T00299_A801SubtipoPredioModificacionId, T00299_A824SubtipoMunicipioId, T00299_A825SubtipoLocalidadId,
-               T00299_A820SubtipoPaisId, T00299_A821SubtipoEntidadFederativaId, T00299_A822SubtipoRegionId, T00299_A823SubtipoDistritoId, T00299_A826SubtipoColoniaId, T00299_A1329SolicitudModDatosCategoriaID, T00299_n1329SolicitudModDatosCategoriaID
+               ,                new Object[] {
+               T00299_A805SolicitudModificacionDatosGeneralesId, T00299_A806SolicitudModificacionDatosGeneralesStatus, T00299_A872SolicitudModificacionDatosGeneralesFechaCreacion, T00299_n872SolicitudModificacionDatosGeneralesFechaCreacion, T00299_A811SolicitudModificacionDatosGeneralesAltaFecha, T00299_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00299_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00299_A996SolicitudModificacionDatosGeneralesCodigoPostal, T00299_n996SolicitudModificacionDatosGeneralesCodigoPostal, T00299_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T00299_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T00299_A3174SolicitudModificacionDatosGeneralesCopropietarios, T00299_n3174SolicitudModificacionDatosGeneralesCopropietarios, T00299_A832SolicitudModificacionDatosGeneralesCalle, T00299_A833SolicitudModificacionDatosGeneralesNumero, T00299_A834SolicitudModificacionDatosGeneralesNumInt, T00299_n834SolicitudModificacionDatosGeneralesNumInt, T00299_A835SolicitudModificacionDatosGeneralesEntreCalle, T00299_n835SolicitudModificacionDatosGeneralesEntreCalle, T00299_A836SolicitudModificacionDatosGeneralesYCalle, T00299_n836SolicitudModificacionDatosGeneralesYCalle, T00299_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T00299_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T00299_A838SolicitudModificacionDatosGeneralesCondominio, T00299_n838SolicitudModificacionDatosGeneralesCondominio, T00299_A839SolicitudModificacionDatosGeneralesEscrituras, T00299_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T00299_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T00299_A841SolicitudModificacionDatosGeneralesObservaciones, T00299_n841SolicitudModificacionDatosGeneralesObservaciones, T00299_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00299_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00299_A853SolicitudModificacionDatosGeneralesUltReg, T00299_n853SolicitudModificacionDatosGeneralesUltReg, T00299_A2914SolicitudModificacionDatosGeneralesNivel, T00299_n2914SolicitudModificacionDatosGeneralesNivel, T00299_A2941SolicitudModificacionDatosGeneralesTodosServicios, T00299_n2941SolicitudModificacionDatosGeneralesTodosServicios, T00299_A2989SolicitudModificacionDatosGeneralesNotaria, T00299_n2989SolicitudModificacionDatosGeneralesNotaria, T00299_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T00299_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T00299_A2990SolicitudModificacionDatosGeneralesFechaEsc, T00299_n2990SolicitudModificacionDatosGeneralesFechaEsc, T00299_A2991SolicitudModificacionDatosGeneralesNumDoc, T00299_n2991SolicitudModificacionDatosGeneralesNumDoc, T00299_A2992SolicitudModificacionDatosGeneralesVolDoc, T00299_n2992SolicitudModificacionDatosGeneralesVolDoc, T00299_A2993SolicitudModificacionDatosGeneralesTomoDoc, T00299_n2993SolicitudModificacionDatosGeneralesTomoDoc, T00299_A2994SolicitudModificacionDatosGeneralesLibroDoc, T00299_n2994SolicitudModificacionDatosGeneralesLibroDoc, T00299_A2995SolicitudModificacionDatosGeneralesFolioDoc, T00299_n2995SolicitudModificacionDatosGeneralesFolioDoc, T00299_A2996SolicitudModificacionDatosGeneralesNoBoleta, T00299_n2996SolicitudModificacionDatosGeneralesNoBoleta, T00299_A2997SolicitudModificacionDatosGeneralesFolioBol, T00299_n2997SolicitudModificacionDatosGeneralesFolioBol, T00299_A2998SolicitudModificacionDatosGeneralesPartidaBol, T00299_n2998SolicitudModificacionDatosGeneralesPartidaBol, T00299_A2999SolicitudModificacionDatosGeneralesAFojasBol, T00299_n2999SolicitudModificacionDatosGeneralesAFojasBol, T00299_A3000SolicitudModificacionDatosGeneralesTomoBol, T00299_n3000SolicitudModificacionDatosGeneralesTomoBol, T00299_A3001SolicitudModificacionDatosGeneralesSeccionBol, T00299_n3001SolicitudModificacionDatosGeneralesSeccionBol, T00299_A3002SolicitudModificacionDatosGeneralesActoBol, T00299_n3002SolicitudModificacionDatosGeneralesActoBol, T00299_A3003SolicitudModificacionDatosGeneralesLugarReg, T00299_n3003SolicitudModificacionDatosGeneralesLugarReg, T00299_A3004SolicitudModificacionDatosGeneralesFechaReg, T00299_n3004SolicitudModificacionDatosGeneralesFechaReg, T00299_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00299_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00299_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T00299_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T00299_A3105SolicitudModificacionDatosGUbicacion, T00299_n3105SolicitudModificacionDatosGUbicacion, T00299_A2418SolicitudModificacionDatosGUsuarioAlta, T00299_n2418SolicitudModificacionDatosGUsuarioAlta, T00299_A3169SolicitudModificacionDatosGeneralesNota, T00299_n3169SolicitudModificacionDatosGeneralesNota, T00299_A3184SolicitudModificacionDatosGeneralesAreaTotal, T00299_n3184SolicitudModificacionDatosGeneralesAreaTotal, T00299_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00299_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00299_A3186SolicitudModificacionDatosGeneralesAreaComun, T00299_n3186SolicitudModificacionDatosGeneralesAreaComun, T00299_A1CveFteMT, T00299_A812SubtipoRegimenPropSolModPredioId, T00299_A814SubtipoTenenciaSolModPredioId, T00299_A2986SubtipoTipoDocumentoDatosGId, T00299_n2986SubtipoTipoDocumentoDatosGId, T00299_A816SubtipoCondicionFisicaSolModPId, T00299_A818SubtipoPoblacionSolModPredioId, T00299_A1064SubtipoPersonaSolModDatosId, T00299_n1064SubtipoPersonaSolModDatosId, T00299_A801SubtipoPredioModificacionId, T00299_A824SubtipoMunicipioId, T00299_A825SubtipoLocalidadId, T00299_A820SubtipoPaisId, T00299_A821SubtipoEntidadFederativaId, T00299_A822SubtipoRegionId, T00299_A823SubtipoDistritoId, T00299_A826SubtipoColoniaId, T00299_A1329SolicitudModDatosCategoriaID, T00299_n1329SolicitudModDatosCategoriaID
                }
-               , new Object[] {
-               T002910_A805SolicitudModificacionDatosGeneralesId, T002910_A806SolicitudModificacionDatosGeneralesStatus, T002910_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002910_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002910_A811SolicitudModificacionDatosGeneralesAltaFecha, T002910_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002910_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002910_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002910_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002910_A1068SolicitudModificacionDatosGeneralesPropietarioActual,
-               T002910_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002910_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002910_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002910_A832SolicitudModificacionDatosGeneralesCalle, T002910_A833SolicitudModificacionDatosGeneralesNumero, T002910_A834SolicitudModificacionDatosGeneralesNumInt, T002910_n834SolicitudModificacionDatosGeneralesNumInt, T002910_A835SolicitudModificacionDatosGeneralesEntreCalle, T002910_n835SolicitudModificacionDatosGeneralesEntreCalle, T002910_A836SolicitudModificacionDatosGeneralesYCalle,
-               T002910_n836SolicitudModificacionDatosGeneralesYCalle, T002910_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002910_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002910_A838SolicitudModificacionDatosGeneralesCondominio, T002910_n838SolicitudModificacionDatosGeneralesCondominio, T002910_A839SolicitudModificacionDatosGeneralesEscrituras, T002910_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002910_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002910_A841SolicitudModificacionDatosGeneralesObservaciones, T002910_n841SolicitudModificacionDatosGeneralesObservaciones,
-               T002910_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002910_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002910_A853SolicitudModificacionDatosGeneralesUltReg, T002910_n853SolicitudModificacionDatosGeneralesUltReg, T002910_A2914SolicitudModificacionDatosGeneralesNivel, T002910_n2914SolicitudModificacionDatosGeneralesNivel, T002910_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002910_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002910_A2989SolicitudModificacionDatosGeneralesNotaria, T002910_n2989SolicitudModificacionDatosGeneralesNotaria,
-               T002910_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002910_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T002910_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002910_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002910_A2991SolicitudModificacionDatosGeneralesNumDoc, T002910_n2991SolicitudModificacionDatosGeneralesNumDoc, T002910_A2992SolicitudModificacionDatosGeneralesVolDoc, T002910_n2992SolicitudModificacionDatosGeneralesVolDoc, T002910_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002910_n2993SolicitudModificacionDatosGeneralesTomoDoc,
-               T002910_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002910_n2994SolicitudModificacionDatosGeneralesLibroDoc, T002910_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002910_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002910_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002910_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002910_A2997SolicitudModificacionDatosGeneralesFolioBol, T002910_n2997SolicitudModificacionDatosGeneralesFolioBol, T002910_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002910_n2998SolicitudModificacionDatosGeneralesPartidaBol,
-               T002910_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002910_n2999SolicitudModificacionDatosGeneralesAFojasBol, T002910_A3000SolicitudModificacionDatosGeneralesTomoBol, T002910_n3000SolicitudModificacionDatosGeneralesTomoBol, T002910_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002910_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002910_A3002SolicitudModificacionDatosGeneralesActoBol, T002910_n3002SolicitudModificacionDatosGeneralesActoBol, T002910_A3003SolicitudModificacionDatosGeneralesLugarReg, T002910_n3003SolicitudModificacionDatosGeneralesLugarReg,
-               T002910_A3004SolicitudModificacionDatosGeneralesFechaReg, T002910_n3004SolicitudModificacionDatosGeneralesFechaReg, T002910_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002910_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002910_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002910_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002910_A3105SolicitudModificacionDatosGUbicacion, T002910_n3105SolicitudModificacionDatosGUbicacion, T002910_A2418SolicitudModificacionDatosGUsuarioAlta, T002910_n2418SolicitudModificacionDatosGUsuarioAlta,
-               T002910_A3169SolicitudModificacionDatosGeneralesNota, T002910_n3169SolicitudModificacionDatosGeneralesNota, T002910_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002910_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002910_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002910_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002910_A3186SolicitudModificacionDatosGeneralesAreaComun, T002910_n3186SolicitudModificacionDatosGeneralesAreaComun, T002910_A1CveFteMT, T002910_A812SubtipoRegimenPropSolModPredioId,
-               T002910_A814SubtipoTenenciaSolModPredioId, T002910_A2986SubtipoTipoDocumentoDatosGId, T002910_n2986SubtipoTipoDocumentoDatosGId, T002910_A816SubtipoCondicionFisicaSolModPId, T002910_A818SubtipoPoblacionSolModPredioId, T002910_A1064SubtipoPersonaSolModDatosId, T002910_n1064SubtipoPersonaSolModDatosId, T002910_A801SubtipoPredioModificacionId, T002910_A824SubtipoMunicipioId, T002910_A825SubtipoLocalidadId,
-               T002910_A820SubtipoPaisId, T002910_A821SubtipoEntidadFederativaId, T002910_A822SubtipoRegionId, T002910_A823SubtipoDistritoId, T002910_A826SubtipoColoniaId, T002910_A1329SolicitudModDatosCategoriaID, T002910_n1329SolicitudModDatosCategoriaID
+               ,                new Object[] {
+               T002910_A805SolicitudModificacionDatosGeneralesId, T002910_A806SolicitudModificacionDatosGeneralesStatus, T002910_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002910_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002910_A811SolicitudModificacionDatosGeneralesAltaFecha, T002910_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002910_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002910_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002910_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002910_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T002910_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002910_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002910_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002910_A832SolicitudModificacionDatosGeneralesCalle, T002910_A833SolicitudModificacionDatosGeneralesNumero, T002910_A834SolicitudModificacionDatosGeneralesNumInt, T002910_n834SolicitudModificacionDatosGeneralesNumInt, T002910_A835SolicitudModificacionDatosGeneralesEntreCalle, T002910_n835SolicitudModificacionDatosGeneralesEntreCalle, T002910_A836SolicitudModificacionDatosGeneralesYCalle, T002910_n836SolicitudModificacionDatosGeneralesYCalle, T002910_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002910_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002910_A838SolicitudModificacionDatosGeneralesCondominio, T002910_n838SolicitudModificacionDatosGeneralesCondominio, T002910_A839SolicitudModificacionDatosGeneralesEscrituras, T002910_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002910_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002910_A841SolicitudModificacionDatosGeneralesObservaciones, T002910_n841SolicitudModificacionDatosGeneralesObservaciones, T002910_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002910_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002910_A853SolicitudModificacionDatosGeneralesUltReg, T002910_n853SolicitudModificacionDatosGeneralesUltReg, T002910_A2914SolicitudModificacionDatosGeneralesNivel, T002910_n2914SolicitudModificacionDatosGeneralesNivel, T002910_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002910_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002910_A2989SolicitudModificacionDatosGeneralesNotaria, T002910_n2989SolicitudModificacionDatosGeneralesNotaria, T002910_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002910_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T002910_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002910_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002910_A2991SolicitudModificacionDatosGeneralesNumDoc, T002910_n2991SolicitudModificacionDatosGeneralesNumDoc, T002910_A2992SolicitudModificacionDatosGeneralesVolDoc, T002910_n2992SolicitudModificacionDatosGeneralesVolDoc, T002910_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002910_n2993SolicitudModificacionDatosGeneralesTomoDoc, T002910_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002910_n2994SolicitudModificacionDatosGeneralesLibroDoc, T002910_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002910_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002910_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002910_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002910_A2997SolicitudModificacionDatosGeneralesFolioBol, T002910_n2997SolicitudModificacionDatosGeneralesFolioBol, T002910_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002910_n2998SolicitudModificacionDatosGeneralesPartidaBol, T002910_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002910_n2999SolicitudModificacionDatosGeneralesAFojasBol, T002910_A3000SolicitudModificacionDatosGeneralesTomoBol, T002910_n3000SolicitudModificacionDatosGeneralesTomoBol, T002910_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002910_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002910_A3002SolicitudModificacionDatosGeneralesActoBol, T002910_n3002SolicitudModificacionDatosGeneralesActoBol, T002910_A3003SolicitudModificacionDatosGeneralesLugarReg, T002910_n3003SolicitudModificacionDatosGeneralesLugarReg, T002910_A3004SolicitudModificacionDatosGeneralesFechaReg, T002910_n3004SolicitudModificacionDatosGeneralesFechaReg, T002910_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002910_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002910_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002910_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002910_A3105SolicitudModificacionDatosGUbicacion, T002910_n3105SolicitudModificacionDatosGUbicacion, T002910_A2418SolicitudModificacionDatosGUsuarioAlta, T002910_n2418SolicitudModificacionDatosGUsuarioAlta, T002910_A3169SolicitudModificacionDatosGeneralesNota, T002910_n3169SolicitudModificacionDatosGeneralesNota, T002910_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002910_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002910_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002910_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002910_A3186SolicitudModificacionDatosGeneralesAreaComun, T002910_n3186SolicitudModificacionDatosGeneralesAreaComun, T002910_A1CveFteMT, T002910_A812SubtipoRegimenPropSolModPredioId, T002910_A814SubtipoTenenciaSolModPredioId, T002910_A2986SubtipoTipoDocumentoDatosGId, T002910_n2986SubtipoTipoDocumentoDatosGId, T002910_A816SubtipoCondicionFisicaSolModPId, T002910_A818SubtipoPoblacionSolModPredioId, T002910_A1064SubtipoPersonaSolModDatosId, T002910_n1064SubtipoPersonaSolModDatosId, T002910_A801SubtipoPredioModificacionId, T002910_A824SubtipoMunicipioId, T002910_A825SubtipoLocalidadId, T002910_A820SubtipoPaisId, T002910_A821SubtipoEntidadFederativaId, T002910_A822SubtipoRegionId, T002910_A823SubtipoDistritoId, T002910_A826SubtipoColoniaId, T002910_A1329SolicitudModDatosCategoriaID, T002910_n1329SolicitudModDatosCategoriaID
                }
-               , new Object[] {
+               ,                new Object[] {
                T002911_A813SubtipoRegimenPropSolModPredioNombre, T002911_n813SubtipoRegimenPropSolModPredioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002912_A815SubtipoTenenciaSolModPredioNombre, T002912_n815SubtipoTenenciaSolModPredioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002914_A817SubtipoCondicionFisicaSolModPNombre, T002914_n817SubtipoCondicionFisicaSolModPNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002915_A819SubtipoPoblacionSolModPredioNombre, T002915_n819SubtipoPoblacionSolModPredioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002916_A1065SubtipoPersonaSolModDatosNombre, T002916_n1065SubtipoPersonaSolModDatosNombre, T002916_A1066SubtipoPersonaSolModDatosRFC, T002916_n1066SubtipoPersonaSolModDatosRFC, T002916_A1067SubtipoPersonaSolModDatosDireccion, T002916_n1067SubtipoPersonaSolModDatosDireccion
                }
-               , new Object[] {
+               ,                new Object[] {
                T002917_A802SubtipoPredioModificacionCveCatastral, T002917_n802SubtipoPredioModificacionCveCatastral
                }
-               , new Object[] {
+               ,                new Object[] {
                T002921_A1330SolicitudModDatosCategoriaDescripcion, T002921_n1330SolicitudModDatosCategoriaDescripcion
                }
-               , new Object[] {
-               T002923_A805SolicitudModificacionDatosGeneralesId, T002923_A806SolicitudModificacionDatosGeneralesStatus, T002923_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002923_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002923_A802SubtipoPredioModificacionCveCatastral, T002923_n802SubtipoPredioModificacionCveCatastral, T002923_A811SolicitudModificacionDatosGeneralesAltaFecha, T002923_A813SubtipoRegimenPropSolModPredioNombre, T002923_n813SubtipoRegimenPropSolModPredioNombre, T002923_A815SubtipoTenenciaSolModPredioNombre,
-               T002923_n815SubtipoTenenciaSolModPredioNombre, T002923_A817SubtipoCondicionFisicaSolModPNombre, T002923_n817SubtipoCondicionFisicaSolModPNombre, T002923_A819SubtipoPoblacionSolModPredioNombre, T002923_n819SubtipoPoblacionSolModPredioNombre, T002923_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002923_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002923_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002923_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002923_A1068SolicitudModificacionDatosGeneralesPropietarioActual,
-               T002923_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002923_A1065SubtipoPersonaSolModDatosNombre, T002923_n1065SubtipoPersonaSolModDatosNombre, T002923_A1066SubtipoPersonaSolModDatosRFC, T002923_n1066SubtipoPersonaSolModDatosRFC, T002923_A1067SubtipoPersonaSolModDatosDireccion, T002923_n1067SubtipoPersonaSolModDatosDireccion, T002923_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002923_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002923_A832SolicitudModificacionDatosGeneralesCalle,
-               T002923_A833SolicitudModificacionDatosGeneralesNumero, T002923_A834SolicitudModificacionDatosGeneralesNumInt, T002923_n834SolicitudModificacionDatosGeneralesNumInt, T002923_A835SolicitudModificacionDatosGeneralesEntreCalle, T002923_n835SolicitudModificacionDatosGeneralesEntreCalle, T002923_A836SolicitudModificacionDatosGeneralesYCalle, T002923_n836SolicitudModificacionDatosGeneralesYCalle, T002923_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002923_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002923_A838SolicitudModificacionDatosGeneralesCondominio,
-               T002923_n838SolicitudModificacionDatosGeneralesCondominio, T002923_A839SolicitudModificacionDatosGeneralesEscrituras, T002923_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002923_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002923_A841SolicitudModificacionDatosGeneralesObservaciones, T002923_n841SolicitudModificacionDatosGeneralesObservaciones, T002923_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002923_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002923_A853SolicitudModificacionDatosGeneralesUltReg, T002923_n853SolicitudModificacionDatosGeneralesUltReg,
-               T002923_A2914SolicitudModificacionDatosGeneralesNivel, T002923_n2914SolicitudModificacionDatosGeneralesNivel, T002923_A1330SolicitudModDatosCategoriaDescripcion, T002923_n1330SolicitudModDatosCategoriaDescripcion, T002923_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002923_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002923_A2989SolicitudModificacionDatosGeneralesNotaria, T002923_n2989SolicitudModificacionDatosGeneralesNotaria, T002923_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002923_n3180SolicitudModificacionDatosGeneralesNotariaTxt,
-               T002923_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002923_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002923_A2991SolicitudModificacionDatosGeneralesNumDoc, T002923_n2991SolicitudModificacionDatosGeneralesNumDoc, T002923_A2992SolicitudModificacionDatosGeneralesVolDoc, T002923_n2992SolicitudModificacionDatosGeneralesVolDoc, T002923_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002923_n2993SolicitudModificacionDatosGeneralesTomoDoc, T002923_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002923_n2994SolicitudModificacionDatosGeneralesLibroDoc,
-               T002923_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002923_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002923_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002923_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002923_A2997SolicitudModificacionDatosGeneralesFolioBol, T002923_n2997SolicitudModificacionDatosGeneralesFolioBol, T002923_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002923_n2998SolicitudModificacionDatosGeneralesPartidaBol, T002923_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002923_n2999SolicitudModificacionDatosGeneralesAFojasBol,
-               T002923_A3000SolicitudModificacionDatosGeneralesTomoBol, T002923_n3000SolicitudModificacionDatosGeneralesTomoBol, T002923_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002923_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002923_A3002SolicitudModificacionDatosGeneralesActoBol, T002923_n3002SolicitudModificacionDatosGeneralesActoBol, T002923_A3003SolicitudModificacionDatosGeneralesLugarReg, T002923_n3003SolicitudModificacionDatosGeneralesLugarReg, T002923_A3004SolicitudModificacionDatosGeneralesFechaReg, T002923_n3004SolicitudModificacionDatosGeneralesFechaReg,
-               T002923_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002923_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002923_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002923_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002923_A3105SolicitudModificacionDatosGUbicacion, T002923_n3105SolicitudModificacionDatosGUbicacion, T002923_A2418SolicitudModificacionDatosGUsuarioAlta, T002923_n2418SolicitudModificacionDatosGUsuarioAlta, T002923_A3169SolicitudModificacionDatosGeneralesNota, T002923_n3169SolicitudModificacionDatosGeneralesNota,
-               T002923_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002923_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002923_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002923_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002923_A3186SolicitudModificacionDatosGeneralesAreaComun, T002923_n3186SolicitudModificacionDatosGeneralesAreaComun, T002923_A1CveFteMT, T002923_A812SubtipoRegimenPropSolModPredioId, T002923_A814SubtipoTenenciaSolModPredioId, T002923_A2986SubtipoTipoDocumentoDatosGId,
-               T002923_n2986SubtipoTipoDocumentoDatosGId, T002923_A816SubtipoCondicionFisicaSolModPId, T002923_A818SubtipoPoblacionSolModPredioId, T002923_A1064SubtipoPersonaSolModDatosId, T002923_n1064SubtipoPersonaSolModDatosId, T002923_A801SubtipoPredioModificacionId, T002923_A824SubtipoMunicipioId, T002923_A825SubtipoLocalidadId, T002923_A820SubtipoPaisId, T002923_A821SubtipoEntidadFederativaId,
-               T002923_A822SubtipoRegionId, T002923_A823SubtipoDistritoId, T002923_A826SubtipoColoniaId, T002923_A1329SolicitudModDatosCategoriaID, T002923_n1329SolicitudModDatosCategoriaID
+               ,                new Object[] {
+               T002923_A805SolicitudModificacionDatosGeneralesId, T002923_A806SolicitudModificacionDatosGeneralesStatus, T002923_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002923_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002923_A802SubtipoPredioModificacionCveCatastral, T002923_n802SubtipoPredioModificacionCveCatastral, T002923_A811SolicitudModificacionDatosGeneralesAltaFecha, T002923_A813SubtipoRegimenPropSolModPredioNombre, T002923_n813SubtipoRegimenPropSolModPredioNombre, T002923_A815SubtipoTenenciaSolModPredioNombre, T002923_n815SubtipoTenenciaSolModPredioNombre, T002923_A817SubtipoCondicionFisicaSolModPNombre, T002923_n817SubtipoCondicionFisicaSolModPNombre, T002923_A819SubtipoPoblacionSolModPredioNombre, T002923_n819SubtipoPoblacionSolModPredioNombre, T002923_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002923_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002923_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002923_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002923_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T002923_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002923_A1065SubtipoPersonaSolModDatosNombre, T002923_n1065SubtipoPersonaSolModDatosNombre, T002923_A1066SubtipoPersonaSolModDatosRFC, T002923_n1066SubtipoPersonaSolModDatosRFC, T002923_A1067SubtipoPersonaSolModDatosDireccion, T002923_n1067SubtipoPersonaSolModDatosDireccion, T002923_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002923_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002923_A832SolicitudModificacionDatosGeneralesCalle, T002923_A833SolicitudModificacionDatosGeneralesNumero, T002923_A834SolicitudModificacionDatosGeneralesNumInt, T002923_n834SolicitudModificacionDatosGeneralesNumInt, T002923_A835SolicitudModificacionDatosGeneralesEntreCalle, T002923_n835SolicitudModificacionDatosGeneralesEntreCalle, T002923_A836SolicitudModificacionDatosGeneralesYCalle, T002923_n836SolicitudModificacionDatosGeneralesYCalle, T002923_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002923_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002923_A838SolicitudModificacionDatosGeneralesCondominio, T002923_n838SolicitudModificacionDatosGeneralesCondominio, T002923_A839SolicitudModificacionDatosGeneralesEscrituras, T002923_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002923_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002923_A841SolicitudModificacionDatosGeneralesObservaciones, T002923_n841SolicitudModificacionDatosGeneralesObservaciones, T002923_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002923_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002923_A853SolicitudModificacionDatosGeneralesUltReg, T002923_n853SolicitudModificacionDatosGeneralesUltReg, T002923_A2914SolicitudModificacionDatosGeneralesNivel, T002923_n2914SolicitudModificacionDatosGeneralesNivel, T002923_A1330SolicitudModDatosCategoriaDescripcion, T002923_n1330SolicitudModDatosCategoriaDescripcion, T002923_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002923_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002923_A2989SolicitudModificacionDatosGeneralesNotaria, T002923_n2989SolicitudModificacionDatosGeneralesNotaria, T002923_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002923_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T002923_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002923_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002923_A2991SolicitudModificacionDatosGeneralesNumDoc, T002923_n2991SolicitudModificacionDatosGeneralesNumDoc, T002923_A2992SolicitudModificacionDatosGeneralesVolDoc, T002923_n2992SolicitudModificacionDatosGeneralesVolDoc, T002923_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002923_n2993SolicitudModificacionDatosGeneralesTomoDoc, T002923_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002923_n2994SolicitudModificacionDatosGeneralesLibroDoc, T002923_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002923_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002923_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002923_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002923_A2997SolicitudModificacionDatosGeneralesFolioBol, T002923_n2997SolicitudModificacionDatosGeneralesFolioBol, T002923_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002923_n2998SolicitudModificacionDatosGeneralesPartidaBol, T002923_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002923_n2999SolicitudModificacionDatosGeneralesAFojasBol, T002923_A3000SolicitudModificacionDatosGeneralesTomoBol, T002923_n3000SolicitudModificacionDatosGeneralesTomoBol, T002923_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002923_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002923_A3002SolicitudModificacionDatosGeneralesActoBol, T002923_n3002SolicitudModificacionDatosGeneralesActoBol, T002923_A3003SolicitudModificacionDatosGeneralesLugarReg, T002923_n3003SolicitudModificacionDatosGeneralesLugarReg, T002923_A3004SolicitudModificacionDatosGeneralesFechaReg, T002923_n3004SolicitudModificacionDatosGeneralesFechaReg, T002923_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002923_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002923_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002923_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002923_A3105SolicitudModificacionDatosGUbicacion, T002923_n3105SolicitudModificacionDatosGUbicacion, T002923_A2418SolicitudModificacionDatosGUsuarioAlta, T002923_n2418SolicitudModificacionDatosGUsuarioAlta, T002923_A3169SolicitudModificacionDatosGeneralesNota, T002923_n3169SolicitudModificacionDatosGeneralesNota, T002923_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002923_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002923_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002923_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002923_A3186SolicitudModificacionDatosGeneralesAreaComun, T002923_n3186SolicitudModificacionDatosGeneralesAreaComun, T002923_A1CveFteMT, T002923_A812SubtipoRegimenPropSolModPredioId, T002923_A814SubtipoTenenciaSolModPredioId, T002923_A2986SubtipoTipoDocumentoDatosGId, T002923_n2986SubtipoTipoDocumentoDatosGId, T002923_A816SubtipoCondicionFisicaSolModPId, T002923_A818SubtipoPoblacionSolModPredioId, T002923_A1064SubtipoPersonaSolModDatosId, T002923_n1064SubtipoPersonaSolModDatosId, T002923_A801SubtipoPredioModificacionId, T002923_A824SubtipoMunicipioId, T002923_A825SubtipoLocalidadId, T002923_A820SubtipoPaisId, T002923_A821SubtipoEntidadFederativaId, T002923_A822SubtipoRegionId, T002923_A823SubtipoDistritoId, T002923_A826SubtipoColoniaId, T002923_A1329SolicitudModDatosCategoriaID, T002923_n1329SolicitudModDatosCategoriaID
                }
-               , new Object[] {
+               ,                new Object[] {
                T002924_A813SubtipoRegimenPropSolModPredioNombre, T002924_n813SubtipoRegimenPropSolModPredioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002925_A815SubtipoTenenciaSolModPredioNombre, T002925_n815SubtipoTenenciaSolModPredioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002927_A817SubtipoCondicionFisicaSolModPNombre, T002927_n817SubtipoCondicionFisicaSolModPNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002928_A819SubtipoPoblacionSolModPredioNombre, T002928_n819SubtipoPoblacionSolModPredioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
                T002929_A1065SubtipoPersonaSolModDatosNombre, T002929_n1065SubtipoPersonaSolModDatosNombre, T002929_A1066SubtipoPersonaSolModDatosRFC, T002929_n1066SubtipoPersonaSolModDatosRFC, T002929_A1067SubtipoPersonaSolModDatosDireccion, T002929_n1067SubtipoPersonaSolModDatosDireccion
                }
-               , new Object[] {
+               ,                new Object[] {
                T002930_A802SubtipoPredioModificacionCveCatastral, T002930_n802SubtipoPredioModificacionCveCatastral
                }
-               , new Object[] {
+               ,                new Object[] {
                T002931_A1330SolicitudModDatosCategoriaDescripcion, T002931_n1330SolicitudModDatosCategoriaDescripcion
                }
-               , new Object[] {
+               ,                new Object[] {
                T002935_A1CveFteMT, T002935_A805SolicitudModificacionDatosGeneralesId
                }
-               , new Object[] {
-               T002936_A1CveFteMT, T002936_A805SolicitudModificacionDatosGeneralesId
+               ,                new Object[] {
+               T002933_A805SolicitudModificacionDatosGeneralesId, T002933_A806SolicitudModificacionDatosGeneralesStatus, T002933_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002933_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002933_A811SolicitudModificacionDatosGeneralesAltaFecha, T002933_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002933_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002933_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002933_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002933_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T002933_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002933_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002933_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002933_A832SolicitudModificacionDatosGeneralesCalle, T002933_A833SolicitudModificacionDatosGeneralesNumero, T002933_A834SolicitudModificacionDatosGeneralesNumInt, T002933_n834SolicitudModificacionDatosGeneralesNumInt, T002933_A835SolicitudModificacionDatosGeneralesEntreCalle, T002933_n835SolicitudModificacionDatosGeneralesEntreCalle, T002933_A836SolicitudModificacionDatosGeneralesYCalle, T002933_n836SolicitudModificacionDatosGeneralesYCalle, T002933_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002933_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002933_A838SolicitudModificacionDatosGeneralesCondominio, T002933_n838SolicitudModificacionDatosGeneralesCondominio, T002933_A839SolicitudModificacionDatosGeneralesEscrituras, T002933_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002933_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002933_A841SolicitudModificacionDatosGeneralesObservaciones, T002933_n841SolicitudModificacionDatosGeneralesObservaciones, T002933_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002933_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002933_A853SolicitudModificacionDatosGeneralesUltReg, T002933_n853SolicitudModificacionDatosGeneralesUltReg, T002933_A2914SolicitudModificacionDatosGeneralesNivel, T002933_n2914SolicitudModificacionDatosGeneralesNivel, T002933_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002933_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002933_A2989SolicitudModificacionDatosGeneralesNotaria, T002933_n2989SolicitudModificacionDatosGeneralesNotaria, T002933_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002933_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T002933_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002933_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002933_A2991SolicitudModificacionDatosGeneralesNumDoc, T002933_n2991SolicitudModificacionDatosGeneralesNumDoc, T002933_A2992SolicitudModificacionDatosGeneralesVolDoc, T002933_n2992SolicitudModificacionDatosGeneralesVolDoc, T002933_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002933_n2993SolicitudModificacionDatosGeneralesTomoDoc, T002933_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002933_n2994SolicitudModificacionDatosGeneralesLibroDoc, T002933_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002933_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002933_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002933_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002933_A2997SolicitudModificacionDatosGeneralesFolioBol, T002933_n2997SolicitudModificacionDatosGeneralesFolioBol, T002933_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002933_n2998SolicitudModificacionDatosGeneralesPartidaBol, T002933_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002933_n2999SolicitudModificacionDatosGeneralesAFojasBol, T002933_A3000SolicitudModificacionDatosGeneralesTomoBol, T002933_n3000SolicitudModificacionDatosGeneralesTomoBol, T002933_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002933_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002933_A3002SolicitudModificacionDatosGeneralesActoBol, T002933_n3002SolicitudModificacionDatosGeneralesActoBol, T002933_A3003SolicitudModificacionDatosGeneralesLugarReg, T002933_n3003SolicitudModificacionDatosGeneralesLugarReg, T002933_A3004SolicitudModificacionDatosGeneralesFechaReg, T002933_n3004SolicitudModificacionDatosGeneralesFechaReg, T002933_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002933_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002933_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002933_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002933_A3105SolicitudModificacionDatosGUbicacion, T002933_n3105SolicitudModificacionDatosGUbicacion, T002933_A2418SolicitudModificacionDatosGUsuarioAlta, T002933_n2418SolicitudModificacionDatosGUsuarioAlta, T002933_A3169SolicitudModificacionDatosGeneralesNota, T002933_n3169SolicitudModificacionDatosGeneralesNota, T002933_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002933_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002933_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002933_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002933_A3186SolicitudModificacionDatosGeneralesAreaComun, T002933_n3186SolicitudModificacionDatosGeneralesAreaComun, T002933_A1CveFteMT, T002933_A812SubtipoRegimenPropSolModPredioId, T002933_A814SubtipoTenenciaSolModPredioId, T002933_A2986SubtipoTipoDocumentoDatosGId, T002933_n2986SubtipoTipoDocumentoDatosGId, T002933_A816SubtipoCondicionFisicaSolModPId, T002933_A818SubtipoPoblacionSolModPredioId, T002933_A1064SubtipoPersonaSolModDatosId, T002933_n1064SubtipoPersonaSolModDatosId, T002933_A801SubtipoPredioModificacionId, T002933_A824SubtipoMunicipioId, T002933_A825SubtipoLocalidadId, T002933_A820SubtipoPaisId, T002933_A821SubtipoEntidadFederativaId, T002933_A822SubtipoRegionId, T002933_A823SubtipoDistritoId, T002933_A826SubtipoColoniaId, T002933_A1329SolicitudModDatosCategoriaID, T002933_n1329SolicitudModDatosCategoriaID
                }
-               , new Object[] {
-               T002937_A1CveFteMT, T002937_A805SolicitudModificacionDatosGeneralesId
+               ,                new Object[] {
+               
                }
-               , new Object[] {
-               T002938_A805SolicitudModificacionDatosGeneralesId, T002938_A806SolicitudModificacionDatosGeneralesStatus, T002938_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002938_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002938_A811SolicitudModificacionDatosGeneralesAltaFecha, T002938_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002938_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002938_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002938_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002938_A1068SolicitudModificacionDatosGeneralesPropietarioActual,
-               T002938_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002938_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002938_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002938_A832SolicitudModificacionDatosGeneralesCalle, T002938_A833SolicitudModificacionDatosGeneralesNumero, T002938_A834SolicitudModificacionDatosGeneralesNumInt, T002938_n834SolicitudModificacionDatosGeneralesNumInt, T002938_A835SolicitudModificacionDatosGeneralesEntreCalle, T002938_n835SolicitudModificacionDatosGeneralesEntreCalle, T002938_A836SolicitudModificacionDatosGeneralesYCalle,
-               T002938_n836SolicitudModificacionDatosGeneralesYCalle, T002938_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002938_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002938_A838SolicitudModificacionDatosGeneralesCondominio, T002938_n838SolicitudModificacionDatosGeneralesCondominio, T002938_A839SolicitudModificacionDatosGeneralesEscrituras, T002938_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002938_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002938_A841SolicitudModificacionDatosGeneralesObservaciones, T002938_n841SolicitudModificacionDatosGeneralesObservaciones,
-               T002938_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002938_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002938_A853SolicitudModificacionDatosGeneralesUltReg, T002938_n853SolicitudModificacionDatosGeneralesUltReg, T002938_A2914SolicitudModificacionDatosGeneralesNivel, T002938_n2914SolicitudModificacionDatosGeneralesNivel, T002938_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002938_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002938_A2989SolicitudModificacionDatosGeneralesNotaria, T002938_n2989SolicitudModificacionDatosGeneralesNotaria,
-               T002938_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002938_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T002938_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002938_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002938_A2991SolicitudModificacionDatosGeneralesNumDoc, T002938_n2991SolicitudModificacionDatosGeneralesNumDoc, T002938_A2992SolicitudModificacionDatosGeneralesVolDoc, T002938_n2992SolicitudModificacionDatosGeneralesVolDoc, T002938_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002938_n2993SolicitudModificacionDatosGeneralesTomoDoc,
-               T002938_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002938_n2994SolicitudModificacionDatosGeneralesLibroDoc, T002938_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002938_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002938_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002938_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002938_A2997SolicitudModificacionDatosGeneralesFolioBol, T002938_n2997SolicitudModificacionDatosGeneralesFolioBol, T002938_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002938_n2998SolicitudModificacionDatosGeneralesPartidaBol,
-               T002938_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002938_n2999SolicitudModificacionDatosGeneralesAFojasBol, T002938_A3000SolicitudModificacionDatosGeneralesTomoBol, T002938_n3000SolicitudModificacionDatosGeneralesTomoBol, T002938_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002938_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002938_A3002SolicitudModificacionDatosGeneralesActoBol, T002938_n3002SolicitudModificacionDatosGeneralesActoBol, T002938_A3003SolicitudModificacionDatosGeneralesLugarReg, T002938_n3003SolicitudModificacionDatosGeneralesLugarReg,
-               T002938_A3004SolicitudModificacionDatosGeneralesFechaReg, T002938_n3004SolicitudModificacionDatosGeneralesFechaReg, T002938_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002938_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002938_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002938_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002938_A3105SolicitudModificacionDatosGUbicacion, T002938_n3105SolicitudModificacionDatosGUbicacion, T002938_A2418SolicitudModificacionDatosGUsuarioAlta, T002938_n2418SolicitudModificacionDatosGUsuarioAlta,
-               T002938_A3169SolicitudModificacionDatosGeneralesNota, T002938_n3169SolicitudModificacionDatosGeneralesNota, T002938_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002938_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002938_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002938_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002938_A3186SolicitudModificacionDatosGeneralesAreaComun, T002938_n3186SolicitudModificacionDatosGeneralesAreaComun, T002938_A1CveFteMT, T002938_A812SubtipoRegimenPropSolModPredioId,
-               T002938_A814SubtipoTenenciaSolModPredioId, T002938_A2986SubtipoTipoDocumentoDatosGId, T002938_n2986SubtipoTipoDocumentoDatosGId, T002938_A816SubtipoCondicionFisicaSolModPId, T002938_A818SubtipoPoblacionSolModPredioId, T002938_A1064SubtipoPersonaSolModDatosId, T002938_n1064SubtipoPersonaSolModDatosId, T002938_A801SubtipoPredioModificacionId, T002938_A824SubtipoMunicipioId, T002938_A825SubtipoLocalidadId,
-               T002938_A820SubtipoPaisId, T002938_A821SubtipoEntidadFederativaId, T002938_A822SubtipoRegionId, T002938_A823SubtipoDistritoId, T002938_A826SubtipoColoniaId, T002938_A1329SolicitudModDatosCategoriaID, T002938_n1329SolicitudModDatosCategoriaID
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               T002937_A813SubtipoRegimenPropSolModPredioNombre, T002937_n813SubtipoRegimenPropSolModPredioNombre
                }
-               , new Object[] {
+               ,                new Object[] {
+               T002938_A815SubtipoTenenciaSolModPredioNombre, T002938_n815SubtipoTenenciaSolModPredioNombre
                }
-               , new Object[] {
-               T002942_A813SubtipoRegimenPropSolModPredioNombre, T002942_n813SubtipoRegimenPropSolModPredioNombre
+               ,                new Object[] {
+               T002939_A817SubtipoCondicionFisicaSolModPNombre, T002939_n817SubtipoCondicionFisicaSolModPNombre
                }
-               , new Object[] {
-               T002943_A815SubtipoTenenciaSolModPredioNombre, T002943_n815SubtipoTenenciaSolModPredioNombre
+               ,                new Object[] {
+               T002943_A1330SolicitudModDatosCategoriaDescripcion, T002943_n1330SolicitudModDatosCategoriaDescripcion
                }
-               , new Object[] {
-               T002947_A1065SubtipoPersonaSolModDatosNombre, T002947_n1065SubtipoPersonaSolModDatosNombre, T002947_A1066SubtipoPersonaSolModDatosRFC, T002947_n1066SubtipoPersonaSolModDatosRFC, T002947_A1067SubtipoPersonaSolModDatosDireccion, T002947_n1067SubtipoPersonaSolModDatosDireccion
+               ,                new Object[] {
+               T002944_A819SubtipoPoblacionSolModPredioNombre, T002944_n819SubtipoPoblacionSolModPredioNombre
                }
-               , new Object[] {
-               T002949_A817SubtipoCondicionFisicaSolModPNombre, T002949_n817SubtipoCondicionFisicaSolModPNombre
+               ,                new Object[] {
+               T002945_A1065SubtipoPersonaSolModDatosNombre, T002945_n1065SubtipoPersonaSolModDatosNombre, T002945_A1066SubtipoPersonaSolModDatosRFC, T002945_n1066SubtipoPersonaSolModDatosRFC, T002945_A1067SubtipoPersonaSolModDatosDireccion, T002945_n1067SubtipoPersonaSolModDatosDireccion
                }
-               , new Object[] {
-               T002950_A819SubtipoPoblacionSolModPredioNombre, T002950_n819SubtipoPoblacionSolModPredioNombre
+               ,                new Object[] {
+               T002946_A802SubtipoPredioModificacionCveCatastral, T002946_n802SubtipoPredioModificacionCveCatastral
                }
-               , new Object[] {
-               T002951_A802SubtipoPredioModificacionCveCatastral, T002951_n802SubtipoPredioModificacionCveCatastral
+               ,                new Object[] {
+               T0029g36_A1CveFteMT, T0029g36_A805SolicitudModificacionDatosGeneralesId, T0029g36_A3187SolicitudDatosGeneralesConsId
                }
-               , new Object[] {
-               T002952_A1330SolicitudModDatosCategoriaDescripcion, T002952_n1330SolicitudModDatosCategoriaDescripcion
+               ,                new Object[] {
+               T0029g37_A1CveFteMT, T0029g37_A805SolicitudModificacionDatosGeneralesId, T0029g37_A2319TipoInmuebleSolModPId
                }
-               , new Object[] {
-               T002953_A1CveFteMT, T002953_A805SolicitudModificacionDatosGeneralesId, T002953_A2319TipoInmuebleSolModPId
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               T002950_A1CveFteMT, T002950_A805SolicitudModificacionDatosGeneralesId
                }
-               , new Object[] {
-               T002955_A1CveFteMT, T002955_A805SolicitudModificacionDatosGeneralesId
+               ,                new Object[] {
+               T002951_A805SolicitudModificacionDatosGeneralesId, T002951_A849SolicitudModificacionDatosGeneralesColId, T002951_A850SolicitudModificacionDatosGeneralesColOrientacion, T002951_A851SolicitudModificacionDatosGeneralesColMedida, T002951_A852SolicitudModificacionDatosGeneralesColDescripcion, T002951_A1CveFteMT
                }
-               , new Object[] {
-               T002956_A805SolicitudModificacionDatosGeneralesId, T002956_A3187SolicitudDatosGeneralesConsId, T002956_A3188SolicitudDatosGeneralesConsDesTipo, T002956_n3188SolicitudDatosGeneralesConsDesTipo, T002956_A3189SolicitudDatosGeneralesConsEst, T002956_n3189SolicitudDatosGeneralesConsEst, T002956_A3190SolicitudDatosGeneralesConsArea, T002956_n3190SolicitudDatosGeneralesConsArea, T002956_A3191SolicitudDatosGeneralesConsImporte, T002956_n3191SolicitudDatosGeneralesConsImporte,
-               T002956_A3192SolicitudDatosGeneralesConsClase, T002956_n3192SolicitudDatosGeneralesConsClase, T002956_A1CveFteMT
+               ,                new Object[] {
+               T0029g41_A1CveFteMT, T0029g41_A805SolicitudModificacionDatosGeneralesId, T0029g41_A849SolicitudModificacionDatosGeneralesColId
                }
-               , new Object[] {
-               T002957_A1CveFteMT, T002957_A805SolicitudModificacionDatosGeneralesId, T002957_A3187SolicitudDatosGeneralesConsId
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               T002956_A1CveFteMT, T002956_A805SolicitudModificacionDatosGeneralesId, T002956_A849SolicitudModificacionDatosGeneralesColId
                }
-               , new Object[] {
-               T002961_A1CveFteMT, T002961_A805SolicitudModificacionDatosGeneralesId, T002961_A3187SolicitudDatosGeneralesConsId
+               ,                new Object[] {
+               T002957_A805SolicitudModificacionDatosGeneralesId, T002957_A846SubtipoServiciosSolModPredioDescripcion, T002957_n846SubtipoServiciosSolModPredioDescripcion, T002957_A847SubtipoServiciosSolModPredioFactor, T002957_n847SubtipoServiciosSolModPredioFactor, T002957_A848SubtipoServiciosSolModPredioServMpal, T002957_n848SubtipoServiciosSolModPredioServMpal, T002957_A1CveFteMT, T002957_A845SubtipoServiciosSolModPredioId
                }
-               , new Object[] {
-               T002962_A805SolicitudModificacionDatosGeneralesId, T002962_A849SolicitudModificacionDatosGeneralesColId, T002962_A850SolicitudModificacionDatosGeneralesColOrientacion, T002962_A851SolicitudModificacionDatosGeneralesColMedida, T002962_A852SolicitudModificacionDatosGeneralesColDescripcion, T002962_A1CveFteMT
+               ,                new Object[] {
+               T002958_A846SubtipoServiciosSolModPredioDescripcion, T002958_n846SubtipoServiciosSolModPredioDescripcion, T002958_A847SubtipoServiciosSolModPredioFactor, T002958_n847SubtipoServiciosSolModPredioFactor, T002958_A848SubtipoServiciosSolModPredioServMpal, T002958_n848SubtipoServiciosSolModPredioServMpal
                }
-               , new Object[] {
-               T002963_A1CveFteMT, T002963_A805SolicitudModificacionDatosGeneralesId, T002963_A849SolicitudModificacionDatosGeneralesColId
+               ,                new Object[] {
+               T0029g48_A1CveFteMT, T0029g48_A805SolicitudModificacionDatosGeneralesId, T0029g48_A845SubtipoServiciosSolModPredioId
                }
-               , new Object[] {
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               T002962_A846SubtipoServiciosSolModPredioDescripcion, T002962_n846SubtipoServiciosSolModPredioDescripcion, T002962_A847SubtipoServiciosSolModPredioFactor, T002962_n847SubtipoServiciosSolModPredioFactor, T002962_A848SubtipoServiciosSolModPredioServMpal, T002962_n848SubtipoServiciosSolModPredioServMpal
                }
-               , new Object[] {
-               T002967_A1CveFteMT, T002967_A805SolicitudModificacionDatosGeneralesId, T002967_A849SolicitudModificacionDatosGeneralesColId
+               ,                new Object[] {
+               T002963_A1CveFteMT, T002963_A805SolicitudModificacionDatosGeneralesId, T002963_A845SubtipoServiciosSolModPredioId
                }
-               , new Object[] {
+               ,                new Object[] {
                T002968_A805SolicitudModificacionDatosGeneralesId, T002968_A846SubtipoServiciosSolModPredioDescripcion, T002968_n846SubtipoServiciosSolModPredioDescripcion, T002968_A847SubtipoServiciosSolModPredioFactor, T002968_n847SubtipoServiciosSolModPredioFactor, T002968_A848SubtipoServiciosSolModPredioServMpal, T002968_n848SubtipoServiciosSolModPredioServMpal, T002968_A1CveFteMT, T002968_A845SubtipoServiciosSolModPredioId
                }
-               , new Object[] {
+               ,                new Object[] {
                T002969_A846SubtipoServiciosSolModPredioDescripcion, T002969_n846SubtipoServiciosSolModPredioDescripcion, T002969_A847SubtipoServiciosSolModPredioFactor, T002969_n847SubtipoServiciosSolModPredioFactor, T002969_A848SubtipoServiciosSolModPredioServMpal, T002969_n848SubtipoServiciosSolModPredioServMpal
                }
-               , new Object[] {
+               ,                new Object[] {
                T002970_A1CveFteMT, T002970_A805SolicitudModificacionDatosGeneralesId, T002970_A845SubtipoServiciosSolModPredioId
                }
-               , new Object[] {
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
+               
                }
-               , new Object[] {
+               ,                new Object[] {
                T002929_A846SubtipoServiciosSolModPredioDescripcion, T002929_n846SubtipoServiciosSolModPredioDescripcion, T002929_A847SubtipoServiciosSolModPredioFactor, T002929_n847SubtipoServiciosSolModPredioFactor, T002929_A848SubtipoServiciosSolModPredioServMpal, T002929_n848SubtipoServiciosSolModPredioServMpal
                }
-               , new Object[] {
+               ,                new Object[] {
                T002974_A1CveFteMT, T002974_A805SolicitudModificacionDatosGeneralesId, T002974_A845SubtipoServiciosSolModPredioId
+               }
+               ,                new Object[] {
+               T00292_A805SolicitudModificacionDatosGeneralesId, T00292_A1CveFteMT, T00292_A845SubtipoServiciosSolModPredioId
+               }
+               ,                new Object[] {
+               T00293_A805SolicitudModificacionDatosGeneralesId, T00293_A1CveFteMT, T00293_A845SubtipoServiciosSolModPredioId
+               }
+               ,                new Object[] {
+               T00294_A846SubtipoServiciosSolModPredioDescripcion, T00294_n846SubtipoServiciosSolModPredioDescripcion, T00294_A847SubtipoServiciosSolModPredioFactor, T00294_n847SubtipoServiciosSolModPredioFactor, T00294_A848SubtipoServiciosSolModPredioServMpal, T00294_n848SubtipoServiciosSolModPredioServMpal
+               }
+               ,                new Object[] {
+               T00295_A805SolicitudModificacionDatosGeneralesId, T00295_A849SolicitudModificacionDatosGeneralesColId, T00295_A850SolicitudModificacionDatosGeneralesColOrientacion, T00295_A851SolicitudModificacionDatosGeneralesColMedida, T00295_A852SolicitudModificacionDatosGeneralesColDescripcion, T00295_A1CveFteMT
+               }
+               ,                new Object[] {
+               T00296_A805SolicitudModificacionDatosGeneralesId, T00296_A849SolicitudModificacionDatosGeneralesColId, T00296_A850SolicitudModificacionDatosGeneralesColOrientacion, T00296_A851SolicitudModificacionDatosGeneralesColMedida, T00296_A852SolicitudModificacionDatosGeneralesColDescripcion, T00296_A1CveFteMT
+               }
+               ,                new Object[] {
+               T002936_A1CveFteMT, T002936_A805SolicitudModificacionDatosGeneralesId
+               }
+               ,                new Object[] {
+               T002937_A1CveFteMT, T002937_A805SolicitudModificacionDatosGeneralesId
+               }
+               ,                new Object[] {
+               T002938_A805SolicitudModificacionDatosGeneralesId, T002938_A806SolicitudModificacionDatosGeneralesStatus, T002938_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002938_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002938_A811SolicitudModificacionDatosGeneralesAltaFecha, T002938_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002938_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002938_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002938_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002938_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T002938_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002938_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002938_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002938_A832SolicitudModificacionDatosGeneralesCalle, T002938_A833SolicitudModificacionDatosGeneralesNumero, T002938_A834SolicitudModificacionDatosGeneralesNumInt, T002938_n834SolicitudModificacionDatosGeneralesNumInt, T002938_A835SolicitudModificacionDatosGeneralesEntreCalle, T002938_n835SolicitudModificacionDatosGeneralesEntreCalle, T002938_A836SolicitudModificacionDatosGeneralesYCalle, T002938_n836SolicitudModificacionDatosGeneralesYCalle, T002938_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002938_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002938_A838SolicitudModificacionDatosGeneralesCondominio, T002938_n838SolicitudModificacionDatosGeneralesCondominio, T002938_A839SolicitudModificacionDatosGeneralesEscrituras, T002938_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002938_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002938_A841SolicitudModificacionDatosGeneralesObservaciones, T002938_n841SolicitudModificacionDatosGeneralesObservaciones, T002938_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002938_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002938_A853SolicitudModificacionDatosGeneralesUltReg, T002938_n853SolicitudModificacionDatosGeneralesUltReg, T002938_A2914SolicitudModificacionDatosGeneralesNivel, T002938_n2914SolicitudModificacionDatosGeneralesNivel, T002938_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002938_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002938_A2989SolicitudModificacionDatosGeneralesNotaria, T002938_n2989SolicitudModificacionDatosGeneralesNotaria, T002938_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002938_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T002938_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002938_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002938_A2991SolicitudModificacionDatosGeneralesNumDoc, T002938_n2991SolicitudModificacionDatosGeneralesNumDoc, T002938_A2992SolicitudModificacionDatosGeneralesVolDoc, T002938_n2992SolicitudModificacionDatosGeneralesVolDoc, T002938_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002938_n2993SolicitudModificacionDatosGeneralesTomoDoc, T002938_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002938_n2994SolicitudModificacionDatosGeneralesLibroDoc, T002938_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002938_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002938_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002938_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002938_A2997SolicitudModificacionDatosGeneralesFolioBol, T002938_n2997SolicitudModificacionDatosGeneralesFolioBol, T002938_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002938_n2998SolicitudModificacionDatosGeneralesPartidaBol, T002938_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002938_n2999SolicitudModificacionDatosGeneralesAFojasBol, T002938_A3000SolicitudModificacionDatosGeneralesTomoBol, T002938_n3000SolicitudModificacionDatosGeneralesTomoBol, T002938_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002938_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002938_A3002SolicitudModificacionDatosGeneralesActoBol, T002938_n3002SolicitudModificacionDatosGeneralesActoBol, T002938_A3003SolicitudModificacionDatosGeneralesLugarReg, T002938_n3003SolicitudModificacionDatosGeneralesLugarReg, T002938_A3004SolicitudModificacionDatosGeneralesFechaReg, T002938_n3004SolicitudModificacionDatosGeneralesFechaReg, T002938_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002938_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002938_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002938_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002938_A3105SolicitudModificacionDatosGUbicacion, T002938_n3105SolicitudModificacionDatosGUbicacion, T002938_A2418SolicitudModificacionDatosGUsuarioAlta, T002938_n2418SolicitudModificacionDatosGUsuarioAlta, T002938_A3169SolicitudModificacionDatosGeneralesNota, T002938_n3169SolicitudModificacionDatosGeneralesNota, T002938_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002938_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002938_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002938_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002938_A3186SolicitudModificacionDatosGeneralesAreaComun, T002938_n3186SolicitudModificacionDatosGeneralesAreaComun, T002938_A1CveFteMT, T002938_A812SubtipoRegimenPropSolModPredioId, T002938_A814SubtipoTenenciaSolModPredioId, T002938_A2986SubtipoTipoDocumentoDatosGId, T002938_n2986SubtipoTipoDocumentoDatosGId, T002938_A816SubtipoCondicionFisicaSolModPId, T002938_A818SubtipoPoblacionSolModPredioId, T002938_A1064SubtipoPersonaSolModDatosId, T002938_n1064SubtipoPersonaSolModDatosId, T002938_A801SubtipoPredioModificacionId, T002938_A824SubtipoMunicipioId, T002938_A825SubtipoLocalidadId, T002938_A820SubtipoPaisId, T002938_A821SubtipoEntidadFederativaId, T002938_A822SubtipoRegionId, T002938_A823SubtipoDistritoId, T002938_A826SubtipoColoniaId, T002938_A1329SolicitudModDatosCategoriaID, T002938_n1329SolicitudModDatosCategoriaID
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T002942_A813SubtipoRegimenPropSolModPredioNombre, T002942_n813SubtipoRegimenPropSolModPredioNombre
+               }
+               ,                new Object[] {
+               T002943_A815SubtipoTenenciaSolModPredioNombre, T002943_n815SubtipoTenenciaSolModPredioNombre
+               }
+               ,                new Object[] {
+               T002947_A1065SubtipoPersonaSolModDatosNombre, T002947_n1065SubtipoPersonaSolModDatosNombre, T002947_A1066SubtipoPersonaSolModDatosRFC, T002947_n1066SubtipoPersonaSolModDatosRFC, T002947_A1067SubtipoPersonaSolModDatosDireccion, T002947_n1067SubtipoPersonaSolModDatosDireccion
+               }
+               ,                new Object[] {
+               T002949_A817SubtipoCondicionFisicaSolModPNombre, T002949_n817SubtipoCondicionFisicaSolModPNombre
+               }
+               ,                new Object[] {
+               T002950_A819SubtipoPoblacionSolModPredioNombre, T002950_n819SubtipoPoblacionSolModPredioNombre
+               }
+               ,                new Object[] {
+               T002951_A802SubtipoPredioModificacionCveCatastral, T002951_n802SubtipoPredioModificacionCveCatastral
+               }
+               ,                new Object[] {
+               T002952_A1330SolicitudModDatosCategoriaDescripcion, T002952_n1330SolicitudModDatosCategoriaDescripcion
+               }
+               ,                new Object[] {
+               T002953_A1CveFteMT, T002953_A805SolicitudModificacionDatosGeneralesId, T002953_A2319TipoInmuebleSolModPId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T002955_A1CveFteMT, T002955_A805SolicitudModificacionDatosGeneralesId
+               }
+               ,                new Object[] {
+               T002956_A805SolicitudModificacionDatosGeneralesId, T002956_A3187SolicitudDatosGeneralesConsId, T002956_A3188SolicitudDatosGeneralesConsDesTipo, T002956_n3188SolicitudDatosGeneralesConsDesTipo, T002956_A3189SolicitudDatosGeneralesConsEst, T002956_n3189SolicitudDatosGeneralesConsEst, T002956_A3190SolicitudDatosGeneralesConsArea, T002956_n3190SolicitudDatosGeneralesConsArea, T002956_A3191SolicitudDatosGeneralesConsImporte, T002956_n3191SolicitudDatosGeneralesConsImporte, T002956_A3192SolicitudDatosGeneralesConsClase, T002956_n3192SolicitudDatosGeneralesConsClase, T002956_A1CveFteMT
+               }
+               ,                new Object[] {
+               T002957_A1CveFteMT, T002957_A805SolicitudModificacionDatosGeneralesId, T002957_A3187SolicitudDatosGeneralesConsId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T002961_A1CveFteMT, T002961_A805SolicitudModificacionDatosGeneralesId, T002961_A3187SolicitudDatosGeneralesConsId
+               }
+               ,                new Object[] {
+               T002962_A805SolicitudModificacionDatosGeneralesId, T002962_A849SolicitudModificacionDatosGeneralesColId, T002962_A850SolicitudModificacionDatosGeneralesColOrientacion, T002962_A851SolicitudModificacionDatosGeneralesColMedida, T002962_A852SolicitudModificacionDatosGeneralesColDescripcion, T002962_A1CveFteMT
+               }
+               ,                new Object[] {
+               T002963_A1CveFteMT, T002963_A805SolicitudModificacionDatosGeneralesId, T002963_A849SolicitudModificacionDatosGeneralesColId
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               
+               }
+               ,                new Object[] {
+               T002967_A1CveFteMT, T002967_A805SolicitudModificacionDatosGeneralesId, T002967_A849SolicitudModificacionDatosGeneralesColId
                }
             }
          );
@@ -8485,8 +8560,8 @@ namespace GeneXus.Programs {
                                 string A824SubtipoMunicipioId )
       {
          /* Using cursor T002932 */
-         pr_telsalia.execute(6, new Object[] {A820SubtipoPaisId, A821SubtipoEntidadFederativaId, A822SubtipoRegionId, A823SubtipoDistritoId, A824SubtipoMunicipioId});
-         if ( (pr_telsalia.getStatus(6) == 101) )
+         pr_telsalia.execute(19, new Object[] {A820SubtipoPaisId, A821SubtipoEntidadFederativaId, A822SubtipoRegionId, A823SubtipoDistritoId, A824SubtipoMunicipioId});
+         if ( (pr_telsalia.getStatus(19) == 101) )
          {
             GX_msglist.addItem("No existe 'Subtipo Ubicacion Geografica Sol Mod P'.", "ForeignKeyNotFound", 1, "SUBTIPOPAISID");
             AnyError = 1;
@@ -8495,13 +8570,13 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( T002932_A827SubtipoMunicipioNombre[0]))+"\"");
          context.GX_webresponse.AddString(")");
-         if ( (pr_telsalia.getStatus(6) == 101) )
+         if ( (pr_telsalia.getStatus(19) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
          }
          context.GX_webresponse.AddString(")");
-         pr_telsalia.close(6);
+         pr_telsalia.close(19);
       }
 
       protected void gxLoad_102( string A820SubtipoPaisId ,
@@ -8512,8 +8587,8 @@ namespace GeneXus.Programs {
                                 string A825SubtipoLocalidadId )
       {
          /* Using cursor T002933 */
-         pr_telsalia.execute(7, new Object[] {A820SubtipoPaisId, A821SubtipoEntidadFederativaId, A822SubtipoRegionId, A823SubtipoDistritoId, A824SubtipoMunicipioId, A825SubtipoLocalidadId});
-         if ( (pr_telsalia.getStatus(7) == 101) )
+         pr_telsalia.execute(20, new Object[] {A820SubtipoPaisId, A821SubtipoEntidadFederativaId, A822SubtipoRegionId, A823SubtipoDistritoId, A824SubtipoMunicipioId, A825SubtipoLocalidadId});
+         if ( (pr_telsalia.getStatus(20) == 101) )
          {
             GX_msglist.addItem("No existe 'Subtipo Ubicacion Geografica Sol Mod P'.", "ForeignKeyNotFound", 1, "SUBTIPOPAISID");
             AnyError = 1;
@@ -8522,13 +8597,13 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( T002933_A828SubtipoLocalidadNombre[0]))+"\"");
          context.GX_webresponse.AddString(")");
-         if ( (pr_telsalia.getStatus(7) == 101) )
+         if ( (pr_telsalia.getStatus(20) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
          }
          context.GX_webresponse.AddString(")");
-         pr_telsalia.close(7);
+         pr_telsalia.close(20);
       }
 
       protected void gxLoad_103( string A820SubtipoPaisId ,
@@ -8540,8 +8615,8 @@ namespace GeneXus.Programs {
                                 string A826SubtipoColoniaId )
       {
          /* Using cursor T002934 */
-         pr_telsalia.execute(8, new Object[] {A820SubtipoPaisId, A821SubtipoEntidadFederativaId, A822SubtipoRegionId, A823SubtipoDistritoId, A824SubtipoMunicipioId, A825SubtipoLocalidadId, A826SubtipoColoniaId});
-         if ( (pr_telsalia.getStatus(8) == 101) )
+         pr_telsalia.execute(21, new Object[] {A820SubtipoPaisId, A821SubtipoEntidadFederativaId, A822SubtipoRegionId, A823SubtipoDistritoId, A824SubtipoMunicipioId, A825SubtipoLocalidadId, A826SubtipoColoniaId});
+         if ( (pr_telsalia.getStatus(21) == 101) )
          {
             GX_msglist.addItem("No existe 'Subtipo Ubicacion Geografica Sol Mod P'.", "ForeignKeyNotFound", 1, "SUBTIPOPAISID");
             AnyError = 1;
@@ -8551,13 +8626,13 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( T002934_A829SubtipoColoniaNombre[0]))+"\""+",");
          context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(T002934_A830SubtipoCodigoPostal[0]), 8, 0, ".", "")))+"\"");
          context.GX_webresponse.AddString(")");
-         if ( (pr_telsalia.getStatus(8) == 101) )
+         if ( (pr_telsalia.getStatus(21) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
          }
          context.GX_webresponse.AddString(")");
-         pr_telsalia.close(8);
+         pr_telsalia.close(21);
       }
 
       protected void gxLoad_104( string A1CveFteMT ,
@@ -9593,11 +9668,11 @@ namespace GeneXus.Programs {
 		/// rows.
 		/// </summary>
 		private short nGXsfl_285_idx=1 ;
-		private short nGXsfl_293_idx=1 ;
-		private short nGXsfl_299_idx=1 ;
-		private string sGXsfl_299_idx="0001" ;
+		private short nGXsfl_176_idx=1 ;
+		private short nGXsfl_182_idx=1 ;
+		private string sGXsfl_182_idx="0001" ;
 		private string sGXsfl_285_idx="0001" ;
-		private string sGXsfl_293_idx="0001" ;
+		private string sGXsfl_176_idx="0001" ;
 
       /// <summary>
       /// Event handler that adds construction grid lines, passing 0 as the argument to the grid's
@@ -12322,6 +12397,183 @@ namespace GeneXus.Programs {
 			// that depends on loaded data must check RcdFound104 itself.
 			OnLoadActions29104( ) ;
 		}
+      private int[] T0029g0_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private string[] T0029g0_A1CveFteMT = new string[] {""} ;
+      private int[] T0029g0_A845SubtipoServiciosSolModPredioId = new int[] {0} ;
+      private int[] T002933_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private string[] T002933_A806SolicitudModificacionDatosGeneralesStatus = new string[] {""} ;
+      private DateTime[] T002933_A872SolicitudModificacionDatosGeneralesFechaCreacion = new DateTime[] {DateTime.MinValue} ;
+      private bool[] T002933_n872SolicitudModificacionDatosGeneralesFechaCreacion = new bool[] {false} ;
+      private DateTime[] T002933_A811SolicitudModificacionDatosGeneralesAltaFecha = new DateTime[] {DateTime.MinValue} ;
+      private string[] T002933_A831SolicitudModificacionDatosGeneralesCveCatastralAnt = new string[] {""} ;
+      private bool[] T002933_n831SolicitudModificacionDatosGeneralesCveCatastralAnt = new bool[] {false} ;
+      private int[] T002933_A996SolicitudModificacionDatosGeneralesCodigoPostal = new int[] {0} ;
+      private bool[] T002933_n996SolicitudModificacionDatosGeneralesCodigoPostal = new bool[] {false} ;
+      private string[] T002933_A1068SolicitudModificacionDatosGeneralesPropietarioActual = new string[] {""} ;
+      private bool[] T002933_n1068SolicitudModificacionDatosGeneralesPropietarioActual = new bool[] {false} ;
+      private string[] T002933_A3174SolicitudModificacionDatosGeneralesCopropietarios = new string[] {""} ;
+      private bool[] T002933_n3174SolicitudModificacionDatosGeneralesCopropietarios = new bool[] {false} ;
+      private string[] T002933_A832SolicitudModificacionDatosGeneralesCalle = new string[] {""} ;
+      private string[] T002933_A833SolicitudModificacionDatosGeneralesNumero = new string[] {""} ;
+      private string[] T002933_A834SolicitudModificacionDatosGeneralesNumInt = new string[] {""} ;
+      private bool[] T002933_n834SolicitudModificacionDatosGeneralesNumInt = new bool[] {false} ;
+      private string[] T002933_A835SolicitudModificacionDatosGeneralesEntreCalle = new string[] {""} ;
+      private bool[] T002933_n835SolicitudModificacionDatosGeneralesEntreCalle = new bool[] {false} ;
+      private string[] T002933_A836SolicitudModificacionDatosGeneralesYCalle = new string[] {""} ;
+      private bool[] T002933_n836SolicitudModificacionDatosGeneralesYCalle = new bool[] {false} ;
+      private string[] T002933_A837SolicitudModificacionDatosGeneralesRegimenCondominio = new string[] {""} ;
+      private bool[] T002933_n837SolicitudModificacionDatosGeneralesRegimenCondominio = new bool[] {false} ;
+      private string[] T002933_A838SolicitudModificacionDatosGeneralesCondominio = new string[] {""} ;
+      private bool[] T002933_n838SolicitudModificacionDatosGeneralesCondominio = new bool[] {false} ;
+      private string[] T002933_A839SolicitudModificacionDatosGeneralesEscrituras = new string[] {""} ;
+      private string[] T002933_A840SolicitudModificacionDatosGeneralesEscriturasAnt = new string[] {""} ;
+      private bool[] T002933_n840SolicitudModificacionDatosGeneralesEscriturasAnt = new bool[] {false} ;
+      private string[] T002933_A841SolicitudModificacionDatosGeneralesObservaciones = new string[] {""} ;
+      private bool[] T002933_n841SolicitudModificacionDatosGeneralesObservaciones = new bool[] {false} ;
+      private DateTime[] T002933_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago = new DateTime[] {DateTime.MinValue} ;
+      private bool[] T002933_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago = new bool[] {false} ;
+      private int[] T002933_A853SolicitudModificacionDatosGeneralesUltReg = new int[] {0} ;
+      private bool[] T002933_n853SolicitudModificacionDatosGeneralesUltReg = new bool[] {false} ;
+      private short[] T002933_A2914SolicitudModificacionDatosGeneralesNivel = new short[] {0} ;
+      private bool[] T002933_n2914SolicitudModificacionDatosGeneralesNivel = new bool[] {false} ;
+      private bool[] T002933_A2941SolicitudModificacionDatosGeneralesTodosServicios = new bool[] {false} ;
+      private bool[] T002933_n2941SolicitudModificacionDatosGeneralesTodosServicios = new bool[] {false} ;
+      private short[] T002933_A2989SolicitudModificacionDatosGeneralesNotaria = new short[] {0} ;
+      private bool[] T002933_n2989SolicitudModificacionDatosGeneralesNotaria = new bool[] {false} ;
+      private string[] T002933_A3180SolicitudModificacionDatosGeneralesNotariaTxt = new string[] {""} ;
+      private bool[] T002933_n3180SolicitudModificacionDatosGeneralesNotariaTxt = new bool[] {false} ;
+      private DateTime[] T002933_A2990SolicitudModificacionDatosGeneralesFechaEsc = new DateTime[] {DateTime.MinValue} ;
+      private bool[] T002933_n2990SolicitudModificacionDatosGeneralesFechaEsc = new bool[] {false} ;
+      private string[] T002933_A2991SolicitudModificacionDatosGeneralesNumDoc = new string[] {""} ;
+      private bool[] T002933_n2991SolicitudModificacionDatosGeneralesNumDoc = new bool[] {false} ;
+      private string[] T002933_A2992SolicitudModificacionDatosGeneralesVolDoc = new string[] {""} ;
+      private bool[] T002933_n2992SolicitudModificacionDatosGeneralesVolDoc = new bool[] {false} ;
+      private string[] T002933_A2993SolicitudModificacionDatosGeneralesTomoDoc = new string[] {""} ;
+      private bool[] T002933_n2993SolicitudModificacionDatosGeneralesTomoDoc = new bool[] {false} ;
+      private string[] T002933_A2994SolicitudModificacionDatosGeneralesLibroDoc = new string[] {""} ;
+      private bool[] T002933_n2994SolicitudModificacionDatosGeneralesLibroDoc = new bool[] {false} ;
+      private string[] T002933_A2995SolicitudModificacionDatosGeneralesFolioDoc = new string[] {""} ;
+      private bool[] T002933_n2995SolicitudModificacionDatosGeneralesFolioDoc = new bool[] {false} ;
+      private string[] T002933_A2996SolicitudModificacionDatosGeneralesNoBoleta = new string[] {""} ;
+      private bool[] T002933_n2996SolicitudModificacionDatosGeneralesNoBoleta = new bool[] {false} ;
+      private string[] T002933_A2997SolicitudModificacionDatosGeneralesFolioBol = new string[] {""} ;
+      private bool[] T002933_n2997SolicitudModificacionDatosGeneralesFolioBol = new bool[] {false} ;
+      private string[] T002933_A2998SolicitudModificacionDatosGeneralesPartidaBol = new string[] {""} ;
+      private bool[] T002933_n2998SolicitudModificacionDatosGeneralesPartidaBol = new bool[] {false} ;
+      private string[] T002933_A2999SolicitudModificacionDatosGeneralesAFojasBol = new string[] {""} ;
+      private bool[] T002933_n2999SolicitudModificacionDatosGeneralesAFojasBol = new bool[] {false} ;
+      private string[] T002933_A3000SolicitudModificacionDatosGeneralesTomoBol = new string[] {""} ;
+      private bool[] T002933_n3000SolicitudModificacionDatosGeneralesTomoBol = new bool[] {false} ;
+      private string[] T002933_A3001SolicitudModificacionDatosGeneralesSeccionBol = new string[] {""} ;
+      private bool[] T002933_n3001SolicitudModificacionDatosGeneralesSeccionBol = new bool[] {false} ;
+      private string[] T002933_A3002SolicitudModificacionDatosGeneralesActoBol = new string[] {""} ;
+      private bool[] T002933_n3002SolicitudModificacionDatosGeneralesActoBol = new bool[] {false} ;
+      private string[] T002933_A3003SolicitudModificacionDatosGeneralesLugarReg = new string[] {""} ;
+      private bool[] T002933_n3003SolicitudModificacionDatosGeneralesLugarReg = new bool[] {false} ;
+      private DateTime[] T002933_A3004SolicitudModificacionDatosGeneralesFechaReg = new DateTime[] {DateTime.MinValue} ;
+      private bool[] T002933_n3004SolicitudModificacionDatosGeneralesFechaReg = new bool[] {false} ;
+      private DateTime[] T002933_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc = new DateTime[] {DateTime.MinValue} ;
+      private bool[] T002933_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc = new bool[] {false} ;
+      private string[] T002933_A3005SolicitudModificacionDatosGeneralesEntidadCorett = new string[] {""} ;
+      private bool[] T002933_n3005SolicitudModificacionDatosGeneralesEntidadCorett = new bool[] {false} ;
+      private string[] T002933_A3105SolicitudModificacionDatosGUbicacion = new string[] {""} ;
+      private bool[] T002933_n3105SolicitudModificacionDatosGUbicacion = new bool[] {false} ;
+      private string[] T002933_A2418SolicitudModificacionDatosGUsuarioAlta = new string[] {""} ;
+      private bool[] T002933_n2418SolicitudModificacionDatosGUsuarioAlta = new bool[] {false} ;
+      private string[] T002933_A3169SolicitudModificacionDatosGeneralesNota = new string[] {""} ;
+      private bool[] T002933_n3169SolicitudModificacionDatosGeneralesNota = new bool[] {false} ;
+      private decimal[] T002933_A3184SolicitudModificacionDatosGeneralesAreaTotal = new decimal[] {0} ;
+      private bool[] T002933_n3184SolicitudModificacionDatosGeneralesAreaTotal = new bool[] {false} ;
+      private decimal[] T002933_A3185SolicitudModificacionDatosGeneralesAreaPrivativa = new decimal[] {0} ;
+      private bool[] T002933_n3185SolicitudModificacionDatosGeneralesAreaPrivativa = new bool[] {false} ;
+      private decimal[] T002933_A3186SolicitudModificacionDatosGeneralesAreaComun = new decimal[] {0} ;
+      private bool[] T002933_n3186SolicitudModificacionDatosGeneralesAreaComun = new bool[] {false} ;
+      private string[] T002933_A1CveFteMT = new string[] {""} ;
+      private int[] T002933_A812SubtipoRegimenPropSolModPredioId = new int[] {0} ;
+      private int[] T002933_A814SubtipoTenenciaSolModPredioId = new int[] {0} ;
+      private int[] T002933_A2986SubtipoTipoDocumentoDatosGId = new int[] {0} ;
+      private bool[] T002933_n2986SubtipoTipoDocumentoDatosGId = new bool[] {false} ;
+      private int[] T002933_A816SubtipoCondicionFisicaSolModPId = new int[] {0} ;
+      private int[] T002933_A818SubtipoPoblacionSolModPredioId = new int[] {0} ;
+      private int[] T002933_A1064SubtipoPersonaSolModDatosId = new int[] {0} ;
+      private bool[] T002933_n1064SubtipoPersonaSolModDatosId = new bool[] {false} ;
+      private long[] T002933_A801SubtipoPredioModificacionId = new long[] {0} ;
+      private string[] T002933_A824SubtipoMunicipioId = new string[] {""} ;
+      private string[] T002933_A825SubtipoLocalidadId = new string[] {""} ;
+      private string[] T002933_A820SubtipoPaisId = new string[] {""} ;
+      private string[] T002933_A821SubtipoEntidadFederativaId = new string[] {""} ;
+      private string[] T002933_A822SubtipoRegionId = new string[] {""} ;
+      private string[] T002933_A823SubtipoDistritoId = new string[] {""} ;
+      private string[] T002933_A826SubtipoColoniaId = new string[] {""} ;
+      private int[] T002933_A1329SolicitudModDatosCategoriaID = new int[] {0} ;
+      private bool[] T002933_n1329SolicitudModDatosCategoriaID = new bool[] {false} ;
+      private string[] T002937_A813SubtipoRegimenPropSolModPredioNombre = new string[] {""} ;
+      private bool[] T002937_n813SubtipoRegimenPropSolModPredioNombre = new bool[] {false} ;
+      private string[] T002938_A815SubtipoTenenciaSolModPredioNombre = new string[] {""} ;
+      private bool[] T002938_n815SubtipoTenenciaSolModPredioNombre = new bool[] {false} ;
+      private string[] T002939_A817SubtipoCondicionFisicaSolModPNombre = new string[] {""} ;
+      private bool[] T002939_n817SubtipoCondicionFisicaSolModPNombre = new bool[] {false} ;
+      private string[] T002943_A1330SolicitudModDatosCategoriaDescripcion = new string[] {""} ;
+      private bool[] T002943_n1330SolicitudModDatosCategoriaDescripcion = new bool[] {false} ;
+      private string[] T002944_A819SubtipoPoblacionSolModPredioNombre = new string[] {""} ;
+      private bool[] T002944_n819SubtipoPoblacionSolModPredioNombre = new bool[] {false} ;
+      private string[] T002945_A1065SubtipoPersonaSolModDatosNombre = new string[] {""} ;
+      private bool[] T002945_n1065SubtipoPersonaSolModDatosNombre = new bool[] {false} ;
+      private string[] T002945_A1066SubtipoPersonaSolModDatosRFC = new string[] {""} ;
+      private bool[] T002945_n1066SubtipoPersonaSolModDatosRFC = new bool[] {false} ;
+      private string[] T002945_A1067SubtipoPersonaSolModDatosDireccion = new string[] {""} ;
+      private bool[] T002945_n1067SubtipoPersonaSolModDatosDireccion = new bool[] {false} ;
+      private string[] T002946_A802SubtipoPredioModificacionCveCatastral = new string[] {""} ;
+      private bool[] T002946_n802SubtipoPredioModificacionCveCatastral = new bool[] {false} ;
+      private string[] T0029g36_A1CveFteMT = new string[] {""} ;
+      private int[] T0029g36_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private int[] T0029g36_A3187SolicitudDatosGeneralesConsId = new int[] {0} ;
+      private string[] T0029g37_A1CveFteMT = new string[] {""} ;
+      private int[] T0029g37_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private int[] T0029g37_A2319TipoInmuebleSolModPId = new int[] {0} ;
+      private string[] T002950_A1CveFteMT = new string[] {""} ;
+      private int[] T002950_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private int[] T002951_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private int[] T002951_A849SolicitudModificacionDatosGeneralesColId = new int[] {0} ;
+      private string[] T002951_A850SolicitudModificacionDatosGeneralesColOrientacion = new string[] {""} ;
+      private decimal[] T002951_A851SolicitudModificacionDatosGeneralesColMedida = new decimal[] {0} ;
+      private string[] T002951_A852SolicitudModificacionDatosGeneralesColDescripcion = new string[] {""} ;
+      private string[] T002951_A1CveFteMT = new string[] {""} ;
+      private string[] T0029g41_A1CveFteMT = new string[] {""} ;
+      private int[] T0029g41_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private int[] T0029g41_A849SolicitudModificacionDatosGeneralesColId = new int[] {0} ;
+      private int[] T002956_A849SolicitudModificacionDatosGeneralesColId = new int[] {0} ;
+      private string[] T002957_A846SubtipoServiciosSolModPredioDescripcion = new string[] {""} ;
+      private bool[] T002957_n846SubtipoServiciosSolModPredioDescripcion = new bool[] {false} ;
+      private decimal[] T002957_A847SubtipoServiciosSolModPredioFactor = new decimal[] {0} ;
+      private bool[] T002957_n847SubtipoServiciosSolModPredioFactor = new bool[] {false} ;
+      private string[] T002957_A848SubtipoServiciosSolModPredioServMpal = new string[] {""} ;
+      private bool[] T002957_n848SubtipoServiciosSolModPredioServMpal = new bool[] {false} ;
+      private int[] T002957_A845SubtipoServiciosSolModPredioId = new int[] {0} ;
+      private string[] T002958_A846SubtipoServiciosSolModPredioDescripcion = new string[] {""} ;
+      private bool[] T002958_n846SubtipoServiciosSolModPredioDescripcion = new bool[] {false} ;
+      private decimal[] T002958_A847SubtipoServiciosSolModPredioFactor = new decimal[] {0} ;
+      private bool[] T002958_n847SubtipoServiciosSolModPredioFactor = new bool[] {false} ;
+      private string[] T002958_A848SubtipoServiciosSolModPredioServMpal = new string[] {""} ;
+      private bool[] T002958_n848SubtipoServiciosSolModPredioServMpal = new bool[] {false} ;
+      private string[] T0029g48_A1CveFteMT = new string[] {""} ;
+      private int[] T0029g48_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+      private int[] T0029g48_A845SubtipoServiciosSolModPredioId = new int[] {0} ;
+      private string[] T002962_A846SubtipoServiciosSolModPredioDescripcion = new string[] {""} ;
+      private bool[] T002962_n846SubtipoServiciosSolModPredioDescripcion = new bool[] {false} ;
+      private decimal[] T002962_A847SubtipoServiciosSolModPredioFactor = new decimal[] {0} ;
+      private bool[] T002962_n847SubtipoServiciosSolModPredioFactor = new bool[] {false} ;
+      private string[] T002962_A848SubtipoServiciosSolModPredioServMpal = new string[] {""} ;
+      private bool[] T002962_n848SubtipoServiciosSolModPredioServMpal = new bool[] {false} ;
+      private int[] T002963_A845SubtipoServiciosSolModPredioId = new int[] {0} ;
+      private string[] T002940_A827SubtipoMunicipioNombre = new string[] {""} ;
+      private bool[] T002940_n827SubtipoMunicipioNombre = new bool[] {false} ;
+      private string[] T002941_A828SubtipoLocalidadNombre = new string[] {""} ;
+      private bool[] T002941_n828SubtipoLocalidadNombre = new bool[] {false} ;
+      private string[] T002942_A829SubtipoColoniaNombre = new string[] {""} ;
+      private bool[] T002942_n829SubtipoColoniaNombre = new bool[] {false} ;
+      private int[] T002942_A830SubtipoCodigoPostal = new int[] {0} ;
+      private bool[] T002942_n830SubtipoCodigoPostal = new bool[] {false} ;
    }
 
 }

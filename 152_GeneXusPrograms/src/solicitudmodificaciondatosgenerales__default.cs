@@ -50,11 +50,11 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[23])
          ,new ForEachCursor(def[24])
          ,new ForEachCursor(def[25])
-         ,new ForEachCursor(def[26])
-         ,new ForEachCursor(def[27])
+         ,new UpdateCursor(def[26])
+         ,new UpdateCursor(def[27])
          ,new UpdateCursor(def[28])
-         ,new UpdateCursor(def[29])
-         ,new UpdateCursor(def[30])
+         ,new ForEachCursor(def[29])
+         ,new ForEachCursor(def[30])
          ,new ForEachCursor(def[31])
          ,new ForEachCursor(def[32])
          ,new ForEachCursor(def[33])
@@ -62,20 +62,20 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[35])
          ,new ForEachCursor(def[36])
          ,new ForEachCursor(def[37])
-         ,new ForEachCursor(def[38])
-         ,new UpdateCursor(def[39])
+         ,new UpdateCursor(def[38])
+         ,new ForEachCursor(def[39])
          ,new ForEachCursor(def[40])
          ,new ForEachCursor(def[41])
-         ,new ForEachCursor(def[42])
+         ,new UpdateCursor(def[42])
          ,new UpdateCursor(def[43])
          ,new UpdateCursor(def[44])
-         ,new UpdateCursor(def[45])
+         ,new ForEachCursor(def[45])
          ,new ForEachCursor(def[46])
          ,new ForEachCursor(def[47])
          ,new ForEachCursor(def[48])
          ,new UpdateCursor(def[49])
          ,new UpdateCursor(def[50])
-         ,new UpdateCursor(def[51])
+         ,new ForEachCursor(def[51])
          ,new ForEachCursor(def[52])
          ,new ForEachCursor(def[53])
          ,new ForEachCursor(def[54])
@@ -84,6 +84,39 @@ namespace GeneXus.Programs {
          ,new UpdateCursor(def[57])
          ,new ForEachCursor(def[58])
          ,new ForEachCursor(def[59])
+         ,new ForEachCursor(def[60])
+         ,new ForEachCursor(def[61])
+         ,new ForEachCursor(def[62])
+         ,new ForEachCursor(def[63])
+         ,new ForEachCursor(def[64])
+         ,new ForEachCursor(def[65])
+         ,new ForEachCursor(def[66])
+         ,new ForEachCursor(def[67])
+         ,new UpdateCursor(def[68])
+         ,new UpdateCursor(def[69])
+         ,new UpdateCursor(def[70])
+         ,new ForEachCursor(def[71])
+         ,new ForEachCursor(def[72])
+         ,new ForEachCursor(def[73])
+         ,new ForEachCursor(def[74])
+         ,new ForEachCursor(def[75])
+         ,new ForEachCursor(def[76])
+         ,new ForEachCursor(def[77])
+         ,new ForEachCursor(def[78])
+         ,new UpdateCursor(def[79])
+         ,new ForEachCursor(def[80])
+         ,new ForEachCursor(def[81])
+         ,new ForEachCursor(def[82])
+         ,new UpdateCursor(def[83])
+         ,new UpdateCursor(def[84])
+         ,new UpdateCursor(def[85])
+         ,new ForEachCursor(def[86])
+         ,new ForEachCursor(def[87])
+         ,new ForEachCursor(def[88])
+         ,new UpdateCursor(def[89])
+         ,new UpdateCursor(def[90])
+         ,new UpdateCursor(def[91])
+         ,new ForEachCursor(def[92])
        };
       }
 
@@ -206,7 +239,7 @@ namespace GeneXus.Programs {
             Object[] prmT002929 ;
             prmT002929 = new Object[] {
             new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
-            new Object[] {"@SubtipoPersonaSolModDatosId",SqlDbType.Int,8,0}
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
             } ;
             Object[] prmT002930 ;
             prmT002930 = new Object[] {
@@ -540,77 +573,355 @@ namespace GeneXus.Programs {
             new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
             new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
             } ;
-            Object[] prmT002929 ;
-            prmT002929 = new Object[] {
-            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
-            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
-            } ;
             Object[] prmT002974 ;
             prmT002974 = new Object[] {
             new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
             new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
             } ;
+            Object[] prmT0029g0_g0 ;
+            prmT0029g0_g0 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT00293_g1 ;
+            prmT00293_g1 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT00294_g2 ;
+            prmT00294_g2 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT00295_g3 ;
+            prmT00295_g3 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT00296_g4 ;
+            prmT00296_g4 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002933_g25 ;
+            prmT002933_g25 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g26_g26 ;
+            prmT0029g26_g26 = new Object[] {
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesStatus",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesFechaCreacion",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesAltaFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCveCatastralAnt",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCodigoPostal",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesPropietarioActual",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCalle",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesNumero",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesNumInt",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesEntreCalle",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesYCalle",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesRegimenCondominio",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCondominio",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesEscrituras",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesEscriturasAnt",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesObservaciones",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesFechaUltimoPago",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesUltReg",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesNivel",SqlDbType.SmallInt,8,0} ,
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoRegimenPropSolModPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoTenenciaSolModPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoCondicionFisicaSolModPId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoPoblacionSolModPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoPersonaSolModDatosId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoPredioModificacionId",SqlDbType.BigInt,8,0} ,
+            new Object[] {"@SubtipoMunicipioId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoLocalidadId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoPaisId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoEntidadFederativaId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoRegionId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoDistritoId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoColoniaId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModDatosCategoriaID",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g27_g27 ;
+            prmT0029g27_g27 = new Object[] {
+            new Object[] {"@SolicitudModificacionDatosGeneralesStatus",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesFechaCreacion",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesAltaFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCveCatastralAnt",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCodigoPostal",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesPropietarioActual",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCalle",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesNumero",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesNumInt",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesEntreCalle",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesYCalle",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesRegimenCondominio",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesCondominio",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesEscrituras",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesEscriturasAnt",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesObservaciones",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesFechaUltimoPago",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesUltReg",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesNivel",SqlDbType.SmallInt,8,0} ,
+            new Object[] {"@SubtipoRegimenPropSolModPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoTenenciaSolModPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoCondicionFisicaSolModPId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoPoblacionSolModPredioId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoPersonaSolModDatosId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoPredioModificacionId",SqlDbType.BigInt,8,0} ,
+            new Object[] {"@SubtipoMunicipioId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoLocalidadId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoPaisId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoEntidadFederativaId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoRegionId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoDistritoId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoColoniaId",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModDatosCategoriaID",SqlDbType.Int,8,0} ,
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g28_g28 ;
+            prmT0029g28_g28 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002937_g29 ;
+            prmT002937_g29 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoRegimenPropSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002938_g30 ;
+            prmT002938_g30 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoTenenciaSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002939_g31 ;
+            prmT002939_g31 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoCondicionFisicaSolModPId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002943_g32 ;
+            prmT002943_g32 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModDatosCategoriaID",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002944_g33 ;
+            prmT002944_g33 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoPoblacionSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002945_g34 ;
+            prmT002945_g34 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoPersonaSolModDatosId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002946_g35 ;
+            prmT002946_g35 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoPredioModificacionId",SqlDbType.Decimal,16,0}
+            } ;
+            Object[] prmT0029g36_g36 ;
+            prmT0029g36_g36 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g37_g37 ;
+            prmT0029g37_g37 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g38_g38 ;
+            prmT0029g38_g38 = new Object[] {
+            new Object[] {"@SolicitudModificacionDatosGeneralesUltReg",SqlDbType.Int,8,0} ,
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002950_g39 ;
+            prmT002950_g39 = new Object[] {
+
+            } ;
+            Object[] prmT002951_g40 ;
+            prmT002951_g40 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g41_g41 ;
+            prmT0029g41_g41 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g42_g42 ;
+            prmT0029g42_g42 = new Object[] {
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColOrientacion",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColMedida",SqlDbType.Decimal,18,2} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColDescripcion",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0}
+            } ;
+            Object[] prmT0029g43_g43 ;
+            prmT0029g43_g43 = new Object[] {
+            new Object[] {"@SolicitudModificacionDatosGeneralesColOrientacion",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColMedida",SqlDbType.Decimal,18,2} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColDescripcion",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g44_g44 ;
+            prmT0029g44_g44 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesColId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002956_g45 ;
+            prmT002956_g45 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002957_g46 ;
+            prmT002957_g46 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002958_g47 ;
+            prmT002958_g47 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g48_g48 ;
+            prmT0029g48_g48 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g49_g49 ;
+            prmT0029g49_g49 = new Object[] {
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT0029g50_g50 ;
+            prmT0029g50_g50 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002962_g51 ;
+            prmT002962_g51 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SubtipoServiciosSolModPredioId",SqlDbType.Int,8,0}
+            } ;
+            Object[] prmT002963_g52 ;
+            prmT002963_g52 = new Object[] {
+            new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@SolicitudModificacionDatosGeneralesId",SqlDbType.Int,8,0}
+            } ;
             def= new CursorDef[] {
-                new CursorDef("T00292", "SELECT [SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00292,1,0,true,false )
-               ,new CursorDef("T00293", "SELECT [SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00293,1,0,true,false )
-               ,new CursorDef("T00294", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00294,1,0,true,false )
-               ,new CursorDef("T00295", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00295,1,0,true,false )
-               ,new CursorDef("T00296", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00296,1,0,true,false )
-               ,new CursorDef("T00297", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00297,1,0,true,false )
-               ,new CursorDef("T00298", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00298,1,0,true,false )
-               ,new CursorDef("T00299", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID] FROM [AL23SolicitudModificacionDatosGenerales] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00299,1,0,true,false )
-               ,new CursorDef("T002910", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002910,1,0,true,false )
-               ,new CursorDef("T002911", "SELECT [RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @SubtipoRegimenPropSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002911,1,0,true,false )
-               ,new CursorDef("T002912", "SELECT [TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @SubtipoTenenciaSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002912,1,0,true,false )
-               ,new CursorDef("T002914", "SELECT [CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @SubtipoCondicionFisicaSolModPId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002914,1,0,true,false )
-               ,new CursorDef("T002915", "SELECT [CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SubtipoPoblacionSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002915,1,0,true,false )
-               ,new CursorDef("T002916", "SELECT [SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, [RFC] AS SubtipoPersonaSolModDatosRFC, [SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion FROM [SUBTIPOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoPersonaId] = @SubtipoPersonaSolModDatosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002916,1,0,true,false )
-               ,new CursorDef("T002917", "SELECT [PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @SubtipoPredioModificacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002917,1,0,true,false )
-               ,new CursorDef("T002921", "SELECT [CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @SolicitudModDatosCategoriaID ",true, GxErrorMask.GX_NOMASK, false, this,prmT002921,1,0,true,false )
-               ,new CursorDef("T002923", "SELECT TM1.[SolicitudModificacionDatosGeneralesId], TM1.[SolicitudModificacionDatosGeneralesStatus], TM1.[SolicitudModificacionDatosGeneralesFechaCreacion], T2.[PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral, TM1.[SolicitudModificacionDatosGeneralesAltaFecha], T3.[RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre, T4.[TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre, T5.[CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre, T6.[CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre, TM1.[SolicitudModificacionDatosGeneralesCveCatastralAnt], TM1.[SolicitudModificacionDatosGeneralesCodigoPostal], TM1.[SolicitudModificacionDatosGeneralesPropietarioActual], T7.[SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, T7.[RFC] AS SubtipoPersonaSolModDatosRFC, T7.[SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion, TM1.[SolicitudModificacionDatosGeneralesCopropietarios], TM1.[SolicitudModificacionDatosGeneralesCalle], TM1.[SolicitudModificacionDatosGeneralesNumero], TM1.[SolicitudModificacionDatosGeneralesNumInt], TM1.[SolicitudModificacionDatosGeneralesEntreCalle], TM1.[SolicitudModificacionDatosGeneralesYCalle], TM1.[SolicitudModificacionDatosGeneralesRegimenCondominio], TM1.[SolicitudModificacionDatosGeneralesCondominio], TM1.[SolicitudModificacionDatosGeneralesEscrituras], TM1.[SolicitudModificacionDatosGeneralesEscriturasAnt], TM1.[SolicitudModificacionDatosGeneralesObservaciones], TM1.[SolicitudModificacionDatosGeneralesFechaUltimoPago], TM1.[SolicitudModificacionDatosGeneralesUltReg], TM1.[SolicitudModificacionDatosGeneralesNivel], T8.[CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion, TM1.[SolicitudModificacionDatosGeneralesTodosServicios], TM1.[SolicitudModificacionDatosGeneralesNotaria], TM1.[SolicitudModificacionDatosGeneralesNotariaTxt], TM1.[SolicitudModificacionDatosGeneralesFechaEsc], TM1.[SolicitudModificacionDatosGeneralesNumDoc], TM1.[SolicitudModificacionDatosGeneralesVolDoc], TM1.[SolicitudModificacionDatosGeneralesTomoDoc], TM1.[SolicitudModificacionDatosGeneralesLibroDoc], TM1.[SolicitudModificacionDatosGeneralesFolioDoc], TM1.[SolicitudModificacionDatosGeneralesNoBoleta], TM1.[SolicitudModificacionDatosGeneralesFolioBol], TM1.[SolicitudModificacionDatosGeneralesPartidaBol], TM1.[SolicitudModificacionDatosGeneralesAFojasBol], TM1.[SolicitudModificacionDatosGeneralesTomoBol], TM1.[SolicitudModificacionDatosGeneralesSeccionBol], TM1.[SolicitudModificacionDatosGeneralesActoBol], TM1.[SolicitudModificacionDatosGeneralesLugarReg], TM1.[SolicitudModificacionDatosGeneralesFechaReg], TM1.[SolicitudModificacionDatosGeneralesFechaFolioEsc], TM1.[SolicitudModificacionDatosGeneralesEntidadCorett], TM1.[SolicitudModificacionDatosGUbicacion], TM1.[SolicitudModificacionDatosGUsuarioAlta], TM1.[SolicitudModificacionDatosGeneralesNota], TM1.[SolicitudModificacionDatosGeneralesAreaTotal], TM1.[SolicitudModificacionDatosGeneralesAreaPrivativa], TM1.[SolicitudModificacionDatosGeneralesAreaComun], TM1.[CveFteMT], TM1.[SubtipoRegimenPropSolModPredioId], TM1.[SubtipoTenenciaSolModPredioId], TM1.[SubtipoTipoDocumentoDatosGId], TM1.[SubtipoCondicionFisicaSolModPId], TM1.[SubtipoPoblacionSolModPredioId], TM1.[SubtipoPersonaSolModDatosId], TM1.[SubtipoPredioModificacionId], TM1.[SubtipoMunicipioId], TM1.[SubtipoLocalidadId], TM1.[SubtipoPaisId], TM1.[SubtipoEntidadFederativaId], TM1.[SubtipoRegionId], TM1.[SubtipoDistritoId], TM1.[SubtipoColoniaId], TM1.[SolicitudModDatosCategoriaID] FROM ((((((([AL23SolicitudModificacionDatosGenerales] TM1 WITH (NOLOCK) LEFT JOIN [AlPredio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[PredioId] = TM1.[SubtipoPredioModificacionId]) LEFT JOIN [AlRegimenPropiedad] T3 WITH (NOLOCK) ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[RegimenPropiedadId] = TM1.[SubtipoRegimenPropSolModPredioId]) LEFT JOIN [AlTenencia] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[TenenciaId] = TM1.[SubtipoTenenciaSolModPredioId]) LEFT JOIN [AlCondicionFisica] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CondicionFisicaId] = TM1.[SubtipoCondicionFisicaSolModPId]) LEFT JOIN [AlCatastroPoblacion] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SubtipoPoblacionSolModPredioId]) LEFT JOIN [SUBTIPOPERSONA] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[SubtipoPersonaId] = TM1.[SubtipoPersonaSolModDatosId]) LEFT JOIN [AL23CategoriaPredio] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CategoriaPredioId] = TM1.[SolicitudModDatosCategoriaID]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY TM1.[CveFteMT], TM1.[SolicitudModificacionDatosGeneralesId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002923,100,0,true,false )
-               ,new CursorDef("T002924", "SELECT [RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @SubtipoRegimenPropSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002924,1,0,true,false )
-               ,new CursorDef("T002925", "SELECT [TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @SubtipoTenenciaSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002925,1,0,true,false )
-               ,new CursorDef("T002927", "SELECT [CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @SubtipoCondicionFisicaSolModPId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002927,1,0,true,false )
-               ,new CursorDef("T002928", "SELECT [CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SubtipoPoblacionSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002928,1,0,true,false )
-               ,new CursorDef("T002929", "SELECT [SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, [RFC] AS SubtipoPersonaSolModDatosRFC, [SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion FROM [SUBTIPOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoPersonaId] = @SubtipoPersonaSolModDatosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002929,1,0,true,false )
-               ,new CursorDef("T002930", "SELECT [PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @SubtipoPredioModificacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002930,1,0,true,false )
-               ,new CursorDef("T002931", "SELECT [CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @SolicitudModDatosCategoriaID ",true, GxErrorMask.GX_NOMASK, false, this,prmT002931,1,0,true,false )
-               ,new CursorDef("T002935", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002935,1,0,true,false )
-               ,new CursorDef("T002936", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudModificacionDatosGeneralesId] > @SolicitudModificacionDatosGeneralesId) ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002936,1,0,true,true )
-               ,new CursorDef("T002937", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudModificacionDatosGeneralesId] < @SolicitudModificacionDatosGeneralesId) ORDER BY [CveFteMT] DESC, [SolicitudModificacionDatosGeneralesId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT002937,1,0,true,true )
-               ,new CursorDef("T002938", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID] FROM [AL23SolicitudModificacionDatosGenerales] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002938,1,0,true,false )
-               ,new CursorDef("T002939", "INSERT INTO [AL23SolicitudModificacionDatosGenerales] ([SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudModificacionDatosGeneralesStatus, @SolicitudModificacionDatosGeneralesFechaCreacion, @SolicitudModificacionDatosGeneralesAltaFecha, @SolicitudModificacionDatosGeneralesCveCatastralAnt, @SolicitudModificacionDatosGeneralesCodigoPostal, @SolicitudModificacionDatosGeneralesPropietarioActual, @SolicitudModificacionDatosGeneralesCopropietarios, @SolicitudModificacionDatosGeneralesCalle, @SolicitudModificacionDatosGeneralesNumero, @SolicitudModificacionDatosGeneralesNumInt, @SolicitudModificacionDatosGeneralesEntreCalle, @SolicitudModificacionDatosGeneralesYCalle, @SolicitudModificacionDatosGeneralesRegimenCondominio, @SolicitudModificacionDatosGeneralesCondominio, @SolicitudModificacionDatosGeneralesEscrituras, @SolicitudModificacionDatosGeneralesEscriturasAnt, @SolicitudModificacionDatosGeneralesObservaciones, @SolicitudModificacionDatosGeneralesFechaUltimoPago, @SolicitudModificacionDatosGeneralesUltReg, @SolicitudModificacionDatosGeneralesNivel, @SolicitudModificacionDatosGeneralesTodosServicios, @SolicitudModificacionDatosGeneralesNotaria, @SolicitudModificacionDatosGeneralesNotariaTxt, @SolicitudModificacionDatosGeneralesFechaEsc, @SolicitudModificacionDatosGeneralesNumDoc, @SolicitudModificacionDatosGeneralesVolDoc, @SolicitudModificacionDatosGeneralesTomoDoc, @SolicitudModificacionDatosGeneralesLibroDoc, @SolicitudModificacionDatosGeneralesFolioDoc, @SolicitudModificacionDatosGeneralesNoBoleta, @SolicitudModificacionDatosGeneralesFolioBol, @SolicitudModificacionDatosGeneralesPartidaBol, @SolicitudModificacionDatosGeneralesAFojasBol, @SolicitudModificacionDatosGeneralesTomoBol, @SolicitudModificacionDatosGeneralesSeccionBol, @SolicitudModificacionDatosGeneralesActoBol, @SolicitudModificacionDatosGeneralesLugarReg, @SolicitudModificacionDatosGeneralesFechaReg, @SolicitudModificacionDatosGeneralesFechaFolioEsc, @SolicitudModificacionDatosGeneralesEntidadCorett, @SolicitudModificacionDatosGUbicacion, @SolicitudModificacionDatosGUsuarioAlta, @SolicitudModificacionDatosGeneralesNota, @SolicitudModificacionDatosGeneralesAreaTotal, @SolicitudModificacionDatosGeneralesAreaPrivativa, @SolicitudModificacionDatosGeneralesAreaComun, @CveFteMT, @SubtipoRegimenPropSolModPredioId, @SubtipoTenenciaSolModPredioId, @SubtipoTipoDocumentoDatosGId, @SubtipoCondicionFisicaSolModPId, @SubtipoPoblacionSolModPredioId, @SubtipoPersonaSolModDatosId, @SubtipoPredioModificacionId, @SubtipoMunicipioId, @SubtipoLocalidadId, @SubtipoPaisId, @SubtipoEntidadFederativaId, @SubtipoRegionId, @SubtipoDistritoId, @SubtipoColoniaId, @SolicitudModDatosCategoriaID)", GxErrorMask.GX_NOMASK,prmT002939)
-               ,new CursorDef("T002940", "UPDATE [AL23SolicitudModificacionDatosGenerales] SET [SolicitudModificacionDatosGeneralesStatus]=@SolicitudModificacionDatosGeneralesStatus, [SolicitudModificacionDatosGeneralesFechaCreacion]=@SolicitudModificacionDatosGeneralesFechaCreacion, [SolicitudModificacionDatosGeneralesAltaFecha]=@SolicitudModificacionDatosGeneralesAltaFecha, [SolicitudModificacionDatosGeneralesCveCatastralAnt]=@SolicitudModificacionDatosGeneralesCveCatastralAnt, [SolicitudModificacionDatosGeneralesCodigoPostal]=@SolicitudModificacionDatosGeneralesCodigoPostal, [SolicitudModificacionDatosGeneralesPropietarioActual]=@SolicitudModificacionDatosGeneralesPropietarioActual, [SolicitudModificacionDatosGeneralesCopropietarios]=@SolicitudModificacionDatosGeneralesCopropietarios, [SolicitudModificacionDatosGeneralesCalle]=@SolicitudModificacionDatosGeneralesCalle, [SolicitudModificacionDatosGeneralesNumero]=@SolicitudModificacionDatosGeneralesNumero, [SolicitudModificacionDatosGeneralesNumInt]=@SolicitudModificacionDatosGeneralesNumInt, [SolicitudModificacionDatosGeneralesEntreCalle]=@SolicitudModificacionDatosGeneralesEntreCalle, [SolicitudModificacionDatosGeneralesYCalle]=@SolicitudModificacionDatosGeneralesYCalle, [SolicitudModificacionDatosGeneralesRegimenCondominio]=@SolicitudModificacionDatosGeneralesRegimenCondominio, [SolicitudModificacionDatosGeneralesCondominio]=@SolicitudModificacionDatosGeneralesCondominio, [SolicitudModificacionDatosGeneralesEscrituras]=@SolicitudModificacionDatosGeneralesEscrituras, [SolicitudModificacionDatosGeneralesEscriturasAnt]=@SolicitudModificacionDatosGeneralesEscriturasAnt, [SolicitudModificacionDatosGeneralesObservaciones]=@SolicitudModificacionDatosGeneralesObservaciones, [SolicitudModificacionDatosGeneralesFechaUltimoPago]=@SolicitudModificacionDatosGeneralesFechaUltimoPago, [SolicitudModificacionDatosGeneralesUltReg]=@SolicitudModificacionDatosGeneralesUltReg, [SolicitudModificacionDatosGeneralesNivel]=@SolicitudModificacionDatosGeneralesNivel, [SolicitudModificacionDatosGeneralesTodosServicios]=@SolicitudModificacionDatosGeneralesTodosServicios, [SolicitudModificacionDatosGeneralesNotaria]=@SolicitudModificacionDatosGeneralesNotaria, [SolicitudModificacionDatosGeneralesNotariaTxt]=@SolicitudModificacionDatosGeneralesNotariaTxt, [SolicitudModificacionDatosGeneralesFechaEsc]=@SolicitudModificacionDatosGeneralesFechaEsc, [SolicitudModificacionDatosGeneralesNumDoc]=@SolicitudModificacionDatosGeneralesNumDoc, [SolicitudModificacionDatosGeneralesVolDoc]=@SolicitudModificacionDatosGeneralesVolDoc, [SolicitudModificacionDatosGeneralesTomoDoc]=@SolicitudModificacionDatosGeneralesTomoDoc, [SolicitudModificacionDatosGeneralesLibroDoc]=@SolicitudModificacionDatosGeneralesLibroDoc, [SolicitudModificacionDatosGeneralesFolioDoc]=@SolicitudModificacionDatosGeneralesFolioDoc, [SolicitudModificacionDatosGeneralesNoBoleta]=@SolicitudModificacionDatosGeneralesNoBoleta, [SolicitudModificacionDatosGeneralesFolioBol]=@SolicitudModificacionDatosGeneralesFolioBol, [SolicitudModificacionDatosGeneralesPartidaBol]=@SolicitudModificacionDatosGeneralesPartidaBol, [SolicitudModificacionDatosGeneralesAFojasBol]=@SolicitudModificacionDatosGeneralesAFojasBol, [SolicitudModificacionDatosGeneralesTomoBol]=@SolicitudModificacionDatosGeneralesTomoBol, [SolicitudModificacionDatosGeneralesSeccionBol]=@SolicitudModificacionDatosGeneralesSeccionBol, [SolicitudModificacionDatosGeneralesActoBol]=@SolicitudModificacionDatosGeneralesActoBol, [SolicitudModificacionDatosGeneralesLugarReg]=@SolicitudModificacionDatosGeneralesLugarReg, [SolicitudModificacionDatosGeneralesFechaReg]=@SolicitudModificacionDatosGeneralesFechaReg, [SolicitudModificacionDatosGeneralesFechaFolioEsc]=@SolicitudModificacionDatosGeneralesFechaFolioEsc, [SolicitudModificacionDatosGeneralesEntidadCorett]=@SolicitudModificacionDatosGeneralesEntidadCorett, [SolicitudModificacionDatosGUbicacion]=@SolicitudModificacionDatosGUbicacion, [SolicitudModificacionDatosGUsuarioAlta]=@SolicitudModificacionDatosGUsuarioAlta, [SolicitudModificacionDatosGeneralesNota]=@SolicitudModificacionDatosGeneralesNota, [SolicitudModificacionDatosGeneralesAreaTotal]=@SolicitudModificacionDatosGeneralesAreaTotal, [SolicitudModificacionDatosGeneralesAreaPrivativa]=@SolicitudModificacionDatosGeneralesAreaPrivativa, [SolicitudModificacionDatosGeneralesAreaComun]=@SolicitudModificacionDatosGeneralesAreaComun, [SubtipoRegimenPropSolModPredioId]=@SubtipoRegimenPropSolModPredioId, [SubtipoTenenciaSolModPredioId]=@SubtipoTenenciaSolModPredioId, [SubtipoTipoDocumentoDatosGId]=@SubtipoTipoDocumentoDatosGId, [SubtipoCondicionFisicaSolModPId]=@SubtipoCondicionFisicaSolModPId, [SubtipoPoblacionSolModPredioId]=@SubtipoPoblacionSolModPredioId, [SubtipoPersonaSolModDatosId]=@SubtipoPersonaSolModDatosId, [SubtipoPredioModificacionId]=@SubtipoPredioModificacionId, [SubtipoMunicipioId]=@SubtipoMunicipioId, [SubtipoLocalidadId]=@SubtipoLocalidadId, [SubtipoPaisId]=@SubtipoPaisId, [SubtipoEntidadFederativaId]=@SubtipoEntidadFederativaId, [SubtipoRegionId]=@SubtipoRegionId, [SubtipoDistritoId]=@SubtipoDistritoId, [SubtipoColoniaId]=@SubtipoColoniaId, [SolicitudModDatosCategoriaID]=@SolicitudModDatosCategoriaID  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT002940)
-               ,new CursorDef("T002941", "DELETE FROM [AL23SolicitudModificacionDatosGenerales]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT002941)
-               ,new CursorDef("T002942", "SELECT [RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @SubtipoRegimenPropSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002942,1,0,true,false )
-               ,new CursorDef("T002943", "SELECT [TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @SubtipoTenenciaSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002943,1,0,true,false )
-               ,new CursorDef("T002947", "SELECT [SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, [RFC] AS SubtipoPersonaSolModDatosRFC, [SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion FROM [SUBTIPOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoPersonaId] = @SubtipoPersonaSolModDatosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002947,1,0,true,false )
-               ,new CursorDef("T002949", "SELECT [CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @SubtipoCondicionFisicaSolModPId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002949,1,0,true,false )
-               ,new CursorDef("T002950", "SELECT [CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SubtipoPoblacionSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002950,1,0,true,false )
-               ,new CursorDef("T002951", "SELECT [PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @SubtipoPredioModificacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002951,1,0,true,false )
-               ,new CursorDef("T002952", "SELECT [CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @SolicitudModDatosCategoriaID ",true, GxErrorMask.GX_NOMASK, false, this,prmT002952,1,0,true,false )
-               ,new CursorDef("T002953", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId], [TipoInmuebleSolModPId] FROM [AL23SolicitudModificacionDatosSolUsoDes] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002953,1,0,true,true )
-               ,new CursorDef("T002954", "UPDATE [AL23SolicitudModificacionDatosGenerales] SET [SolicitudModificacionDatosGeneralesUltReg]=@SolicitudModificacionDatosGeneralesUltReg  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT002954)
-               ,new CursorDef("T002955", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002955,100,0,true,false )
-               ,new CursorDef("T002956", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002956,100,0,true,false )
-               ,new CursorDef("T002957", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002957,1,0,true,false )
-               ,new CursorDef("T002958", "INSERT INTO [AL23SolicitudDatosGeneralesConstruccion] ([SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudDatosGeneralesConsId, @SolicitudDatosGeneralesConsDesTipo, @SolicitudDatosGeneralesConsEst, @SolicitudDatosGeneralesConsArea, @SolicitudDatosGeneralesConsImporte, @SolicitudDatosGeneralesConsClase, @CveFteMT)", GxErrorMask.GX_NOMASK,prmT002958)
-               ,new CursorDef("T002959", "UPDATE [AL23SolicitudDatosGeneralesConstruccion] SET [SolicitudDatosGeneralesConsDesTipo]=@SolicitudDatosGeneralesConsDesTipo, [SolicitudDatosGeneralesConsEst]=@SolicitudDatosGeneralesConsEst, [SolicitudDatosGeneralesConsArea]=@SolicitudDatosGeneralesConsArea, [SolicitudDatosGeneralesConsImporte]=@SolicitudDatosGeneralesConsImporte, [SolicitudDatosGeneralesConsClase]=@SolicitudDatosGeneralesConsClase  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId", GxErrorMask.GX_NOMASK,prmT002959)
-               ,new CursorDef("T002960", "DELETE FROM [AL23SolicitudDatosGeneralesConstruccion]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId", GxErrorMask.GX_NOMASK,prmT002960)
-               ,new CursorDef("T002961", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002961,100,0,true,false )
-               ,new CursorDef("T002962", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002962,100,0,true,false )
-               ,new CursorDef("T002963", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002963,1,0,true,false )
-               ,new CursorDef("T002964", "INSERT INTO [AL23SolicitudModificacionDatosGeneralesColindancias] ([SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudModificacionDatosGeneralesColId, @SolicitudModificacionDatosGeneralesColOrientacion, @SolicitudModificacionDatosGeneralesColMedida, @SolicitudModificacionDatosGeneralesColDescripcion, @CveFteMT)", GxErrorMask.GX_NOMASK,prmT002964)
-               ,new CursorDef("T002965", "UPDATE [AL23SolicitudModificacionDatosGeneralesColindancias] SET [SolicitudModificacionDatosGeneralesColOrientacion]=@SolicitudModificacionDatosGeneralesColOrientacion, [SolicitudModificacionDatosGeneralesColMedida]=@SolicitudModificacionDatosGeneralesColMedida, [SolicitudModificacionDatosGeneralesColDescripcion]=@SolicitudModificacionDatosGeneralesColDescripcion  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId", GxErrorMask.GX_NOMASK,prmT002965)
-               ,new CursorDef("T002966", "DELETE FROM [AL23SolicitudModificacionDatosGeneralesColindancias]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId", GxErrorMask.GX_NOMASK,prmT002966)
-               ,new CursorDef("T002967", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002967,100,0,true,false )
-               ,new CursorDef("T002968", "SELECT T1.[SolicitudModificacionDatosGeneralesId], T2.[ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, T2.[ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, T2.[ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal, T1.[CveFteMT], T1.[SubtipoServiciosSolModPredioId] FROM ([AL23SolicitudModificacionDatosGeneralesServicios] T1 WITH (NOLOCK) LEFT JOIN [AL23Servicios] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ServiciosPrediosId] = T1.[SubtipoServiciosSolModPredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId and T1.[SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ORDER BY T1.[CveFteMT], T1.[SolicitudModificacionDatosGeneralesId], T1.[SubtipoServiciosSolModPredioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002968,100,0,true,false )
-               ,new CursorDef("T002969", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002969,1,0,true,false )
-               ,new CursorDef("T002970", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002970,1,0,true,false )
-               ,new CursorDef("T002971", "INSERT INTO [AL23SolicitudModificacionDatosGeneralesServicios] ([SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId]) VALUES (@SolicitudModificacionDatosGeneralesId, @CveFteMT, @SubtipoServiciosSolModPredioId)", GxErrorMask.GX_NOMASK,prmT002971)
-               ,new CursorDef("T002972", "DELETE FROM [AL23SolicitudModificacionDatosGeneralesServicios]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId", GxErrorMask.GX_NOMASK,prmT002972)
-               ,new CursorDef("T002929", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002929,1,0,true,false )
-               ,new CursorDef("T002974", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002974,100,0,true,false )
+                 new CursorDef("T0029g0", "SELECT [SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT0029g0_g0,1,0,true,false )
+                ,new CursorDef("T00293", "SELECT [SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00293_g1,1,0,true,false )
+                ,new CursorDef("T00294", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00294_g2,1,0,true,false )
+                ,new CursorDef("T00295", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00295_g3,1,0,true,false )
+                ,new CursorDef("T00296", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00296_g4,1,0,true,false )
+                ,new CursorDef("T00297", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00297,1,0,true,false )
+                ,new CursorDef("T00298", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00298,1,0,true,false )
+                ,new CursorDef("T00299", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID] FROM [AL23SolicitudModificacionDatosGenerales] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00299,1,0,true,false )
+                ,new CursorDef("T002910", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002910,1,0,true,false )
+                ,new CursorDef("T002911", "SELECT [RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @SubtipoRegimenPropSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002911,1,0,true,false )
+                ,new CursorDef("T002912", "SELECT [TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @SubtipoTenenciaSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002912,1,0,true,false )
+                ,new CursorDef("T002914", "SELECT [CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @SubtipoCondicionFisicaSolModPId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002914,1,0,true,false )
+                ,new CursorDef("T002915", "SELECT [CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SubtipoPoblacionSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002915,1,0,true,false )
+                ,new CursorDef("T002916", "SELECT [SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, [RFC] AS SubtipoPersonaSolModDatosRFC, [SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion FROM [SUBTIPOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoPersonaId] = @SubtipoPersonaSolModDatosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002916,1,0,true,false )
+                ,new CursorDef("T002917", "SELECT [PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @SubtipoPredioModificacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002917,1,0,true,false )
+                ,new CursorDef("T002921", "SELECT [CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @SolicitudModDatosCategoriaID ",true, GxErrorMask.GX_NOMASK, false, this,prmT002921,1,0,true,false )
+                ,new CursorDef("T002923", "SELECT TM1.[SolicitudModificacionDatosGeneralesId], TM1.[SolicitudModificacionDatosGeneralesStatus], TM1.[SolicitudModificacionDatosGeneralesFechaCreacion], T2.[PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral, TM1.[SolicitudModificacionDatosGeneralesAltaFecha], T3.[RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre, T4.[TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre, T5.[CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre, T6.[CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre, TM1.[SolicitudModificacionDatosGeneralesCveCatastralAnt], TM1.[SolicitudModificacionDatosGeneralesCodigoPostal], TM1.[SolicitudModificacionDatosGeneralesPropietarioActual], T7.[SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, T7.[RFC] AS SubtipoPersonaSolModDatosRFC, T7.[SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion, TM1.[SolicitudModificacionDatosGeneralesCopropietarios], TM1.[SolicitudModificacionDatosGeneralesCalle], TM1.[SolicitudModificacionDatosGeneralesNumero], TM1.[SolicitudModificacionDatosGeneralesNumInt], TM1.[SolicitudModificacionDatosGeneralesEntreCalle], TM1.[SolicitudModificacionDatosGeneralesYCalle], TM1.[SolicitudModificacionDatosGeneralesRegimenCondominio], TM1.[SolicitudModificacionDatosGeneralesCondominio], TM1.[SolicitudModificacionDatosGeneralesEscrituras], TM1.[SolicitudModificacionDatosGeneralesEscriturasAnt], TM1.[SolicitudModificacionDatosGeneralesObservaciones], TM1.[SolicitudModificacionDatosGeneralesFechaUltimoPago], TM1.[SolicitudModificacionDatosGeneralesUltReg], TM1.[SolicitudModificacionDatosGeneralesNivel], T8.[CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion, TM1.[SolicitudModificacionDatosGeneralesTodosServicios], TM1.[SolicitudModificacionDatosGeneralesNotaria], TM1.[SolicitudModificacionDatosGeneralesNotariaTxt], TM1.[SolicitudModificacionDatosGeneralesFechaEsc], TM1.[SolicitudModificacionDatosGeneralesNumDoc], TM1.[SolicitudModificacionDatosGeneralesVolDoc], TM1.[SolicitudModificacionDatosGeneralesTomoDoc], TM1.[SolicitudModificacionDatosGeneralesLibroDoc], TM1.[SolicitudModificacionDatosGeneralesFolioDoc], TM1.[SolicitudModificacionDatosGeneralesNoBoleta], TM1.[SolicitudModificacionDatosGeneralesFolioBol], TM1.[SolicitudModificacionDatosGeneralesPartidaBol], TM1.[SolicitudModificacionDatosGeneralesAFojasBol], TM1.[SolicitudModificacionDatosGeneralesTomoBol], TM1.[SolicitudModificacionDatosGeneralesSeccionBol], TM1.[SolicitudModificacionDatosGeneralesActoBol], TM1.[SolicitudModificacionDatosGeneralesLugarReg], TM1.[SolicitudModificacionDatosGeneralesFechaReg], TM1.[SolicitudModificacionDatosGeneralesFechaFolioEsc], TM1.[SolicitudModificacionDatosGeneralesEntidadCorett], TM1.[SolicitudModificacionDatosGUbicacion], TM1.[SolicitudModificacionDatosGUsuarioAlta], TM1.[SolicitudModificacionDatosGeneralesNota], TM1.[SolicitudModificacionDatosGeneralesAreaTotal], TM1.[SolicitudModificacionDatosGeneralesAreaPrivativa], TM1.[SolicitudModificacionDatosGeneralesAreaComun], TM1.[CveFteMT], TM1.[SubtipoRegimenPropSolModPredioId], TM1.[SubtipoTenenciaSolModPredioId], TM1.[SubtipoTipoDocumentoDatosGId], TM1.[SubtipoCondicionFisicaSolModPId], TM1.[SubtipoPoblacionSolModPredioId], TM1.[SubtipoPersonaSolModDatosId], TM1.[SubtipoPredioModificacionId], TM1.[SubtipoMunicipioId], TM1.[SubtipoLocalidadId], TM1.[SubtipoPaisId], TM1.[SubtipoEntidadFederativaId], TM1.[SubtipoRegionId], TM1.[SubtipoDistritoId], TM1.[SubtipoColoniaId], TM1.[SolicitudModDatosCategoriaID] FROM ((((((([AL23SolicitudModificacionDatosGenerales] TM1 WITH (NOLOCK) LEFT JOIN [AlPredio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[PredioId] = TM1.[SubtipoPredioModificacionId]) LEFT JOIN [AlRegimenPropiedad] T3 WITH (NOLOCK) ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[RegimenPropiedadId] = TM1.[SubtipoRegimenPropSolModPredioId]) LEFT JOIN [AlTenencia] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[TenenciaId] = TM1.[SubtipoTenenciaSolModPredioId]) LEFT JOIN [AlCondicionFisica] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CondicionFisicaId] = TM1.[SubtipoCondicionFisicaSolModPId]) LEFT JOIN [AlCatastroPoblacion] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SubtipoPoblacionSolModPredioId]) LEFT JOIN [SUBTIPOPERSONA] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[SubtipoPersonaId] = TM1.[SubtipoPersonaSolModDatosId]) LEFT JOIN [AL23CategoriaPredio] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CategoriaPredioId] = TM1.[SolicitudModDatosCategoriaID]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY TM1.[CveFteMT], TM1.[SolicitudModificacionDatosGeneralesId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002923,100,0,true,false )
+                ,new CursorDef("T002924", "SELECT [RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @SubtipoRegimenPropSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002924,1,0,true,false )
+                ,new CursorDef("T002925", "SELECT [TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @SubtipoTenenciaSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002925,1,0,true,false )
+                ,new CursorDef("T002927", "SELECT [CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @SubtipoCondicionFisicaSolModPId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002927,1,0,true,false )
+                ,new CursorDef("T002928", "SELECT [CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SubtipoPoblacionSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002928,1,0,true,false )
+                ,new CursorDef("T002929", "SELECT [SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, [RFC] AS SubtipoPersonaSolModDatosRFC, [SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion FROM [SUBTIPOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoPersonaId] = @SubtipoPersonaSolModDatosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002929,1,0,true,false )
+                ,new CursorDef("T002930", "SELECT [PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @SubtipoPredioModificacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002930,1,0,true,false )
+                ,new CursorDef("T002931", "SELECT [CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @SolicitudModDatosCategoriaID ",true, GxErrorMask.GX_NOMASK, false, this,prmT002931,1,0,true,false )
+                ,new CursorDef("T002935", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002935,1,0,true,false )
+                ,new CursorDef("T002933", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID] FROM [AL23SolicitudModificacionDatosGenerales] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002933_g25,1,0,true,false )
+                ,new CursorDef("T0029g26", "INSERT INTO [AL23SolicitudModificacionDatosGenerales] ([SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudModificacionDatosGeneralesStatus, @SolicitudModificacionDatosGeneralesFechaCreacion, @SolicitudModificacionDatosGeneralesAltaFecha, @SolicitudModificacionDatosGeneralesCveCatastralAnt, @SolicitudModificacionDatosGeneralesCodigoPostal, @SolicitudModificacionDatosGeneralesPropietarioActual, @SolicitudModificacionDatosGeneralesCalle, @SolicitudModificacionDatosGeneralesNumero, @SolicitudModificacionDatosGeneralesNumInt, @SolicitudModificacionDatosGeneralesEntreCalle, @SolicitudModificacionDatosGeneralesYCalle, @SolicitudModificacionDatosGeneralesRegimenCondominio, @SolicitudModificacionDatosGeneralesCondominio, @SolicitudModificacionDatosGeneralesEscrituras, @SolicitudModificacionDatosGeneralesEscriturasAnt, @SolicitudModificacionDatosGeneralesObservaciones, @SolicitudModificacionDatosGeneralesFechaUltimoPago, @SolicitudModificacionDatosGeneralesUltReg, @SolicitudModificacionDatosGeneralesNivel, @CveFteMT, @SubtipoRegimenPropSolModPredioId, @SubtipoTenenciaSolModPredioId, @SubtipoCondicionFisicaSolModPId, @SubtipoPoblacionSolModPredioId, @SubtipoPersonaSolModDatosId, @SubtipoPredioModificacionId, @SubtipoMunicipioId, @SubtipoLocalidadId, @SubtipoPaisId, @SubtipoEntidadFederativaId, @SubtipoRegionId, @SubtipoDistritoId, @SubtipoColoniaId, @SolicitudModDatosCategoriaID)", GxErrorMask.GX_NOMASK,prmT0029g26_g26)
+                ,new CursorDef("T0029g27", "UPDATE [AL23SolicitudModificacionDatosGenerales] SET [SolicitudModificacionDatosGeneralesStatus]=@SolicitudModificacionDatosGeneralesStatus, [SolicitudModificacionDatosGeneralesFechaCreacion]=@SolicitudModificacionDatosGeneralesFechaCreacion, [SolicitudModificacionDatosGeneralesAltaFecha]=@SolicitudModificacionDatosGeneralesAltaFecha, [SolicitudModificacionDatosGeneralesCveCatastralAnt]=@SolicitudModificacionDatosGeneralesCveCatastralAnt, [SolicitudModificacionDatosGeneralesCodigoPostal]=@SolicitudModificacionDatosGeneralesCodigoPostal, [SolicitudModificacionDatosGeneralesPropietarioActual]=@SolicitudModificacionDatosGeneralesPropietarioActual, [SolicitudModificacionDatosGeneralesCalle]=@SolicitudModificacionDatosGeneralesCalle, [SolicitudModificacionDatosGeneralesNumero]=@SolicitudModificacionDatosGeneralesNumero, [SolicitudModificacionDatosGeneralesNumInt]=@SolicitudModificacionDatosGeneralesNumInt, [SolicitudModificacionDatosGeneralesEntreCalle]=@SolicitudModificacionDatosGeneralesEntreCalle, [SolicitudModificacionDatosGeneralesYCalle]=@SolicitudModificacionDatosGeneralesYCalle, [SolicitudModificacionDatosGeneralesRegimenCondominio]=@SolicitudModificacionDatosGeneralesRegimenCondominio, [SolicitudModificacionDatosGeneralesCondominio]=@SolicitudModificacionDatosGeneralesCondominio, [SolicitudModificacionDatosGeneralesEscrituras]=@SolicitudModificacionDatosGeneralesEscrituras, [SolicitudModificacionDatosGeneralesEscriturasAnt]=@SolicitudModificacionDatosGeneralesEscriturasAnt, [SolicitudModificacionDatosGeneralesObservaciones]=@SolicitudModificacionDatosGeneralesObservaciones, [SolicitudModificacionDatosGeneralesFechaUltimoPago]=@SolicitudModificacionDatosGeneralesFechaUltimoPago, [SolicitudModificacionDatosGeneralesUltReg]=@SolicitudModificacionDatosGeneralesUltReg, [SolicitudModificacionDatosGeneralesNivel]=@SolicitudModificacionDatosGeneralesNivel, [SubtipoRegimenPropSolModPredioId]=@SubtipoRegimenPropSolModPredioId, [SubtipoTenenciaSolModPredioId]=@SubtipoTenenciaSolModPredioId, [SubtipoCondicionFisicaSolModPId]=@SubtipoCondicionFisicaSolModPId, [SubtipoPoblacionSolModPredioId]=@SubtipoPoblacionSolModPredioId, [SubtipoPersonaSolModDatosId]=@SubtipoPersonaSolModDatosId, [SubtipoPredioModificacionId]=@SubtipoPredioModificacionId, [SubtipoMunicipioId]=@SubtipoMunicipioId, [SubtipoLocalidadId]=@SubtipoLocalidadId, [SubtipoPaisId]=@SubtipoPaisId, [SubtipoEntidadFederativaId]=@SubtipoEntidadFederativaId, [SubtipoRegionId]=@SubtipoRegionId, [SubtipoDistritoId]=@SubtipoDistritoId, [SubtipoColoniaId]=@SubtipoColoniaId, [SolicitudModDatosCategoriaID]=@SolicitudModDatosCategoriaID  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT0029g27_g27)
+                ,new CursorDef("T0029g28", "DELETE FROM [AL23SolicitudModificacionDatosGenerales]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT0029g28_g28)
+                ,new CursorDef("T002937", "SELECT [RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @SubtipoRegimenPropSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002937_g29,1,0,true,false )
+                ,new CursorDef("T002938", "SELECT [TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @SubtipoTenenciaSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002938_g30,1,0,true,false )
+                ,new CursorDef("T002939", "SELECT [CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @SubtipoCondicionFisicaSolModPId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002939_g31,1,0,true,false )
+                ,new CursorDef("T002943", "SELECT [CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @SolicitudModDatosCategoriaID ",true, GxErrorMask.GX_NOMASK, false, this,prmT002943_g32,1,0,true,false )
+                ,new CursorDef("T002944", "SELECT [CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SubtipoPoblacionSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002944_g33,1,0,true,false )
+                ,new CursorDef("T002945", "SELECT [SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, [RFC] AS SubtipoPersonaSolModDatosRFC, [SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion FROM [SUBTIPOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoPersonaId] = @SubtipoPersonaSolModDatosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002945_g34,1,0,true,false )
+                ,new CursorDef("T002946", "SELECT [PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @SubtipoPredioModificacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002946_g35,1,0,true,false )
+                ,new CursorDef("T0029g36", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT0029g36_g36,1,0,true,true )
+                ,new CursorDef("T0029g37", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId], [TipoInmuebleSolModPId] FROM [AL23SolicitudModificacionDatosSolUsoDes] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT0029g37_g37,1,0,true,true )
+                ,new CursorDef("T0029g38", "UPDATE [AL23SolicitudModificacionDatosGenerales] SET [SolicitudModificacionDatosGeneralesUltReg]=@SolicitudModificacionDatosGeneralesUltReg  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT0029g38_g38)
+                ,new CursorDef("T002950", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002950_g39,100,0,true,false )
+                ,new CursorDef("T002951", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002951_g40,100,0,true,false )
+                ,new CursorDef("T0029g41", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT0029g41_g41,1,0,true,false )
+                ,new CursorDef("T0029g42", "INSERT INTO [AL23SolicitudModificacionDatosGeneralesColindancias] ([SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudModificacionDatosGeneralesColId, @SolicitudModificacionDatosGeneralesColOrientacion, @SolicitudModificacionDatosGeneralesColMedida, @SolicitudModificacionDatosGeneralesColDescripcion, @CveFteMT)", GxErrorMask.GX_NOMASK,prmT0029g42_g42)
+                ,new CursorDef("T0029g43", "UPDATE [AL23SolicitudModificacionDatosGeneralesColindancias] SET [SolicitudModificacionDatosGeneralesColOrientacion]=@SolicitudModificacionDatosGeneralesColOrientacion, [SolicitudModificacionDatosGeneralesColMedida]=@SolicitudModificacionDatosGeneralesColMedida, [SolicitudModificacionDatosGeneralesColDescripcion]=@SolicitudModificacionDatosGeneralesColDescripcion  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId", GxErrorMask.GX_NOMASK,prmT0029g43_g43)
+                ,new CursorDef("T0029g44", "DELETE FROM [AL23SolicitudModificacionDatosGeneralesColindancias]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId", GxErrorMask.GX_NOMASK,prmT0029g44_g44)
+                ,new CursorDef("T002956", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002956_g45,100,0,true,false )
+                ,new CursorDef("T002957", "SELECT T1.[SolicitudModificacionDatosGeneralesId], T2.[ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, T2.[ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, T2.[ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal, T1.[CveFteMT], T1.[SubtipoServiciosSolModPredioId] FROM ([AL23SolicitudModificacionDatosGeneralesServicios] T1 WITH (NOLOCK) LEFT JOIN [AL23Servicios] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ServiciosPrediosId] = T1.[SubtipoServiciosSolModPredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId and T1.[SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ORDER BY T1.[CveFteMT], T1.[SolicitudModificacionDatosGeneralesId], T1.[SubtipoServiciosSolModPredioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002957_g46,100,0,true,false )
+                ,new CursorDef("T002958", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002958_g47,1,0,true,false )
+                ,new CursorDef("T0029g48", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT0029g48_g48,1,0,true,false )
+                ,new CursorDef("T0029g49", "INSERT INTO [AL23SolicitudModificacionDatosGeneralesServicios] ([SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId]) VALUES (@SolicitudModificacionDatosGeneralesId, @CveFteMT, @SubtipoServiciosSolModPredioId)", GxErrorMask.GX_NOMASK,prmT0029g49_g49)
+                ,new CursorDef("T0029g50", "DELETE FROM [AL23SolicitudModificacionDatosGeneralesServicios]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId", GxErrorMask.GX_NOMASK,prmT0029g50_g50)
+                ,new CursorDef("T002962", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002962_g51,1,0,true,false )
+                ,new CursorDef("T002963", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002963_g52,100,0,true,false )
+                ,new CursorDef("T002968", "SELECT T1.[SolicitudModificacionDatosGeneralesId], T2.[ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, T2.[ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, T2.[ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal, T1.[CveFteMT], T1.[SubtipoServiciosSolModPredioId] FROM ([AL23SolicitudModificacionDatosGeneralesServicios] T1 WITH (NOLOCK) LEFT JOIN [AL23Servicios] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ServiciosPrediosId] = T1.[SubtipoServiciosSolModPredioId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId and T1.[SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ORDER BY T1.[CveFteMT], T1.[SolicitudModificacionDatosGeneralesId], T1.[SubtipoServiciosSolModPredioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002968,100,0,true,false )
+                ,new CursorDef("T002969", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002969,1,0,true,false )
+                ,new CursorDef("T002970", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002970,1,0,true,false )
+                ,new CursorDef("T002971", "INSERT INTO [AL23SolicitudModificacionDatosGeneralesServicios] ([SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId]) VALUES (@SolicitudModificacionDatosGeneralesId, @CveFteMT, @SubtipoServiciosSolModPredioId)", GxErrorMask.GX_NOMASK,prmT002971)
+                ,new CursorDef("T002972", "DELETE FROM [AL23SolicitudModificacionDatosGeneralesServicios]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId", GxErrorMask.GX_NOMASK,prmT002972)
+                ,new CursorDef("T002929", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002929,1,0,true,false )
+                ,new CursorDef("T002974", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SubtipoServiciosSolModPredioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002974,100,0,true,false )
+                ,new CursorDef("T00292", "SELECT [SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00292,1,0,true,false )
+                ,new CursorDef("T00293", "SELECT [SolicitudModificacionDatosGeneralesId], [CveFteMT], [SubtipoServiciosSolModPredioId] FROM [AL23SolicitudModificacionDatosGeneralesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SubtipoServiciosSolModPredioId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00293,1,0,true,false )
+                ,new CursorDef("T00294", "SELECT [ServiciosDescripcion] AS SubtipoServiciosSolModPredioDescripcion, [ServiciosFactorDemerito] AS SubtipoServiciosSolModPredioFactor, [ServiciosMpal] AS SubtipoServiciosSolModPredioServMpal FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [ServiciosPrediosId] = @SubtipoServiciosSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00294,1,0,true,false )
+                ,new CursorDef("T00295", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00295,1,0,true,false )
+                ,new CursorDef("T00296", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT00296,1,0,true,false )
+                ,new CursorDef("T002936", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudModificacionDatosGeneralesId] > @SolicitudModificacionDatosGeneralesId) ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002936,1,0,true,true )
+                ,new CursorDef("T002937", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudModificacionDatosGeneralesId] < @SolicitudModificacionDatosGeneralesId) ORDER BY [CveFteMT] DESC, [SolicitudModificacionDatosGeneralesId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT002937,1,0,true,true )
+                ,new CursorDef("T002938", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID] FROM [AL23SolicitudModificacionDatosGenerales] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002938,1,0,true,false )
+                ,new CursorDef("T002939", "INSERT INTO [AL23SolicitudModificacionDatosGenerales] ([SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesStatus], [SolicitudModificacionDatosGeneralesFechaCreacion], [SolicitudModificacionDatosGeneralesAltaFecha], [SolicitudModificacionDatosGeneralesCveCatastralAnt], [SolicitudModificacionDatosGeneralesCodigoPostal], [SolicitudModificacionDatosGeneralesPropietarioActual], [SolicitudModificacionDatosGeneralesCopropietarios], [SolicitudModificacionDatosGeneralesCalle], [SolicitudModificacionDatosGeneralesNumero], [SolicitudModificacionDatosGeneralesNumInt], [SolicitudModificacionDatosGeneralesEntreCalle], [SolicitudModificacionDatosGeneralesYCalle], [SolicitudModificacionDatosGeneralesRegimenCondominio], [SolicitudModificacionDatosGeneralesCondominio], [SolicitudModificacionDatosGeneralesEscrituras], [SolicitudModificacionDatosGeneralesEscriturasAnt], [SolicitudModificacionDatosGeneralesObservaciones], [SolicitudModificacionDatosGeneralesFechaUltimoPago], [SolicitudModificacionDatosGeneralesUltReg], [SolicitudModificacionDatosGeneralesNivel], [SolicitudModificacionDatosGeneralesTodosServicios], [SolicitudModificacionDatosGeneralesNotaria], [SolicitudModificacionDatosGeneralesNotariaTxt], [SolicitudModificacionDatosGeneralesFechaEsc], [SolicitudModificacionDatosGeneralesNumDoc], [SolicitudModificacionDatosGeneralesVolDoc], [SolicitudModificacionDatosGeneralesTomoDoc], [SolicitudModificacionDatosGeneralesLibroDoc], [SolicitudModificacionDatosGeneralesFolioDoc], [SolicitudModificacionDatosGeneralesNoBoleta], [SolicitudModificacionDatosGeneralesFolioBol], [SolicitudModificacionDatosGeneralesPartidaBol], [SolicitudModificacionDatosGeneralesAFojasBol], [SolicitudModificacionDatosGeneralesTomoBol], [SolicitudModificacionDatosGeneralesSeccionBol], [SolicitudModificacionDatosGeneralesActoBol], [SolicitudModificacionDatosGeneralesLugarReg], [SolicitudModificacionDatosGeneralesFechaReg], [SolicitudModificacionDatosGeneralesFechaFolioEsc], [SolicitudModificacionDatosGeneralesEntidadCorett], [SolicitudModificacionDatosGUbicacion], [SolicitudModificacionDatosGUsuarioAlta], [SolicitudModificacionDatosGeneralesNota], [SolicitudModificacionDatosGeneralesAreaTotal], [SolicitudModificacionDatosGeneralesAreaPrivativa], [SolicitudModificacionDatosGeneralesAreaComun], [CveFteMT], [SubtipoRegimenPropSolModPredioId], [SubtipoTenenciaSolModPredioId], [SubtipoTipoDocumentoDatosGId], [SubtipoCondicionFisicaSolModPId], [SubtipoPoblacionSolModPredioId], [SubtipoPersonaSolModDatosId], [SubtipoPredioModificacionId], [SubtipoMunicipioId], [SubtipoLocalidadId], [SubtipoPaisId], [SubtipoEntidadFederativaId], [SubtipoRegionId], [SubtipoDistritoId], [SubtipoColoniaId], [SolicitudModDatosCategoriaID]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudModificacionDatosGeneralesStatus, @SolicitudModificacionDatosGeneralesFechaCreacion, @SolicitudModificacionDatosGeneralesAltaFecha, @SolicitudModificacionDatosGeneralesCveCatastralAnt, @SolicitudModificacionDatosGeneralesCodigoPostal, @SolicitudModificacionDatosGeneralesPropietarioActual, @SolicitudModificacionDatosGeneralesCopropietarios, @SolicitudModificacionDatosGeneralesCalle, @SolicitudModificacionDatosGeneralesNumero, @SolicitudModificacionDatosGeneralesNumInt, @SolicitudModificacionDatosGeneralesEntreCalle, @SolicitudModificacionDatosGeneralesYCalle, @SolicitudModificacionDatosGeneralesRegimenCondominio, @SolicitudModificacionDatosGeneralesCondominio, @SolicitudModificacionDatosGeneralesEscrituras, @SolicitudModificacionDatosGeneralesEscriturasAnt, @SolicitudModificacionDatosGeneralesObservaciones, @SolicitudModificacionDatosGeneralesFechaUltimoPago, @SolicitudModificacionDatosGeneralesUltReg, @SolicitudModificacionDatosGeneralesNivel, @SolicitudModificacionDatosGeneralesTodosServicios, @SolicitudModificacionDatosGeneralesNotaria, @SolicitudModificacionDatosGeneralesNotariaTxt, @SolicitudModificacionDatosGeneralesFechaEsc, @SolicitudModificacionDatosGeneralesNumDoc, @SolicitudModificacionDatosGeneralesVolDoc, @SolicitudModificacionDatosGeneralesTomoDoc, @SolicitudModificacionDatosGeneralesLibroDoc, @SolicitudModificacionDatosGeneralesFolioDoc, @SolicitudModificacionDatosGeneralesNoBoleta, @SolicitudModificacionDatosGeneralesFolioBol, @SolicitudModificacionDatosGeneralesPartidaBol, @SolicitudModificacionDatosGeneralesAFojasBol, @SolicitudModificacionDatosGeneralesTomoBol, @SolicitudModificacionDatosGeneralesSeccionBol, @SolicitudModificacionDatosGeneralesActoBol, @SolicitudModificacionDatosGeneralesLugarReg, @SolicitudModificacionDatosGeneralesFechaReg, @SolicitudModificacionDatosGeneralesFechaFolioEsc, @SolicitudModificacionDatosGeneralesEntidadCorett, @SolicitudModificacionDatosGUbicacion, @SolicitudModificacionDatosGUsuarioAlta, @SolicitudModificacionDatosGeneralesNota, @SolicitudModificacionDatosGeneralesAreaTotal, @SolicitudModificacionDatosGeneralesAreaPrivativa, @SolicitudModificacionDatosGeneralesAreaComun, @CveFteMT, @SubtipoRegimenPropSolModPredioId, @SubtipoTenenciaSolModPredioId, @SubtipoTipoDocumentoDatosGId, @SubtipoCondicionFisicaSolModPId, @SubtipoPoblacionSolModPredioId, @SubtipoPersonaSolModDatosId, @SubtipoPredioModificacionId, @SubtipoMunicipioId, @SubtipoLocalidadId, @SubtipoPaisId, @SubtipoEntidadFederativaId, @SubtipoRegionId, @SubtipoDistritoId, @SubtipoColoniaId, @SolicitudModDatosCategoriaID)", GxErrorMask.GX_NOMASK,prmT002939)
+                ,new CursorDef("T002940", "UPDATE [AL23SolicitudModificacionDatosGenerales] SET [SolicitudModificacionDatosGeneralesStatus]=@SolicitudModificacionDatosGeneralesStatus, [SolicitudModificacionDatosGeneralesFechaCreacion]=@SolicitudModificacionDatosGeneralesFechaCreacion, [SolicitudModificacionDatosGeneralesAltaFecha]=@SolicitudModificacionDatosGeneralesAltaFecha, [SolicitudModificacionDatosGeneralesCveCatastralAnt]=@SolicitudModificacionDatosGeneralesCveCatastralAnt, [SolicitudModificacionDatosGeneralesCodigoPostal]=@SolicitudModificacionDatosGeneralesCodigoPostal, [SolicitudModificacionDatosGeneralesPropietarioActual]=@SolicitudModificacionDatosGeneralesPropietarioActual, [SolicitudModificacionDatosGeneralesCopropietarios]=@SolicitudModificacionDatosGeneralesCopropietarios, [SolicitudModificacionDatosGeneralesCalle]=@SolicitudModificacionDatosGeneralesCalle, [SolicitudModificacionDatosGeneralesNumero]=@SolicitudModificacionDatosGeneralesNumero, [SolicitudModificacionDatosGeneralesNumInt]=@SolicitudModificacionDatosGeneralesNumInt, [SolicitudModificacionDatosGeneralesEntreCalle]=@SolicitudModificacionDatosGeneralesEntreCalle, [SolicitudModificacionDatosGeneralesYCalle]=@SolicitudModificacionDatosGeneralesYCalle, [SolicitudModificacionDatosGeneralesRegimenCondominio]=@SolicitudModificacionDatosGeneralesRegimenCondominio, [SolicitudModificacionDatosGeneralesCondominio]=@SolicitudModificacionDatosGeneralesCondominio, [SolicitudModificacionDatosGeneralesEscrituras]=@SolicitudModificacionDatosGeneralesEscrituras, [SolicitudModificacionDatosGeneralesEscriturasAnt]=@SolicitudModificacionDatosGeneralesEscriturasAnt, [SolicitudModificacionDatosGeneralesObservaciones]=@SolicitudModificacionDatosGeneralesObservaciones, [SolicitudModificacionDatosGeneralesFechaUltimoPago]=@SolicitudModificacionDatosGeneralesFechaUltimoPago, [SolicitudModificacionDatosGeneralesUltReg]=@SolicitudModificacionDatosGeneralesUltReg, [SolicitudModificacionDatosGeneralesNivel]=@SolicitudModificacionDatosGeneralesNivel, [SolicitudModificacionDatosGeneralesTodosServicios]=@SolicitudModificacionDatosGeneralesTodosServicios, [SolicitudModificacionDatosGeneralesNotaria]=@SolicitudModificacionDatosGeneralesNotaria, [SolicitudModificacionDatosGeneralesNotariaTxt]=@SolicitudModificacionDatosGeneralesNotariaTxt, [SolicitudModificacionDatosGeneralesFechaEsc]=@SolicitudModificacionDatosGeneralesFechaEsc, [SolicitudModificacionDatosGeneralesNumDoc]=@SolicitudModificacionDatosGeneralesNumDoc, [SolicitudModificacionDatosGeneralesVolDoc]=@SolicitudModificacionDatosGeneralesVolDoc, [SolicitudModificacionDatosGeneralesTomoDoc]=@SolicitudModificacionDatosGeneralesTomoDoc, [SolicitudModificacionDatosGeneralesLibroDoc]=@SolicitudModificacionDatosGeneralesLibroDoc, [SolicitudModificacionDatosGeneralesFolioDoc]=@SolicitudModificacionDatosGeneralesFolioDoc, [SolicitudModificacionDatosGeneralesNoBoleta]=@SolicitudModificacionDatosGeneralesNoBoleta, [SolicitudModificacionDatosGeneralesFolioBol]=@SolicitudModificacionDatosGeneralesFolioBol, [SolicitudModificacionDatosGeneralesPartidaBol]=@SolicitudModificacionDatosGeneralesPartidaBol, [SolicitudModificacionDatosGeneralesAFojasBol]=@SolicitudModificacionDatosGeneralesAFojasBol, [SolicitudModificacionDatosGeneralesTomoBol]=@SolicitudModificacionDatosGeneralesTomoBol, [SolicitudModificacionDatosGeneralesSeccionBol]=@SolicitudModificacionDatosGeneralesSeccionBol, [SolicitudModificacionDatosGeneralesActoBol]=@SolicitudModificacionDatosGeneralesActoBol, [SolicitudModificacionDatosGeneralesLugarReg]=@SolicitudModificacionDatosGeneralesLugarReg, [SolicitudModificacionDatosGeneralesFechaReg]=@SolicitudModificacionDatosGeneralesFechaReg, [SolicitudModificacionDatosGeneralesFechaFolioEsc]=@SolicitudModificacionDatosGeneralesFechaFolioEsc, [SolicitudModificacionDatosGeneralesEntidadCorett]=@SolicitudModificacionDatosGeneralesEntidadCorett, [SolicitudModificacionDatosGUbicacion]=@SolicitudModificacionDatosGUbicacion, [SolicitudModificacionDatosGUsuarioAlta]=@SolicitudModificacionDatosGUsuarioAlta, [SolicitudModificacionDatosGeneralesNota]=@SolicitudModificacionDatosGeneralesNota, [SolicitudModificacionDatosGeneralesAreaTotal]=@SolicitudModificacionDatosGeneralesAreaTotal, [SolicitudModificacionDatosGeneralesAreaPrivativa]=@SolicitudModificacionDatosGeneralesAreaPrivativa, [SolicitudModificacionDatosGeneralesAreaComun]=@SolicitudModificacionDatosGeneralesAreaComun, [SubtipoRegimenPropSolModPredioId]=@SubtipoRegimenPropSolModPredioId, [SubtipoTenenciaSolModPredioId]=@SubtipoTenenciaSolModPredioId, [SubtipoTipoDocumentoDatosGId]=@SubtipoTipoDocumentoDatosGId, [SubtipoCondicionFisicaSolModPId]=@SubtipoCondicionFisicaSolModPId, [SubtipoPoblacionSolModPredioId]=@SubtipoPoblacionSolModPredioId, [SubtipoPersonaSolModDatosId]=@SubtipoPersonaSolModDatosId, [SubtipoPredioModificacionId]=@SubtipoPredioModificacionId, [SubtipoMunicipioId]=@SubtipoMunicipioId, [SubtipoLocalidadId]=@SubtipoLocalidadId, [SubtipoPaisId]=@SubtipoPaisId, [SubtipoEntidadFederativaId]=@SubtipoEntidadFederativaId, [SubtipoRegionId]=@SubtipoRegionId, [SubtipoDistritoId]=@SubtipoDistritoId, [SubtipoColoniaId]=@SubtipoColoniaId, [SolicitudModDatosCategoriaID]=@SolicitudModDatosCategoriaID  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT002940)
+                ,new CursorDef("T002941", "DELETE FROM [AL23SolicitudModificacionDatosGenerales]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT002941)
+                ,new CursorDef("T002942", "SELECT [RegimenPropiedadNombre] AS SubtipoRegimenPropSolModPredioNombre FROM [AlRegimenPropiedad] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [RegimenPropiedadId] = @SubtipoRegimenPropSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002942,1,0,true,false )
+                ,new CursorDef("T002943", "SELECT [TenenciaNombre] AS SubtipoTenenciaSolModPredioNombre FROM [AlTenencia] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TenenciaId] = @SubtipoTenenciaSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002943,1,0,true,false )
+                ,new CursorDef("T002947", "SELECT [SubtipoPersonaNombre] AS SubtipoPersonaSolModDatosNombre, [RFC] AS SubtipoPersonaSolModDatosRFC, [SubtipoPersonaDireccion] AS SubtipoPersonaSolModDatosDireccion FROM [SUBTIPOPERSONA] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoPersonaId] = @SubtipoPersonaSolModDatosId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002947,1,0,true,false )
+                ,new CursorDef("T002949", "SELECT [CondicionFisicaNombre] AS SubtipoCondicionFisicaSolModPNombre FROM [AlCondicionFisica] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CondicionFisicaId] = @SubtipoCondicionFisicaSolModPId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002949,1,0,true,false )
+                ,new CursorDef("T002950", "SELECT [CatastroPoblacionNombre] AS SubtipoPoblacionSolModPredioNombre FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SubtipoPoblacionSolModPredioId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002950,1,0,true,false )
+                ,new CursorDef("T002951", "SELECT [PredioCveCatastral] AS SubtipoPredioModificacionCveCatastral FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @SubtipoPredioModificacionId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002951,1,0,true,false )
+                ,new CursorDef("T002952", "SELECT [CategoriaPredioDescripcion] AS SolicitudModDatosCategoriaDescripcion FROM [AL23CategoriaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CategoriaPredioId] = @SolicitudModDatosCategoriaID ",true, GxErrorMask.GX_NOMASK, false, this,prmT002952,1,0,true,false )
+                ,new CursorDef("T002953", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId], [TipoInmuebleSolModPId] FROM [AL23SolicitudModificacionDatosSolUsoDes] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002953,1,0,true,true )
+                ,new CursorDef("T002954", "UPDATE [AL23SolicitudModificacionDatosGenerales] SET [SolicitudModificacionDatosGeneralesUltReg]=@SolicitudModificacionDatosGeneralesUltReg  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId", GxErrorMask.GX_NOMASK,prmT002954)
+                ,new CursorDef("T002955", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002955,100,0,true,false )
+                ,new CursorDef("T002956", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002956,100,0,true,false )
+                ,new CursorDef("T002957", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002957,1,0,true,false )
+                ,new CursorDef("T002958", "INSERT INTO [AL23SolicitudDatosGeneralesConstruccion] ([SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId], [SolicitudDatosGeneralesConsDesTipo], [SolicitudDatosGeneralesConsEst], [SolicitudDatosGeneralesConsArea], [SolicitudDatosGeneralesConsImporte], [SolicitudDatosGeneralesConsClase], [CveFteMT]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudDatosGeneralesConsId, @SolicitudDatosGeneralesConsDesTipo, @SolicitudDatosGeneralesConsEst, @SolicitudDatosGeneralesConsArea, @SolicitudDatosGeneralesConsImporte, @SolicitudDatosGeneralesConsClase, @CveFteMT)", GxErrorMask.GX_NOMASK,prmT002958)
+                ,new CursorDef("T002959", "UPDATE [AL23SolicitudDatosGeneralesConstruccion] SET [SolicitudDatosGeneralesConsDesTipo]=@SolicitudDatosGeneralesConsDesTipo, [SolicitudDatosGeneralesConsEst]=@SolicitudDatosGeneralesConsEst, [SolicitudDatosGeneralesConsArea]=@SolicitudDatosGeneralesConsArea, [SolicitudDatosGeneralesConsImporte]=@SolicitudDatosGeneralesConsImporte, [SolicitudDatosGeneralesConsClase]=@SolicitudDatosGeneralesConsClase  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId", GxErrorMask.GX_NOMASK,prmT002959)
+                ,new CursorDef("T002960", "DELETE FROM [AL23SolicitudDatosGeneralesConstruccion]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudDatosGeneralesConsId] = @SolicitudDatosGeneralesConsId", GxErrorMask.GX_NOMASK,prmT002960)
+                ,new CursorDef("T002961", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] FROM [AL23SolicitudDatosGeneralesConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudDatosGeneralesConsId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002961,100,0,true,false )
+                ,new CursorDef("T002962", "SELECT [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002962,100,0,true,false )
+                ,new CursorDef("T002963", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId ",true, GxErrorMask.GX_NOMASK, false, this,prmT002963,1,0,true,false )
+                ,new CursorDef("T002964", "INSERT INTO [AL23SolicitudModificacionDatosGeneralesColindancias] ([SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId], [SolicitudModificacionDatosGeneralesColOrientacion], [SolicitudModificacionDatosGeneralesColMedida], [SolicitudModificacionDatosGeneralesColDescripcion], [CveFteMT]) VALUES (@SolicitudModificacionDatosGeneralesId, @SolicitudModificacionDatosGeneralesColId, @SolicitudModificacionDatosGeneralesColOrientacion, @SolicitudModificacionDatosGeneralesColMedida, @SolicitudModificacionDatosGeneralesColDescripcion, @CveFteMT)", GxErrorMask.GX_NOMASK,prmT002964)
+                ,new CursorDef("T002965", "UPDATE [AL23SolicitudModificacionDatosGeneralesColindancias] SET [SolicitudModificacionDatosGeneralesColOrientacion]=@SolicitudModificacionDatosGeneralesColOrientacion, [SolicitudModificacionDatosGeneralesColMedida]=@SolicitudModificacionDatosGeneralesColMedida, [SolicitudModificacionDatosGeneralesColDescripcion]=@SolicitudModificacionDatosGeneralesColDescripcion  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId", GxErrorMask.GX_NOMASK,prmT002965)
+                ,new CursorDef("T002966", "DELETE FROM [AL23SolicitudModificacionDatosGeneralesColindancias]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId AND [SolicitudModificacionDatosGeneralesColId] = @SolicitudModificacionDatosGeneralesColId", GxErrorMask.GX_NOMASK,prmT002966)
+                ,new CursorDef("T002967", "SELECT [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] FROM [AL23SolicitudModificacionDatosGeneralesColindancias] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudModificacionDatosGeneralesId] = @SolicitudModificacionDatosGeneralesId ORDER BY [CveFteMT], [SolicitudModificacionDatosGeneralesId], [SolicitudModificacionDatosGeneralesColId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002967,100,0,true,false )
             };
          }
       }
@@ -1099,14 +1410,6 @@ namespace GeneXus.Programs {
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   return;
                case 25 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                  ((int[]) buf[1])[0] = rslt.getInt(2);
-                  return;
-               case 26 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                  ((int[]) buf[1])[0] = rslt.getInt(2);
-                  return;
-               case 27 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((string[]) buf[1])[0] = rslt.getVarchar(2);
                   ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
@@ -1215,6 +1518,14 @@ namespace GeneXus.Programs {
                   ((int[]) buf[105])[0] = rslt.getInt(63);
                   ((bool[]) buf[106])[0] = rslt.wasNull(63);
                   return;
+               case 29 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
+               case 30 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
                case 31 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
@@ -1226,14 +1537,14 @@ namespace GeneXus.Programs {
                case 33 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(2);
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(3);
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
                   return;
                case 34 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
                   return;
                case 35 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
@@ -1241,47 +1552,19 @@ namespace GeneXus.Programs {
                   return;
                case 36 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
                   return;
                case 37 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  return;
-               case 38 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 39 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
                   return;
                case 40 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                  ((int[]) buf[1])[0] = rslt.getInt(2);
-                  return;
-               case 41 :
-                  ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((int[]) buf[1])[0] = rslt.getInt(2);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
-                  ((bool[]) buf[3])[0] = rslt.wasNull(3);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(4);
-                  ((bool[]) buf[5])[0] = rslt.wasNull(4);
-                  ((decimal[]) buf[6])[0] = rslt.getDecimal(5);
-                  ((bool[]) buf[7])[0] = rslt.wasNull(5);
-                  ((decimal[]) buf[8])[0] = rslt.getDecimal(6);
-                  ((bool[]) buf[9])[0] = rslt.wasNull(6);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(7);
-                  ((bool[]) buf[11])[0] = rslt.wasNull(7);
-                  ((string[]) buf[12])[0] = rslt.getVarchar(8);
-                  return;
-               case 42 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                  ((int[]) buf[1])[0] = rslt.getInt(2);
-                  ((int[]) buf[2])[0] = rslt.getInt(3);
-                  return;
-               case 46 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
-                  ((int[]) buf[1])[0] = rslt.getInt(2);
-                  ((int[]) buf[2])[0] = rslt.getInt(3);
-                  return;
-               case 47 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
@@ -1289,10 +1572,47 @@ namespace GeneXus.Programs {
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
                   return;
+               case 41 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 45 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 46 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(3);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[6])[0] = rslt.wasNull(4);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(5);
+                  ((int[]) buf[8])[0] = rslt.getInt(6);
+                  return;
+               case 47 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((decimal[]) buf[2])[0] = rslt.getDecimal(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  return;
                case 48 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 51 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((decimal[]) buf[2])[0] = rslt.getDecimal(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
                   return;
                case 52 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
@@ -1332,6 +1652,241 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[5])[0] = rslt.wasNull(3);
                   return;
                case 59 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 60 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 61 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 62 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((decimal[]) buf[2])[0] = rslt.getDecimal(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  return;
+               case 63 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6);
+                  return;
+               case 64 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6);
+                  return;
+               case 65 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  return;
+               case 66 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  return;
+               case 67 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getVarchar(2);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(3);
+                  ((DateTime[]) buf[4])[0] = rslt.getGXDateTime(4);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5);
+                  ((bool[]) buf[6])[0] = rslt.wasNull(5);
+                  ((int[]) buf[7])[0] = rslt.getInt(6);
+                  ((bool[]) buf[8])[0] = rslt.wasNull(6);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(7);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(7);
+                  ((string[]) buf[11])[0] = rslt.getVarchar(8);
+                  ((bool[]) buf[12])[0] = rslt.wasNull(8);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[14])[0] = rslt.getVarchar(10);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(11);
+                  ((bool[]) buf[16])[0] = rslt.wasNull(11);
+                  ((string[]) buf[17])[0] = rslt.getVarchar(12);
+                  ((bool[]) buf[18])[0] = rslt.wasNull(12);
+                  ((string[]) buf[19])[0] = rslt.getVarchar(13);
+                  ((bool[]) buf[20])[0] = rslt.wasNull(13);
+                  ((string[]) buf[21])[0] = rslt.getVarchar(14);
+                  ((bool[]) buf[22])[0] = rslt.wasNull(14);
+                  ((string[]) buf[23])[0] = rslt.getVarchar(15);
+                  ((bool[]) buf[24])[0] = rslt.wasNull(15);
+                  ((string[]) buf[25])[0] = rslt.getVarchar(16);
+                  ((string[]) buf[26])[0] = rslt.getVarchar(17);
+                  ((bool[]) buf[27])[0] = rslt.wasNull(17);
+                  ((string[]) buf[28])[0] = rslt.getVarchar(18);
+                  ((bool[]) buf[29])[0] = rslt.wasNull(18);
+                  ((DateTime[]) buf[30])[0] = rslt.getGXDate(19);
+                  ((bool[]) buf[31])[0] = rslt.wasNull(19);
+                  ((int[]) buf[32])[0] = rslt.getInt(20);
+                  ((bool[]) buf[33])[0] = rslt.wasNull(20);
+                  ((short[]) buf[34])[0] = rslt.getShort(21);
+                  ((bool[]) buf[35])[0] = rslt.wasNull(21);
+                  ((bool[]) buf[36])[0] = rslt.getBool(22);
+                  ((bool[]) buf[37])[0] = rslt.wasNull(22);
+                  ((short[]) buf[38])[0] = rslt.getShort(23);
+                  ((bool[]) buf[39])[0] = rslt.wasNull(23);
+                  ((string[]) buf[40])[0] = rslt.getVarchar(24);
+                  ((bool[]) buf[41])[0] = rslt.wasNull(24);
+                  ((DateTime[]) buf[42])[0] = rslt.getGXDate(25);
+                  ((bool[]) buf[43])[0] = rslt.wasNull(25);
+                  ((string[]) buf[44])[0] = rslt.getVarchar(26);
+                  ((bool[]) buf[45])[0] = rslt.wasNull(26);
+                  ((string[]) buf[46])[0] = rslt.getVarchar(27);
+                  ((bool[]) buf[47])[0] = rslt.wasNull(27);
+                  ((string[]) buf[48])[0] = rslt.getVarchar(28);
+                  ((bool[]) buf[49])[0] = rslt.wasNull(28);
+                  ((string[]) buf[50])[0] = rslt.getVarchar(29);
+                  ((bool[]) buf[51])[0] = rslt.wasNull(29);
+                  ((string[]) buf[52])[0] = rslt.getVarchar(30);
+                  ((bool[]) buf[53])[0] = rslt.wasNull(30);
+                  ((string[]) buf[54])[0] = rslt.getVarchar(31);
+                  ((bool[]) buf[55])[0] = rslt.wasNull(31);
+                  ((string[]) buf[56])[0] = rslt.getVarchar(32);
+                  ((bool[]) buf[57])[0] = rslt.wasNull(32);
+                  ((string[]) buf[58])[0] = rslt.getVarchar(33);
+                  ((bool[]) buf[59])[0] = rslt.wasNull(33);
+                  ((string[]) buf[60])[0] = rslt.getVarchar(34);
+                  ((bool[]) buf[61])[0] = rslt.wasNull(34);
+                  ((string[]) buf[62])[0] = rslt.getVarchar(35);
+                  ((bool[]) buf[63])[0] = rslt.wasNull(35);
+                  ((string[]) buf[64])[0] = rslt.getVarchar(36);
+                  ((bool[]) buf[65])[0] = rslt.wasNull(36);
+                  ((string[]) buf[66])[0] = rslt.getVarchar(37);
+                  ((bool[]) buf[67])[0] = rslt.wasNull(37);
+                  ((string[]) buf[68])[0] = rslt.getVarchar(38);
+                  ((bool[]) buf[69])[0] = rslt.wasNull(38);
+                  ((DateTime[]) buf[70])[0] = rslt.getGXDate(39);
+                  ((bool[]) buf[71])[0] = rslt.wasNull(39);
+                  ((DateTime[]) buf[72])[0] = rslt.getGXDate(40);
+                  ((bool[]) buf[73])[0] = rslt.wasNull(40);
+                  ((string[]) buf[74])[0] = rslt.getVarchar(41);
+                  ((bool[]) buf[75])[0] = rslt.wasNull(41);
+                  ((string[]) buf[76])[0] = rslt.getVarchar(42);
+                  ((bool[]) buf[77])[0] = rslt.wasNull(42);
+                  ((string[]) buf[78])[0] = rslt.getVarchar(43);
+                  ((bool[]) buf[79])[0] = rslt.wasNull(43);
+                  ((string[]) buf[80])[0] = rslt.getVarchar(44);
+                  ((bool[]) buf[81])[0] = rslt.wasNull(44);
+                  ((decimal[]) buf[82])[0] = rslt.getDecimal(45);
+                  ((bool[]) buf[83])[0] = rslt.wasNull(45);
+                  ((decimal[]) buf[84])[0] = rslt.getDecimal(46);
+                  ((bool[]) buf[85])[0] = rslt.wasNull(46);
+                  ((decimal[]) buf[86])[0] = rslt.getDecimal(47);
+                  ((bool[]) buf[87])[0] = rslt.wasNull(47);
+                  ((string[]) buf[88])[0] = rslt.getVarchar(48);
+                  ((int[]) buf[89])[0] = rslt.getInt(49);
+                  ((int[]) buf[90])[0] = rslt.getInt(50);
+                  ((int[]) buf[91])[0] = rslt.getInt(51);
+                  ((bool[]) buf[92])[0] = rslt.wasNull(51);
+                  ((int[]) buf[93])[0] = rslt.getInt(52);
+                  ((int[]) buf[94])[0] = rslt.getInt(53);
+                  ((int[]) buf[95])[0] = rslt.getInt(54);
+                  ((bool[]) buf[96])[0] = rslt.wasNull(54);
+                  ((long[]) buf[97])[0] = rslt.getLong(55);
+                  ((string[]) buf[98])[0] = rslt.getVarchar(56);
+                  ((string[]) buf[99])[0] = rslt.getVarchar(57);
+                  ((string[]) buf[100])[0] = rslt.getVarchar(58);
+                  ((string[]) buf[101])[0] = rslt.getVarchar(59);
+                  ((string[]) buf[102])[0] = rslt.getVarchar(60);
+                  ((string[]) buf[103])[0] = rslt.getVarchar(61);
+                  ((string[]) buf[104])[0] = rslt.getVarchar(62);
+                  ((int[]) buf[105])[0] = rslt.getInt(63);
+                  ((bool[]) buf[106])[0] = rslt.wasNull(63);
+                  return;
+               case 71 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
+               case 72 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
+               case 73 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  return;
+               case 74 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
+               case 75 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
+               case 76 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
+               case 77 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  return;
+               case 78 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 80 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  return;
+               case 81 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(3);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(4);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(4);
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(5);
+                  ((bool[]) buf[7])[0] = rslt.wasNull(5);
+                  ((decimal[]) buf[8])[0] = rslt.getDecimal(6);
+                  ((bool[]) buf[9])[0] = rslt.wasNull(6);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(7);
+                  ((bool[]) buf[11])[0] = rslt.wasNull(7);
+                  ((string[]) buf[12])[0] = rslt.getVarchar(8);
+                  return;
+               case 82 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 86 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 87 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5);
+                  ((string[]) buf[5])[0] = rslt.getVarchar(6);
+                  return;
+               case 88 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 92 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
@@ -1484,14 +2039,505 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
                case 26 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameterDatetime(3, (DateTime)parms[3]);
+                  }
+                  stmt.SetParameterDatetime(4, (DateTime)parms[4]);
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (int)parms[8]);
+                  }
+                  if ( (bool)parms[9] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[10]);
+                  }
+                  stmt.SetParameter(8, (string)parms[11]);
+                  stmt.SetParameter(9, (string)parms[12]);
+                  if ( (bool)parms[13] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (string)parms[14]);
+                  }
+                  if ( (bool)parms[15] )
+                  {
+                     stmt.setNull( 11 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(11, (string)parms[16]);
+                  }
+                  if ( (bool)parms[17] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (string)parms[18]);
+                  }
+                  if ( (bool)parms[19] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (string)parms[20]);
+                  }
+                  if ( (bool)parms[21] )
+                  {
+                     stmt.setNull( 14 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(14, (string)parms[22]);
+                  }
+                  stmt.SetParameter(15, (string)parms[23]);
+                  if ( (bool)parms[24] )
+                  {
+                     stmt.setNull( 16 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(16, (string)parms[25]);
+                  }
+                  if ( (bool)parms[26] )
+                  {
+                     stmt.setNull( 17 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(17, (string)parms[27]);
+                  }
+                  if ( (bool)parms[28] )
+                  {
+                     stmt.setNull( 18 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameterDatetime(18, (DateTime)parms[29]);
+                  }
+                  if ( (bool)parms[30] )
+                  {
+                     stmt.setNull( 19 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(19, (int)parms[31]);
+                  }
+                  if ( (bool)parms[32] )
+                  {
+                     stmt.setNull( 20 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(20, (short)parms[33]);
+                  }
+                  stmt.SetParameter(21, (string)parms[34]);
+                  stmt.SetParameter(22, (int)parms[35]);
+                  stmt.SetParameter(23, (int)parms[36]);
+                  stmt.SetParameter(24, (int)parms[37]);
+                  stmt.SetParameter(25, (int)parms[38]);
+                  if ( (bool)parms[39] )
+                  {
+                     stmt.setNull( 26 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(26, (int)parms[40]);
+                  }
+                  stmt.SetParameter(27, (long)parms[41]);
+                  stmt.SetParameter(28, (string)parms[42]);
+                  stmt.SetParameter(29, (string)parms[43]);
+                  stmt.SetParameter(30, (string)parms[44]);
+                  stmt.SetParameter(31, (string)parms[45]);
+                  stmt.SetParameter(32, (string)parms[46]);
+                  stmt.SetParameter(33, (string)parms[47]);
+                  stmt.SetParameter(34, (string)parms[48]);
+                  if ( (bool)parms[49] )
+                  {
+                     stmt.setNull( 35 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(35, (int)parms[50]);
+                  }
                   return;
                case 27 :
                   stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameterDatetime(2, (DateTime)parms[2]);
+                  }
+                  stmt.SetParameterDatetime(3, (DateTime)parms[3]);
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (int)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[9]);
+                  }
+                  stmt.SetParameter(7, (string)parms[10]);
+                  stmt.SetParameter(8, (string)parms[11]);
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (string)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (string)parms[15]);
+                  }
+                  if ( (bool)parms[16] )
+                  {
+                     stmt.setNull( 11 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(11, (string)parms[17]);
+                  }
+                  if ( (bool)parms[18] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (string)parms[19]);
+                  }
+                  if ( (bool)parms[20] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (string)parms[21]);
+                  }
+                  stmt.SetParameter(14, (string)parms[22]);
+                  if ( (bool)parms[23] )
+                  {
+                     stmt.setNull( 15 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(15, (string)parms[24]);
+                  }
+                  if ( (bool)parms[25] )
+                  {
+                     stmt.setNull( 16 , SqlDbType.VarChar );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(16, (string)parms[26]);
+                  }
+                  if ( (bool)parms[27] )
+                  {
+                     stmt.setNull( 17 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameterDatetime(17, (DateTime)parms[28]);
+                  }
+                  if ( (bool)parms[29] )
+                  {
+                     stmt.setNull( 18 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(18, (int)parms[30]);
+                  }
+                  if ( (bool)parms[31] )
+                  {
+                     stmt.setNull( 19 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(19, (short)parms[32]);
+                  }
+                  stmt.SetParameter(20, (int)parms[33]);
+                  stmt.SetParameter(21, (int)parms[34]);
+                  stmt.SetParameter(22, (int)parms[35]);
+                  stmt.SetParameter(23, (int)parms[36]);
+                  if ( (bool)parms[37] )
+                  {
+                     stmt.setNull( 24 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(24, (int)parms[38]);
+                  }
+                  stmt.SetParameter(25, (long)parms[39]);
+                  stmt.SetParameter(26, (string)parms[40]);
+                  stmt.SetParameter(27, (string)parms[41]);
+                  stmt.SetParameter(28, (string)parms[42]);
+                  stmt.SetParameter(29, (string)parms[43]);
+                  stmt.SetParameter(30, (string)parms[44]);
+                  stmt.SetParameter(31, (string)parms[45]);
+                  stmt.SetParameter(32, (string)parms[46]);
+                  if ( (bool)parms[47] )
+                  {
+                     stmt.setNull( 33 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(33, (int)parms[48]);
+                  }
+                  stmt.SetParameter(34, (string)parms[49]);
+                  stmt.SetParameter(35, (int)parms[50]);
                   return;
                case 28 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 29 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 30 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 31 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 32 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 33 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 34 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (int)parms[2]);
+                  }
+                  return;
+               case 35 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (long)parms[1]);
+                  return;
+               case 36 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 37 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 38 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (int)parms[1]);
+                  }
+                  stmt.SetParameter(2, (string)parms[2]);
+                  stmt.SetParameter(3, (int)parms[3]);
+                  return;
+               case 40 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 41 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 42 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(4, (decimal)parms[3]);
+                  stmt.SetParameter(5, (string)parms[4]);
+                  stmt.SetParameter(6, (string)parms[5]);
+                  return;
+               case 43 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (decimal)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  stmt.SetParameter(5, (int)parms[4]);
+                  stmt.SetParameter(6, (int)parms[5]);
+                  return;
+               case 44 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 45 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 46 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 47 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 48 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 49 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 50 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 51 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 52 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 53 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 54 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 55 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 56 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 57 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 58 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 59 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 60 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 61 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 62 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 63 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 64 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 65 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 66 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 67 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  return;
+               case 68 :
                   stmt.SetParameter(1, (int)parms[0]);
                   stmt.SetParameter(2, (string)parms[1]);
                   if ( (bool)parms[2] )
@@ -1864,7 +2910,7 @@ namespace GeneXus.Programs {
                      stmt.SetParameter(63, (int)parms[106]);
                   }
                   return;
-               case 29 :
+               case 69 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
                   {
@@ -2237,19 +3283,19 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(62, (string)parms[105]);
                   stmt.SetParameter(63, (int)parms[106]);
                   return;
-               case 30 :
+               case 70 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-               case 31 :
+               case 71 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-               case 32 :
+               case 72 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-               case 33 :
+               case 73 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
                   {
@@ -2260,19 +3306,19 @@ namespace GeneXus.Programs {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
                   return;
-               case 34 :
+               case 74 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-               case 35 :
+               case 75 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-               case 36 :
+               case 76 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (long)parms[1]);
                   return;
-               case 37 :
+               case 77 :
                   stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
                   {
@@ -2283,11 +3329,11 @@ namespace GeneXus.Programs {
                      stmt.SetParameter(2, (int)parms[2]);
                   }
                   return;
-               case 38 :
+               case 78 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-               case 39 :
+               case 79 :
                   if ( (bool)parms[0] )
                   {
                      stmt.setNull( 1 , SqlDbType.Int );
@@ -2299,17 +3345,17 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(2, (string)parms[2]);
                   stmt.SetParameter(3, (int)parms[3]);
                   return;
-               case 41 :
+               case 81 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
                   return;
-               case 42 :
+               case 82 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
                   return;
-               case 43 :
+               case 83 :
                   stmt.SetParameter(1, (int)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   if ( (bool)parms[2] )
@@ -2354,7 +3400,7 @@ namespace GeneXus.Programs {
                   }
                   stmt.SetParameter(8, (string)parms[12]);
                   return;
-               case 44 :
+               case 84 :
                   if ( (bool)parms[0] )
                   {
                      stmt.setNull( 1 , SqlDbType.VarChar );
@@ -2399,26 +3445,26 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(7, (int)parms[11]);
                   stmt.SetParameter(8, (int)parms[12]);
                   return;
-               case 45 :
+               case 85 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
                   return;
-               case 46 :
+               case 86 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
-               case 47 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  stmt.SetParameter(3, (int)parms[2]);
-                  return;
-               case 48 :
+               case 87 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
                   return;
-               case 49 :
+               case 88 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 89 :
                   stmt.SetParameter(1, (int)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   stmt.SetParameter(3, (string)parms[2]);
@@ -2426,7 +3472,7 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(5, (string)parms[4]);
                   stmt.SetParameter(6, (string)parms[5]);
                   return;
-               case 50 :
+               case 90 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (decimal)parms[1]);
                   stmt.SetParameter(3, (string)parms[2]);
@@ -2434,44 +3480,12 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(5, (int)parms[4]);
                   stmt.SetParameter(6, (int)parms[5]);
                   return;
-               case 51 :
+               case 91 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   stmt.SetParameter(3, (int)parms[2]);
                   return;
-               case 52 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  return;
-               case 53 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  stmt.SetParameter(3, (int)parms[2]);
-                  return;
-               case 54 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  return;
-               case 55 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  stmt.SetParameter(3, (int)parms[2]);
-                  return;
-               case 56 :
-                  stmt.SetParameter(1, (int)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameter(3, (int)parms[2]);
-                  return;
-               case 57 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  stmt.SetParameter(3, (int)parms[2]);
-                  return;
-               case 58 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  return;
-               case 59 :
+               case 92 :
                   stmt.SetParameter(1, (string)parms[0]);
                   stmt.SetParameter(2, (int)parms[1]);
                   return;
