@@ -1954,11 +1954,11 @@ namespace GeneXus.Programs {
             {
                 if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
                 {
-                    Z3188SolicitudDatosGeneralesConsDesTipo = T00298_A3188SolicitudDatosGeneralesConsDesTipo[0];
-                    Z3189SolicitudDatosGeneralesConsEst = T00298_A3189SolicitudDatosGeneralesConsEst[0];
-                    Z3190SolicitudDatosGeneralesConsArea = T00298_A3190SolicitudDatosGeneralesConsArea[0];
-                    Z3191SolicitudDatosGeneralesConsImporte = T00298_A3191SolicitudDatosGeneralesConsImporte[0];
-                    Z3192SolicitudDatosGeneralesConsClase = T00298_A3192SolicitudDatosGeneralesConsClase[0];
+                    Z3188SolicitudDatosGeneralesConsDesTipo = T00298c_A3188SolicitudDatosGeneralesConsDesTipo[0];
+                    Z3189SolicitudDatosGeneralesConsEst = T00298c_A3189SolicitudDatosGeneralesConsEst[0];
+                    Z3190SolicitudDatosGeneralesConsArea = T00298c_A3190SolicitudDatosGeneralesConsArea[0];
+                    Z3191SolicitudDatosGeneralesConsImporte = T00298c_A3191SolicitudDatosGeneralesConsImporte[0];
+                    Z3192SolicitudDatosGeneralesConsClase = T00298c_A3192SolicitudDatosGeneralesConsClase[0];
                 }
                 else
                 {
@@ -2087,17 +2087,17 @@ namespace GeneXus.Programs {
                 ZM29283( 105) ;
                 RcdFound283 = 1;
                 InitializeNonKey29283( ) ;
-                A3187SolicitudDatosGeneralesConsId = T00298_A3187SolicitudDatosGeneralesConsId[0];
-                A3188SolicitudDatosGeneralesConsDesTipo = T00298_A3188SolicitudDatosGeneralesConsDesTipo[0];
-                n3188SolicitudDatosGeneralesConsDesTipo = T00298_n3188SolicitudDatosGeneralesConsDesTipo[0];
-                A3189SolicitudDatosGeneralesConsEst = T00298_A3189SolicitudDatosGeneralesConsEst[0];
-                n3189SolicitudDatosGeneralesConsEst = T00298_n3189SolicitudDatosGeneralesConsEst[0];
-                A3190SolicitudDatosGeneralesConsArea = T00298_A3190SolicitudDatosGeneralesConsArea[0];
-                n3190SolicitudDatosGeneralesConsArea = T00298_n3190SolicitudDatosGeneralesConsArea[0];
-                A3191SolicitudDatosGeneralesConsImporte = T00298_A3191SolicitudDatosGeneralesConsImporte[0];
-                n3191SolicitudDatosGeneralesConsImporte = T00298_n3191SolicitudDatosGeneralesConsImporte[0];
-                A3192SolicitudDatosGeneralesConsClase = T00298_A3192SolicitudDatosGeneralesConsClase[0];
-                n3192SolicitudDatosGeneralesConsClase = T00298_n3192SolicitudDatosGeneralesConsClase[0];
+                A3187SolicitudDatosGeneralesConsId = T00298c_A3187SolicitudDatosGeneralesConsId[0];
+                A3188SolicitudDatosGeneralesConsDesTipo = T00298c_A3188SolicitudDatosGeneralesConsDesTipo[0];
+                n3188SolicitudDatosGeneralesConsDesTipo = T00298c_n3188SolicitudDatosGeneralesConsDesTipo[0];
+                A3189SolicitudDatosGeneralesConsEst = T00298c_A3189SolicitudDatosGeneralesConsEst[0];
+                n3189SolicitudDatosGeneralesConsEst = T00298c_n3189SolicitudDatosGeneralesConsEst[0];
+                A3190SolicitudDatosGeneralesConsArea = T00298c_A3190SolicitudDatosGeneralesConsArea[0];
+                n3190SolicitudDatosGeneralesConsArea = T00298c_n3190SolicitudDatosGeneralesConsArea[0];
+                A3191SolicitudDatosGeneralesConsImporte = T00298c_A3191SolicitudDatosGeneralesConsImporte[0];
+                n3191SolicitudDatosGeneralesConsImporte = T00298c_n3191SolicitudDatosGeneralesConsImporte[0];
+                A3192SolicitudDatosGeneralesConsClase = T00298c_A3192SolicitudDatosGeneralesConsClase[0];
+                n3192SolicitudDatosGeneralesConsClase = T00298c_n3192SolicitudDatosGeneralesConsClase[0];
                 Z1CveFteMT = A1CveFteMT;
                 Z805SolicitudModificacionDatosGeneralesId = A805SolicitudModificacionDatosGeneralesId;
                 Z3187SolicitudDatosGeneralesConsId = A3187SolicitudDatosGeneralesConsId;
@@ -2579,6 +2579,15 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void init_default_properties()
       {
+         edtSubtipoCondicionFisicaSolModPId_Internalname = sPrefix+"SUBTIPOCONDICIONFISICASOLMODPID";
+         edtSubtipoCondicionFisicaSolModPNombre_Internalname = sPrefix+"SUBTIPOCONDICIONFISICASOLMODPNOMBRE";
+         edtSolicitudModificacionDatosGeneralesFechaUltimoPago_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESFECHAULTIMOPAGO";
+         edtSolicitudModDatosCategoriaID_Internalname = sPrefix+"SOLICITUDMODDATOSCATEGORIAID";
+         edtSolicitudModDatosCategoriaDescripcion_Internalname = sPrefix+"SOLICITUDMODDATOSCATEGORIADESCRIPCION";
+         edtSolicitudModificacionDatosGeneralesEscrituras_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESESCRITURAS";
+         edtSolicitudModificacionDatosGeneralesEscriturasAnt_Internalname = sPrefix+"SOLICITUDMODIFICACIONDATOSGENERALESESCRITURASANT";
+         lblTextblocksubtipocoloniaid_Internalname = sPrefix+"TEXTBLOCKSUBTIPOCOLONIAID";
+         imgprompt_826_Internalname = sPrefix+"PROMPT_826";
          edtCveFteMT_Internalname = sPrefix+"CVEFTEMT";
          // Most fields come as a pair: a TEXTBLOCK label id and the input id it sits beside, with
          // the same base name. Renaming one side without the other breaks that visible pairing.
@@ -6252,7 +6261,7 @@ namespace GeneXus.Programs {
                   GxWebError = 1;
                   return  ;
                }
-               gxnrGridcolindancias_newrow( nRC_Gridcolindancias, nGXsfl_176_idx, sGXsfl_176_idx, sPrefix) ;
+               gxnrGridcolindancias_newrow( nRC_Gridcolindancias, (short)nGXsfl_176_idx, sGXsfl_176_idx, sPrefix) ;
                return  ;
             }
             else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridservicios") == 0 )
@@ -6267,7 +6276,7 @@ namespace GeneXus.Programs {
                   GxWebError = 1;
                   return  ;
                }
-               gxnrGridservicios_newrow( nRC_Gridservicios, nGXsfl_182_idx, sGXsfl_182_idx, sPrefix) ;
+               gxnrGridservicios_newrow( nRC_Gridservicios, (short)nGXsfl_182_idx, sGXsfl_182_idx, sPrefix) ;
                return  ;
             }
             else if ( ! IsValidAjaxCall( false) )
@@ -6440,6 +6449,12 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void initialize( )
       {
+         AV276VentanaMensaje = new GXWindow();
+         AV30InsertCveFteMT = "";
+         bttCancel_Caption = "";
+         lblTextblocksubtipocoloniaid_Jsonclick = "";
+         imgprompt_826_Link = "";
+
          // An empty prefix leaves control names unqualified. Anything that builds an internal
          // control name from sPrefix picks up whatever this holds when it runs.
          sPrefix = "";
@@ -7246,19 +7261,19 @@ namespace GeneXus.Programs {
          T002957_A805SolicitudModificacionDatosGeneralesId = new int[1] ;
          T002957_A3187SolicitudDatosGeneralesConsId = new int[1] ;
          // These two cursors return the same construction columns into separate buffers.
-         T00298_A805SolicitudModificacionDatosGeneralesId = new int[1] ;
-         T00298_A3187SolicitudDatosGeneralesConsId = new int[1] ;
-         T00298_A3188SolicitudDatosGeneralesConsDesTipo = new string[] {""} ;
-         T00298_n3188SolicitudDatosGeneralesConsDesTipo = new bool[] {false} ;
-         T00298_A3189SolicitudDatosGeneralesConsEst = new string[] {""} ;
-         T00298_n3189SolicitudDatosGeneralesConsEst = new bool[] {false} ;
-         T00298_A3190SolicitudDatosGeneralesConsArea = new decimal[1] ;
-         T00298_n3190SolicitudDatosGeneralesConsArea = new bool[] {false} ;
-         T00298_A3191SolicitudDatosGeneralesConsImporte = new decimal[1] ;
-         T00298_n3191SolicitudDatosGeneralesConsImporte = new bool[] {false} ;
-         T00298_A3192SolicitudDatosGeneralesConsClase = new string[] {""} ;
-         T00298_n3192SolicitudDatosGeneralesConsClase = new bool[] {false} ;
-         T00298_A1CveFteMT = new string[] {""} ;
+         T00298c_A805SolicitudModificacionDatosGeneralesId = new int[1] ;
+         T00298c_A3187SolicitudDatosGeneralesConsId = new int[1] ;
+         T00298c_A3188SolicitudDatosGeneralesConsDesTipo = new string[] {""} ;
+         T00298c_n3188SolicitudDatosGeneralesConsDesTipo = new bool[] {false} ;
+         T00298c_A3189SolicitudDatosGeneralesConsEst = new string[] {""} ;
+         T00298c_n3189SolicitudDatosGeneralesConsEst = new bool[] {false} ;
+         T00298c_A3190SolicitudDatosGeneralesConsArea = new decimal[1] ;
+         T00298c_n3190SolicitudDatosGeneralesConsArea = new bool[] {false} ;
+         T00298c_A3191SolicitudDatosGeneralesConsImporte = new decimal[1] ;
+         T00298c_n3191SolicitudDatosGeneralesConsImporte = new bool[] {false} ;
+         T00298c_A3192SolicitudDatosGeneralesConsClase = new string[] {""} ;
+         T00298c_n3192SolicitudDatosGeneralesConsClase = new bool[] {false} ;
+         T00298c_A1CveFteMT = new string[] {""} ;
          T00297_A805SolicitudModificacionDatosGeneralesId = new int[1] ;
          T00297_A3187SolicitudDatosGeneralesConsId = new int[1] ;
          T00297_A3188SolicitudDatosGeneralesConsDesTipo = new string[] {""} ;
@@ -7634,10 +7649,10 @@ namespace GeneXus.Programs {
                T00297_A805SolicitudModificacionDatosGeneralesId, T00297_A3187SolicitudDatosGeneralesConsId, T00297_A3188SolicitudDatosGeneralesConsDesTipo, T00297_n3188SolicitudDatosGeneralesConsDesTipo, T00297_A3189SolicitudDatosGeneralesConsEst, T00297_n3189SolicitudDatosGeneralesConsEst, T00297_A3190SolicitudDatosGeneralesConsArea, T00297_n3190SolicitudDatosGeneralesConsArea, T00297_A3191SolicitudDatosGeneralesConsImporte, T00297_n3191SolicitudDatosGeneralesConsImporte, T00297_A3192SolicitudDatosGeneralesConsClase, T00297_n3192SolicitudDatosGeneralesConsClase, T00297_A1CveFteMT
                }
                ,                new Object[] {
-               T00298_A805SolicitudModificacionDatosGeneralesId, T00298_A3187SolicitudDatosGeneralesConsId, T00298_A3188SolicitudDatosGeneralesConsDesTipo, T00298_n3188SolicitudDatosGeneralesConsDesTipo, T00298_A3189SolicitudDatosGeneralesConsEst, T00298_n3189SolicitudDatosGeneralesConsEst, T00298_A3190SolicitudDatosGeneralesConsArea, T00298_n3190SolicitudDatosGeneralesConsArea, T00298_A3191SolicitudDatosGeneralesConsImporte, T00298_n3191SolicitudDatosGeneralesConsImporte, T00298_A3192SolicitudDatosGeneralesConsClase, T00298_n3192SolicitudDatosGeneralesConsClase, T00298_A1CveFteMT
+               T00298c_A805SolicitudModificacionDatosGeneralesId, T00298c_A3187SolicitudDatosGeneralesConsId, T00298c_A3188SolicitudDatosGeneralesConsDesTipo, T00298c_n3188SolicitudDatosGeneralesConsDesTipo, T00298c_A3189SolicitudDatosGeneralesConsEst, T00298c_n3189SolicitudDatosGeneralesConsEst, T00298c_A3190SolicitudDatosGeneralesConsArea, T00298c_n3190SolicitudDatosGeneralesConsArea, T00298c_A3191SolicitudDatosGeneralesConsImporte, T00298c_n3191SolicitudDatosGeneralesConsImporte, T00298c_A3192SolicitudDatosGeneralesConsClase, T00298c_n3192SolicitudDatosGeneralesConsClase, T00298c_A1CveFteMT
                }
                ,                new Object[] {
-               T00299_A805SolicitudModificacionDatosGeneralesId, T00299_A806SolicitudModificacionDatosGeneralesStatus, T00299_A872SolicitudModificacionDatosGeneralesFechaCreacion, T00299_n872SolicitudModificacionDatosGeneralesFechaCreacion, T00299_A811SolicitudModificacionDatosGeneralesAltaFecha, T00299_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00299_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00299_A996SolicitudModificacionDatosGeneralesCodigoPostal, T00299_n996SolicitudModificacionDatosGeneralesCodigoPostal, T00299_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T00299_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T00299_A3174SolicitudModificacionDatosGeneralesCopropietarios, T00299_n3174SolicitudModificacionDatosGeneralesCopropietarios, T00299_A832SolicitudModificacionDatosGeneralesCalle, T00299_A833SolicitudModificacionDatosGeneralesNumero, T00299_A834SolicitudModificacionDatosGeneralesNumInt, T00299_n834SolicitudModificacionDatosGeneralesNumInt, T00299_A835SolicitudModificacionDatosGeneralesEntreCalle, T00299_n835SolicitudModificacionDatosGeneralesEntreCalle, T00299_A836SolicitudModificacionDatosGeneralesYCalle, T00299_n836SolicitudModificacionDatosGeneralesYCalle, T00299_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T00299_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T00299_A838SolicitudModificacionDatosGeneralesCondominio, T00299_n838SolicitudModificacionDatosGeneralesCondominio, T00299_A839SolicitudModificacionDatosGeneralesEscrituras, T00299_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T00299_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T00299_A841SolicitudModificacionDatosGeneralesObservaciones, T00299_n841SolicitudModificacionDatosGeneralesObservaciones, T00299_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00299_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00299_A853SolicitudModificacionDatosGeneralesUltReg, T00299_n853SolicitudModificacionDatosGeneralesUltReg, T00299_A2914SolicitudModificacionDatosGeneralesNivel, T00299_n2914SolicitudModificacionDatosGeneralesNivel, T00299_A2941SolicitudModificacionDatosGeneralesTodosServicios, T00299_n2941SolicitudModificacionDatosGeneralesTodosServicios, T00299_A2989SolicitudModificacionDatosGeneralesNotaria, T00299_n2989SolicitudModificacionDatosGeneralesNotaria, T00299_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T00299_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T00299_A2990SolicitudModificacionDatosGeneralesFechaEsc, T00299_n2990SolicitudModificacionDatosGeneralesFechaEsc, T00299_A2991SolicitudModificacionDatosGeneralesNumDoc, T00299_n2991SolicitudModificacionDatosGeneralesNumDoc, T00299_A2992SolicitudModificacionDatosGeneralesVolDoc, T00299_n2992SolicitudModificacionDatosGeneralesVolDoc, T00299_A2993SolicitudModificacionDatosGeneralesTomoDoc, T00299_n2993SolicitudModificacionDatosGeneralesTomoDoc, T00299_A2994SolicitudModificacionDatosGeneralesLibroDoc, T00299_n2994SolicitudModificacionDatosGeneralesLibroDoc, T00299_A2995SolicitudModificacionDatosGeneralesFolioDoc, T00299_n2995SolicitudModificacionDatosGeneralesFolioDoc, T00299_A2996SolicitudModificacionDatosGeneralesNoBoleta, T00299_n2996SolicitudModificacionDatosGeneralesNoBoleta, T00299_A2997SolicitudModificacionDatosGeneralesFolioBol, T00299_n2997SolicitudModificacionDatosGeneralesFolioBol, T00299_A2998SolicitudModificacionDatosGeneralesPartidaBol, T00299_n2998SolicitudModificacionDatosGeneralesPartidaBol, T00299_A2999SolicitudModificacionDatosGeneralesAFojasBol, T00299_n2999SolicitudModificacionDatosGeneralesAFojasBol, T00299_A3000SolicitudModificacionDatosGeneralesTomoBol, T00299_n3000SolicitudModificacionDatosGeneralesTomoBol, T00299_A3001SolicitudModificacionDatosGeneralesSeccionBol, T00299_n3001SolicitudModificacionDatosGeneralesSeccionBol, T00299_A3002SolicitudModificacionDatosGeneralesActoBol, T00299_n3002SolicitudModificacionDatosGeneralesActoBol, T00299_A3003SolicitudModificacionDatosGeneralesLugarReg, T00299_n3003SolicitudModificacionDatosGeneralesLugarReg, T00299_A3004SolicitudModificacionDatosGeneralesFechaReg, T00299_n3004SolicitudModificacionDatosGeneralesFechaReg, T00299_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00299_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00299_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T00299_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T00299_A3105SolicitudModificacionDatosGUbicacion, T00299_n3105SolicitudModificacionDatosGUbicacion, T00299_A2418SolicitudModificacionDatosGUsuarioAlta, T00299_n2418SolicitudModificacionDatosGUsuarioAlta, T00299_A3169SolicitudModificacionDatosGeneralesNota, T00299_n3169SolicitudModificacionDatosGeneralesNota, T00299_A3184SolicitudModificacionDatosGeneralesAreaTotal, T00299_n3184SolicitudModificacionDatosGeneralesAreaTotal, T00299_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00299_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00299_A3186SolicitudModificacionDatosGeneralesAreaComun, T00299_n3186SolicitudModificacionDatosGeneralesAreaComun, T00299_A1CveFteMT, T00299_A812SubtipoRegimenPropSolModPredioId, T00299_A814SubtipoTenenciaSolModPredioId, T00299_A2986SubtipoTipoDocumentoDatosGId, T00299_n2986SubtipoTipoDocumentoDatosGId, T00299_A816SubtipoCondicionFisicaSolModPId, T00299_A818SubtipoPoblacionSolModPredioId, T00299_A1064SubtipoPersonaSolModDatosId, T00299_n1064SubtipoPersonaSolModDatosId, T00299_A801SubtipoPredioModificacionId, T00299_A824SubtipoMunicipioId, T00299_A825SubtipoLocalidadId, T00299_A820SubtipoPaisId, T00299_A821SubtipoEntidadFederativaId, T00299_A822SubtipoRegionId, T00299_A823SubtipoDistritoId, T00299_A826SubtipoColoniaId, T00299_A1329SolicitudModDatosCategoriaID, T00299_n1329SolicitudModDatosCategoriaID
+               T00298_A805SolicitudModificacionDatosGeneralesId, T00298_A806SolicitudModificacionDatosGeneralesStatus, T00298_A872SolicitudModificacionDatosGeneralesFechaCreacion, T00298_n872SolicitudModificacionDatosGeneralesFechaCreacion, T00298_A811SolicitudModificacionDatosGeneralesAltaFecha, T00298_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00298_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T00298_A996SolicitudModificacionDatosGeneralesCodigoPostal, T00298_n996SolicitudModificacionDatosGeneralesCodigoPostal, T00298_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T00298_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T00298_A3174SolicitudModificacionDatosGeneralesCopropietarios, T00298_n3174SolicitudModificacionDatosGeneralesCopropietarios, T00298_A832SolicitudModificacionDatosGeneralesCalle, T00298_A833SolicitudModificacionDatosGeneralesNumero, T00298_A834SolicitudModificacionDatosGeneralesNumInt, T00298_n834SolicitudModificacionDatosGeneralesNumInt, T00298_A835SolicitudModificacionDatosGeneralesEntreCalle, T00298_n835SolicitudModificacionDatosGeneralesEntreCalle, T00298_A836SolicitudModificacionDatosGeneralesYCalle, T00298_n836SolicitudModificacionDatosGeneralesYCalle, T00298_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T00298_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T00298_A838SolicitudModificacionDatosGeneralesCondominio, T00298_n838SolicitudModificacionDatosGeneralesCondominio, T00298_A839SolicitudModificacionDatosGeneralesEscrituras, T00298_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T00298_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T00298_A841SolicitudModificacionDatosGeneralesObservaciones, T00298_n841SolicitudModificacionDatosGeneralesObservaciones, T00298_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00298_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T00298_A853SolicitudModificacionDatosGeneralesUltReg, T00298_n853SolicitudModificacionDatosGeneralesUltReg, T00298_A2914SolicitudModificacionDatosGeneralesNivel, T00298_n2914SolicitudModificacionDatosGeneralesNivel, T00298_A2941SolicitudModificacionDatosGeneralesTodosServicios, T00298_n2941SolicitudModificacionDatosGeneralesTodosServicios, T00298_A2989SolicitudModificacionDatosGeneralesNotaria, T00298_n2989SolicitudModificacionDatosGeneralesNotaria, T00298_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T00298_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T00298_A2990SolicitudModificacionDatosGeneralesFechaEsc, T00298_n2990SolicitudModificacionDatosGeneralesFechaEsc, T00298_A2991SolicitudModificacionDatosGeneralesNumDoc, T00298_n2991SolicitudModificacionDatosGeneralesNumDoc, T00298_A2992SolicitudModificacionDatosGeneralesVolDoc, T00298_n2992SolicitudModificacionDatosGeneralesVolDoc, T00298_A2993SolicitudModificacionDatosGeneralesTomoDoc, T00298_n2993SolicitudModificacionDatosGeneralesTomoDoc, T00298_A2994SolicitudModificacionDatosGeneralesLibroDoc, T00298_n2994SolicitudModificacionDatosGeneralesLibroDoc, T00298_A2995SolicitudModificacionDatosGeneralesFolioDoc, T00298_n2995SolicitudModificacionDatosGeneralesFolioDoc, T00298_A2996SolicitudModificacionDatosGeneralesNoBoleta, T00298_n2996SolicitudModificacionDatosGeneralesNoBoleta, T00298_A2997SolicitudModificacionDatosGeneralesFolioBol, T00298_n2997SolicitudModificacionDatosGeneralesFolioBol, T00298_A2998SolicitudModificacionDatosGeneralesPartidaBol, T00298_n2998SolicitudModificacionDatosGeneralesPartidaBol, T00298_A2999SolicitudModificacionDatosGeneralesAFojasBol, T00298_n2999SolicitudModificacionDatosGeneralesAFojasBol, T00298_A3000SolicitudModificacionDatosGeneralesTomoBol, T00298_n3000SolicitudModificacionDatosGeneralesTomoBol, T00298_A3001SolicitudModificacionDatosGeneralesSeccionBol, T00298_n3001SolicitudModificacionDatosGeneralesSeccionBol, T00298_A3002SolicitudModificacionDatosGeneralesActoBol, T00298_n3002SolicitudModificacionDatosGeneralesActoBol, T00298_A3003SolicitudModificacionDatosGeneralesLugarReg, T00298_n3003SolicitudModificacionDatosGeneralesLugarReg, T00298_A3004SolicitudModificacionDatosGeneralesFechaReg, T00298_n3004SolicitudModificacionDatosGeneralesFechaReg, T00298_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00298_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T00298_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T00298_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T00298_A3105SolicitudModificacionDatosGUbicacion, T00298_n3105SolicitudModificacionDatosGUbicacion, T00298_A2418SolicitudModificacionDatosGUsuarioAlta, T00298_n2418SolicitudModificacionDatosGUsuarioAlta, T00298_A3169SolicitudModificacionDatosGeneralesNota, T00298_n3169SolicitudModificacionDatosGeneralesNota, T00298_A3184SolicitudModificacionDatosGeneralesAreaTotal, T00298_n3184SolicitudModificacionDatosGeneralesAreaTotal, T00298_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00298_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T00298_A3186SolicitudModificacionDatosGeneralesAreaComun, T00298_n3186SolicitudModificacionDatosGeneralesAreaComun, T00298_A1CveFteMT, T00298_A812SubtipoRegimenPropSolModPredioId, T00298_A814SubtipoTenenciaSolModPredioId, T00298_A2986SubtipoTipoDocumentoDatosGId, T00298_n2986SubtipoTipoDocumentoDatosGId, T00298_A816SubtipoCondicionFisicaSolModPId, T00298_A818SubtipoPoblacionSolModPredioId, T00298_A1064SubtipoPersonaSolModDatosId, T00298_n1064SubtipoPersonaSolModDatosId, T00298_A801SubtipoPredioModificacionId, T00298_A824SubtipoMunicipioId, T00298_A825SubtipoLocalidadId, T00298_A820SubtipoPaisId, T00298_A821SubtipoEntidadFederativaId, T00298_A822SubtipoRegionId, T00298_A823SubtipoDistritoId, T00298_A826SubtipoColoniaId, T00298_A1329SolicitudModDatosCategoriaID, T00298_n1329SolicitudModDatosCategoriaID
                }
                ,                new Object[] {
                T002910_A805SolicitudModificacionDatosGeneralesId, T002910_A806SolicitudModificacionDatosGeneralesStatus, T002910_A872SolicitudModificacionDatosGeneralesFechaCreacion, T002910_n872SolicitudModificacionDatosGeneralesFechaCreacion, T002910_A811SolicitudModificacionDatosGeneralesAltaFecha, T002910_A831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002910_n831SolicitudModificacionDatosGeneralesCveCatastralAnt, T002910_A996SolicitudModificacionDatosGeneralesCodigoPostal, T002910_n996SolicitudModificacionDatosGeneralesCodigoPostal, T002910_A1068SolicitudModificacionDatosGeneralesPropietarioActual, T002910_n1068SolicitudModificacionDatosGeneralesPropietarioActual, T002910_A3174SolicitudModificacionDatosGeneralesCopropietarios, T002910_n3174SolicitudModificacionDatosGeneralesCopropietarios, T002910_A832SolicitudModificacionDatosGeneralesCalle, T002910_A833SolicitudModificacionDatosGeneralesNumero, T002910_A834SolicitudModificacionDatosGeneralesNumInt, T002910_n834SolicitudModificacionDatosGeneralesNumInt, T002910_A835SolicitudModificacionDatosGeneralesEntreCalle, T002910_n835SolicitudModificacionDatosGeneralesEntreCalle, T002910_A836SolicitudModificacionDatosGeneralesYCalle, T002910_n836SolicitudModificacionDatosGeneralesYCalle, T002910_A837SolicitudModificacionDatosGeneralesRegimenCondominio, T002910_n837SolicitudModificacionDatosGeneralesRegimenCondominio, T002910_A838SolicitudModificacionDatosGeneralesCondominio, T002910_n838SolicitudModificacionDatosGeneralesCondominio, T002910_A839SolicitudModificacionDatosGeneralesEscrituras, T002910_A840SolicitudModificacionDatosGeneralesEscriturasAnt, T002910_n840SolicitudModificacionDatosGeneralesEscriturasAnt, T002910_A841SolicitudModificacionDatosGeneralesObservaciones, T002910_n841SolicitudModificacionDatosGeneralesObservaciones, T002910_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002910_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago, T002910_A853SolicitudModificacionDatosGeneralesUltReg, T002910_n853SolicitudModificacionDatosGeneralesUltReg, T002910_A2914SolicitudModificacionDatosGeneralesNivel, T002910_n2914SolicitudModificacionDatosGeneralesNivel, T002910_A2941SolicitudModificacionDatosGeneralesTodosServicios, T002910_n2941SolicitudModificacionDatosGeneralesTodosServicios, T002910_A2989SolicitudModificacionDatosGeneralesNotaria, T002910_n2989SolicitudModificacionDatosGeneralesNotaria, T002910_A3180SolicitudModificacionDatosGeneralesNotariaTxt, T002910_n3180SolicitudModificacionDatosGeneralesNotariaTxt, T002910_A2990SolicitudModificacionDatosGeneralesFechaEsc, T002910_n2990SolicitudModificacionDatosGeneralesFechaEsc, T002910_A2991SolicitudModificacionDatosGeneralesNumDoc, T002910_n2991SolicitudModificacionDatosGeneralesNumDoc, T002910_A2992SolicitudModificacionDatosGeneralesVolDoc, T002910_n2992SolicitudModificacionDatosGeneralesVolDoc, T002910_A2993SolicitudModificacionDatosGeneralesTomoDoc, T002910_n2993SolicitudModificacionDatosGeneralesTomoDoc, T002910_A2994SolicitudModificacionDatosGeneralesLibroDoc, T002910_n2994SolicitudModificacionDatosGeneralesLibroDoc, T002910_A2995SolicitudModificacionDatosGeneralesFolioDoc, T002910_n2995SolicitudModificacionDatosGeneralesFolioDoc, T002910_A2996SolicitudModificacionDatosGeneralesNoBoleta, T002910_n2996SolicitudModificacionDatosGeneralesNoBoleta, T002910_A2997SolicitudModificacionDatosGeneralesFolioBol, T002910_n2997SolicitudModificacionDatosGeneralesFolioBol, T002910_A2998SolicitudModificacionDatosGeneralesPartidaBol, T002910_n2998SolicitudModificacionDatosGeneralesPartidaBol, T002910_A2999SolicitudModificacionDatosGeneralesAFojasBol, T002910_n2999SolicitudModificacionDatosGeneralesAFojasBol, T002910_A3000SolicitudModificacionDatosGeneralesTomoBol, T002910_n3000SolicitudModificacionDatosGeneralesTomoBol, T002910_A3001SolicitudModificacionDatosGeneralesSeccionBol, T002910_n3001SolicitudModificacionDatosGeneralesSeccionBol, T002910_A3002SolicitudModificacionDatosGeneralesActoBol, T002910_n3002SolicitudModificacionDatosGeneralesActoBol, T002910_A3003SolicitudModificacionDatosGeneralesLugarReg, T002910_n3003SolicitudModificacionDatosGeneralesLugarReg, T002910_A3004SolicitudModificacionDatosGeneralesFechaReg, T002910_n3004SolicitudModificacionDatosGeneralesFechaReg, T002910_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002910_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc, T002910_A3005SolicitudModificacionDatosGeneralesEntidadCorett, T002910_n3005SolicitudModificacionDatosGeneralesEntidadCorett, T002910_A3105SolicitudModificacionDatosGUbicacion, T002910_n3105SolicitudModificacionDatosGUbicacion, T002910_A2418SolicitudModificacionDatosGUsuarioAlta, T002910_n2418SolicitudModificacionDatosGUsuarioAlta, T002910_A3169SolicitudModificacionDatosGeneralesNota, T002910_n3169SolicitudModificacionDatosGeneralesNota, T002910_A3184SolicitudModificacionDatosGeneralesAreaTotal, T002910_n3184SolicitudModificacionDatosGeneralesAreaTotal, T002910_A3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002910_n3185SolicitudModificacionDatosGeneralesAreaPrivativa, T002910_A3186SolicitudModificacionDatosGeneralesAreaComun, T002910_n3186SolicitudModificacionDatosGeneralesAreaComun, T002910_A1CveFteMT, T002910_A812SubtipoRegimenPropSolModPredioId, T002910_A814SubtipoTenenciaSolModPredioId, T002910_A2986SubtipoTipoDocumentoDatosGId, T002910_n2986SubtipoTipoDocumentoDatosGId, T002910_A816SubtipoCondicionFisicaSolModPId, T002910_A818SubtipoPoblacionSolModPredioId, T002910_A1064SubtipoPersonaSolModDatosId, T002910_n1064SubtipoPersonaSolModDatosId, T002910_A801SubtipoPredioModificacionId, T002910_A824SubtipoMunicipioId, T002910_A825SubtipoLocalidadId, T002910_A820SubtipoPaisId, T002910_A821SubtipoEntidadFederativaId, T002910_A822SubtipoRegionId, T002910_A823SubtipoDistritoId, T002910_A826SubtipoColoniaId, T002910_A1329SolicitudModDatosCategoriaID, T002910_n1329SolicitudModDatosCategoriaID
@@ -9668,8 +9683,8 @@ namespace GeneXus.Programs {
 		/// rows.
 		/// </summary>
 		private short nGXsfl_285_idx=1 ;
-		private short nGXsfl_176_idx=1 ;
-		private short nGXsfl_182_idx=1 ;
+		private int nGXsfl_176_idx=1 ;
+		private int nGXsfl_182_idx=1 ;
 		private string sGXsfl_182_idx="0001" ;
 		private string sGXsfl_285_idx="0001" ;
 		private string sGXsfl_176_idx="0001" ;
@@ -11815,19 +11830,19 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Construction-grid row buffers. Each is keyed by request id plus construction id.
 		/// </summary>
-		private int[] T00298_A805SolicitudModificacionDatosGeneralesId ;
-		private int[] T00298_A3187SolicitudDatosGeneralesConsId ;
-		private string[] T00298_A3188SolicitudDatosGeneralesConsDesTipo ;
-		private bool[] T00298_n3188SolicitudDatosGeneralesConsDesTipo ;
-		private string[] T00298_A3189SolicitudDatosGeneralesConsEst ;
-		private bool[] T00298_n3189SolicitudDatosGeneralesConsEst ;
-		private decimal[] T00298_A3190SolicitudDatosGeneralesConsArea ;
-		private bool[] T00298_n3190SolicitudDatosGeneralesConsArea ;
-		private decimal[] T00298_A3191SolicitudDatosGeneralesConsImporte ;
-		private bool[] T00298_n3191SolicitudDatosGeneralesConsImporte ;
-		private string[] T00298_A3192SolicitudDatosGeneralesConsClase ;
-		private bool[] T00298_n3192SolicitudDatosGeneralesConsClase ;
-		private string[] T00298_A1CveFteMT ;
+		private int[] T00298c_A805SolicitudModificacionDatosGeneralesId ;
+		private int[] T00298c_A3187SolicitudDatosGeneralesConsId ;
+		private string[] T00298c_A3188SolicitudDatosGeneralesConsDesTipo ;
+		private bool[] T00298c_n3188SolicitudDatosGeneralesConsDesTipo ;
+		private string[] T00298c_A3189SolicitudDatosGeneralesConsEst ;
+		private bool[] T00298c_n3189SolicitudDatosGeneralesConsEst ;
+		private decimal[] T00298c_A3190SolicitudDatosGeneralesConsArea ;
+		private bool[] T00298c_n3190SolicitudDatosGeneralesConsArea ;
+		private decimal[] T00298c_A3191SolicitudDatosGeneralesConsImporte ;
+		private bool[] T00298c_n3191SolicitudDatosGeneralesConsImporte ;
+		private string[] T00298c_A3192SolicitudDatosGeneralesConsClase ;
+		private bool[] T00298c_n3192SolicitudDatosGeneralesConsClase ;
+		private string[] T00298c_A1CveFteMT ;
 		private int[] T00297_A805SolicitudModificacionDatosGeneralesId ;
 		private int[] T00297_A3187SolicitudDatosGeneralesConsId ;
 		private string[] T00297_A3188SolicitudDatosGeneralesConsDesTipo ;
@@ -11953,117 +11968,117 @@ namespace GeneXus.Programs {
 		private string[] T002980_A1CveFteMT ;
 		private int[] T002980_A158TipoDocumentoId ;
 		private string[] T002980_A159TipoDocumentoNombre ;
-		private int[] T00299_A805SolicitudModificacionDatosGeneralesId ;
-		private string[] T00299_A806SolicitudModificacionDatosGeneralesStatus ;
-		private DateTime[] T00299_A872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private DateTime[] T00299_A811SolicitudModificacionDatosGeneralesAltaFecha ;
-		private string[] T00299_A831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private int[] T00299_A996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private string[] T00299_A1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private string[] T00299_A3174SolicitudModificacionDatosGeneralesCopropietarios ;
-		private string[] T00299_A832SolicitudModificacionDatosGeneralesCalle ;
-		private string[] T00299_A833SolicitudModificacionDatosGeneralesNumero ;
-		private string[] T00299_A834SolicitudModificacionDatosGeneralesNumInt ;
-		private string[] T00299_A835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private string[] T00299_A836SolicitudModificacionDatosGeneralesYCalle ;
-		private string[] T00299_A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private string[] T00299_A838SolicitudModificacionDatosGeneralesCondominio ;
-		private string[] T00299_A839SolicitudModificacionDatosGeneralesEscrituras ;
-		private string[] T00299_A840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private string[] T00299_A841SolicitudModificacionDatosGeneralesObservaciones ;
-		private DateTime[] T00299_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		private int[] T00299_A853SolicitudModificacionDatosGeneralesUltReg ;
-		private short[] T00299_A2914SolicitudModificacionDatosGeneralesNivel ;
-		private bool[] T00299_A2941SolicitudModificacionDatosGeneralesTodosServicios ;
-		private short[] T00299_A2989SolicitudModificacionDatosGeneralesNotaria ;
-		private string[] T00299_A3180SolicitudModificacionDatosGeneralesNotariaTxt ;
-		private DateTime[] T00299_A2990SolicitudModificacionDatosGeneralesFechaEsc ;
-		private string[] T00299_A2991SolicitudModificacionDatosGeneralesNumDoc ;
-		private string[] T00299_A2992SolicitudModificacionDatosGeneralesVolDoc ;
-		private string[] T00299_A2993SolicitudModificacionDatosGeneralesTomoDoc ;
-		private string[] T00299_A2994SolicitudModificacionDatosGeneralesLibroDoc ;
-		private string[] T00299_A2995SolicitudModificacionDatosGeneralesFolioDoc ;
-		private string[] T00299_A2996SolicitudModificacionDatosGeneralesNoBoleta ;
-		private string[] T00299_A2997SolicitudModificacionDatosGeneralesFolioBol ;
-		private string[] T00299_A2998SolicitudModificacionDatosGeneralesPartidaBol ;
-		private string[] T00299_A2999SolicitudModificacionDatosGeneralesAFojasBol ;
-		private string[] T00299_A3000SolicitudModificacionDatosGeneralesTomoBol ;
-		private string[] T00299_A3001SolicitudModificacionDatosGeneralesSeccionBol ;
-		private string[] T00299_A3002SolicitudModificacionDatosGeneralesActoBol ;
-		private string[] T00299_A3003SolicitudModificacionDatosGeneralesLugarReg ;
-		private DateTime[] T00299_A3004SolicitudModificacionDatosGeneralesFechaReg ;
-		private DateTime[] T00299_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc ;
-		private string[] T00299_A3005SolicitudModificacionDatosGeneralesEntidadCorett ;
-		private string[] T00299_A3105SolicitudModificacionDatosGUbicacion ;
-		private string[] T00299_A2418SolicitudModificacionDatosGUsuarioAlta ;
-		private string[] T00299_A3169SolicitudModificacionDatosGeneralesNota ;
-		private decimal[] T00299_A3184SolicitudModificacionDatosGeneralesAreaTotal ;
-		private decimal[] T00299_A3185SolicitudModificacionDatosGeneralesAreaPrivativa ;
-		private decimal[] T00299_A3186SolicitudModificacionDatosGeneralesAreaComun ;
-		private string[] T00299_A1CveFteMT ;
-		private int[] T00299_A812SubtipoRegimenPropSolModPredioId ;
-		private int[] T00299_A814SubtipoTenenciaSolModPredioId ;
-		private int[] T00299_A2986SubtipoTipoDocumentoDatosGId ;
-		private int[] T00299_A816SubtipoCondicionFisicaSolModPId ;
-		private int[] T00299_A818SubtipoPoblacionSolModPredioId ;
-		private int[] T00299_A1064SubtipoPersonaSolModDatosId ;
-		private long[] T00299_A801SubtipoPredioModificacionId ;
-		private string[] T00299_A824SubtipoMunicipioId ;
-		private string[] T00299_A825SubtipoLocalidadId ;
-		private string[] T00299_A820SubtipoPaisId ;
-		private string[] T00299_A821SubtipoEntidadFederativaId ;
-		private string[] T00299_A822SubtipoRegionId ;
-		private string[] T00299_A823SubtipoDistritoId ;
-		private string[] T00299_A826SubtipoColoniaId ;
-		private int[] T00299_A1329SolicitudModDatosCategoriaID ;
+		private int[] T00298_A805SolicitudModificacionDatosGeneralesId ;
+		private string[] T00298_A806SolicitudModificacionDatosGeneralesStatus ;
+		private DateTime[] T00298_A872SolicitudModificacionDatosGeneralesFechaCreacion ;
+		private DateTime[] T00298_A811SolicitudModificacionDatosGeneralesAltaFecha ;
+		private string[] T00298_A831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
+		private int[] T00298_A996SolicitudModificacionDatosGeneralesCodigoPostal ;
+		private string[] T00298_A1068SolicitudModificacionDatosGeneralesPropietarioActual ;
+		private string[] T00298_A3174SolicitudModificacionDatosGeneralesCopropietarios ;
+		private string[] T00298_A832SolicitudModificacionDatosGeneralesCalle ;
+		private string[] T00298_A833SolicitudModificacionDatosGeneralesNumero ;
+		private string[] T00298_A834SolicitudModificacionDatosGeneralesNumInt ;
+		private string[] T00298_A835SolicitudModificacionDatosGeneralesEntreCalle ;
+		private string[] T00298_A836SolicitudModificacionDatosGeneralesYCalle ;
+		private string[] T00298_A837SolicitudModificacionDatosGeneralesRegimenCondominio ;
+		private string[] T00298_A838SolicitudModificacionDatosGeneralesCondominio ;
+		private string[] T00298_A839SolicitudModificacionDatosGeneralesEscrituras ;
+		private string[] T00298_A840SolicitudModificacionDatosGeneralesEscriturasAnt ;
+		private string[] T00298_A841SolicitudModificacionDatosGeneralesObservaciones ;
+		private DateTime[] T00298_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
+		private int[] T00298_A853SolicitudModificacionDatosGeneralesUltReg ;
+		private short[] T00298_A2914SolicitudModificacionDatosGeneralesNivel ;
+		private bool[] T00298_A2941SolicitudModificacionDatosGeneralesTodosServicios ;
+		private short[] T00298_A2989SolicitudModificacionDatosGeneralesNotaria ;
+		private string[] T00298_A3180SolicitudModificacionDatosGeneralesNotariaTxt ;
+		private DateTime[] T00298_A2990SolicitudModificacionDatosGeneralesFechaEsc ;
+		private string[] T00298_A2991SolicitudModificacionDatosGeneralesNumDoc ;
+		private string[] T00298_A2992SolicitudModificacionDatosGeneralesVolDoc ;
+		private string[] T00298_A2993SolicitudModificacionDatosGeneralesTomoDoc ;
+		private string[] T00298_A2994SolicitudModificacionDatosGeneralesLibroDoc ;
+		private string[] T00298_A2995SolicitudModificacionDatosGeneralesFolioDoc ;
+		private string[] T00298_A2996SolicitudModificacionDatosGeneralesNoBoleta ;
+		private string[] T00298_A2997SolicitudModificacionDatosGeneralesFolioBol ;
+		private string[] T00298_A2998SolicitudModificacionDatosGeneralesPartidaBol ;
+		private string[] T00298_A2999SolicitudModificacionDatosGeneralesAFojasBol ;
+		private string[] T00298_A3000SolicitudModificacionDatosGeneralesTomoBol ;
+		private string[] T00298_A3001SolicitudModificacionDatosGeneralesSeccionBol ;
+		private string[] T00298_A3002SolicitudModificacionDatosGeneralesActoBol ;
+		private string[] T00298_A3003SolicitudModificacionDatosGeneralesLugarReg ;
+		private DateTime[] T00298_A3004SolicitudModificacionDatosGeneralesFechaReg ;
+		private DateTime[] T00298_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc ;
+		private string[] T00298_A3005SolicitudModificacionDatosGeneralesEntidadCorett ;
+		private string[] T00298_A3105SolicitudModificacionDatosGUbicacion ;
+		private string[] T00298_A2418SolicitudModificacionDatosGUsuarioAlta ;
+		private string[] T00298_A3169SolicitudModificacionDatosGeneralesNota ;
+		private decimal[] T00298_A3184SolicitudModificacionDatosGeneralesAreaTotal ;
+		private decimal[] T00298_A3185SolicitudModificacionDatosGeneralesAreaPrivativa ;
+		private decimal[] T00298_A3186SolicitudModificacionDatosGeneralesAreaComun ;
+		private string[] T00298_A1CveFteMT ;
+		private int[] T00298_A812SubtipoRegimenPropSolModPredioId ;
+		private int[] T00298_A814SubtipoTenenciaSolModPredioId ;
+		private int[] T00298_A2986SubtipoTipoDocumentoDatosGId ;
+		private int[] T00298_A816SubtipoCondicionFisicaSolModPId ;
+		private int[] T00298_A818SubtipoPoblacionSolModPredioId ;
+		private int[] T00298_A1064SubtipoPersonaSolModDatosId ;
+		private long[] T00298_A801SubtipoPredioModificacionId ;
+		private string[] T00298_A824SubtipoMunicipioId ;
+		private string[] T00298_A825SubtipoLocalidadId ;
+		private string[] T00298_A820SubtipoPaisId ;
+		private string[] T00298_A821SubtipoEntidadFederativaId ;
+		private string[] T00298_A822SubtipoRegionId ;
+		private string[] T00298_A823SubtipoDistritoId ;
+		private string[] T00298_A826SubtipoColoniaId ;
+		private int[] T00298_A1329SolicitudModDatosCategoriaID ;
 		/// <summary>
 		/// In T00299 the null markers are grouped after the values rather than interleaved. Their
 		/// order does not need to follow the value arrays.
 		/// </summary>
-		private bool[] T00299_n872SolicitudModificacionDatosGeneralesFechaCreacion ;
-		private bool[] T00299_n831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
-		private bool[] T00299_n996SolicitudModificacionDatosGeneralesCodigoPostal ;
-		private bool[] T00299_n1068SolicitudModificacionDatosGeneralesPropietarioActual ;
-		private bool[] T00299_n3174SolicitudModificacionDatosGeneralesCopropietarios ;
-		private bool[] T00299_n834SolicitudModificacionDatosGeneralesNumInt ;
-		private bool[] T00299_n835SolicitudModificacionDatosGeneralesEntreCalle ;
-		private bool[] T00299_n836SolicitudModificacionDatosGeneralesYCalle ;
-		private bool[] T00299_n837SolicitudModificacionDatosGeneralesRegimenCondominio ;
-		private bool[] T00299_n838SolicitudModificacionDatosGeneralesCondominio ;
-		private bool[] T00299_n840SolicitudModificacionDatosGeneralesEscriturasAnt ;
-		private bool[] T00299_n841SolicitudModificacionDatosGeneralesObservaciones ;
-		private bool[] T00299_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
-		private bool[] T00299_n853SolicitudModificacionDatosGeneralesUltReg ;
-		private bool[] T00299_n2914SolicitudModificacionDatosGeneralesNivel ;
-		private bool[] T00299_n2941SolicitudModificacionDatosGeneralesTodosServicios ;
-		private bool[] T00299_n2989SolicitudModificacionDatosGeneralesNotaria ;
-		private bool[] T00299_n3180SolicitudModificacionDatosGeneralesNotariaTxt ;
-		private bool[] T00299_n2990SolicitudModificacionDatosGeneralesFechaEsc ;
-		private bool[] T00299_n2991SolicitudModificacionDatosGeneralesNumDoc ;
-		private bool[] T00299_n2992SolicitudModificacionDatosGeneralesVolDoc ;
-		private bool[] T00299_n2993SolicitudModificacionDatosGeneralesTomoDoc ;
-		private bool[] T00299_n2994SolicitudModificacionDatosGeneralesLibroDoc ;
-		private bool[] T00299_n2995SolicitudModificacionDatosGeneralesFolioDoc ;
-		private bool[] T00299_n2996SolicitudModificacionDatosGeneralesNoBoleta ;
-		private bool[] T00299_n2997SolicitudModificacionDatosGeneralesFolioBol ;
-		private bool[] T00299_n2998SolicitudModificacionDatosGeneralesPartidaBol ;
-		private bool[] T00299_n2999SolicitudModificacionDatosGeneralesAFojasBol ;
-		private bool[] T00299_n3000SolicitudModificacionDatosGeneralesTomoBol ;
-		private bool[] T00299_n3001SolicitudModificacionDatosGeneralesSeccionBol ;
-		private bool[] T00299_n3002SolicitudModificacionDatosGeneralesActoBol ;
-		private bool[] T00299_n3003SolicitudModificacionDatosGeneralesLugarReg ;
-		private bool[] T00299_n3004SolicitudModificacionDatosGeneralesFechaReg ;
-		private bool[] T00299_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc ;
-		private bool[] T00299_n3005SolicitudModificacionDatosGeneralesEntidadCorett ;
-		private bool[] T00299_n3105SolicitudModificacionDatosGUbicacion ;
-		private bool[] T00299_n2418SolicitudModificacionDatosGUsuarioAlta ;
-		private bool[] T00299_n3169SolicitudModificacionDatosGeneralesNota ;
-		private bool[] T00299_n3184SolicitudModificacionDatosGeneralesAreaTotal ;
-		private bool[] T00299_n3185SolicitudModificacionDatosGeneralesAreaPrivativa ;
-		private bool[] T00299_n3186SolicitudModificacionDatosGeneralesAreaComun ;
-		private bool[] T00299_n2986SubtipoTipoDocumentoDatosGId ;
-		private bool[] T00299_n1064SubtipoPersonaSolModDatosId ;
-		private bool[] T00299_n1329SolicitudModDatosCategoriaID ;
+		private bool[] T00298_n872SolicitudModificacionDatosGeneralesFechaCreacion ;
+		private bool[] T00298_n831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
+		private bool[] T00298_n996SolicitudModificacionDatosGeneralesCodigoPostal ;
+		private bool[] T00298_n1068SolicitudModificacionDatosGeneralesPropietarioActual ;
+		private bool[] T00298_n3174SolicitudModificacionDatosGeneralesCopropietarios ;
+		private bool[] T00298_n834SolicitudModificacionDatosGeneralesNumInt ;
+		private bool[] T00298_n835SolicitudModificacionDatosGeneralesEntreCalle ;
+		private bool[] T00298_n836SolicitudModificacionDatosGeneralesYCalle ;
+		private bool[] T00298_n837SolicitudModificacionDatosGeneralesRegimenCondominio ;
+		private bool[] T00298_n838SolicitudModificacionDatosGeneralesCondominio ;
+		private bool[] T00298_n840SolicitudModificacionDatosGeneralesEscriturasAnt ;
+		private bool[] T00298_n841SolicitudModificacionDatosGeneralesObservaciones ;
+		private bool[] T00298_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago ;
+		private bool[] T00298_n853SolicitudModificacionDatosGeneralesUltReg ;
+		private bool[] T00298_n2914SolicitudModificacionDatosGeneralesNivel ;
+		private bool[] T00298_n2941SolicitudModificacionDatosGeneralesTodosServicios ;
+		private bool[] T00298_n2989SolicitudModificacionDatosGeneralesNotaria ;
+		private bool[] T00298_n3180SolicitudModificacionDatosGeneralesNotariaTxt ;
+		private bool[] T00298_n2990SolicitudModificacionDatosGeneralesFechaEsc ;
+		private bool[] T00298_n2991SolicitudModificacionDatosGeneralesNumDoc ;
+		private bool[] T00298_n2992SolicitudModificacionDatosGeneralesVolDoc ;
+		private bool[] T00298_n2993SolicitudModificacionDatosGeneralesTomoDoc ;
+		private bool[] T00298_n2994SolicitudModificacionDatosGeneralesLibroDoc ;
+		private bool[] T00298_n2995SolicitudModificacionDatosGeneralesFolioDoc ;
+		private bool[] T00298_n2996SolicitudModificacionDatosGeneralesNoBoleta ;
+		private bool[] T00298_n2997SolicitudModificacionDatosGeneralesFolioBol ;
+		private bool[] T00298_n2998SolicitudModificacionDatosGeneralesPartidaBol ;
+		private bool[] T00298_n2999SolicitudModificacionDatosGeneralesAFojasBol ;
+		private bool[] T00298_n3000SolicitudModificacionDatosGeneralesTomoBol ;
+		private bool[] T00298_n3001SolicitudModificacionDatosGeneralesSeccionBol ;
+		private bool[] T00298_n3002SolicitudModificacionDatosGeneralesActoBol ;
+		private bool[] T00298_n3003SolicitudModificacionDatosGeneralesLugarReg ;
+		private bool[] T00298_n3004SolicitudModificacionDatosGeneralesFechaReg ;
+		private bool[] T00298_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc ;
+		private bool[] T00298_n3005SolicitudModificacionDatosGeneralesEntidadCorett ;
+		private bool[] T00298_n3105SolicitudModificacionDatosGUbicacion ;
+		private bool[] T00298_n2418SolicitudModificacionDatosGUsuarioAlta ;
+		private bool[] T00298_n3169SolicitudModificacionDatosGeneralesNota ;
+		private bool[] T00298_n3184SolicitudModificacionDatosGeneralesAreaTotal ;
+		private bool[] T00298_n3185SolicitudModificacionDatosGeneralesAreaPrivativa ;
+		private bool[] T00298_n3186SolicitudModificacionDatosGeneralesAreaComun ;
+		private bool[] T00298_n2986SubtipoTipoDocumentoDatosGId ;
+		private bool[] T00298_n1064SubtipoPersonaSolModDatosId ;
+		private bool[] T00298_n1329SolicitudModDatosCategoriaID ;
 		/// <summary>
 		/// Navigation and context objects for the surrounding trn framework.
 		/// </summary>
