@@ -1353,7 +1353,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(8) != 101) )
          {
             // ZM29104 is always called before the column copy, with the fixed argument 93.
-            ZM29104( 93) ;
+            ZM29104( 70) ;
             RcdFound104 = 1;
             // The key is reassigned from the row as well, so the field holds the stored value
             // rather than the value typed on the form. A1CveFteMT gets the same treatment further
@@ -6449,6 +6449,114 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void initialize( )
       {
+         T00298_A805SolicitudModificacionDatosGeneralesId = new int[] {0} ;
+         T00298_A806SolicitudModificacionDatosGeneralesStatus = new string[] {""} ;
+         T00298_A872SolicitudModificacionDatosGeneralesFechaCreacion = new DateTime[] {DateTime.MinValue} ;
+         T00298_A811SolicitudModificacionDatosGeneralesAltaFecha = new DateTime[] {DateTime.MinValue} ;
+         T00298_A831SolicitudModificacionDatosGeneralesCveCatastralAnt = new string[] {""} ;
+         T00298_A996SolicitudModificacionDatosGeneralesCodigoPostal = new int[] {0} ;
+         T00298_A1068SolicitudModificacionDatosGeneralesPropietarioActual = new string[] {""} ;
+         T00298_A3174SolicitudModificacionDatosGeneralesCopropietarios = new string[] {""} ;
+         T00298_A832SolicitudModificacionDatosGeneralesCalle = new string[] {""} ;
+         T00298_A833SolicitudModificacionDatosGeneralesNumero = new string[] {""} ;
+         T00298_A834SolicitudModificacionDatosGeneralesNumInt = new string[] {""} ;
+         T00298_A835SolicitudModificacionDatosGeneralesEntreCalle = new string[] {""} ;
+         T00298_A836SolicitudModificacionDatosGeneralesYCalle = new string[] {""} ;
+         T00298_A837SolicitudModificacionDatosGeneralesRegimenCondominio = new string[] {""} ;
+         T00298_A838SolicitudModificacionDatosGeneralesCondominio = new string[] {""} ;
+         T00298_A839SolicitudModificacionDatosGeneralesEscrituras = new string[] {""} ;
+         T00298_A840SolicitudModificacionDatosGeneralesEscriturasAnt = new string[] {""} ;
+         T00298_A841SolicitudModificacionDatosGeneralesObservaciones = new string[] {""} ;
+         T00298_A1031SolicitudModificacionDatosGeneralesFechaUltimoPago = new DateTime[] {DateTime.MinValue} ;
+         T00298_A853SolicitudModificacionDatosGeneralesUltReg = new int[] {0} ;
+         T00298_A2914SolicitudModificacionDatosGeneralesNivel = new short[] {0} ;
+         T00298_A2941SolicitudModificacionDatosGeneralesTodosServicios = new bool[] {false} ;
+         T00298_A2989SolicitudModificacionDatosGeneralesNotaria = new short[] {0} ;
+         T00298_A3180SolicitudModificacionDatosGeneralesNotariaTxt = new string[] {""} ;
+         T00298_A2990SolicitudModificacionDatosGeneralesFechaEsc = new DateTime[] {DateTime.MinValue} ;
+         T00298_A2991SolicitudModificacionDatosGeneralesNumDoc = new string[] {""} ;
+         T00298_A2992SolicitudModificacionDatosGeneralesVolDoc = new string[] {""} ;
+         T00298_A2993SolicitudModificacionDatosGeneralesTomoDoc = new string[] {""} ;
+         T00298_A2994SolicitudModificacionDatosGeneralesLibroDoc = new string[] {""} ;
+         T00298_A2995SolicitudModificacionDatosGeneralesFolioDoc = new string[] {""} ;
+         T00298_A2996SolicitudModificacionDatosGeneralesNoBoleta = new string[] {""} ;
+         T00298_A2997SolicitudModificacionDatosGeneralesFolioBol = new string[] {""} ;
+         T00298_A2998SolicitudModificacionDatosGeneralesPartidaBol = new string[] {""} ;
+         T00298_A2999SolicitudModificacionDatosGeneralesAFojasBol = new string[] {""} ;
+         T00298_A3000SolicitudModificacionDatosGeneralesTomoBol = new string[] {""} ;
+         T00298_A3001SolicitudModificacionDatosGeneralesSeccionBol = new string[] {""} ;
+         T00298_A3002SolicitudModificacionDatosGeneralesActoBol = new string[] {""} ;
+         T00298_A3003SolicitudModificacionDatosGeneralesLugarReg = new string[] {""} ;
+         T00298_A3004SolicitudModificacionDatosGeneralesFechaReg = new DateTime[] {DateTime.MinValue} ;
+         T00298_A3056SolicitudModificacionDatosGeneralesFechaFolioEsc = new DateTime[] {DateTime.MinValue} ;
+         T00298_A3005SolicitudModificacionDatosGeneralesEntidadCorett = new string[] {""} ;
+         T00298_A3105SolicitudModificacionDatosGUbicacion = new string[] {""} ;
+         T00298_A2418SolicitudModificacionDatosGUsuarioAlta = new string[] {""} ;
+         T00298_A3169SolicitudModificacionDatosGeneralesNota = new string[] {""} ;
+         T00298_A3184SolicitudModificacionDatosGeneralesAreaTotal = new decimal[] {0} ;
+         T00298_A3185SolicitudModificacionDatosGeneralesAreaPrivativa = new decimal[] {0} ;
+         T00298_A3186SolicitudModificacionDatosGeneralesAreaComun = new decimal[] {0} ;
+         T00298_A1CveFteMT = new string[] {""} ;
+         T00298_A812SubtipoRegimenPropSolModPredioId = new int[] {0} ;
+         T00298_A814SubtipoTenenciaSolModPredioId = new int[] {0} ;
+         T00298_A2986SubtipoTipoDocumentoDatosGId = new int[] {0} ;
+         T00298_A816SubtipoCondicionFisicaSolModPId = new int[] {0} ;
+         T00298_A818SubtipoPoblacionSolModPredioId = new int[] {0} ;
+         T00298_A1064SubtipoPersonaSolModDatosId = new int[] {0} ;
+         T00298_A801SubtipoPredioModificacionId = new long[] {0} ;
+         T00298_A824SubtipoMunicipioId = new string[] {""} ;
+         T00298_A825SubtipoLocalidadId = new string[] {""} ;
+         T00298_A820SubtipoPaisId = new string[] {""} ;
+         T00298_A821SubtipoEntidadFederativaId = new string[] {""} ;
+         T00298_A822SubtipoRegionId = new string[] {""} ;
+         T00298_A823SubtipoDistritoId = new string[] {""} ;
+         T00298_A826SubtipoColoniaId = new string[] {""} ;
+         T00298_A1329SolicitudModDatosCategoriaID = new int[] {0} ;
+         T00298_n872SolicitudModificacionDatosGeneralesFechaCreacion = new bool[] {false} ;
+         T00298_n831SolicitudModificacionDatosGeneralesCveCatastralAnt = new bool[] {false} ;
+         T00298_n996SolicitudModificacionDatosGeneralesCodigoPostal = new bool[] {false} ;
+         T00298_n1068SolicitudModificacionDatosGeneralesPropietarioActual = new bool[] {false} ;
+         T00298_n3174SolicitudModificacionDatosGeneralesCopropietarios = new bool[] {false} ;
+         T00298_n834SolicitudModificacionDatosGeneralesNumInt = new bool[] {false} ;
+         T00298_n835SolicitudModificacionDatosGeneralesEntreCalle = new bool[] {false} ;
+         T00298_n836SolicitudModificacionDatosGeneralesYCalle = new bool[] {false} ;
+         T00298_n837SolicitudModificacionDatosGeneralesRegimenCondominio = new bool[] {false} ;
+         T00298_n838SolicitudModificacionDatosGeneralesCondominio = new bool[] {false} ;
+         T00298_n840SolicitudModificacionDatosGeneralesEscriturasAnt = new bool[] {false} ;
+         T00298_n841SolicitudModificacionDatosGeneralesObservaciones = new bool[] {false} ;
+         T00298_n1031SolicitudModificacionDatosGeneralesFechaUltimoPago = new bool[] {false} ;
+         T00298_n853SolicitudModificacionDatosGeneralesUltReg = new bool[] {false} ;
+         T00298_n2914SolicitudModificacionDatosGeneralesNivel = new bool[] {false} ;
+         T00298_n2941SolicitudModificacionDatosGeneralesTodosServicios = new bool[] {false} ;
+         T00298_n2989SolicitudModificacionDatosGeneralesNotaria = new bool[] {false} ;
+         T00298_n3180SolicitudModificacionDatosGeneralesNotariaTxt = new bool[] {false} ;
+         T00298_n2990SolicitudModificacionDatosGeneralesFechaEsc = new bool[] {false} ;
+         T00298_n2991SolicitudModificacionDatosGeneralesNumDoc = new bool[] {false} ;
+         T00298_n2992SolicitudModificacionDatosGeneralesVolDoc = new bool[] {false} ;
+         T00298_n2993SolicitudModificacionDatosGeneralesTomoDoc = new bool[] {false} ;
+         T00298_n2994SolicitudModificacionDatosGeneralesLibroDoc = new bool[] {false} ;
+         T00298_n2995SolicitudModificacionDatosGeneralesFolioDoc = new bool[] {false} ;
+         T00298_n2996SolicitudModificacionDatosGeneralesNoBoleta = new bool[] {false} ;
+         T00298_n2997SolicitudModificacionDatosGeneralesFolioBol = new bool[] {false} ;
+         T00298_n2998SolicitudModificacionDatosGeneralesPartidaBol = new bool[] {false} ;
+         T00298_n2999SolicitudModificacionDatosGeneralesAFojasBol = new bool[] {false} ;
+         T00298_n3000SolicitudModificacionDatosGeneralesTomoBol = new bool[] {false} ;
+         T00298_n3001SolicitudModificacionDatosGeneralesSeccionBol = new bool[] {false} ;
+         T00298_n3002SolicitudModificacionDatosGeneralesActoBol = new bool[] {false} ;
+         T00298_n3003SolicitudModificacionDatosGeneralesLugarReg = new bool[] {false} ;
+         T00298_n3004SolicitudModificacionDatosGeneralesFechaReg = new bool[] {false} ;
+         T00298_n3056SolicitudModificacionDatosGeneralesFechaFolioEsc = new bool[] {false} ;
+         T00298_n3005SolicitudModificacionDatosGeneralesEntidadCorett = new bool[] {false} ;
+         T00298_n3105SolicitudModificacionDatosGUbicacion = new bool[] {false} ;
+         T00298_n2418SolicitudModificacionDatosGUsuarioAlta = new bool[] {false} ;
+         T00298_n3169SolicitudModificacionDatosGeneralesNota = new bool[] {false} ;
+         T00298_n3184SolicitudModificacionDatosGeneralesAreaTotal = new bool[] {false} ;
+         T00298_n3185SolicitudModificacionDatosGeneralesAreaPrivativa = new bool[] {false} ;
+         T00298_n3186SolicitudModificacionDatosGeneralesAreaComun = new bool[] {false} ;
+         T00298_n2986SubtipoTipoDocumentoDatosGId = new bool[] {false} ;
+         T00298_n1064SubtipoPersonaSolModDatosId = new bool[] {false} ;
+         T00298_n1329SolicitudModDatosCategoriaID = new bool[] {false} ;
+
          AV276VentanaMensaje = new GXWindow();
          AV30InsertCveFteMT = "";
          bttCancel_Caption = "";
@@ -12403,7 +12511,7 @@ namespace GeneXus.Programs {
 				n1329SolicitudModDatosCategoriaID = T002923_n1329SolicitudModDatosCategoriaID[0];
 				// ZM29104 is called with -93 only after a row has been read into the fields. On a
 				// miss it is skipped.
-				ZM29104( -93) ;
+				ZM29104( -70) ;
 			}
 			// The cursor is closed on both paths, the hit and the miss, before any after-load
 			// logic runs, so that logic can reuse cursor 16 without finding it still open.
