@@ -50,7 +50,6 @@ namespace GeneXus.Programs.Tests
       public void DisplayShowsTheRequestWithTheKeyOfItsParcel()
       {
          string html = TestRoot.Request(Page, "DSP,MTULUM,5");
-         System.IO.File.WriteAllText("/tmp/p152/dsp.html", html);
 
          Assert.Contains("value=\"AV. TULUM\"", html);
          Assert.Contains("0901045012003004", html);
@@ -63,8 +62,7 @@ namespace GeneXus.Programs.Tests
          InsertPlaces();
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
 
-         System.IO.File.WriteAllText("/tmp/p152/upd0.html", form);
-         System.IO.File.WriteAllText("/tmp/p152/upd.html", TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba", "W0001SOLICITUDMODIFICACIONDATOSGENERALESNUMERO", "40"));
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Av. Coba", "W0001SOLICITUDMODIFICACIONDATOSGENERALESNUMERO", "40");
 
          Assert.Equal("AV. COBA|40|Esc. 455", TestRoot.Scalar("DEFAULT",
             "SELECT SolicitudModificacionDatosGeneralesCalle || '|' || SolicitudModificacionDatosGeneralesNumero || '|' || SolicitudModificacionDatosGeneralesEscrituras FROM AL23SolicitudModificacionDatosGenerales WHERE CveFteMT = 'MTULUM' AND SolicitudModificacionDatosGeneralesId = 5"));
@@ -76,7 +74,7 @@ namespace GeneXus.Programs.Tests
          InsertPlaces();
          string form = TestRoot.Request(Page, "DLT,MTULUM,5");
 
-         System.IO.File.WriteAllText("/tmp/p152/dlt.html", TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER."));
+         TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER.");
 
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGenerales"));
       }
@@ -87,7 +85,7 @@ namespace GeneXus.Programs.Tests
          InsertPlaces();
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
 
-         System.IO.File.WriteAllText("/tmp/p152/can.html", TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001E'DOCANCEL'."));
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001E'DOCANCEL'.");
 
          Assert.Equal("C", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesStatus FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 5"));
          Assert.Equal("SMG|C|CATASTRO1", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudEstadoSolicitud || '|' || SolicitudGalvelixUsuario FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 7 AND SolicitudNumeroSol = 5"));

@@ -158,7 +158,6 @@ namespace GeneXus.Programs {
       public override void initialize( )
       {
          AV8Context = new SdtK2BContext(context);
-         AV9CveFteMT = "";
          scmdbuf = "";
          P015C2_A805SolicitudModificacionDatosGeneralesId = new int[1] ;
          P015C2_A1CveFteMT = new string[] {""} ;
