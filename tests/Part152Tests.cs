@@ -92,6 +92,46 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void InsertRecordsANewRequest()
+      {
+         InsertPlaces();
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+         TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", "6",
+            "W0001SUBTIPOPREDIOMODIFICACIONID", "7", "W0001SOLICITUDMODIFICACIONDATOSGENERALESSTATUS", "N", "W0001SUBTIPOPAISID", "MX", "W0001SUBTIPOENTIDADFEDERATIVAID", "23",
+            "W0001SUBTIPOREGIONID", "1", "W0001SUBTIPODISTRITOID", "1", "W0001SUBTIPOMUNICIPIOID", "009", "W0001SUBTIPOLOCALIDADID", "0001", "W0001SUBTIPOCOLONIAID", "0001",
+            "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Calle 2", "W0001SOLICITUDMODIFICACIONDATOSGENERALESNUMERO", "8", "W0001SOLICITUDMODIFICACIONDATOSGENERALESESCRITURAS", "Esc. 9",
+            "W0001SUBTIPOREGIMENPROPSOLMODPREDIOID", "1", "W0001SUBTIPOTENENCIASOLMODPREDIOID", "2", "W0001SUBTIPOCONDICIONFISICASOLMODPID", "3", "W0001SUBTIPOPOBLACIONSOLMODPREDIOID", "1");
+
+         Assert.Equal("CALLE 2|7|N", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesCalle || '|' || SubtipoPredioModificacionId || '|' || SolicitudModificacionDatosGeneralesStatus FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 6"));
+      }
+
+      [Fact]
+      public void TheEntityManagerPageHoldsTheScreenAndSavesThroughIt()
+      {
+         InsertPlaces();
+         const string Manager = "entitymanagersolicitudmodificaciondatosgenerales.aspx";
+         string form = TestRoot.Request(Manager, "UPD,MTULUM,5,");
+         Assert.Contains("value=\"AV. TULUM\"", form);
+
+         TestRoot.Submit(Manager, "UPD,MTULUM,5,", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Calle 8");
+
+         Assert.Equal("CALLE 8", Calle());
+      }
+
+      [Fact]
+      public void ARequestWithConstructionsIsNotDeleted()
+      {
+         InsertPlaces();
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudDatosGeneralesConstruccion (CveFteMT, SolicitudModificacionDatosGeneralesId, SolicitudDatosGeneralesConsId) VALUES ('MTULUM', 5, 1)");
+         string form = TestRoot.Request(Page, "DLT,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER.");
+
+         Assert.Contains("Construccion", html);
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGenerales"));
+      }
+
+      [Fact]
       public void AnUnknownRequestIsReportedAndNotShown()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,99");
