@@ -14,8 +14,9 @@ namespace GeneXus.Programs {
    /// Delete, Get, First, Previous, Next, Last, Select, Cancel, LSCR), the snapshot of the read
    /// row, the drawing of the toolbar, fields and buttons. After 140's tsolicitudmovimientonexte
    /// and 169's predioedocuenta.
-   /// /predioedocuentarequerimientos.aspx opens empty in insert mode;
-   /// ?viewer,CveFteMT,PredioId,Ejercicio,Periodo shows one read-only.
+   /// /predioedocuentarequerimientos.aspx opens empty in insert mode (held as W0001: the given
+   /// entry refuses to be a page); ?viewer,CveFteMT,PredioId,Ejercicio,Periodo (read-only) is
+   /// read only when it is the page itself.
    /// </summary>
    public partial class predioedocuentarequerimientos : GXWebComponent, IRequiresSessionState
    {
@@ -61,6 +62,7 @@ namespace GeneXus.Programs {
 
       protected void createObjects( )
       {
+         cmbPredioEdoCuentaEstatus = new GXCombobox();
       }
 
       protected void UserMain( )
@@ -106,6 +108,12 @@ namespace GeneXus.Programs {
             return  ;
          }
          sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+         // Held by a page, the component gets its event before its startup has run in this
+         // request: the posted fields and the mode are read first.
+         if ( ( StringUtil.Len( sPrefix) != 0 ) && ( nDoneStart == 0 ) )
+         {
+            standaloneStartupServer( ) ;
+         }
          context.wbHandled = 1;
          if ( wbErr )
          {
