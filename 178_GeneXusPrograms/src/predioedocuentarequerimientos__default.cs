@@ -5,8 +5,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The statements of the account screen of a property with its demands (predioedocuentarequerimientos), as 169's predioedocuenta on DEFAULT: the
-   /// property the charge belongs to, in AlPredio (T003F4, T003F6, T003F17).
+   /// The statements of the account screen of a property with its demands
+   /// (predioedocuentarequerimientos) on DEFAULT, as 169's predioedocuenta: the property the charge
+   /// belongs to, in AlPredio (T003F4, T003F6, T003F17).
    /// </summary>
    public class predioedocuentarequerimientos__default : DataStoreHelperBase, IDataStoreHelper
    {
