@@ -35,8 +35,6 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionAvaluoPagId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionAvaluoPagId_Enabled), 5, 0)));
          cmbSolicitudModificacionAvaluoPagStatus.Enabled = 0;
          context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbSolicitudModificacionAvaluoPagStatus_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(cmbSolicitudModificacionAvaluoPagStatus.Enabled), 5, 0)));
-         edtSolicitudModificacionAvaluoPagFecha_Enabled = 0;
-         context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionAvaluoPagFecha_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionAvaluoPagFecha_Enabled), 5, 0)));
          edtSolicitudAvaluoId_Enabled = 0;
          context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudAvaluoId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudAvaluoId_Enabled), 5, 0)));
          edtPredioId_Enabled = 0;
@@ -69,8 +67,6 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudAvaluoImpuestoPredialFisico_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudAvaluoImpuestoPredialFisico_Enabled), 5, 0)));
          edtSolicitudModificacionAvaluoPagDiferencia_Enabled = 0;
          context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionAvaluoPagDiferencia_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionAvaluoPagDiferencia_Enabled), 5, 0)));
-         edtSolicitudModificacionAvaluoPagImpTotal_Enabled = 0;
-         context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionAvaluoPagImpTotal_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionAvaluoPagImpTotal_Enabled), 5, 0)));
       }
 
       protected void assign_properties_default( )

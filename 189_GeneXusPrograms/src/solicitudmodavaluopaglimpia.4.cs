@@ -54,29 +54,6 @@ namespace GeneXus.Programs
 					cmbSolicitudModificacionAvaluoPagStatus.CurrentValue = cgiGet( cmbSolicitudModificacionAvaluoPagStatus_Internalname);
 					A1336SolicitudModificacionAvaluoPagStatus = cgiGet( cmbSolicitudModificacionAvaluoPagStatus_Internalname);
 					AssignAttri(sPrefix, false, "A1336SolicitudModificacionAvaluoPagStatus", A1336SolicitudModificacionAvaluoPagStatus);
-					// Picture 2 is used both to check and to parse the date, so a value that
-					// passes VCDate is read the same way by CToD.
-					if ( context.localUtil.VCDate( cgiGet( edtSolicitudModificacionAvaluoPagFecha_Internalname), 2) == 0 )
-					{
-						GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha"}), 1, "SOLICITUDMODIFICACIONAVALUOPAGFECHA");
-						AnyError = 1;
-						GX_FocusControl = edtSolicitudModificacionAvaluoPagFecha_Internalname;
-						AssignAttri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
-						wbErr = true;
-						// A bad date becomes DateTime.MinValue, and line 64 then marks it null.
-						A1345SolicitudModificacionAvaluoPagFecha = DateTime.MinValue;
-						n1345SolicitudModificacionAvaluoPagFecha = false;
-						AssignAttri(sPrefix, false, "A1345SolicitudModificacionAvaluoPagFecha", context.localUtil.Format(A1345SolicitudModificacionAvaluoPagFecha, "99/99/9999"));
-					}
-					else
-					{
-						A1345SolicitudModificacionAvaluoPagFecha = context.localUtil.CToD( cgiGet( edtSolicitudModificacionAvaluoPagFecha_Internalname), 2);
-						n1345SolicitudModificacionAvaluoPagFecha = false;
-						AssignAttri(sPrefix, false, "A1345SolicitudModificacionAvaluoPagFecha", context.localUtil.Format(A1345SolicitudModificacionAvaluoPagFecha, "99/99/9999"));
-					}
-					// This null flag is derived after both branches and overrides the false they
-					// set. A missing or bad date (MinValue) is stored as null, not as a real date.
-					n1345SolicitudModificacionAvaluoPagFecha = ((DateTime.MinValue==A1345SolicitudModificacionAvaluoPagFecha) ? true : false);
 					if ( ( context.localUtil.CToN( cgiGet( edtSolicitudAvaluoId_Internalname), ".", ",") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtSolicitudAvaluoId_Internalname), ".", ",") > Convert.ToDecimal( 99999999 )) )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "SOLICITUDAVALUOID");
@@ -234,10 +211,6 @@ namespace GeneXus.Programs
 						AssignAttri(sPrefix, false, "A1341SolicitudModificacionAvaluoPagDiferencia", StringUtil.LTrimStr( A1341SolicitudModificacionAvaluoPagDiferencia, 18, 2));
 					}
 					n1341SolicitudModificacionAvaluoPagDiferencia = ((Convert.ToDecimal(0)==A1341SolicitudModificacionAvaluoPagDiferencia) ? true : false);
-					// The total is taken as posted, with no range message, unlike the component
-					// amounts above.
-					A1546SolicitudModificacionAvaluoPagImpTotal = context.localUtil.CToN( cgiGet( edtSolicitudModificacionAvaluoPagImpTotal_Internalname), ".", ",");
-					AssignAttri(sPrefix, false, "A1546SolicitudModificacionAvaluoPagImpTotal", StringUtil.LTrimStr( A1546SolicitudModificacionAvaluoPagImpTotal, 18, 2));
 					// The Z values are the ones the page was rendered with, posted back as hidden
 					// fields, so the save step can tell what the user changed. The key and the id
 					// keep their earlier values here even when the typed ones failed validation.

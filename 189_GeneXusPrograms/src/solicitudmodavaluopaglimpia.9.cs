@@ -487,14 +487,6 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
-            DrawLabelCell( lblTextblocksolicitudmodificacionavaluopagfecha_Internalname, "Fecha", lblTextblocksolicitudmodificacionavaluopagfecha_Jsonclick) ;
-            context.WriteHtmlText( "<td>") ;
-            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1345SolicitudModificacionAvaluoPagFecha", context.localUtil.Format(A1345SolicitudModificacionAvaluoPagFecha, "99/99/9999"));
-            TempTags = " "+" onfocus=\"gx.evt.onfocus(this, 33,'"+sPrefix+"',false,'',0)\"";
-            ClassString = "Attribute_Trn";
-            StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionAvaluoPagFecha_Internalname, context.localUtil.Format(A1345SolicitudModificacionAvaluoPagFecha, "99/99/9999"), context.localUtil.Format( A1345SolicitudModificacionAvaluoPagFecha, "99/99/9999"), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.date.valid_date(this, 10,'DMY',0,24,'spa',false,0);"+";gx.evt.onblur(33);\"", "", "", "", "", edtSolicitudModificacionAvaluoPagFecha_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionAvaluoPagFecha_Enabled, 1, 10, "chr", 1, "row", 10, (short)0, (short)0, 0, (short)1, (short)(-1), true, "right", "HLP_SolicitudModAvaluoPagLimpia.htm");
-            context.WriteHtmlText( "</td>") ;
             DrawLabelCell( lblTextblocksolicitudavaluoid_Internalname, "Solicitud avalúo", lblTextblocksolicitudavaluoid_Jsonclick) ;
             context.WriteHtmlText( "<td>") ;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A529SolicitudAvaluoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A529SolicitudAvaluoId), 8, 0)));
@@ -567,13 +559,6 @@ namespace GeneXus.Programs {
             ClassString = "Attribute_Trn";
             StyleString = "";
             GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionAvaluoPagDiferencia_Internalname, StringUtil.LTrim( StringUtil.NToC( A1341SolicitudModificacionAvaluoPagDiferencia, 18, 2, ".", "")), ((edtSolicitudModificacionAvaluoPagDiferencia_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A1341SolicitudModificacionAvaluoPagDiferencia, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A1341SolicitudModificacionAvaluoPagDiferencia, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_decimal( this, ',','.','2');;gx.evt.onblur(118);\"", "", "", "", "", edtSolicitudModificacionAvaluoPagDiferencia_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionAvaluoPagDiferencia_Enabled, 0, 18, "chr", 1, "row", 18, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModAvaluoPagLimpia.htm");
-            context.WriteHtmlText( "</td>") ;
-            DrawLabelCell( lblTextblocksolicitudmodificacionavaluopagimptotal_Internalname, "Impuesto total", lblTextblocksolicitudmodificacionavaluopagimptotal_Jsonclick) ;
-            context.WriteHtmlText( "<td>") ;
-            context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1546SolicitudModificacionAvaluoPagImpTotal", StringUtil.LTrim( StringUtil.Str( A1546SolicitudModificacionAvaluoPagImpTotal, 18, 2)));
-            ClassString = "Attribute_Trn";
-            StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudModificacionAvaluoPagImpTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( A1546SolicitudModificacionAvaluoPagImpTotal, 18, 2, ".", "")), ((edtSolicitudModificacionAvaluoPagImpTotal_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A1546SolicitudModificacionAvaluoPagImpTotal, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A1546SolicitudModificacionAvaluoPagImpTotal, "ZZ,ZZZ,ZZZ,ZZ9.99")), "", "", "", "", "", edtSolicitudModificacionAvaluoPagImpTotal_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudModificacionAvaluoPagImpTotal_Enabled, 0, 18, "chr", 1, "row", 18, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudModAvaluoPagLimpia.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
