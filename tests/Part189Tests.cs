@@ -17,8 +17,8 @@ namespace GeneXus.Programs.Tests
             + "SolicitudAvaluoCatastralImporte, SolicitudAvaluoImpuestoPredialFisico, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoTipoPredio) "
             + "VALUES ('MTULUM', 500, 77, 250.5, 100000, 200000, 300000, 1500, 2026, 'Urbano'); "
             + "INSERT INTO AL23SolicitudModificacionAvaluoPag (CveFteMT, SolicitudModificacionAvaluoPagId, SolicitudAvaluoId, SolicitudModificacionAvaluoPagStatus, "
-            + "SolicitudModificacionAvaluoPagArea, SolicitudModificacionAvaluoPagImpCat, SolicitudModificacionAvaluoPagImpPredial) "
-            + "VALUES ('MTULUM', 20, 500, 'E', 240, 270000, 1350)");
+            + "SolicitudModificacionAvaluoPagFecha, SolicitudModificacionAvaluoPagArea, SolicitudModificacionAvaluoPagImpCat, SolicitudModificacionAvaluoPagImpPredial) "
+            + "VALUES ('MTULUM', 20, 500, 'E', '2026-11-02 00:00:00', 240, 270000, 1350)");
       }
 
       static object Row(int id)
@@ -49,6 +49,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.DoesNotContain("ErrorMessages", html);
          Assert.Equal("500|A|275000.5", Row(20));
+         Assert.StartsWith("2026-11-02", (string)TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionAvaluoPagFecha FROM AL23SolicitudModificacionAvaluoPag WHERE SolicitudModificacionAvaluoPagId = 20"));
       }
 
       [Fact]

@@ -220,6 +220,8 @@ namespace GeneXus.Programs
 					// The prior date uses picture 0, not the user picture 2, because it comes from
 					// a hidden field and not from user input.
 					Z1345SolicitudModificacionAvaluoPagFecha = context.localUtil.CToD( cgiGet( sPrefix+"Z1345SolicitudModificacionAvaluoPagFecha"), 0);
+					// This screen shows no date: the request keeps the one it was loaded with.
+					A1345SolicitudModificacionAvaluoPagFecha = Z1345SolicitudModificacionAvaluoPagFecha;
 					// The null flags are recomputed here from the current A values, not from Z.
 					// This keeps them in step with the zero/MinValue-means-null rule no matter
 					// what the hidden fields hold.
