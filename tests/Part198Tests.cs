@@ -51,6 +51,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = Confirm("INS,MCANCUN,5,S1,Z1,", "W0001POBSECTORZONALOTEID", "L2", "W0001POBSECTORZONALOTEDEFINICION", "LOTE ESQUINA");
 
+         Assert.Contains("Datos agregados.", html);
          Assert.Equal("LOTE ESQUINA", Definition("L2"));
       }
 
@@ -95,6 +96,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = Text(TestRoot.Request(Page, "UPD,MCANCUN,5,S1,Z1,L9"));
 
+         Assert.Contains("No se pudo agregar el registro.", html);
          Assert.DoesNotContain("LOTE FRENTE AL MAR", html);
       }
    }
