@@ -125,7 +125,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void AFileWithAStatementCannotBeDeleted()
       {
-         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA VALUES ('MTULUM', 7, 2024, 1, 'NVO', '2024-02-17', 1500)");
+         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo, ExpedientesZOFEDEdoCuentaEstatus, ExpedientesZOFEDEdoCuentaVencimientoFecha, ExpedientesZOFEDEdoCuentaSaldo) VALUES ('MTULUM', 7, 2024, 1, 'NVO', '2024-02-17', 1500)");
          string form = TestRoot.Request(Page, "DLT,MTULUM,7");
 
          string html = TestRoot.Submit(Page, "DLT,MTULUM,7", form, "W0001EENTER.");
@@ -146,7 +146,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void TheFileCarriesItsDebtAndTheOverduePartThatCanBeDemanded()
       {
-         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA VALUES ('MTULUM', 7, 2024, 1, 'NVO', '2024-02-17', 1500), "
+         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo, ExpedientesZOFEDEdoCuentaEstatus, ExpedientesZOFEDEdoCuentaVencimientoFecha, ExpedientesZOFEDEdoCuentaSaldo) VALUES ('MTULUM', 7, 2024, 1, 'NVO', '2024-02-17', 1500), "
             + "('MTULUM', 7, 2024, 2, 'PAG', '2024-04-17', 900), ('MTULUM', 7, 2099, 1, 'NVO', '2099-02-17', 250.5)");
 
          string html = TestRoot.Request(Page, "DSP,MTULUM,7");

@@ -18,7 +18,7 @@ namespace GeneXus.Programs.Tests
             + "ExpedientesZOFEDPais, ExpedientesZOFEDEntidadFederativa, ExpedientesZOFEDRegion, ExpedientesZOFEDDistrito, ExpedientesZOFEDMunicipio, ExpedientesZOFEDLocalidad, ExpedientesZOFEDColonia) "
             + "VALUES ('MTULUM', 7, 40, 'AV. COBA', '12', 77780, 'MX', '23', '1', '1', '9', '1', '5')");
          TestRoot.Execute("TELSALIA", "INSERT INTO XICOLONIAS (NombreColonia, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia) VALUES ('LA VELETA', 'MX', '23', '1', '1', '9', '1', '5')");
-         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA VALUES ('MTULUM', 7, 2099, 1, 'NVO', '2099-02-17 00:00:00', 1500), ('MTULUM', 7, 2099, 2, 'PAG', '2099-04-17 00:00:00', 900); "
+         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo, ExpedientesZOFEDEdoCuentaEstatus, ExpedientesZOFEDEdoCuentaVencimientoFecha, ExpedientesZOFEDEdoCuentaSaldo) VALUES ('MTULUM', 7, 2099, 1, 'NVO', '2099-02-17 00:00:00', 1500), ('MTULUM', 7, 2099, 2, 'PAG', '2099-04-17 00:00:00', 900); "
             + "INSERT INTO TEEXPEDIENTESZOFEDMULTAS (CveFteMT, ExpedientesZOFEDMultasID, ExpedientesZOFEDId, ExpedientesZOFEDMultasImporte, ExpedientesZOFEDMultasEstatus) VALUES ('MTULUM', 1, 7, 250, 'NVO'); "
             + "INSERT INTO TESPAGOEXPEDIENTESZOFED (CveFteMT, SPagoExpedientesZOFEDId, ExpedientesZOFEDId, SPagoExpedientesZOFEDFecha, SPagoExpedientesZOFEDInicialEjercicio, SPagoExpedientesZOFEDFinalEjercicio, "
             + "SPagoExpedientesZOFEDInicialPeriodo, SPagoExpedientesZOFEDFinalPeriodo, SPagoExpedientesZOFEDEstatus) VALUES ('MTULUM', 3, 7, '2024-05-02 00:00:00', 2099, 2099, 1, 6, 'NVO')");
@@ -80,7 +80,7 @@ namespace GeneXus.Programs.Tests
       public void SurchargesCountOnlyTheOverdueUnpaidPeriodsOfTheSpan()
       {
          // 2020/1 counts; a paid period, a period not yet due and one past the span do not.
-         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA VALUES ('MTULUM', 7, 2020, 1, 'NVO', '2020-02-17 00:00:00', 1000000), ('MTULUM', 7, 2020, 2, 'PAG', '2020-04-17 00:00:00', 1000000), "
+         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo, ExpedientesZOFEDEdoCuentaEstatus, ExpedientesZOFEDEdoCuentaVencimientoFecha, ExpedientesZOFEDEdoCuentaSaldo) VALUES ('MTULUM', 7, 2020, 1, 'NVO', '2020-02-17 00:00:00', 1000000), ('MTULUM', 7, 2020, 2, 'PAG', '2020-04-17 00:00:00', 1000000), "
             + "('MTULUM', 7, 2020, 3, 'NVO', '2099-06-17 00:00:00', 1000000), ('MTULUM', 7, 2021, 1, 'NVO', '2021-02-17 00:00:00', 1000000)");
          TestRoot.Execute("TELSALIA", "INSERT INTO COQTASAS1 (CveFteMT, CveEjeTasa, CveMesTasa, INPCMes, TasaRecMes) VALUES ('MTULUM', 2020, 3, 100, 0.0147)");
          decimal importe;

@@ -184,7 +184,7 @@ namespace GeneXus.Programs.Tests
             + "INSERT INTO AL23SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, "
             + "SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionArea, SolicitudAvaluoConstruccionClase, SolicitudAvaluoConstruccionCoeficienteConstruccion) "
             + "VALUES ('MCANCUN', 7, 1, 4, 'CB', 60, 'P', 1); "
-            + "INSERT INTO AL23EstructuraEdoConservacion VALUES ('MCANCUN', 'CB', 'Concreto bueno'); "
+            + "INSERT INTO AL23EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MCANCUN', 'CB', 'Concreto bueno'); "
             + "INSERT INTO AL23UsoSolAvaluo VALUES ('MCANCUN', 4, 'Habitacional'); "
             + "INSERT INTO AL23SolicitudAvaluoUsoTerr (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoUsoConId, UsoSolAvaluoId, SolicitudAvaluoUsoDesc, SolicitudAvaluoUsoM2) "
             + "VALUES ('MCANCUN', 7, 1, 4, 'Casa', 120)");

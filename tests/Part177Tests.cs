@@ -21,7 +21,7 @@ namespace GeneXus.Programs.Tests
             + "SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoPobSectorId, SolicitudAvaluoPobSectorZonaId, SolicitudAvaluoArea, SolicitudAvaluoTerrenoImporte, SolicitudAvaluoConstruccionImporte, "
             + "SolicitudAvaluoEstadoFisicoId, SolicitudAvaluoCatastroPoblacionId, SolicitudAvaluoTipoPredio, SolicitudAvaluoCatastralImporte, SolicitudAvaluoRegimenCondominioFisico) "
             + "VALUES ('MTULUM', 12, 41, 'E', '2024-02-20 00:00:00', 'N', 2024, 'S1', 'Z1', 300, 70000, 50000, 2, 1, 'U', 120000, 'N')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluoConstruccion VALUES ('MTULUM', 12, 1, 4, 'B', 'C1', 40, 10, 1, 2000, 100)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionEstructuraEdoConservacionId, SolicitudAvaluoConstruccionClase, SolicitudAvaluoConstruccionEdadTotalInmueble, SolicitudAvaluoConstruccionEdadTranscurridaInmueble, SolicitudAvaluoConstruccionCoeficienteConstruccion, SolicitudAvaluoConstruccionValor, SolicitudAvaluoConstruccionArea) VALUES ('MTULUM', 12, 1, 4, 'B', 'C1', 40, 10, 1, 2000, 100)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SyraLixUsoDestino VALUES ('MTULUM', 12, 4)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23TramitesSolAvaluo (CveFteMT, TramitesSolAvaluoId, TramitesSolAvaluoAutorizacion, TramitesSolAvaluoAutorizacionBaja, TramitesSolAvaluoNivel) VALUES ('MTULUM', 3, 1, 0, 5)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23TramitesSolAvaluoUsuarios (CveFteMT, TramitesSolAvaluoId, CveUsr) VALUES ('MTULUM', 3, 'CATASTRO1')");
