@@ -53,12 +53,12 @@ namespace GeneXus.Programs {
 
       public override String GetPgmname( )
       {
-         return "PanelDivisionPredios" ;
+         return "PanelModificacionDomicilioFiscal" ;
       }
 
       public override String GetPgmdesc( )
       {
-         return "Panel División Predios" ;
+         return "Panel Modificación Domicilio Fiscal" ;
       }
 
       public override GXWebForm GetForm( )
@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
          wbEnd = 0;
          wbStart = 0;
          Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
-         Form.Meta.addItem("Description", "Panel División Predios", 0) ;
+         Form.Meta.addItem("Description", "Panel Modificación Domicilio Fiscal", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;
          context.wbHandled = 0;
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<td valign=\"bottom\">") ;
             ClassString = "Button_Standard";
             StyleString = "";
-            GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Buscar", bttButton1_Jsonclick, 5, "Buscar", "", StyleString, ClassString, 1, 1, "standard", "E\\'DOACTUALIZAMULROWS\\'.", "", "", context.GetButtonType( ), "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Buscar", bttButton1_Jsonclick, 5, "Buscar", "", StyleString, ClassString, 1, 1, "standard", "EENTER.", "", "", context.GetButtonType( ), "HLP_PanelDivisionPredios.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
@@ -439,7 +439,7 @@ namespace GeneXus.Programs {
          Form.Headerrawhtml = "";
          Form.Background = "";
          Form.Backcolor = (int)(0xFFFFFF);
-         Form.Caption = "Panel División Predios";
+         Form.Caption = "Panel Modificación Domicilio Fiscal";
          context.GX_msglist.DisplayMode = 1;
       }
 

@@ -385,7 +385,6 @@ namespace GeneXus.Programs {
             // setGridEvt ties the click to grid 44, so the event runs in that grid's context and
             // can read which rows are selected. The event name passed here must match the server
             // event handler name.
-            GxWebStd.gx_button_ctrl( context, bttCrearsolicituddivision_Internalname, "gx.evt.setGridEvt("+StringUtil.Str( (decimal)(44), 3, 0)+",null);", "Crear Solicitud división", bttCrearsolicituddivision_Jsonclick, 5, "", "", StyleString, ClassString, 1, 1, "standard", "E\\'E_CREARSOLICITUDDIVISION\\'.", TempTags, "", context.GetButtonType( ), "HLP_PanelDivisionPredios.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td style=\"text-align:"+context.GetCssProperty( "Align", "right")+"\">") ;
             context.WriteHtmlText( "</td>") ;
@@ -463,7 +462,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             // The previous image's visibility comes from a variable, so it can be hidden on the
             // first page. Clicking it raises the PAGINGPREVIOUS event for this grid.
-            GxWebStd.gx_bitmap( context, imgI_pagingpreviousctrol_gridprediocatastro23_Internalname, context.GetImagePath( "9c80ca2c-4f86-4e22-a96f-0c8babb7dda0", "", "K2B3"), "", "", "", "K2B3", imgI_pagingpreviousctrol_gridprediocatastro23_Visible, 1, "", "Anterior", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingpreviousctrol_gridprediocatastro23_Jsonclick, "E\\'PAGINGPREVIOUS(GRIDPREDIOCATASTRO23)\\'.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_bitmap( context, imgI_pagingpreviousctrol_gridprediocatastro23_Internalname, context.GetImagePath( "9c80ca2c-4f86-4e22-a96f-0c8babb7dda0", "", "K2B3"), "", "", "", "K2B3", imgI_pagingpreviousctrol_gridprediocatastro23_Visible, 1, "", "Anterior", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingpreviousctrol_gridprediocatastro23_Jsonclick, "EIMGI_PAGINGPREVIOUSCTROL_GRIDPREDIOCATASTRO23.CLICK.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelDivisionPredios.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
@@ -494,7 +493,7 @@ namespace GeneXus.Programs {
             // The next image is the mirror of the previous one. Its visibility is controlled
             // separately, so it can be hidden on the last page, and it raises the PAGINGNEXT event
             // for this grid.
-            GxWebStd.gx_bitmap( context, imgI_pagingnextctrol_gridprediocatastro23_Internalname, context.GetImagePath( "91afb8f5-23fc-449b-a958-d6ad445f8a8a", "", "K2B3"), "", "", "", "K2B3", imgI_pagingnextctrol_gridprediocatastro23_Visible, 1, "", "Próxima", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingnextctrol_gridprediocatastro23_Jsonclick, "E\\'PAGINGNEXT(GRIDPREDIOCATASTRO23)\\'.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_bitmap( context, imgI_pagingnextctrol_gridprediocatastro23_Internalname, context.GetImagePath( "91afb8f5-23fc-449b-a958-d6ad445f8a8a", "", "K2B3"), "", "", "", "K2B3", imgI_pagingnextctrol_gridprediocatastro23_Visible, 1, "", "Próxima", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingnextctrol_gridprediocatastro23_Jsonclick, "EIMGI_PAGINGNEXTCTROL_GRIDPREDIOCATASTRO23.CLICK.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelDivisionPredios.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
