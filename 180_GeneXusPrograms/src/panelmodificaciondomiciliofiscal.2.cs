@@ -403,7 +403,6 @@ namespace GeneXus.Programs {
       private short wbEnd ;
       private short wbStart ;
       private short nDonePA ;
-      private short AV106CveEjeMT ;
       private short AV70MultiRowCurrentIndex ;
       private short AV75MultiRowIterator_GridPredioCatastro23 ;
       /// <summary>
@@ -420,9 +419,6 @@ namespace GeneXus.Programs {
       private short AV77I_LoadCount_GridPredioCatastro23 ;
       private short AV116GXLvl112 ;
       private short subGridprediocatastro23_Backstyle ;
-      private short AV102UltimoEjercicioPagado ;
-      private short AV103UltimoPeriodoPagado ;
-      private short AV104EjercicioBuscado ;
       private int edtavCveftemt_Enabled ;
       private int edtavPredioid_Enabled ;
       private int edtavPrediocvecatastral_Enabled ;
@@ -440,9 +436,6 @@ namespace GeneXus.Programs {
       private int subGridprediocatastro23_Islastpage ;
       private int imgI_pagingpreviousctrol_gridprediocatastro23_Visible ;
       private int imgI_pagingnextctrol_gridprediocatastro23_Visible ;
-      private int AV105SolicitudAvaluoId ;
-      private int AV98SolicitudDivision ;
-      private int GXt_int3 ;
       private int subGridprediocatastro23_Titlebackcolor ;
       private int subGridprediocatastro23_Allbackcolor ;
       private int edtavPrediocvecatastral_filter_Enabled ;
@@ -477,7 +470,6 @@ namespace GeneXus.Programs {
       private decimal AV89PredioTerrenoImporte ;
       private decimal AV90PredioConstruccionImporte ;
       private decimal AV91PredioCatastralImporte ;
-      private decimal AV108ValorNumero ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
       private string AV83PredioStatus ;
@@ -522,10 +514,6 @@ namespace GeneXus.Programs {
       private string edtavPredionumext_filter_Internalname ;
       private string AV102PredioContribuyenteNombre_Filter ;
       private string edtavPrediocontribuyentenombre_filter_Internalname ;
-      private string AV111DebePredial ;
-      private string AV107ValPrefText ;
-      private string AV109ValorOpcion ;
-      private string AV110ExistePreferencia ;
       private string imgI_pagingpreviousctrol_gridprediocatastro23_Internalname ;
       private string imgI_pagingnextctrol_gridprediocatastro23_Internalname ;
       private string AV100Context_gxTpr_Fuentedatos ;
@@ -534,7 +522,6 @@ namespace GeneXus.Programs {
       private string lV97PredioContribuyenteNombre_Filter ;
       private string A267PredioNumExt ;
       private string A254PredioCveCatastral ;
-      private string AV101ExisteAvaluo ;
       private string sStyleString ;
       private string tblTable1_Internalname ;
       private string ClassString ;
@@ -544,7 +531,6 @@ namespace GeneXus.Programs {
       private string subGridprediocatastro23_Internalname ;
       private string subGridprediocatastro23_Class ;
       private string subGridprediocatastro23_Linesclass ;
-      private string GXt_char2 ;
       private string GXt_char1 ;
       private string GXt_char4 ;
       private string GXt_char5 ;
@@ -558,8 +544,6 @@ namespace GeneXus.Programs {
       private string GXt_char13 ;
       private string tblTable6_Internalname ;
       private string TempTags ;
-      private string bttCrearsolicituddivision_Internalname ;
-      private string bttCrearsolicituddivision_Jsonclick ;
       private string tblTable4_Internalname ;
       private string tblTable5_Internalname ;
       private string imgI_pagingpreviousctrol_gridprediocatastro23_Jsonclick ;
@@ -658,7 +642,6 @@ namespace GeneXus.Programs {
       private GeneXus.Application.msglist BackMsgLst ;
       private GeneXus.Application.msglist LclMsgLst ;
       private SdtK2BContext AV104Context ;
-      private GXWindow AV99VentanaMensaje ;
    }
 
 }

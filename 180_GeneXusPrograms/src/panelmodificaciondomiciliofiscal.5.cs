@@ -400,7 +400,6 @@ namespace GeneXus.Programs {
          edtavCurrentpage_gridprediocatastro23_Internalname = "vCURRENTPAGE_GRIDPREDIOCATASTRO23";
          imgI_pagingnextctrol_gridprediocatastro23_Internalname = "I_PAGINGNEXTCTROL_GRIDPREDIOCATASTRO23";
          tblTable5_Internalname = "TABLE5";
-         bttCrearsolicituddivision_Internalname = "CREARSOLICITUDDIVISION";
          tblTable6_Internalname = "TABLE6";
          tblTable4_Internalname = "TABLE4";
          tblTable1_Internalname = "TABLE1";
@@ -491,11 +490,6 @@ namespace GeneXus.Programs {
          AV100PredioCalle_Filter = "";
          AV101PredioNumExt_Filter = "";
          AV102PredioContribuyenteNombre_Filter = "";
-         AV111DebePredial = "";
-         AV107ValPrefText = "";
-         AV109ValorOpcion = "";
-         AV110ExistePreferencia = "";
-         AV101ExisteAvaluo = "";
          scmdbuf = "";
          lV92PredioCveCatastral_Filter = "";
          lV95PredioCalle_Filter = "";
@@ -510,7 +504,6 @@ namespace GeneXus.Programs {
          lblTextblock1_Jsonclick = "";
          lblTextblock2_Jsonclick = "";
          bttButton1_Jsonclick = "";
-         bttCrearsolicituddivision_Jsonclick = "";
          imgI_pagingpreviousctrol_gridprediocatastro23_Jsonclick = "";
          imgI_pagingnextctrol_gridprediocatastro23_Jsonclick = "";
          edtavCurrentpage_gridprediocatastro23_Jsonclick = "";
@@ -528,12 +521,10 @@ namespace GeneXus.Programs {
          edtavPredioconstruccionimporte_Jsonclick = "";
          edtavPrediocatastralimporte_Jsonclick = "";
          GXt_char1 = "";
-         GXt_char2 = "";
          Gridprediocatastro23Container = new GXWebGrid( context);
          Gridprediocatastro23Column = new GXWebColumn();
          AV73HttpRequest = new GxHttpRequest( context);
          AV104Context = new SdtK2BContext(context);
-         AV99VentanaMensaje = new GXWindow();
          BackMsgLst = new msglist();
          LclMsgLst = new msglist();
          H009G2_A1CveFteMT = new string[] {""} ;
