@@ -60,5 +60,20 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("Predio Alta Fecha_ Filter", html);
       }
+
+      [Fact]
+      public void NextPageShowsTheRowsAfterTheTenth()
+      {
+         for (int i = 50; i < 60; i++)
+            TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, PredioCveCatastral) VALUES ('MCANCUN', " + i + ", 'A', 'PG-" + i + "')");
+
+         string first = Get();
+         string next = Post(first, "EIMGI_PAGINGNEXTCTROL_GRIDPREDIOCATASTRO23.CLICK.", "vCURRENTPAGE_GRIDPREDIOCATASTRO23", "1");
+
+         Assert.Contains("PG-57", first);
+         Assert.DoesNotContain("PG-58", first);
+         Assert.Contains("PG-58", next);
+         Assert.DoesNotContain("CC-041", next);
+      }
    }
 }
