@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<td valign=\"bottom\">") ;
             ClassString = "Button_Standard";
             StyleString = "";
-            GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Buscar", bttButton1_Jsonclick, 5, "Buscar", "", StyleString, ClassString, 1, 1, "standard", "EENTER.", "", "", context.GetButtonType( ), "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Buscar", bttButton1_Jsonclick, 5, "Buscar", "", StyleString, ClassString, 1, 1, "standard", "EENTER.", "", "", context.GetButtonType( ), "HLP_PanelModificacionDomicilioFiscal.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
@@ -348,10 +348,10 @@ namespace GeneXus.Programs {
                                  int nLength )
       {
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, sLabel, sCaption, "", "", "", "", "", "TextBlock_FilterDesc", 0, "", 1, 1, 0, "HLP_PanelDivisionPredios.htm");
+         GxWebStd.gx_label_ctrl( context, sLabel, sCaption, "", "", "", "", "", "TextBlock_FilterDesc", 0, "", 1, 1, 0, "HLP_PanelModificacionDomicilioFiscal.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, sCtrl, StringUtil.RTrim( sValue), StringUtil.RTrim( sValue), "", "", "", "", "", "", 0, "Attribute_Filter", "", "", 1, nEnabled, 0, nLength, "chr", 1, "row", nLength, 0, 0, 0, 1, -1, true, "left", "HLP_PanelDivisionPredios.htm");
+         GxWebStd.gx_single_line_edit( context, sCtrl, StringUtil.RTrim( sValue), StringUtil.RTrim( sValue), "", "", "", "", "", "", 0, "Attribute_Filter", "", "", 1, nEnabled, 0, nLength, "chr", 1, "row", nLength, 0, 0, 0, 1, -1, true, "left", "HLP_PanelModificacionDomicilioFiscal.htm");
          context.WriteHtmlText( "</td>") ;
       }
 

@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
             /* Text block */
             ClassString = "TextBlock_FilterTitleEDWPD";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Filtros", "", "", lblTextblock1_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Filtros", "", "", lblTextblock1_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_PanelModificacionDomicilioFiscal.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "<div class=\"Section\">") ;
             // The two Section divs just opened, and the three opened above them, stay open here.
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             // The previous image's visibility comes from a variable, so it can be hidden on the
             // first page. Clicking it raises the PAGINGPREVIOUS event for this grid.
-            GxWebStd.gx_bitmap( context, imgI_pagingpreviousctrol_gridprediocatastro23_Internalname, context.GetImagePath( "9c80ca2c-4f86-4e22-a96f-0c8babb7dda0", "", "K2B3"), "", "", "", "K2B3", imgI_pagingpreviousctrol_gridprediocatastro23_Visible, 1, "", "Anterior", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingpreviousctrol_gridprediocatastro23_Jsonclick, "EIMGI_PAGINGPREVIOUSCTROL_GRIDPREDIOCATASTRO23.CLICK.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_bitmap( context, imgI_pagingpreviousctrol_gridprediocatastro23_Internalname, context.GetImagePath( "9c80ca2c-4f86-4e22-a96f-0c8babb7dda0", "", "K2B3"), "", "", "", "K2B3", imgI_pagingpreviousctrol_gridprediocatastro23_Visible, 1, "", "Anterior", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingpreviousctrol_gridprediocatastro23_Jsonclick, "EIMGI_PAGINGPREVIOUSCTROL_GRIDPREDIOCATASTRO23.CLICK.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelModificacionDomicilioFiscal.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
@@ -471,7 +471,7 @@ namespace GeneXus.Programs {
             /* Text block */
             ClassString = "TextBlock_Page";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Página ", "", "", lblTextblock2_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Página ", "", "", lblTextblock2_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_PanelModificacionDomicilioFiscal.htm");
             // The current page is pushed to the AJAX response before the edit box is drawn, so a
             // partial refresh shows the same page number as a full render.
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV75CurrentPage_GridPredioCatastro23", StringUtil.LTrim( StringUtil.Str( (decimal)(AV75CurrentPage_GridPredioCatastro23), 4, 0)));
@@ -481,7 +481,7 @@ namespace GeneXus.Programs {
             // The page box accepts at most 4 digits and shows them with the "ZZZ9" picture, so
             // pages run up to 9999 and zero shows as "0". When the box is enabled the formatted
             // text is left-trimmed. On blur it is checked as an integer.
-            GxWebStd.gx_single_line_edit( context, edtavCurrentpage_gridprediocatastro23_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV75CurrentPage_GridPredioCatastro23), 4, 0, ".", "")), ((edtavCurrentpage_gridprediocatastro23_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV75CurrentPage_GridPredioCatastro23), "ZZZ9")) : context.localUtil.Format( (decimal)(AV75CurrentPage_GridPredioCatastro23), "ZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(69);\"", "", "", "", "", edtavCurrentpage_gridprediocatastro23_Jsonclick, 0, ClassString, StyleString, "", 1, edtavCurrentpage_gridprediocatastro23_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, 1, true, "right", "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_single_line_edit( context, edtavCurrentpage_gridprediocatastro23_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV75CurrentPage_GridPredioCatastro23), 4, 0, ".", "")), ((edtavCurrentpage_gridprediocatastro23_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV75CurrentPage_GridPredioCatastro23), "ZZZ9")) : context.localUtil.Format( (decimal)(AV75CurrentPage_GridPredioCatastro23), "ZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(69);\"", "", "", "", "", edtavCurrentpage_gridprediocatastro23_Jsonclick, 0, ClassString, StyleString, "", 1, edtavCurrentpage_gridprediocatastro23_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, 1, true, "right", "HLP_PanelModificacionDomicilioFiscal.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</td>") ;
@@ -493,7 +493,7 @@ namespace GeneXus.Programs {
             // The next image is the mirror of the previous one. Its visibility is controlled
             // separately, so it can be hidden on the last page, and it raises the PAGINGNEXT event
             // for this grid.
-            GxWebStd.gx_bitmap( context, imgI_pagingnextctrol_gridprediocatastro23_Internalname, context.GetImagePath( "91afb8f5-23fc-449b-a958-d6ad445f8a8a", "", "K2B3"), "", "", "", "K2B3", imgI_pagingnextctrol_gridprediocatastro23_Visible, 1, "", "Próxima", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingnextctrol_gridprediocatastro23_Jsonclick, "EIMGI_PAGINGNEXTCTROL_GRIDPREDIOCATASTRO23.CLICK.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelDivisionPredios.htm");
+            GxWebStd.gx_bitmap( context, imgI_pagingnextctrol_gridprediocatastro23_Internalname, context.GetImagePath( "91afb8f5-23fc-449b-a958-d6ad445f8a8a", "", "K2B3"), "", "", "", "K2B3", imgI_pagingnextctrol_gridprediocatastro23_Visible, 1, "", "Próxima", 0, 0, 0, "", 0, "", 0, 0, 5, imgI_pagingnextctrol_gridprediocatastro23_Jsonclick, "EIMGI_PAGINGNEXTCTROL_GRIDPREDIOCATASTRO23.CLICK.", StyleString, ClassString, "", ""+TempTags, "", "", "HLP_PanelModificacionDomicilioFiscal.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
