@@ -8,8 +8,8 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the division panel that its pieces call and do not hold (after the sibling
-   /// panel panelcambiopropietarioexpress): the form's close and hidden fields, the event
+   /// The members of the fiscal-address panel that its piece calls and does not hold (ported from
+   /// 135's paneldivisionpredios): the form's close and hidden fields, the event
    /// dispatch, the start and the drawing of the page, the filters table, the grid's Ajax
    /// answers and the field set-up.
    /// </summary>
@@ -125,8 +125,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs the posted event: the search (first page), the paging images, and the button that
-      /// creates the division request of the one row checked.
+      /// Runs the posted event: the first page, the paging images, Enter (the search).
       /// </summary>
       protected void EVT9G2( )
       {

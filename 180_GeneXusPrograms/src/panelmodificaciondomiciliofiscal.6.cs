@@ -368,7 +368,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Action bar holding the button that starts a subdivision request.
+      /// Action bar (empty: the panel's piece holds no action button).
       /// </summary>
       protected void wb_table4_72_9G2( bool wbgen )
       {
@@ -382,9 +382,6 @@ namespace GeneXus.Programs {
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 75,'',false,'',0)\"";
             ClassString = "Button_StandardBig";
             StyleString = "";
-            // setGridEvt ties the click to grid 44, so the event runs in that grid's context and
-            // can read which rows are selected. The event name passed here must match the server
-            // event handler name.
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td style=\"text-align:"+context.GetCssProperty( "Align", "right")+"\">") ;
             context.WriteHtmlText( "</td>") ;

@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The list of the division panel: the properties (AlPredio) of the user's data source with
+   /// The list of the fiscal-address panel: the properties (AlPredio) of the user's data source with
    /// status 'A' (alta); each filter with a value adds its condition (the cadastral key, the street,
    /// the outdoor number and the taxpayer as prefixes, the registration date between the two
    /// dates), ordered by property.
