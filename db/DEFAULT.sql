@@ -2463,8 +2463,10 @@ CREATE TABLE AL23CoeficienteDemerito (
 );
 
 -- The appraisal requests as ultimosolicitudavaluo reads them to number a new one (the last id of
--- the data source): the same rows as SolicitudAvaluo.
-CREATE VIEW TbSolicitudAvaluo AS SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo;
+-- the data source): the same rows as SolicitudAvaluo, and those that the import of part 190
+-- (aaplicardatoscadcorpavaluopredio) writes to SolicitudAvaluo_CatAvaluos (below).
+CREATE VIEW TbSolicitudAvaluo AS SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo
+   UNION ALL SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo_CatAvaluos;
 
 -- Part 019: aplicarsolicituddivisionatributoscancun (an authorized division request applied: the
 -- main parcel deregistered or kept with the request's data, its new parcels registered) and the
@@ -3468,4 +3470,140 @@ CREATE TABLE AL23UsoSolAvaluo (
    UsoSolAvaluoId INTEGER NOT NULL,
    UsoSolAvaluoDescripcion TEXT,
    PRIMARY KEY (CveFteMT, UsoSolAvaluoId)
+);
+
+-- part 190
+-- The appraisal catalogues and requests that aaplicardatoscadcorpavaluopredio checks and writes
+-- (its own `_CatAvaluos` tables): properties, sectors and zones of a town, the coefficients of each
+-- year, property types and conservation states; the requests with their types and constructions.
+CREATE TABLE Predio_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioCveCatastral TEXT,
+   PredioStatus TEXT,
+   PredioAltaFecha TEXT,
+   PredioBajaFecha TEXT,
+   PredioRegimenCondominio TEXT,
+   PredioNombreCondominio TEXT,
+   PredioPorcentajeIndiviso REAL,
+   PredioCoeficienteUrbComun REAL,
+   PredioAreaPrivativo REAL,
+   PredioAreaComun REAL,
+   CatastroPoblacionId INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE PobSector (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
+);
+CREATE TABLE PobSectorZona (
+   CveFteMT TEXT NOT NULL,
+   CatastroPoblacionId INTEGER NOT NULL,
+   PobSectorId TEXT NOT NULL,
+   PobSectorZonaId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
+);
+CREATE TABLE CoeficienteZona_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteZonaId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteZonaId)
+);
+CREATE TABLE CoefUbicacion_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteUbicacionId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUbicacionId)
+);
+CREATE TABLE CoefFrente_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteFrenteId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteFrenteId)
+);
+CREATE TABLE CoefSup_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteSuperficieId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteSuperficieId)
+);
+CREATE TABLE CoefUrban_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   CoeficienteUrbanizacionId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUrbanizacionId)
+);
+CREATE TABLE TipoInmueble_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, TipoInmuebleId)
+);
+CREATE TABLE EstructuraEdoConservacion_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   EstructuraEdoConservacionId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, EstructuraEdoConservacionId)
+);
+CREATE TABLE SolicitudAvaluo_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   PredioId INTEGER,
+   SolicitudAvaluoAltaFecha TEXT,
+   SolicitudAvaluoStatus TEXT,
+   SolicitudAvaluoArea REAL,
+   SolicitudAvaluoTerrenoImporte REAL,
+   SolicitudAvaluoConstruccionImporte REAL,
+   SolicitudAvaluoCatastralImporte REAL,
+   SolicitudAvaluoPredioUbicacionComercial TEXT,
+   SolicitudAvaluoEjercicioAvaluoActual INTEGER,
+   SolicitudAvaluoCatastroPoblacionId INTEGER,
+   SolicitudAvaluoPobSectorId TEXT,
+   SolicitudAvaluoPobSectorZonaId TEXT,
+   SolicitudAvaluoCoeficienteZonaId INTEGER,
+   SolicitudAvaluoCoeficienteUbicacionId INTEGER,
+   SolicitudAvaluoCoeficienteFrenteId INTEGER,
+   SolicitudAvaluoCoeficienteSuperficieId INTEGER,
+   SolicitudAvaluoCoeficienteUrbanizacionId INTEGER,
+   SolicitudAvaluoCalculoAutomatico TEXT,
+   SolicitudAvaluoTipoPredio TEXT,
+   SolicitudAvaluoEstadoFisicoId INTEGER,
+   SolicitudAvaluoTasaImpuestoPredial REAL,
+   SolicitudAvaluoAplicaServicios TEXT,
+   SolicitudAvaluoImpuestoPredialFisico REAL,
+   SolicitudAvaluoSolAnterior INTEGER,
+   SolicitudAvaluoSolVigente TEXT,
+   SolicitudAvaluoSolModPago INTEGER,
+   SolicitudAvaluoAplicaTodoAnio TEXT,
+   SyraLixPorInd REAL,
+   SolicitudAvaluoAreaPrivativo REAL,
+   SolicitudAvaluoAreaComun REAL,
+   SolicitudAvaluoCoeficienteUrbComun REAL,
+   SolicitudAvaluoTramiteStatus INTEGER,
+   SolicitudAvaluoDisminucion TEXT,
+   SolicitudAvaluoValorCatAnt REAL,
+   SolicitudAvaluoEjercicioAnt INTEGER,
+   SolicitudAvaluoRegimenCondominioFisico TEXT,
+   SolicitudAvaluoCondominio TEXT,
+   SolicitudAvaluoUsuarioAlta TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
+);
+CREATE TABLE SolicitudAvaluoTipoInmueble_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   TipoInmuebleSolAvaluoId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, TipoInmuebleSolAvaluoId)
+);
+CREATE TABLE SolicitudAvaluoConstruccion_CatAvaluos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   SolicitudAvaluoConstruccionId INTEGER NOT NULL,
+   SolicitudAvaluoConstruccionTipoInmuebleId INTEGER,
+   SolicitudAvaluoConstruccionEstructuraEdoConservacionId TEXT,
+   SolicitudAvaluoConstruccionArea REAL,
+   SolicitudAvaluoConstruccionEdadTotalInmueble INTEGER,
+   SolicitudAvaluoConstruccionEdadTranscurridaInmueble INTEGER,
+   SolicitudAvaluoConstruccionCoeficienteConstruccion REAL,
+   SolicitudAvaluoConstruccionClase TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
 );

@@ -1750,3 +1750,11 @@ CREATE TABLE ALCONFIGURACIONFIRMASFTODECLARACIONISABI (
    ConfiguracionFirmasIsabiFecMod TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, ConfiguracionFirmasIsabiId)
 );
+
+-- part 190
+-- The fiscal years of each tax office (aaplicardatoscadcorpavaluopredio__telsalia, P00PO7).
+CREATE TABLE Telsalia (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT)
+);

@@ -359,3 +359,46 @@ CREATE TABLE TransaccionesCatastro (
   TraConsultaFechaEscritura DATE,
   TraConsultaFechaReg DATETIME
 );
+
+-- part 190
+-- Imported appraisal transactions (type SA, state P pending, A applied, E error with its code), their
+-- property types and constructions (aaplicardatoscadcorpavaluopredio__transaccionescatastro).
+CREATE TABLE TraPredio_CatAvaluos (
+   TraPredioId INTEGER NOT NULL,
+   TraCatTipoSolicitud TEXT,
+   TraPreEstado TEXT,
+   TraPreCveCatastral TEXT,
+   TraPreTerrenoImp REAL,
+   TraPreConstruccionImp REAL,
+   TraPreCatastralImp REAL,
+   TraPreCodigoError TEXT,
+   TraPreAreaTotal REAL,
+   TraPreSolicitudId INTEGER,
+   TraPreEjercicio INTEGER,
+   TraPreTipoPredio TEXT,
+   TraPrePobSectorId TEXT,
+   TraPrePobZonaId TEXT,
+   TraPreCoefZonaId INTEGER,
+   TraPreCoefUbicacionId INTEGER,
+   TraPreCoefFrenteId INTEGER,
+   TraPreCoefSupId INTEGER,
+   TraPreCoefUrbaId INTEGER,
+   TraPreUbiComercial TEXT,
+   PRIMARY KEY (TraPredioId)
+);
+CREATE TABLE TraPredioTipoInmueble_CatAvaluos (
+   TraPredioId INTEGER NOT NULL,
+   TraPreTipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (TraPredioId, TraPreTipoInmuebleId)
+);
+CREATE TABLE TraPredioConstruccion_CatAvaluos (
+   TraPredioId INTEGER NOT NULL,
+   TraPreConsId INTEGER NOT NULL,
+   TraPreTipoInmCons INTEGER,
+   TraPreEstructuraEdoCons TEXT,
+   TraPreAreaCons REAL,
+   TraPreEdadTotaInm INTEGER,
+   TraPreEdadTransInm INTEGER,
+   TraPreClaseCons TEXT,
+   PRIMARY KEY (TraPredioId, TraPreConsId)
+);

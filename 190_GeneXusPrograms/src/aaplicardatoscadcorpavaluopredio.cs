@@ -1946,7 +1946,7 @@ namespace GeneXus.Programs {
       private bool[] P00PO19_n2417SolicitudAvaluoUsuarioAlta ;
    }
 
- public class aaplicardatoscadcorpavaluopredio__default : DataStoreHelperBase, IDataStoreHelper
+ public partial class aaplicardatoscadcorpavaluopredio__default : DataStoreHelperBase, IDataStoreHelper
  {
     public ICursor[] getCursors( )
     {

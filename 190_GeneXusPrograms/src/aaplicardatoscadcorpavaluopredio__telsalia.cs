@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
 /// <summary>
 /// Statement for the Telsalia store, which holds the fiscal-year rows.
 /// </summary>
-public class aaplicardatoscadcorpavaluopredio__telsalia : DataStoreHelperBase, IDataStoreHelper
+public partial class aaplicardatoscadcorpavaluopredio__telsalia : DataStoreHelperBase, IDataStoreHelper
 {
   public ICursor[] getCursors( )
   {

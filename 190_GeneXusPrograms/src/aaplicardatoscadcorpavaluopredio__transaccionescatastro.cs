@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
 /// Statements for the transaction store: the pending-transaction reader, its two child tables and
 /// the status update.
 /// </summary>
-public class aaplicardatoscadcorpavaluopredio__transaccionescatastro : DataStoreHelperBase, IDataStoreHelper
+public partial class aaplicardatoscadcorpavaluopredio__transaccionescatastro : DataStoreHelperBase, IDataStoreHelper
 {
   public ICursor[] getCursors( )
   {

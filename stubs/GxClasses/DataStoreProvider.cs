@@ -56,8 +56,11 @@ namespace GeneXus.Data.NTier
          string sql = c.Definition.Sql;
          System.Collections.Generic.List<string> names = null;
          parms = parms ?? new object[0];
-         object[] dynamic = dynConstraints.TryGetValue(cursor, out object[] dc) && helper is DataStoreHelperBase b
-            ? b.getDynamicStatement(cursor, context, (object[])dc[0]) : null;
+         // A cursor defined as "scmdbuf" takes its statement from the helper at each execute, with the
+         // constraints of dynParam or, when the program gives none, with no constraints.
+         bool given = dynConstraints.TryGetValue(cursor, out object[] dc);
+         object[] dynamic = (given || sql == "scmdbuf") && helper is DataStoreHelperBase b
+            ? b.getDynamicStatement(cursor, context, given ? (object[])dc[0] : new object[0]) : null;
          if (dynamic != null)
          {
             sql = (string)dynamic[0];

@@ -11,6 +11,7 @@ namespace GeneXus.Data.NTier
       static readonly Regex QueryHints = new Regex(@"\s*OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Top = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex Year = new Regex(@"\bYEAR\(\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertInt = new Regex(@"convert\(\s*(int|bigint|smallint|tinyint)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDec = new Regex(@"convert\(\s*(decimal|numeric|float|money)\s*(\(\s*\d+\s*(,\s*\d+\s*)?\))?\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       // CONVERT(char(n), CAST(x AS decimal(p,0))): the code builds the texts it compares with these
@@ -51,6 +52,7 @@ namespace GeneXus.Data.NTier
          s = Collate.Replace(s, "");
          s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
          s = ConvertCharDecimal.Replace(s, "printf('%$1d', $2)");
+         s = Year.Replace(s, "CAST(strftime('%Y', $1) AS INTEGER)");
          s = ConvertInt.Replace(s, "CAST($2 AS INTEGER)");
          s = ConvertDec.Replace(s, "CAST($4 AS REAL)");
          s = ConvertChar.Replace(s, "CAST($3 AS TEXT)");
