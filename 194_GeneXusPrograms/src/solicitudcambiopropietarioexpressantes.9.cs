@@ -180,6 +180,13 @@ namespace GeneXus.Programs {
                         sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
                         if ( StringUtil.StrCmp(sEvt, "START") == 0 )
                         {
+                           if ( StringUtil.Len( sPrefix) != 0 )
+                           {
+                              if ( nDoneStart == 0 )
+                              {
+                                 standaloneStartupServer( ) ;
+                              }
+                           }
                            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
@@ -192,6 +199,13 @@ namespace GeneXus.Programs {
                         }
                         else if ( StringUtil.StrCmp(sEvt, "AFTER TRN") == 0 )
                         {
+                           if ( StringUtil.Len( sPrefix) != 0 )
+                           {
+                              if ( nDoneStart == 0 )
+                              {
+                                 standaloneStartupServer( ) ;
+                              }
+                           }
                            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
@@ -204,6 +218,13 @@ namespace GeneXus.Programs {
                         }
                         else if ( StringUtil.StrCmp(sEvt, "'DOCANCEL'") == 0 )
                         {
+                           if ( StringUtil.Len( sPrefix) != 0 )
+                           {
+                              if ( nDoneStart == 0 )
+                              {
+                                 standaloneStartupServer( ) ;
+                              }
+                           }
                            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
@@ -217,6 +238,13 @@ namespace GeneXus.Programs {
                         }
                         else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
                         {
+                           if ( StringUtil.Len( sPrefix) != 0 )
+                           {
+                              if ( nDoneStart == 0 )
+                              {
+                                 standaloneStartupServer( ) ;
+                              }
+                           }
                            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
