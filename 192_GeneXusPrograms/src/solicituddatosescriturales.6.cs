@@ -151,12 +151,12 @@ namespace GeneXus.Programs
             GX_msglist.addItem("Campo Origen fuera de rango", "OutOfRange", 1, "");
             AnyError = 1;
          }
-         if ( ! ( (0==A2225SubtipoPredioDatosEscId) ) )
+         if ( (0==A2225SubtipoPredioDatosEscId) )
          {
             GX_msglist.addItem("Favor de ingresar el padrón", 1, "");
             AnyError = 1;
          }
-         if ( ! ( (0==A2227SubtipoPersonaDatosEscId) ) )
+         if ( (0==A2227SubtipoPersonaDatosEscId) )
          {
             GX_msglist.addItem("Favor de ingresar el RMC", 1, "");
             AnyError = 1;
