@@ -152,6 +152,18 @@ CREATE TABLE COQRECIBOS (
    ReciboFechaDocumento DATE,
    ReciboReferencia TEXT,
    UsuREC TEXT,
+   TotDepRec REAL,
+   ReciboCadNoFacturados TEXT,
+   NSFormPago INTEGER,
+   UsuCanRecibo TEXT,
+   FecCanRecibo DATE,
+   ConceptoCanRecibo TEXT,
+   EjeRecibo INTEGER,
+   PerRecibo INTEGER,
+   EjeAntRecibo INTEGER,
+   PerAntRecibo INTEGER,
+   ReciboFacturaCFDI INTEGER,
+   ReciboReferenciaPago TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio)
 );
 
@@ -587,6 +599,15 @@ CREATE TABLE COQRECIBODETALLE (
    ImpIniRec REAL,
    CanFteIng REAL,
    ReciboDetallePrincipal INTEGER,
+   DtoIniRec REAL,
+   ImpRedondeoRenRec REAL,
+   ImpDevRec REAL,
+   EdoDetRec TEXT,
+   ProtejeDetRecibo INTEGER,
+   PermiteEliminarDetRecibo INTEGER,
+   ReciboDetalleNoIdentificacion TEXT,
+   PorcentajeImpBaseRecibo REAL,
+   ImporteBaseRecibo REAL,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio)
 );
 
