@@ -231,6 +231,7 @@ namespace GeneXus.Programs {
          DrawField( "Fecha de asignación", lblTextblockcvefecasi_Internalname, lblTextblockcvefecasi_Jsonclick, edtCveFecAsi_Internalname, context.localUtil.Format(A894CveFecAsi, "99/99/9999"), edtCveFecAsi_Enabled, 10, "right");
          DrawField( "Serie", lblTextblockcveserfol_Internalname, lblTextblockcveserfol_Jsonclick, edtCveSerFol_Internalname, StringUtil.RTrim( A896CveSerFol), edtCveSerFol_Enabled, 10, "left");
          DrawField( "Folio", lblTextblockcvefolio_Internalname, lblTextblockcvefolio_Jsonclick, edtCveFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A895CveFolio), 10, 0, ".", "")), edtCveFolio_Enabled, 10, "right");
+         context.WriteHtmlText( "<tr><td></td><td>") ;
          GxWebStd.gx_button_ctrl( context, "BTN_GET", "", "=>", "", 5, "Buscar", "", "", "BtnGet", 1, 1, "standard", "EGET.", "", "", context.GetButtonType( ), "HLP_TReciboLimpia.htm");
          context.WriteHtmlText( "</td></tr>") ;
          DrawField( "Cajero", lblTextblockcvecajero_Internalname, lblTextblockcvecajero_Jsonclick, edtCveCajero_Internalname, StringUtil.RTrim( A892CveCajero), edtCveCajero_Enabled, 20, "left");
