@@ -69,7 +69,7 @@ namespace GeneXus.Programs.Tests
          string loaded = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "13/12/2026", "CVESERFOL", "A", "CVEFOLIO", "101");
          Assert.Matches("name=\"CONTRIREC\"[^>]*value=\"JUAN PEREZ\"", loaded);
 
-         string updated = TestRoot.Submit(Page, "", loaded, "EENTER.", "EDOREC", "A", "RECIBODETIMPANTESDEV_0001", "175.00", "nIsMod_113_0001", "1");
+         string updated = TestRoot.Submit(Page, "", loaded, "EENTER.", "EDOREC", "A", "RECIBODETIMPANTESDEV_0001", "175.00");
          Assert.Contains("Datos actualizados.", updated);
          Assert.Equal("A|175.0", TestRoot.Scalar("TELSALIA", "SELECT r.EdoRec || '|' || d.ReciboDetImpAntesDev FROM COQRECIBOS r JOIN COQRECIBODETALLE d ON d.CveFolio = r.CveFolio"));
 

@@ -12,8 +12,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The fields of the receipt screen (a cash receipt of TELSALIA's TERECIBO with its lines in
-   /// TERECIBODETALLE) that the other pieces use and none declares. The buffers of statement
+   /// The fields of the receipt screen (a cash receipt of TELSALIA's COQRECIBOS with its lines in
+   /// COQRECIBODETALLE) that the other pieces use and none declares. The buffers of statement
    /// T00475 get their arrays here, since the given initialize leaves them out.
    /// </summary>
    public partial class trecibolimpia : GXHttpHandler, IRequiresSessionState
