@@ -464,6 +464,9 @@ CREATE TABLE TELICENCIASFUENTESINGRESOSDESCUENTOS (
    LicenciasFuentesIngresosDescuentosTipo TEXT NOT NULL,
    LicenciasFuentesIngresosDescuentosConcepto INTEGER NOT NULL,
    CveFteIng INTEGER,
+   LicenciasFuentesIngresosDescuentosFechaInicial DATE,
+   LicenciasFuentesIngresosDescuentosFechaFinal DATE,
+   LicenciasFuentesIngresosDescuentosTasa NUMERIC,
    PRIMARY KEY (CveFteMT, LicenciasFuentesIngresosDescuentosEjercicio, LicenciasFuentesIngresosDescuentosTipo, LicenciasFuentesIngresosDescuentosConcepto)
 );
 
@@ -493,6 +496,7 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTOOBLIGACION (
    LicenciasFuncionamientoObligacionEjercicio INTEGER,
    LicenciasFuncionamientoObligacionPeriodo INTEGER,
    LicenciasFuncionamientoObligacionEstatus TEXT,
+   LicenciasFuncionamientoObligacionImporte NUMERIC,
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
 );
 
@@ -813,7 +817,12 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoEstablecimientoColonia,
    CvePersona INTEGER,
    LicenciasFuncionamientoUltimoEjercicioPagado INTEGER,
-   LicenciasFuncionamientoUltimoPeriodoPagado INTEGER
+   LicenciasFuncionamientoUltimoPeriodoPagado INTEGER,
+   LicenciasFuncionamientoEstablecimientoObservaciones TEXT,
+   LicenciasFuncionamientoStatus TEXT,
+   LicenciasFuncionamientoEstablecimientoCalle TEXT,
+   LicenciasFuncionamientoEstablecimientoNumExterior TEXT,
+   LicenciasFuncionamientoEstablecimientoNumInterior TEXT
 );
 
 CREATE TABLE XILOCALIDADES (
@@ -1686,6 +1695,17 @@ CREATE TABLE TEPAGOLICENCIA (
    PagoLicenciaFinalPeriodo INTEGER,
    PagoLicenciaCobrarLiceciaSiNo TEXT,
    PagoLicenciaCobrarBasuraSiNo TEXT,
+   PagoLicenciaFecha DATE,
+   PagoLicenciaObservaciones TEXT,
+   PagoLicenciaInicialEjercicio INTEGER,
+   PagoLicenciaInicialPeriodo INTEGER,
+   PagoLicenciaDescuentoLicenciaImpuesto NUMERIC,
+   PagoLicenciaDescuentoBasuraImpuesto NUMERIC,
+   PagoLicenciaDescuentoActualizacionBasura NUMERIC,
+   PagoLicenciaDescuentoRecargosBasura NUMERIC,
+   PagoLicenciaPaseAplicarDescuentoConvenioSiNo TEXT,
+   PagoLicenciaPasePeriodicidad INTEGER,
+   PagoLicenciaPagoTotal NUMERIC,
    PRIMARY KEY (CveFteMT, PagoLicenciaId)
 );
 
