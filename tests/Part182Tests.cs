@@ -101,6 +101,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheAjaxRequestOfTheOtherObligationsAnswersTheirSumUpToThePeriod()
+      {
+         string answer = TestRoot.Request(Page, "gxajaxAggSel8_PAGOLICENCIAOTRASOBLIGACIONESIMPORTE,MTULUM,12,9,2099");
+
+         Assert.Contains("new Array( new Array(\"650.00\")", answer);
+      }
+
+      [Fact]
       public void AnUnknownKeyIsReported()
       {
          Assert.Contains("No existe un registro con esa clave.", Get("99"));

@@ -499,12 +499,8 @@ namespace GeneXus.Programs {
          {
             while ( RcdFound181 != 0 )
             {
-               sKeyCve = A1CveFteMT;
-               nKeyId = A1741PagoLicenciaId;
                ScanNext4B181( ) ;
             }
-            A1CveFteMT = sKeyCve;
-            A1741PagoLicenciaId = nKeyId;
             Gx_mode = "UPD";
          }
          ScanEnd4B181( ) ;
@@ -1441,8 +1437,6 @@ namespace GeneXus.Programs {
       private decimal Z1838PagoLicenciaRecargosLicenciaPago ;
       private short initialized ;
       private short nKeyPressed ;
-      private string sKeyCve ;
-      private long nKeyId ;
       private GXWebForm Form ;
    }
 
