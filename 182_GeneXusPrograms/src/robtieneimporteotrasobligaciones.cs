@@ -142,9 +142,8 @@ namespace GeneXus.Programs {
 
       private void executePrivate( )
       {
-         // Builds the upper bound as text: a 4-character year followed by the period padded to 10
-         // characters. The query compares it as a string against the stored year and period, so
-         // ordering is by characters, not by number.
+         // Builds the upper bound as text: a 4-character year followed by the period in 2
+         // characters, as the query builds the stored year and period, and compares them as strings.
          AV8EjericicioPeriodo = StringUtil.Str( (decimal)(AV11FinalEjercicio), 4, 0) + StringUtil.Str( (decimal)(AV9FinalPeriodo), 2, 0) ;
          AV10Importe = 0 ;
          pr_telsalia.execute(0, new Object[] {A1CveFteMT, A1658LicenciasFuncionamientoId, AV8EjericicioPeriodo});
