@@ -368,7 +368,7 @@ namespace GeneXus.Programs {
       private short wbStart ;
       private short AV358EjercicioAvaluoActual ;
       private short nDonePA ;
-      private short AV351I_LoadCount_GridPredioCatastro23 ;
+      private long AV351I_LoadCount_GridPredioCatastro23 ;
       private short AV379GXLvl98 ;
       private short AV343MultiRowCurrentIndex ;
       private short AV349MultiRowIterator_GridPredioCatastro23 ;
