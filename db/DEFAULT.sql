@@ -2743,8 +2743,23 @@ CREATE TABLE PredioEdoCuentaBasura (
 
 CREATE TABLE SPagoPredialOnline (
    CveFteMT TEXT,
-   SPagoPredialOnlineId TEXT,
-   PredioId INTEGER
+   SPagoPredialOnlineId INTEGER,
+   PredioId INTEGER,
+   SPagoPredialOnlineFecha TEXT,
+   SPagoPredialOnlineCveCatastral TEXT,
+   SPagoPredialOnlineEstatus TEXT,
+   SPagoPredialOnlineInicialEjercicio INTEGER,
+   SPagoPredialOnlineFinalEjercicio INTEGER,
+   SPagoPredialOnlineInicialPeriodo INTEGER,
+   SPagoPredialOnlineFinalPeriodo INTEGER,
+   SPagoPredialOnlineTotal REAL,
+   SPagoPredialOnlineDescuentos REAL,
+   SPagoPredialOnlineUsuario TEXT,
+   SPagoPredialOnlineCaja INTEGER,
+   SPagoPredialOnlineSerie TEXT,
+   SPagoPredialOnlineFolio INTEGER,
+   SPagoPredialOnlinePagoFecha TEXT,
+   PRIMARY KEY (CveFteMT, SPagoPredialOnlineId)
 );
 
 CREATE TABLE SPagoPredialPaseBasura (
