@@ -509,6 +509,7 @@ namespace GeneXus.Programs {
             standaloneModal( ) ;
             Gx_mode = sMode284;
             AssignAttri("", false, "Gx_mode", Gx_mode);
+            standaloneModal( ) ;
          }
          else
          {
@@ -519,6 +520,7 @@ namespace GeneXus.Programs {
             standaloneModal( ) ;
             Gx_mode = sMode284;
             AssignAttri("", false, "Gx_mode", Gx_mode);
+            standaloneModal( ) ;
          }
          pr_default.close(1);
       }
@@ -613,8 +615,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The record's checks: the property must exist in the data source, the dates must be
-      /// valid dates, the years and periods must go forward, and the status must be one of the
-      /// combo's.
+      /// valid dates and the status must be one of the combo's.
       /// </summary>
       protected void CheckExtendedTable7B284( )
       {
@@ -641,12 +642,6 @@ namespace GeneXus.Programs {
             GX_msglist.addItem("Campo Fecha de Pago fuera de rango", "OutOfRange", 1, "SPAGOPREDIALONLINEPAGOFECHA");
             AnyError = 1;
             GX_FocusControl = edtSPagoPredialOnlinePagoFecha_Internalname;
-         }
-         if ( ( A3215SPagoPredialOnlineFinalEjercicio * 100 + A3217SPagoPredialOnlineFinalPeriodo ) < ( A3214SPagoPredialOnlineInicialEjercicio * 100 + A3216SPagoPredialOnlineInicialPeriodo ) )
-         {
-            GX_msglist.addItem("El ejercicio y periodo final no puede ser anterior al inicial", 1, "SPAGOPREDIALONLINEFINALEJERCICIO");
-            AnyError = 1;
-            GX_FocusControl = edtSPagoPredialOnlineFinalEjercicio_Internalname;
          }
          if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A3213SPagoPredialOnlineEstatus)) || ( StringUtil.StrCmp(cmbSPagoPredialOnlineEstatus.getValidValue(A3213SPagoPredialOnlineEstatus), A3213SPagoPredialOnlineEstatus) == 0 ) ) )
          {
