@@ -32,7 +32,7 @@ namespace GeneXus.Programs.Tests
       {
          Assert.Contains("Datos agregados.", Payment("7", "501"));
 
-         Assert.Equal("501|2026-12-10 00:00:00|NVO|2025|1|2026|6|1250.5|100|WEB", TestRoot.Scalar("DEFAULT",
+         Assert.Equal("501|2026-12-10 00:00:00|NVO|2025|1|2026|6|1250.5|100.0|WEB", TestRoot.Scalar("DEFAULT",
             "SELECT PredioId || '|' || SPagoPredialOnlineFecha || '|' || SPagoPredialOnlineEstatus || '|' || SPagoPredialOnlineInicialEjercicio || '|' || SPagoPredialOnlineInicialPeriodo || '|' "
             + "|| SPagoPredialOnlineFinalEjercicio || '|' || SPagoPredialOnlineFinalPeriodo || '|' || SPagoPredialOnlineTotal || '|' || SPagoPredialOnlineDescuentos || '|' || SPagoPredialOnlineUsuario "
             + "FROM SPagoPredialOnline WHERE CveFteMT = 'MTULUM' AND SPagoPredialOnlineId = 7"));
