@@ -305,6 +305,38 @@ CREATE TABLE TRACATPREDIOS (
    TraPrePropietarioAnt TEXT,
    TraPreUltEjerPag INTEGER,
    TraPreUltPerPag INTEGER,
+   TraPreRegimenProp INTEGER,
+   TraPreTenenciaId INTEGER,
+   TraPreCondicionFisica INTEGER,
+   TraPreNacionalidadProp TEXT,
+   TraPreDatosEsc TEXT,
+   TraPreDatosEscAnt TEXT,
+   TraPreObservaciones TEXT,
+   TraPreFechaUltPag DATE,
+   TraPreCategoria INTEGER,
+   TraPreFechaEsc DATE,
+   TraPreNotaria INTEGER,
+   TraPreTipoDocId INTEGER,
+   TraPreNumDoc TEXT,
+   TraPreVolDoc TEXT,
+   TraPreTomoDoc TEXT,
+   TraPreLibroDoc TEXT,
+   TraPreFolioDoc TEXT,
+   TraPreNoBol TEXT,
+   TraPreFolioBol TEXT,
+   TraPrePartidaBol TEXT,
+   TraPreAFojasBol TEXT,
+   TraPreTomoBol TEXT,
+   TraPreSeccionBol TEXT,
+   TraPreActoBol TEXT,
+   TraPreLugarRegistro TEXT,
+   TraPreFechaRegistro DATE,
+   TraPreEntidadCorett TEXT,
+   TraPrePorcentajeInd REAL,
+   TraPreAreaPrivativa REAL,
+   TraPreAreaComun REAL,
+   TraPreCalculoAuto TEXT,
+   TraPreCoefUrbaId INTEGER,
    PRIMARY KEY (TraPredioId)
 );
 CREATE TABLE TRACATPREDIOSCOLINDANCIAS (
@@ -401,4 +433,23 @@ CREATE TABLE TraPredioConstruccion_CatAvaluos (
    TraPreEdadTransInm INTEGER,
    TraPreClaseCons TEXT,
    PRIMARY KEY (TraPredioId, TraPreConsId)
+);
+
+-- part 184
+-- The property types of a cadastral pre-request, and the division and merge rows that keep a
+-- pre-request from being deleted (tracatpredios).
+CREATE TABLE TRACATPREDIOSTIPOINMUEBLE (
+   TraPredioId INTEGER NOT NULL,
+   TraPreTipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (TraPredioId, TraPreTipoInmuebleId)
+);
+CREATE TABLE TRACATPREDIOSDIVISION (
+   TraPredioId INTEGER NOT NULL,
+   TraCatPrediosDivisionId INTEGER NOT NULL,
+   PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId)
+);
+CREATE TABLE TRACATPREDIOSFUSIONAR (
+   TraPredioId INTEGER NOT NULL,
+   TraCatPrediosFusionarClave TEXT NOT NULL,
+   PRIMARY KEY (TraPredioId, TraCatPrediosFusionarClave)
 );

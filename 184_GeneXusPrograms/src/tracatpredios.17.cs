@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString("new Array( new Array(");
          // Trailing blanks are trimmed and the text is escaped as a JavaScript constant, so quotes
          // or line breaks in the name cannot break the array literal.
-         context.GX_webresponse.AddString("\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A2756TraPreServicioNombre))+"\"");
+         context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A2756TraPreServicioNombre))+"\"");
          context.GX_webresponse.AddString(")");
          context.GX_webresponse.AddString(","+"101");
          context.GX_webresponse.AddString(")");
