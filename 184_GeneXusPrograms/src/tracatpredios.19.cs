@@ -47,6 +47,11 @@ namespace GeneXus.Programs {
          webExecute();
       }
 
+      protected override void createObjects( )
+      {
+         cmbTraPreTipoPredio = new GXCombobox();
+      }
+
       public override void webExecute( )
       {
          if ( initialized == 0 )
