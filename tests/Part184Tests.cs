@@ -75,12 +75,13 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ConfirmingAnUpdateChangesThePreRequest()
+      public void ConfirmingAnUpdateChangesThePreRequestAndAnEditedRow()
       {
-         string html = TestRoot.Submit(Page, "UPD,7", TestRoot.Request(Page, "UPD,7"), "W0001EENTER.", "W0001TRAPREPROPIETARIO", "MARIA CHAN", "W0001TRAPREESTADO", "A");
+         TestRoot.Submit(Page, "UPD,7", TestRoot.Request(Page, "UPD,7"), "W0001EENTER.", "W0001TRAPREPROPIETARIO", "MARIA CHAN", "W0001TRAPREESTADO", "A",
+            "W0001TRAPREDESCCOLINDANCIA_0001", "CALLE 12");
 
          Assert.Equal("MARIA CHAN|A", Stored("TraPrePropietario || '|' || TraPreEstado"));
-         Assert.Equal(1L, Count("TRACATPREDIOSCOLINDANCIAS", 7));
+         Assert.Equal("N:CALLE 12", TestRoot.Scalar(Store, "SELECT group_concat(TraPreOrientacionGeo || ':' || TraPreDescColindancia) FROM TRACATPREDIOSCOLINDANCIAS WHERE TraPredioId = 7"));
       }
 
       [Fact]
@@ -119,7 +120,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = TestRoot.Submit(Page, "INS,0", TestRoot.Request(Page, "INS,0"), "W0001EENTER.", "W0001TRAPREDIOID", "7", "W0001TRAPREPROPIETARIO", "OTRO");
 
-         Assert.DoesNotContain("Datos agregados.", html);
+         Assert.Contains("El registro ya existe.", html);
          Assert.Equal("ROSA CANUL", Stored("TraPrePropietario"));
       }
 
