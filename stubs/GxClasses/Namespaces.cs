@@ -36,3 +36,4 @@ namespace GeneXus.XBase { internal static class NamespaceMarker { } }
 namespace GxClasses.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
 namespace GeneXus.Preferences.Default { internal static class NamespaceMarker { } }
+namespace System.Web.UI.DataVisualization.Charting { internal static class NamespaceMarker { } }
