@@ -569,6 +569,7 @@ CREATE TABLE Predio (
    PredioTieneGolf TEXT,
    PredioAreaGolfAlto REAL,
    PredioAreaGolfBajo REAL,
+   CveCatastral TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -614,6 +615,29 @@ CREATE TABLE SolicitudAvaluo (
    SolicitudAvaluoAreaSasAgo,
    SolicitudAvaluoAreaSasProd,
    SolicitudAvaluoTerrProdAgricola,
+   CoefZonaId INTEGER,
+   CoefUbiId INTEGER,
+   CoefFreCalId INTEGER,
+   CoefSupId INTEGER,
+   CatasId INTEGER,
+   PobSecId TEXT,
+   PobSecZonaId TEXT,
+   CoefUrbanId INTEGER,
+   CoefUrbComun REAL,
+   SolTerProdAgricolaId TEXT,
+   AreaSasProd REAL,
+   AreaSasAgo REAL,
+   AreaSasInu REAL,
+   AreaGolfBajo REAL,
+   AreaGolfAlto REAL,
+   AreaMangle REAL,
+   EjercicioAvaluoActual INTEGER,
+   AreaConstruccion REAL,
+   AreaComun REAL,
+   AreaPrivativo REAL,
+   Area REAL,
+   RegimenCondominioFisico TEXT,
+   UbicacionComercial TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );
 CREATE TABLE PredioDatosEscritura (
@@ -684,6 +708,9 @@ CREATE TABLE SolicitudAvaluoConstruccion (
    SolicitudAvaluoConstruccionCoeficienteConstruccion,
    SolicitudAvaluoConstruccionValorEstruc1,
    SolicitudAvaluoConstruccionClase,
+   ConsArea REAL,
+   ConsImporte REAL,
+   TipoInId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
 );
 CREATE TABLE PredioUso (
@@ -2313,6 +2340,10 @@ CREATE TABLE AL23PobSector (
    PobSectorId TEXT NOT NULL,
    PobSectorDefinicion TEXT,
    PobSectorCodigoPostal INTEGER,
+   PobSectorLimiteNorte TEXT,
+   PobSectorLimiteSur TEXT,
+   PobSectorLimiteEste TEXT,
+   PobSectorLimiteOeste TEXT,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
 );
 
@@ -2435,6 +2466,11 @@ CREATE TABLE ValorZonaPoblacion (
    PobSectorId TEXT NOT NULL,
    PobSectorZonaId TEXT NOT NULL,
    ValorZonaPoblacionImporte REAL,
+   CatasId INTEGER,
+   EjercicioAnio INTEGER,
+   Importe REAL,
+   PobSecId TEXT,
+   PobSecZonaId TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
 );
 
@@ -2466,7 +2502,8 @@ CREATE TABLE AL23CoeficienteDemerito (
 -- the data source): the same rows as SolicitudAvaluo, and those that the import of part 190
 -- (aaplicardatoscadcorpavaluopredio) writes to SolicitudAvaluo_CatAvaluos (below).
 CREATE VIEW TbSolicitudAvaluo AS SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo
-   UNION ALL SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo_CatAvaluos;
+   UNION ALL SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo_CatAvaluos
+   UNION ALL SELECT CveFteMT, SolicitudAvaluoId FROM AL23SolicitudAvaluo;
 
 -- Part 019: aplicarsolicituddivisionatributoscancun (an authorized division request applied: the
 -- main parcel deregistered or kept with the request's data, its new parcels registered) and the
@@ -2537,6 +2574,9 @@ CREATE TABLE CoeficienteZona (
    EjeMT INTEGER NOT NULL,
    CoeficienteZonaId INTEGER NOT NULL,
    CoeficienteZona NUMERIC,
+   CoefZona REAL,
+   CoefZonaId INTEGER,
+   EjercicioAnio INTEGER,
    PRIMARY KEY (CveFteMT, EjeMT, CoeficienteZonaId)
 );
 
@@ -2546,6 +2586,8 @@ CREATE TABLE TipoInmueble (
    TipoInmuebleDescripcion TEXT,
    TipoInmuebleClaseConstruccion TEXT,
    TipoInmuebleEsHabitacional TEXT,
+   TipoInId INTEGER,
+   TipoTasaTerrId INTEGER,
    PRIMARY KEY (CveFteMT, TipoInmuebleId)
 );
 
@@ -3606,4 +3648,55 @@ CREATE TABLE SolicitudAvaluoConstruccion_CatAvaluos (
    SolicitudAvaluoConstruccionCoeficienteConstruccion REAL,
    SolicitudAvaluoConstruccionClase TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
+);
+
+-- part 188
+-- Catalogues of the valuation-amount procedure guardaimportessolavaluocalculosi (its own short names).
+CREATE TABLE CoeficienteUrbanizacion (
+   CveFteMT TEXT NOT NULL,
+   EjercicioAnio INTEGER NOT NULL,
+   CoefUrbanId INTEGER NOT NULL,
+   Porcentaje REAL,
+   PRIMARY KEY (CveFteMT, EjercicioAnio, CoefUrbanId)
+);
+
+CREATE TABLE CoeficienteSuperficie (
+   CveFteMT TEXT NOT NULL,
+   EjercicioAnio INTEGER NOT NULL,
+   CoefSupId INTEGER NOT NULL,
+   Porcentaje REAL,
+   PRIMARY KEY (CveFteMT, EjercicioAnio, CoefSupId)
+);
+
+CREATE TABLE CoeficienteFrontecalle (
+   CveFteMT TEXT NOT NULL,
+   EjercicioAnio INTEGER NOT NULL,
+   CoefFreCalId INTEGER NOT NULL,
+   CoefFre REAL,
+   PRIMARY KEY (CveFteMT, EjercicioAnio, CoefFreCalId)
+);
+
+CREATE TABLE CoeficienteUbicacioncalle (
+   CveFteMT TEXT NOT NULL,
+   EjercicioAnio INTEGER NOT NULL,
+   CoefUbiId INTEGER NOT NULL,
+   CoefUbiCom REAL,
+   CoefUbiHab REAL,
+   PRIMARY KEY (CveFteMT, EjercicioAnio, CoefUbiId)
+);
+
+CREATE TABLE SolicitudAvaluoConstruccionEstructura (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   SolicitudAvaluoConstruccionId INTEGER NOT NULL,
+   EdoConsId TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
+);
+
+CREATE TABLE EstructuraGrupoSegmento (
+   CveFteMT TEXT NOT NULL,
+   EjercicioAnio INTEGER NOT NULL,
+   TipoInId INTEGER NOT NULL,
+   EdoConsId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, EjercicioAnio, TipoInId, EdoConsId)
 );
