@@ -2,13 +2,15 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-   public class Part188Tests
+   public class Part188Tests : System.IDisposable
    {
       const string Page = "syralix.aspx";
 
       public Part188Tests()
       {
          TestRoot.ResetDatabases();
+         // A new request is numbered within the data source of the user's context (the sign-in cookies).
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MVALLE; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=01%2F12%2F2026";
          TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, CatastroPoblacionId) VALUES ('MVALLE', 501, '01-001-0501', 'A', 1); "
             + "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('MVALLE', 1, 'Centro'); "
             + "INSERT INTO AL23PobSector (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorDefinicion) VALUES ('MVALLE', 1, 'S1', 'Sector uno'); "
@@ -26,39 +28,111 @@ namespace GeneXus.Programs.Tests
             + "VALUES ('MVALLE', 7, 501, 'N', 2026, 1, 'S1', 'Z1', 1, 1, 1, 1, 1, 'Urbano', 120, '2026-12-01')");
       }
 
-      static string Dump(string name, string html)
+      public void Dispose()
       {
-         System.IO.File.WriteAllText("/tmp/h188/" + name + ".html", html + "\n<!--DB " + TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudAvaluoId || ':' || COALESCE(SolicitudAvaluoArea,'') || ':' || COALESCE(SolicitudAvaluoStatus,'') || ':' || COALESCE(SolicitudAvaluoTerrenoImporte,''), '|') FROM AL23SolicitudAvaluo") + "-->");
-         return html;
+         TestRoot.Cookies = "";
+      }
+
+      static string Requests()
+      {
+         return (string)TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudAvaluoId || ':' || SolicitudAvaluoArea || ':' || SolicitudAvaluoStatus, '|') "
+            + "FROM (SELECT * FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MVALLE' ORDER BY SolicitudAvaluoId)");
+      }
+
+      static string Post(string query, params string[] nameValues)
+      {
+         return TestRoot.Submit(Page, query, TestRoot.Request(Page, query), "W0001EENTER.", nameValues);
+      }
+
+      static string Insert(string zona)
+      {
+         return Post("INS,MVALLE,0", "W0001PREDIOID", "501", "W0001SOLICITUDAVALUOAREA", "90", "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2026",
+            "W0001SOLICITUDAVALUOCATASTROPOBLACIONID", "1", "W0001SOLICITUDAVALUOPOBSECTORID", "S1", "W0001SOLICITUDAVALUOPOBSECTORZONAID", "Z1",
+            "W0001SOLICITUDAVALUOCOEFICIENTEZONAID", zona, "W0001SOLICITUDAVALUOCOEFICIENTEUBICACIONID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEFRENTEID", "1",
+            "W0001SOLICITUDAVALUOCOEFICIENTESUPERFICIEID", "1", "W0001SOLICITUDAVALUOESTADOFISICOID", "1");
       }
 
       [Fact]
-      public void Display()
+      public void ARequestIsShownWithItsPropertySectorAndLandValue()
       {
-         Dump("dsp", TestRoot.Request(Page, "DSP,MVALLE,7"));
+         string html = TestRoot.Request(Page, "DSP,MVALLE,7");
+
+         Assert.Contains("name=\"W0001PREDIOCVECATASTRAL\" id=\"W0001PREDIOCVECATASTRAL\" value=\"01-001-0501\"", html);
+         Assert.Contains("value=\"Centro\"", html);
+         Assert.Contains("value=\"Sector uno\"", html);
+         Assert.Contains("name=\"W0001SOLICITUDAVALUOVALORMETRO\" id=\"W0001SOLICITUDAVALUOVALORMETRO\" value=\"350.00\"", html);
+         Assert.Contains("name=\"W0001SOLICITUDAVALUOAREA\" id=\"W0001SOLICITUDAVALUOAREA\" value=\"120.00\"", html);
       }
 
       [Fact]
-      public void Update()
+      public void TheEntityManagerHoldsTheScreen()
       {
-         string html = Dump("upd", TestRoot.Request(Page, "UPD,MVALLE,7"));
-         Dump("upd2", TestRoot.Submit(Page, "UPD,MVALLE,7", html, "W0001EENTER.", "W0001SOLICITUDAVALUOAREA", "150"));
+         string html = TestRoot.Request("entitymanagersyralix.aspx", "DSP,MVALLE,7,");
+
+         Assert.Contains("value=\"01-001-0501\"", html);
       }
 
       [Fact]
-      public void Insert()
+      public void ANewRequestIsNumberedAfterTheLastOne()
       {
-         string html = Dump("ins", TestRoot.Request(Page, "INS,MVALLE,0"));
-         Dump("ins2", TestRoot.Submit(Page, "INS,MVALLE,0", html, "W0001EENTER.", "W0001PREDIOID", "501", "W0001SOLICITUDAVALUOAREA", "90",
-            "W0001SOLICITUDAVALUOCATASTROPOBLACIONID", "1", "W0001SOLICITUDAVALUOPOBSECTORID", "S1", "W0001SOLICITUDAVALUOPOBSECTORZONAID", "Z1", "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2026",
-            "W0001SOLICITUDAVALUOCOEFICIENTEZONAID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEUBICACIONID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEFRENTEID", "1", "W0001SOLICITUDAVALUOCOEFICIENTESUPERFICIEID", "1", "W0001SOLICITUDAVALUOESTADOFISICOID", "1"));
+         string html = Insert("1");
+
+         Assert.Contains("Datos agregados.", html);
+         Assert.Equal("7:120.0:N|8:90.0:N", Requests());
       }
 
       [Fact]
-      public void Delete()
+      public void UpdatingARequestStoresItsNewArea()
       {
-         string html = Dump("dlt", TestRoot.Request(Page, "DLT,MVALLE,7"));
-         Dump("dlt2", TestRoot.Submit(Page, "DLT,MVALLE,7", html, "W0001EENTER."));
+         Post("UPD,MVALLE,7", "W0001SOLICITUDAVALUOAREA", "150");
+
+         Assert.Equal("7:150.0:N", Requests());
+      }
+
+      [Fact]
+      public void DeletingARequestRemovesIt()
+      {
+         Post("DLT,MVALLE,7");
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo"));
+      }
+
+      [Fact]
+      public void CancelReturnsWithoutSaving()
+      {
+         string html = TestRoot.Submit(Page, "UPD,MVALLE,7", TestRoot.Request(Page, "UPD,MVALLE,7"), "W0001E'DOCANCEL'.", "W0001SOLICITUDAVALUOAREA", "150");
+
+         Assert.Contains("hwwmensaje.aspx", html);
+         Assert.Equal("7:120.0:N", Requests());
+      }
+
+      [Fact]
+      public void AnUnknownZoneCoefficientIsRefused()
+      {
+         string html = Post("UPD,MVALLE,7", "W0001SOLICITUDAVALUOCOEFICIENTEZONAID", "9", "W0001SOLICITUDAVALUOAREA", "150");
+
+         Assert.Contains("No existe &#39;Coeficiente Zona Avaluo&#39;.", html);
+         Assert.Equal("7:120.0:N", Requests());
+      }
+
+      [Fact]
+      public void ARequestWithoutATaxRateIsNotAdded()
+      {
+         TestRoot.Execute("DEFAULT", "DELETE FROM AlTasaImpuestoPredial");
+
+         string html = Insert("1");
+
+         Assert.Contains("No existe tasa impositiva", html);
+         Assert.Equal("7:120.0:N", Requests());
+      }
+
+      [Fact]
+      public void AnUnknownRequestIsReportedAndNothingIsShown()
+      {
+         string html = TestRoot.Request(Page, "UPD,MVALLE,99");
+
+         Assert.Contains("No se pudo agregar el registro.", html);
+         Assert.DoesNotContain("value=\"01-001-0501\"", html);
       }
    }
 }
