@@ -114,7 +114,7 @@ namespace GeneXus.Programs.Tests
             + "INSERT INTO AlCatastroPoblacion VALUES ('MCANCUN', 1, 'Cancun'); "
             + "INSERT INTO Catastro_Sector (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorDefinicion) VALUES ('MCANCUN', 1, '01', 'Centro'); "
             + "INSERT INTO Catastro_Sector_Zona (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaDefinicion) VALUES ('MCANCUN', 1, '01', '02', 'Zona 2'); "
-            + "INSERT INTO ValorZonaPoblacion VALUES ('MCANCUN', 2026, 1, '01', '02', 850); "
+            + "INSERT INTO ValorZonaPoblacion (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, ValorZonaPoblacionImporte) VALUES ('MCANCUN', 2026, 1, '01', '02', 850); "
             + "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MCANCUN', 2026, 1, 'Zona A', 1); "
             + "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MCANCUN', 2026, 1, 'Un frente', 1); "
             + "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie) VALUES ('MCANCUN', 2026, 1, 'Hasta 200', 1); "
