@@ -44,12 +44,14 @@ namespace GeneXus.Programs.Tests
          return TestRoot.Submit(Page, query, TestRoot.Request(Page, query), "W0001EENTER.", nameValues);
       }
 
-      static string Insert(string zona)
+      static string Insert(string zona, params string[] rows)
       {
-         return Post("INS,MVALLE,0", "W0001PREDIOID", "501", "W0001SOLICITUDAVALUOAREA", "90", "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2026",
+         var values = new System.Collections.Generic.List<string> { "W0001PREDIOID", "501", "W0001SOLICITUDAVALUOAREA", "90", "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2026",
             "W0001SOLICITUDAVALUOCATASTROPOBLACIONID", "1", "W0001SOLICITUDAVALUOPOBSECTORID", "S1", "W0001SOLICITUDAVALUOPOBSECTORZONAID", "Z1",
             "W0001SOLICITUDAVALUOCOEFICIENTEZONAID", zona, "W0001SOLICITUDAVALUOCOEFICIENTEUBICACIONID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEFRENTEID", "1",
-            "W0001SOLICITUDAVALUOCOEFICIENTESUPERFICIEID", "1", "W0001SOLICITUDAVALUOESTADOFISICOID", "1");
+            "W0001SOLICITUDAVALUOCOEFICIENTESUPERFICIEID", "1", "W0001SOLICITUDAVALUOESTADOFISICOID", "1" };
+         values.AddRange(rows);
+         return Post("INS,MVALLE,0", values.ToArray());
       }
 
       [Fact]
@@ -79,6 +81,23 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("Datos agregados.", html);
          Assert.Equal("7:120.0:N|8:90.0:N", Requests());
+      }
+
+      [Fact]
+      public void ANewRequestKeepsItsConstructionAndDestinationUse()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MVALLE', 4, 'Casa'); "
+            + "INSERT INTO AL23EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MVALLE', 'B', 'Bueno'); "
+            + "INSERT INTO AL23ValoresTiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor, ValoresTiposTasaTerreno) VALUES ('MVALLE', 2026, 4, 'B', 2000, 1)");
+
+         string html = Insert("1", "W0001SOLICITUDAVALUOCONSTRUCCIONID_0001", "1", "W0001SOLICITUDAVALUOCONSTRUCCIONTIPOINMUEBLEID_0001", "4",
+            "W0001SOLICITUDAVALUOCONSTRUCCIONESTRUCTURAEDOCONSERVACIONID_0001", "B", "W0001SOLICITUDAVALUOCONSTRUCCIONAREA_0001", "60",
+            "W0001TIPOINMUEBLESOLAVALUOID_0001", "4");
+
+         Assert.Contains("Datos agregados.", html);
+         Assert.Equal("8:1:4:B:60.0", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoId || ':' || SolicitudAvaluoConstruccionId || ':' || SolicitudAvaluoConstruccionTipoInmuebleId || ':' "
+            + "|| SolicitudAvaluoConstruccionEstructuraEdoConservacionId || ':' || SolicitudAvaluoConstruccionArea FROM AL23SolicitudAvaluoConstruccion"));
+         Assert.Equal("8:4", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoId || ':' || TipoInmuebleSolAvaluoId FROM AL23SyraLixUsoDestino"));
       }
 
       [Fact]
