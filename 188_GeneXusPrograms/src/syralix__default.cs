@@ -110,223 +110,223 @@ namespace GeneXus.Programs
       {
          if ( def == null )
          {
-            Object[] prmT005L2_0;
-            prmT005L2_0 = new Object[] {
+            Object[] prmT005L2;
+            prmT005L2 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L3_1;
-            prmT005L3_1 = new Object[] {
+            Object[] prmT005L3;
+            prmT005L3 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L4_2;
-            prmT005L4_2 = new Object[] {
+            Object[] prmT005L4;
+            prmT005L4 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true}
             };
-            Object[] prmT005L5_3;
-            prmT005L5_3 = new Object[] {
+            Object[] prmT005L5;
+            prmT005L5 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L6_4;
-            prmT005L6_4 = new Object[] {
+            Object[] prmT005L6;
+            prmT005L6 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true}
             };
-            Object[] prmT005L7_5;
-            prmT005L7_5 = new Object[] {
+            Object[] prmT005L7;
+            prmT005L7 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L8_6;
-            prmT005L8_6 = new Object[] {
+            Object[] prmT005L8;
+            prmT005L8 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L9_7;
-            prmT005L9_7 = new Object[] {
+            Object[] prmT005L9;
+            prmT005L9 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L10_8;
-            prmT005L10_8 = new Object[] {
+            Object[] prmT005L10;
+            prmT005L10 = new Object[] {
 
             };
-            Object[] prmT005L11_9;
-            prmT005L11_9 = new Object[] {
+            Object[] prmT005L11;
+            prmT005L11 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L12_10;
-            prmT005L12_10 = new Object[] {
+            Object[] prmT005L12;
+            prmT005L12 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEstadoFisicoId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L13_11;
-            prmT005L13_11 = new Object[] {
+            Object[] prmT005L13;
+            prmT005L13 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L14_12;
-            prmT005L14_12 = new Object[] {
+            Object[] prmT005L14;
+            prmT005L14 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("PredioId",GXType.Int64,16,0)
             };
-            Object[] prmT005L15_13;
-            prmT005L15_13 = new Object[] {
+            Object[] prmT005L15;
+            prmT005L15 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteZonaId",GXType.Int32,9,0)
             };
-            Object[] prmT005L16_14;
-            prmT005L16_14 = new Object[] {
+            Object[] prmT005L16;
+            prmT005L16 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteUbicacionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L17_15;
-            prmT005L17_15 = new Object[] {
+            Object[] prmT005L17;
+            prmT005L17 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteFrenteId",GXType.Int32,9,0)
             };
-            Object[] prmT005L18_16;
-            prmT005L18_16 = new Object[] {
+            Object[] prmT005L18;
+            prmT005L18 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteSuperficieId",GXType.Int32,9,0)
             };
-            Object[] prmT005L19_17;
-            prmT005L19_17 = new Object[] {
+            Object[] prmT005L19;
+            prmT005L19 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L20_18;
-            prmT005L20_18 = new Object[] {
+            Object[] prmT005L20;
+            prmT005L20 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoPobSectorZonaId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L21_19;
-            prmT005L21_19 = new Object[] {
+            Object[] prmT005L21;
+            prmT005L21 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoPobSectorZonaId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L22_20;
-            prmT005L22_20 = new Object[] {
+            Object[] prmT005L22;
+            prmT005L22 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteUrbanizacionId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L24_21;
-            prmT005L24_21 = new Object[] {
+            Object[] prmT005L24;
+            prmT005L24 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L27_22;
-            prmT005L27_22 = new Object[] {
+            Object[] prmT005L27;
+            prmT005L27 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L31_23;
-            prmT005L31_23 = new Object[] {
+            Object[] prmT005L31;
+            prmT005L31 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L32_24;
-            prmT005L32_24 = new Object[] {
+            Object[] prmT005L32;
+            prmT005L32 = new Object[] {
 
             };
-            Object[] prmT005L33_25;
-            prmT005L33_25 = new Object[] {
+            Object[] prmT005L33;
+            prmT005L33 = new Object[] {
 
             };
-            Object[] prmT005L34_26;
-            prmT005L34_26 = new Object[] {
+            Object[] prmT005L34;
+            prmT005L34 = new Object[] {
 
             };
-            Object[] prmT005L35_27;
-            prmT005L35_27 = new Object[] {
+            Object[] prmT005L35;
+            prmT005L35 = new Object[] {
 
             };
-            Object[] prmT005L36_28;
-            prmT005L36_28 = new Object[] {
+            Object[] prmT005L36;
+            prmT005L36 = new Object[] {
 
             };
-            Object[] prmT005L37_29;
-            prmT005L37_29 = new Object[] {
+            Object[] prmT005L37;
+            prmT005L37 = new Object[] {
 
             };
-            Object[] prmT005L39_30;
-            prmT005L39_30 = new Object[] {
+            Object[] prmT005L39;
+            prmT005L39 = new Object[] {
 
             };
-            Object[] prmT005L42_31;
-            prmT005L42_31 = new Object[] {
+            Object[] prmT005L42;
+            prmT005L42 = new Object[] {
 
             };
-            Object[] prmT005L43_32;
-            prmT005L43_32 = new Object[] {
+            Object[] prmT005L43;
+            prmT005L43 = new Object[] {
 
             };
-            Object[] prmT005L44_33;
-            prmT005L44_33 = new Object[] {
+            Object[] prmT005L44;
+            prmT005L44 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L45_34;
-            prmT005L45_34 = new Object[] {
+            Object[] prmT005L45;
+            prmT005L45 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L46_35;
-            prmT005L46_35 = new Object[] {
+            Object[] prmT005L46;
+            prmT005L46 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoPobSectorZonaId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L47_36;
-            prmT005L47_36 = new Object[] {
+            Object[] prmT005L47;
+            prmT005L47 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEstadoFisicoId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L48_37;
-            prmT005L48_37 = new Object[] {
+            Object[] prmT005L48;
+            prmT005L48 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L49_38;
-            prmT005L49_38 = new Object[] {
+            Object[] prmT005L49;
+            prmT005L49 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L50_39;
-            prmT005L50_39 = new Object[] {
+            Object[] prmT005L50;
+            prmT005L50 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L51_40;
-            prmT005L51_40 = new Object[] {
+            Object[] prmT005L51;
+            prmT005L51 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L52_41;
-            prmT005L52_41 = new Object[] {
+            Object[] prmT005L52;
+            prmT005L52 = new Object[] {
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoUsuarioAlta",GXType.VarChar,40,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoArea",GXType.Decimal,18,2) ,
@@ -377,8 +377,8 @@ namespace GeneXus.Programs
             new ParDef("SolicitudAvaluoAreaSasProd",GXType.Decimal,18,2){Nullable=true} ,
             new ParDef("SolicitudAvaluoTerrProdAgricola",GXType.VarChar,40,0){Nullable=true}
             };
-            Object[] prmT005L53_42;
-            prmT005L53_42 = new Object[] {
+            Object[] prmT005L53;
+            prmT005L53 = new Object[] {
             new ParDef("SolicitudAvaluoUsuarioAlta",GXType.VarChar,40,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoArea",GXType.Decimal,18,2) ,
             new ParDef("SolicitudAvaluoStatus",GXType.VarChar,40,0) ,
@@ -429,180 +429,180 @@ namespace GeneXus.Programs
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L54_43;
-            prmT005L54_43 = new Object[] {
+            Object[] prmT005L54;
+            prmT005L54 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L56_44;
-            prmT005L56_44 = new Object[] {
+            Object[] prmT005L56;
+            prmT005L56 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L59_45;
-            prmT005L59_45 = new Object[] {
+            Object[] prmT005L59;
+            prmT005L59 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L60_46;
-            prmT005L60_46 = new Object[] {
+            Object[] prmT005L60;
+            prmT005L60 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("PredioId",GXType.Int64,16,0)
             };
-            Object[] prmT005L61_47;
-            prmT005L61_47 = new Object[] {
+            Object[] prmT005L61;
+            prmT005L61 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L62_48;
-            prmT005L62_48 = new Object[] {
+            Object[] prmT005L62;
+            prmT005L62 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L63_49;
-            prmT005L63_49 = new Object[] {
+            Object[] prmT005L63;
+            prmT005L63 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoPobSectorZonaId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L64_50;
-            prmT005L64_50 = new Object[] {
+            Object[] prmT005L64;
+            prmT005L64 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCatastroPoblacionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoPobSectorId",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoPobSectorZonaId",GXType.VarChar,40,0)
             };
-            Object[] prmT005L65_51;
-            prmT005L65_51 = new Object[] {
+            Object[] prmT005L65;
+            prmT005L65 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteZonaId",GXType.Int32,9,0)
             };
-            Object[] prmT005L66_52;
-            prmT005L66_52 = new Object[] {
+            Object[] prmT005L66;
+            prmT005L66 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteUbicacionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L67_53;
-            prmT005L67_53 = new Object[] {
+            Object[] prmT005L67;
+            prmT005L67 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteFrenteId",GXType.Int32,9,0)
             };
-            Object[] prmT005L68_54;
-            prmT005L68_54 = new Object[] {
+            Object[] prmT005L68;
+            prmT005L68 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteSuperficieId",GXType.Int32,9,0)
             };
-            Object[] prmT005L69_55;
-            prmT005L69_55 = new Object[] {
+            Object[] prmT005L69;
+            prmT005L69 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteUrbanizacionId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L70_56;
-            prmT005L70_56 = new Object[] {
+            Object[] prmT005L70;
+            prmT005L70 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEstadoFisicoId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L71_57;
-            prmT005L71_57 = new Object[] {
+            Object[] prmT005L71;
+            prmT005L71 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L72_58;
-            prmT005L72_58 = new Object[] {
+            Object[] prmT005L72;
+            prmT005L72 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L73_59;
-            prmT005L73_59 = new Object[] {
+            Object[] prmT005L73;
+            prmT005L73 = new Object[] {
             new ParDef("SolicitudAvaluoUltimoRegistro",GXType.Int32,9,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoEstadoFisicoId",GXType.Int32,9,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoTasaImpuestoPredial",GXType.Decimal,18,2){Nullable=true} ,
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L74_60;
-            prmT005L74_60 = new Object[] {
+            Object[] prmT005L74;
+            prmT005L74 = new Object[] {
 
             };
-            Object[] prmT005L75_61;
-            prmT005L75_61 = new Object[] {
+            Object[] prmT005L75;
+            prmT005L75 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L76_62;
-            prmT005L76_62 = new Object[] {
+            Object[] prmT005L76;
+            prmT005L76 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L77_63;
-            prmT005L77_63 = new Object[] {
-            new ParDef("CveFteMT",GXType.VarChar,40,0) ,
-            new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
-            new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
-            };
-            Object[] prmT005L78_64;
-            prmT005L78_64 = new Object[] {
-            new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
-            new ParDef("CveFteMT",GXType.VarChar,40,0) ,
-            new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
-            };
-            Object[] prmT005L79_65;
-            prmT005L79_65 = new Object[] {
+            Object[] prmT005L77;
+            prmT005L77 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L80_66;
-            prmT005L80_66 = new Object[] {
+            Object[] prmT005L78;
+            prmT005L78 = new Object[] {
+            new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L81_67;
-            prmT005L81_67 = new Object[] {
+            Object[] prmT005L79;
+            prmT005L79 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,40,0) ,
+            new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
+            new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
+            };
+            Object[] prmT005L80;
+            prmT005L80 = new Object[] {
+            new ParDef("CveFteMT",GXType.VarChar,40,0) ,
+            new ParDef("TipoInmuebleSolAvaluoId",GXType.Int32,9,0)
+            };
+            Object[] prmT005L81;
+            prmT005L81 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L82_68;
-            prmT005L82_68 = new Object[] {
+            Object[] prmT005L82;
+            prmT005L82 = new Object[] {
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L83_69;
-            prmT005L83_69 = new Object[] {
+            Object[] prmT005L83;
+            prmT005L83 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true}
             };
-            Object[] prmT005L84_70;
-            prmT005L84_70 = new Object[] {
+            Object[] prmT005L84;
+            prmT005L84 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L85_71;
-            prmT005L85_71 = new Object[] {
+            Object[] prmT005L85;
+            prmT005L85 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true}
             };
-            Object[] prmT005L86_72;
-            prmT005L86_72 = new Object[] {
+            Object[] prmT005L86;
+            prmT005L86 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L87_73;
-            prmT005L87_73 = new Object[] {
+            Object[] prmT005L87;
+            prmT005L87 = new Object[] {
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionCoeficienteConstruccion",GXType.Decimal,18,2){Nullable=true} ,
@@ -614,8 +614,8 @@ namespace GeneXus.Programs
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L88_74;
-            prmT005L88_74 = new Object[] {
+            Object[] prmT005L88;
+            prmT005L88 = new Object[] {
             new ParDef("SolicitudAvaluoConstruccionCoeficienteConstruccion",GXType.Decimal,18,2){Nullable=true} ,
             new ParDef("SolicitudAvaluoConstruccionClase",GXType.VarChar,40,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoConstruccionArea",GXType.Decimal,18,2){Nullable=true} ,
@@ -627,147 +627,147 @@ namespace GeneXus.Programs
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L89_75;
-            prmT005L89_75 = new Object[] {
+            Object[] prmT005L89;
+            prmT005L89 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0) ,
             new ParDef("SolicitudAvaluoConstruccionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L90_76;
-            prmT005L90_76 = new Object[] {
+            Object[] prmT005L90;
+            prmT005L90 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true}
             };
-            Object[] prmT005L91_77;
-            prmT005L91_77 = new Object[] {
+            Object[] prmT005L91;
+            prmT005L91 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true}
             };
-            Object[] prmT005L92_78;
-            prmT005L92_78 = new Object[] {
+            Object[] prmT005L92;
+            prmT005L92 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true}
             };
-            Object[] prmT005L93_79;
-            prmT005L93_79 = new Object[] {
+            Object[] prmT005L93;
+            prmT005L93 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L94_80;
-            prmT005L94_80 = new Object[] {
+            Object[] prmT005L94;
+            prmT005L94 = new Object[] {
             new ParDef("AV801Context__Fuentedatos",GXType.VarChar,40,0)
             };
-            Object[] prmT005L95_81;
-            prmT005L95_81 = new Object[] {
+            Object[] prmT005L95;
+            prmT005L95 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("PredioId",GXType.Int64,16,0)
             };
-            Object[] prmT005L96_82;
-            prmT005L96_82 = new Object[] {
+            Object[] prmT005L96;
+            prmT005L96 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoCoeficienteUbicacionId",GXType.Int32,9,0)
             };
-            Object[] prmT005L97_83;
-            prmT005L97_83 = new Object[] {
+            Object[] prmT005L97;
+            prmT005L97 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoId",GXType.Int32,9,0)
             };
-            Object[] prmT005L98_84;
-            prmT005L98_84 = new Object[] {
+            Object[] prmT005L98;
+            prmT005L98 = new Object[] {
             new ParDef("CveFteMT",GXType.VarChar,40,0) ,
             new ParDef("SolicitudAvaluoEjercicioAvaluoActual",GXType.Int16,4,0) ,
             new ParDef("SolicitudAvaluoConstruccionTipoInmuebleId",GXType.Int32,9,0){Nullable=true} ,
             new ParDef("SolicitudAvaluoConstruccionEstructuraEdoConservacionId",GXType.VarChar,40,0){Nullable=true}
             };
             def= new CursorDef[] {
-                new CursorDef("T005L2", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionCoeficienteConstruccion], [SolicitudAvaluoConstruccionClase], [SolicitudAvaluoConstruccionArea], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [CveFteMT], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionTipoInmuebleId] FROM [AL23SolicitudAvaluoConstruccion] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L2_0,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L3", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionCoeficienteConstruccion], [SolicitudAvaluoConstruccionClase], [SolicitudAvaluoConstruccionArea], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [CveFteMT], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionTipoInmuebleId] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L3_1,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L4", " SELECT [EstructuraEdoConservacionDescripcion] FROM [AL23EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L4_2,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L5", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L5_3,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L6", " SELECT [TiposContruccionValor] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L6_4,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L7", " SELECT [SolicitudAvaluoId], [CveFteMT], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L7_5,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L8", " SELECT [SolicitudAvaluoId], [CveFteMT], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L8_6,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L9", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L9_7,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L10", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola] FROM [AL23SolicitudAvaluo] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L10_8,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L11", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L11_9,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L12", " SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @SolicitudAvaluoEstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L12_10,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L13", " SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L13_11,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L14", " SELECT [PredioCveCatastral], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioStatus], [PredioRegimenCondominio], [CatastroPoblacionId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L14_12,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L15", " SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteZonaId] = @SolicitudAvaluoCoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L15_13,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L16", " SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L16_14,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L17", " SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteFrenteId] = @SolicitudAvaluoCoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L17_15,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L18", " SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteSuperficieId] = @SolicitudAvaluoCoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L18_16,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L19", " SELECT [PobSectorDefinicion], [PobSectorLimiteNorte], [PobSectorLimiteSur], [PobSectorLimiteEste], [PobSectorLimiteOeste] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L19_17,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L20", " SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L20_18,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L21", " SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L21_19,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L22", " SELECT [CoeficienteUrbanizacionDescripcion], [CoeficienteUrbanizacion] FROM [AL23CoeficienteUrbanizacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUrbanizacionId] = @SolicitudAvaluoCoeficienteUrbanizacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L22_20,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L24", " SELECT COALESCE( T1.[SolicitudAvaluoSumaMetrosConstruidos], 0) FROM (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (UPDLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L24_21,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L27", " SELECT COALESCE( T1.[SolicitudAvaluoValorConstruccionCalculado], 0) FROM (SELECT SUM(COALESCE( T3.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T2.[CveFteMT], T2.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T2 WITH (UPDLOCK) LEFT JOIN (SELECT COALESCE( T4.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T6.[TiposContruccionValor], 0) * CAST(COALESCE( T4.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T4.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T4.[CveFteMT], T4.[SolicitudAvaluoId], T4.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T4 WITH (UPDLOCK) INNER JOIN [AL23SolicitudAvaluo] T5 WITH (UPDLOCK) ON T5.[CveFteMT] = T4.[CveFteMT] AND T5.[SolicitudAvaluoId] = T4.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T6 WITH (NOLOCK) ON T6.[CveFteMT] = T4.[CveFteMT] AND T6.[CveEjeMT] = T5.[SolicitudAvaluoEjercicioAvaluoActual] AND T6.[TipoInmuebleId] = T4.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T6.[EstructuraEdoConservacionId] = T4.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T3 ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[SolicitudAvaluoId] = T2.[SolicitudAvaluoId] AND T3.[SolicitudAvaluoConstruccionId] = T2.[SolicitudAvaluoConstruccionId]) GROUP BY T2.[CveFteMT], T2.[SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT]  = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L27_22,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L31", " SELECT TM1.[SolicitudAvaluoId], TM1.[SolicitudAvaluoUsuarioAlta], TM1.[SolicitudAvaluoArea], TM1.[SolicitudAvaluoStatus], TM1.[SolicitudAvaluoTasaImpuestoPredial], TM1.[SolicitudAvaluoSolModPago], T4.[PredioCveCatastral], TM1.[SolicitudAvaluoAltaFecha], T5.[CatastroPoblacionNombre], T6.[PobSectorDefinicion], T6.[PobSectorLimiteNorte], T6.[PobSectorLimiteSur], T6.[PobSectorLimiteEste], T6.[PobSectorLimiteOeste], T7.[PobSectorZonaDefinicion], T8.[PobSectorZonaValorMetros], TM1.[SolicitudAvaluoTerrenoImporte], TM1.[SolicitudAvaluoConstruccionImporte], TM1.[SolicitudAvaluoCatastralImporte], T9.[CoeficienteZonaDescripcion], T9.[CoeficienteZona], T10.[CoeficienteUbicacionDescripcion], T10.[CoeficienteUbicacionHabitacional], T10.[CoeficienteUbicacionComercial], T11.[CoeficienteFrenteDescripcion], T11.[CoeficienteFrente], T12.[CoeficienteSuperficieDescripcion], T12.[CoeficienteSuperficie], T13.[CoeficienteUrbanizacionDescripcion], T13.[CoeficienteUrbanizacion], TM1.[SolicitudAvaluoPredioUbicacionComercial], T14.[EstadoFisicoNombre], TM1.[SolicitudAvaluoCalculoAutomatico], T4.[PredioUltimoEjericicioPagado], T4.[PredioUltimoPeriodoPagado], T4.[PredioStatus], TM1.[SolicitudAvaluoAplicaServicios], TM1.[SolicitudAvaluoImpuestoPredialFisico], TM1.[SolicitudAvaluoSolAnterior], TM1.[SolicitudAvaluoSolVigente], TM1.[SolicitudAvaluoUltimoRegistro], TM1.[SolicitudAvaluoAplicaTodoAnio], TM1.[SyraLixPorInd], TM1.[SolicitudAvaluoAreaPrivativo], TM1.[SolicitudAvaluoAreaComun], TM1.[SolicitudAvaluoCoeficienteUrbComun], T4.[PredioRegimenCondominio], TM1.[SolicitudAvaluoTramiteStatus], TM1.[SolicitudAvaluoDisminucion], TM1.[SolicitudAvaluoValorCatAnt], TM1.[SolicitudAvaluoEjercicioAnt], TM1.[SolicitudAvaluoRegimenCondominioFisico], TM1.[SolicitudAvaluoCondominio], TM1.[SolicitudAvaluoAreaConstruccion], TM1.[CveFteMT], TM1.[SolicitudAvaluoEstadoFisicoId], TM1.[SolicitudAvaluoCatastroPoblacionId], TM1.[PredioId], T4.[CatastroPoblacionId], TM1.[SolicitudAvaluoEjercicioAvaluoActual], TM1.[SolicitudAvaluoPobSectorId], TM1.[SolicitudAvaluoPobSectorZonaId], TM1.[SolicitudAvaluoCoeficienteZonaId], TM1.[SolicitudAvaluoCoeficienteUbicacionId], TM1.[SolicitudAvaluoCoeficienteFrenteId], TM1.[SolicitudAvaluoCoeficienteSuperficieId], TM1.[SolicitudAvaluoCoeficienteUrbanizacionId], TM1.[SolicitudAvaluoTipoPredio], COALESCE( T2.[SolicitudAvaluoSumaMetrosConstruidos], 0), COALESCE( T3.[SolicitudAvaluoValorConstruccionCalculado], 0), TM1.[SolicitudAvaluoAreaMangle], TM1.[SolicitudAvaluoAreaGolfAlto], TM1.[SolicitudAvaluoAreaGolfBajo], TM1.[SolicitudAvaluoAreaSasInu], TM1.[SolicitudAvaluoAreaSasAgo], TM1.[SolicitudAvaluoAreaSasProd], TM1.[SolicitudAvaluoTerrProdAgricola] FROM ((((((((((((([AL23SolicitudAvaluo] TM1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) LEFT JOIN (SELECT SUM(COALESCE( T16.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T15.[CveFteMT], T15.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T15 WITH (NOLOCK) LEFT JOIN (SELECT COALESCE( T17.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T19.[TiposContruccionValor], 0) * CAST(COALESCE( T17.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T17.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T17.[CveFteMT], T17.[SolicitudAvaluoId], T17.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T17 WITH (NOLOCK) INNER JOIN [AL23SolicitudAvaluo] TM1 WITH (NOLOCK) ON TM1.[CveFteMT] = T17.[CveFteMT] AND TM1.[SolicitudAvaluoId] = T17.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T19 WITH (NOLOCK) ON T19.[CveFteMT] = T17.[CveFteMT] AND T19.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T19.[TipoInmuebleId] = T17.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T19.[EstructuraEdoConservacionId] = T17.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T16 ON T16.[CveFteMT] = T15.[CveFteMT] AND T16.[SolicitudAvaluoId] = T15.[SolicitudAvaluoId] AND T16.[SolicitudAvaluoConstruccionId] = T15.[SolicitudAvaluoConstruccionId]) GROUP BY T15.[CveFteMT], T15.[SolicitudAvaluoId] ) T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) INNER JOIN [AlPredio] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[PredioId]) INNER JOIN [AlCatastroPoblacion] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId]) INNER JOIN [AL23PobSector] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T6.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId]) INNER JOIN [AL23PobSectorZona] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T7.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T7.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23ValoresTerreno] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T8.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T8.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T8.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23CoeficienteZona] T9 WITH (NOLOCK) ON T9.[CveFteMT] = TM1.[CveFteMT] AND T9.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T9.[CoeficienteZonaId] = TM1.[SolicitudAvaluoCoeficienteZonaId]) INNER JOIN [AL23CoeficienteUbicacion] T10 WITH (NOLOCK) ON T10.[CveFteMT] = TM1.[CveFteMT] AND T10.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T10.[CoeficienteUbicacionId] = TM1.[SolicitudAvaluoCoeficienteUbicacionId]) INNER JOIN [AL23CoeficienteFrente] T11 WITH (NOLOCK) ON T11.[CveFteMT] = TM1.[CveFteMT] AND T11.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T11.[CoeficienteFrenteId] = TM1.[SolicitudAvaluoCoeficienteFrenteId]) INNER JOIN [AL23CoeficienteSuperficie] T12 WITH (NOLOCK) ON T12.[CveFteMT] = TM1.[CveFteMT] AND T12.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T12.[CoeficienteSuperficieId] = TM1.[SolicitudAvaluoCoeficienteSuperficieId]) LEFT JOIN [AL23CoeficienteUrbanizacion] T13 WITH (NOLOCK) ON T13.[CveFteMT] = TM1.[CveFteMT] AND T13.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T13.[CoeficienteUrbanizacionId] = TM1.[SolicitudAvaluoCoeficienteUrbanizacionId]) LEFT JOIN [AlEstadoFisico] T14 WITH (NOLOCK) ON T14.[CveFteMT] = TM1.[CveFteMT] AND T14.[EstadoFisicoId] = TM1.[SolicitudAvaluoEstadoFisicoId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY TM1.[CveFteMT], TM1.[SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L31_23,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L32", " SELECT [PredioCveCatastral], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioStatus], [PredioRegimenCondominio], [CatastroPoblacionId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L32_24,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L33", " SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteZonaId] = @SolicitudAvaluoCoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L33_25,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L34", " SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L34_26,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L35", " SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteFrenteId] = @SolicitudAvaluoCoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L35_27,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L36", " SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteSuperficieId] = @SolicitudAvaluoCoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L36_28,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L37", " SELECT [CoeficienteUrbanizacionDescripcion], [CoeficienteUrbanizacion] FROM [AL23CoeficienteUrbanizacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUrbanizacionId] = @SolicitudAvaluoCoeficienteUrbanizacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L37_29,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L39", " SELECT COALESCE( T2.[SolicitudAvaluoSumaMetrosConstruidos], 0) FROM ((((((((((((([AL23SolicitudAvaluo] TM1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) LEFT JOIN (SELECT SUM(COALESCE( T16.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T15.[CveFteMT], T15.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T15 WITH (NOLOCK) LEFT JOIN (SELECT COALESCE( T17.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T19.[TiposContruccionValor], 0) * CAST(COALESCE( T17.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T17.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T17.[CveFteMT], T17.[SolicitudAvaluoId], T17.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T17 WITH (NOLOCK) INNER JOIN [AL23SolicitudAvaluo] TM1 WITH (NOLOCK) ON TM1.[CveFteMT] = T17.[CveFteMT] AND TM1.[SolicitudAvaluoId] = T17.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T19 WITH (NOLOCK) ON T19.[CveFteMT] = T17.[CveFteMT] AND T19.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T19.[TipoInmuebleId] = T17.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T19.[EstructuraEdoConservacionId] = T17.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T16 ON T16.[CveFteMT] = T15.[CveFteMT] AND T16.[SolicitudAvaluoId] = T15.[SolicitudAvaluoId] AND T16.[SolicitudAvaluoConstruccionId] = T15.[SolicitudAvaluoConstruccionId]) GROUP BY T15.[CveFteMT], T15.[SolicitudAvaluoId] ) T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) INNER JOIN [AlPredio] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[PredioId]) INNER JOIN [AlCatastroPoblacion] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId]) INNER JOIN [AL23PobSector] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T6.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId]) INNER JOIN [AL23PobSectorZona] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T7.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T7.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23ValoresTerreno] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T8.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T8.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T8.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23CoeficienteZona] T9 WITH (NOLOCK) ON T9.[CveFteMT] = TM1.[CveFteMT] AND T9.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T9.[CoeficienteZonaId] = TM1.[SolicitudAvaluoCoeficienteZonaId]) INNER JOIN [AL23CoeficienteUbicacion] T10 WITH (NOLOCK) ON T10.[CveFteMT] = TM1.[CveFteMT] AND T10.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T10.[CoeficienteUbicacionId] = TM1.[SolicitudAvaluoCoeficienteUbicacionId]) INNER JOIN [AL23CoeficienteFrente] T11 WITH (NOLOCK) ON T11.[CveFteMT] = TM1.[CveFteMT] AND T11.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T11.[CoeficienteFrenteId] = TM1.[SolicitudAvaluoCoeficienteFrenteId]) INNER JOIN [AL23CoeficienteSuperficie] T12 WITH (NOLOCK) ON T12.[CveFteMT] = TM1.[CveFteMT] AND T12.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T12.[CoeficienteSuperficieId] = TM1.[SolicitudAvaluoCoeficienteSuperficieId]) LEFT JOIN [AL23CoeficienteUrbanizacion] T13 WITH (NOLOCK) ON T13.[CveFteMT] = TM1.[CveFteMT] AND T13.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T13.[CoeficienteUrbanizacionId] = TM1.[SolicitudAvaluoCoeficienteUrbanizacionId]) LEFT JOIN [AlEstadoFisico] T14 WITH (NOLOCK) ON T14.[CveFteMT] = TM1.[CveFteMT] AND T14.[EstadoFisicoId] = TM1.[SolicitudAvaluoEstadoFisicoId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY TM1.[CveFteMT], TM1.[SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L39_30,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L42", " SELECT COALESCE( T3.[SolicitudAvaluoValorConstruccionCalculado], 0) FROM ((((((((((((([AL23SolicitudAvaluo] TM1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) LEFT JOIN (SELECT SUM(COALESCE( T16.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T15.[CveFteMT], T15.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T15 WITH (NOLOCK) LEFT JOIN (SELECT COALESCE( T17.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T19.[TiposContruccionValor], 0) * CAST(COALESCE( T17.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T17.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T17.[CveFteMT], T17.[SolicitudAvaluoId], T17.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T17 WITH (NOLOCK) INNER JOIN [AL23SolicitudAvaluo] TM1 WITH (NOLOCK) ON TM1.[CveFteMT] = T17.[CveFteMT] AND TM1.[SolicitudAvaluoId] = T17.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T19 WITH (NOLOCK) ON T19.[CveFteMT] = T17.[CveFteMT] AND T19.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T19.[TipoInmuebleId] = T17.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T19.[EstructuraEdoConservacionId] = T17.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T16 ON T16.[CveFteMT] = T15.[CveFteMT] AND T16.[SolicitudAvaluoId] = T15.[SolicitudAvaluoId] AND T16.[SolicitudAvaluoConstruccionId] = T15.[SolicitudAvaluoConstruccionId]) GROUP BY T15.[CveFteMT], T15.[SolicitudAvaluoId] ) T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) INNER JOIN [AlPredio] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[PredioId]) INNER JOIN [AlCatastroPoblacion] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId]) INNER JOIN [AL23PobSector] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T6.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId]) INNER JOIN [AL23PobSectorZona] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T7.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T7.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23ValoresTerreno] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T8.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T8.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T8.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23CoeficienteZona] T9 WITH (NOLOCK) ON T9.[CveFteMT] = TM1.[CveFteMT] AND T9.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T9.[CoeficienteZonaId] = TM1.[SolicitudAvaluoCoeficienteZonaId]) INNER JOIN [AL23CoeficienteUbicacion] T10 WITH (NOLOCK) ON T10.[CveFteMT] = TM1.[CveFteMT] AND T10.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T10.[CoeficienteUbicacionId] = TM1.[SolicitudAvaluoCoeficienteUbicacionId]) INNER JOIN [AL23CoeficienteFrente] T11 WITH (NOLOCK) ON T11.[CveFteMT] = TM1.[CveFteMT] AND T11.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T11.[CoeficienteFrenteId] = TM1.[SolicitudAvaluoCoeficienteFrenteId]) INNER JOIN [AL23CoeficienteSuperficie] T12 WITH (NOLOCK) ON T12.[CveFteMT] = TM1.[CveFteMT] AND T12.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T12.[CoeficienteSuperficieId] = TM1.[SolicitudAvaluoCoeficienteSuperficieId]) LEFT JOIN [AL23CoeficienteUrbanizacion] T13 WITH (NOLOCK) ON T13.[CveFteMT] = TM1.[CveFteMT] AND T13.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T13.[CoeficienteUrbanizacionId] = TM1.[SolicitudAvaluoCoeficienteUrbanizacionId]) LEFT JOIN [AlEstadoFisico] T14 WITH (NOLOCK) ON T14.[CveFteMT] = TM1.[CveFteMT] AND T14.[EstadoFisicoId] = TM1.[SolicitudAvaluoEstadoFisicoId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY TM1.[CveFteMT], TM1.[SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L42_31,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L43", " SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L43_32,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L44", " SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L44_33,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L45", " SELECT [PobSectorDefinicion], [PobSectorLimiteNorte], [PobSectorLimiteSur], [PobSectorLimiteEste], [PobSectorLimiteOeste] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L45_34,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L46", " SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L46_35,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L47", " SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @SolicitudAvaluoEstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L47_36,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L48", " SELECT [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L48_37,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L49", " SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] > @SolicitudAvaluoId) ORDER BY [CveFteMT], [SolicitudAvaluoId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L49_38,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L50", " SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] < @SolicitudAvaluoId) ORDER BY [CveFteMT] DESC, [SolicitudAvaluoId] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L50_39,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L51", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola] FROM [AL23SolicitudAvaluo] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L51_40,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L52", "INSERT INTO [AL23SolicitudAvaluo] ([SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola]) VALUES (@SolicitudAvaluoId, @SolicitudAvaluoUsuarioAlta, @SolicitudAvaluoArea, @SolicitudAvaluoStatus, @SolicitudAvaluoTasaImpuestoPredial, @SolicitudAvaluoSolModPago, @SolicitudAvaluoAltaFecha, @SolicitudAvaluoTerrenoImporte, @SolicitudAvaluoConstruccionImporte, @SolicitudAvaluoCatastralImporte, @SolicitudAvaluoPredioUbicacionComercial, @SolicitudAvaluoCalculoAutomatico, @SolicitudAvaluoAplicaServicios, @SolicitudAvaluoImpuestoPredialFisico, @SolicitudAvaluoSolAnterior, @SolicitudAvaluoSolVigente, @SolicitudAvaluoUltimoRegistro, @SolicitudAvaluoAplicaTodoAnio, @SyraLixPorInd, @SolicitudAvaluoAreaPrivativo, @SolicitudAvaluoAreaComun, @SolicitudAvaluoCoeficienteUrbComun, @SolicitudAvaluoTramiteStatus, @SolicitudAvaluoDisminucion, @SolicitudAvaluoValorCatAnt, @SolicitudAvaluoEjercicioAnt, @SolicitudAvaluoRegimenCondominioFisico, @SolicitudAvaluoCondominio, @SolicitudAvaluoAreaConstruccion, @CveFteMT, @SolicitudAvaluoEstadoFisicoId, @SolicitudAvaluoCatastroPoblacionId, @PredioId, @SolicitudAvaluoEjercicioAvaluoActual, @SolicitudAvaluoPobSectorId, @SolicitudAvaluoPobSectorZonaId, @SolicitudAvaluoCoeficienteZonaId, @SolicitudAvaluoCoeficienteUbicacionId, @SolicitudAvaluoCoeficienteFrenteId, @SolicitudAvaluoCoeficienteSuperficieId, @SolicitudAvaluoCoeficienteUrbanizacionId, @SolicitudAvaluoTipoPredio, @SolicitudAvaluoAreaMangle, @SolicitudAvaluoAreaGolfAlto, @SolicitudAvaluoAreaGolfBajo, @SolicitudAvaluoAreaSasInu, @SolicitudAvaluoAreaSasAgo, @SolicitudAvaluoAreaSasProd, @SolicitudAvaluoTerrProdAgricola)", GxErrorMask.GX_NOMASK,prmT005L52_41)
-                ,new CursorDef("T005L53", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoUsuarioAlta]=@SolicitudAvaluoUsuarioAlta, [SolicitudAvaluoArea]=@SolicitudAvaluoArea, [SolicitudAvaluoStatus]=@SolicitudAvaluoStatus, [SolicitudAvaluoTasaImpuestoPredial]=@SolicitudAvaluoTasaImpuestoPredial, [SolicitudAvaluoSolModPago]=@SolicitudAvaluoSolModPago, [SolicitudAvaluoAltaFecha]=@SolicitudAvaluoAltaFecha, [SolicitudAvaluoTerrenoImporte]=@SolicitudAvaluoTerrenoImporte, [SolicitudAvaluoConstruccionImporte]=@SolicitudAvaluoConstruccionImporte, [SolicitudAvaluoCatastralImporte]=@SolicitudAvaluoCatastralImporte, [SolicitudAvaluoPredioUbicacionComercial]=@SolicitudAvaluoPredioUbicacionComercial, [SolicitudAvaluoCalculoAutomatico]=@SolicitudAvaluoCalculoAutomatico, [SolicitudAvaluoAplicaServicios]=@SolicitudAvaluoAplicaServicios, [SolicitudAvaluoImpuestoPredialFisico]=@SolicitudAvaluoImpuestoPredialFisico, [SolicitudAvaluoSolAnterior]=@SolicitudAvaluoSolAnterior, [SolicitudAvaluoSolVigente]=@SolicitudAvaluoSolVigente, [SolicitudAvaluoUltimoRegistro]=@SolicitudAvaluoUltimoRegistro, [SolicitudAvaluoAplicaTodoAnio]=@SolicitudAvaluoAplicaTodoAnio, [SyraLixPorInd]=@SyraLixPorInd, [SolicitudAvaluoAreaPrivativo]=@SolicitudAvaluoAreaPrivativo, [SolicitudAvaluoAreaComun]=@SolicitudAvaluoAreaComun, [SolicitudAvaluoCoeficienteUrbComun]=@SolicitudAvaluoCoeficienteUrbComun, [SolicitudAvaluoTramiteStatus]=@SolicitudAvaluoTramiteStatus, [SolicitudAvaluoDisminucion]=@SolicitudAvaluoDisminucion, [SolicitudAvaluoValorCatAnt]=@SolicitudAvaluoValorCatAnt, [SolicitudAvaluoEjercicioAnt]=@SolicitudAvaluoEjercicioAnt, [SolicitudAvaluoRegimenCondominioFisico]=@SolicitudAvaluoRegimenCondominioFisico, [SolicitudAvaluoCondominio]=@SolicitudAvaluoCondominio, [SolicitudAvaluoAreaConstruccion]=@SolicitudAvaluoAreaConstruccion, [SolicitudAvaluoEstadoFisicoId]=@SolicitudAvaluoEstadoFisicoId, [SolicitudAvaluoCatastroPoblacionId]=@SolicitudAvaluoCatastroPoblacionId, [PredioId]=@PredioId, [SolicitudAvaluoEjercicioAvaluoActual]=@SolicitudAvaluoEjercicioAvaluoActual, [SolicitudAvaluoPobSectorId]=@SolicitudAvaluoPobSectorId, [SolicitudAvaluoPobSectorZonaId]=@SolicitudAvaluoPobSectorZonaId, [SolicitudAvaluoCoeficienteZonaId]=@SolicitudAvaluoCoeficienteZonaId, [SolicitudAvaluoCoeficienteUbicacionId]=@SolicitudAvaluoCoeficienteUbicacionId, [SolicitudAvaluoCoeficienteFrenteId]=@SolicitudAvaluoCoeficienteFrenteId, [SolicitudAvaluoCoeficienteSuperficieId]=@SolicitudAvaluoCoeficienteSuperficieId, [SolicitudAvaluoCoeficienteUrbanizacionId]=@SolicitudAvaluoCoeficienteUrbanizacionId, [SolicitudAvaluoTipoPredio]=@SolicitudAvaluoTipoPredio, [SolicitudAvaluoAreaMangle]=@SolicitudAvaluoAreaMangle, [SolicitudAvaluoAreaGolfAlto]=@SolicitudAvaluoAreaGolfAlto, [SolicitudAvaluoAreaGolfBajo]=@SolicitudAvaluoAreaGolfBajo, [SolicitudAvaluoAreaSasInu]=@SolicitudAvaluoAreaSasInu, [SolicitudAvaluoAreaSasAgo]=@SolicitudAvaluoAreaSasAgo, [SolicitudAvaluoAreaSasProd]=@SolicitudAvaluoAreaSasProd, [SolicitudAvaluoTerrProdAgricola]=@SolicitudAvaluoTerrProdAgricola  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT005L53_42)
-                ,new CursorDef("T005L54", "DELETE FROM [AL23SolicitudAvaluo]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT005L54_43)
-                ,new CursorDef("T005L56", " SELECT COALESCE( T1.[SolicitudAvaluoSumaMetrosConstruidos], 0) FROM (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (UPDLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L56_44,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L59", " SELECT COALESCE( T1.[SolicitudAvaluoValorConstruccionCalculado], 0) FROM (SELECT SUM(COALESCE( T3.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T2.[CveFteMT], T2.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T2 WITH (UPDLOCK) LEFT JOIN (SELECT COALESCE( T4.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T6.[TiposContruccionValor], 0) * CAST(COALESCE( T4.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T4.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T4.[CveFteMT], T4.[SolicitudAvaluoId], T4.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T4 WITH (UPDLOCK) INNER JOIN [AL23SolicitudAvaluo] T5 WITH (UPDLOCK) ON T5.[CveFteMT] = T4.[CveFteMT] AND T5.[SolicitudAvaluoId] = T4.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T6 WITH (NOLOCK) ON T6.[CveFteMT] = T4.[CveFteMT] AND T6.[CveEjeMT] = T5.[SolicitudAvaluoEjercicioAvaluoActual] AND T6.[TipoInmuebleId] = T4.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T6.[EstructuraEdoConservacionId] = T4.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T3 ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[SolicitudAvaluoId] = T2.[SolicitudAvaluoId] AND T3.[SolicitudAvaluoConstruccionId] = T2.[SolicitudAvaluoConstruccionId]) GROUP BY T2.[CveFteMT], T2.[SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT]  = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L59_45,1, GxCacheFrequency.OFF ,true,false)
-                ,new CursorDef("T005L60", " SELECT [PredioCveCatastral], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioStatus], [PredioRegimenCondominio], [CatastroPoblacionId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L60_46,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L61", " SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L61_47,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L62", " SELECT [PobSectorDefinicion], [PobSectorLimiteNorte], [PobSectorLimiteSur], [PobSectorLimiteEste], [PobSectorLimiteOeste] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L62_48,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L63", " SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L63_49,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L64", " SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L64_50,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L65", " SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteZonaId] = @SolicitudAvaluoCoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L65_51,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L66", " SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L66_52,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L67", " SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteFrenteId] = @SolicitudAvaluoCoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L67_53,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L68", " SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteSuperficieId] = @SolicitudAvaluoCoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L68_54,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L69", " SELECT [CoeficienteUrbanizacionDescripcion], [CoeficienteUrbanizacion] FROM [AL23CoeficienteUrbanizacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUrbanizacionId] = @SolicitudAvaluoCoeficienteUrbanizacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L69_55,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L70", " SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @SolicitudAvaluoEstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L70_56,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L71", " SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoUsoConId] FROM [AL23SolicitudAvaluoUsoTerr] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L71_57,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L72", " SELECT TOP 1 [CveFteMT], [SolicitudModificacionAvaluoPagId] FROM [AL23SolicitudModificacionAvaluoPag] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L72_58,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L73", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoUltimoRegistro]=@SolicitudAvaluoUltimoRegistro, [SolicitudAvaluoEstadoFisicoId]=@SolicitudAvaluoEstadoFisicoId, [SolicitudAvaluoTasaImpuestoPredial]=@SolicitudAvaluoTasaImpuestoPredial  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT005L73_59)
-                ,new CursorDef("T005L74", " SELECT [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) ORDER BY [CveFteMT], [SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L74_60,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L75", " SELECT T1.[SolicitudAvaluoId], T2.[TipoInmuebleDescripcion], T1.[CveFteMT], T1.[TipoInmuebleSolAvaluoId] FROM ([AL23SyraLixUsoDestino] T1 WITH (NOLOCK) INNER JOIN [AL23TipoInmueble] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TipoInmuebleId] = T1.[TipoInmuebleSolAvaluoId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudAvaluoId] = @SolicitudAvaluoId and T1.[TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId ORDER BY T1.[CveFteMT], T1.[SolicitudAvaluoId], T1.[TipoInmuebleSolAvaluoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L75_61,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L76", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L76_62,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L77", " SELECT [CveFteMT], [SolicitudAvaluoId], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L77_63,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L78", " INSERT INTO [AL23SyraLixUsoDestino] ([SolicitudAvaluoId], [CveFteMT], [TipoInmuebleSolAvaluoId]) VALUES (@SolicitudAvaluoId, @CveFteMT, @TipoInmuebleSolAvaluoId)", GxErrorMask.GX_NOMASK,prmT005L78_64)
-                ,new CursorDef("T005L79", " DELETE FROM [AL23SyraLixUsoDestino]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId", GxErrorMask.GX_NOMASK,prmT005L79_65)
-                ,new CursorDef("T005L80", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L80_66,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L81", " SELECT [CveFteMT], [SolicitudAvaluoId], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId], [TipoInmuebleSolAvaluoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L81_67,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L82", " SELECT T4.[CveEjeMT], T1.[SolicitudAvaluoId], T1.[SolicitudAvaluoConstruccionId], T1.[SolicitudAvaluoConstruccionCoeficienteConstruccion], T1.[SolicitudAvaluoConstruccionClase], T2.[TipoInmuebleDescripcion], T3.[EstructuraEdoConservacionDescripcion], T1.[SolicitudAvaluoConstruccionArea], T4.[TiposContruccionValor], T1.[SolicitudAvaluoConstruccionEdadTotalInmueble], T1.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], T1.[CveFteMT], T1.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId], T1.[SolicitudAvaluoConstruccionTipoInmuebleId] FROM ((([AL23SolicitudAvaluoConstruccion] T1 WITH (NOLOCK) LEFT JOIN [AL23TipoInmueble] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TipoInmuebleId] = T1.[SolicitudAvaluoConstruccionTipoInmuebleId]) LEFT JOIN [AL23EstructuraEdoConservacion] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[EstructuraEdoConservacionId] = T1.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) LEFT JOIN [AL23ValoresTiposContruccion] T4 WITH (NOLOCK) ON T4.[CveFteMT] = T1.[CveFteMT] AND T4.[CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND T4.[TipoInmuebleId] = T1.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T4.[EstructuraEdoConservacionId] = T1.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudAvaluoId] = @SolicitudAvaluoId and T1.[SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId ORDER BY T1.[CveFteMT], T1.[SolicitudAvaluoId], T1.[SolicitudAvaluoConstruccionId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L82_68,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L83", " SELECT [EstructuraEdoConservacionDescripcion] FROM [AL23EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L83_69,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L84", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L84_70,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L85", " SELECT [TiposContruccionValor] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L85_71,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L86", " SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L86_72,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L87", "INSERT INTO [AL23SolicitudAvaluoConstruccion] ([SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionCoeficienteConstruccion], [SolicitudAvaluoConstruccionClase], [SolicitudAvaluoConstruccionArea], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [CveFteMT], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionTipoInmuebleId]) VALUES (@SolicitudAvaluoId, @SolicitudAvaluoConstruccionId, @SolicitudAvaluoConstruccionCoeficienteConstruccion, @SolicitudAvaluoConstruccionClase, @SolicitudAvaluoConstruccionArea, @SolicitudAvaluoConstruccionEdadTotalInmueble, @SolicitudAvaluoConstruccionEdadTranscurridaInmueble, @CveFteMT, @SolicitudAvaluoConstruccionEstructuraEdoConservacionId, @SolicitudAvaluoConstruccionTipoInmuebleId)", GxErrorMask.GX_NOMASK,prmT005L87_73)
-                ,new CursorDef("T005L88", "UPDATE [AL23SolicitudAvaluoConstruccion] SET [SolicitudAvaluoConstruccionCoeficienteConstruccion]=@SolicitudAvaluoConstruccionCoeficienteConstruccion, [SolicitudAvaluoConstruccionClase]=@SolicitudAvaluoConstruccionClase, [SolicitudAvaluoConstruccionArea]=@SolicitudAvaluoConstruccionArea, [SolicitudAvaluoConstruccionEdadTotalInmueble]=@SolicitudAvaluoConstruccionEdadTotalInmueble, [SolicitudAvaluoConstruccionEdadTranscurridaInmueble]=@SolicitudAvaluoConstruccionEdadTranscurridaInmueble, [SolicitudAvaluoConstruccionEstructuraEdoConservacionId]=@SolicitudAvaluoConstruccionEstructuraEdoConservacionId, [SolicitudAvaluoConstruccionTipoInmuebleId]=@SolicitudAvaluoConstruccionTipoInmuebleId  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId", GxErrorMask.GX_NOMASK,prmT005L88_74)
-                ,new CursorDef("T005L89", " DELETE FROM [AL23SolicitudAvaluoConstruccion]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId", GxErrorMask.GX_NOMASK,prmT005L89_75)
-                ,new CursorDef("T005L90", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L90_76,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L91", " SELECT [EstructuraEdoConservacionDescripcion] FROM [AL23EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L91_77,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L92", " SELECT [TiposContruccionValor] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L92_78,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L93", " SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L93_79,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L94", " SELECT [CveFteMT], [EstadoFisicoId], [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @AV801Context__Fuentedatos ORDER BY [EstadoFisicoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L94_80,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L95", " SELECT [PredioCveCatastral] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L95_81,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L96", " SELECT [CoeficienteUbicacionHabitacional] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L96_82,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L97", " SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionTipoInmuebleId], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionArea] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L97_83,1, GxCacheFrequency.OFF ,true,true)
-                ,new CursorDef("T005L98", " SELECT [ValoresTiposTasaTerreno] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L98_84,1, GxCacheFrequency.OFF ,true,true)
+                new CursorDef("T005L2", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionCoeficienteConstruccion], [SolicitudAvaluoConstruccionClase], [SolicitudAvaluoConstruccionArea], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [CveFteMT], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionTipoInmuebleId] FROM [AL23SolicitudAvaluoConstruccion] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L2,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L3", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionCoeficienteConstruccion], [SolicitudAvaluoConstruccionClase], [SolicitudAvaluoConstruccionArea], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [CveFteMT], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionTipoInmuebleId] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L3,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L4", " SELECT [EstructuraEdoConservacionDescripcion] FROM [AL23EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L4,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L5", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L5,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L6", " SELECT [TiposContruccionValor] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L6,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L7", " SELECT [SolicitudAvaluoId], [CveFteMT], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L7,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L8", " SELECT [SolicitudAvaluoId], [CveFteMT], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L8,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L9", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L9,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L10", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola] FROM [AL23SolicitudAvaluo] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L10,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L11", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L11,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L12", " SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @SolicitudAvaluoEstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L12,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L13", " SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L13,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L14", " SELECT [PredioCveCatastral], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioStatus], [PredioRegimenCondominio], [CatastroPoblacionId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L14,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L15", " SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteZonaId] = @SolicitudAvaluoCoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L15,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L16", " SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L16,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L17", " SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteFrenteId] = @SolicitudAvaluoCoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L17,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L18", " SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteSuperficieId] = @SolicitudAvaluoCoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L18,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L19", " SELECT [PobSectorDefinicion], [PobSectorLimiteNorte], [PobSectorLimiteSur], [PobSectorLimiteEste], [PobSectorLimiteOeste] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L19,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L20", " SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L20,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L21", " SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L21,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L22", " SELECT [CoeficienteUrbanizacionDescripcion], [CoeficienteUrbanizacion] FROM [AL23CoeficienteUrbanizacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUrbanizacionId] = @SolicitudAvaluoCoeficienteUrbanizacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L22,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L24", " SELECT COALESCE( T1.[SolicitudAvaluoSumaMetrosConstruidos], 0) FROM (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (UPDLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L24,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L27", " SELECT COALESCE( T1.[SolicitudAvaluoValorConstruccionCalculado], 0) FROM (SELECT SUM(COALESCE( T3.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T2.[CveFteMT], T2.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T2 WITH (UPDLOCK) LEFT JOIN (SELECT COALESCE( T4.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T6.[TiposContruccionValor], 0) * CAST(COALESCE( T4.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T4.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T4.[CveFteMT], T4.[SolicitudAvaluoId], T4.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T4 WITH (UPDLOCK) INNER JOIN [AL23SolicitudAvaluo] T5 WITH (UPDLOCK) ON T5.[CveFteMT] = T4.[CveFteMT] AND T5.[SolicitudAvaluoId] = T4.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T6 WITH (NOLOCK) ON T6.[CveFteMT] = T4.[CveFteMT] AND T6.[CveEjeMT] = T5.[SolicitudAvaluoEjercicioAvaluoActual] AND T6.[TipoInmuebleId] = T4.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T6.[EstructuraEdoConservacionId] = T4.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T3 ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[SolicitudAvaluoId] = T2.[SolicitudAvaluoId] AND T3.[SolicitudAvaluoConstruccionId] = T2.[SolicitudAvaluoConstruccionId]) GROUP BY T2.[CveFteMT], T2.[SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT]  = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L27,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L31", " SELECT TM1.[SolicitudAvaluoId], TM1.[SolicitudAvaluoUsuarioAlta], TM1.[SolicitudAvaluoArea], TM1.[SolicitudAvaluoStatus], TM1.[SolicitudAvaluoTasaImpuestoPredial], TM1.[SolicitudAvaluoSolModPago], T4.[PredioCveCatastral], TM1.[SolicitudAvaluoAltaFecha], T5.[CatastroPoblacionNombre], T6.[PobSectorDefinicion], T6.[PobSectorLimiteNorte], T6.[PobSectorLimiteSur], T6.[PobSectorLimiteEste], T6.[PobSectorLimiteOeste], T7.[PobSectorZonaDefinicion], T8.[PobSectorZonaValorMetros], TM1.[SolicitudAvaluoTerrenoImporte], TM1.[SolicitudAvaluoConstruccionImporte], TM1.[SolicitudAvaluoCatastralImporte], T9.[CoeficienteZonaDescripcion], T9.[CoeficienteZona], T10.[CoeficienteUbicacionDescripcion], T10.[CoeficienteUbicacionHabitacional], T10.[CoeficienteUbicacionComercial], T11.[CoeficienteFrenteDescripcion], T11.[CoeficienteFrente], T12.[CoeficienteSuperficieDescripcion], T12.[CoeficienteSuperficie], T13.[CoeficienteUrbanizacionDescripcion], T13.[CoeficienteUrbanizacion], TM1.[SolicitudAvaluoPredioUbicacionComercial], T14.[EstadoFisicoNombre], TM1.[SolicitudAvaluoCalculoAutomatico], T4.[PredioUltimoEjericicioPagado], T4.[PredioUltimoPeriodoPagado], T4.[PredioStatus], TM1.[SolicitudAvaluoAplicaServicios], TM1.[SolicitudAvaluoImpuestoPredialFisico], TM1.[SolicitudAvaluoSolAnterior], TM1.[SolicitudAvaluoSolVigente], TM1.[SolicitudAvaluoUltimoRegistro], TM1.[SolicitudAvaluoAplicaTodoAnio], TM1.[SyraLixPorInd], TM1.[SolicitudAvaluoAreaPrivativo], TM1.[SolicitudAvaluoAreaComun], TM1.[SolicitudAvaluoCoeficienteUrbComun], T4.[PredioRegimenCondominio], TM1.[SolicitudAvaluoTramiteStatus], TM1.[SolicitudAvaluoDisminucion], TM1.[SolicitudAvaluoValorCatAnt], TM1.[SolicitudAvaluoEjercicioAnt], TM1.[SolicitudAvaluoRegimenCondominioFisico], TM1.[SolicitudAvaluoCondominio], TM1.[SolicitudAvaluoAreaConstruccion], TM1.[CveFteMT], TM1.[SolicitudAvaluoEstadoFisicoId], TM1.[SolicitudAvaluoCatastroPoblacionId], TM1.[PredioId], T4.[CatastroPoblacionId], TM1.[SolicitudAvaluoEjercicioAvaluoActual], TM1.[SolicitudAvaluoPobSectorId], TM1.[SolicitudAvaluoPobSectorZonaId], TM1.[SolicitudAvaluoCoeficienteZonaId], TM1.[SolicitudAvaluoCoeficienteUbicacionId], TM1.[SolicitudAvaluoCoeficienteFrenteId], TM1.[SolicitudAvaluoCoeficienteSuperficieId], TM1.[SolicitudAvaluoCoeficienteUrbanizacionId], TM1.[SolicitudAvaluoTipoPredio], COALESCE( T2.[SolicitudAvaluoSumaMetrosConstruidos], 0), COALESCE( T3.[SolicitudAvaluoValorConstruccionCalculado], 0), TM1.[SolicitudAvaluoAreaMangle], TM1.[SolicitudAvaluoAreaGolfAlto], TM1.[SolicitudAvaluoAreaGolfBajo], TM1.[SolicitudAvaluoAreaSasInu], TM1.[SolicitudAvaluoAreaSasAgo], TM1.[SolicitudAvaluoAreaSasProd], TM1.[SolicitudAvaluoTerrProdAgricola] FROM ((((((((((((([AL23SolicitudAvaluo] TM1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) LEFT JOIN (SELECT SUM(COALESCE( T16.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T15.[CveFteMT], T15.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T15 WITH (NOLOCK) LEFT JOIN (SELECT COALESCE( T17.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T19.[TiposContruccionValor], 0) * CAST(COALESCE( T17.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T17.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T17.[CveFteMT], T17.[SolicitudAvaluoId], T17.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T17 WITH (NOLOCK) INNER JOIN [AL23SolicitudAvaluo] TM1 WITH (NOLOCK) ON TM1.[CveFteMT] = T17.[CveFteMT] AND TM1.[SolicitudAvaluoId] = T17.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T19 WITH (NOLOCK) ON T19.[CveFteMT] = T17.[CveFteMT] AND T19.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T19.[TipoInmuebleId] = T17.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T19.[EstructuraEdoConservacionId] = T17.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T16 ON T16.[CveFteMT] = T15.[CveFteMT] AND T16.[SolicitudAvaluoId] = T15.[SolicitudAvaluoId] AND T16.[SolicitudAvaluoConstruccionId] = T15.[SolicitudAvaluoConstruccionId]) GROUP BY T15.[CveFteMT], T15.[SolicitudAvaluoId] ) T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) INNER JOIN [AlPredio] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[PredioId]) INNER JOIN [AlCatastroPoblacion] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId]) INNER JOIN [AL23PobSector] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T6.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId]) INNER JOIN [AL23PobSectorZona] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T7.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T7.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23ValoresTerreno] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T8.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T8.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T8.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23CoeficienteZona] T9 WITH (NOLOCK) ON T9.[CveFteMT] = TM1.[CveFteMT] AND T9.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T9.[CoeficienteZonaId] = TM1.[SolicitudAvaluoCoeficienteZonaId]) INNER JOIN [AL23CoeficienteUbicacion] T10 WITH (NOLOCK) ON T10.[CveFteMT] = TM1.[CveFteMT] AND T10.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T10.[CoeficienteUbicacionId] = TM1.[SolicitudAvaluoCoeficienteUbicacionId]) INNER JOIN [AL23CoeficienteFrente] T11 WITH (NOLOCK) ON T11.[CveFteMT] = TM1.[CveFteMT] AND T11.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T11.[CoeficienteFrenteId] = TM1.[SolicitudAvaluoCoeficienteFrenteId]) INNER JOIN [AL23CoeficienteSuperficie] T12 WITH (NOLOCK) ON T12.[CveFteMT] = TM1.[CveFteMT] AND T12.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T12.[CoeficienteSuperficieId] = TM1.[SolicitudAvaluoCoeficienteSuperficieId]) LEFT JOIN [AL23CoeficienteUrbanizacion] T13 WITH (NOLOCK) ON T13.[CveFteMT] = TM1.[CveFteMT] AND T13.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T13.[CoeficienteUrbanizacionId] = TM1.[SolicitudAvaluoCoeficienteUrbanizacionId]) LEFT JOIN [AlEstadoFisico] T14 WITH (NOLOCK) ON T14.[CveFteMT] = TM1.[CveFteMT] AND T14.[EstadoFisicoId] = TM1.[SolicitudAvaluoEstadoFisicoId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY TM1.[CveFteMT], TM1.[SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L31,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L32", " SELECT [PredioCveCatastral], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioStatus], [PredioRegimenCondominio], [CatastroPoblacionId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L32,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L33", " SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteZonaId] = @SolicitudAvaluoCoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L33,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L34", " SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L34,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L35", " SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteFrenteId] = @SolicitudAvaluoCoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L35,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L36", " SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteSuperficieId] = @SolicitudAvaluoCoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L36,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L37", " SELECT [CoeficienteUrbanizacionDescripcion], [CoeficienteUrbanizacion] FROM [AL23CoeficienteUrbanizacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUrbanizacionId] = @SolicitudAvaluoCoeficienteUrbanizacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L37,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L39", " SELECT COALESCE( T2.[SolicitudAvaluoSumaMetrosConstruidos], 0) FROM ((((((((((((([AL23SolicitudAvaluo] TM1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) LEFT JOIN (SELECT SUM(COALESCE( T16.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T15.[CveFteMT], T15.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T15 WITH (NOLOCK) LEFT JOIN (SELECT COALESCE( T17.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T19.[TiposContruccionValor], 0) * CAST(COALESCE( T17.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T17.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T17.[CveFteMT], T17.[SolicitudAvaluoId], T17.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T17 WITH (NOLOCK) INNER JOIN [AL23SolicitudAvaluo] TM1 WITH (NOLOCK) ON TM1.[CveFteMT] = T17.[CveFteMT] AND TM1.[SolicitudAvaluoId] = T17.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T19 WITH (NOLOCK) ON T19.[CveFteMT] = T17.[CveFteMT] AND T19.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T19.[TipoInmuebleId] = T17.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T19.[EstructuraEdoConservacionId] = T17.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T16 ON T16.[CveFteMT] = T15.[CveFteMT] AND T16.[SolicitudAvaluoId] = T15.[SolicitudAvaluoId] AND T16.[SolicitudAvaluoConstruccionId] = T15.[SolicitudAvaluoConstruccionId]) GROUP BY T15.[CveFteMT], T15.[SolicitudAvaluoId] ) T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) INNER JOIN [AlPredio] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[PredioId]) INNER JOIN [AlCatastroPoblacion] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId]) INNER JOIN [AL23PobSector] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T6.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId]) INNER JOIN [AL23PobSectorZona] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T7.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T7.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23ValoresTerreno] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T8.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T8.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T8.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23CoeficienteZona] T9 WITH (NOLOCK) ON T9.[CveFteMT] = TM1.[CveFteMT] AND T9.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T9.[CoeficienteZonaId] = TM1.[SolicitudAvaluoCoeficienteZonaId]) INNER JOIN [AL23CoeficienteUbicacion] T10 WITH (NOLOCK) ON T10.[CveFteMT] = TM1.[CveFteMT] AND T10.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T10.[CoeficienteUbicacionId] = TM1.[SolicitudAvaluoCoeficienteUbicacionId]) INNER JOIN [AL23CoeficienteFrente] T11 WITH (NOLOCK) ON T11.[CveFteMT] = TM1.[CveFteMT] AND T11.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T11.[CoeficienteFrenteId] = TM1.[SolicitudAvaluoCoeficienteFrenteId]) INNER JOIN [AL23CoeficienteSuperficie] T12 WITH (NOLOCK) ON T12.[CveFteMT] = TM1.[CveFteMT] AND T12.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T12.[CoeficienteSuperficieId] = TM1.[SolicitudAvaluoCoeficienteSuperficieId]) LEFT JOIN [AL23CoeficienteUrbanizacion] T13 WITH (NOLOCK) ON T13.[CveFteMT] = TM1.[CveFteMT] AND T13.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T13.[CoeficienteUrbanizacionId] = TM1.[SolicitudAvaluoCoeficienteUrbanizacionId]) LEFT JOIN [AlEstadoFisico] T14 WITH (NOLOCK) ON T14.[CveFteMT] = TM1.[CveFteMT] AND T14.[EstadoFisicoId] = TM1.[SolicitudAvaluoEstadoFisicoId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY TM1.[CveFteMT], TM1.[SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L39,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L42", " SELECT COALESCE( T3.[SolicitudAvaluoValorConstruccionCalculado], 0) FROM ((((((((((((([AL23SolicitudAvaluo] TM1 WITH (NOLOCK) LEFT JOIN (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T2 ON T2.[CveFteMT] = TM1.[CveFteMT] AND T2.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) LEFT JOIN (SELECT SUM(COALESCE( T16.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T15.[CveFteMT], T15.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T15 WITH (NOLOCK) LEFT JOIN (SELECT COALESCE( T17.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T19.[TiposContruccionValor], 0) * CAST(COALESCE( T17.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T17.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T17.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T17.[CveFteMT], T17.[SolicitudAvaluoId], T17.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T17 WITH (NOLOCK) INNER JOIN [AL23SolicitudAvaluo] TM1 WITH (NOLOCK) ON TM1.[CveFteMT] = T17.[CveFteMT] AND TM1.[SolicitudAvaluoId] = T17.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T19 WITH (NOLOCK) ON T19.[CveFteMT] = T17.[CveFteMT] AND T19.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T19.[TipoInmuebleId] = T17.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T19.[EstructuraEdoConservacionId] = T17.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T16 ON T16.[CveFteMT] = T15.[CveFteMT] AND T16.[SolicitudAvaluoId] = T15.[SolicitudAvaluoId] AND T16.[SolicitudAvaluoConstruccionId] = T15.[SolicitudAvaluoConstruccionId]) GROUP BY T15.[CveFteMT], T15.[SolicitudAvaluoId] ) T3 ON T3.[CveFteMT] = TM1.[CveFteMT] AND T3.[SolicitudAvaluoId] = TM1.[SolicitudAvaluoId]) INNER JOIN [AlPredio] T4 WITH (NOLOCK) ON T4.[CveFteMT] = TM1.[CveFteMT] AND T4.[PredioId] = TM1.[PredioId]) INNER JOIN [AlCatastroPoblacion] T5 WITH (NOLOCK) ON T5.[CveFteMT] = TM1.[CveFteMT] AND T5.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId]) INNER JOIN [AL23PobSector] T6 WITH (NOLOCK) ON T6.[CveFteMT] = TM1.[CveFteMT] AND T6.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T6.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId]) INNER JOIN [AL23PobSectorZona] T7 WITH (NOLOCK) ON T7.[CveFteMT] = TM1.[CveFteMT] AND T7.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T7.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T7.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23ValoresTerreno] T8 WITH (NOLOCK) ON T8.[CveFteMT] = TM1.[CveFteMT] AND T8.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T8.[CatastroPoblacionId] = TM1.[SolicitudAvaluoCatastroPoblacionId] AND T8.[PobSectorId] = TM1.[SolicitudAvaluoPobSectorId] AND T8.[PobSectorZonaId] = TM1.[SolicitudAvaluoPobSectorZonaId]) INNER JOIN [AL23CoeficienteZona] T9 WITH (NOLOCK) ON T9.[CveFteMT] = TM1.[CveFteMT] AND T9.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T9.[CoeficienteZonaId] = TM1.[SolicitudAvaluoCoeficienteZonaId]) INNER JOIN [AL23CoeficienteUbicacion] T10 WITH (NOLOCK) ON T10.[CveFteMT] = TM1.[CveFteMT] AND T10.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T10.[CoeficienteUbicacionId] = TM1.[SolicitudAvaluoCoeficienteUbicacionId]) INNER JOIN [AL23CoeficienteFrente] T11 WITH (NOLOCK) ON T11.[CveFteMT] = TM1.[CveFteMT] AND T11.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T11.[CoeficienteFrenteId] = TM1.[SolicitudAvaluoCoeficienteFrenteId]) INNER JOIN [AL23CoeficienteSuperficie] T12 WITH (NOLOCK) ON T12.[CveFteMT] = TM1.[CveFteMT] AND T12.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T12.[CoeficienteSuperficieId] = TM1.[SolicitudAvaluoCoeficienteSuperficieId]) LEFT JOIN [AL23CoeficienteUrbanizacion] T13 WITH (NOLOCK) ON T13.[CveFteMT] = TM1.[CveFteMT] AND T13.[CveEjeMT] = TM1.[SolicitudAvaluoEjercicioAvaluoActual] AND T13.[CoeficienteUrbanizacionId] = TM1.[SolicitudAvaluoCoeficienteUrbanizacionId]) LEFT JOIN [AlEstadoFisico] T14 WITH (NOLOCK) ON T14.[CveFteMT] = TM1.[CveFteMT] AND T14.[EstadoFisicoId] = TM1.[SolicitudAvaluoEstadoFisicoId]) WHERE TM1.[CveFteMT] = @CveFteMT and TM1.[SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY TM1.[CveFteMT], TM1.[SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L42,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L43", " SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L43,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L44", " SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L44,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L45", " SELECT [PobSectorDefinicion], [PobSectorLimiteNorte], [PobSectorLimiteSur], [PobSectorLimiteEste], [PobSectorLimiteOeste] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L45,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L46", " SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L46,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L47", " SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @SolicitudAvaluoEstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L47,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L48", " SELECT [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L48,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L49", " SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE ( [CveFteMT] > @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] > @SolicitudAvaluoId) ORDER BY [CveFteMT], [SolicitudAvaluoId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L49,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L50", " SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) WHERE ( [CveFteMT] < @CveFteMT or [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] < @SolicitudAvaluoId) ORDER BY [CveFteMT] DESC, [SolicitudAvaluoId] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L50,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L51", " SELECT [SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola] FROM [AL23SolicitudAvaluo] WITH (UPDLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L51,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L52", "INSERT INTO [AL23SolicitudAvaluo] ([SolicitudAvaluoId], [SolicitudAvaluoUsuarioAlta], [SolicitudAvaluoArea], [SolicitudAvaluoStatus], [SolicitudAvaluoTasaImpuestoPredial], [SolicitudAvaluoSolModPago], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCalculoAutomatico], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente], [SolicitudAvaluoUltimoRegistro], [SolicitudAvaluoAplicaTodoAnio], [SyraLixPorInd], [SolicitudAvaluoAreaPrivativo], [SolicitudAvaluoAreaComun], [SolicitudAvaluoCoeficienteUrbComun], [SolicitudAvaluoTramiteStatus], [SolicitudAvaluoDisminucion], [SolicitudAvaluoValorCatAnt], [SolicitudAvaluoEjercicioAnt], [SolicitudAvaluoRegimenCondominioFisico], [SolicitudAvaluoCondominio], [SolicitudAvaluoAreaConstruccion], [CveFteMT], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoCatastroPoblacionId], [PredioId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoCoeficienteUrbanizacionId], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoAreaMangle], [SolicitudAvaluoAreaGolfAlto], [SolicitudAvaluoAreaGolfBajo], [SolicitudAvaluoAreaSasInu], [SolicitudAvaluoAreaSasAgo], [SolicitudAvaluoAreaSasProd], [SolicitudAvaluoTerrProdAgricola]) VALUES (@SolicitudAvaluoId, @SolicitudAvaluoUsuarioAlta, @SolicitudAvaluoArea, @SolicitudAvaluoStatus, @SolicitudAvaluoTasaImpuestoPredial, @SolicitudAvaluoSolModPago, @SolicitudAvaluoAltaFecha, @SolicitudAvaluoTerrenoImporte, @SolicitudAvaluoConstruccionImporte, @SolicitudAvaluoCatastralImporte, @SolicitudAvaluoPredioUbicacionComercial, @SolicitudAvaluoCalculoAutomatico, @SolicitudAvaluoAplicaServicios, @SolicitudAvaluoImpuestoPredialFisico, @SolicitudAvaluoSolAnterior, @SolicitudAvaluoSolVigente, @SolicitudAvaluoUltimoRegistro, @SolicitudAvaluoAplicaTodoAnio, @SyraLixPorInd, @SolicitudAvaluoAreaPrivativo, @SolicitudAvaluoAreaComun, @SolicitudAvaluoCoeficienteUrbComun, @SolicitudAvaluoTramiteStatus, @SolicitudAvaluoDisminucion, @SolicitudAvaluoValorCatAnt, @SolicitudAvaluoEjercicioAnt, @SolicitudAvaluoRegimenCondominioFisico, @SolicitudAvaluoCondominio, @SolicitudAvaluoAreaConstruccion, @CveFteMT, @SolicitudAvaluoEstadoFisicoId, @SolicitudAvaluoCatastroPoblacionId, @PredioId, @SolicitudAvaluoEjercicioAvaluoActual, @SolicitudAvaluoPobSectorId, @SolicitudAvaluoPobSectorZonaId, @SolicitudAvaluoCoeficienteZonaId, @SolicitudAvaluoCoeficienteUbicacionId, @SolicitudAvaluoCoeficienteFrenteId, @SolicitudAvaluoCoeficienteSuperficieId, @SolicitudAvaluoCoeficienteUrbanizacionId, @SolicitudAvaluoTipoPredio, @SolicitudAvaluoAreaMangle, @SolicitudAvaluoAreaGolfAlto, @SolicitudAvaluoAreaGolfBajo, @SolicitudAvaluoAreaSasInu, @SolicitudAvaluoAreaSasAgo, @SolicitudAvaluoAreaSasProd, @SolicitudAvaluoTerrProdAgricola)", GxErrorMask.GX_NOMASK,prmT005L52)
+                ,new CursorDef("T005L53", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoUsuarioAlta]=@SolicitudAvaluoUsuarioAlta, [SolicitudAvaluoArea]=@SolicitudAvaluoArea, [SolicitudAvaluoStatus]=@SolicitudAvaluoStatus, [SolicitudAvaluoTasaImpuestoPredial]=@SolicitudAvaluoTasaImpuestoPredial, [SolicitudAvaluoSolModPago]=@SolicitudAvaluoSolModPago, [SolicitudAvaluoAltaFecha]=@SolicitudAvaluoAltaFecha, [SolicitudAvaluoTerrenoImporte]=@SolicitudAvaluoTerrenoImporte, [SolicitudAvaluoConstruccionImporte]=@SolicitudAvaluoConstruccionImporte, [SolicitudAvaluoCatastralImporte]=@SolicitudAvaluoCatastralImporte, [SolicitudAvaluoPredioUbicacionComercial]=@SolicitudAvaluoPredioUbicacionComercial, [SolicitudAvaluoCalculoAutomatico]=@SolicitudAvaluoCalculoAutomatico, [SolicitudAvaluoAplicaServicios]=@SolicitudAvaluoAplicaServicios, [SolicitudAvaluoImpuestoPredialFisico]=@SolicitudAvaluoImpuestoPredialFisico, [SolicitudAvaluoSolAnterior]=@SolicitudAvaluoSolAnterior, [SolicitudAvaluoSolVigente]=@SolicitudAvaluoSolVigente, [SolicitudAvaluoUltimoRegistro]=@SolicitudAvaluoUltimoRegistro, [SolicitudAvaluoAplicaTodoAnio]=@SolicitudAvaluoAplicaTodoAnio, [SyraLixPorInd]=@SyraLixPorInd, [SolicitudAvaluoAreaPrivativo]=@SolicitudAvaluoAreaPrivativo, [SolicitudAvaluoAreaComun]=@SolicitudAvaluoAreaComun, [SolicitudAvaluoCoeficienteUrbComun]=@SolicitudAvaluoCoeficienteUrbComun, [SolicitudAvaluoTramiteStatus]=@SolicitudAvaluoTramiteStatus, [SolicitudAvaluoDisminucion]=@SolicitudAvaluoDisminucion, [SolicitudAvaluoValorCatAnt]=@SolicitudAvaluoValorCatAnt, [SolicitudAvaluoEjercicioAnt]=@SolicitudAvaluoEjercicioAnt, [SolicitudAvaluoRegimenCondominioFisico]=@SolicitudAvaluoRegimenCondominioFisico, [SolicitudAvaluoCondominio]=@SolicitudAvaluoCondominio, [SolicitudAvaluoAreaConstruccion]=@SolicitudAvaluoAreaConstruccion, [SolicitudAvaluoEstadoFisicoId]=@SolicitudAvaluoEstadoFisicoId, [SolicitudAvaluoCatastroPoblacionId]=@SolicitudAvaluoCatastroPoblacionId, [PredioId]=@PredioId, [SolicitudAvaluoEjercicioAvaluoActual]=@SolicitudAvaluoEjercicioAvaluoActual, [SolicitudAvaluoPobSectorId]=@SolicitudAvaluoPobSectorId, [SolicitudAvaluoPobSectorZonaId]=@SolicitudAvaluoPobSectorZonaId, [SolicitudAvaluoCoeficienteZonaId]=@SolicitudAvaluoCoeficienteZonaId, [SolicitudAvaluoCoeficienteUbicacionId]=@SolicitudAvaluoCoeficienteUbicacionId, [SolicitudAvaluoCoeficienteFrenteId]=@SolicitudAvaluoCoeficienteFrenteId, [SolicitudAvaluoCoeficienteSuperficieId]=@SolicitudAvaluoCoeficienteSuperficieId, [SolicitudAvaluoCoeficienteUrbanizacionId]=@SolicitudAvaluoCoeficienteUrbanizacionId, [SolicitudAvaluoTipoPredio]=@SolicitudAvaluoTipoPredio, [SolicitudAvaluoAreaMangle]=@SolicitudAvaluoAreaMangle, [SolicitudAvaluoAreaGolfAlto]=@SolicitudAvaluoAreaGolfAlto, [SolicitudAvaluoAreaGolfBajo]=@SolicitudAvaluoAreaGolfBajo, [SolicitudAvaluoAreaSasInu]=@SolicitudAvaluoAreaSasInu, [SolicitudAvaluoAreaSasAgo]=@SolicitudAvaluoAreaSasAgo, [SolicitudAvaluoAreaSasProd]=@SolicitudAvaluoAreaSasProd, [SolicitudAvaluoTerrProdAgricola]=@SolicitudAvaluoTerrProdAgricola  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT005L53)
+                ,new CursorDef("T005L54", "DELETE FROM [AL23SolicitudAvaluo]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT005L54)
+                ,new CursorDef("T005L56", " SELECT COALESCE( T1.[SolicitudAvaluoSumaMetrosConstruidos], 0) FROM (SELECT [CveFteMT], [SolicitudAvaluoId], SUM([SolicitudAvaluoConstruccionArea]) AS SolicitudAvaluoSumaMetrosConstruidos FROM [AL23SolicitudAvaluoConstruccion] WITH (UPDLOCK) GROUP BY [CveFteMT], [SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT] = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L56,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L59", " SELECT COALESCE( T1.[SolicitudAvaluoValorConstruccionCalculado], 0) FROM (SELECT SUM(COALESCE( T3.[SolicitudAvaluoConstruccionValorCalculado], 0)) AS SolicitudAvaluoValorConstruccionCalculado, T2.[CveFteMT], T2.[SolicitudAvaluoId] FROM ([AL23SolicitudAvaluoConstruccion] T2 WITH (UPDLOCK) LEFT JOIN (SELECT COALESCE( T4.[SolicitudAvaluoConstruccionArea], 0) * CAST(COALESCE( T6.[TiposContruccionValor], 0) * CAST(COALESCE( T4.[SolicitudAvaluoConstruccionCoeficienteConstruccion], 0) * CAST(( CASE  WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) <> 0 THEN 1 - ( CAST(COALESCE( T4.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], 0) AS decimal( 9, 5)) / COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0)) WHEN COALESCE( T4.[SolicitudAvaluoConstruccionEdadTotalInmueble], 0) = 0 THEN 1 END) AS decimal( 9, 5)) AS decimal( 23, 5)) AS decimal( 23, 5)) AS SolicitudAvaluoConstruccionValorCalculado, T4.[CveFteMT], T4.[SolicitudAvaluoId], T4.[SolicitudAvaluoConstruccionId] FROM (([AL23SolicitudAvaluoConstruccion] T4 WITH (UPDLOCK) INNER JOIN [AL23SolicitudAvaluo] T5 WITH (UPDLOCK) ON T5.[CveFteMT] = T4.[CveFteMT] AND T5.[SolicitudAvaluoId] = T4.[SolicitudAvaluoId]) LEFT JOIN [AL23ValoresTiposContruccion] T6 WITH (NOLOCK) ON T6.[CveFteMT] = T4.[CveFteMT] AND T6.[CveEjeMT] = T5.[SolicitudAvaluoEjercicioAvaluoActual] AND T6.[TipoInmuebleId] = T4.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T6.[EstructuraEdoConservacionId] = T4.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) ) T3 ON T3.[CveFteMT] = T2.[CveFteMT] AND T3.[SolicitudAvaluoId] = T2.[SolicitudAvaluoId] AND T3.[SolicitudAvaluoConstruccionId] = T2.[SolicitudAvaluoConstruccionId]) GROUP BY T2.[CveFteMT], T2.[SolicitudAvaluoId] ) T1 WHERE T1.[CveFteMT]  = @CveFteMT AND T1.[SolicitudAvaluoId] = @SolicitudAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L59,1, GxCacheFrequency.OFF ,true,false)
+                ,new CursorDef("T005L60", " SELECT [PredioCveCatastral], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioStatus], [PredioRegimenCondominio], [CatastroPoblacionId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L60,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L61", " SELECT [CatastroPoblacionNombre] FROM [AlCatastroPoblacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L61,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L62", " SELECT [PobSectorDefinicion], [PobSectorLimiteNorte], [PobSectorLimiteSur], [PobSectorLimiteEste], [PobSectorLimiteOeste] FROM [AL23PobSector] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L62,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L63", " SELECT [PobSectorZonaDefinicion] FROM [AL23PobSectorZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L63,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L64", " SELECT [PobSectorZonaValorMetros] FROM [AL23ValoresTerreno] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CatastroPoblacionId] = @SolicitudAvaluoCatastroPoblacionId AND [PobSectorId] = @SolicitudAvaluoPobSectorId AND [PobSectorZonaId] = @SolicitudAvaluoPobSectorZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L64,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L65", " SELECT [CoeficienteZonaDescripcion], [CoeficienteZona] FROM [AL23CoeficienteZona] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteZonaId] = @SolicitudAvaluoCoeficienteZonaId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L65,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L66", " SELECT [CoeficienteUbicacionDescripcion], [CoeficienteUbicacionHabitacional], [CoeficienteUbicacionComercial] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L66,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L67", " SELECT [CoeficienteFrenteDescripcion], [CoeficienteFrente] FROM [AL23CoeficienteFrente] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteFrenteId] = @SolicitudAvaluoCoeficienteFrenteId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L67,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L68", " SELECT [CoeficienteSuperficieDescripcion], [CoeficienteSuperficie] FROM [AL23CoeficienteSuperficie] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteSuperficieId] = @SolicitudAvaluoCoeficienteSuperficieId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L68,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L69", " SELECT [CoeficienteUrbanizacionDescripcion], [CoeficienteUrbanizacion] FROM [AL23CoeficienteUrbanizacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUrbanizacionId] = @SolicitudAvaluoCoeficienteUrbanizacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L69,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L70", " SELECT [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstadoFisicoId] = @SolicitudAvaluoEstadoFisicoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L70,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L71", " SELECT TOP 1 [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoUsoConId] FROM [AL23SolicitudAvaluoUsoTerr] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L71,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L72", " SELECT TOP 1 [CveFteMT], [SolicitudModificacionAvaluoPagId] FROM [AL23SolicitudModificacionAvaluoPag] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L72,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L73", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoUltimoRegistro]=@SolicitudAvaluoUltimoRegistro, [SolicitudAvaluoEstadoFisicoId]=@SolicitudAvaluoEstadoFisicoId, [SolicitudAvaluoTasaImpuestoPredial]=@SolicitudAvaluoTasaImpuestoPredial  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK,prmT005L73)
+                ,new CursorDef("T005L74", " SELECT [CveFteMT], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (NOLOCK) ORDER BY [CveFteMT], [SolicitudAvaluoId]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT005L74,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L75", " SELECT T1.[SolicitudAvaluoId], T2.[TipoInmuebleDescripcion], T1.[CveFteMT], T1.[TipoInmuebleSolAvaluoId] FROM ([AL23SyraLixUsoDestino] T1 WITH (NOLOCK) INNER JOIN [AL23TipoInmueble] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TipoInmuebleId] = T1.[TipoInmuebleSolAvaluoId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudAvaluoId] = @SolicitudAvaluoId and T1.[TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId ORDER BY T1.[CveFteMT], T1.[SolicitudAvaluoId], T1.[TipoInmuebleSolAvaluoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L75,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L76", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L76,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L77", " SELECT [CveFteMT], [SolicitudAvaluoId], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L77,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L78", " INSERT INTO [AL23SyraLixUsoDestino] ([SolicitudAvaluoId], [CveFteMT], [TipoInmuebleSolAvaluoId]) VALUES (@SolicitudAvaluoId, @CveFteMT, @TipoInmuebleSolAvaluoId)", GxErrorMask.GX_NOMASK,prmT005L78)
+                ,new CursorDef("T005L79", " DELETE FROM [AL23SyraLixUsoDestino]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [TipoInmuebleSolAvaluoId] = @TipoInmuebleSolAvaluoId", GxErrorMask.GX_NOMASK,prmT005L79)
+                ,new CursorDef("T005L80", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @TipoInmuebleSolAvaluoId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L80,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L81", " SELECT [CveFteMT], [SolicitudAvaluoId], [TipoInmuebleSolAvaluoId] FROM [AL23SyraLixUsoDestino] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId], [TipoInmuebleSolAvaluoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L81,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L82", " SELECT T4.[CveEjeMT], T1.[SolicitudAvaluoId], T1.[SolicitudAvaluoConstruccionId], T1.[SolicitudAvaluoConstruccionCoeficienteConstruccion], T1.[SolicitudAvaluoConstruccionClase], T2.[TipoInmuebleDescripcion], T3.[EstructuraEdoConservacionDescripcion], T1.[SolicitudAvaluoConstruccionArea], T4.[TiposContruccionValor], T1.[SolicitudAvaluoConstruccionEdadTotalInmueble], T1.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], T1.[CveFteMT], T1.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId], T1.[SolicitudAvaluoConstruccionTipoInmuebleId] FROM ((([AL23SolicitudAvaluoConstruccion] T1 WITH (NOLOCK) LEFT JOIN [AL23TipoInmueble] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[TipoInmuebleId] = T1.[SolicitudAvaluoConstruccionTipoInmuebleId]) LEFT JOIN [AL23EstructuraEdoConservacion] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[EstructuraEdoConservacionId] = T1.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) LEFT JOIN [AL23ValoresTiposContruccion] T4 WITH (NOLOCK) ON T4.[CveFteMT] = T1.[CveFteMT] AND T4.[CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND T4.[TipoInmuebleId] = T1.[SolicitudAvaluoConstruccionTipoInmuebleId] AND T4.[EstructuraEdoConservacionId] = T1.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[SolicitudAvaluoId] = @SolicitudAvaluoId and T1.[SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId ORDER BY T1.[CveFteMT], T1.[SolicitudAvaluoId], T1.[SolicitudAvaluoConstruccionId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L82,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L83", " SELECT [EstructuraEdoConservacionDescripcion] FROM [AL23EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L83,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L84", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L84,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L85", " SELECT [TiposContruccionValor] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L85,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L86", " SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L86,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L87", "INSERT INTO [AL23SolicitudAvaluoConstruccion] ([SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionCoeficienteConstruccion], [SolicitudAvaluoConstruccionClase], [SolicitudAvaluoConstruccionArea], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [CveFteMT], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionTipoInmuebleId]) VALUES (@SolicitudAvaluoId, @SolicitudAvaluoConstruccionId, @SolicitudAvaluoConstruccionCoeficienteConstruccion, @SolicitudAvaluoConstruccionClase, @SolicitudAvaluoConstruccionArea, @SolicitudAvaluoConstruccionEdadTotalInmueble, @SolicitudAvaluoConstruccionEdadTranscurridaInmueble, @CveFteMT, @SolicitudAvaluoConstruccionEstructuraEdoConservacionId, @SolicitudAvaluoConstruccionTipoInmuebleId)", GxErrorMask.GX_NOMASK,prmT005L87)
+                ,new CursorDef("T005L88", "UPDATE [AL23SolicitudAvaluoConstruccion] SET [SolicitudAvaluoConstruccionCoeficienteConstruccion]=@SolicitudAvaluoConstruccionCoeficienteConstruccion, [SolicitudAvaluoConstruccionClase]=@SolicitudAvaluoConstruccionClase, [SolicitudAvaluoConstruccionArea]=@SolicitudAvaluoConstruccionArea, [SolicitudAvaluoConstruccionEdadTotalInmueble]=@SolicitudAvaluoConstruccionEdadTotalInmueble, [SolicitudAvaluoConstruccionEdadTranscurridaInmueble]=@SolicitudAvaluoConstruccionEdadTranscurridaInmueble, [SolicitudAvaluoConstruccionEstructuraEdoConservacionId]=@SolicitudAvaluoConstruccionEstructuraEdoConservacionId, [SolicitudAvaluoConstruccionTipoInmuebleId]=@SolicitudAvaluoConstruccionTipoInmuebleId  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId", GxErrorMask.GX_NOMASK,prmT005L88)
+                ,new CursorDef("T005L89", " DELETE FROM [AL23SolicitudAvaluoConstruccion]  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId AND [SolicitudAvaluoConstruccionId] = @SolicitudAvaluoConstruccionId", GxErrorMask.GX_NOMASK,prmT005L89)
+                ,new CursorDef("T005L90", " SELECT [TipoInmuebleDescripcion] FROM [AL23TipoInmueble] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L90,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L91", " SELECT [EstructuraEdoConservacionDescripcion] FROM [AL23EstructuraEdoConservacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L91,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L92", " SELECT [TiposContruccionValor] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L92,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L93", " SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L93,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L94", " SELECT [CveFteMT], [EstadoFisicoId], [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @AV801Context__Fuentedatos ORDER BY [EstadoFisicoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L94,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L95", " SELECT [PredioCveCatastral] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L95,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L96", " SELECT [CoeficienteUbicacionHabitacional] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [CoeficienteUbicacionId] = @SolicitudAvaluoCoeficienteUbicacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L96,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L97", " SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionTipoInmuebleId], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionArea] FROM [AL23SolicitudAvaluoConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005L97,1, GxCacheFrequency.OFF ,true,true)
+                ,new CursorDef("T005L98", " SELECT [ValoresTiposTasaTerreno] FROM [AL23ValoresTiposContruccion] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [CveEjeMT] = @SolicitudAvaluoEjercicioAvaluoActual AND [TipoInmuebleId] = @SolicitudAvaluoConstruccionTipoInmuebleId AND [EstructuraEdoConservacionId] = @SolicitudAvaluoConstruccionEstructuraEdoConservacionId",true, GxErrorMask.GX_NOMASK, false, this,prmT005L98,1, GxCacheFrequency.OFF ,true,true)
             };
          }
       }
