@@ -75,16 +75,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ANewRequestIsNumberedAfterTheLastOne()
-      {
-         string html = Insert("1");
-
-         Assert.Contains("Datos agregados.", html);
-         Assert.Equal("7:120.0:N|8:90.0:N", Requests());
-      }
-
-      [Fact]
-      public void ANewRequestKeepsItsConstructionAndDestinationUse()
+      public void ANewRequestIsNumberedAfterTheLastOneWithItsConstructionAndDestinationUse()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MVALLE', 4, 'Casa'); "
             + "INSERT INTO AL23EstructuraEdoConservacion (CveFteMT, EstructuraEdoConservacionId, EstructuraEdoConservacionDescripcion) VALUES ('MVALLE', 'B', 'Bueno'); "
@@ -95,6 +86,7 @@ namespace GeneXus.Programs.Tests
             "W0001TIPOINMUEBLESOLAVALUOID_0001", "4");
 
          Assert.Contains("Datos agregados.", html);
+         Assert.Equal("7:120.0:N|8:90.0:N", Requests());
          Assert.Equal("8:1:4:B:60.0", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoId || ':' || SolicitudAvaluoConstruccionId || ':' || SolicitudAvaluoConstruccionTipoInmuebleId || ':' "
             + "|| SolicitudAvaluoConstruccionEstructuraEdoConservacionId || ':' || SolicitudAvaluoConstruccionArea FROM AL23SolicitudAvaluoConstruccion"));
          Assert.Equal("8:4", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoId || ':' || TipoInmuebleSolAvaluoId FROM AL23SyraLixUsoDestino"));
