@@ -2313,6 +2313,10 @@ CREATE TABLE AL23PobSector (
    PobSectorId TEXT NOT NULL,
    PobSectorDefinicion TEXT,
    PobSectorCodigoPostal INTEGER,
+   PobSectorLimiteNorte TEXT,
+   PobSectorLimiteSur TEXT,
+   PobSectorLimiteEste TEXT,
+   PobSectorLimiteOeste TEXT,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
 );
 

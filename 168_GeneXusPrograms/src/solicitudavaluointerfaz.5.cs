@@ -29,6 +29,10 @@ namespace GeneXus.Programs
       /// <summary>The internal names of the controls that only this screen draws.</summary>
       protected void init_default_properties242( )
       {
+         if ( cmbSolicitudAvaluoRegimenCondominioFisico == null )
+         {
+            cmbSolicitudAvaluoRegimenCondominioFisico = new GXCombobox();
+         }
          lblTextblocksolicitudavaluoimpuestopredial_Internalname = sPrefix + "TEXTBLOCKSOLICITUDAVALUOIMPUESTOPREDIAL";
          edtSolicitudAvaluoImpuestoPredial_Internalname = sPrefix + "SOLICITUDAVALUOIMPUESTOPREDIAL";
          lblTextblocksolicitudavaluovalorm2coeficientes_Internalname = sPrefix + "TEXTBLOCKSOLICITUDAVALUOVALORM2COEFICIENTES";
@@ -102,7 +106,7 @@ namespace GeneXus.Programs
             DrawRow242( "Coeficiente de urbanización", edtSolicitudAvaluoCoeficienteUrbanizacionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2341SolicitudAvaluoCoeficienteUrbanizacionId), 8, 0, ".", "")), edtSolicitudAvaluoCoeficienteUrbanizacionId_Enabled);
             DrawRow242( "Descripción", edtSolicitudAvaluoCoeficienteUrbDesc_Internalname, StringUtil.RTrim( A2342SolicitudAvaluoCoeficienteUrbDesc), 0);
             DrawRow242( "Coeficiente", edtSolicitudAvaluoCoeficienteUrbanizacion_Internalname, StringUtil.LTrim( StringUtil.NToC( A2343SolicitudAvaluoCoeficienteUrbanizacion, 8, 4, ".", "")), 0);
-            DrawRow242( "Régimen condominio físico", cmbSolicitudAvaluoRegimenCondominioFisico_Internalname, StringUtil.RTrim( A2406SolicitudAvaluoRegimenCondominioFisico), cmbSolicitudAvaluoRegimenCondominioFisico_Enabled);
+            DrawRow242( "Régimen condominio físico", cmbSolicitudAvaluoRegimenCondominioFisico_Internalname, StringUtil.RTrim( A2406SolicitudAvaluoRegimenCondominioFisico), cmbSolicitudAvaluoRegimenCondominioFisico.Enabled);
             DrawRow242( "Condominio", edtSolicitudAvaluoCondominio_Internalname, StringUtil.RTrim( A2425SolicitudAvaluoCondominio), edtSolicitudAvaluoCondominio_Enabled);
             DrawRow242( "Porcentaje indiviso", edtSyraLixPorInd_Internalname, StringUtil.LTrim( StringUtil.NToC( A2272SyraLixPorInd, 9, 4, ".", "")), edtSyraLixPorInd_Enabled);
             DrawRow242( "Coeficiente urbanización común", edtSolicitudAvaluoCoeficienteUrbComun_Internalname, StringUtil.LTrim( StringUtil.NToC( A2275SolicitudAvaluoCoeficienteUrbComun, 5, 2, ".", "")), edtSolicitudAvaluoCoeficienteUrbComun_Enabled);
@@ -176,19 +180,27 @@ namespace GeneXus.Programs
          nGXsfl_242_idx = 0;
          if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
          {
-            /* Using cursor T006F74 */
-            pr_default.execute(60, new Object[] {A1CveFteMT, A529SolicitudAvaluoId});
-            while ( (pr_default.getStatus(60) != 101) )
+            GXt_objcol242 = new ArrayList();
+            /* Using cursor T006F80 */
+            pr_default.execute(66, new Object[] {A1CveFteMT, A529SolicitudAvaluoId});
+            while ( (pr_default.getStatus(66) != 101) )
             {
-               A2407TipoInmuebleSolAvaluoId = T006F74_A2407TipoInmuebleSolAvaluoId[0];
-               A2408TipoInmuebleSolAvaluoDesc = T006F74_A2408TipoInmuebleSolAvaluoDesc[0];
+               GXt_objcol242.Add(T006F80_A2407TipoInmuebleSolAvaluoId[0]);
+               pr_default.readNext(66);
+            }
+            pr_default.close(66);
+            foreach ( int nTipo in GXt_objcol242 )
+            {
+               A2407TipoInmuebleSolAvaluoId = nTipo;
+               /* Using cursor T006F74 */
+               pr_default.execute(60, new Object[] {A1CveFteMT, A529SolicitudAvaluoId, A2407TipoInmuebleSolAvaluoId});
+               A2408TipoInmuebleSolAvaluoDesc = ((pr_default.getStatus(60) != 101) ? T006F74_A2408TipoInmuebleSolAvaluoDesc[0] : "");
+               pr_default.close(60);
                ZM6F242( -146) ;
                sMode242 = "UPD";
                standaloneModal6F242( ) ;
                SendRow6F242( A2407TipoInmuebleSolAvaluoId, A2408TipoInmuebleSolAvaluoDesc, 0, ((StringUtil.StrCmp(Gx_mode, "DSP")==0)||(StringUtil.StrCmp(Gx_mode, "DLT")==0)) ? 0 : 1) ;
-               pr_default.readNext(60);
             }
-            pr_default.close(60);
          }
          if ( ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 ) && ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 ) )
          {
@@ -416,7 +428,6 @@ namespace GeneXus.Programs
       private int edtSolicitudAvaluoCoeficienteUrbanizacionId_Enabled=1 ;
       private int edtSolicitudAvaluoCoeficienteUrbDesc_Enabled ;
       private int edtSolicitudAvaluoCoeficienteUrbanizacion_Enabled ;
-      private int cmbSolicitudAvaluoRegimenCondominioFisico_Enabled=1 ;
       private int edtSolicitudAvaluoCondominio_Enabled=1 ;
       private int edtSyraLixPorInd_Enabled=1 ;
       private int edtSolicitudAvaluoCoeficienteUrbComun_Enabled=1 ;
