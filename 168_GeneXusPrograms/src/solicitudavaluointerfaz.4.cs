@@ -4126,6 +4126,16 @@ namespace GeneXus.Programs
 										}
 									}
 								}
+								else if ( StringUtil.StrCmp(sEvt, "'DOUPDATE'") == 0 )
+								{
+									context.wbHandled = 1;
+									if ( ! wbErr )
+									{
+										dynload_actions( ) ;
+										/* Execute user event: 'DoUpdate' */
+										E146F2 ();
+									}
+								}
 								else if ( StringUtil.StrCmp(sEvt, "'DOCANCEL'") == 0 )
 								{
 									if ( ( StringUtil.Len( sPrefix) != 0 ) && ( nDoneStart == 0 ) )
