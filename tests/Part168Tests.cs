@@ -31,28 +31,100 @@ namespace GeneXus.Programs.Tests
             + "INSERT INTO AL23SyraLixUsoDestino (CveFteMT, SolicitudAvaluoId, TipoInmuebleSolAvaluoId) VALUES ('MTULUM', 7, 4)");
       }
 
-      [Fact]
-      public void Dump()
+      static string Request()
       {
-         string html = TestRoot.Request(Page, "UPD,MTULUM,7");
-         System.IO.File.WriteAllText("/tmp/h168out/upd.html", html);
-         System.IO.File.WriteAllText("/tmp/h168out/dsp.html", TestRoot.Request(Page, "DSP,MTULUM,7"));
-         System.IO.File.WriteAllText("/tmp/h168out/nf.html", TestRoot.Request(Page, "DSP,MTULUM,99"));
-         string ins = TestRoot.Request(Page, "INS,MTULUM,0");
-         System.IO.File.WriteAllText("/tmp/h168out/ins.html", ins);
-         string insd = TestRoot.Submit(Page, "INS,MTULUM,0", ins, "W0001EENTER.", "W0001SOLICITUDAVALUOID", "8", "W0001PREDIOID", "501", "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2026",
+         return (string)TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoCondominio || '|' || SolicitudAvaluoArea FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7");
+      }
+
+      static object Uses()
+      {
+         return TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudAvaluoId || ':' || TipoInmuebleSolAvaluoId) FROM (SELECT * FROM AL23SyraLixUsoDestino ORDER BY SolicitudAvaluoId, TipoInmuebleSolAvaluoId)");
+      }
+
+      static string Save(params string[] fields)
+      {
+         return TestRoot.Submit(Page, "UPD,MTULUM,7", TestRoot.Request(Page, "UPD,MTULUM,7"), "W0001EENTER.", fields);
+      }
+
+      [Fact]
+      public void TheScreenShowsARequestWithItsCataloguesAndUses()
+      {
+         string html = TestRoot.Request(Page, "DSP,MTULUM,7");
+
+         Assert.Contains("value=\"09-001-0501\"", html);
+         Assert.Contains("value=\"Centro\"", html);
+         Assert.Contains("value=\"Urbanizada\"", html);
+         Assert.Contains("value=\"Torre Sol\"", html);
+         Assert.Contains("Casa", html);
+      }
+
+      [Fact]
+      public void SavingInUpdateModeWritesTheRequestAndItsNewUse()
+      {
+         Save("W0001SOLICITUDAVALUOCONDOMINIO", "Torre Luna", "W0001TIPOINMUEBLESOLAVALUOID_0002", "9");
+
+         Assert.Equal("Torre Luna|120.0", Request());
+         Assert.Equal("7:4,7:9", Uses());
+      }
+
+      [Fact]
+      public void ATickedUseIsDeletedWithTheSave()
+      {
+         Save("W0001nRcdDeleted_242_0001", "true");
+
+         Assert.Null(Uses() as string);
+      }
+
+      [Fact]
+      public void AnUnknownPropertyTypeForAUseIsRefusedAndNothingIsSaved()
+      {
+         string html = Save("W0001SOLICITUDAVALUOCONDOMINIO", "Torre Luna", "W0001TIPOINMUEBLESOLAVALUOID_0002", "77");
+
+         Assert.Contains("No existe &#39;Tipo Inmueble Sol Avaluo&#39;.", html);
+         Assert.Equal("Torre Sol|120.0", Request());
+         Assert.Equal("7:4", Uses());
+      }
+
+      [Fact]
+      public void ARequestWithoutATaxRateForItsKindOfPropertyIsNotSaved()
+      {
+         TestRoot.Execute("DEFAULT", "DELETE FROM AlTasaImpuestoPredial");
+
+         string html = Save("W0001SOLICITUDAVALUOCONDOMINIO", "Torre Luna");
+
+         Assert.Contains("No existe tasa impositiva", html);
+         Assert.Equal("Torre Sol|120.0", Request());
+      }
+
+      [Fact]
+      public void InsertModeStoresANewRequestWithItsUse()
+      {
+         string html = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         TestRoot.Submit(Page, "INS,MTULUM,0", html, "W0001EENTER.", "W0001SOLICITUDAVALUOID", "8", "W0001PREDIOID", "501", "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2026",
             "W0001SOLICITUDAVALUOTIPOPREDIO", "Urbano", "W0001SOLICITUDAVALUOCATASTROPOBLACIONID", "1", "W0001SOLICITUDAVALUOPOBSECTORID", "01", "W0001SOLICITUDAVALUOPOBSECTORZONAID", "02",
             "W0001SOLICITUDAVALUOCOEFICIENTEZONAID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEUBICACIONID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEFRENTEID", "1", "W0001SOLICITUDAVALUOCOEFICIENTESUPERFICIEID", "1",
             "W0001SOLICITUDAVALUOESTADOFISICOID", "1", "W0001SOLICITUDAVALUOAREA", "200", "W0001TIPOINMUEBLESOLAVALUOID_0001", "9");
-         System.IO.File.WriteAllText("/tmp/h168out/insd.html", insd);
-         System.IO.File.WriteAllText("/tmp/h168out/insdb.txt", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudAvaluoId || ':' || ifnull(SolicitudAvaluoArea,'') || ':' || ifnull(SolicitudAvaluoStatus,'')) FROM AL23SolicitudAvaluo") + "|" + TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudAvaluoId || ':' || TipoInmuebleSolAvaluoId) FROM AL23SyraLixUsoDestino"));
-         string done = TestRoot.Submit(Page, "UPD,MTULUM,7", html, "W0001EENTER.", "W0001SOLICITUDAVALUOCONDOMINIO", "Torre Luna", "W0001TIPOINMUEBLESOLAVALUOID_0002", "9");
-         System.IO.File.WriteAllText("/tmp/h168out/done.html", done);
-         System.IO.File.WriteAllText("/tmp/h168out/db.txt", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoCondominio || '|' || SolicitudAvaluoStatus || '|' || SolicitudAvaluoArea || '|' || SolicitudAvaluoCoeficienteUrbanizacionId || '|' || ifnull(SolicitudAvaluoTasaImpuestoPredial,'') FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7") + "\n"
-            + TestRoot.Scalar("DEFAULT", "SELECT group_concat(TipoInmuebleSolAvaluoId) FROM AL23SyraLixUsoDestino"));
-         string del = TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "W0001EENTER.");
-         System.IO.File.WriteAllText("/tmp/h168out/del.html", del);
-         System.IO.File.AppendAllText("/tmp/h168out/db.txt", "\n" + TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo") + "|" + TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SyraLixUsoDestino"));
+
+         Assert.Equal("200.0|N", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoArea || '|' || SolicitudAvaluoStatus FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 8"));
+         Assert.Equal("7:4,8:9", Uses());
+      }
+
+      [Fact]
+      public void DeletingARequestDeletesItsUses()
+      {
+         TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "W0001EENTER.");
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo"));
+         Assert.Null(Uses() as string);
+      }
+
+      [Fact]
+      public void AnUnknownRequestIsReported()
+      {
+         string html = TestRoot.Request(Page, "DSP,MTULUM,99");
+
+         Assert.Contains("No se pudo agregar el registro.", html);
       }
    }
 }
