@@ -59,6 +59,14 @@ using System.Xml.Serialization;
 using System;
 namespace GeneXus.Programs
 {
+   /// <summary>
+   /// The generated members of the valuation request screen that its given pieces lack: entry,
+   /// event dispatch, the property and coefficient drawing, the construction level (81), the
+   /// header's load, checks and save. Ported by script from 023's sibling screen solicitudavaluo,
+   /// its variables and attributes matched by name, each statement number taken to the one of
+   /// this screen's data helper that holds the same query; the members the given pieces hold,
+   /// and the steps this screen does not reach, are left out.
+   /// </summary>
    public partial class solicitudavaluointerfaz : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
 
@@ -3975,7 +3983,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<div id=\""+"div_level_header_"+"Construccion"+"\" class=\"Section_GridLevelHeaderOpen\" title=\"Haz clic para maximizar/minimizar\" onclick=\"ChangeDivClassAndColapseDiv(event, 'Section_GridLevelHeaderOpen', 'Section_GridLevelHeaderColapse', 'Section_GridLevelContent', 'Section_GridLevelContentColapse');\">") ;
             ClassString = "TextBlock_LevelHeaderTitle" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblock_header_construccion_Internalname, "Construcción", "", "", lblTextblock_header_construccion_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblock_header_construccion_Internalname, "Construcción", "", "", lblTextblock_header_construccion_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "<div id=\""+"div_level_content_"+"Construccion"+"\" class=\"Section_GridLevelContent\">") ;
             context.WriteHtmlText( "<div class=\"Section_Grid\">") ;
@@ -8027,8 +8035,8 @@ namespace GeneXus.Programs
             TempTags = "";
             ClassString = "Button_Standard";
             StyleString = "";
-            GxWebStd.gx_button_ctrl( context, bttEnter_Internalname, "", bttEnter_Caption, bttEnter_Jsonclick, 5, "Confirm", "", StyleString, ClassString, bttEnter_Visible, bttEnter_Enabled, "standard", sPrefix+"EENTER.", TempTags, "", context.GetButtonType( ), "HLP_SolicitudAvaluo.htm");
-            GxWebStd.gx_button_ctrl( context, bttCancel_Internalname, "", bttCancel_Caption, bttCancel_Jsonclick, 5, "Cancelar", "", StyleString, ClassString, bttCancel_Visible, 1, "standard", sPrefix+"E\\'DOCANCEL\\'.", TempTags, "", context.GetButtonType( ), "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_button_ctrl( context, bttEnter_Internalname, "", bttEnter_Caption, bttEnter_Jsonclick, 5, "Confirm", "", StyleString, ClassString, bttEnter_Visible, bttEnter_Enabled, "standard", sPrefix+"EENTER.", TempTags, "", context.GetButtonType( ), "HLP_SolicitudAvaluoInterfaz.htm");
+            GxWebStd.gx_button_ctrl( context, bttCancel_Internalname, "", bttCancel_Caption, bttCancel_Jsonclick, 5, "Cancelar", "", StyleString, ClassString, bttCancel_Visible, 1, "standard", sPrefix+"E\\'DOCANCEL\\'.", TempTags, "", context.GetButtonType( ), "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
@@ -8056,7 +8064,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( context.localUtil.Format( A1CveFteMT, "@!")), "", "", "", "", "", edtCveFteMT_Jsonclick, 0, ClassString, StyleString, "", edtCveFteMT_Visible, edtCveFteMT_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( context.localUtil.Format( A1CveFteMT, "@!")), "", "", "", "", "", edtCveFteMT_Jsonclick, 0, ClassString, StyleString, "", edtCveFteMT_Visible, edtCveFteMT_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
@@ -8064,7 +8072,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A529SolicitudAvaluoId), "ZZZZZZZ9")), "", "", "", "", "", edtSolicitudAvaluoId_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoId_Visible, edtSolicitudAvaluoId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A529SolicitudAvaluoId), "ZZZZZZZ9")), "", "", "", "", "", edtSolicitudAvaluoId_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoId_Visible, edtSolicitudAvaluoId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
@@ -8072,7 +8080,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoStatus, cmbSolicitudAvaluoStatus_Internalname, StringUtil.RTrim( A531SolicitudAvaluoStatus), 1, cmbSolicitudAvaluoStatus_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoStatus.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoStatus, cmbSolicitudAvaluoStatus_Internalname, StringUtil.RTrim( A531SolicitudAvaluoStatus), 1, cmbSolicitudAvaluoStatus_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoStatus.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluoInterfaz.htm");
             cmbSolicitudAvaluoStatus.CurrentValue = StringUtil.RTrim( A531SolicitudAvaluoStatus);
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
@@ -8081,7 +8089,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoUltimoRegistro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A564SolicitudAvaluoUltimoRegistro), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A564SolicitudAvaluoUltimoRegistro), "ZZZZZZZ9")), "", "", "", "", "", edtSolicitudAvaluoUltimoRegistro_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoUltimoRegistro_Visible, edtSolicitudAvaluoUltimoRegistro_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoUltimoRegistro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A564SolicitudAvaluoUltimoRegistro), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A564SolicitudAvaluoUltimoRegistro), "ZZZZZZZ9")), "", "", "", "", "", edtSolicitudAvaluoUltimoRegistro_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoUltimoRegistro_Visible, edtSolicitudAvaluoUltimoRegistro_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
@@ -8089,67 +8097,67 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtCatastroPoblacionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A184CatastroPoblacionId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A184CatastroPoblacionId), "ZZZZZZZ9")), "", "", "", "", "", edtCatastroPoblacionId_Jsonclick, 0, ClassString, StyleString, "", edtCatastroPoblacionId_Visible, edtCatastroPoblacionId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtCatastroPoblacionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A184CatastroPoblacionId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A184CatastroPoblacionId), "ZZZZZZZ9")), "", "", "", "", "", edtCatastroPoblacionId_Jsonclick, 0, ClassString, StyleString, "", edtCatastroPoblacionId_Visible, edtCatastroPoblacionId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoejercicioavaluoactual_Internalname, "Ejercicio", "", "", lblTextblocksolicitudavaluoejercicioavaluoactual_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoejercicioavaluoactual_Internalname, "Ejercicio", "", "", lblTextblocksolicitudavaluoejercicioavaluoactual_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoEjercicioAvaluoActual_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), "ZZZ9")), "", "", "", "", "", edtSolicitudAvaluoEjercicioAvaluoActual_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoEjercicioAvaluoActual_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoEjercicioAvaluoActual_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), "ZZZ9")), "", "", "", "", "", edtSolicitudAvaluoEjercicioAvaluoActual_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoEjercicioAvaluoActual_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblockpredioid_Internalname, "Predio", "", "", lblTextblockpredioid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblockpredioid_Internalname, "Predio", "", "", lblTextblockpredioid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A259PredioId), "ZZZZZZZZZZZZZZZ9")), "", "", "", "", "", edtPredioId_Jsonclick, 0, ClassString, StyleString, "", 1, edtPredioId_Enabled, 0, 16, "chr", 1, "row", 16, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A259PredioId), "ZZZZZZZZZZZZZZZ9")), "", "", "", "", "", edtPredioId_Jsonclick, 0, ClassString, StyleString, "", 1, edtPredioId_Enabled, 0, 16, "chr", 1, "row", 16, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblockprediocvecatastral_Internalname, "Clave catastral", "", "", lblTextblockprediocvecatastral_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblockprediocvecatastral_Internalname, "Clave catastral", "", "", lblTextblockprediocvecatastral_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtPredioCveCatastral_Internalname, StringUtil.RTrim( A254PredioCveCatastral), StringUtil.RTrim( context.localUtil.Format( A254PredioCveCatastral, "")), "", "", "", "", "", edtPredioCveCatastral_Jsonclick, 0, ClassString, StyleString, "", 1, edtPredioCveCatastral_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtPredioCveCatastral_Internalname, StringUtil.RTrim( A254PredioCveCatastral), StringUtil.RTrim( context.localUtil.Format( A254PredioCveCatastral, "")), "", "", "", "", "", edtPredioCveCatastral_Jsonclick, 0, ClassString, StyleString, "", 1, edtPredioCveCatastral_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoaltafecha_Internalname, "Fecha de alta", "", "", lblTextblocksolicitudavaluoaltafecha_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoaltafecha_Internalname, "Fecha de alta", "", "", lblTextblocksolicitudavaluoaltafecha_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoAltaFecha_Internalname, context.localUtil.Format(A530SolicitudAvaluoAltaFecha, "99/99/9999"), context.localUtil.Format( A530SolicitudAvaluoAltaFecha, "99/99/9999"), "", "", "", "", "", edtSolicitudAvaluoAltaFecha_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoAltaFecha_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoAltaFecha_Internalname, context.localUtil.Format(A530SolicitudAvaluoAltaFecha, "99/99/9999"), context.localUtil.Format( A530SolicitudAvaluoAltaFecha, "99/99/9999"), "", "", "", "", "", edtSolicitudAvaluoAltaFecha_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoAltaFecha_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluotipopredio_Internalname, "Tipo de predio", "", "", lblTextblocksolicitudavaluotipopredio_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluotipopredio_Internalname, "Tipo de predio", "", "", lblTextblocksolicitudavaluotipopredio_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoTipoPredio, cmbSolicitudAvaluoTipoPredio_Internalname, StringUtil.RTrim( A574SolicitudAvaluoTipoPredio), 1, cmbSolicitudAvaluoTipoPredio_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoTipoPredio.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoTipoPredio, cmbSolicitudAvaluoTipoPredio_Internalname, StringUtil.RTrim( A574SolicitudAvaluoTipoPredio), 1, cmbSolicitudAvaluoTipoPredio_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoTipoPredio.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluoInterfaz.htm");
             cmbSolicitudAvaluoTipoPredio.CurrentValue = StringUtil.RTrim( A574SolicitudAvaluoTipoPredio);
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
@@ -8157,69 +8165,69 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocatastropoblacionid_Internalname, "Población", "", "", lblTextblocksolicitudavaluocatastropoblacionid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocatastropoblacionid_Internalname, "Población", "", "", lblTextblocksolicitudavaluocatastropoblacionid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCatastroPoblacionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), "ZZZZZZZ9")), "", "", "", "", "", edtSolicitudAvaluoCatastroPoblacionId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCatastroPoblacionId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCatastroPoblacionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), "ZZZZZZZ9")), "", "", "", "", "", edtSolicitudAvaluoCatastroPoblacionId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCatastroPoblacionId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCatastroPoblacionNombre_Internalname, StringUtil.RTrim( A503SolicitudAvaluoCatastroPoblacionNombre), StringUtil.RTrim( context.localUtil.Format( A503SolicitudAvaluoCatastroPoblacionNombre, "")), "", "", "", "", "", edtSolicitudAvaluoCatastroPoblacionNombre_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCatastroPoblacionNombre_Enabled, 0, 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCatastroPoblacionNombre_Internalname, StringUtil.RTrim( A503SolicitudAvaluoCatastroPoblacionNombre), StringUtil.RTrim( context.localUtil.Format( A503SolicitudAvaluoCatastroPoblacionNombre, "")), "", "", "", "", "", edtSolicitudAvaluoCatastroPoblacionNombre_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCatastroPoblacionNombre_Enabled, 0, 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluopobsectorid_Internalname, "Sector", "", "", lblTextblocksolicitudavaluopobsectorid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluopobsectorid_Internalname, "Sector", "", "", lblTextblocksolicitudavaluopobsectorid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorId_Internalname, StringUtil.RTrim( A508SolicitudAvaluoPobSectorId), StringUtil.RTrim( context.localUtil.Format( A508SolicitudAvaluoPobSectorId, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorId_Internalname, StringUtil.RTrim( A508SolicitudAvaluoPobSectorId), StringUtil.RTrim( context.localUtil.Format( A508SolicitudAvaluoPobSectorId, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorDefinicion_Internalname, StringUtil.RTrim( A509SolicitudAvaluoPobSectorDefinicion), StringUtil.RTrim( context.localUtil.Format( A509SolicitudAvaluoPobSectorDefinicion, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorDefinicion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorDefinicion_Enabled, 0, 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorDefinicion_Internalname, StringUtil.RTrim( A509SolicitudAvaluoPobSectorDefinicion), StringUtil.RTrim( context.localUtil.Format( A509SolicitudAvaluoPobSectorDefinicion, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorDefinicion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorDefinicion_Enabled, 0, 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluopobsectorzonaid_Internalname, "Zona", "", "", lblTextblocksolicitudavaluopobsectorzonaid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluopobsectorzonaid_Internalname, "Zona", "", "", lblTextblocksolicitudavaluopobsectorzonaid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorZonaId_Internalname, StringUtil.RTrim( A510SolicitudAvaluoPobSectorZonaId), StringUtil.RTrim( context.localUtil.Format( A510SolicitudAvaluoPobSectorZonaId, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorZonaId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorZonaId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorZonaId_Internalname, StringUtil.RTrim( A510SolicitudAvaluoPobSectorZonaId), StringUtil.RTrim( context.localUtil.Format( A510SolicitudAvaluoPobSectorZonaId, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorZonaId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorZonaId_Enabled, 0, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorZonaDefinicion_Internalname, StringUtil.RTrim( A511SolicitudAvaluoPobSectorZonaDefinicion), StringUtil.RTrim( context.localUtil.Format( A511SolicitudAvaluoPobSectorZonaDefinicion, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorZonaDefinicion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorZonaDefinicion_Enabled, 0, 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoPobSectorZonaDefinicion_Internalname, StringUtil.RTrim( A511SolicitudAvaluoPobSectorZonaDefinicion), StringUtil.RTrim( context.localUtil.Format( A511SolicitudAvaluoPobSectorZonaDefinicion, "")), "", "", "", "", "", edtSolicitudAvaluoPobSectorZonaDefinicion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoPobSectorZonaDefinicion_Enabled, 0, 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluovalormetro_Internalname, "Valor por metro", "", "", lblTextblocksolicitudavaluovalormetro_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluovalormetro_Internalname, "Valor por metro", "", "", lblTextblocksolicitudavaluovalormetro_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoValorMetro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A528SolicitudAvaluoValorMetro), 18, 2, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A528SolicitudAvaluoValorMetro), "ZZZ,ZZZ,ZZZ,ZZ9.99")), "", "", "", "", "", edtSolicitudAvaluoValorMetro_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoValorMetro_Enabled, 0, 18, "chr", 1, "row", 18, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoValorMetro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A528SolicitudAvaluoValorMetro), 18, 2, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A528SolicitudAvaluoValorMetro), "ZZZ,ZZZ,ZZZ,ZZ9.99")), "", "", "", "", "", edtSolicitudAvaluoValorMetro_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoValorMetro_Enabled, 0, 18, "chr", 1, "row", 18, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocalculoautomatico_Internalname, "Cálculo automático", "", "", lblTextblocksolicitudavaluocalculoautomatico_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocalculoautomatico_Internalname, "Cálculo automático", "", "", lblTextblocksolicitudavaluocalculoautomatico_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoCalculoAutomatico, cmbSolicitudAvaluoCalculoAutomatico_Internalname, StringUtil.RTrim( A566SolicitudAvaluoCalculoAutomatico), 1, cmbSolicitudAvaluoCalculoAutomatico_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoCalculoAutomatico.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoCalculoAutomatico, cmbSolicitudAvaluoCalculoAutomatico_Internalname, StringUtil.RTrim( A566SolicitudAvaluoCalculoAutomatico), 1, cmbSolicitudAvaluoCalculoAutomatico_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoCalculoAutomatico.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluoInterfaz.htm");
             cmbSolicitudAvaluoCalculoAutomatico.CurrentValue = StringUtil.RTrim( A566SolicitudAvaluoCalculoAutomatico);
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
@@ -8227,12 +8235,12 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td class='td5' >") ;
             ClassString = "TextBlock";
             StyleString = "";
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoaplicatodoanio_Internalname, "Aplica todo el año", "", "", lblTextblocksolicitudavaluoaplicatodoanio_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoaplicatodoanio_Internalname, "Aplica todo el año", "", "", lblTextblocksolicitudavaluoaplicatodoanio_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "Attribute";
             StyleString = "";
-            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoAplicaTodoAnio, cmbSolicitudAvaluoAplicaTodoAnio_Internalname, StringUtil.RTrim( A1547SolicitudAvaluoAplicaTodoAnio), 1, cmbSolicitudAvaluoAplicaTodoAnio_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoAplicaTodoAnio.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoAplicaTodoAnio, cmbSolicitudAvaluoAplicaTodoAnio_Internalname, StringUtil.RTrim( A1547SolicitudAvaluoAplicaTodoAnio), 1, cmbSolicitudAvaluoAplicaTodoAnio_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoAplicaTodoAnio.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", true, "HLP_SolicitudAvaluoInterfaz.htm");
             cmbSolicitudAvaluoAplicaTodoAnio.CurrentValue = StringUtil.RTrim( A1547SolicitudAvaluoAplicaTodoAnio);
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
@@ -9086,7 +9094,7 @@ namespace GeneXus.Programs
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoobservacionesrechazo_Internalname, "", "", "", lblTextblocksolicitudavaluoobservacionesrechazo_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoobservacionesrechazo_Internalname, "", "", "", lblTextblocksolicitudavaluoobservacionesrechazo_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				// The current text is sent to the ajax response before the text area is written,
@@ -9097,7 +9105,7 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Observaciones de rechazo' WP TextArea */
-				GxWebStd.gx_html_textarea( context, edtSolicitudAvaluoObservacionesRechazo_Internalname, A1113SolicitudAvaluoObservacionesRechazo, "", "", 0, 1, edtSolicitudAvaluoObservacionesRechazo_Enabled, 0, 80, "chr", 4, "row", StyleString, ClassString, "300", -1, "", true, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_html_textarea( context, edtSolicitudAvaluoObservacionesRechazo_Internalname, A1113SolicitudAvaluoObservacionesRechazo, "", "", 0, 1, edtSolicitudAvaluoObservacionesRechazo_Enabled, 0, 80, "chr", 4, "row", StyleString, ClassString, "300", -1, "", true, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -9126,7 +9134,7 @@ namespace GeneXus.Programs
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluosolanterior_Internalname, "Solicitud anterior", "", "", lblTextblocksolicitudavaluosolanterior_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluosolanterior_Internalname, "Solicitud anterior", "", "", lblTextblocksolicitudavaluosolanterior_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				// The value is sent to the ajax response as an 8-digit integer string, so client
@@ -9138,13 +9146,13 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Solicitud anterior' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoSolAnterior_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A915SolicitudAvaluoSolAnterior), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A915SolicitudAvaluoSolAnterior), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(176);\"", "", "", "", "", edtSolicitudAvaluoSolAnterior_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoSolAnterior_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoSolAnterior_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A915SolicitudAvaluoSolAnterior), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A915SolicitudAvaluoSolAnterior), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(176);\"", "", "", "", "", edtSolicitudAvaluoSolAnterior_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoSolAnterior_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluosolvigente_Internalname, "Solicitud vigente", "", "", lblTextblocksolicitudavaluosolvigente_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluosolvigente_Internalname, "Solicitud vigente", "", "", lblTextblocksolicitudavaluosolvigente_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A916SolicitudAvaluoSolVigente", A916SolicitudAvaluoSolVigente);
@@ -9152,7 +9160,7 @@ namespace GeneXus.Programs
 				StyleString = "" ;
 				TempTags = "  onfocus=\"gx.evt.onfocus(this, 180,'"+sPrefix+"',false,'',0)\"" ;
 				/* ComboBox */
-				GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoSolVigente, cmbSolicitudAvaluoSolVigente_Internalname, A916SolicitudAvaluoSolVigente, 1, cmbSolicitudAvaluoSolVigente_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoSolVigente.Enabled, 1, 0, 1, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(180);\"", "", true, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoSolVigente, cmbSolicitudAvaluoSolVigente_Internalname, A916SolicitudAvaluoSolVigente, 1, cmbSolicitudAvaluoSolVigente_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoSolVigente.Enabled, 1, 0, 1, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(180);\"", "", true, "HLP_SolicitudAvaluoInterfaz.htm");
 				// CurrentValue is set only after the control has been written. The "Values"
 				// property is then pushed to the ajax response so the client-side list and its
 				// selected value match the server.
@@ -9187,7 +9195,7 @@ namespace GeneXus.Programs
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblockcoeftipoprediozonaavaluoid_Internalname, "Coeficiente Tipo Predio y Zona", "", "", lblTextblockcoeftipoprediozonaavaluoid_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblockcoeftipoprediozonaavaluoid_Visible, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblockcoeftipoprediozonaavaluoid_Internalname, "Coeficiente Tipo Predio y Zona", "", "", lblTextblockcoeftipoprediozonaavaluoid_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblockcoeftipoprediozonaavaluoid_Visible, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2766CoefTipoPredioZonaAvaluoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A2766CoefTipoPredioZonaAvaluoId), 8, 0)));
@@ -9195,26 +9203,26 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Coeficiente Tipo Predio y Zona' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtCoefTipoPredioZonaAvaluoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2766CoefTipoPredioZonaAvaluoId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2766CoefTipoPredioZonaAvaluoId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(152);\"", "", "", "", "", edtCoefTipoPredioZonaAvaluoId_Jsonclick, 0, ClassString, StyleString, "", edtCoefTipoPredioZonaAvaluoId_Visible, edtCoefTipoPredioZonaAvaluoId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtCoefTipoPredioZonaAvaluoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2766CoefTipoPredioZonaAvaluoId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2766CoefTipoPredioZonaAvaluoId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(152);\"", "", "", "", "", edtCoefTipoPredioZonaAvaluoId_Jsonclick, 0, ClassString, StyleString, "", edtCoefTipoPredioZonaAvaluoId_Visible, edtCoefTipoPredioZonaAvaluoId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
 				ClassString = "Image" ;
 				StyleString = "" ;
 				// This prompt image sits in the same cell as the id field, right after it, so it
 				// renders next to that field. Its visibility is controlled separately from the
 				// field's.
-				GxWebStd.gx_bitmap( context, imgprompt_1_501_574_2766_Internalname, "prompt.gif", imgprompt_1_501_574_2766_Link, "", "", "K2B3", imgprompt_1_501_574_2766_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_bitmap( context, imgprompt_1_501_574_2766_Internalname, "prompt.gif", imgprompt_1_501_574_2766_Link, "", "", "K2B3", imgprompt_1_501_574_2766_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblockcoeftipoprediozonaavaluodes_Internalname, "Descripción", "", "", lblTextblockcoeftipoprediozonaavaluodes_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblockcoeftipoprediozonaavaluodes_Visible, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblockcoeftipoprediozonaavaluodes_Internalname, "Descripción", "", "", lblTextblockcoeftipoprediozonaavaluodes_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblockcoeftipoprediozonaavaluodes_Visible, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2767CoefTipoPredioZonaAvaluoDes", A2767CoefTipoPredioZonaAvaluoDes);
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Descripción' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtCoefTipoPredioZonaAvaluoDes_Internalname, StringUtil.RTrim( A2767CoefTipoPredioZonaAvaluoDes), StringUtil.RTrim( context.localUtil.Format( A2767CoefTipoPredioZonaAvaluoDes, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtCoefTipoPredioZonaAvaluoDes_Jsonclick, 0, ClassString, StyleString, "", edtCoefTipoPredioZonaAvaluoDes_Visible, edtCoefTipoPredioZonaAvaluoDes_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtCoefTipoPredioZonaAvaluoDes_Internalname, StringUtil.RTrim( A2767CoefTipoPredioZonaAvaluoDes), StringUtil.RTrim( context.localUtil.Format( A2767CoefTipoPredioZonaAvaluoDes, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtCoefTipoPredioZonaAvaluoDes_Jsonclick, 0, ClassString, StyleString, "", edtCoefTipoPredioZonaAvaluoDes_Visible, edtCoefTipoPredioZonaAvaluoDes_Enabled, 0, 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -9222,7 +9230,7 @@ namespace GeneXus.Programs
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblockcoeftipoprediozonaavaluocoef_Internalname, "Coeficiente", "", "", lblTextblockcoeftipoprediozonaavaluocoef_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblockcoeftipoprediozonaavaluocoef_Visible, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblockcoeftipoprediozonaavaluocoef_Internalname, "Coeficiente", "", "", lblTextblockcoeftipoprediozonaavaluocoef_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblockcoeftipoprediozonaavaluocoef_Visible, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"3\" >") ;
 				// The ajax value uses the same length and decimals (4,2) as the edit control, so
@@ -9231,7 +9239,7 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Coeficiente' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtCoefTipoPredioZonaAvaluoCoef_Internalname, StringUtil.LTrim( StringUtil.NToC( A2768CoefTipoPredioZonaAvaluoCoef, 4, 2, ".", "")), ((edtCoefTipoPredioZonaAvaluoCoef_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A2768CoefTipoPredioZonaAvaluoCoef, "9.99")) : context.localUtil.Format( A2768CoefTipoPredioZonaAvaluoCoef, "9.99")), "", "", "", "", "", edtCoefTipoPredioZonaAvaluoCoef_Jsonclick, 0, ClassString, StyleString, "", edtCoefTipoPredioZonaAvaluoCoef_Visible, edtCoefTipoPredioZonaAvaluoCoef_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtCoefTipoPredioZonaAvaluoCoef_Internalname, StringUtil.LTrim( StringUtil.NToC( A2768CoefTipoPredioZonaAvaluoCoef, 4, 2, ".", "")), ((edtCoefTipoPredioZonaAvaluoCoef_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A2768CoefTipoPredioZonaAvaluoCoef, "9.99")) : context.localUtil.Format( A2768CoefTipoPredioZonaAvaluoCoef, "9.99")), "", "", "", "", "", edtCoefTipoPredioZonaAvaluoCoef_Jsonclick, 0, ClassString, StyleString, "", edtCoefTipoPredioZonaAvaluoCoef_Visible, edtCoefTipoPredioZonaAvaluoCoef_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -9239,7 +9247,7 @@ namespace GeneXus.Programs
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoareaprivativo_Internalname, "Área privativa", "", "", lblTextblocksolicitudavaluoareaprivativo_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblocksolicitudavaluoareaprivativo_Visible, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoareaprivativo_Internalname, "Área privativa", "", "", lblTextblocksolicitudavaluoareaprivativo_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblocksolicitudavaluoareaprivativo_Visible, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2273SolicitudAvaluoAreaPrivativo", StringUtil.LTrim( StringUtil.Str( A2273SolicitudAvaluoAreaPrivativo, 16, 2)));
@@ -9247,13 +9255,13 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Área privativa' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoAreaPrivativo_Internalname, StringUtil.LTrim( StringUtil.NToC( A2273SolicitudAvaluoAreaPrivativo, 17, 2, ".", "")), ((edtSolicitudAvaluoAreaPrivativo_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A2273SolicitudAvaluoAreaPrivativo, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A2273SolicitudAvaluoAreaPrivativo, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_decimal( this, ',','."+"','2');"+";gx.evt.onblur(166);\"", "", "", "", "", edtSolicitudAvaluoAreaPrivativo_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoAreaPrivativo_Visible, edtSolicitudAvaluoAreaPrivativo_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoAreaPrivativo_Internalname, StringUtil.LTrim( StringUtil.NToC( A2273SolicitudAvaluoAreaPrivativo, 17, 2, ".", "")), ((edtSolicitudAvaluoAreaPrivativo_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A2273SolicitudAvaluoAreaPrivativo, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A2273SolicitudAvaluoAreaPrivativo, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_decimal( this, ',','."+"','2');"+";gx.evt.onblur(166);\"", "", "", "", "", edtSolicitudAvaluoAreaPrivativo_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoAreaPrivativo_Visible, edtSolicitudAvaluoAreaPrivativo_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoareacomun_Internalname, "Área común", "", "", lblTextblocksolicitudavaluoareacomun_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblocksolicitudavaluoareacomun_Visible, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoareacomun_Internalname, "Área común", "", "", lblTextblocksolicitudavaluoareacomun_Jsonclick, "", StyleString, ClassString, 0, "", lblTextblocksolicitudavaluoareacomun_Visible, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2274SolicitudAvaluoAreaComun", StringUtil.LTrim( StringUtil.Str( A2274SolicitudAvaluoAreaComun, 16, 2)));
@@ -9261,7 +9269,7 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Área común' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoAreaComun_Internalname, StringUtil.LTrim( StringUtil.NToC( A2274SolicitudAvaluoAreaComun, 17, 2, ".", "")), ((edtSolicitudAvaluoAreaComun_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A2274SolicitudAvaluoAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A2274SolicitudAvaluoAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_decimal( this, ',','."+"','2');"+";gx.evt.onblur(170);\"", "", "", "", "", edtSolicitudAvaluoAreaComun_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoAreaComun_Visible, edtSolicitudAvaluoAreaComun_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoAreaComun_Internalname, StringUtil.LTrim( StringUtil.NToC( A2274SolicitudAvaluoAreaComun, 17, 2, ".", "")), ((edtSolicitudAvaluoAreaComun_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A2274SolicitudAvaluoAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A2274SolicitudAvaluoAreaComun, "ZZ,ZZZ,ZZZ,ZZ9.99")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_decimal( this, ',','."+"','2');"+";gx.evt.onblur(170);\"", "", "", "", "", edtSolicitudAvaluoAreaComun_Jsonclick, 0, ClassString, StyleString, "", edtSolicitudAvaluoAreaComun_Visible, edtSolicitudAvaluoAreaComun_Enabled, 0, 17, "chr", 1, "row", 17, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -9291,7 +9299,7 @@ namespace GeneXus.Programs
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientesuperficieid_Internalname, "Coeficiente superficie", "", "", lblTextblocksolicitudavaluocoeficientesuperficieid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientesuperficieid_Internalname, "Coeficiente superficie", "", "", lblTextblocksolicitudavaluocoeficientesuperficieid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A525SolicitudAvaluoCoeficienteSuperficieId", StringUtil.LTrim( StringUtil.Str( (decimal)(A525SolicitudAvaluoCoeficienteSuperficieId), 8, 0)));
@@ -9299,24 +9307,24 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Coeficiente superficie' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteSuperficieId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A525SolicitudAvaluoCoeficienteSuperficieId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A525SolicitudAvaluoCoeficienteSuperficieId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(141);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteSuperficieId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteSuperficieId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteSuperficieId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A525SolicitudAvaluoCoeficienteSuperficieId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A525SolicitudAvaluoCoeficienteSuperficieId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(141);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteSuperficieId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteSuperficieId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
 				ClassString = "Image" ;
 				StyleString = "" ;
 				// This prompt belongs to the surface coefficient id. Its link and visibility come
 				// from fields, so the lookup can be hidden or redirected without changing the edit
 				// control.
-				GxWebStd.gx_bitmap( context, imgprompt_1_501_525_Internalname, "prompt.gif", imgprompt_1_501_525_Link, "", "", "K2B3", imgprompt_1_501_525_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_bitmap( context, imgprompt_1_501_525_Internalname, "prompt.gif", imgprompt_1_501_525_Link, "", "", "K2B3", imgprompt_1_501_525_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A526SolicitudAvaluoCoeficienteSuperficieDescripcion", A526SolicitudAvaluoCoeficienteSuperficieDescripcion);
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Descripción' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteSuperficieDescripcion_Internalname, StringUtil.RTrim( A526SolicitudAvaluoCoeficienteSuperficieDescripcion), StringUtil.RTrim( context.localUtil.Format( A526SolicitudAvaluoCoeficienteSuperficieDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteSuperficieDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteSuperficieDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteSuperficieDescripcion_Internalname, StringUtil.RTrim( A526SolicitudAvaluoCoeficienteSuperficieDescripcion), StringUtil.RTrim( context.localUtil.Format( A526SolicitudAvaluoCoeficienteSuperficieDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteSuperficieDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteSuperficieDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				ClassString = "TextBlock_TrnAttDesc" ;
 				StyleString = "" ;
 				/* Text block */
-				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientesuperficie_Internalname, "Valor", "", "", lblTextblocksolicitudavaluocoeficientesuperficie_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientesuperficie_Internalname, "Valor", "", "", lblTextblocksolicitudavaluocoeficientesuperficie_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
 				// The coefficient is sent with two decimals so it matches the "9.99" picture used
@@ -9325,7 +9333,7 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn" ;
 				StyleString = "" ;
 				/* ' Valor' WP Attribute SingleLine */
-				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteSuperficie_Internalname, StringUtil.LTrim( StringUtil.NToC( A527SolicitudAvaluoCoeficienteSuperficie, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteSuperficie_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A527SolicitudAvaluoCoeficienteSuperficie, "9.99")) : context.localUtil.Format( A527SolicitudAvaluoCoeficienteSuperficie, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteSuperficie_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteSuperficie_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+				GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteSuperficie_Internalname, StringUtil.LTrim( StringUtil.NToC( A527SolicitudAvaluoCoeficienteSuperficie, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteSuperficie_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A527SolicitudAvaluoCoeficienteSuperficie, "9.99")) : context.localUtil.Format( A527SolicitudAvaluoCoeficienteSuperficie, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteSuperficie_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteSuperficie_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -13090,7 +13098,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientefrenteid_Internalname, "Coeficiente frente", "", "", lblTextblocksolicitudavaluocoeficientefrenteid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientefrenteid_Internalname, "Coeficiente frente", "", "", lblTextblocksolicitudavaluocoeficientefrenteid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The id is pushed into the AJAX response before its input is drawn so the client copy
@@ -13107,13 +13115,13 @@ namespace GeneXus.Programs
             // The ZZZZZZZ9 picture suppresses leading zeros but always keeps the last digit, so 0
             // shows as "0" and 42 as "42". On blur, gx.num.valid_integer checks the typed text as
             // an integer, with ',' as the separator it is given.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteFrenteId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A522SolicitudAvaluoCoeficienteFrenteId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A522SolicitudAvaluoCoeficienteFrenteId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(129);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteFrenteId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteFrenteId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteFrenteId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A522SolicitudAvaluoCoeficienteFrenteId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A522SolicitudAvaluoCoeficienteFrenteId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(129);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteFrenteId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteFrenteId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             ClassString = "Image" ;
             StyleString = "" ;
             // The prompt image opens the lookup for the id. Whether it shows is taken from
             // imgprompt_1_501_522_Visible, and its target from imgprompt_1_501_522_Link, both set
             // elsewhere in the class.
-            GxWebStd.gx_bitmap( context, imgprompt_1_501_522_Internalname, "prompt.gif", imgprompt_1_501_522_Link, "", "", "K2B3", imgprompt_1_501_522_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_bitmap( context, imgprompt_1_501_522_Internalname, "prompt.gif", imgprompt_1_501_522_Link, "", "", "K2B3", imgprompt_1_501_522_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluoInterfaz.htm");
             // The description is sent unformatted to the AJAX response, while the input below gets
             // it right-trimmed and cut to the 40-character X picture.
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A524SolicitudAvaluoCoeficienteFrenteDescripcion", A524SolicitudAvaluoCoeficienteFrenteDescripcion);
@@ -13121,12 +13129,12 @@ namespace GeneXus.Programs
             StyleString = "" ;
             // This input takes no TempTags, so it has no focus or blur handlers. The value left in
             // TempTags from the id field is therefore not carried over here.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteFrenteDescripcion_Internalname, StringUtil.RTrim( A524SolicitudAvaluoCoeficienteFrenteDescripcion), StringUtil.RTrim( context.localUtil.Format( A524SolicitudAvaluoCoeficienteFrenteDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteFrenteDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteFrenteDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteFrenteDescripcion_Internalname, StringUtil.RTrim( A524SolicitudAvaluoCoeficienteFrenteDescripcion), StringUtil.RTrim( context.localUtil.Format( A524SolicitudAvaluoCoeficienteFrenteDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteFrenteDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteFrenteDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientefrente_Internalname, "Valor", "", "", lblTextblocksolicitudavaluocoeficientefrente_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientefrente_Internalname, "Valor", "", "", lblTextblocksolicitudavaluocoeficientefrente_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The frontage value travels as a number of width 4 with 2 decimals, so 1.25 is sent
@@ -13137,7 +13145,7 @@ namespace GeneXus.Programs
             StyleString = "" ;
             // The formatted text is left-trimmed only while the input is enabled. When it is
             // disabled, the output of the 9.99 picture is shown as Format returns it.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteFrente_Internalname, StringUtil.LTrim( StringUtil.NToC( A523SolicitudAvaluoCoeficienteFrente, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteFrente_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A523SolicitudAvaluoCoeficienteFrente, "9.99")) : context.localUtil.Format( A523SolicitudAvaluoCoeficienteFrente, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteFrente_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteFrente_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteFrente_Internalname, StringUtil.LTrim( StringUtil.NToC( A523SolicitudAvaluoCoeficienteFrente, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteFrente_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A523SolicitudAvaluoCoeficienteFrente, "9.99")) : context.localUtil.Format( A523SolicitudAvaluoCoeficienteFrente, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteFrente_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteFrente_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
@@ -13168,7 +13176,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficienteubicacionid_Internalname, "Coeficiente ubicación", "", "", lblTextblocksolicitudavaluocoeficienteubicacionid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficienteubicacionid_Internalname, "Coeficiente ubicación", "", "", lblTextblocksolicitudavaluocoeficienteubicacionid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // Same 8-digit integer form as the frontage id, so the AJAX value and the input text
@@ -13179,21 +13187,21 @@ namespace GeneXus.Programs
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 113,'" + sPrefix + "',false,'',0)\"";
             ClassString = "Attribute_Trn" ;
             StyleString = "" ;
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A518SolicitudAvaluoCoeficienteUbicacionId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A518SolicitudAvaluoCoeficienteUbicacionId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(113);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A518SolicitudAvaluoCoeficienteUbicacionId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A518SolicitudAvaluoCoeficienteUbicacionId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(113);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             ClassString = "Image" ;
             StyleString = "" ;
-            GxWebStd.gx_bitmap( context, imgprompt_1_501_518_Internalname, "prompt.gif", imgprompt_1_501_518_Link, "", "", "K2B3", imgprompt_1_501_518_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_bitmap( context, imgprompt_1_501_518_Internalname, "prompt.gif", imgprompt_1_501_518_Link, "", "", "K2B3", imgprompt_1_501_518_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluoInterfaz.htm");
             // The location description is assigned to the client before its 40-character input is
             // drawn.
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A519SolicitudAvaluoCoeficienteUbicacionDescripcion", A519SolicitudAvaluoCoeficienteUbicacionDescripcion);
             ClassString = "Attribute_Trn" ;
             StyleString = "" ;
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionDescripcion_Internalname, StringUtil.RTrim( A519SolicitudAvaluoCoeficienteUbicacionDescripcion), StringUtil.RTrim( context.localUtil.Format( A519SolicitudAvaluoCoeficienteUbicacionDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionDescripcion_Internalname, StringUtil.RTrim( A519SolicitudAvaluoCoeficienteUbicacionDescripcion), StringUtil.RTrim( context.localUtil.Format( A519SolicitudAvaluoCoeficienteUbicacionDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficienteubicacionhabitacional_Internalname, "Valor habitacional", "", "", lblTextblocksolicitudavaluocoeficienteubicacionhabitacional_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficienteubicacionhabitacional_Internalname, "Valor habitacional", "", "", lblTextblocksolicitudavaluocoeficienteubicacionhabitacional_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // Like the other coefficients, the residential value has width 4 and 2 decimals and
@@ -13203,12 +13211,12 @@ namespace GeneXus.Programs
             StyleString = "" ;
             // LTrim is applied only while the input is enabled; a disabled input shows the raw
             // picture output.
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Internalname, StringUtil.LTrim( StringUtil.NToC( A520SolicitudAvaluoCoeficienteUbicacionHabitacional, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A520SolicitudAvaluoCoeficienteUbicacionHabitacional, "9.99")) : context.localUtil.Format( A520SolicitudAvaluoCoeficienteUbicacionHabitacional, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Internalname, StringUtil.LTrim( StringUtil.NToC( A520SolicitudAvaluoCoeficienteUbicacionHabitacional, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A520SolicitudAvaluoCoeficienteUbicacionHabitacional, "9.99")) : context.localUtil.Format( A520SolicitudAvaluoCoeficienteUbicacionHabitacional, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionHabitacional_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficienteubicacioncomercial_Internalname, "Valor comercial", "", "", lblTextblocksolicitudavaluocoeficienteubicacioncomercial_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficienteubicacioncomercial_Internalname, "Valor comercial", "", "", lblTextblocksolicitudavaluocoeficienteubicacioncomercial_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The commercial value follows the same 4,2 format as the residential value, so the
@@ -13216,7 +13224,7 @@ namespace GeneXus.Programs
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A521SolicitudAvaluoCoeficienteUbicacionComercial", StringUtil.LTrim( StringUtil.Str( A521SolicitudAvaluoCoeficienteUbicacionComercial, 4, 2)));
             ClassString = "Attribute_Trn" ;
             StyleString = "" ;
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionComercial_Internalname, StringUtil.LTrim( StringUtil.NToC( A521SolicitudAvaluoCoeficienteUbicacionComercial, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteUbicacionComercial_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A521SolicitudAvaluoCoeficienteUbicacionComercial, "9.99")) : context.localUtil.Format( A521SolicitudAvaluoCoeficienteUbicacionComercial, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionComercial_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionComercial_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteUbicacionComercial_Internalname, StringUtil.LTrim( StringUtil.NToC( A521SolicitudAvaluoCoeficienteUbicacionComercial, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteUbicacionComercial_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A521SolicitudAvaluoCoeficienteUbicacionComercial, "9.99")) : context.localUtil.Format( A521SolicitudAvaluoCoeficienteUbicacionComercial, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteUbicacionComercial_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteUbicacionComercial_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
@@ -13244,7 +13252,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientezonaid_Internalname, "Coeficiente zona", "", "", lblTextblocksolicitudavaluocoeficientezonaid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientezonaid_Internalname, "Coeficiente zona", "", "", lblTextblocksolicitudavaluocoeficientezonaid_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The zone id is sent in the same 8-digit integer form as the other ids.
@@ -13253,21 +13261,21 @@ namespace GeneXus.Programs
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 101,'" + sPrefix + "',false,'',0)\"";
             ClassString = "Attribute_Trn" ;
             StyleString = "" ;
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteZonaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A515SolicitudAvaluoCoeficienteZonaId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A515SolicitudAvaluoCoeficienteZonaId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(101);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteZonaId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteZonaId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteZonaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A515SolicitudAvaluoCoeficienteZonaId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A515SolicitudAvaluoCoeficienteZonaId), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');"+";gx.evt.onblur(101);\"", "", "", "", "", edtSolicitudAvaluoCoeficienteZonaId_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteZonaId_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             ClassString = "Image" ;
             StyleString = "" ;
-            GxWebStd.gx_bitmap( context, imgprompt_1_501_515_Internalname, "prompt.gif", imgprompt_1_501_515_Link, "", "", "K2B3", imgprompt_1_501_515_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_bitmap( context, imgprompt_1_501_515_Internalname, "prompt.gif", imgprompt_1_501_515_Link, "", "", "K2B3", imgprompt_1_501_515_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_SolicitudAvaluoInterfaz.htm");
             // The zone description is sent before its input is rendered, so the client value
             // matches what is shown.
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A517SolicitudAvaluoCoeficienteZonaDescripcion", A517SolicitudAvaluoCoeficienteZonaDescripcion);
             ClassString = "Attribute_Trn" ;
             StyleString = "" ;
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteZonaDescripcion_Internalname, StringUtil.RTrim( A517SolicitudAvaluoCoeficienteZonaDescripcion), StringUtil.RTrim( context.localUtil.Format( A517SolicitudAvaluoCoeficienteZonaDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteZonaDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteZonaDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteZonaDescripcion_Internalname, StringUtil.RTrim( A517SolicitudAvaluoCoeficienteZonaDescripcion), StringUtil.RTrim( context.localUtil.Format( A517SolicitudAvaluoCoeficienteZonaDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteZonaDescripcion_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteZonaDescripcion_Enabled, 0, 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientezona_Internalname, "Valor", "", "", lblTextblocksolicitudavaluocoeficientezona_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluocoeficientezona_Internalname, "Valor", "", "", lblTextblocksolicitudavaluocoeficientezona_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The zone value has width 4 and 2 decimals, matching the 9.99 picture of its input;
@@ -13275,7 +13283,7 @@ namespace GeneXus.Programs
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A516SolicitudAvaluoCoeficienteZona", StringUtil.LTrim( StringUtil.Str( A516SolicitudAvaluoCoeficienteZona, 4, 2)));
             ClassString = "Attribute_Trn" ;
             StyleString = "" ;
-            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteZona_Internalname, StringUtil.LTrim( StringUtil.NToC( A516SolicitudAvaluoCoeficienteZona, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteZona_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A516SolicitudAvaluoCoeficienteZona, "9.99")) : context.localUtil.Format( A516SolicitudAvaluoCoeficienteZona, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteZona_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteZona_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_single_line_edit( context, edtSolicitudAvaluoCoeficienteZona_Internalname, StringUtil.LTrim( StringUtil.NToC( A516SolicitudAvaluoCoeficienteZona, 4, 2, ".", "")), ((edtSolicitudAvaluoCoeficienteZona_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A516SolicitudAvaluoCoeficienteZona, "9.99")) : context.localUtil.Format( A516SolicitudAvaluoCoeficienteZona, "9.99")), "", "", "", "", "", edtSolicitudAvaluoCoeficienteZona_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolicitudAvaluoCoeficienteZona_Enabled, 0, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
@@ -13304,7 +13312,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluopredioubicacioncomercial_Internalname, "Ubicación comercial", "", "", lblTextblocksolicitudavaluopredioubicacioncomercial_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluopredioubicacioncomercial_Internalname, "Ubicación comercial", "", "", lblTextblocksolicitudavaluopredioubicacioncomercial_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             // The current code is sent as a string, unformatted, because the attribute is char
@@ -13314,7 +13322,7 @@ namespace GeneXus.Programs
             StyleString = "" ;
             // The number 89 links this onfocus to gx.evt.onblur(89) in the control's tags.
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 89,'" + sPrefix + "',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoPredioUbicacionComercial, cmbSolicitudAvaluoPredioUbicacionComercial_Internalname, A540SolicitudAvaluoPredioUbicacionComercial, 1, cmbSolicitudAvaluoPredioUbicacionComercial_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoPredioUbicacionComercial.Enabled, 0, 0, 1, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(89);\"", "", true, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoPredioUbicacionComercial, cmbSolicitudAvaluoPredioUbicacionComercial_Internalname, A540SolicitudAvaluoPredioUbicacionComercial, 1, cmbSolicitudAvaluoPredioUbicacionComercial_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoPredioUbicacionComercial.Enabled, 0, 0, 1, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(89);\"", "", true, "HLP_SolicitudAvaluoInterfaz.htm");
             // CurrentValue is set after the control is drawn so that the list serialized on the
             // next line carries this selection to the client.
             cmbSolicitudAvaluoPredioUbicacionComercial.CurrentValue = A540SolicitudAvaluoPredioUbicacionComercial;
@@ -13328,7 +13336,7 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td>") ;
             ClassString = "TextBlock_TrnAttDesc" ;
             StyleString = "" ;
-            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoaplicaservicios_Internalname, "Aplica servicios", "", "", lblTextblocksolicitudavaluoaplicaservicios_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_label_ctrl( context, lblTextblocksolicitudavaluoaplicaservicios_Internalname, "Aplica servicios", "", "", lblTextblocksolicitudavaluoaplicaservicios_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_SolicitudAvaluoInterfaz.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td colspan=\"1\" >") ;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A643SolicitudAvaluoAplicaServicios", A643SolicitudAvaluoAplicaServicios);
@@ -13336,7 +13344,7 @@ namespace GeneXus.Programs
             StyleString = "" ;
             // The number 94 pairs with gx.evt.onblur(94) for the services dropdown.
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 94,'" + sPrefix + "',false,'',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoAplicaServicios, cmbSolicitudAvaluoAplicaServicios_Internalname, A643SolicitudAvaluoAplicaServicios, 1, cmbSolicitudAvaluoAplicaServicios_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoAplicaServicios.Enabled, 0, 0, 1, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(94);\"", "", true, "HLP_SolicitudAvaluo.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbSolicitudAvaluoAplicaServicios, cmbSolicitudAvaluoAplicaServicios_Internalname, A643SolicitudAvaluoAplicaServicios, 1, cmbSolicitudAvaluoAplicaServicios_Jsonclick, 0, "", "char", "", 1, cmbSolicitudAvaluoAplicaServicios.Enabled, 0, 0, 1, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(94);\"", "", true, "HLP_SolicitudAvaluoInterfaz.htm");
             // Same order as the commercial location dropdown: set the selection first, then send
             // the list with the values.
             cmbSolicitudAvaluoAplicaServicios.CurrentValue = A643SolicitudAvaluoAplicaServicios;
