@@ -3652,3 +3652,20 @@ CREATE TABLE SolicitudAvaluoConstruccion_CatAvaluos (
    SolicitudAvaluoConstruccionClase TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
 );
+-- part 208 (tspagopredialpasebasura): the waste-charge passes of a property, as the built procedures insert them
+CREATE TABLE ALSPAGOPREDIALPASEBASURA (
+   CveFteMT TEXT NOT NULL,
+   SPagoPredialPaseBasuraId INTEGER NOT NULL,
+   SPagoPredialPaseBasuraFecha TEXT,
+   PredioId INTEGER,
+   SPagoPredialPaseBasuraIniEjercicio INTEGER,
+   SPagoPredialPaseBasuraFinEjercicio INTEGER,
+   SPagoPredialPaseBasuraIniPeriodo INTEGER,
+   SPagoPredialPaseBasuraFinPeriodo INTEGER,
+   SPagoPredialPaseBasuraEstatus TEXT,
+   SPagoPredialPaseBasuraDescuentoImp NUMERIC,
+   SPagoPredialPaseBasuraDescuentoRec NUMERIC,
+   SPagoPredialPaseBasuraDescuentoAct NUMERIC,
+   SPagoPredialPaseBasuraImpuestoBasuraFisico NUMERIC,
+   PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraId)
+);
