@@ -3744,4 +3744,20 @@ CREATE TABLE EstructuraGrupoSegmento (
    TipoInId INTEGER NOT NULL,
    EdoConsId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, EjercicioAnio, TipoInId, EdoConsId)
+-- part 208 (tspagopredialpasebasura): the waste-charge passes of a property, as the built procedures insert them
+CREATE TABLE ALSPAGOPREDIALPASEBASURA (
+   CveFteMT TEXT NOT NULL,
+   SPagoPredialPaseBasuraId INTEGER NOT NULL,
+   SPagoPredialPaseBasuraFecha TEXT,
+   PredioId INTEGER,
+   SPagoPredialPaseBasuraIniEjercicio INTEGER,
+   SPagoPredialPaseBasuraFinEjercicio INTEGER,
+   SPagoPredialPaseBasuraIniPeriodo INTEGER,
+   SPagoPredialPaseBasuraFinPeriodo INTEGER,
+   SPagoPredialPaseBasuraEstatus TEXT,
+   SPagoPredialPaseBasuraDescuentoImp NUMERIC,
+   SPagoPredialPaseBasuraDescuentoRec NUMERIC,
+   SPagoPredialPaseBasuraDescuentoAct NUMERIC,
+   SPagoPredialPaseBasuraImpuestoBasuraFisico NUMERIC,
+   PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraId)
 );
