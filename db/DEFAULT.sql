@@ -3744,6 +3744,7 @@ CREATE TABLE EstructuraGrupoSegmento (
    TipoInId INTEGER NOT NULL,
    EdoConsId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, EjercicioAnio, TipoInId, EdoConsId)
+);
 -- part 208 (tspagopredialpasebasura): the waste-charge passes of a property, as the built procedures insert them
 CREATE TABLE ALSPAGOPREDIALPASEBASURA (
    CveFteMT TEXT NOT NULL,
