@@ -3652,3 +3652,14 @@ CREATE TABLE SolicitudAvaluoConstruccion_CatAvaluos (
    SolicitudAvaluoConstruccionClase TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
 );
+-- part 202
+CREATE TABLE AL23ValoresCatastralesAltep (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ValoresCatastralesAltepId INTEGER NOT NULL,
+   ValoresCatastralesAltepLimInferior REAL,
+   ValoresCatastralesAltepLimSuperior REAL,
+   ValoresCatastralesAltepCuotaFija REAL,
+   ValoresCatastralesAltepFactor REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ValoresCatastralesAltepId)
+);
