@@ -3761,4 +3761,14 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURA (
    SPagoPredialPaseBasuraDescuentoAct NUMERIC,
    SPagoPredialPaseBasuraImpuestoBasuraFisico NUMERIC,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraId)
+-- part 202
+CREATE TABLE AL23ValoresCatastralesAltep (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ValoresCatastralesAltepId INTEGER NOT NULL,
+   ValoresCatastralesAltepLimInferior REAL,
+   ValoresCatastralesAltepLimSuperior REAL,
+   ValoresCatastralesAltepCuotaFija REAL,
+   ValoresCatastralesAltepFactor REAL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ValoresCatastralesAltepId)
 );
