@@ -70,6 +70,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancelLeavesTheScreenWithoutSaving()
+      {
+         const string q = "UPD,MTULUM,501,3";
+         string html = TestRoot.Submit(Page, q, TestRoot.Request(Page, q), "W0001E'DOCANCEL'.", "W0001PREDIOCONSTRUCCIONAREAMTS", "10");
+         Assert.Contains("Object moved", html);
+         Assert.Equal("100|B|80.0|240000.0", Stored(3));
+      }
+
+      [Fact]
       public void AConstructionThatDoesNotExistIsReportedOnOpening()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,501,9");
