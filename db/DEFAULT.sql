@@ -3761,6 +3761,7 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURA (
    SPagoPredialPaseBasuraDescuentoAct NUMERIC,
    SPagoPredialPaseBasuraImpuestoBasuraFisico NUMERIC,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraId)
+);
 -- part 202
 CREATE TABLE AL23ValoresCatastralesAltep (
    CveFteMT TEXT NOT NULL,
