@@ -491,7 +491,7 @@ namespace GeneXus.Programs
             wbLoad = true;
         }
 
-        private short AV66GXV1 ;
+        private int AV66GXV1 ;
         private short nGotPars ;
         private short GxWebError ;
         private short nDynComponent ;
@@ -510,7 +510,7 @@ namespace GeneXus.Programs
         private short AV8BimInicial ;
         private short AV5AnioFinal ;
         private short AV12EjercicioActual ;
-        private short AV21I ;
+        private int AV21I ;
         private short subGridconceptos_Backcolorstyle ;
         private short subGridconceptos_Titlebackstyle ;
         private short subGridconceptos_Allowcollapsing ;
