@@ -569,6 +569,7 @@ CREATE TABLE Predio (
    PredioTieneGolf TEXT,
    PredioAreaGolfAlto REAL,
    PredioAreaGolfBajo REAL,
+   EfaultId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -2743,8 +2744,18 @@ CREATE TABLE PredioEdoCuentaBasura (
 
 CREATE TABLE SPagoPredialOnline (
    CveFteMT TEXT,
-   SPagoPredialOnlineId TEXT,
-   PredioId INTEGER
+   SPagoPredialOnlineId INTEGER,
+   PredioId INTEGER,
+   SPagoPredialOnlineFecha TEXT,
+   SPagoPredialOnlineCveCatastral TEXT,
+   SPagoPredialOnlineEstatus TEXT,
+   SPagoPredialOnlineInicialEjercicio INTEGER,
+   SPagoPredialOnlineFinalEjercicio INTEGER,
+   SPagoPredialOnlineInicialPeriodo INTEGER,
+   SPagoPredialOnlineFinalPeriodo INTEGER,
+   SPagoPredialOnlineTotal REAL,
+   SPagoPredialOnlineDescuentos REAL,
+   PRIMARY KEY (CveFteMT, SPagoPredialOnlineId)
 );
 
 CREATE TABLE SPagoPredialPaseBasura (
@@ -2937,6 +2948,8 @@ CREATE TABLE PredioPersona (
    PredioPersonaId INTEGER NOT NULL,
    PredioTipo TEXT,
    CuentaId INTEGER,
+   PersonaId INTEGER,
+   PredioTipoId TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioPersonaId)
 );
 
@@ -3400,6 +3413,10 @@ CREATE TABLE AL23SolicitudCambioPropietarioExpressAntes (
 CREATE TABLE EstadoFisico (
    EstadoFisicoId INTEGER NOT NULL,
    EstadoFisicoNombre TEXT,
+   CveFteMT TEXT,
+   EstadoFisicoEfaultId INTEGER,
+   PredioTipoId TEXT,
+   EstadoFisicoEjercicio INTEGER,
    PRIMARY KEY (EstadoFisicoId)
 );
 -- part 157
@@ -3606,4 +3623,19 @@ CREATE TABLE SolicitudAvaluoConstruccion_CatAvaluos (
    SolicitudAvaluoConstruccionCoeficienteConstruccion REAL,
    SolicitudAvaluoConstruccionClase TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
+);
+-- part 160
+CREATE TABLE PredialDescuentosCatalogoTipo (
+   CveFteMT TEXT NOT NULL,
+   PredialDescuentoTipoId TEXT NOT NULL,
+   PredialDescuentoTipo TEXT,
+   PRIMARY KEY (CveFteMT, PredialDescuentoTipoId)
+);
+CREATE TABLE PredioProceso (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PredioProcTipoIngId TEXT NOT NULL,
+   PredioProcTipoIngToId TEXT NOT NULL,
+   PredioProcTipoIngBaseId TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, PredioProcTipoIngId, PredioProcTipoIngToId)
 );
