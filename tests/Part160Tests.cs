@@ -58,35 +58,115 @@ namespace GeneXus.Programs.Tests
          return HttpUtility.HtmlDecode(TestRoot.Request("mensaje.aspx", HttpUtility.HtmlDecode(m.Groups[1].Value)));
       }
 
-      [Fact]
-      public void Explore()
+      static string Slips()
       {
-         System.IO.File.WriteAllText("/tmp/h160/valid.html", TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVCLAVECATASTRAL.ISVALID.", "vCLAVECATASTRAL", Key));
-         TestRoot.Execute("DEFAULT", "UPDATE PredioEdoCuenta SET PredioEdoCuentaEstatus = 'A' WHERE PredioEdoCuentaPeriodo = 6");
-         System.IO.File.WriteAllText("/tmp/h160/valid2.html", TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVCLAVECATASTRAL.ISVALID.", "vCLAVECATASTRAL", Key));
+         return TestRoot.Scalar("TELSALIA", "SELECT group_concat(CveFteMT || '|' || SPagoPredialId || '|' || PredioId || '|' || SPagoPredialInicialEjercicio || '-' || SPagoPredialInicialPeriodo || '|' "
+            + "|| SPagoPredialFinalEjercicio || '-' || SPagoPredialFinalPeriodo || '|' || printf('%.2f', SPagoPredialImporte) || '|' || SPagoPredialEstatus, ';') FROM ALSPAGOPREDIAL") as string;
+      }
+
+      static string OnlineSlips()
+      {
+         return TestRoot.Scalar("DEFAULT", "SELECT group_concat(CveFteMT || '|' || SPagoPredialOnlineId || '|' || PredioId || '|' || SPagoPredialOnlineCveCatastral || '|' || SPagoPredialOnlineInicialEjercicio || '-' || SPagoPredialOnlineInicialPeriodo || '|' "
+            + "|| SPagoPredialOnlineFinalEjercicio || '-' || SPagoPredialOnlineFinalPeriodo || '|' || printf('%.2f', SPagoPredialOnlineTotal) || '|' || SPagoPredialOnlineEstatus, ';') FROM SPagoPredialOnline") as string;
+      }
+
+      static string Requests()
+      {
+         return TestRoot.Scalar("TELSALIA", "SELECT group_concat(GrupoTramiteId || '|' || TramiteId || '|' || SolicitudId || '|' || SolicitudEstado || '|' || SolicitudDescripcion, ';') FROM TLSOLICITUD") as string;
       }
 
       [Fact]
-      public void ExplorePase()
+      public void TheScreenOpensWithTheKeyToTypeAndItsActions()
       {
-         System.IO.File.WriteAllText("/tmp/h160/pase.html", Run("E'PASECAJA'.", "2025", "6", "200.00"));
-         System.IO.File.WriteAllText("/tmp/h160/pase.db", TestRoot.Scalar("TELSALIA", "SELECT group_concat(CveFteMT || '|' || SPagoPredialId || '|' || PredioId || '|' || SPagoPredialImporte || '|' || SPagoPredialEstatus, ';') FROM ALSPAGOPREDIAL") + "\n" + TestRoot.Scalar("TELSALIA", "SELECT group_concat(GrupoTramiteId || '|' || TramiteId || '|' || SolicitudId || '|' || SolicitudEstado || '|' || SolicitudDescripcion, ';') FROM TLSOLICITUD"));
+         string html = TestRoot.Request(Page, "");
+
+         Assert.Contains("name=\"vCLAVECATASTRAL\" id=\"vCLAVECATASTRAL\" value=\"\"", html);
+         Assert.Contains("value=\"EVCLAVECATASTRAL.ISVALID.\"", html);
+         Assert.Contains("value=\"E&#39;OBTENERDATOS&#39;.\" class=\"Button_Standard\">Calcular pago</button>", html);
+         Assert.Contains("value=\"E&#39;PASECAJA&#39;.\"", html);
+         Assert.Contains("value=\"E&#39;PAGO&#39;.\" class=\"BotonMenuTalsaren\">Pagar predial</button>", html);
       }
 
       [Fact]
-      public void ExplorePago()
+      public void AValidKeyShowsTheFirstPeriodOwedAndTheYearsToPayUpTo()
       {
-         System.IO.File.WriteAllText("/tmp/h160/pago.html", Run("E'PAGO'.", "2025", "6", "200.00"));
-         System.IO.File.WriteAllText("/tmp/h160/pago.db", TestRoot.Scalar("DEFAULT", "SELECT group_concat(CveFteMT || '|' || SPagoPredialOnlineId || '|' || PredioId || '|' || SPagoPredialOnlineCveCatastral || '|' || SPagoPredialOnlineInicialEjercicio || '-' || SPagoPredialOnlineInicialPeriodo || '|' || SPagoPredialOnlineFinalEjercicio || '-' || SPagoPredialOnlineFinalPeriodo || '|' || SPagoPredialOnlineTotal || '|' || SPagoPredialOnlineEstatus || '|' || ifnull(SPagoPredialOnlineDescuentos,'null'), ';') FROM SPagoPredialOnline") + "\n" + TestRoot.Scalar("TELSALIA", "SELECT group_concat(GrupoTramiteId || '|' || TramiteId || '|' || SolicitudId || '|' || SolicitudEstado || '|' || SolicitudDescripcion, ';') FROM TLSOLICITUD")
-            + "\n" + TestRoot.Scalar("TELSALIA", "SELECT group_concat(SolicitudDetalleId || '|' || SolicitudDetalleFteIngId || '|' || SolicitudDetalleImporteFijo || '|' || SolicitudDetalleEjericicio || '|' || SolicitudDetallePeriodo, ';') FROM TLSOLICITUDFUENTESINGRESO")
-            + "\n" + TestRoot.Scalar("DEFAULT", "SELECT group_concat(PagoEnLineaOrdenId || '|' || PagoEnLineaReferencia || '|' || PagoEnLineaImporte || '|' || PagoEnLineaGrupoTramiteId || '|' || PagoEnLineaTramiteId || '|' || PagoEnLineaPase || '|' || PagoEnLineaEstadoPago, ';') FROM PagoEnLinea"));
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVCLAVECATASTRAL.ISVALID.", "vCLAVECATASTRAL", Key);
+
+         Assert.Contains("name=\"vPREDIOID\" id=\"vPREDIOID\" value=\"77\"", html);
+         Assert.Contains("name=\"vANIOINICIAL\" id=\"vANIOINICIAL\" value=\"2025\"", html);
+         Assert.Contains("name=\"vBIMINICIAL\" id=\"vBIMINICIAL\" value=\" 5\"", html);
+         Assert.Contains("<option value=\"2025\">2025</option>", html);
+         Assert.Contains("<option value=\"" + Year + "\">" + Year + "</option>", html);
       }
 
       [Fact]
-      public void ExploreContador()
+      public void AnUnknownKeyIsRefusedWithTheScreensMessage()
       {
-         System.IO.File.WriteAllText("/tmp/h160/cont.html", Run("EVCONTADOR.ISVALID.", "2025", "6", "200.00", "vCONTADOR", "6"));
-         System.IO.File.WriteAllText("/tmp/h160/cont0.html", Run("EVCONTADOR.ISVALID.", "2025", "6", "200.00", "vCONTADOR", "0"));
+         string answer = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVCLAVECATASTRAL.ISVALID.", "vCLAVECATASTRAL", "999-999-999");
+
+         Assert.Contains("El predio capturado no existe o esta dado de baja", Message(answer));
+      }
+
+      [Fact]
+      public void PrintingTheSlipStoresItAndItsRequestAndOpensItOnTheCadastreServer()
+      {
+         string answer = Run("E'PASECAJA'.", "2025", "6", "200.00");
+
+         Assert.Equal("TALLAREN|1|77|2025-5|2025-6|200.00|NVO", Slips());
+         Assert.Equal("5|14|1|PP|Pago del impuesto predial del 2025-5 al 2025-6  Clave Catastral " + Key, Requests());
+         Assert.Contains("Object moved to <a href=\"http://catastro.tallaren/oestadocuentapredialpaseanualtallaren.aspx?TALLAREN," + Year + ",5,14,1\">", answer);
+      }
+
+      [Fact]
+      public void PayingOnlineStoresTheOnlineSlipItsRequestAndOrderAndSendsTheTaxpayerToTheGateway()
+      {
+         string answer = Run("E'PAGO'.", "2025", "6", "200.00");
+
+         Assert.Equal("TALLAREN|1|77|" + Key + "|2025-5|2025-6|200.00|NVO", OnlineSlips());
+         Assert.Equal("5|12|1|PP|Pago del impuesto predial del 2025-5 al 2025-6  Clave Catastral " + Key, Requests());
+         Assert.Equal("1|102|100.0|2025|5;2|102|100.0|2025|6", TestRoot.Scalar("TELSALIA", "SELECT group_concat(SolicitudDetalleId || '|' || SolicitudDetalleFteIngId || '|' || SolicitudDetalleImporteFijo || '|' || SolicitudDetalleEjericicio || '|' || SolicitudDetallePeriodo, ';') FROM TLSOLICITUDFUENTESINGRESO"));
+         Assert.Equal("PRED77|2025520256|200.0|5|12|1|P", TestRoot.Scalar("DEFAULT", "SELECT PagoEnLineaOrdenId || '|' || PagoEnLineaReferencia || '|' || PagoEnLineaImporte || '|' || PagoEnLineaGrupoTramiteId || '|' || PagoEnLineaTramiteId || '|' || PagoEnLineaPase || '|' || PagoEnLineaEstadoPago FROM PagoEnLinea"));
+         Assert.Matches("Object moved to <a href=\"enviaformulariopostcoz\\.aspx\\?77,2025520256,\\+*200\\.00,[0-9a-f]{64},2,REV,6,ANA\\+PEREZ,ana%40correo\\.mx,9871234567,\">", answer);
+      }
+
+      [Fact]
+      public void TheCounterPaysThroughThePdfPageOnlyFromItsSeventhTime()
+      {
+         Run("EVCONTADOR.ISVALID.", "2025", "6", "200.00", "vCONTADOR", "5");
+         Assert.Null(Slips());
+
+         string answer = Run("EVCONTADOR.ISVALID.", "2025", "6", "200.00", "vCONTADOR", "6");
+
+         Assert.Equal("TALLAREN|1|77|2025-5|2025-6|200.00|NVO", Slips());
+         Assert.Contains("Object moved to <a href=\"hreppdf.aspx?muestraformulariopostcoz.aspx%3f77%2c2025520256%2c", answer);
+      }
+
+      [Fact]
+      public void APeriodThatEndsBeforeItStartsIsRefusedAndNothingIsStored()
+      {
+         string answer = Run("E'PAGO'.", "2025", "4", "200.00");
+
+         Assert.Contains("Seleccione un periodo de pago válido", Message(answer));
+         Assert.Null(OnlineSlips());
+         Assert.Null(Requests());
+      }
+
+      [Fact]
+      public void APropertyThatOwesNothingIsNotCharged()
+      {
+         string answer = Run("E'PASECAJA'.", "2025", "6", "0");
+
+         Assert.Contains("El predio ingresado no tiene adeudos", Message(answer));
+         Assert.Null(Slips());
+      }
+
+      [Fact]
+      public void APaymentRefusedForMonthsWithoutInterestIsNotMade()
+      {
+         string answer = Run("E'PAGO'.", "2025", "6", "200.00", "vERRORMESESSININTERESES", "S");
+
+         Assert.Contains("El predio ingresado no entra en promoción de meses sin intereses", Message(answer));
+         Assert.Null(OnlineSlips());
       }
    }
 }
