@@ -108,6 +108,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CalculatingShowsTheAmountUpToTheChosenBimesterWithItsConcepts()
+      {
+         // The Cozumel calculation (obtenerimportepredialpagocoz) charges the periods in status 'A'.
+         TestRoot.Execute("DEFAULT", "UPDATE PredioEdoCuenta SET PredioEdoCuentaEstatus = 'A'");
+
+         string html = Run("E'OBTENERDATOS'.", "2025", "6", "0");
+
+         Assert.Contains("name=\"vIMPORTEPAGAR\" id=\"vIMPORTEPAGAR\" value=\"           200.00\"", html);
+         Assert.Contains("<input type=\"hidden\" name=\"CTLCONCEPTOPAGOLINEAIMPORTE_0001\" value=\"200.00\"/>", html);
+      }
+
+      [Fact]
       public void PrintingTheSlipStoresItAndItsRequestAndOpensItOnTheCadastreServer()
       {
          string answer = Run("E'PASECAJA'.", "2025", "6", "200.00");
