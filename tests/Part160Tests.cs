@@ -97,6 +97,9 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("name=\"vBIMINICIAL\" id=\"vBIMINICIAL\" value=\" 5\"", html);
          Assert.Contains("<option value=\"2025\">2025</option>", html);
          Assert.Contains("<option value=\"" + Year + "\">" + Year + "</option>", html);
+         // The property panel beside the key (muestradatospredial, W0046).
+         Assert.Contains("name=\"W0046vPROPIETARIO\" id=\"W0046vPROPIETARIO\" value=\"ANA PEREZ\"", html);
+         Assert.Contains("name=\"W0046vDOMICILIO\" id=\"W0046vDOMICILIO\" value=\"Calle 5 12\"", html);
       }
 
       [Fact]
