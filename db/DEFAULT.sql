@@ -570,6 +570,7 @@ CREATE TABLE Predio (
    PredioAreaGolfAlto REAL,
    PredioAreaGolfBajo REAL,
    CveCatastral TEXT,
+   EfaultId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -3024,6 +3025,8 @@ CREATE TABLE PredioPersona (
    PredioPersonaId INTEGER NOT NULL,
    PredioTipo TEXT,
    CuentaId INTEGER,
+   PersonaId INTEGER,
+   PredioTipoId TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioPersonaId)
 );
 
@@ -3487,6 +3490,10 @@ CREATE TABLE AL23SolicitudCambioPropietarioExpressAntes (
 CREATE TABLE EstadoFisico (
    EstadoFisicoId INTEGER NOT NULL,
    EstadoFisicoNombre TEXT,
+   CveFteMT TEXT,
+   EstadoFisicoEfaultId INTEGER,
+   PredioTipoId TEXT,
+   EstadoFisicoEjercicio INTEGER,
    PRIMARY KEY (EstadoFisicoId)
 );
 -- part 157
@@ -3772,4 +3779,18 @@ CREATE TABLE AL23ValoresCatastralesAltep (
    ValoresCatastralesAltepCuotaFija REAL,
    ValoresCatastralesAltepFactor REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, ValoresCatastralesAltepId)
+-- part 160
+CREATE TABLE PredialDescuentosCatalogoTipo (
+   CveFteMT TEXT NOT NULL,
+   PredialDescuentoTipoId TEXT NOT NULL,
+   PredialDescuentoTipo TEXT,
+   PRIMARY KEY (CveFteMT, PredialDescuentoTipoId)
+);
+CREATE TABLE PredioProceso (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PredioProcTipoIngId TEXT NOT NULL,
+   PredioProcTipoIngToId TEXT NOT NULL,
+   PredioProcTipoIngBaseId TEXT,
+   PRIMARY KEY (CveFteMT, CveEjeMT, PredioProcTipoIngId, PredioProcTipoIngToId)
 );
