@@ -3779,6 +3779,7 @@ CREATE TABLE AL23ValoresCatastralesAltep (
    ValoresCatastralesAltepCuotaFija REAL,
    ValoresCatastralesAltepFactor REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, ValoresCatastralesAltepId)
+);
 -- part 160
 CREATE TABLE PredialDescuentosCatalogoTipo (
    CveFteMT TEXT NOT NULL,
