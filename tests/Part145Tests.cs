@@ -11,7 +11,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2026; MT_Entidad=23; MT_Fecha=15%2F03%2F2026";
-         TestRoot.Execute("DEFAULT", "INSERT INTO EstadoFisico VALUES (1, 'Bueno'); "
+         TestRoot.Execute("DEFAULT", "INSERT INTO EstadoFisico (EstadoFisicoId, EstadoFisicoNombre) VALUES (1, 'Bueno'); "
             + "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioStatus, PredioCalle, PredioNumExt, PredioContribuyenteNombre, PredioCatastralImporte, EstadoFisicoId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioTipo) VALUES "
             + "('MTULUM', 501, '09-001-0501', '2024-03-01', 'A', 'JUAREZ', '12', 'ROSA CANUL', 150000.5, 1, 2024, 6, 'Urbano'), "
             + "('MTULUM', 502, '09-002-0502', '2025-05-10', 'A', 'HIDALGO', '7', 'JUAN POOT', 98000, 1, 2026, 1, 'Urbano'), "
