@@ -109,9 +109,16 @@ namespace GeneXus.Utils
 
       public string Format(decimal value, string picture)
       {
+         // A literal before the digits ("$ ZZ,ZZ9.99") stays where it stands.
+         string literal = System.Text.RegularExpressions.Regex.Match(picture, @"^[^9Z,.]+(?=[9Z,.]+$)").Value;
+         if (literal.Length > 0)
+            return literal + Format(value, picture.Substring(literal.Length));
          int dot = picture.IndexOf('.');
          int decimals = dot < 0 ? 0 : picture.Length - dot - 1;
          string fmt = picture.Contains(",") ? "N" + decimals : "F" + decimals;
+         // A picture of 9s alone shows every digit it holds, leading zeros too ("9999": 1 → 0001).
+         if (System.Text.RegularExpressions.Regex.IsMatch(picture, @"^9+(\.9+)?$"))
+            return value.ToString(new string('0', dot < 0 ? picture.Length : dot) + (decimals > 0 ? "." + new string('0', decimals) : ""), CultureInfo.InvariantCulture);
          return value.ToString(fmt, CultureInfo.InvariantCulture).PadLeft(picture.Length);
       }
 
