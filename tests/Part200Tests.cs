@@ -44,7 +44,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("BUENO", html);
          Assert.Contains("120.5000", html);
          Assert.Contains("98500.25", html);
-         Assert.Contains("entitymanagerpredioconstruccion.aspx?UPD,MTULUM,41,1,", html);
+         Assert.Contains("href=\"entitymanagerpredioconstruccion.aspx?UPD,MTULUM,41,1,\"", html);
          Assert.DoesNotContain("LOCAL COMERCIAL", html);
          Assert.Contains("P&#225;gina 1 de 1", html);
       }

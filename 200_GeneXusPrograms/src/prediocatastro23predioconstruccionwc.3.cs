@@ -344,9 +344,9 @@ namespace GeneXus.Programs {
          subGrid_Linesclass = ( ( ((int)((nGXsfl_52_idx) % (2))) == 0 ) ? "Grid_WorkWithEven" : "Grid_WorkWithOdd");
          GridRow.AddObjectProperty("GridName", "Grid");
          GridRow.AddObjectProperty("Class", subGrid_Linesclass);
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavDisplay_Internalname, edtavDisplay_Link, "Display", "", edtavDisplay_Link, "", edtavDisplay_Tooltiptext, "", "", "", "", "", "", "", 0, edtavDisplay_Visible});
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavUpdate_Internalname, edtavUpdate_Link, "Update", "", edtavUpdate_Link, "", edtavUpdate_Tooltiptext, "", "", "", "", "", "", "", 0, edtavUpdate_Visible});
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavDelete_Internalname, edtavDelete_Link, "Delete", "", edtavDelete_Link, "", edtavDelete_Tooltiptext, "", "", "", "", "", "", "", 0, edtavDelete_Visible});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavDisplay_Internalname, AV18Display, edtavDisplay_Link, "", "", "", "", "", "", edtavDisplay_Tooltiptext, 0, edtavDisplay_Visible});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavUpdate_Internalname, AV19Update, edtavUpdate_Link, "", "", "", "", "", "", edtavUpdate_Tooltiptext, 0, edtavUpdate_Visible});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavDelete_Internalname, AV20Delete, edtavDelete_Link, "", "", "", "", "", "", edtavDelete_Tooltiptext, 0, edtavDelete_Visible});
          AddCell( edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), 0);
          AddCell( edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")), 0);
          AddCell( edtPredioConstruccionId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A561PredioConstruccionId), 6, 0, ".", "")), 1);
