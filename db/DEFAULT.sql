@@ -3795,3 +3795,14 @@ CREATE TABLE PredioProceso (
    PredioProcTipoIngBaseId TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, PredioProcTipoIngId, PredioProcTipoIngToId)
 );
+-- part 220
+CREATE TABLE Coeficientedemerito (
+   Tft_Cod TEXT NOT NULL,
+   Eje_Anio INTEGER NOT NULL,
+   Click_ID INTEGER NOT NULL,
+   Tip TEXT,
+   Area_Mini REAL,
+   Area_Max REAL,
+   Coef REAL,
+   PRIMARY KEY (Tft_Cod, Eje_Anio, Click_ID)
+);

@@ -1799,3 +1799,9 @@ CREATE TABLE Telsalia (
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
+-- part 220
+CREATE TABLE Tfuenteejercicio (
+   Tft_Cod TEXT NOT NULL,
+   Eje_Anio INTEGER NOT NULL,
+   PRIMARY KEY (Tft_Cod, Eje_Anio)
+);

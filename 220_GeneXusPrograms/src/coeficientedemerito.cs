@@ -3032,7 +3032,7 @@ namespace GeneXus.Programs {
    /// locks.
    /// </summary>
    [Serializable]
-    class coeficientedemerito__telsalia : DataStoreHelperBase, IDataStoreHelper
+    partial class coeficientedemerito__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -3100,7 +3100,7 @@ namespace GeneXus.Programs {
     /// Cursor definitions for the coefficient table. Reads used for saving take UPDLOCK, and
     /// browsing reads use NOLOCK.
     /// </summary>
-    class coeficientedemerito__default : DataStoreHelperBase, IDataStoreHelper
+    partial class coeficientedemerito__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
