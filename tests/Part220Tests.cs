@@ -49,7 +49,7 @@ namespace GeneXus.Programs.Tests
       {
          Confirm("UPD,MTULUM,2024,2", "W0001COEFICIENTEDEMERITOCOEF", "0.80", "W0001COEFICIENTEDEMERITOTIPO", "N");
 
-         Assert.Equal("N|100|500|0.8", Row(2));
+         Assert.Equal("N|100.0|500.0|0.8", Row(2));
       }
 
       [Fact]
@@ -59,7 +59,7 @@ namespace GeneXus.Programs.Tests
             "W0001COEFICIENTEDEMERITOAREAMIN", "500", "W0001COEFICIENTEDEMERITOAREAMAX", "1000", "W0001COEFICIENTEDEMERITOCOEF", "0.70");
 
          Assert.Contains("Datos agregados.", html);
-         Assert.Equal("H|500|1000|0.7", Row(3));
+         Assert.Equal("H|500.0|1000.0|0.7", Row(3));
       }
 
       [Fact]
