@@ -73,6 +73,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ASectorWithZonesOrAZoneWithLotsIsNotDeleted()
+      {
+         string html = Text(TestRoot.Submit(Page, "DLT,MCANCUN,5,S1", TestRoot.Request(Page, "DLT,MCANCUN,5,S1"), "W0001EENTER."));
+         Assert.Contains("No se puede eliminar: el registro tiene Población Sector por Zona asociados.", html);
+         Assert.Equal(1L, Count("AL23PobSector", "S1"));
+
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23PobSectorZonaLote (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaLoteId) VALUES ('MCANCUN', 5, 'S1', 'Z1', 'L1')");
+         html = Text(TestRoot.Submit(Page, "UPD,MCANCUN,5,S1", TestRoot.Request(Page, "UPD,MCANCUN,5,S1"), "W0001EENTER.", "W0001nRcdDeleted_76_0001", "1"));
+         Assert.Contains("No se puede eliminar: el registro tiene Lote asociados.", html);
+         Assert.Equal(1L, Count("AL23PobSectorZona", "S1"));
+      }
+
+      [Fact]
       public void AnUnknownPopulationOrSectorIsRefused()
       {
          string form = TestRoot.Request(Page, "INS,MCANCUN,9,");
