@@ -246,6 +246,11 @@ namespace GeneXus.Http
       protected string DecryptAjaxCall(string value, string level = "") { return value; }
       protected bool IsValidAjaxCall(bool insideAjaxCall = true) { return true; }
       protected void setAjaxCallMode() { ajaxCallMode = true; }
+      bool jsOutputEnabled = true;
+      /// <summary>Whether script may be written to the answer (an ajax answer switches it off for SPA requests).</summary>
+      protected bool isJsOutputEnabled() { return jsOutputEnabled; }
+      protected void disableJsOutput() { jsOutputEnabled = false; }
+      protected void enableJsOutput() { jsOutputEnabled = true; }
       protected void setAjaxEventMode() { ajaxEventMode = true; }
       protected bool isAjaxCallMode() { return ajaxCallMode; }
       protected bool isAjaxEventMode() { return ajaxEventMode; }
