@@ -95,7 +95,7 @@ namespace GeneXus.Programs.Tests
       public void AnUnknownCertificateIsReported()
       {
          const string q = "UPD,MTULUM,2026,99";
-         Assert.Contains("No hay registros", TestRoot.Request(Page, q));
+         Assert.Contains("No se pudo agregar el registro.", TestRoot.Request(Page, q));
       }
    }
 }
