@@ -92,6 +92,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancelLeavesTheScreenWithoutSaving()
+      {
+         const string q = "UPD,MTULUM,2026,15";
+         string html = TestRoot.Submit(Page, q, TestRoot.Request(Page, q), "W0001E'DOCANCEL'.", "W0001CONSTANCIANOADEUDOENTREGADO", "S");
+         Assert.Contains("Object moved", html);
+         Assert.Equal("41|N|||OPERADOR", Stored(15));
+      }
+
+      [Fact]
       public void AnUnknownCertificateIsReported()
       {
          const string q = "UPD,MTULUM,2026,99";
