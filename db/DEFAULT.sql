@@ -3795,3 +3795,55 @@ CREATE TABLE PredioProceso (
    PredioProcTipoIngBaseId TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, PredioProcTipoIngId, PredioProcTipoIngToId)
 );
+
+-- part 222
+-- The Cozumel copies of the cadastre tables that reportecompletopadroncatastralcoz reads.
+CREATE TABLE PredioCatastro23 (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioAltaFecha TEXT,
+   PredioTipo TEXT,
+   PredioCveCatastral TEXT,
+   PredioUltimoPeriodoPagado INTEGER,
+   PredioUltimoEjericicioPagado INTEGER,
+   PredioContribuyenteNombre TEXT,
+   CvePersona INTEGER,
+   PredioTotalConstruccion REAL,
+   PredioConstruccionImporte REAL,
+   PredioTotalTerreno REAL,
+   PredioTerrenoImporte REAL,
+   CatastroDatosEscriturales TEXT,
+   PredioNumInt TEXT,
+   PredioNumExt TEXT,
+   PredioCalle TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);
+CREATE TABLE PredioColindancias23 (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioColindanciasId INTEGER NOT NULL,
+   PredioColindanciasMedidaMts REAL,
+   PredioColindanciasDescripcion TEXT,
+   PredioColindanciasOrientacionGeografica TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId)
+);
+CREATE TABLE SolicitudAvaluo23 (
+   SolicitudAvaluoId INTEGER NOT NULL PRIMARY KEY,
+   CveFteMT TEXT,
+   PredioId INTEGER,
+   SolicitudAvaluoSolVigente TEXT,
+   SolicitudAvaluoCatastralImporte REAL
+);
+CREATE TABLE PredioConstrucciones23 (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioConstruccionId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER,
+   PRIMARY KEY (CveFteMT, PredioId, PredioConstruccionId)
+);
+CREATE TABLE TipoInmueble23 (
+   CveFteMT TEXT NOT NULL,
+   TipoInmuebleId INTEGER NOT NULL,
+   TipoInmuebleDefinicion TEXT,
+   PRIMARY KEY (CveFteMT, TipoInmuebleId)
+);

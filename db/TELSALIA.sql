@@ -1799,3 +1799,28 @@ CREATE TABLE Telsalia (
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
+
+-- part 222
+-- The Cozumel charges and online payments that reportecompletopadroncatastralcoz reads.
+CREATE TABLE PredioEdoCuenta23 (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioEdoCuentaEjercicio INTEGER NOT NULL,
+   PredioEdoCuentaPeriodo INTEGER NOT NULL,
+   PredioEdoCuentaEstatus TEXT,
+   PredioEdoCuentaImporte REAL,
+   PredioEdoCuentaVencimientoFecha TEXT,
+   PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)
+);
+CREATE TABLE SPagoPredial23 (
+   SPagoPredialId INTEGER NOT NULL PRIMARY KEY,
+   CveFteMT TEXT,
+   PredioId INTEGER,
+   SPagoPredialFecha TEXT,
+   SPagoPredialEstatus TEXT,
+   SPagoPredialTotal REAL,
+   SPagoPredialInicialEjercicio INTEGER,
+   SPagoPredialInicialPeriodo INTEGER,
+   SPagoPredialFinalEjercicio INTEGER,
+   SPagoPredialFinalPeriodo INTEGER
+);

@@ -1301,7 +1301,7 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursors for the Telsalia store: pending statement entries, and payments for two date windows.
 	/// </summary>
-	public class reportecompletopadroncatastralcoz__telsalia : DataStoreHelperBase, IDataStoreHelper
+	public partial class reportecompletopadroncatastralcoz__telsalia : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
