@@ -67,11 +67,13 @@ namespace GeneXus.Programs.Tests
          var rows = Report("", "");
          Assert.Equal("Reporte de Consulta de Padrón Catastral", rows[0]);
          int header = rows.FindIndex(r => r.StartsWith("Nombre de Contribuyente|"));
-         Assert.Equal(header + 6, rows.Count);
+         Assert.Equal(header + 5, rows.Count);
          Assert.Equal("ANA PEREZ|01-001-001|501|JUAREZ # 12 - B||0|Comercial|Urbano|80|400000|200|150000|500000|550000|||ESC 12|0||1200|" + Year + "- 1 al " + Year + "- 3|2023-3", rows[header + 1]);
-         Assert.Equal("20|Norte - CALLE JUAREZ", rows[header + 2]);
-         Assert.Equal("10|Sur - LOTE 3", rows[header + 3]);
-         Assert.StartsWith("LUIS RUIZ|02-001-001|502|MELGAR # 7||0|Habitacional|Rústico|", rows[header + 4]);
+         // The orientation is read at its width (100) and joined untrimmed, as given.
+         Assert.Equal("20|Norte - CALLE JUAREZ", Regex.Replace(rows[header + 2], " +", " "));
+         Assert.Equal("10|Sur - LOTE 3", Regex.Replace(rows[header + 3], " +", " "));
+         // With no construction the use is the default, not the previous property's.
+         Assert.Equal("LUIS RUIZ|02-001-001|502|MELGAR # 7||0|Habitacional|Rústico|0|0|900|90000|0|0||||0||0||2022-6", rows[header + 4]);
       }
 
       [Fact]

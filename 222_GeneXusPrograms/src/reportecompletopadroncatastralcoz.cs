@@ -607,6 +607,7 @@ namespace GeneXus.Programs {
 		protected void S132( )
 		{
 			AV62UsoDescripcion = "Habitacional";
+			AV63TipoInmuebleId = 0;
 			/* Using cursor P00XQ7 */
 			pr_default.execute(4, new Object[] {AV12CveFteMT, AV27PredioId});
 			while ( (pr_default.getStatus(4) != 101) )

@@ -76,6 +76,25 @@ namespace GeneXus.Data.NTier
             Array.Copy(parms, 0, all, flags.Length, parms.Length);
             parms = all;
          }
+         // A statement in the PostgreSQL form whose definition lists no parameters binds its ":name"s in
+         // the order they first appear; of a dynamic one, the values whose flags keep them.
+         if (c.Definition.ParameterDefinitions.Length == 0 && sql.IndexOf('?') < 0)
+         {
+            var colon = SqlDialect.ColonParameterNames(sql);
+            if (colon.Count > 0)
+            {
+               if (dynamic != null)
+               {
+                  var flags = (System.Array)dynamic[1];
+                  var kept = new System.Collections.Generic.List<object>();
+                  for (int i = 0; i < parms.Length - flags.Length; i++)
+                     if (i >= flags.Length || Convert.ToInt32(flags.GetValue(i)) == 0)
+                        kept.Add(parms[flags.Length + i]);
+                  parms = kept.ToArray();
+               }
+               names = colon;
+            }
+         }
          if (names == null)
             sql = SqlDialect.NamePositional(sql, c.Definition.ParameterName);
          var command = new SqliteCommand(SqlDialect.Translate(sql), ds.Connection, ds.Transaction);

@@ -85,6 +85,16 @@ namespace GeneXus.Data.NTier
       /// Statements written in the PostgreSQL form name their parameters ":name"; outside quotes each
       /// becomes "@name", the name the parameters are bound under.
       /// </summary>
+      /// <summary>The "@name"s that ColonParameters makes of a statement's ":name"s, each once, in the order they first appear.</summary>
+      public static System.Collections.Generic.List<string> ColonParameterNames(string sql)
+      {
+         var names = new System.Collections.Generic.List<string>();
+         foreach (Match m in Regex.Matches(ColonParameters(sql), @"@\w+"))
+            if (!names.Contains(m.Value))
+               names.Add(m.Value);
+         return names;
+      }
+
       static string ColonParameters(string sql)
       {
          if (sql.IndexOf(':') < 0)
