@@ -94,5 +94,25 @@ namespace GeneXus.Programs.Tests
          var rows = Report("", "");
          Assert.StartsWith("Nombre de Contribuyente|", rows[rows.Count - 1]);
       }
+
+      [Fact]
+      public void TheDebtIsTheCozumelAmountOfThePendingPeriodsDueByTheWorkingDate()
+      {
+         // Property 1 owes bimesters 5 and 6 of 2025 (100 each), as obtenerimportepredialpagocoz reads them.
+         TestRoot.Execute("TELSALIA", "INSERT INTO PredioEdoCuenta23 VALUES ('MCOZUMEL', 1, 2025, 5, 'Pendiente', 100, '2025-09-30'), ('MCOZUMEL', 1, 2025, 6, 'Pendiente', 100, '2025-11-30')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioTipo, CvePersona, EstadoFisicoId) VALUES ('MCOZUMEL', 1, '01-001-001', 'A', '1', 501, 2)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO PredioPersona (CveFteMT, PredioId, PredioPersonaId, PersonaId, PredioTipoId) VALUES ('MCOZUMEL', 1, 1, 501, '1')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO PredioProceso (CveFteMT, CveEjeMT, PredioProcTipoIngId, PredioProcTipoIngToId, PredioProcTipoIngBaseId) VALUES ('MCOZUMEL', strftime('%Y', 'now'), 'CCVP', '1', '1')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlEstadoFisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('MCOZUMEL', 2, 'URBANO')");
+         foreach (string store in new[] { "DEFAULT", "TELSALIA" })
+         {
+            TestRoot.Execute(store, "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha) VALUES "
+               + "('MCOZUMEL', 1, 2025, 5, 100, 100, 'A', '2025-09-30'), ('MCOZUMEL', 1, 2025, 6, 100, 100, 'A', '2025-11-30')");
+            TestRoot.Execute(store, "INSERT INTO FteIngresoPredial (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId, FteIngresoPredialImpuestoId, FteIngresoPredialRezagoAnteriorId, FteIngresoPredialRezagoActualId) VALUES "
+               + "('MCOZUMEL', strftime('%Y', 'now'), 'CCVP', '0', -1, 101, 102, 103)");
+         }
+         var rows = Report("01-", "");
+         Assert.StartsWith("ANA PEREZ|01-001-001|501|JUAREZ # 12 - B|2025-5 Al 2025-6|200|", rows[rows.FindIndex(r => r.StartsWith("Nombre de Contribuyente|")) + 1]);
+      }
    }
 }
