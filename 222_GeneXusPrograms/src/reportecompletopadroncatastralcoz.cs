@@ -607,6 +607,7 @@ namespace GeneXus.Programs {
 		protected void S132( )
 		{
 			AV62UsoDescripcion = "Habitacional";
+			AV63TipoInmuebleId = 0;
 			/* Using cursor P00XQ7 */
 			pr_default.execute(4, new Object[] {AV12CveFteMT, AV27PredioId});
 			while ( (pr_default.getStatus(4) != 101) )
@@ -1301,7 +1302,7 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursors for the Telsalia store: pending statement entries, and payments for two date windows.
 	/// </summary>
-	public class reportecompletopadroncatastralcoz__telsalia : DataStoreHelperBase, IDataStoreHelper
+	public partial class reportecompletopadroncatastralcoz__telsalia : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
