@@ -3805,6 +3805,7 @@ CREATE TABLE Coeficientedemerito (
    Area_Max REAL,
    Coef REAL,
    PRIMARY KEY (Tft_Cod, Eje_Anio, Click_ID)
+);
 
 -- part 222
 -- The Cozumel copies of the cadastre tables that reportecompletopadroncatastralcoz reads.

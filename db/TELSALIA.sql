@@ -1804,6 +1804,7 @@ CREATE TABLE Tfuenteejercicio (
    Tft_Cod TEXT NOT NULL,
    Eje_Anio INTEGER NOT NULL,
    PRIMARY KEY (Tft_Cod, Eje_Anio)
+);
 
 -- part 222
 -- The Cozumel charges and online payments that reportecompletopadroncatastralcoz reads.
