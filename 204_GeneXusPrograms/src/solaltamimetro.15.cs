@@ -1,0 +1,18 @@
+using System.Web.SessionState;
+using GeneXus.Http;
+using GeneXus.Http.Server;
+using GeneXus.XML;
+using GeneXus.Encryption;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+
+
+namespace GeneXus.Programs {
+	public partial class solaltamimetro : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	{
+		/// <summary>
+		/// Sets up the form's environment; any nonzero GxWebError means a web error was already
+		/// recorded.
+		/// </summary>
+	}
+}
