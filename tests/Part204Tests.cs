@@ -1,0 +1,127 @@
+using System;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>
+   /// The registration request of Mi Metro (solaltamimetro), answered on its own with the prefix W0001
+   /// and inside its entity manager: it opens, shows, updates and deletes a request, and reports what its
+   /// checks refuse.
+   /// </summary>
+   public class Part204Tests : IDisposable
+   {
+      const string Page = "solaltamimetro.aspx";
+
+      public Part204Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MCUN; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlRegimenPropiedad (CveFteMT, RegimenPropiedadId, RegimenPropiedadNombre) VALUES ('MCUN', 1, 'PRIVADA')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTenencia (CveFteMT, TenenciaId, TenenciaNombre) VALUES ('MCUN', 1, 'PROPIA')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlCondicionFisica (CveFteMT, CondicionFisicaId, CondicionFisicaNombre) VALUES ('MCUN', 1, 'BALDIO')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlEstadoFisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('MCUN', 1, 'BALDIO'), ('MCUN', 2, 'CONSTRUIDO')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('MCUN', 100, 'CANCUN')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO XiPersonas (CveFteMT, CvePersona, NombreCompletoPersona, RFCPersona, DireccionPersona) VALUES ('MCUN', 88, 'PEREZ ANA', 'PEAA800101', 'AV TULUM 5')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO ValorTerrenoM2 (CveFteMT, CveEjeMT, ValorTerrenoM2Zona, ValorTerrenoM2Importe) VALUES ('MCUN', 2024, '1002', 850)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES ('MCUN', 2024, 'Urbano', 100, 1, 0.002), ('MCUN', 2024, 'Urbano', 100, 2, 0.003)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZonaDescripcion, CoeficienteZona) VALUES ('MCUN', 2024, 1, 'CENTRO', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteUbicacion (CveFteMT, CveEjeMT, CoeficienteUbicacionId, CoeficienteUbicacionDescripcion, CoeficienteUbicacionHabitacional, CoeficienteUbicacionComercial) VALUES ('MCUN', 2024, 1, 'MEDIO', 1, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId, CoeficienteFrenteDescripcion, CoeficienteFrente) VALUES ('MCUN', 2024, 1, 'UN FRENTE', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId, CoeficienteSuperficieDescripcion, CoeficienteSuperficie) VALUES ('MCUN', 2024, 1, 'HASTA 500', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsoSuelo (CveFteMT, CveEjeMT, UsoSueloId, UsoSueloDescripcion, UsoSueloCoeficiente) VALUES ('MCUN', 2024, 1, 'HABITACIONAL', 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MCUN', 1, 'AGUA', 0.1, 'A')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MCUN', 2024)");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+      }
+
+      /// <summary>A request saved as the screen saves one: request 5 of the office, with one boundary.</summary>
+      static void InsertRequest()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT, CatastroPoblacionId, "
+            + "CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, EstadoFisicoId, SolAltaPredioTipoPredio, SolAltaPredioArea, SolAltaPredioAreaPrivativo, SolAltaPredioNacionalidadPropietario, "
+            + "SolAltaPredioUbicacionComercial, SolAltaPredioRegimenCondominio, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioTieneGolf, SolAltaPredioCalle, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, UsoSueloId) "
+            + "VALUES ('MCUN', 5, '100200300400500605', '2024-03-01 00:00:00', 'N', 2024, 100, 88, 1, 1, 1, 1, 'Urbano', 300, 300, 'M', 'N', 'N', 'S', 'N', 'N', 'CALLE PALMAS', 'PEREZ ANA', 'AV TULUM 5', 1, 1, 1, 1, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
+            + "VALUES ('MCUN', 5, 1, 'S', 15, 'LOTE 4')");
+      }
+
+      static string Messages(string html)
+      {
+         var m = System.Text.RegularExpressions.Regex.Match(html, "id=\"gxErrorViewer\" class=\"gx_ev\">(.*?)</div>");
+         return m.Success ? System.Web.HttpUtility.HtmlDecode(m.Groups[1].Value) : "";
+      }
+
+      [Fact]
+      public void InsertOpensTheEmptyRequestWithItsGrids()
+      {
+         string html = TestRoot.Request(Page, "INS,MCUN,0");
+
+         Assert.Contains("name=\"W0001SOLALTAPREDIOCVECATASTRAL\"", html);
+         Assert.Contains("name=\"W0001nRC_Gridcolindancias\"", html);
+         Assert.Contains("value=\"W0001EENTER.\"", html);
+      }
+
+      [Fact]
+      public void TheEntityManagerShowsTheRequestWithItsCatalogsAndBoundary()
+      {
+         InsertRequest();
+
+         string html = TestRoot.Request("entitymanagersolaltamimetro.aspx", "DSP,MCUN,5,");
+
+         Assert.Contains("value=\"100200300400500605\"", html);
+         Assert.Contains("CALLE PALMAS", html);
+         Assert.Contains("CANCUN", html);
+         Assert.Contains("LOTE 4", html);
+         Assert.DoesNotContain("value=\"W0001EENTER.\"", html);
+      }
+
+      [Fact]
+      public void UpdateSavesTheChangedStreet()
+      {
+         InsertRequest();
+         string form = TestRoot.Request(Page, "UPD,MCUN,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MCUN,5", form, "W0001EENTER.", "W0001SOLALTAPREDIOCALLE", "AV COBA");
+
+         Assert.Equal("", Messages(html));
+         Assert.Equal("AV COBA|88", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCalle || '|' || CvePersona FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 5"));
+      }
+
+      [Fact]
+      public void DeleteRemovesTheRequestAndItsBoundaries()
+      {
+         InsertRequest();
+         string form = TestRoot.Request(Page, "DLT,MCUN,5");
+
+         TestRoot.Submit(Page, "DLT,MCUN,5", form, "W0001EENTER.");
+
+         Assert.Equal("0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM SolAltaPredioColindancias)"));
+      }
+
+      [Fact]
+      public void EnterOnAnEmptyRequestReportsTheMissingKeyAndSavesNothing()
+      {
+         string form = TestRoot.Request(Page, "INS,MCUN,0");
+
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.");
+
+         Assert.Contains("Clave catastral", Messages(html));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
+      }
+
+      [Fact]
+      public void ARequestThatDoesNotExistIsReported()
+      {
+         InsertRequest();
+
+         string html = TestRoot.Request(Page, "UPD,MCUN,77");
+
+         Assert.NotEqual("", Messages(html));
+         Assert.DoesNotContain("CALLE PALMAS", html);
+      }
+   }
+}
