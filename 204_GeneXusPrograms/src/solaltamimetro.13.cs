@@ -3363,7 +3363,7 @@ namespace GeneXus.Programs {
             // Runs only on a found row, after every attribute has been read and sent to the page.
             // The -278 argument is passed as it stands. Moving this call above the assignments
             // would hand it stale values.
-            ZM6O96( -273) ;
+            ZM6O96( -261) ;
          }
          // Closes cursor 34 on both paths, found or not. An early return added inside the found
          // block would skip this close and leave the cursor open.
@@ -6792,7 +6792,7 @@ namespace GeneXus.Programs {
          {
             // ZM6O96 is called with 278 before any column is copied, so whatever it sets up is in
             // place before the record values arrive.
-            ZM6O96( 273) ;
+            ZM6O96( 261) ;
             // RcdFound96 is set before any field is copied, so it already reads 1 while the row is
             // being loaded.
             RcdFound96 = 1;
