@@ -66,6 +66,27 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void EnterInsertsTheRequestWithItsBoundaryAndItsRequirements()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Requisitos (CveFteMT, RequisitosId, RequisitosNombre) VALUES ('MCUN', 1, 'ESCRITURA'), ('MCUN', 2, 'PLANO')");
+         string form = TestRoot.Request(Page, "INS,MCUN,0");
+
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", form, "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "100",
+            "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
+            "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "200",
+            "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
+            "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M", "W0001SOLALTAPREDIOUBICACIONCOMERCIAL", "N",
+            "W0001SOLALTAPREDIOCOLINDANCIASID_0001", "1", "W0001SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_0001", "N",
+            "W0001SOLALTAPREDIOCOLINDANCIASMEDIDAMTS_0001", "20", "W0001SOLALTAPREDIOCOLINDANCIASDESCRIPCION_0001", "CALLE UNO", "W0001nIsMod_97_0001", "1");
+
+         Assert.Equal("", Messages(html));
+         Assert.Equal("1|100200300400500600|N|AV UNO|88", TestRoot.Scalar("DEFAULT",
+            "SELECT SolAltaPredioId || '|' || SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioCalle || '|' || CvePersona FROM SolAltaPredio WHERE CveFteMT = 'MCUN'"));
+         Assert.Equal("1|CALLE UNO", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasDescripcion FROM SolAltaPredioColindancias"));
+         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredioRequisitos WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
+      }
+
+      [Fact]
       public void TheEntityManagerShowsTheRequestWithItsCatalogsAndBoundary()
       {
          InsertRequest();

@@ -10280,23 +10280,8 @@ namespace GeneXus.Programs {
             // Gx_mode is checked after the commit. ProcessLevel6O96 restored it to the parent's
             // saved mode, so the nested grids' INS, UPD or DLT values do not leak here. This
             // branch therefore runs only when the parent record itself was inserted.
-            if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
-            {
-               // This runs after the commit, outside the transaction just closed. A failure here
-               // leaves the parcel record already saved.
-               new GeneXus.Programs.creapredionuevosolicitudfusion(context ).execute(  A1CveFteMT,  AV103SolicitudFusionPrediosId,  A697SolAltaPredioId) ;
-               AssignAttri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-               AssignAttri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrimStr( (decimal)(AV103SolicitudFusionPrediosId), 8, 0));
-               AssignAttri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrimStr( (decimal)(A697SolAltaPredioId), 8, 0));
-            }
-            // This runs after every successful save, whether insert or update. It receives the
-            // same key used for the parent row.
-            new GeneXus.Programs.guardaavaluosterrenosolaltaprediodivision(context ).execute(  A1CveFteMT,  AV103SolicitudFusionPrediosId,  A697SolAltaPredioId) ;
-            // The valuation reopens a division request; a new property of a merge goes back to its merge request.
-            context.wjLoc = formatLink("entitymanagersolicitudfusionpredioscancun.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +AV103SolicitudFusionPrediosId) + "," + UrlEncode(StringUtil.RTrim("SolicitudFusionPrediosNuevos"));
-            AssignAttri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-            AssignAttri(sPrefix, false, "AV103SolicitudFusionPrediosId", StringUtil.LTrimStr( (decimal)(AV103SolicitudFusionPrediosId), 8, 0));
-            AssignAttri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrimStr( (decimal)(A697SolAltaPredioId), 8, 0));
+            // The screen goes back to the list of Mi Metro requests.
+            context.wjLoc = formatLink("wwsolaltamimetro.aspx") ;
             // The transaction is marked as ended only on the commit path.
             trnEnded = 1;
          }
@@ -10440,6 +10425,14 @@ namespace GeneXus.Programs {
             // Setting AnyError here makes EndLevel6O96 take the rollback branch. Nothing saved in
             // this request is committed, and neither follow-up procedure runs.
             AnyError = 1;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 )
+         {
+            // The request gets its list of requirements inside the same transaction (as the screen's
+            // action 187 and the registration screen solaltapredio do).
+            new GeneXus.Programs.crearequisitossolalta(context ).execute(  A1CveFteMT, ref  A697SolAltaPredioId) ;
+            AssignAttri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
+            AssignAttri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrimStr( (decimal)(A697SolAltaPredioId), 8, 0));
          }
       }
 
