@@ -2506,13 +2506,13 @@ namespace GeneXus.Programs {
         protected void E146O2( )
         {
            /* 'PrimerButton Click' Routine */
-           context.wjLoc = formatLink("entitymanagersolaltamimetromodificado.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV2947AntSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
+           context.wjLoc = formatLink("entitymanagersolaltaprediofusioncancunmodificado.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV2947AntSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
         }
 
         protected void E156O2( )
         {
            /* 'SiguienteButton Click' Routine */
-           context.wjLoc = formatLink("entitymanagersolaltamimetromodificado.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV2949SigSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
+           context.wjLoc = formatLink("entitymanagersolaltaprediofusioncancunmodificado.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode("" +AV2949SigSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
         }
       /// <summary>
       /// Runs on every load of this step and sets which fields are editable, how many grid rows are
