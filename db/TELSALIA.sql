@@ -843,7 +843,13 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoStatus TEXT,
    LicenciasFuncionamientoEstablecimientoCalle TEXT,
    LicenciasFuncionamientoEstablecimientoNumExterior TEXT,
-   LicenciasFuncionamientoEstablecimientoNumInterior TEXT
+   LicenciasFuncionamientoEstablecimientoNumInterior TEXT,
+   LicenciasFuncionamientoGiroComercialPrincipalId INTEGER,
+   LicenciasFuncionamientoPersonaId INTEGER,
+   LicenciasFuncionamientoEstablecimientoEntreLasCalles TEXT,
+   LicenciasFuncionamientoTipo TEXT,
+   LicenciasFuncionamientoFolio INTEGER,
+   LicenciasFuncionamientoNombreComercial TEXT
 );
 
 CREATE TABLE XILOCALIDADES (
@@ -1798,4 +1804,39 @@ CREATE TABLE Telsalia (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
+);
+
+-- part 207
+-- obtenerimportelicenciapago (given SQL) names the licence, its establishment, its account and its
+-- obligations under these names.
+CREATE TABLE TTLIDCFUNCIONA (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId)
+);
+CREATE TABLE TTLIDCFUNCIONAES (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId)
+);
+CREATE TABLE TTLIDCFUNCIONACTAESADO (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaTipo TEXT NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaEjercicio INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaPeriodo INTEGER NOT NULL,
+   LicenciasFuncionamientoEstadoCuentaEstatus TEXT,
+   LicenciasFuncionamientoEstadoCuentaVencimiento DATE,
+   LicenciasFuncionamientoEstadoCuentaSaldo NUMERIC,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoEstadoCuentaTipo, LicenciasFuncionamientoEstadoCuentaEjercicio, LicenciasFuncionamientoEstadoCuentaPeriodo)
+);
+CREATE TABLE TTLIDCFUNCIONAACTOBLI (
+   CveFteMT TEXT NOT NULL,
+   LicenciasFuncionamientoId INTEGER NOT NULL,
+   LicenciasFuncionamientoObligacionId INTEGER NOT NULL,
+   LicenciasFuncionamientoObligacionEjercicio INTEGER,
+   LicenciasFuncionamientoObligacionPeriodo INTEGER,
+   LicenciasFuncionamientoObligacionEstatus TEXT,
+   LicenciasFuncionamientoObligacionImporte NUMERIC,
+   PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
 );
