@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
                   ((long[]) buf[1])[0] = rslt.getLong(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
-                  ((string[]) buf[4])[0] = rslt.getString(5, 250);
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5);
                   return;
                case 11 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
