@@ -1835,6 +1835,7 @@ CREATE TABLE SPagoPredial23 (
    SPagoPredialInicialPeriodo INTEGER,
    SPagoPredialFinalEjercicio INTEGER,
    SPagoPredialFinalPeriodo INTEGER
+);
 
 -- part 207
 -- obtenerimportelicenciapago (given SQL) names the licence, its establishment, its account and its
