@@ -37,6 +37,10 @@ namespace GeneXus.Programs
             {
                gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesid = (int)(NumberUtil.Val( oReader.Value, "."));
             }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudModificacionDatosGeneralesStatus") == 0 )
+            {
+               gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesstatus = oReader.Value;
+            }
             GXSoapError = (short)(oReader.Read());
          }
          return GXSoapError ;
@@ -54,6 +58,7 @@ namespace GeneXus.Programs
          oWriter.WriteAttribute("xmlns", "Galvelix_23");
          oWriter.WriteElement("CveFteMT", StringUtil.RTrim( gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Cveftemt));
          oWriter.WriteElement("SolicitudModificacionDatosGeneralesId", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesid), 18, 0)));
+         oWriter.WriteElement("SolicitudModificacionDatosGeneralesStatus", StringUtil.RTrim( gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesstatus));
          oWriter.WriteEndElement();
       }
 
@@ -81,15 +86,29 @@ namespace GeneXus.Programs
 
       }
 
+      public string gxTpr_Solicitudmodificaciondatosgeneralesstatus
+      {
+         get {
+            return gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesstatus ;
+         }
+
+         set {
+            gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesstatus = value;
+         }
+
+      }
+
       public void initialize( )
       {
          gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Cveftemt = "" ;
+         gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesstatus = "" ;
          sTagName = "" ;
       }
 
       private string sTagName ;
       private string gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Cveftemt ;
       private int gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesid ;
+      private string gxTv_SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem_Solicitudmodificaciondatosgeneralesstatus ;
       private GeneXus.Application.IGxContext context ;
    }
 }
