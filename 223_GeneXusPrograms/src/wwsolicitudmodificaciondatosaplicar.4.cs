@@ -10,9 +10,9 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the list of general-data change requests from the interface that the other
+   /// The members of the list of general-data change requests to apply (ported from 131's list) that the other
    /// pieces call and do not hold: the request entry (constructors, webExecute inside the master
-   /// page k2bwwmasterpage3), the event dispatch (EVT9E2, given), the drawing of the page, the
+   /// page k2bwwmasterpage3), the event dispatch (EVT9E2), the drawing of the page, the
    /// toolbar, the filters, the grid with its rows and the pager (WB9E0, wb_table3_15_9E2,
    /// wb_table4_43_9E2, sendrow_732) and the fields the pieces share. The master page runs, in
    /// order: ExecuteStartEvent (the combos, PA9E2, the start event and the posted filters,
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
          wbLoad = 0;
          wbEnd = 0;
          wbStart = 0;
-         Form.Caption = "Solicitud Modificación Datos Generales (Interfaz)";
+         Form.Caption = "Solicitud Modificación Datos Aplicar";
          STRUP9E0( ) ;
       }
 
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
 
       public override string GetPgmdesc( )
       {
-         return "Solicitud Modificación Datos Generales (Interfaz)" ;
+         return "Solicitud Modificación Datos Aplicar" ;
       }
 
       /// <summary>
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
             wbEnd = 0;
             nRC_Grid = (short)(nGXsfl_73_idx-1);
             context.WriteHtmlText( "<div class=\"Section_Main\">") ;
-            GxWebStd.gx_label_ctrl( context, lblPgmdescriptortextblock_Internalname, "Solicitud Modificación Datos Generales (Interfaz)", "", "", lblPgmdescriptortextblock_Jsonclick, "", "", "TextBlock_Title", 0, "", 1, 1, 0, "HLP_WWSolicitudModificacionDatosAplicar.htm");
+            GxWebStd.gx_label_ctrl( context, lblPgmdescriptortextblock_Internalname, "Solicitud Modificación Datos Aplicar", "", "", lblPgmdescriptortextblock_Jsonclick, "", "", "TextBlock_Title", 0, "", 1, 1, 0, "HLP_WWSolicitudModificacionDatosAplicar.htm");
             wb_table2_11_9E2( true) ;
             context.WriteHtmlText( "</div>") ;
          }
