@@ -1830,19 +1830,3 @@ CREATE TABLE SPagoPredial23 (
    SPagoPredialFinalEjercicio INTEGER,
    SPagoPredialFinalPeriodo INTEGER
 );
-
--- part 228
-CREATE TABLE COQFORMASPAGOPAQUETE (
-   CveFteMT TEXT NOT NULL,
-   CveCaja INTEGER NOT NULL,
-   CveFecAsi TEXT NOT NULL,
-   CveCajero TEXT NOT NULL,
-   PagoPaqueteId INTEGER NOT NULL,
-   FormaPagoPaqueteId INTEGER NOT NULL,
-   FormaPagoPaqueteFormaPago TEXT,
-   FormaPagoPaqueteCuentaBancaria INTEGER,
-   FormaPagoPaqueteBanco TEXT,
-   FormaPagoPaqueteReferencia TEXT,
-   FormaPagoPaqueteImporte NUMERIC,
-   PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId, FormaPagoPaqueteId)
-);
