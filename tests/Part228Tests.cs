@@ -15,7 +15,7 @@ namespace GeneXus.Programs.Tests
 
       static string Method(string pago, string id, string forma, string importe)
       {
-         return TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "12/10/2026",
+         return TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "10/12/2026",
             "CVECAJERO", "CAJ1", "PAGOPAQUETEID", pago, "FORMAPAGOPAQUETEID", id, "FORMAPAGOPAQUETEFORMAPAGO", forma,
             "FORMAPAGOPAQUETECUENTABANCARIA", "12", "FORMAPAGOPAQUETEBANCO", "Banorte", "FORMAPAGOPAQUETEREFERENCIA", "CH-501", "FORMAPAGOPAQUETEIMPORTE", importe);
       }
@@ -39,14 +39,14 @@ namespace GeneXus.Programs.Tests
       public void AMethodLoadedWithGetIsUpdatedAndThenDeleted()
       {
          Method("7", "1", "C", "850.25");
-         string keys = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "12/10/2026",
+         string keys = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "10/12/2026",
             "CVECAJERO", "CAJ1", "PAGOPAQUETEID", "7", "FORMAPAGOPAQUETEID", "1");
          Assert.Contains("value=\"CH-501\"", keys);
 
          TestRoot.Submit(Page, "", keys, "EENTER.", "FORMAPAGOPAQUETEFORMAPAGO", "E", "FORMAPAGOPAQUETEIMPORTE", "900");
          Assert.Equal("E|Banorte|900", Row("1"));
 
-         string loaded = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "12/10/2026",
+         string loaded = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "10/12/2026",
             "CVECAJERO", "CAJ1", "PAGOPAQUETEID", "7", "FORMAPAGOPAQUETEID", "1");
          TestRoot.Submit(Page, "", loaded, "EDELETE.");
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM COQFORMASPAGOPAQUETE"));
@@ -57,17 +57,17 @@ namespace GeneXus.Programs.Tests
       {
          string html = Method("99", "1", "E", "10");
 
-         Assert.Contains("No existe 'Pago Paquete'.", html);
+         Assert.Contains("No existe &#39;Pago Paquete&#39;.", html);
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM COQFORMASPAGOPAQUETE"));
       }
 
       [Fact]
       public void GetOfAnUnknownKeyReportsItNotFound()
       {
-         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "12/10/2026",
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVECAJA", "3", "CVEFECASI", "10/12/2026",
             "CVECAJERO", "CAJ1", "PAGOPAQUETEID", "7", "FORMAPAGOPAQUETEID", "5");
 
-         Assert.Contains("No existe el registro", html);
+         Assert.Contains("No existe un registro con esa clave.", html);
       }
    }
 }
