@@ -29,6 +29,12 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      protected override void createObjects( )
+      {
+         cmbSolicitudTipoSolicitud = new GXCombobox();
+         cmbSolicitudEstadoSolicitud = new GXCombobox();
+      }
+
       protected void INITENV( )
       {
          if ( GxWebError != 0 )
