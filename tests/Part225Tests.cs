@@ -23,5 +23,49 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"31\"", html);
          Assert.Contains("Avaluo pedido", html);
       }
+
+      static long Count()
+      {
+         return (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23Solicitud");
+      }
+
+      [Fact]
+      public void ConfirmingInInsertModeRecordsTheRequest()
+      {
+         string html = TestRoot.Submit(Page, "INS,MTULUM,501,0", TestRoot.Request(Page, "INS,MTULUM,501,0"), "EENTER.",
+            "SOLICITUDID", "8", "SOLICITUDTIPOSOLICITUD", "SBP", "SOLICITUDNUMEROSOL", "40", "SOLICITUDESTADOSOLICITUD", "N",
+            "SOLICITUDFECHACREACION", "05/12/2026", "SOLICITUDOBSERVACIONES", "Baja pedida");
+
+         Assert.Equal("SBP|40|N|Baja pedida", TestRoot.Scalar("DEFAULT",
+            "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud || '|' || SolicitudObservaciones FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 501 AND SolicitudId = 8"));
+      }
+
+      [Fact]
+      public void ConfirmingInUpdateModeChangesTheRequestAndDeleteModeRemovesIt()
+      {
+         TestRoot.Submit(Page, "UPD,MTULUM,501,7", TestRoot.Request(Page, "UPD,MTULUM,501,7"), "EENTER.", "SOLICITUDESTADOSOLICITUD", "A");
+         Assert.Equal("A", TestRoot.Scalar("DEFAULT", "SELECT SolicitudEstadoSolicitud FROM AL23Solicitud WHERE SolicitudId = 7"));
+
+         TestRoot.Submit(Page, "DLT,MTULUM,501,7", TestRoot.Request(Page, "DLT,MTULUM,501,7"), "EENTER.");
+         Assert.Equal(0L, Count());
+      }
+
+      [Fact]
+      public void ARequestOnALotThatDoesNotExistIsRefused()
+      {
+         string html = TestRoot.Submit(Page, "INS,MTULUM,999,0", TestRoot.Request(Page, "INS,MTULUM,999,0"), "EENTER.",
+            "SOLICITUDID", "8", "SOLICITUDTIPOSOLICITUD", "SBP", "SOLICITUDESTADOSOLICITUD", "N", "SOLICITUDFECHACREACION", "05/12/2026");
+
+         Assert.Contains("No existe &#39;AlPredio&#39;.", html);
+         Assert.Equal(1L, Count());
+      }
+
+      [Fact]
+      public void AKeyThatIsNotStoredShowsNoRequest()
+      {
+         string html = TestRoot.Request(Page, "DSP,MTULUM,501,9");
+
+         Assert.DoesNotContain("Avaluo pedido", html);
+      }
    }
 }
