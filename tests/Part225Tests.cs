@@ -65,7 +65,18 @@ namespace GeneXus.Programs.Tests
       {
          string html = TestRoot.Request(Page, "DSP,MTULUM,501,9");
 
+         Assert.DoesNotContain("value=\"31\"", html);
          Assert.DoesNotContain("Avaluo pedido", html);
+      }
+
+      [Fact]
+      public void ATypeOutsideTheComboIsRefused()
+      {
+         string html = TestRoot.Submit(Page, "INS,MTULUM,501,0", TestRoot.Request(Page, "INS,MTULUM,501,0"), "EENTER.",
+            "SOLICITUDID", "8", "SOLICITUDTIPOSOLICITUD", "XX", "SOLICITUDESTADOSOLICITUD", "N", "SOLICITUDFECHACREACION", "05/12/2026");
+
+         Assert.Contains("Campo Tipo solicitud fuera de rango", html);
+         Assert.Equal(1L, Count());
       }
    }
 }
