@@ -24,6 +24,15 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Avaluo pedido", html);
       }
 
+      [Fact]
+      public void TheEntityManagerHoldsTheScreenWithTheLinksParameters()
+      {
+         string html = TestRoot.Request("entitymanagersolicitudbitacora.aspx", "DSP,MTULUM,501,7,");
+
+         Assert.Contains("value=\"09-001-0501\"", html);
+         Assert.Contains("Avaluo pedido", html);
+      }
+
       static long Count()
       {
          return (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23Solicitud");
