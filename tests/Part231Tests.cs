@@ -31,7 +31,6 @@ namespace GeneXus.Programs.Tests
       public void TheListShowsTheOfficesCertificatesOfTodayWithTheirCode()
       {
          string html = TestRoot.Request(Page, "");
-         System.IO.File.WriteAllText("/tmp/p231.html", html);
 
          Assert.Contains("00015/2026", html);
          Assert.Contains("09-001-0042", html);

@@ -113,7 +113,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
          A3176ConstanciasNomenclaturaStatus = "";
          AV11Context = new SdtK2BContext(context);
          P00VC2_A3176ConstanciasNomenclaturaStatus = new string[] {""} ;
