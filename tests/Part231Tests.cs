@@ -75,5 +75,18 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Error : Debe seleccionar solo una l", TestRoot.Submit(Page, "", list, "E'CANCELAR'.", "vSELECTED_0001", "true", "vSELECTED_0002", "true"));
          Assert.Equal("A", Status(15));
       }
+         [Fact]
+      public void ExportWritesTheFilteredCertificatesToASpreadsheetAndSendsToIt()
+      {
+         string html = System.Web.HttpUtility.UrlDecode(TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOEXPORT'.", "vPREDIOCVECATASTRAL", "09-001-0042"));
+
+         var m = System.Text.RegularExpressions.Regex.Match(html, "ExportWWConstanciasNomenclatura-[0-9]+\\.xls");
+         Assert.True(m.Success, html);
+         string file = System.IO.Path.Combine(TestRoot.Path, m.Value);
+         string sheet = System.IO.File.ReadAllText(file);
+         System.IO.File.Delete(file);
+         Assert.Contains("00016/2026", sheet);
+         Assert.DoesNotContain("00015/2026", sheet);
+      }
    }
 }
