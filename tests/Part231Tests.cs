@@ -67,6 +67,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void PrintingTheSelectedCertificateOpensItsReport()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'IMPRIMIR'.", "vSELECTED_0001", "true");
+
+         Assert.Contains("aconstancianomenclatura.aspx?MTULUM,2026,15", html);
+      }
+
+      [Fact]
       public void PrintingAndCancellingAskForExactlyOneRow()
       {
          string list = TestRoot.Request(Page, "");
