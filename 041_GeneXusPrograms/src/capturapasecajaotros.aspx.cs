@@ -1401,6 +1401,7 @@ namespace GeneXus.Programs {
             ClassString = "Attribute_Box";
             StyleString = "font-family:'Tahoma'; font-size:9.0pt; font-weight:bold; font-style:normal;";
             GxWebStd.gx_single_line_edit( context, edtavSolicitudid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV44SolicitudId), 16, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV44SolicitudId), "ZZZZZZZZZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(30);\"", "", "", "", "", edtavSolicitudid_Jsonclick, 0, ClassString, StyleString, "", 1, 1, 0, 16, "chr", 1, "row", 16, 0, 0, 0, 1, -1, true, "right", "HLP_CapturaPaseCajaOtros.htm");
+            GxWebStd.gx_button_ctrl( context, sPrefix+"BTNVALIDSOLICITUDID", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", sPrefix+"EVSOLICITUDID.ISVALID.", "", "", context.GetButtonType( ), "HLP_CapturaPaseCajaOtros.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;

@@ -1428,6 +1428,7 @@ namespace GeneXus.Programs {
             ClassString = "Attribute_Trn";
             StyleString = "font-family:'Tahoma'; font-size:14.0pt; font-weight:normal; font-style:normal;";
             GxWebStd.gx_single_line_edit( context, edtavClavecatastral_Internalname, StringUtil.RTrim( AV6ClaveCatastral), StringUtil.RTrim( context.localUtil.Format( AV6ClaveCatastral, "")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(26);\"", "", "", "", "", edtavClavecatastral_Jsonclick, 0, ClassString, StyleString, "", 1, edtavClavecatastral_Enabled, 1, 25, "chr", 1, "row", 25, 0, 0, 0, 1, -1, true, "center", "HLP_PaseCajaPredial.htm");
+            GxWebStd.gx_button_ctrl( context, sPrefix+"BTNVALIDCLAVECATASTRAL", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", sPrefix+"EVCLAVECATASTRAL.ISVALID.", "", "", context.GetButtonType( ), "HLP_PaseCajaPredial.htm");
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
@@ -1509,6 +1510,7 @@ namespace GeneXus.Programs {
             StyleString = "font-family:'Tahoma'; font-size:9.0pt; font-weight:bold; font-style:normal;";
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 46,'" + sPrefix + "',false,'',0)\"";
             GxWebStd.gx_combobox_ctrl1( context, cmbavEjerciciofinal, cmbavEjerciciofinal_Internalname, StringUtil.Str( (decimal)(AV40EjercicioFinal), 4, 0), 1, cmbavEjerciciofinal_Jsonclick, 0, "", "int", "", 1, 1, 0, (short)(0), 4, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(46);\"", "", true, "HLP_PaseCajaPredial.htm");
+            GxWebStd.gx_button_ctrl( context, sPrefix+"BTNVALIDEJERCICIOFINAL", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", sPrefix+"EVEJERCICIOFINAL.ISVALID.", "", "", context.GetButtonType( ), "HLP_PaseCajaPredial.htm");
             cmbavEjerciciofinal.CurrentValue = StringUtil.Str( (decimal)(AV40EjercicioFinal), 4, 0);
             context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbavEjerciciofinal_Internalname, "Values", (String)(cmbavEjerciciofinal.ToJavascriptSource()));
             context.WriteHtmlText( "</td>") ;
@@ -1525,6 +1527,7 @@ namespace GeneXus.Programs {
             StyleString = "font-family:'Tahoma'; font-size:10.0pt; font-weight:bold; font-style:normal;";
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 50,'" + sPrefix + "',false,'',0)\"";
             GxWebStd.gx_combobox_ctrl1( context, cmbavBimfinal, cmbavBimfinal_Internalname, StringUtil.Str( (decimal)(AV8BimFinal), 2, 0), 1, cmbavBimfinal_Jsonclick, 0, "", "int", "", 1, 1, 0, (short)(0), 2, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(50);\"", "", true, "HLP_PaseCajaPredial.htm");
+            GxWebStd.gx_button_ctrl( context, sPrefix+"BTNVALIDBIMFINAL", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", sPrefix+"EVBIMFINAL.ISVALID.", "", "", context.GetButtonType( ), "HLP_PaseCajaPredial.htm");
             cmbavBimfinal.CurrentValue = StringUtil.Str( (decimal)(AV8BimFinal), 2, 0);
             context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbavBimfinal_Internalname, "Values", (String)(cmbavBimfinal.ToJavascriptSource()));
             context.WriteHtmlText( "</td>") ;

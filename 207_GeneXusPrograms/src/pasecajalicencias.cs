@@ -1253,6 +1253,7 @@ namespace GeneXus.Programs
 				ClassString = "Attribute_Trn";
 				StyleString = "font-family:\'Tahoma\'; font-size:14.0pt; font-weight:bold; font-style:normal;";
 				GxWebStd.gx_single_line_edit( context, edtavLicenciasfuncionamientoid_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV41LicenciasFuncionamientoId), 16, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV41LicenciasFuncionamientoId), "ZZZZZZZZZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,'"+",');"+";gx.evt.onblur(25);\"", "", "", "", "", edtavLicenciasfuncionamientoid_Jsonclick, 0, ClassString, StyleString, "", 1, 1, 0, 16, "chr", 1, "row", 16, 0, 0, 0, 1, -1, true, "center", "HLP_PaseCajaLicencias.htm");
+				GxWebStd.gx_button_ctrl( context, sPrefix+"BTNVALIDLICENCIASFUNCIONAMIENTOID", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", sPrefix+"EVLICENCIASFUNCIONAMIENTOID.ISVALID.", "", "", context.GetButtonType( ), "HLP_PaseCajaLicencias.htm");
 				context.WriteHtmlText( "</div>") ;
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
@@ -1334,6 +1335,7 @@ namespace GeneXus.Programs
 				StyleString = "font-family:\'Tahoma\'; font-size:9.0pt; font-weight:bold; font-style:normal;";
 				TempTags = "  onfocus=\"gx.evt.onfocus(this, 45,'"+sPrefix+"',false,'',0)\"";
 				GxWebStd.gx_combobox_ctrl1( context, cmbavEjerciciofinal, cmbavEjerciciofinal_Internalname, StringUtil.Str( (decimal)(AV12EjercicioFinal), 4, 0), 1, cmbavEjerciciofinal_Jsonclick, 0, "", "int", "", 1, 1, 0, (short)(0), 4, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+""+";gx.evt.onblur(45);\"", "", true, "HLP_PaseCajaLicencias.htm");
+				GxWebStd.gx_button_ctrl( context, sPrefix+"BTNVALIDEJERCICIOFINAL", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", sPrefix+"EVEJERCICIOFINAL.ISVALID.", "", "", context.GetButtonType( ), "HLP_PaseCajaLicencias.htm");
 				cmbavEjerciciofinal.CurrentValue = StringUtil.Str( (decimal)(AV12EjercicioFinal), 4, 0);
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbavEjerciciofinal_Internalname, "Values", cmbavEjerciciofinal.ToJavascriptSource());
 				context.WriteHtmlText( "</td>") ;
@@ -1350,6 +1352,7 @@ namespace GeneXus.Programs
 				StyleString = "font-family:\'Tahoma\'; font-size:10.0pt; font-weight:bold; font-style:normal;";
 				TempTags = "  onfocus=\"gx.evt.onfocus(this, 49,'"+sPrefix+"',false,'',0)\"";
 				GxWebStd.gx_combobox_ctrl1( context, cmbavBimfinal, cmbavBimfinal_Internalname, StringUtil.Str( (decimal)(AV7BimFinal), 2, 0), 1, cmbavBimfinal_Jsonclick, 0, "", "int", "", 1, 1, 0, (short)(0), 2, "chr", 0, "", StyleString, ClassString, TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+""+";gx.evt.onblur(49);\"", "", true, "HLP_PaseCajaLicencias.htm");
+				GxWebStd.gx_button_ctrl( context, sPrefix+"BTNVALIDBIMFINAL", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", sPrefix+"EVBIMFINAL.ISVALID.", "", "", context.GetButtonType( ), "HLP_PaseCajaLicencias.htm");
 				cmbavBimfinal.CurrentValue = StringUtil.Str( (decimal)(AV7BimFinal), 2, 0);
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbavBimfinal_Internalname, "Values", cmbavBimfinal.ToJavascriptSource());
 				context.WriteHtmlText( "</td>") ;
