@@ -2576,6 +2576,9 @@ CREATE TABLE AL23UsoSuelo (
    UsoSueloId INTEGER NOT NULL,
    UsoSueloDescripcion TEXT,
    UsoSueloCoeficiente NUMERIC,
+   UsoSueloEDC TEXT,
+   UsoSueloIDO TEXT,
+   UsoSueloEsHabitacional TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, UsoSueloId)
 );
 

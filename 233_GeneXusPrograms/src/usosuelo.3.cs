@@ -419,7 +419,7 @@ namespace GeneXus.Programs {
                RcdFound274 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(5);
       }
 
       protected void btn_enter( )

@@ -1,0 +1,52 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The last land-use coefficient (highest id) of a data source and year in AL23UsoSuelo.
+   /// </summary>
+   public class ultimocoeficienteusosuelo__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP001E3;
+            prmP001E3 = new Object[] {
+            new ParDef("@AV8CveFteMT",GXType.NChar,10,0) ,
+            new ParDef("@AV9CveEjeMT",GXType.Int16,4,0)
+            };
+            def = new CursorDef[1];
+            def[0] = new CursorDef("P001E3", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [UsoSueloId] FROM [AL23UsoSuelo] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [CveEjeMT] = @AV9CveEjeMT ORDER BY [CveFteMT] DESC, [CveEjeMT] DESC, [UsoSueloId] DESC ",false, GxErrorMask.GX_NOMASK, false, this,prmP001E3,1, GxCacheFrequency.OFF ,false,true );
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+            case 0 :
+               ((string[]) buf[0])[0] = rslt.getString(1, 10);
+               ((short[]) buf[1])[0] = rslt.getShort(2);
+               ((int[]) buf[2])[0] = rslt.getInt(3);
+               return;
+         }
+      }
+
+   }
+
+}
