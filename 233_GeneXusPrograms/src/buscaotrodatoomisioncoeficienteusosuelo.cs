@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Whether a data source already has, for a fiscal year, a land-use coefficient marked as the
-   /// default (UsoSueloIDO = 'S'). The record screen coeficienteusosuelo asks it
+   /// default (UsoSueloIDO = 'S'). The record screen usosuelo asks it
    /// before it saves a land use marked as default, so that a source and year keep one default.
    /// </summary>
    public class buscaotrodatoomisioncoeficienteusosuelo : GXProcedure
@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Reads the first coefficient of the source and year flagged as default; finding one
+      /// Reads the first land use of the source and year flagged as default; finding one
       /// answers true.
       /// </summary>
       private void executePrivate( )

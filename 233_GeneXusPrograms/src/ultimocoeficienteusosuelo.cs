@@ -7,8 +7,8 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// The highest front-coefficient id of a data source and fiscal year (0 when it has none);
-   /// the record screen coeficienteusosuelo numbers a new coefficient one past it.
+   /// The highest land-use id of a data source and fiscal year (0 when it has none);
+   /// the record screen usosuelo numbers a new land use one past it.
    /// </summary>
    public class ultimocoeficienteusosuelo : GXProcedure
    {
