@@ -1,0 +1,60 @@
+using System;
+using System.Web;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>The list of valuation requests of the interface (evdavel): the requests of the user's
+   /// tax office with their property, its filters, and its tasks on the ticked rows.</summary>
+   public class Part227Tests : IDisposable
+   {
+      const string Page = "evdavel.aspx";
+
+      public Part227Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, EjercicioAvaluoActual, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) VALUES "
+            + "('MTULUM', 41, '0102-003-0041', 'A', 2023, 2023, 6), ('MTULUM', 42, '0205-001-0042', 'A', 2022, 2022, 3)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoStatus, SolicitudAvaluoAltaFecha, SolicitudAvaluoSolVigente, SolicitudAvaluoEjercicioAvaluoActual, "
+            + "SolicitudAvaluoArea, SolicitudAvaluoCatastralImporte, SolicitudAvaluoTipoPredio, SolicitudAvaluoSolModPago) VALUES "
+            + "('MTULUM', 5, 41, 'E', '2024-03-01 00:00:00', 'N', 2024, 300, 120000, 'Urbano', 0), "
+            + "('MTULUM', 6, 42, 'N', '2024-02-10 00:00:00', 'N', 2023, 500, 50000, 'Urbano', 0), "
+            + "('OTRA', 7, 41, 'E', '2024-03-02 00:00:00', 'N', 2024, 1, 77777, 'Urbano', 0)");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+      }
+
+      [Fact]
+      public void TheListOpensOnTheNewRequestsOfTheUsersOffice()
+      {
+         string html = HttpUtility.HtmlDecode(TestRoot.Request(Page, ""));
+
+         Assert.Contains("0205-001-0042", html);
+         Assert.DoesNotContain("0102-003-0041", html);
+         Assert.DoesNotContain("77777", html);
+      }
+
+      [Fact]
+      public void SearchingBySentStatusShowsTheSentRequest()
+      {
+         string html = HttpUtility.HtmlDecode(TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDAVALUOSTATUS", "E"));
+
+         Assert.Contains("0102-003-0041", html);
+         Assert.DoesNotContain("0205-001-0042", html);
+      }
+
+      [Fact]
+      public void CancellingASentRequestIsRefused()
+      {
+         string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDAVALUOSTATUS", "E");
+         string html = HttpUtility.HtmlDecode(TestRoot.Submit(Page, "", list, "EBUTTONDISPARETAREAS.CLICK.", "vSELECTED_0001", "true", "vTAREAS", "4"));
+
+         Assert.Contains("No se puede(n) cancelar", html);
+         Assert.Equal("E", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 5"));
+      }
+   }
+}
