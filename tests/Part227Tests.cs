@@ -56,5 +56,14 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No se puede(n) cancelar", html);
          Assert.Equal("E", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 5"));
       }
+
+      [Fact]
+      public void ApplyingTheTickedSentRequestAppliesItAndMakesItCurrent()
+      {
+         string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDAVALUOSTATUS", "E");
+         TestRoot.Submit(Page, "", list, "EBUTTONDISPARETAREAS.CLICK.", "vSELECTED_0001", "true", "vTAREAS", "2");
+
+         Assert.Equal("A|S", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus || '|' || SolicitudAvaluoSolVigente FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 5"));
+      }
    }
 }
