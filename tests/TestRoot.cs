@@ -41,9 +41,12 @@ namespace GeneXus.Programs.Tests
          foreach (string sql in Directory.GetFiles(System.IO.Path.Combine(Repo, "db"), "*.sql"))
          {
             string db = System.IO.Path.Combine(Path, "db", System.IO.Path.GetFileNameWithoutExtension(sql) + ".db");
+            string template = System.IO.Path.Combine(Path, System.IO.Path.GetFileName(db));
+            if (!File.Exists(template))
+               Exec(template, "BEGIN;\n" + File.ReadAllText(sql) + "\nCOMMIT;");
             SqliteConnection.ClearAllPools();
             File.Delete(db);
-            Exec(db, File.ReadAllText(sql));
+            File.Copy(template, db);
          }
       }
 
