@@ -351,5 +351,1719 @@ namespace GeneXus.Programs {
          oWriter.WriteEndElement();
       }
 
-   }
+   		public override short readxml( GXXMLReader oReader ,
+		                               string sName )
+		{
+			short GXSoapError = 1;
+			sTagName = oReader.Name;
+			GXSoapError = (short)(oReader.Read());
+			nOutParmCount = 0;
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
+			{
+				readOk = 0;
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CveFteMT") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Cveftemt = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CveEjeMT") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Cveejemt = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CveNumActDR") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Cvenumactdr = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CapituloPresupuestoInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Capitulopresupuestoinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CapituloPresupuestoFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Capitulopresupuestofinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ConceptoPresupuestoInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Conceptopresupuestoinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ConceptoPresupuestoFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Conceptopresupuestofinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EjeRectorInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ejerectorinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EjeRectorFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ejerectorfinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR01Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr01inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR02Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr02inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR03Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr03inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR04Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr04inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR05Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr05inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR06Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr06inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR07Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr07inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR08Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr08inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR09Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr09inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR10Inicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr10inicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntidadInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entidadinicial = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntidadFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entidadfinal = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR01Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr01final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR02Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr02final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR03Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr03final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR04Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr04final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR05Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr05final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR06Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr06final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR07Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr07final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR08Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr08final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR09Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr09final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntDR10Final") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entdr10final = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FuenteFinanciamientoInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Fuentefinanciamientoinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FuenteFinanciamientoFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Fuentefinanciamientofinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FuncionInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Funcioninicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FuncionFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Funcionfinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "SubFuncionInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Subfuncioninicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "SubFuncionFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Subfuncionfinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PartidaInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Partidainicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PartidaFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Partidafinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ProgramaInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Programainicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "SubProgramaInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Subprogramainicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "SubProgramaFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Subprogramafinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ProgramaFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Programafinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ProyectoInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Proyectoinicial = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ProyectoFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Proyectofinal = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PoliticaGobiernoInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Politicagobiernoinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PoliticaGobiernoFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Politicagobiernofinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EquidadGeneroInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Equidadgeneroinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EquidadGeneroFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Equidadgenerofinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PaisInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Paisinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PaisFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Paisfinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntidadFederativaInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entidadfederativainicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "EntidadFederativaFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Entidadfederativafinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "RegionInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Regioninicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "RegionFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Regionfinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "DistritoInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Distritoinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "DistritoFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Distritofinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "MunicipioInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Municipioinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "MunicipioFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Municipiofinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "LocalidadInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Localidadinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "LocalidadFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Localidadfinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "TituloReporte") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Tituloreporte = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "TituloReporte01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Tituloreporte01 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "TituloReporte02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Tituloreporte02 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "TituloReporte03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Tituloreporte03 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PeriodoInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Periodoinicial = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PeriodoFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Periodofinal = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FechaInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					if ( StringUtil.StrCmp(oReader.Value, "0000-00-00") == 0 )
+					{
+						gxTv_SdtSDTLimRepPres_Fechainicial = DateTime.MinValue;
+					}
+					else
+					{
+						gxTv_SdtSDTLimRepPres_Fechainicial = DateTimeUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
+					}
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FechaFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					if ( StringUtil.StrCmp(oReader.Value, "0000-00-00") == 0 )
+					{
+						gxTv_SdtSDTLimRepPres_Fechafinal = DateTime.MinValue;
+					}
+					else
+					{
+						gxTv_SdtSDTLimRepPres_Fechafinal = DateTimeUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( oReader.Value, 9, 2), ".")));
+					}
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaInicial01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctainicial01 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaInicial02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctainicial02 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaInicial03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctainicial03 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaInicial04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctainicial04 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaInicial05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctainicial05 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaFinal01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctafinal01 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaFinal02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctafinal02 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaFinal03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctafinal03 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaFinal04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctafinal04 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "CtaFinal05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Ctafinal05 = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "NivelCuentaReporte") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Nivelcuentareporte = (short)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAmpliacionDRAnual") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presampliaciondranual = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAumentosDRAnual") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presaumentosdranual = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresAutorizadoDRAnual") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presautorizadodranual = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresComprometidoDRAnual") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Prescomprometidodranual = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresDisminucionesDRAnual") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presdisminucionesdranual = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresEjercidoDRAnual") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presejercidodranual = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresModificadoDRAnual") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presmodificadodranual = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresReduccionesDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Presreduccionesdr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR01") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr01 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR02") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr02 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR03") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr03 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR04") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr04 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR05") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr05 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR06") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr06 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR07") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr07 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR08") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr08 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR09") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr09 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR10") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr10 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR11") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr11 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "PresSaldoDR12") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Pressaldodr12 = NumberUtil.Val( oReader.Value, true);
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirAutorizado") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluirautorizado = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirAumentos") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluiraumentos = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirAmpliaciones") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluirampliaciones = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirDisminuciones") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluirdisminuciones = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirReducciones") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluirreducciones = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirModificado") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluirmodificado = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirComprometido") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluircomprometido = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirEjercido") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluirejercido = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "IncluirSaldo") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Incluirsaldo = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "AccionesFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Accionesfinal = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "AccionesInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Accionesinicial = oReader.Value;
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ClasificadorInfoExternaFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Clasificadorinfoexternafinal = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "ClasificadorInfoExternaInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Clasificadorinfoexternainicial = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FinalidadFinal") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Finalidadfinal = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				if ( ( StringUtil.StrCmp(oReader.LocalName.TrimEnd(' '), "FinalidadInicial") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI.TrimEnd(' '), "") == 0 ) ) )
+				{
+					gxTv_SdtSDTLimRepPres_Finalidadinicial = (int)(NumberUtil.Val( oReader.Value, true));
+					if ( GXSoapError > 0 )
+					{
+						readOk = 1;
+					}
+				}
+				GXSoapError = (short)(oReader.Read());
+				nOutParmCount = (short)(nOutParmCount+1);
+				if ( readOk == 0 )
+				{
+					context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading " + sTagName + StringUtil.NewLine();
+					GXSoapError = (short)(nOutParmCount*-1);
+				}
+			}
+			return GXSoapError ;
+		}
+}
 }

@@ -826,5 +826,312 @@ namespace GeneXus.Programs {
 			// year 1999, month 12 and day 31. The separators at positions 5 and 8 are never read.
 			return DateTimeUtil.YMDToD( (int)(NumberUtil.Val( StringUtil.Substring( sValue, 1, 4), ".")), (int)(NumberUtil.Val( StringUtil.Substring( sValue, 6, 2), ".")), (int)(NumberUtil.Val( StringUtil.Substring( sValue, 9, 2), "."))) ;
 		}
-	}
+			public override void writexml( GXXMLWriter oWriter ,
+		                               string sName ,
+		                               string sNameSpace )
+		{
+			if ( StringUtil.StrCmp(StringUtil.RTrim( sName), "") == 0 )
+			{
+				sName = "WWControlTramitesSPSDT.WWControlTramitesSPSDTItem";
+			}
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( sNameSpace), "") != 0 ) && ( StringUtil.StrCmp(sNameSpace, "Tonal05") != 0 ) )
+			{
+				oWriter.WriteStartElement(sName+"ns:"+sName);
+				oWriter.WriteAttribute("xmlns:"+sName+"ns", sNameSpace);
+			}
+			else
+			{
+				oWriter.WriteStartElement(sName);
+			}
+			if ( StringUtil.StrCmp(sNameSpace, "Tonal05") != 0 )
+			{
+				oWriter.WriteAttribute("xmlns", "Tonal05");
+			}
+			oWriter.WriteElement("CveFteMT", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cveftemt));
+			oWriter.WriteElement("CveEjeMT", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cveejemt), 4, 0)));
+			oWriter.WriteElement("CveNue", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cvenue), 6, 0)));
+			oWriter.WriteElement("CveSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cvesp), 6, 0)));
+			oWriter.WriteElement("SolicitudPago", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Solicitudpago));
+			oWriter.WriteElement("NomBenef", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Nombenef));
+			oWriter.WriteElement("SaldoSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Saldosp, 18, 2)));
+			oWriter.WriteElement("FacSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Facsp));
+			oWriter.WriteElement("EdoSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Edosp));
+			oWriter.WriteElement("SolPagoFondoFinanciamiento", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Solpagofondofinanciamiento));
+			oWriter.WriteElement("SolPagoVersionProcedimiento", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Solpagoversionprocedimiento), 6, 0)));
+			oWriter.WriteElement("UltTraSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Ulttrasp), 3, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecsolpag )
+			{
+				oWriter.WriteElement("FecSolPag", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecsolpag)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecsolpag)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecsolpag)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecSolPag", sDateCnv);
+			}
+			oWriter.WriteElement("NumPerSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Numpersp), 2, 0)));
+			oWriter.WriteElement("NomSolSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Nomsolsp));
+			oWriter.WriteElement("CveTpoBen", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cvetpoben));
+			oWriter.WriteElement("DesTpoBen", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Destpoben));
+			oWriter.WriteElement("CveBenef", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cvebenef), 7, 0)));
+			oWriter.WriteElement("DesSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Dessp));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecvendsp )
+			{
+				oWriter.WriteElement("FecVenDSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecvendsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecvendsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecvendsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecVenDSP", sDateCnv);
+			}
+			oWriter.WriteElement("TipoPagoSolPago", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Tipopagosolpago));
+			oWriter.WriteElement("BenefCtaBancariaSolPag", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Benefctabancariasolpag), 6, 0)));
+			oWriter.WriteElement("RecSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Recsp));
+			oWriter.WriteElement("TpoAplSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Tpoaplsp));
+			oWriter.WriteElement("IndADEFA", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Indadefa));
+			oWriter.WriteElement("TpoCtaDepSolPag", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Tpoctadepsolpag));
+			oWriter.WriteElement("OrigenSolPag", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Origensolpag));
+			oWriter.WriteElement("ObservacionesSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Observacionessp));
+			oWriter.WriteElement("RespEnt", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Respent));
+			oWriter.WriteElement("CheEBenSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cheebensp));
+			oWriter.WriteElement("CtaPagSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Ctapagsp));
+			oWriter.WriteElement("SPCtaPag", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Spctapag));
+			oWriter.WriteElement("DtoPresSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Dtopressp), 10, 0)));
+			oWriter.WriteElement("IndSPLCxP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Indsplcxp));
+			oWriter.WriteElement("IndLoteSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Indlotesp));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecasp )
+			{
+				oWriter.WriteElement("FecASP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecasp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecasp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecasp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecASP", sDateCnv);
+			}
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecmsp )
+			{
+				oWriter.WriteElement("FecMSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecmsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecmsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecmsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecMSP", sDateCnv);
+			}
+			oWriter.WriteElement("EstadoSolicitudPago", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Estadosolicitudpago));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvfbeneficiario )
+			{
+				oWriter.WriteElement("FVFBeneficiario", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvfbeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvfbeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvfbeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FVFBeneficiario", sDateCnv);
+			}
+			oWriter.WriteElement("EdoBeneficiario", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Edobeneficiario));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvibeneficiario )
+			{
+				oWriter.WriteElement("FVIBeneficiario", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvibeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvibeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fvibeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FVIBeneficiario", sDateCnv);
+			}
+			oWriter.WriteElement("PerModSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Permodsp));
+			oWriter.WriteElement("MAXRENSOLP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Maxrensolp, 18, 2)));
+			oWriter.WriteElement("TRABADEFAS", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Trabadefas));
+			oWriter.WriteElement("REGEVESOLP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Regevesolp));
+			oWriter.WriteElement("CveTipoConceptoPago", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cvetipoconceptopago), 4, 0)));
+			oWriter.WriteElement("NombreTipoConceptoPago", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Nombretipoconceptopago));
+			oWriter.WriteElement("ExisteCuentaInstitucional", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Existecuentainstitucional), 4, 0)));
+			oWriter.WriteElement("CuentaInstitucional", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cuentainstitucional), 9, 0)));
+			oWriter.WriteElement("TRABTARINS", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Trabtarins));
+			oWriter.WriteElement("USUARIO", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Usuario));
+			oWriter.WriteElement("UsuarioConAcceso", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Usuarioconacceso), 4, 0)));
+			oWriter.WriteElement("NumCheSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Numchesp), 7, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecaplsp )
+			{
+				oWriter.WriteElement("FecAplSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecaplsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecaplsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecaplsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecAplSP", sDateCnv);
+			}
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecpagsp )
+			{
+				oWriter.WriteElement("FecPagSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecpagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecpagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecpagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecPagSP", sDateCnv);
+			}
+			oWriter.WriteElement("RenRegBco", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Renregbco), 9, 0)));
+			oWriter.WriteElement("ImpCheSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Impchesp, 18, 2)));
+			oWriter.WriteElement("SPCieOC", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Spcieoc));
+			oWriter.WriteElement("DComSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Dcomsp));
+			oWriter.WriteElement("OCSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Ocsp), 9, 0)));
+			oWriter.WriteElement("PorAntSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Porantsp, 6, 2)));
+			oWriter.WriteElement("AntCalSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Antcalsp, 18, 2)));
+			oWriter.WriteElement("AntAjuSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Antajusp, 18, 2)));
+			oWriter.WriteElement("CajaSPSolG", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cajaspsolg), 3, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecechesp )
+			{
+				oWriter.WriteElement("FecECheSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecechesp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecechesp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fecechesp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecECheSP", sDateCnv);
+			}
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fctapagsp )
+			{
+				oWriter.WriteElement("FCtaPagSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fctapagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fctapagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fctapagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FCtaPagSP", sDateCnv);
+			}
+			oWriter.WriteElement("CPBen01", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cpben01));
+			oWriter.WriteElement("CPBen02", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cpben02));
+			oWriter.WriteElement("CPBen03", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cpben03));
+			oWriter.WriteElement("CPBen04", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cpben04));
+			oWriter.WriteElement("CPBen05", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Cpben05));
+			oWriter.WriteElement("NCtaPagSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Nctapagsp), 10, 0)));
+			oWriter.WriteElement("ConRecSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Conrecsp), 9, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Feccrsp )
+			{
+				oWriter.WriteElement("FecCRSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Feccrsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Feccrsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Feccrsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecCRSP", sDateCnv);
+			}
+			oWriter.WriteElement("ImpCRSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Impcrsp, 18, 2)));
+			oWriter.WriteElement("ObsCRSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Obscrsp));
+			oWriter.WriteElement("NueSGSolPa", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Nuesgsolpa), 9, 0)));
+			oWriter.WriteElement("SolGCSolPa", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Solgcsolpa), 9, 0)));
+			oWriter.WriteElement("NueTramSPC", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Nuetramspc), 9, 0)));
+			oWriter.WriteElement("TramCxPSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Tramcxpsp), 4, 0)));
+			oWriter.WriteElement("LotTramCxP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Lottramcxp), 9, 0)));
+			oWriter.WriteElement("SPFonCaja", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Spfoncaja));
+			oWriter.WriteElement("SPAmoOC", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Spamooc));
+			oWriter.WriteElement("ImpAmoSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Impamosp, 18, 2)));
+			oWriter.WriteElement("FolioTransferenciaSP", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Foliotransferenciasp));
+			oWriter.WriteElement("IndTransferenciaSolPag", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Indtransferenciasolpag));
+			oWriter.WriteElement("TextoSolPag01", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Textosolpag01));
+			oWriter.WriteElement("BeneficiarioNotificado", StringUtil.RTrim( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Beneficiarionotificado));
+			oWriter.WriteElement("ImporteEnFacturas", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Importeenfacturas, 18, 2)));
+			oWriter.WriteElement("TotalCodificadoFacturas", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Totalcodificadofacturas, 18, 2)));
+			oWriter.WriteElement("UltSubTramSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Ultsubtramsp), 4, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fechaenviocomprometersp )
+			{
+				oWriter.WriteElement("FechaEnvioComprometerSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fechaenviocomprometersp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fechaenviocomprometersp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWControlTramitesSPSDT_WWControlTramitesSPSDTItem_Fechaenviocomprometersp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FechaEnvioComprometerSP", sDateCnv);
+			}
+			oWriter.WriteEndElement();
+		}
+}
 }

@@ -932,5 +932,297 @@ namespace GeneXus.Programs
 			// A positive value means the closing tag was reached with every element recognised.
 			return result ;
 		}
-	}
+			public override void writexml( GXXMLWriter oWriter ,
+		                               string sName ,
+		                               string sNameSpace )
+		{
+			if ( StringUtil.StrCmp(StringUtil.RTrim( sName), "") == 0 )
+			{
+				sName = "WWSVisSPSeleccionTipoPagoSDT.WWSVisSPSeleccionTipoPagoSDTItem";
+			}
+			if ( ( StringUtil.StrCmp(StringUtil.RTrim( sNameSpace), "") != 0 ) && ( StringUtil.StrCmp(sNameSpace, "Tonal05") != 0 ) )
+			{
+				oWriter.WriteStartElement(sName+"ns:"+sName);
+				oWriter.WriteAttribute("xmlns:"+sName+"ns", sNameSpace);
+			}
+			else
+			{
+				oWriter.WriteStartElement(sName);
+			}
+			if ( StringUtil.StrCmp(sNameSpace, "Tonal05") != 0 )
+			{
+				oWriter.WriteAttribute("xmlns", "Tonal05");
+			}
+			oWriter.WriteElement("TipoPagoSolPago", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Tipopagosolpago));
+			oWriter.WriteElement("SolicitudPago", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Solicitudpago));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecvendsp )
+			{
+				oWriter.WriteElement("FecVenDSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecvendsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecvendsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecvendsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecVenDSP", sDateCnv);
+			}
+			oWriter.WriteElement("NomBenef", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Nombenef));
+			oWriter.WriteElement("SaldoSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Saldosp, 18, 2)));
+			oWriter.WriteElement("SolPagoFondoFinanciamiento", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Solpagofondofinanciamiento));
+			oWriter.WriteElement("UltTraSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Ulttrasp), 3, 0)));
+			oWriter.WriteElement("EdoSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Edosp));
+			oWriter.WriteElement("CveFteMT", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cveftemt));
+			oWriter.WriteElement("CveEjeMT", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cveejemt), 4, 0)));
+			oWriter.WriteElement("CveNue", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cvenue), 6, 0)));
+			oWriter.WriteElement("CveSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cvesp), 6, 0)));
+			oWriter.WriteElement("FacSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Facsp));
+			oWriter.WriteElement("SolPagoVersionProcedimiento", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Solpagoversionprocedimiento), 6, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecsolpag )
+			{
+				oWriter.WriteElement("FecSolPag", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecsolpag)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecsolpag)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecsolpag)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecSolPag", sDateCnv);
+			}
+			oWriter.WriteElement("NumPerSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Numpersp), 2, 0)));
+			oWriter.WriteElement("NomSolSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Nomsolsp));
+			oWriter.WriteElement("CveTpoBen", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cvetpoben));
+			oWriter.WriteElement("DesTpoBen", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Destpoben));
+			oWriter.WriteElement("CveBenef", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cvebenef), 7, 0)));
+			oWriter.WriteElement("DesSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Dessp));
+			oWriter.WriteElement("BenefCtaBancariaSolPag", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Benefctabancariasolpag), 6, 0)));
+			oWriter.WriteElement("RecSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Recsp));
+			oWriter.WriteElement("CveFirEnt", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cvefirent), 2, 0)));
+			oWriter.WriteElement("NomFirEnt", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Nomfirent));
+			oWriter.WriteElement("PuesFirEnt", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Puesfirent));
+			oWriter.WriteElement("TpoAplSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Tpoaplsp));
+			oWriter.WriteElement("IndADEFA", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Indadefa));
+			oWriter.WriteElement("TpoCtaDepSolPag", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Tpoctadepsolpag));
+			oWriter.WriteElement("OrigenSolPag", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Origensolpag));
+			oWriter.WriteElement("ObservacionesSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Observacionessp));
+			oWriter.WriteElement("RespEnt", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Respent));
+			oWriter.WriteElement("CheEBenSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cheebensp));
+			oWriter.WriteElement("CtaPagSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Ctapagsp));
+			oWriter.WriteElement("SPCtaPag", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Spctapag));
+			oWriter.WriteElement("DtoPresSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Dtopressp), 10, 0)));
+			oWriter.WriteElement("IndSPLCxP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Indsplcxp));
+			oWriter.WriteElement("IndLoteSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Indlotesp));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecasp )
+			{
+				oWriter.WriteElement("FecASP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecasp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecasp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecasp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecASP", sDateCnv);
+			}
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecmsp )
+			{
+				oWriter.WriteElement("FecMSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecmsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecmsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecmsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecMSP", sDateCnv);
+			}
+			oWriter.WriteElement("EstadoSolicitudPago", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Estadosolicitudpago));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvfbeneficiario )
+			{
+				oWriter.WriteElement("FVFBeneficiario", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvfbeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvfbeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvfbeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FVFBeneficiario", sDateCnv);
+			}
+			oWriter.WriteElement("EdoBeneficiario", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Edobeneficiario));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvibeneficiario )
+			{
+				oWriter.WriteElement("FVIBeneficiario", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvibeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvibeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fvibeneficiario)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FVIBeneficiario", sDateCnv);
+			}
+			oWriter.WriteElement("PerModSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Permodsp));
+			oWriter.WriteElement("MAXRENSOLP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Maxrensolp, 18, 2)));
+			oWriter.WriteElement("TRABADEFAS", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Trabadefas));
+			oWriter.WriteElement("REGEVESOLP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Regevesolp));
+			oWriter.WriteElement("CveTipoConceptoPago", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cvetipoconceptopago), 4, 0)));
+			oWriter.WriteElement("NombreTipoConceptoPago", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Nombretipoconceptopago));
+			oWriter.WriteElement("ExisteCuentaInstitucional", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Existecuentainstitucional), 4, 0)));
+			oWriter.WriteElement("CuentaInstitucional", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cuentainstitucional), 9, 0)));
+			oWriter.WriteElement("TRABTARINS", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Trabtarins));
+			oWriter.WriteElement("USUARIO", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Usuario));
+			oWriter.WriteElement("UsuarioConAcceso", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Usuarioconacceso), 4, 0)));
+			oWriter.WriteElement("NumCheSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Numchesp), 7, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecaplsp )
+			{
+				oWriter.WriteElement("FecAplSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecaplsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecaplsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecaplsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecAplSP", sDateCnv);
+			}
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecpagsp )
+			{
+				oWriter.WriteElement("FecPagSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecpagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecpagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecpagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecPagSP", sDateCnv);
+			}
+			oWriter.WriteElement("RenRegBco", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Renregbco), 9, 0)));
+			oWriter.WriteElement("ImpCheSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Impchesp, 18, 2)));
+			oWriter.WriteElement("SPCieOC", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Spcieoc));
+			oWriter.WriteElement("DComSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Dcomsp));
+			oWriter.WriteElement("OCSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Ocsp), 9, 0)));
+			oWriter.WriteElement("PorAntSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Porantsp, 6, 2)));
+			oWriter.WriteElement("AntCalSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Antcalsp, 18, 2)));
+			oWriter.WriteElement("AntAjuSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Antajusp, 18, 2)));
+			oWriter.WriteElement("CajaSPSolG", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cajaspsolg), 3, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecechesp )
+			{
+				oWriter.WriteElement("FecECheSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecechesp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecechesp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fecechesp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecECheSP", sDateCnv);
+			}
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fctapagsp )
+			{
+				oWriter.WriteElement("FCtaPagSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fctapagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fctapagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Fctapagsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FCtaPagSP", sDateCnv);
+			}
+			oWriter.WriteElement("CPBen01", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cpben01));
+			oWriter.WriteElement("CPBen02", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cpben02));
+			oWriter.WriteElement("CPBen03", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cpben03));
+			oWriter.WriteElement("CPBen04", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cpben04));
+			oWriter.WriteElement("CPBen05", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Cpben05));
+			oWriter.WriteElement("NCtaPagSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Nctapagsp), 10, 0)));
+			oWriter.WriteElement("ConRecSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Conrecsp), 9, 0)));
+			if ( DateTime.MinValue == gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Feccrsp )
+			{
+				oWriter.WriteElement("FecCRSP", "0000-00-00");
+			}
+			else
+			{
+				sDateCnv = "";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Feccrsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "0000", 1, 4-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Feccrsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				sDateCnv += "-";
+				sNumToPad = StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Feccrsp)), 10, 0));
+				sDateCnv = sDateCnv + StringUtil.Substring( "00", 1, 2-StringUtil.Len( sNumToPad)) + sNumToPad;
+				oWriter.WriteElement("FecCRSP", sDateCnv);
+			}
+			oWriter.WriteElement("ImpCRSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Impcrsp, 18, 2)));
+			oWriter.WriteElement("ObsCRSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Obscrsp));
+			oWriter.WriteElement("NueSGSolPa", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Nuesgsolpa), 9, 0)));
+			oWriter.WriteElement("SolGCSolPa", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Solgcsolpa), 9, 0)));
+			oWriter.WriteElement("NueTramSPC", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Nuetramspc), 9, 0)));
+			oWriter.WriteElement("TramCxPSP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Tramcxpsp), 4, 0)));
+			oWriter.WriteElement("LotTramCxP", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Lottramcxp), 9, 0)));
+			oWriter.WriteElement("SPFonCaja", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Spfoncaja));
+			oWriter.WriteElement("SPAmoOC", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Spamooc));
+			oWriter.WriteElement("ImpAmoSP", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Impamosp, 18, 2)));
+			oWriter.WriteElement("FolioTransferenciaSP", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Foliotransferenciasp));
+			oWriter.WriteElement("IndTransferenciaSolPag", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Indtransferenciasolpag));
+			oWriter.WriteElement("TextoSolPag01", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Textosolpag01));
+			oWriter.WriteElement("BeneficiarioNotificado", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Beneficiarionotificado));
+			oWriter.WriteElement("Seleccion", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Seleccion), 1, 0)));
+			oWriter.WriteElement("RFCBenef", StringUtil.RTrim( gxTv_SdtWWSVisSPSeleccionTipoPagoSDT_WWSVisSPSeleccionTipoPagoSDTItem_Rfcbenef));
+			oWriter.WriteEndElement();
+		}
+}
 }
