@@ -2266,6 +2266,8 @@ CREATE TABLE AL23PredioColindancias (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL,
    PredioColindanciasId INTEGER NOT NULL,
+   PredioColindanciasMedidaMts NUMERIC,
+   PredioColindanciasDescripcion TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioColindanciasId)
 );
 
