@@ -248,7 +248,10 @@ namespace GeneXus.Programs {
                   stmt.SetParameter(30, (int)parms[56]);
                   return;
                default :
-                  stmt.SetParameter(1, (string)parms[0]);
+                  if ( parms.Length > 0 )
+                  {
+                     stmt.SetParameter(1, (string)parms[0]);
+                  }
                   if ( parms.Length > 1 )
                   {
                      stmt.SetParameter(2, (int)parms[1]);
