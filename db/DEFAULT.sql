@@ -3861,3 +3861,44 @@ CREATE TABLE TipoInmueble23 (
    TipoInmuebleDefinicion TEXT,
    PRIMARY KEY (CveFteMT, TipoInmuebleId)
 );
+
+-- part 248
+-- The requests for a property's deed data as the list wwsolicituddatosescriturales reads them: the
+-- requests of CTSolicitudDatosEscrituralesT2 (written by 192's screen) with the property's cadastral
+-- key and the person subtype's name and address, as 192's join T005K9 reads them.
+CREATE VIEW SolicitudDatosEscrituralesSDT AS SELECT TM1.*, T2.PredioCveCatastral AS SubtipoPredioDatosEscCveCatastral,
+   T3.SubtipoPersonaNombre AS SubtipoPersonaDatosEscNombre, T3.SubtipoPersonaDireccion AS SubtipoPersonaDatosEscDireccion
+   FROM CTSolicitudDatosEscrituralesT2 TM1
+   LEFT JOIN AlPredio T2 ON T2.CveFteMT = TM1.CveFteMT AND T2.PredioId = TM1.SubtipoPredioDatosEscId
+   LEFT JOIN SUBTIPOPERSONA T3 ON T3.CveFteMT = TM1.CveFteMT AND T3.SubtipoPersonaId = TM1.SubtipoPersonaDatosEscId;
+
+-- The properties whose deed data aplicarsolicituddatosescriturales writes.
+CREATE TABLE CTPredios (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   TipoDocumentoId INTEGER,
+   PredioEscNumDoc TEXT,
+   PredioEscVolDoc TEXT,
+   PredioEscTomoDoc TEXT,
+   PredioEscLibroDoc TEXT,
+   PredioEscFolioDoc TEXT,
+   PredioEscNoBoleta TEXT,
+   PredioEscFolioBol TEXT,
+   PredioEscPartidaBol TEXT,
+   PredioEscAFojasBol TEXT,
+   PredioEscTomoBol TEXT,
+   PredioEscSeccionBol TEXT,
+   PredioEscActoBol TEXT,
+   PredioEscLugarReg TEXT,
+   PredioEscFechaReg TEXT,
+   PredioEscEntidadCorett TEXT,
+   PredioEscOrigen TEXT,
+   PredioContribuyenteNombre TEXT,
+   PredioNotaria INTEGER,
+   PredioFechaEscritura TEXT,
+   PredioDireccionPropietario TEXT,
+   CatastroNombrePropietarioAnterior TEXT,
+   CatastroDatosEscriturales TEXT,
+   CatastroDatosEscrituralesAnteriores TEXT,
+   PRIMARY KEY (CveFteMT, PredioId)
+);

@@ -1871,3 +1871,8 @@ CREATE TABLE TTLIDCFUNCIONAACTOBLI (
    LicenciasFuncionamientoObligacionImporte NUMERIC,
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
 );
+
+-- part 248
+-- The document types as the list wwsolicituddatosescriturales names them (its lookup H00FG3).
+CREATE VIEW SubtipoTipoDocumentoSDT AS SELECT CveFteMT, TipoDocumentoId AS SubtipoTipoDocumentoId,
+   TipoDocumentoNombre AS SubtipoTipoDocumentoNombre FROM TipoDocumento;

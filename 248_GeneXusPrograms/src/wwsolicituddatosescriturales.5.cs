@@ -372,7 +372,7 @@ namespace GeneXus.Programs
          context.Gx_err = 0;
       }
 
-      private long subGrid_Rows ;
+      private int subGrid_Rows ;
       private long A2254SolicitudDatosEscrituralesReciboFolio ;
       private long A2225SubtipoPredioDatosEscId ;
       private long GRID_nFirstRecordOnPage ;
@@ -676,7 +676,7 @@ namespace GeneXus.Programs
    /// Data-store helper for pr_default. It declares the single cursor H00FG2 and copies each
    /// fetched row into the buffers passed in.
    /// </summary>
-   public class wwsolicituddatosescriturales__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class wwsolicituddatosescriturales__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -783,7 +783,7 @@ namespace GeneXus.Programs
  /// Data-store helper for pr_telsalia. It has one cursor, H00FG3, which reads a document type name
  /// by its id.
  /// </summary>
- public class wwsolicituddatosescriturales__telsalia : DataStoreHelperBase, IDataStoreHelper
+ public partial class wwsolicituddatosescriturales__telsalia : DataStoreHelperBase, IDataStoreHelper
  {
     public ICursor[] getCursors( )
     {
@@ -798,6 +798,7 @@ namespace GeneXus.Programs
     {
        Object[] prmH00FG3;
        prmH00FG3 = new Object[] {
+       new ParDef("SubtipoTipoDocumentoId",GXType.Int32,6,0){Nullable=true}
        } ;
        // Reads the name of the document type whose id equals @SubtipoTipoDocumentoId, also without
        // taking locks.

@@ -38,11 +38,144 @@ namespace GeneXus.Data.NTier
       // of its own (gone with the connection, as the session value goes with the session), padded to 128.
       static readonly Regex ContextInfo = new Regex(@"^\s*DECLARE\s+@(\w+)\s+BINARY\s*\(\s*128\s*\)\s*;\s*select\s+@\1\s*=\s*CAST\s*\(\s*('(?:[^']|'')*')\s*\+\s*SPACE\s*\(\s*128\s*\)\s+as\s+BINARY\s*\(\s*128\s*\)\s*\)\s*;\s*SET\s+CONTEXT_INFO\s+@\1\s*;?\s*$", RegexOptions.IgnoreCase);
 
+      // A statement written as a batch of SQL Server's procedural language (DECLARE @v …; SET @v = …;
+      // IF (cond) BEGIN … END ELSE BEGIN … END; SELECT @v Id): SQLite has no variables nor IF, so each
+      // statement of the batch runs with the conditions of the branches it stands in added to its WHERE,
+      // a variable holding an expression is replaced by it, and the count variable (@@ROWCOUNT) and the
+      // final SELECT of it are dropped (the statement is run for its changes).
+      static readonly Regex BatchDeclare = new Regex(@"\bDECLARE\s+@\w+\s+AS\s+\w+\s*(\(\s*\d+\s*\))?", RegexOptions.IgnoreCase);
+      static readonly Regex BatchSet = new Regex(@"\bSET\s+@(\w+)\s*=\s*(\w+\s*\((?:[^()]|\([^()]*\))*\)|@\w+|'[^']*'|\d+)\s*;?", RegexOptions.IgnoreCase);
+      static readonly Regex BatchSelect = new Regex(@"\bSELECT\s+@(\w+)\s+\w+\s*;?\s*$", RegexOptions.IgnoreCase);
+
+      static string Batch(string sql)
+      {
+         if (!Regex.IsMatch(sql, @"^\s*DECLARE\s+@\w+\s+AS\s", RegexOptions.IgnoreCase))
+            return sql;
+         string s = BatchDeclare.Replace(sql, " ");
+         var counted = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
+         foreach (Match m in BatchSet.Matches(s))
+            if (m.Groups[2].Value.IndexOf("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase) >= 0)
+               counted.Add(m.Groups[1].Value);
+         var values = new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+         s = BatchSet.Replace(s, m =>
+         {
+            if (!counted.Contains(m.Groups[1].Value) && !values.ContainsKey(m.Groups[1].Value))
+               values[m.Groups[1].Value] = m.Groups[2].Value;
+            return " ";
+         });
+         s = BatchSelect.Replace(s, " ");
+         foreach (var v in values)
+            s = Regex.Replace(s, "@" + v.Key + @"\b", v.Value.Replace("$", "$$"), RegexOptions.IgnoreCase);
+         var statements = new System.Collections.Generic.List<string>();
+         int at = 0;
+         BatchBlock(s, ref at, s.Length, "", statements);
+         return string.Join("; ", statements);
+      }
+
+      static void BatchBlock(string s, ref int at, int end, string cond, System.Collections.Generic.List<string> statements)
+      {
+         while (true)
+         {
+            while (at < end && (char.IsWhiteSpace(s[at]) || s[at] == ';')) at++;
+            if (at >= end) return;
+            if (BatchWord(s, at, "IF"))
+            {
+               at += 2;
+               while (char.IsWhiteSpace(s[at])) at++;
+               int open = at;
+               at = BatchClose(s, at) + 1;
+               string c = s.Substring(open, at - open);
+               string inner = cond.Length == 0 ? c : cond + " AND " + c;
+               BatchBranch(s, ref at, inner, statements);
+               int save = at;
+               while (at < end && char.IsWhiteSpace(s[at])) at++;
+               if (BatchWord(s, at, "ELSE"))
+               {
+                  at += 4;
+                  string other = (cond.Length == 0 ? "" : cond + " AND ") + "NOT " + c;
+                  BatchBranch(s, ref at, other, statements);
+               }
+               else
+                  at = save;
+               continue;
+            }
+            // A statement: up to the next ";" outside quotes and parentheses, or the end of the block.
+            int start = at, depth = 0;
+            bool quoted = false;
+            for (; at < end; at++)
+            {
+               char ch = s[at];
+               if (ch == '\'') quoted = !quoted;
+               if (quoted) continue;
+               if (ch == '(') depth++;
+               if (ch == ')') depth--;
+               if (depth == 0 && (ch == ';' || BatchWord(s, at, "END") || BatchWord(s, at, "IF"))) break;
+            }
+            string statement = s.Substring(start, at - start).Trim();
+            if (statement.Length > 0)
+               statements.Add(BatchWhere(statement, cond));
+         }
+      }
+
+      /// <summary>A branch: BEGIN … END (its statements under cond), or one statement.</summary>
+      static void BatchBranch(string s, ref int at, string cond, System.Collections.Generic.List<string> statements)
+      {
+         while (char.IsWhiteSpace(s[at])) at++;
+         if (!BatchWord(s, at, "BEGIN"))
+         {
+            int stop = s.IndexOf(';', at);
+            BatchBlock(s, ref at, stop < 0 ? s.Length : stop, cond, statements);
+            return;
+         }
+         at += 5;
+         int depth = 1, close = at;
+         bool quoted = false;
+         for (; close < s.Length; close++)
+         {
+            if (s[close] == '\'') quoted = !quoted;
+            if (quoted) continue;
+            if (BatchWord(s, close, "BEGIN")) depth++;
+            else if (BatchWord(s, close, "END") && --depth == 0) break;
+         }
+         BatchBlock(s, ref at, close, cond, statements);
+         at = close + 3;
+      }
+
+      static bool BatchWord(string s, int at, string word)
+      {
+         return at + word.Length <= s.Length && string.Compare(s, at, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0
+            && (at == 0 || !char.IsLetterOrDigit(s[at - 1]) && s[at - 1] != '_' && s[at - 1] != '@')
+            && (at + word.Length == s.Length || !char.IsLetterOrDigit(s[at + word.Length]) && s[at + word.Length] != '_');
+      }
+
+      static int BatchClose(string s, int open)
+      {
+         int depth = 0;
+         for (int i = open; i < s.Length; i++)
+         {
+            if (s[i] == '(') depth++;
+            else if (s[i] == ')' && --depth == 0) return i;
+         }
+         return s.Length - 1;
+      }
+
+      /// <summary>An UPDATE or DELETE runs only where cond holds: cond joins its WHERE.</summary>
+      static string BatchWhere(string statement, string cond)
+      {
+         if (cond.Length == 0 || !Regex.IsMatch(statement, @"^(UPDATE|DELETE)\b", RegexOptions.IgnoreCase))
+            return statement;
+         Match where = Regex.Match(statement, @"\bWHERE\b(?![^()]*\))", RegexOptions.IgnoreCase | RegexOptions.RightToLeft);
+         if (!where.Success)
+            return statement + " WHERE " + cond;
+         return statement.Substring(0, where.Index) + "WHERE (" + statement.Substring(where.Index + 5).Trim() + ") AND " + cond;
+      }
+
       public static string Translate(string sql)
       {
          if (ContextInfo.IsMatch(sql))
             return ContextInfo.Replace(sql, "CREATE TEMP TABLE IF NOT EXISTS context_info (info BLOB); DELETE FROM context_info; INSERT INTO context_info (info) VALUES (CAST(substr($2 || printf('%128s', ''), 1, 128) AS BLOB));");
          string s = ColonParameters(sql);
+         s = Batch(s);
          s = Lateral(s);
          s = TableHints.Replace(s, "");
          s = OwnerPrefix.Replace(s, "");
