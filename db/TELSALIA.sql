@@ -411,6 +411,8 @@ CREATE TABLE TECOMERCIOOBLIGACION (
    ComercioObligacionPeriodo INTEGER,
    ComercioObligacionImporte NUMERIC,
    ComercioObligacionEstatus TEXT,
+   ComercioObligacionObservaciones TEXT,
+   ComercioObligacionUsuario TEXT,
    PRIMARY KEY (CveFteMT, ComercioId, ComercioObligacionId)
 );
 

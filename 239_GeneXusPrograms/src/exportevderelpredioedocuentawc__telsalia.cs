@@ -154,6 +154,11 @@ namespace GeneXus.Programs {
          }
       }
 
+      public override string getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
+
    }
 
 }
