@@ -421,7 +421,7 @@ namespace GeneXus.Programs
         /// Offset of the first record on the current grid page. 0 is the first page, and every
         /// filter or sort change resets it to 0.
         /// </summary>
-        private int GRID_nFirstRecordOnPage;
+        private long GRID_nFirstRecordOnPage;
         /// <summary>
         /// Set true during ENTER when any posted filter or the sort order differs from its current
         /// value. WEIK2 sets it true unconditionally.
