@@ -120,6 +120,11 @@ CREATE TABLE COQPAGOPAQUETE (
    PagoPaqueteBanco TEXT,
    PagoPaqueteFechaDocumento DATE,
    PagoPaqueteReferencia TEXT,
+   PagoPaqueteObservaciones TEXT,
+   PagoPaqueteUtilizaObs TEXT,
+   PagoPaqueteConPredCar INTEGER,
+   PagoPaqueteImprimeReverso TEXT,
+   PagoPaqueteConPredRev INTEGER,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId)
 );
 
