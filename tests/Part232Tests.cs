@@ -106,6 +106,7 @@ namespace GeneXus.Programs.Tests
          string view = Text(TestRoot.Request(Page, "viewer,MTULUM,3,2026-12-10,CAJ1,7"));
          Assert.Contains("name=\"PAGOPAQUETERECIBIDOIMPORTE\" id=\"PAGOPAQUETERECIBIDOIMPORTE\" value=\"500.00\" maxlength=\"18\" readonly=\"readonly\"", view);
          Assert.DoesNotContain("EENTER.", view);
+         Assert.DoesNotContain("<input type=\"text\" name=\"nRcdDeleted_173_0001\"", view);
 
          string next = Text(TestRoot.Submit(Page, "", Get(), "ENEXT."));
          Assert.Contains("name=\"PAGOPAQUETEID\" id=\"PAGOPAQUETEID\" value=\"8\"", next);

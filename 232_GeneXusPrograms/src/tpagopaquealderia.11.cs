@@ -375,7 +375,7 @@ namespace GeneXus.Programs {
       /// One row of the grid with the values as loaded (Z), the amount as loaded (O1569) and the
       /// row's flags. The row's delete flag (nRcdDeleted_173_, which the reading of the row takes
       /// over the visible column) is the cell of the "Eliminar" column, so that a 1 typed there
-      /// deletes a stored row on Confirm.
+      /// deletes a stored row on Confirm (read-only in display mode).
       /// </summary>
       protected void SendRow42173( )
       {
@@ -434,7 +434,7 @@ namespace GeneXus.Programs {
          StyleString = "";
          ROClassString = ClassString;
          TempTags = " gxoch1=\"gx.fn.setControlValue('"+"nIsMod_173_"+sGXsfl_50_idx+"',1);\"  onfocus=\"gx.evt.onfocus(this, 51,'',false,'"+sGXsfl_50_idx+"',50)\"";
-         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)"nRcdDeleted_173_"+sGXsfl_50_idx,StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_173), 4, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(nRcdDeleted_173), "ZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" ","","","","",(string)edtavnRcdDeleted_173_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(int)edtavnRcdDeleted_173_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)50,(short)1,(short)-1,(bool)true,"right"});
+         Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)"nRcdDeleted_173_"+sGXsfl_50_idx,StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_173), 4, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(nRcdDeleted_173), "ZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" ","","","","",(string)edtavnRcdDeleted_173_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(int)((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? 0 : edtavnRcdDeleted_173_Enabled),(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)50,(short)1,(short)-1,(bool)true,"right"});
          SendEdit( edtPagoPaqueteGrupoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1564PagoPaqueteGrupoId), 8, 0, ".", "")), edtPagoPaqueteGrupoId_Jsonclick, edtPagoPaqueteGrupoId_Enabled, 8, 52, "right") ;
          SendEdit( edtPagoPaqueteTramiteId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1565PagoPaqueteTramiteId), 8, 0, ".", "")), edtPagoPaqueteTramiteId_Jsonclick, edtPagoPaqueteTramiteId_Enabled, 8, 53, "right") ;
          SendEdit( edtPagoPaqueteSolicitudId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1566PagoPaqueteSolicitudId), 16, 0, ".", "")), edtPagoPaqueteSolicitudId_Jsonclick, edtPagoPaqueteSolicitudId_Enabled, 16, 54, "right") ;
