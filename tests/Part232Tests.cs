@@ -84,6 +84,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CheckShowsTheNewTotalAndStoresNothing()
+      {
+         Seed("7");
+
+         string html = Text(TestRoot.Submit(Page, "", Get(), "ECHECK.", "PAGOPAQUETEIMPORTE_0001", "100"));
+
+         Assert.Contains("name=\"PAGOPAQUETETOTALIMPORTE\" id=\"PAGOPAQUETETOTALIMPORTE\" value=\"190.50\"", html);
+         Assert.Equal(440.5, System.Convert.ToDouble(TestRoot.Scalar("TELSALIA", "SELECT SUM(PagoPaqueteImporte) FROM COQPAGOPAQUETESOLICITUDES")));
+      }
+
+      [Fact]
       public void ALoadedRequestIsUpdatedOneMarkedIsRemovedAndThePackageIsDeletedWithItsRequests()
       {
          Seed("7");
@@ -117,6 +128,7 @@ namespace GeneXus.Programs.Tests
       {
          Assert.Contains("No existe 'Control de asignación de cajas'.", Save("OTRO", "301", "350", "CD"));
          Assert.Contains("Campo Tipo de cobro fuera de rango", Save("CAJ1", "301", "350", "XX"));
+         Assert.Contains("No existe 'Control de asignación de cajas'.", Text(TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "ELSCR.", Key("OTRO", "7"))));
 
          Assert.Equal(0L, Count("COQPAGOPAQUETE") + Count("COQPAGOPAQUETESOLICITUDES"));
       }
