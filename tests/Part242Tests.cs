@@ -27,11 +27,11 @@ namespace GeneXus.Programs.Tests
          return (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM " + table);
       }
 
-      static string Insert(string parcel)
+      static string Insert(string parcel, string principal = "21")
       {
          string prm = "INS,MTULUM,0";
          return TestRoot.Submit(Page, prm, TestRoot.Request(Page, prm), "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLICITUDFUSIONPREDIOSID", "6",
-            "W0001SOLICITUDFUSIONPREDIOSFECHACREACION", "12/12/2026", "W0001SOLICITUDFUSIONPREDIOSSTATUS", "N", "W0001PREDIOPRINCIPALFUSIONID", "21",
+            "W0001SOLICITUDFUSIONPREDIOSFECHACREACION", "12/12/2026", "W0001SOLICITUDFUSIONPREDIOSSTATUS", "N", "W0001PREDIOPRINCIPALFUSIONID", principal,
             "W0001SUBTIPOPREDIOID_0001", parcel, "W0001nIsMod_100_0001", "1");
       }
 
@@ -96,12 +96,14 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(1L, Count("AL23SolicitudFusionPredios"));
       }
 
-      [Fact]
-      public void APropertyThatDoesNotExistIsRefused()
+      [Theory]
+      [InlineData("21", "99", "No existe &#39;Subtipo Predio&#39;.")]
+      [InlineData("98", "22", "No existe &#39;Predio Principal Fusion&#39;.")]
+      public void APropertyThatDoesNotExistIsRefused(string principal, string parcel, string message)
       {
-         string html = Insert("99");
+         string html = Insert(parcel, principal);
 
-         Assert.Contains("No existe &#39;Subtipo Predio&#39;.", html);
+         Assert.Contains(message, html);
          Assert.Equal(0L, (long)TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudFusionPredios WHERE SolicitudFusionPrediosId = 6"));
       }
 
