@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 			if ( StringUtil.Len( sPrefix) == 0 )
 			{
 				context.WriteHtmlText( "<title>") ;
-				context.WriteHtmlText( "Solicitud Modificacion Datos ZenmeTix") ;
+				context.WriteHtmlText( "Solicitud Modificacion Datos Interfaz") ;
 				context.WriteHtmlTextNl( "</title>") ;
 				// The BASE tag is written only when sDynURL is non-empty. When present, relative
 				// links on the page resolve against it.

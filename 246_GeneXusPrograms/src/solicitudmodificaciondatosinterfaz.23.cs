@@ -825,6 +825,9 @@ namespace GeneXus.Programs {
          // Inserting, removing or reordering an entry shifts every later cursor onto the wrong
          // buffers. Within an entry, buffers must follow the column order the cursor fetches. A
          // nullable column takes two slots, its value array and then its n-flag array.
+         // The given pieces of this screen number the cursors after the header's counter update
+         // one lower than the sibling solicitudmodificaciondatoszenmetix does, so the sibling's
+         // check of use destinations before a delete (T006B80) is the last entry, at 62.
          this.pr_default = new GeneXus.Data.NTier.DataStoreProvider( context,
          new solicitudmodificaciondatosinterfaz__default(),
             new Object[][] {

@@ -510,7 +510,7 @@ namespace GeneXus.Programs {
          {
             Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
-            Form.Meta.addItem("Description", "Solicitud Modificacion Datos ZenmeTix", 0) ;
+            Form.Meta.addItem("Description", "Solicitud Modificacion Datos Interfaz", 0) ;
             context.wjLoc = "";
             context.nUserReturn = 0;
             context.wbHandled = 0;
