@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1780 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1780 == 0 ) )
          {
             A1781CveFteIngActualizacionDescripcion = T004H5_A1781CveFteIngActualizacionDescripcion[0];
             // Pushes the new value to the browser through the AJAX response, so the page shows it
@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1796 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1796 == 0 ) )
          {
             A1797CveFteIngRecargosDescripcion = T004H6_A1797CveFteIngRecargosDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1797CveFteIngRecargosDescripcion", A1797CveFteIngRecargosDescripcion);
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1792 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1792 == 0 ) )
          {
             A1793CveFteIngImpuestoDescripcion = T004H7_A1793CveFteIngImpuestoDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1793CveFteIngImpuestoDescripcion", A1793CveFteIngImpuestoDescripcion);
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1782 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1782 == 0 ) )
          {
             A1783CveFteIngDescuentoActualizacionDescripcion = T004H8_A1783CveFteIngDescuentoActualizacionDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1783CveFteIngDescuentoActualizacionDescripcion", A1783CveFteIngDescuentoActualizacionDescripcion);
@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1790 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1790 == 0 ) )
          {
             A1791CveFteIngDescuentoRecargosDescripcion = T004H9_A1791CveFteIngDescuentoRecargosDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1791CveFteIngDescuentoRecargosDescripcion", A1791CveFteIngDescuentoRecargosDescripcion);
@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1786 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1786 == 0 ) )
          {
             A1787CveFteIngDescuentoAutoridadImpuestoDescripcion = T004H10_A1787CveFteIngDescuentoAutoridadImpuestoDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1787CveFteIngDescuentoAutoridadImpuestoDescripcion", A1787CveFteIngDescuentoAutoridadImpuestoDescripcion);
@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1784 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1784 == 0 ) )
          {
             A1785CveFteIngDescuentoAutoridadActualizacionDescripcion = T004H11_A1785CveFteIngDescuentoAutoridadActualizacionDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1785CveFteIngDescuentoAutoridadActualizacionDescripcion", A1785CveFteIngDescuentoAutoridadActualizacionDescripcion);
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1788 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1788 == 0 ) )
          {
             A1789CveFteIngDescuentoAutoridadRecargosDescripcion = T004H12_A1789CveFteIngDescuentoAutoridadRecargosDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1789CveFteIngDescuentoAutoridadRecargosDescripcion", A1789CveFteIngDescuentoAutoridadRecargosDescripcion);
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1798 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1798 == 0 ) )
          {
             A1799CveFteIngReimpresionLicenciaDescripcion = T004H13_A1799CveFteIngReimpresionLicenciaDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1799CveFteIngReimpresionLicenciaDescripcion", A1799CveFteIngReimpresionLicenciaDescripcion);
@@ -263,7 +263,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1800 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1800 == 0 ) )
          {
             A1801CveFteIngRenovacionLicenciaDescrpcion = T004H14_A1801CveFteIngRenovacionLicenciaDescrpcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1801CveFteIngRenovacionLicenciaDescrpcion", A1801CveFteIngRenovacionLicenciaDescrpcion);
@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1794 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1794 == 0 ) )
          {
             A1795CveFteIngIncorporacionLicenciaDescripcion = T004H15_A1795CveFteIngIncorporacionLicenciaDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1795CveFteIngIncorporacionLicenciaDescripcion", A1795CveFteIngIncorporacionLicenciaDescripcion);
