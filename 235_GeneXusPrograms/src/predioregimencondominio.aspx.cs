@@ -71,10 +71,9 @@ namespace GeneXus.Programs
 								{
 									if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
 									{
-										// This sits inside AnyError == 0, so only a non-empty
-										// sPrefix sets nUserReturn here. In other words, it is set
-										// only when the form runs embedded as a component.
-										if ( ( AnyError != 0 ) || ( StringUtil.Len( sPrefix) != 0 ) )
+										// Only the form run on its own (no prefix) returns to its
+										// caller; embedded as a component it stays and is drawn.
+										if ( ( AnyError == 0 ) && ( StringUtil.Len( sPrefix) == 0 ) )
 										{
 											context.nUserReturn = 1;
 										}
@@ -134,7 +133,7 @@ namespace GeneXus.Programs
 							{
 								if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
 								{
-									if ( ( AnyError != 0 ) || ( StringUtil.Len( sPrefix) != 0 ) )
+									if ( ( AnyError == 0 ) && ( StringUtil.Len( sPrefix) == 0 ) )
 									{
 										context.nUserReturn = 1;
 									}
