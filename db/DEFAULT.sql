@@ -571,6 +571,8 @@ CREATE TABLE Predio (
    PredioAreaGolfBajo REAL,
    CveCatastral TEXT,
    EfaultId INTEGER,
+   ContribuyenteId INTEGER,
+   CoeficienteUrbanizacionId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -880,6 +882,8 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioUsuarioEnviaSol,
    SolAltaPredioFechaEnviaSol,
    SolAltaPredioHoraEnviaSol,
+   SolAltaPredioDelegacion INTEGER,
+   SolAltaPredioSumaMetrosConstruidos REAL,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 CREATE TABLE SolAltaPredioConstruccion (
@@ -1636,6 +1640,14 @@ CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosCondominio TEXT,
    SolicitudDivisionPrediosCalculoAutomatico TEXT,
    EstadoFisicoId INTEGER,
+   CoeficienteZonaSolDivisionId INTEGER,
+   CoeficienteUbicacionSolDivisionId INTEGER,
+   CoeficienteFrenteSolDivisionId INTEGER,
+   CoeficienteSuperficieSolDivisionId INTEGER,
+   CoeficienteUrbanizacionSolDivId INTEGER,
+   EjercicioSolDivisionId INTEGER,
+   EstadoFisicoSolDivId INTEGER,
+   SolicitudDivisionPrediosSumaMConstruido REAL,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -2602,6 +2614,8 @@ CREATE TABLE CoeficienteUbicacion (
    EjeMT INTEGER NOT NULL,
    CoeficienteUbicacionId INTEGER NOT NULL,
    CoeficienteSueloHabitacional NUMERIC,
+   CoeficienteUbicacionHabitacional REAL,
+   CoeficienteUbicacionComercial REAL,
    PRIMARY KEY (CveFteMT, EjeMT, CoeficienteUbicacionId)
 );
 
@@ -3213,6 +3227,11 @@ CREATE TABLE Colonia (
    PredioLocalidadId,
    PredioColoniaId,
    PredioColoniaNombre,
+   CveFteMT TEXT,
+   CveEmp INTEGER,
+   CatastroId INTEGER,
+   DelegacionId INTEGER,
+   ColoniaId INTEGER,
    PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
 );
 CREATE TABLE Predio_cuenta (
@@ -3630,6 +3649,11 @@ CREATE TABLE PobSectorZona (
    CatastroPoblacionId INTEGER NOT NULL,
    PobSectorId TEXT NOT NULL,
    PobSectorZonaId TEXT NOT NULL,
+   CatastroId INTEGER,
+   CveEmp INTEGER,
+   DelegacionId INTEGER,
+   ColoniaId INTEGER,
+   PobSectorZonaValorMetros REAL,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId)
 );
 CREATE TABLE CoeficienteZona_CatAvaluos (
@@ -3742,6 +3766,8 @@ CREATE TABLE CoeficienteUrbanizacion (
    EjercicioAnio INTEGER NOT NULL,
    CoefUrbanId INTEGER NOT NULL,
    Porcentaje REAL,
+   CoeficienteUrbanizacionId INTEGER,
+   CoeficienteUrbanizacion REAL,
    PRIMARY KEY (CveFteMT, EjercicioAnio, CoefUrbanId)
 );
 
@@ -3750,6 +3776,10 @@ CREATE TABLE CoeficienteSuperficie (
    EjercicioAnio INTEGER NOT NULL,
    CoefSupId INTEGER NOT NULL,
    Porcentaje REAL,
+   CatastroId INTEGER,
+   CveEmp INTEGER,
+   CoeficienteSuperficieId INTEGER,
+   CoeficienteSuperficie REAL,
    PRIMARY KEY (CveFteMT, EjercicioAnio, CoefSupId)
 );
 
@@ -3931,4 +3961,51 @@ CREATE TABLE CTPredios (
    CatastroDatosEscriturales TEXT,
    CatastroDatosEscrituralesAnteriores TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
+);
+
+-- part 260
+CREATE TABLE Contribuyente (
+   CveFteMT TEXT NOT NULL,
+   ContribuyenteId INTEGER NOT NULL,
+   PredioContribuyenteNombre TEXT,
+   PRIMARY KEY (CveFteMT, ContribuyenteId)
+);
+CREATE TABLE Delegacion (
+   CveFteMT TEXT NOT NULL,
+   CveEmp INTEGER NOT NULL,
+   CatastroId INTEGER NOT NULL,
+   DelegacionId INTEGER NOT NULL,
+   DelegacionPobSectorId TEXT,
+   PRIMARY KEY (CveFteMT, CveEmp, CatastroId, DelegacionId)
+);
+CREATE TABLE CoeficienteFrente (
+   CoeficienteFrenteId INTEGER NOT NULL,
+   CoeficienteFrente REAL,
+   PRIMARY KEY (CoeficienteFrenteId)
+);
+CREATE TABLE CoeficienteFrenteSolDivision (
+   CoeficienteFrenteSolDivisionId INTEGER NOT NULL,
+   CoeficienteFrenteSolDivision REAL,
+   PRIMARY KEY (CoeficienteFrenteSolDivisionId)
+);
+CREATE TABLE CoeficienteSuperficieSolDivision (
+   CoeficienteSuperficieSolDivisionId INTEGER NOT NULL,
+   CoeficienteSuperficieSolDivision REAL,
+   PRIMARY KEY (CoeficienteSuperficieSolDivisionId)
+);
+CREATE TABLE CoeficienteUbicacionSolDivision (
+   CoeficienteUbicacionSolDivisionId INTEGER NOT NULL,
+   CoeficienteUbicacionSolDivisionHabitacional REAL,
+   CoeficienteUbicacionSolDivisionComercial REAL,
+   PRIMARY KEY (CoeficienteUbicacionSolDivisionId)
+);
+CREATE TABLE CoeficienteZonaSolDivision (
+   CoeficienteZonaSolDivisionId INTEGER NOT NULL,
+   CoeficienteZonaSolDivision REAL,
+   PRIMARY KEY (CoeficienteZonaSolDivisionId)
+);
+CREATE TABLE CoeficienteUrbanizacionSolDivision (
+   CoeficienteUrbanizacionSolDivId INTEGER NOT NULL,
+   CoeficienteUrbanizacionSolDivision REAL,
+   PRIMARY KEY (CoeficienteUrbanizacionSolDivId)
 );
