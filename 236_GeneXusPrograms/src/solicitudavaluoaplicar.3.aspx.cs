@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 				// Both values pass through EncodeJSConstant because they are placed inside
 				// JavaScript string literals. gxwrpcisep becomes "," after the first entry, so
 				// every later entry is comma-separated.
-				context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXutil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:"+"\""+GXutil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\"}");
+				context.GX_webresponse.AddString(gxwrpcisep+"{c:\""+GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\""+",d:"+"\""+GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\"}");
 				gxdynajaxindex = (int)(gxdynajaxindex+1);
 				gxwrpcisep = ",";
 			}
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
 			// The response is a one-value array followed by the 101 code, the same shape used by
 			// the other Ajax handlers here.
 			context.GX_webresponse.AddString("new Array( new Array(");
-			context.GX_webresponse.AddString("\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A647SolicitudAvaluoTasaImpuestoPredialCalculado, 8, 5, ".", "")))+"\"");
+			context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A647SolicitudAvaluoTasaImpuestoPredialCalculado, 8, 5, ".", "")))+"\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString("101");
@@ -345,7 +345,7 @@ namespace GeneXus.Programs {
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
 			context.GX_webresponse.AddString("new Array( new Array(");
-			context.GX_webresponse.AddString("\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")))+"\"");
+			context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")))+"\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString("101");
@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
 			context.GX_webresponse.AddString("new Array( new Array(");
-			context.GX_webresponse.AddString("\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")))+"\"");
+			context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")))+"\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString("101");
@@ -403,7 +403,7 @@ namespace GeneXus.Programs {
 			GxWebStd.set_html_headers( context, 0, "", "");
 			context.GX_webresponse.AddString("new Array( new Array(");
 			// The coefficient is sent with two decimals, so a value of 1 goes out as "1.00".
-			context.GX_webresponse.AddString("\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV2113CoeficienteServ, 4, 2, ".", "")))+"\"");
+			context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( AV2113CoeficienteServ, 4, 2, ".", "")))+"\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString("101");
@@ -433,7 +433,7 @@ namespace GeneXus.Programs {
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV26ValorTasaEncontrada", StringUtil.BoolToStr( AV26ValorTasaEncontrada));
 			GxWebStd.set_html_headers( context, 0, "", "");
 			context.GX_webresponse.AddString("new Array( new Array(");
-			context.GX_webresponse.AddString("\""+GXutil.EncodeJSConstant( StringUtil.BoolToStr( AV26ValorTasaEncontrada))+"\"");
+			context.GX_webresponse.AddString("\""+GXUtil.EncodeJSConstant( StringUtil.BoolToStr( AV26ValorTasaEncontrada))+"\"");
 			context.GX_webresponse.AddString(")");
 			context.GX_webresponse.AddString(",");
 			context.GX_webresponse.AddString("101");
