@@ -71,7 +71,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("Datos agregados.", html);
          Assert.Equal("1|4|B|60", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoConstruccionId || '|' || SolicitudAvaluoConstruccionTipoInmuebleId || '|' || SolicitudAvaluoConstruccionEstructuraEdoConservacionId || '|' || CAST(SolicitudAvaluoConstruccionArea AS INTEGER) FROM AL23SolicitudAvaluoConstruccion WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 1"));
-         System.IO.File.WriteAllText("/tmp/h236_cons.html", TestRoot.Request(Page, "DSP,MTULUM,1"));
+         Assert.Contains("value=\"Casa\"", TestRoot.Request(Page, "DSP,MTULUM,1"));
       }
 
       [Fact]
@@ -121,12 +121,12 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ARequestThatIsNotStoredOpensWithAMessage()
+      public void ARequestThatIsNotStoredOpensEmptyWithTheScreensMessage()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,99");
-         System.IO.File.WriteAllText("/tmp/h236_nf.html", html);
-         string dsp = TestRoot.Request(Page, "DSP,MTULUM,99");
-         System.IO.File.WriteAllText("/tmp/h236_dsp.html", dsp);
+
+         Assert.Contains("No se pudo agregar el registro.", html);
+         Assert.DoesNotContain("value=\"001-002-003\"", html);
       }
    }
 }
