@@ -99,6 +99,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancellingLeavesTheScreenWithoutSaving()
+      {
+         Confirm();
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,1", TestRoot.Request(Page, "UPD,MTULUM,1"), "W0001E'DOCANCEL'.", "W0001SOLICITUDAVALUOAREA", "999");
+
+         Assert.DoesNotContain("name=\"W0001SOLICITUDAVALUOAREA\"", html);
+         Assert.Equal("7|200|2024|N|Z1", Row(1));
+      }
+
+      [Fact]
       public void DeletingARequestRemovesIt()
       {
          Confirm();
