@@ -60,6 +60,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ANewRequestIsNumberedAfterTheLastOneOfTheDataSource()
+      {
+         Confirm();
+         Confirm("W0001SOLICITUDAVALUOAREA", "350");
+
+         Assert.Equal("7|350|2024|N|Z1", Row(2));
+      }
+
+      [Fact]
       public void ANewRequestStoresItsConstructionLine()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MTULUM', 4, 'Casa'); "
