@@ -2153,6 +2153,7 @@ CREATE TABLE AL23CoeficienteUbicacion (
    CoeficienteUbicacionDescripcion TEXT,
    CoeficienteUbicacionHabitacional REAL,
    CoeficienteUbicacionComercial REAL,
+   CoeficienteUbicacionEDC TEXT,
    CoeficienteUbicacionIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUbicacionId)
 );
@@ -3931,4 +3932,21 @@ CREATE TABLE CTPredios (
    CatastroDatosEscriturales TEXT,
    CatastroDatosEscrituralesAnteriores TEXT,
    PRIMARY KEY (CveFteMT, PredioId)
+);
+-- part 284 (generatablasproximoanioconborrado): the special property-tax rates and the block
+-- coefficients, tables of one fiscal year per data source that the yearly run moves to the next
+-- year (named by the SQL written for 284: no part names them).
+CREATE TABLE AL23TasaImpuestoPredialEspecial (
+   CveFteMT TEXT NOT NULL,
+   TasaImpuestoPredialEspecialId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   TasaImpuestoPredialEspecialTasa REAL,
+   PRIMARY KEY (CveFteMT, TasaImpuestoPredialEspecialId)
+);
+CREATE TABLE AL23CoeficienteManzana (
+   CveFteMT TEXT NOT NULL,
+   CoeficienteManzanaId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   CoeficienteManzana REAL,
+   PRIMARY KEY (CveFteMT, CoeficienteManzanaId)
 );
