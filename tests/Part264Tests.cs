@@ -26,9 +26,12 @@ namespace GeneXus.Programs.Tests
             + "('MTULUM', 2, '0902-001', 'A', 'LUIS CAN', 300, 0, 90000, @p0, 6), "
             + "('MTULUM', 3, '0903-001', 'B', 'EVA POOL', 100, 0, 10000, 2020, 1), "
             + "('MVALLE', 4, '0901-001', 'A', 'OTRO', 1, 1, 1, 2020, 1)", Today.Year + 1);
-         // Two overdue bimesters of 100 each; inflation index 100 then 110 (update 10%), surcharges 2%.
+         // Two overdue bimesters of 100 each.
          TestRoot.Execute("TELSALIA", "INSERT INTO ALPREDIOEDOCUENTA (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha) VALUES "
             + "('MTULUM', 1, 2025, 1, 100, 100, 'NVO', '2025-02-28'), ('MTULUM', 1, 2025, 2, 100, 100, 'NVO', '2025-04-30')");
+         // The inflation index of the month before each due month (2024-12, 2025-2) and of last month.
+         DateTime last = Today.AddMonths(-1);
+         TestRoot.Execute("TELSALIA", "INSERT INTO COQTASAS1 (CveFteMT, CveEjeTasa, CveMesTasa, INPCMes, TasaRecMes) VALUES ('MTULUM', 2024, 12, 100, 2), ('MTULUM', 2025, 2, 100, 2), ('MTULUM', @p0, @p1, 110, 2)", last.Year, last.Month);
          // Other obligations: 45.50 pending in 2025-3, 99 pending after the final period, 70 already paid.
          TestRoot.Execute("TELSALIA", "INSERT INTO PredioObligaciones (CveFteMT, PredioId, PredioObligacionesId, PredioObligacionesEstado, PredioObligacionesEjercicio, PredioObligacionesPeriodo, PredioObligacionesImporte) VALUES "
             + "('MTULUM', 1, 1, 'S', 2025, 3, 45.5), ('MTULUM', 1, 2, 'S', 2026, 6, 99), ('MTULUM', 1, 3, 'P', 2025, 1, 70)");
@@ -81,10 +84,10 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("REPORTE CATASTRAL", rows[0]);
          Assert.Equal("Clave Catastral:||Adeudo:|No", rows[2]);
          Assert.Equal("Clave Catastral|Propietario|Sup. Terr.|Sup. Const.|Avaluo Act.|Ult. Pago|Impuesto sin desc.|Descuento|Actualización|Recargos|Otras obligaciones|Total", rows[4]);
-         Assert.StartsWith("0901-001|ANA PEREZ|200|80|150000|2024 -  6|", rows[5]);
-         Assert.EndsWith("|45.5|" + rows[5].Split('|')[11], rows[5]);
-         Assert.StartsWith("0902-001|LUIS CAN|300|0|90000|", rows[6]);
-         Assert.StartsWith("Totales:|", rows[7]);
+         // Tax 200, update 10% of it, surcharges, and only the pending other obligation up to 2025-6.
+         Assert.Equal("0901-001|ANA PEREZ|200|80|150000|2024 -  6|200|0|20|6|45.5|271.5", rows[5]);
+         Assert.Equal("0902-001|LUIS CAN|300|0|90000|" + (Today.Year + 1) + " -  6|0|0|0|0|0|0", rows[6]);
+         Assert.Equal("Totales:|200|0|20|6|45.5|271.5", rows[7]);
          Assert.Equal(8, rows.Count);
       }
 
@@ -119,18 +122,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void TheUpdateAndOtherObligationsCountOnlyDuePendingAmounts()
+      public void UpdateAndSurchargeDiscountsInForceTodayReduceTheirColumns()
       {
-         // The index of the month before each due month (2024-12, 2025-2) and of last month.
-         DateTime last = Today.AddMonths(-1);
-         TestRoot.Execute("TELSALIA", "INSERT INTO COQTASAS1 (CveFteMT, CveEjeTasa, CveMesTasa, INPCMes, TasaRecMes) VALUES ('MTULUM', 2024, 12, 100, 2), ('MTULUM', 2025, 2, 100, 2), ('MTULUM', @p0, @p1, 110, 2)", last.Year, last.Month);
-         decimal update, others;
+         TestRoot.Execute("TELSALIA", "INSERT INTO PredialDescuentos (CveFteMT, PredialDescuentoId, PredialDescuentoTipoId, PredialDescuentoInicialFecha, PredialDescuentoFinalFecha, PredialDescuentoTasa) VALUES "
+            + "('MTULUM', 1, 'ACT', @p0, @p1, 50), ('MTULUM', 2, 'REC', @p0, @p1, 100), ('MTULUM', 3, 'ACT', '2020-01-01', '2020-12-31', 100)", Today.AddDays(-1).ToString("yyyy-MM-dd"), Today.AddDays(1).ToString("yyyy-MM-dd"));
 
-         new rcalculaactualizacionpredialporperiodo().execute("MTULUM", 1, 2025, 2025, 1, 6, out update);
-         new rcalculaotrasobligaciones().execute("MTULUM", 1, 2025, 6, out others);
+         List<string> rows = Report(false, "0901", "", "");
 
-         Assert.Equal(20m, update);
-         Assert.Equal(45.5m, others);
+         Assert.Equal("0901-001|ANA PEREZ|200|80|150000|2024 -  6|200|0|10|0|45.5|255.5", rows[5]);
       }
    }
 }

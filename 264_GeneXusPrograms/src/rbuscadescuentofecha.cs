@@ -71,8 +71,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV8CveFteMT = "";
-         AV9PredialDescuentoTipoId = "";
          context.Gx_err = 0;
       }
 
