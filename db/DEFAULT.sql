@@ -2190,6 +2190,7 @@ CREATE TABLE AL23CoeficienteUbicacion (
    CoeficienteUbicacionDescripcion TEXT,
    CoeficienteUbicacionHabitacional REAL,
    CoeficienteUbicacionComercial REAL,
+   CoeficienteUbicacionEDC TEXT,
    CoeficienteUbicacionIDO TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteUbicacionId)
 );
@@ -4033,4 +4034,20 @@ CREATE TABLE CoeficienteUrbanizacionSolDivision (
    CoeficienteUrbanizacionSolDivId INTEGER NOT NULL,
    CoeficienteUrbanizacionSolDivision REAL,
    PRIMARY KEY (CoeficienteUrbanizacionSolDivId)
+-- part 284 (generatablasproximoanioconborrado): the special property-tax rates and the block
+-- coefficients, tables of one fiscal year per data source that the yearly run moves to the next
+-- year (named by the SQL written for 284: no part names them).
+CREATE TABLE AL23TasaImpuestoPredialEspecial (
+   CveFteMT TEXT NOT NULL,
+   TasaImpuestoPredialEspecialId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   TasaImpuestoPredialEspecialTasa REAL,
+   PRIMARY KEY (CveFteMT, TasaImpuestoPredialEspecialId)
+);
+CREATE TABLE AL23CoeficienteManzana (
+   CveFteMT TEXT NOT NULL,
+   CoeficienteManzanaId INTEGER NOT NULL,
+   CveEjeMT INTEGER,
+   CoeficienteManzana REAL,
+   PRIMARY KEY (CveFteMT, CoeficienteManzanaId)
 );
