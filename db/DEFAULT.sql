@@ -66,6 +66,8 @@ CREATE TABLE SolicitudDivisionPredioRequisitos (
    SolicitudDivisionPredioRequisitosNombreArc TEXT,
    SolicitudDivisionPredioRequisitosTipoArc TEXT,
    SolicitudDivisionPredioRequisitosArchivo BLOB,
+   SolicitudDivisionPredioRequisitosCubierto TEXT,
+   SolicitudDivisionPredioRequisitosObligatorio TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, RequisitosId)
 );
 
