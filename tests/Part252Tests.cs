@@ -83,8 +83,8 @@ namespace GeneXus.Programs.Tests
          string requirement = ConfirmWithFile("INS,MTULUM,21,8", "plano.pdf", "x");
          string twice = ConfirmWithFile("INS,MTULUM,21,3", "otra.pdf", "otra");
 
-         Assert.Contains("No existe &#39;Solicitud División Predios&#39;.", request);
-         Assert.Contains("No existe &#39;Requisitos&#39;.", requirement);
+         Assert.Contains("No existe 'Solicitud División Predios'.", System.Web.HttpUtility.HtmlDecode(request));
+         Assert.Contains("No existe 'Requisitos'.", System.Web.HttpUtility.HtmlDecode(requirement));
          Assert.Contains("El registro ya existe.", twice);
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPredioRequisitos"));
       }
