@@ -551,7 +551,7 @@ namespace GeneXus.Programs
 
       protected void AddRow4A180( )
       {
-         nGXsfl_40_idx = (int)(nGXsfl_40_idx+1);
+         nGXsfl_40_idx = (short)(nGXsfl_40_idx+1);
          // Row numbers are padded to four digits, so row 7 becomes "0007" and its controls get ids
          // such as "CVEFTEING_0007", unique for each grid row.
          sGXsfl_40_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_40_idx), 4, 0)), 4, "0");
