@@ -516,6 +516,13 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTOOBLIGACION (
    LicenciasFuncionamientoObligacionPeriodo INTEGER,
    LicenciasFuncionamientoObligacionEstatus TEXT,
    LicenciasFuncionamientoObligacionImporte NUMERIC,
+   LicenciasFuncionamientoObligacionAltaFecha DATE,
+   LicenciasFuncionamientoObligacionAltaUsuario TEXT,
+   LicenciasFuncionamientoObligacionModificacionFecha DATE,
+   LicenciasFuncionamientoObligacionModificacionUsuario TEXT,
+   LicenciasFuncionamientoObligacionCancelacionFecha DATE,
+   LicenciasFuncionamientoObligacionCancelacionUsuario TEXT,
+   LicenciasFuncionamientoObligacionObservaciones TEXT,
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
 );
 
