@@ -15,6 +15,537 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class evderel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
+      // from PredioCatastro23.4.cs
+      /// <summary>
+      /// Writes the end of the data-area table, and inside it the three collapsible grid sections
+      /// for boundaries, services and buildings. With wbgen false, none of this table is written;
+      /// only the enclosing table's end is handed on.
+      /// </summary>
+      protected void wb_table3_12_5P37e( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "<div class=\"Section\">") ;
+            // The header's onclick switches the header and the content div below it between the
+            // open and collapsed classes. The ids and class names written here must match the ones
+            // passed to the script.
+            context.WriteHtmlText( "<div id=\"div_level_header_Colindancias\" class=\"Section_GridLevelHeaderOpen\" title=\"Haz clic para maximizar/minimizar\" onclick=\"ChangeDivClassAndColapseDiv(event, \'Section_GridLevelHeaderOpen\', \'Section_GridLevelHeaderColapse\', \'Section_GridLevelContent\', \'Section_GridLevelContentColapse\');\">") ;
+            ClassString = "TextBlock_LevelHeaderTitle";
+            StyleString = "";
+            GxWebStd.gx_label_ctrl( context, lblTextblock_header_colindancias_Internalname, "Colindancias", "", "", lblTextblock_header_colindancias_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_EvdeRel.htm");
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "<div id=\"div_level_content_Colindancias\" class=\"Section_GridLevelContent\">") ;
+            context.WriteHtmlText( "<div class=\"Section_Grid\">") ;
+            GridcolindanciasContainer.AddObjectProperty("GridName", "Gridcolindancias");
+            GridcolindanciasContainer.AddObjectProperty("Class", "Grid_Transaction");
+            // NToC formats the number to the given length and decimals, and LTrim drops the
+            // leading padding, so 0 with length 4 is sent as "0".
+            GridcolindanciasContainer.AddObjectProperty("Cellpadding", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridcolindanciasContainer.AddObjectProperty("Cellspacing", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridcolindanciasContainer.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridcolindancias_Backcolorstyle), 1, 0, ".", "")));
+            GridcolindanciasContainer.AddObjectProperty("CmpContext", sPrefix);
+            GridcolindanciasContainer.AddObjectProperty("InMasterPage", "false");
+            // Each column carries a Value and an Enabled property. The order of the
+            // AddColumnProperties calls fixes the column order in the container.
+            GridcolindanciasColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridcolindanciasColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A450PredioColindanciasId), 8, 0, ".", "")));
+            GridcolindanciasColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioColindanciasId_Enabled), 5, 0, ".", "")));
+            GridcolindanciasContainer.AddColumnProperties(GridcolindanciasColumn);
+            GridcolindanciasColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridcolindanciasColumn.AddObjectProperty("Value", StringUtil.RTrim( A622PredioColindanciasOrientacionGeografica));
+            GridcolindanciasColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioColindanciasOrientacionGeografica.Enabled), 5, 0, ".", "")));
+            GridcolindanciasContainer.AddColumnProperties(GridcolindanciasColumn);
+            GridcolindanciasColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            // Length 17 with two decimals, so a boundary of 12.5 m is sent as "12.50".
+            GridcolindanciasColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A451PredioColindanciasMedidaMts, 17, 2, ".", "")));
+            GridcolindanciasColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioColindanciasMedidaMts_Enabled), 5, 0, ".", "")));
+            GridcolindanciasContainer.AddColumnProperties(GridcolindanciasColumn);
+            GridcolindanciasColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridcolindanciasColumn.AddObjectProperty("Value", StringUtil.RTrim( A452PredioColindanciasDescripcion));
+            GridcolindanciasColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioColindanciasDescripcion_Enabled), 5, 0, ".", "")));
+            GridcolindanciasContainer.AddColumnProperties(GridcolindanciasColumn);
+            GridcolindanciasContainer.AddObjectProperty("Allowselection", "false");
+            GridcolindanciasContainer.AddObjectProperty("Allowcollapsing", ((subGridcolindancias_Allowcollapsing==1) ? "true" : "false"));
+            GridcolindanciasContainer.AddObjectProperty("Collapsed", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridcolindancias_Collapsed), 9, 0, ".", "")));
+            // The row index restarts at zero on every rendering. The posted-row loop below ends
+            // only when this index reaches nRC_Gridcolindancias. Nothing in this method advances
+            // it, so ReadRow5P70 or SendRow5P70 must.
+            nGXsfl_485_idx = 0;
+            // Key 1 without errors fills the grid from the stored records. In INS mode there is
+            // nothing to load, so only the blank rows added further down are drawn.
+            if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
+            {
+               nBlankRcdCount70 = subGridcolindancias_Rows;
+               if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+               {
+                  nRcdExists_70 = 1;
+                  ScanStart5P70( ) ;
+                  while ( RcdFound70 != 0 )
+                  {
+                     init_level_properties70( ) ;
+                     getByPrimaryKey5P70( ) ;
+                     AddRow5P70( ) ;
+                     ScanNext5P70( ) ;
+                  }
+                  ScanEnd5P70( ) ;
+                  nBlankRcdCount70 = subGridcolindancias_Rows;
+               }
+            }
+            else
+            {
+               // Keys 3 and 4, or key 1 after an error, rebuild the rows from the posted values.
+               // This keeps the user's input across the round trip instead of replacing it with
+               // stored data.
+               if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) )
+               {
+                  standaloneNotModal5P70( ) ;
+                  standaloneModal5P70( ) ;
+                  sMode70 = Gx_mode;
+                  while ( nGXsfl_485_idx < nRC_Gridcolindancias )
+                  {
+                     ReadRow5P70( ) ;
+                     // Each cell's Enabled state is also read back per row, from hidden fields
+                     // named prefix, field, row suffix and "Enabled". The cells keep the state
+                     // they had when the page was sent.
+                     edtPredioColindanciasId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCOLINDANCIASID_"+sGXsfl_485_idx+"Enabled"), ".", ","));
+                     cmbPredioColindanciasOrientacionGeografica.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_"+sGXsfl_485_idx+"Enabled"), ".", ","));
+                     edtPredioColindanciasMedidaMts_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCOLINDANCIASMEDIDAMTS_"+sGXsfl_485_idx+"Enabled"), ".", ","));
+                     edtPredioColindanciasDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCOLINDANCIASDESCRIPCION_"+sGXsfl_485_idx+"Enabled"), ".", ","));
+                     // A posted row with no stored record is handled in INS mode even when the
+                     // form is in another mode. Gx_mode is not set back inside the loop, so once
+                     // it switches, later rows stay in INS.
+                     if ( ( nRcdExists_70 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+                     {
+                        Gx_mode = "INS";
+                        context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+                        standaloneModal5P70( ) ;
+                     }
+                     SendRow5P70( ) ;
+                  }
+                  // The form's own mode is restored and sent to the client after the posted rows
+                  // are replayed.
+                  Gx_mode = sMode70;
+                  context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+               }
+               else
+               {
+                  // Any other key loads the stored rows and runs the standalone rules for each row
+                  // before adding it.
+                  nBlankRcdCount70 = subGridcolindancias_Rows;
+                  nRcdExists_70 = 1;
+                  ScanStart5P70( ) ;
+                  while ( RcdFound70 != 0 )
+                  {
+                     init_level_properties70( ) ;
+                     getByPrimaryKey5P70( ) ;
+                     standaloneNotModal5P70( ) ;
+                     standaloneModal5P70( ) ;
+                     AddRow5P70( ) ;
+                     ScanNext5P70( ) ;
+                  }
+                  ScanEnd5P70( ) ;
+               }
+            }
+            // Blank rows for new entries are appended in every mode except DSP. They are built in
+            // INS mode with freshly initialised fields. The form mode is restored afterwards
+            // because the next grid tests Gx_mode again.
+            if ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 )
+            {
+               sMode70 = Gx_mode;
+               Gx_mode = "INS";
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+               InitAll5P70( ) ;
+               init_level_properties70( ) ;
+               standaloneNotModal5P70( ) ;
+               standaloneModal5P70( ) ;
+               // Blank rows are marked as not stored and not modified.
+               nRcdExists_70 = 0;
+               nIsMod_70 = 0;
+               // The number of blank rows is the user's extra rows plus the count set above. For
+               // example, nBlankRcdUsr70 = 2 and subGridcolindancias_Rows = 5 give 7 rows. The
+               // posted-rows branch never assigns nBlankRcdCount70, so there it keeps its earlier
+               // value.
+               nBlankRcdCount70 = (short)(nBlankRcdUsr70+nBlankRcdCount70);
+               fRowAdded = 0;
+               while ( nBlankRcdCount70 > 0 )
+               {
+                  AddRow5P70( ) ;
+                  // With key 4, focus goes to the Id cell of the first blank row only; fRowAdded
+                  // stops it moving to later rows.
+                  if ( ( nKeyPressed == 4 ) && ( fRowAdded == 0 ) )
+                  {
+                     fRowAdded = 1;
+                     GX_FocusControl = edtPredioColindanciasId_Internalname;
+                     context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
+                  }
+                  nBlankRcdCount70 = (short)(nBlankRcdCount70-1);
+               }
+               Gx_mode = sMode70;
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+            }
+            sStyleString = " style=\"display:none;\"";
+            sStyleString = "";
+            // Empty div the client-side grid renders into. Its id, like the hidden field names,
+            // carries sPrefix so that several instances of the component on one page do not clash.
+            context.WriteHtmlText( "<div id=\""+sPrefix+"GridcolindanciasContainerDiv\" "+sStyleString+"></div>") ;
+            context.httpAjaxContext.ajax_rsp_assign_grid(sPrefix+"_Gridcolindancias", GridcolindanciasContainer);
+            // The grid definition and the row values reach the client through hidden fields. An
+            // Ajax response writes them with gx_hidden_field, while a full page writes the input
+            // tag directly.
+            GxWebStd.gx_hidden_field( context, sPrefix+"GridcolindanciasContainerData", GridcolindanciasContainer.ToJavascriptSource());
+            if ( context.isAjaxRequest( ) )
+            {
+               GxWebStd.gx_hidden_field( context, sPrefix+"GridcolindanciasContainerDataV", GridcolindanciasContainer.GridValuesHidden());
+            }
+            else
+            {
+               context.WriteHtmlText( "<input type=\"hidden\" name=\""+sPrefix+"GridcolindanciasContainerDataV\" value='"+GridcolindanciasContainer.GridValuesHidden()+"'>") ;
+            }
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "<div class=\"Section\">") ;
+            context.WriteHtmlText( "<div id=\"div_level_header_Servicios\" class=\"Section_GridLevelHeaderOpen\" title=\"Haz clic para maximizar/minimizar\" onclick=\"ChangeDivClassAndColapseDiv(event, \'Section_GridLevelHeaderOpen\', \'Section_GridLevelHeaderColapse\', \'Section_GridLevelContent\', \'Section_GridLevelContentColapse\');\">") ;
+            ClassString = "TextBlock_LevelHeaderTitle";
+            StyleString = "";
+            GxWebStd.gx_label_ctrl( context, lblTextblock_header_servicios_Internalname, "Servicios", "", "", lblTextblock_header_servicios_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_EvdeRel.htm");
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "<div id=\"div_level_content_Servicios\" class=\"Section_GridLevelContent\">") ;
+            context.WriteHtmlText( "<div class=\"Section_Grid\">") ;
+            GridserviciosContainer.AddObjectProperty("GridName", "Gridservicios");
+            GridserviciosContainer.AddObjectProperty("Class", "Grid_Transaction");
+            GridserviciosContainer.AddObjectProperty("Cellpadding", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridserviciosContainer.AddObjectProperty("Cellspacing", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridserviciosContainer.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridservicios_Backcolorstyle), 1, 0, ".", "")));
+            GridserviciosContainer.AddObjectProperty("CmpContext", sPrefix);
+            GridserviciosContainer.AddObjectProperty("InMasterPage", "false");
+            GridserviciosColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridserviciosColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A634ServiciosPrediosId), 8, 0, ".", "")));
+            GridserviciosColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtServiciosPrediosId_Enabled), 5, 0, ".", "")));
+            GridserviciosContainer.AddColumnProperties(GridserviciosColumn);
+            GridserviciosColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridserviciosColumn.AddObjectProperty("Value", StringUtil.RTrim( A635ServiciosDescripcion));
+            GridserviciosColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtServiciosDescripcion_Enabled), 5, 0, ".", "")));
+            GridserviciosContainer.AddColumnProperties(GridserviciosColumn);
+            GridserviciosColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            // Length 4 with two decimals, so a factor of 0.85 is sent as "0.85".
+            GridserviciosColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A636ServiciosFactorDemerito, 4, 2, ".", "")));
+            GridserviciosColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtServiciosFactorDemerito_Enabled), 5, 0, ".", "")));
+            GridserviciosContainer.AddColumnProperties(GridserviciosColumn);
+            GridserviciosColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridserviciosColumn.AddObjectProperty("Value", StringUtil.RTrim( A637ServiciosMpal));
+            GridserviciosColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbServiciosMpal.Enabled), 5, 0, ".", "")));
+            GridserviciosContainer.AddColumnProperties(GridserviciosColumn);
+            GridserviciosContainer.AddObjectProperty("Allowselection", "false");
+            GridserviciosContainer.AddObjectProperty("Allowcollapsing", ((subGridservicios_Allowcollapsing==1) ? "true" : "false"));
+            GridserviciosContainer.AddObjectProperty("Collapsed", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridservicios_Collapsed), 9, 0, ".", "")));
+            // Same sequence as the boundaries grid, with its own row index, blank-row counters,
+            // record flags and mode backup.
+            nGXsfl_491_idx = 0;
+            if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
+            {
+               // In INS mode the scan below is skipped and the grid starts with
+               // subGridservicios_Rows blank rows.
+               nBlankRcdCount90 = subGridservicios_Rows;
+               if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+               {
+                  nRcdExists_90 = 1;
+                  ScanStart5P90( ) ;
+                  while ( RcdFound90 != 0 )
+                  {
+                     init_level_properties90( ) ;
+                     getByPrimaryKey5P90( ) ;
+                     AddRow5P90( ) ;
+                     ScanNext5P90( ) ;
+                  }
+                  ScanEnd5P90( ) ;
+                  nBlankRcdCount90 = subGridservicios_Rows;
+               }
+            }
+            else
+            {
+               // Posted service rows are replayed the same way, including their per-cell Enabled
+               // states.
+               if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) )
+               {
+                  standaloneNotModal5P90( ) ;
+                  standaloneModal5P90( ) ;
+                  sMode90 = Gx_mode;
+                  while ( nGXsfl_491_idx < nRC_Gridservicios )
+                  {
+                     ReadRow5P90( ) ;
+                     edtServiciosPrediosId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SERVICIOSPREDIOSID_"+sGXsfl_491_idx+"Enabled"), ".", ","));
+                     edtServiciosDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SERVICIOSDESCRIPCION_"+sGXsfl_491_idx+"Enabled"), ".", ","));
+                     edtServiciosFactorDemerito_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SERVICIOSFACTORDEMERITO_"+sGXsfl_491_idx+"Enabled"), ".", ","));
+                     cmbServiciosMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SERVICIOSMPAL_"+sGXsfl_491_idx+"Enabled"), ".", ","));
+                     if ( ( nRcdExists_90 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+                     {
+                        Gx_mode = "INS";
+                        context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+                        standaloneModal5P90( ) ;
+                     }
+                     SendRow5P90( ) ;
+                  }
+                  Gx_mode = sMode90;
+                  context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+               }
+               else
+               {
+                  nBlankRcdCount90 = subGridservicios_Rows;
+                  nRcdExists_90 = 1;
+                  ScanStart5P90( ) ;
+                  while ( RcdFound90 != 0 )
+                  {
+                     init_level_properties90( ) ;
+                     getByPrimaryKey5P90( ) ;
+                     standaloneNotModal5P90( ) ;
+                     standaloneModal5P90( ) ;
+                     AddRow5P90( ) ;
+                     ScanNext5P90( ) ;
+                  }
+                  ScanEnd5P90( ) ;
+               }
+            }
+            // Blank service rows are added outside DSP only, built in INS mode with the form mode
+            // restored afterwards.
+            if ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 )
+            {
+               sMode90 = Gx_mode;
+               Gx_mode = "INS";
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+               InitAll5P90( ) ;
+               init_level_properties90( ) ;
+               standaloneNotModal5P90( ) ;
+               standaloneModal5P90( ) ;
+               nRcdExists_90 = 0;
+               nIsMod_90 = 0;
+               nBlankRcdCount90 = (short)(nBlankRcdUsr90+nBlankRcdCount90);
+               fRowAdded = 0;
+               while ( nBlankRcdCount90 > 0 )
+               {
+                  AddRow5P90( ) ;
+                  if ( ( nKeyPressed == 4 ) && ( fRowAdded == 0 ) )
+                  {
+                     fRowAdded = 1;
+                     // fRowAdded is reset for each grid, so with key 4 every grid that adds blank
+                     // rows overwrites GX_FocusControl. The last grid drawn, Construccion, decides
+                     // the final focus.
+                     GX_FocusControl = edtServiciosPrediosId_Internalname;
+                     context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
+                  }
+                  nBlankRcdCount90 = (short)(nBlankRcdCount90-1);
+               }
+               Gx_mode = sMode90;
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+            }
+            sStyleString = " style=\"display:none;\"";
+            sStyleString = "";
+            context.WriteHtmlText( "<div id=\""+sPrefix+"GridserviciosContainerDiv\" "+sStyleString+"></div>") ;
+            context.httpAjaxContext.ajax_rsp_assign_grid(sPrefix+"_Gridservicios", GridserviciosContainer);
+            GxWebStd.gx_hidden_field( context, sPrefix+"GridserviciosContainerData", GridserviciosContainer.ToJavascriptSource());
+            if ( context.isAjaxRequest( ) )
+            {
+               GxWebStd.gx_hidden_field( context, sPrefix+"GridserviciosContainerDataV", GridserviciosContainer.GridValuesHidden());
+            }
+            else
+            {
+               context.WriteHtmlText( "<input type=\"hidden\" name=\""+sPrefix+"GridserviciosContainerDataV\" value='"+GridserviciosContainer.GridValuesHidden()+"'>") ;
+            }
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "<div class=\"Section\">") ;
+            context.WriteHtmlText( "<div id=\"div_level_header_Construccion\" class=\"Section_GridLevelHeaderOpen\" title=\"Haz clic para maximizar/minimizar\" onclick=\"ChangeDivClassAndColapseDiv(event, \'Section_GridLevelHeaderOpen\', \'Section_GridLevelHeaderColapse\', \'Section_GridLevelContent\', \'Section_GridLevelContentColapse\');\">") ;
+            ClassString = "TextBlock_LevelHeaderTitle";
+            StyleString = "";
+            GxWebStd.gx_label_ctrl( context, lblTextblock_header_construccion_Internalname, "Construccion", "", "", lblTextblock_header_construccion_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_EvdeRel.htm");
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "<div id=\"div_level_content_Construccion\" class=\"Section_GridLevelContent\">") ;
+            context.WriteHtmlText( "<div class=\"Section_Grid\">") ;
+            GridconstruccionContainer.AddObjectProperty("GridName", "Gridconstruccion");
+            GridconstruccionContainer.AddObjectProperty("Class", "Grid_Transaction");
+            GridconstruccionContainer.AddObjectProperty("Cellpadding", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridconstruccionContainer.AddObjectProperty("Cellspacing", StringUtil.LTrim( StringUtil.NToC( (decimal)(0), 4, 0, ".", "")));
+            GridconstruccionContainer.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridconstruccion_Backcolorstyle), 1, 0, ".", "")));
+            GridconstruccionContainer.AddObjectProperty("CmpContext", sPrefix);
+            GridconstruccionContainer.AddObjectProperty("InMasterPage", "false");
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A561PredioConstruccionId), 8, 0, ".", "")));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionId_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A422TipoInmuebleId), 8, 0, ".", "")));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleId_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.RTrim( A471TipoInmuebleDescripcion));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleDescripcion_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.RTrim( A432EstructuraEdoConservacionId));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionId_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.RTrim( A465EstructuraEdoConservacionDescripcion));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionDescripcion_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            // Area uses length 17 with two decimals: 120 is sent as "120.00".
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A474PredioConstruccionAreaMts, 17, 2, ".", "")));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionAreaMts_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            // Value is one digit longer than area, length 18 with two decimals.
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A475PredioConstruccionValor, 18, 2, ".", "")));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionValor_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            // Ages are whole numbers of up to four digits.
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A737PredioConstruccionEdadTotalInmueble), 4, 0, ".", "")));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTotalInmueble_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A738PredioConstruccionEdadTranscurrida), 4, 0, ".", "")));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTranscurrida_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( A739PredioConstruccionCoeficiente, 4, 2, ".", "")));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionCoeficiente_Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionColumn = GXWebColumn.GetNew(isAjaxCallMode( ));
+            GridconstruccionColumn.AddObjectProperty("Value", StringUtil.RTrim( A2316PredioConstruccionClase));
+            GridconstruccionColumn.AddObjectProperty("Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioConstruccionClase.Enabled), 5, 0, ".", "")));
+            GridconstruccionContainer.AddColumnProperties(GridconstruccionColumn);
+            GridconstruccionContainer.AddObjectProperty("Allowselection", "false");
+            GridconstruccionContainer.AddObjectProperty("Allowcollapsing", ((subGridconstruccion_Allowcollapsing==1) ? "true" : "false"));
+            GridconstruccionContainer.AddObjectProperty("Collapsed", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGridconstruccion_Collapsed), 9, 0, ".", "")));
+            // The same sequence again for the buildings grid, using the 80 counters and its own
+            // row index.
+            nGXsfl_429_idx = 0;
+            if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
+            {
+               nBlankRcdCount80 = subGridconstruccion_Rows;
+               if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+               {
+                  nRcdExists_80 = 1;
+                  ScanStart5P80( ) ;
+                  while ( RcdFound80 != 0 )
+                  {
+                     init_level_properties80( ) ;
+                     getByPrimaryKey5P80( ) ;
+                     AddRow5P80( ) ;
+                     ScanNext5P80( ) ;
+                  }
+                  ScanEnd5P80( ) ;
+                  nBlankRcdCount80 = subGridconstruccion_Rows;
+               }
+            }
+            else
+            {
+               // Posted building rows are replayed with all eleven Enabled states read back per
+               // row, in the same order as the columns above.
+               if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) )
+               {
+                  standaloneNotModal5P80( ) ;
+                  standaloneModal5P80( ) ;
+                  sMode80 = Gx_mode;
+                  while ( nGXsfl_429_idx < nRC_Gridconstruccion )
+                  {
+                     ReadRow5P80( ) ;
+                     edtPredioConstruccionId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtTipoInmuebleId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtTipoInmuebleDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtEstructuraEdoConservacionId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtEstructuraEdoConservacionDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtPredioConstruccionAreaMts_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtPredioConstruccionValor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtPredioConstruccionEdadTotalInmueble_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtPredioConstruccionEdadTranscurrida_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     edtPredioConstruccionCoeficiente_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     cmbPredioConstruccionClase.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+                     if ( ( nRcdExists_80 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+                     {
+                        Gx_mode = "INS";
+                        context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+                        standaloneModal5P80( ) ;
+                     }
+                     SendRow5P80( ) ;
+                  }
+                  Gx_mode = sMode80;
+                  context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+               }
+               else
+               {
+                  nBlankRcdCount80 = subGridconstruccion_Rows;
+                  nRcdExists_80 = 1;
+                  ScanStart5P80( ) ;
+                  while ( RcdFound80 != 0 )
+                  {
+                     init_level_properties80( ) ;
+                     getByPrimaryKey5P80( ) ;
+                     standaloneNotModal5P80( ) ;
+                     standaloneModal5P80( ) ;
+                     AddRow5P80( ) ;
+                     ScanNext5P80( ) ;
+                  }
+                  ScanEnd5P80( ) ;
+               }
+            }
+            // Blank building rows are added outside DSP only. With key 4, focus lands on the first
+            // blank row's Id cell.
+            if ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 )
+            {
+               sMode80 = Gx_mode;
+               Gx_mode = "INS";
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+               InitAll5P80( ) ;
+               init_level_properties80( ) ;
+               standaloneNotModal5P80( ) ;
+               standaloneModal5P80( ) ;
+               nRcdExists_80 = 0;
+               nIsMod_80 = 0;
+               nBlankRcdCount80 = (short)(nBlankRcdUsr80+nBlankRcdCount80);
+               fRowAdded = 0;
+               while ( nBlankRcdCount80 > 0 )
+               {
+                  AddRow5P80( ) ;
+                  if ( ( nKeyPressed == 4 ) && ( fRowAdded == 0 ) )
+                  {
+                     fRowAdded = 1;
+                     GX_FocusControl = edtPredioConstruccionId_Internalname;
+                     context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
+                  }
+                  nBlankRcdCount80 = (short)(nBlankRcdCount80-1);
+               }
+               Gx_mode = sMode80;
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
+            }
+            sStyleString = " style=\"display:none;\"";
+            sStyleString = "";
+            context.WriteHtmlText( "<div id=\""+sPrefix+"GridconstruccionContainerDiv\" "+sStyleString+"></div>") ;
+            context.httpAjaxContext.ajax_rsp_assign_grid(sPrefix+"_Gridconstruccion", GridconstruccionContainer);
+            GxWebStd.gx_hidden_field( context, sPrefix+"GridconstruccionContainerData", GridconstruccionContainer.ToJavascriptSource());
+            if ( context.isAjaxRequest( ) )
+            {
+               GxWebStd.gx_hidden_field( context, sPrefix+"GridconstruccionContainerDataV", GridconstruccionContainer.GridValuesHidden());
+            }
+            else
+            {
+               context.WriteHtmlText( "<input type=\"hidden\" name=\""+sPrefix+"GridconstruccionContainerDataV\" value='"+GridconstruccionContainer.GridValuesHidden()+"'>") ;
+            }
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</div>") ;
+            DrawGridusodestino5P237( ) ;
+            wb_table4_445_5P37( true) ;
+         }
+         else
+         {
+            wb_table4_445_5P37( false) ;
+         }
+      }
+
       // from evderel.10.cs
       /// <summary>
       /// Sets grid page sizes, copies preset keys into the record and decides which inputs are
@@ -994,11 +1525,12 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A419CoeficienteSuperficieId", StringUtil.LTrim( StringUtil.Str( (decimal)(A419CoeficienteSuperficieId), 8, 0)));
 				// This runs only when a row was found, after every attribute has been filled from
 				// the buffer, so it sees the complete loaded record.
-				ZM5P37( -111) ;
+				ZM5P37( -121) ;
 			}
 			// The cursor is closed on both paths, hit or miss. This happens before the post-load
 			// actions run, so cursor 24 is no longer open while they execute.
 			pr_pc23.close(24);
+			LoadExtra5P37( ) ;
 			// This is called even when no row was found, so the post-load actions must cope with
 			// attributes that still hold values from an earlier state.
 			OnLoadActions5P37( ) ;
@@ -1700,7 +2232,7 @@ namespace GeneXus.Programs {
             if ( (pr_pc23.getStatus(10) != 101) )
             {
                // ZM5P37 is called with 111 before any attribute is overwritten from the row.
-               ZM5P37( 111) ;
+               ZM5P37( 121) ;
                RcdFound37 = 1;
                // Each field is copied from the cursor buffer and then sent to the client under its
                // attribute name within sPrefix. Fields with an n-flag get their null indicator
@@ -2319,6 +2851,7 @@ namespace GeneXus.Programs {
 							// The cursor is closed before its status is read. Status 1 is reported
 							// as a duplicate primary key.
 							pr_pc23.close(42);
+							UpdateExtra5P37( ) ;
 							if ( (pr_pc23.getStatus(42) == 1) )
 							{
 								GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
@@ -2386,6 +2919,7 @@ namespace GeneXus.Programs {
 							// flagged PredioId) comes last.
 							pr_pc23.execute(43, new Object[] {A254PredioCveCatastral, A232PredioAltaFecha, A276PredioStatus, n241PredioCodigoPostal, A241PredioCodigoPostal, A239PredioCalle, A267PredioNumExt, A268PredioNumInt, n2798PredioNombreColonia, A2798PredioNombreColonia, A278PredioTipo, n444PredioUbicacionComercial, A444PredioUbicacionComercial, n560PredioUltimoRegistro, A560PredioUltimoRegistro, A306PredioValorM2, A281PredioTotalTerreno, A280PredioTotalConstruccion, A277PredioTerrenoImporte, A244PredioConstruccionImporte, A240PredioCatastralImporte, n284PredioUltimoEjericicioPagado, A284PredioUltimoEjericicioPagado, n285PredioUltimoPeriodoPagado, A285PredioUltimoPeriodoPagado, n613CatastroNombrePropietarioAnterior, A613CatastroNombrePropietarioAnterior, n614CatastroDatosEscriturales, A614CatastroDatosEscriturales, n615CatastroNacionalidadPropietario, A615CatastroNacionalidadPropietario, n619CatastroEntreCalle, A619CatastroEntreCalle, n620CatastroYCalle, A620CatastroYCalle, n250PredioContribuyenteNombre, A250PredioContribuyenteNombre, n235PredioAnteriorCveCatastral, A235PredioAnteriorCveCatastral, n621CatastroDatosEscrituralesAnteriores, A621CatastroDatosEscrituralesAnteriores, n623PredioObservaciones, A623PredioObservaciones, n649PredioImpuestoActual, A649PredioImpuestoActual, n651PredioDireccionPropietario, A651PredioDireccionPropietario, n652PredioRegimenCondominio, A652PredioRegimenCondominio, n653PredioNombreCondominio, A653PredioNombreCondominio, n744PredioPreFusion, A744PredioPreFusion, n1033PredioFechaUltimoPago, A1033PredioFechaUltimoPago, n275PredioSeleccionado, A275PredioSeleccionado, n302PredioNotaria, A302PredioNotaria, n2278PredioFechaEscritura, A2278PredioFechaEscritura, n2769CoeficienteTipoPredioZonaPredioId, A2769CoeficienteTipoPredioZonaPredioId, n2256PredioEscNumDoc, A2256PredioEscNumDoc, n2257PredioEscVolDoc, A2257PredioEscVolDoc, n2258PredioEscTomoDoc, A2258PredioEscTomoDoc, n2259PredioEscLibroDoc, A2259PredioEscLibroDoc, n2260PredioEscFolioDoc, A2260PredioEscFolioDoc, n2261PredioEscNoBoleta, A2261PredioEscNoBoleta, n2262PredioEscFolioBol, A2262PredioEscFolioBol, n2263PredioEscPartidaBol, A2263PredioEscPartidaBol, n2264PredioEscAFojasBol, A2264PredioEscAFojasBol, n2265PredioEscTomoBol, A2265PredioEscTomoBol, n2266PredioEscSeccionBol, A2266PredioEscSeccionBol, n2267PredioEscActoBol, A2267PredioEscActoBol, n2268PredioEscLugarReg, A2268PredioEscLugarReg, n2269PredioEscFechaReg, A2269PredioEscFechaReg, n2270PredioEscEntidadCorett, A2270PredioEscEntidadCorett, n2271PredioEscOrigen, A2271PredioEscOrigen, n2281PredioPorcentajeIndiviso, A2281PredioPorcentajeIndiviso, n2282PredioAreaPrivativo, A2282PredioAreaPrivativo, n2283PredioAreaComun, A2283PredioAreaComun, n2284PredioCoeficienteUrbComun, A2284PredioCoeficienteUrbComun, A149RegimenPropiedadId, A152TenenciaId, n156EstadoFisicoId, A156EstadoFisicoId, n158TipoDocumentoId, A158TipoDocumentoId, A165CondicionFisicaId, A184CatastroPoblacionId, A191ZonaId, A488EjercicioAvaluoActual, A409CoeficienteZonaId, A412CoeficienteUbicacionId, A416CoeficienteFrenteId, A419CoeficienteSuperficieId, A492PobSectorId, A498PobSectorZonaId, n1327CategoriaPredioId, A1327CategoriaPredioId, A269PredioPaisId, A256PredioEntidadFederativaId, A273PredioRegionId, A255PredioDistritoId, A265PredioMunicipioId, A261PredioLocalidadId, n242PredioColoniaId, A242PredioColoniaId, A203CvePersona, A1CveFteMT, n259PredioId, A259PredioId});
 							pr_pc23.close(43);
+							UpdateExtra5P37( ) ;
 							// Status 103 from the update means the row is locked. The lock message
 							// is shown and the save is marked failed.
 							if ( (pr_pc23.getStatus(43) == 103) )
@@ -3265,10 +3799,10 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void ProcessNestedLevel5P80( )
       {
-         nGXsfl_497_idx = 0;
-         // Only ReadRow5P80 can move nGXsfl_497_idx forward. The loop depends on it reaching
+         nGXsfl_429_idx = 0;
+         // Only ReadRow5P80 can move nGXsfl_429_idx forward. The loop depends on it reaching
          // nRC_Gridconstruccion.
-         while ( nGXsfl_497_idx < nRC_Gridconstruccion )
+         while ( nGXsfl_429_idx < nRC_Gridconstruccion )
          {
             ReadRow5P80( ) ;
             if ( ( nRcdExists_80 != 0 ) || ( nIsMod_80 != 0 ) )
@@ -3344,32 +3878,32 @@ namespace GeneXus.Programs {
             ChangePostValue( sPrefix+cmbPredioConstruccionClase_Internalname, StringUtil.RTrim( A2316PredioConstruccionClase));
             // The original values of every editable column are posted back under ZT_ names for
             // this row index.
-            ChangePostValue( sPrefix+"ZT_"+"Z561PredioConstruccionId_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z561PredioConstruccionId), 8, 0, ".", "")));
-            ChangePostValue( sPrefix+"ZT_"+"Z474PredioConstruccionAreaMts_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( Z474PredioConstruccionAreaMts, 16, 2, ".", "")));
-            ChangePostValue( sPrefix+"ZT_"+"Z475PredioConstruccionValor_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( Z475PredioConstruccionValor, 18, 2, ".", "")));
-            ChangePostValue( sPrefix+"ZT_"+"Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z737PredioConstruccionEdadTotalInmueble), 4, 0, ".", "")));
-            ChangePostValue( sPrefix+"ZT_"+"Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z738PredioConstruccionEdadTranscurrida), 4, 0, ".", "")));
-            ChangePostValue( sPrefix+"ZT_"+"Z739PredioConstruccionCoeficiente_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( Z739PredioConstruccionCoeficiente, 4, 2, ".", "")));
-            ChangePostValue( sPrefix+"ZT_"+"Z2316PredioConstruccionClase_"+sGXsfl_497_idx, StringUtil.RTrim( Z2316PredioConstruccionClase));
-            ChangePostValue( sPrefix+"ZT_"+"Z422TipoInmuebleId_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z422TipoInmuebleId), 8, 0, ".", "")));
-            ChangePostValue( sPrefix+"ZT_"+"Z432EstructuraEdoConservacionId_"+sGXsfl_497_idx, StringUtil.RTrim( Z432EstructuraEdoConservacionId));
-            ChangePostValue( sPrefix+"nRcdDeleted_80_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_80), 4, 0, ".", "")));
-            ChangePostValue( sPrefix+"nRcdExists_80_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_80), 4, 0, ".", "")));
-            ChangePostValue( sPrefix+"nIsMod_80_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_80), 4, 0, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z561PredioConstruccionId_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z561PredioConstruccionId), 8, 0, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z474PredioConstruccionAreaMts_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( Z474PredioConstruccionAreaMts, 16, 2, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z475PredioConstruccionValor_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( Z475PredioConstruccionValor, 18, 2, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z737PredioConstruccionEdadTotalInmueble), 4, 0, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z738PredioConstruccionEdadTranscurrida), 4, 0, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z739PredioConstruccionCoeficiente_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( Z739PredioConstruccionCoeficiente, 4, 2, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z2316PredioConstruccionClase_"+sGXsfl_429_idx, StringUtil.RTrim( Z2316PredioConstruccionClase));
+            ChangePostValue( sPrefix+"ZT_"+"Z422TipoInmuebleId_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z422TipoInmuebleId), 8, 0, ".", "")));
+            ChangePostValue( sPrefix+"ZT_"+"Z432EstructuraEdoConservacionId_"+sGXsfl_429_idx, StringUtil.RTrim( Z432EstructuraEdoConservacionId));
+            ChangePostValue( sPrefix+"nRcdDeleted_80_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_80), 4, 0, ".", "")));
+            ChangePostValue( sPrefix+"nRcdExists_80_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_80), 4, 0, ".", "")));
+            ChangePostValue( sPrefix+"nIsMod_80_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_80), 4, 0, ".", "")));
             // The enabled state of each cell is posted back only for edited rows.
             if ( nIsMod_80 != 0 )
             {
-               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionId_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleId_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleDescripcion_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionId_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionDescripcion_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionAreaMts_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionValor_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTotalInmueble_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTranscurrida_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionCoeficiente_Enabled), 5, 0, ".", "")));
-               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioConstruccionClase.Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionId_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleId_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleDescripcion_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionId_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionDescripcion_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionAreaMts_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionValor_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTotalInmueble_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTranscurrida_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionCoeficiente_Enabled), 5, 0, ".", "")));
+               ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioConstruccionClase.Enabled), 5, 0, ".", "")));
             }
          }
          InitAll5P80( ) ;
@@ -3394,6 +3928,7 @@ namespace GeneXus.Programs {
          ProcessNestedLevel5P70( ) ;
          ProcessNestedLevel5P90( ) ;
          ProcessNestedLevel5P80( ) ;
+         ProcessNestedLevel5P237( ) ;
          if ( AnyError != 0 )
          {
          }
@@ -4277,7 +4812,7 @@ namespace GeneXus.Programs {
 
       // from evderel.23.cs
       /// <summary>
-      /// Builds one row of the buildings grid for the row index in nGXsfl_497_idx / sGXsfl_497_idx.
+      /// Builds one row of the buildings grid for the row index in nGXsfl_429_idx / sGXsfl_429_idx.
       /// It sets the row background, adds each column with its client handlers, writes the row's
       /// hidden state fields and appends the row to GridconstruccionContainer. The row must be
       /// added to the container last, after all of its hidden fields are written.
@@ -4336,7 +4871,7 @@ namespace GeneXus.Programs {
                   // Report style alternates colors by row index parity. Even indexes take the
                   // first color and the "Even" class, odd indexes take the second color and the
                   // "Odd" class. With indexes 1, 2, 3 that gives Odd, Even, Odd.
-                  if ( ((int)((nGXsfl_497_idx) % (2))) == 0 )
+                  if ( ((int)((nGXsfl_429_idx) % (2))) == 0 )
                   {
                      subGridconstruccion_Backcolor = 16777215;
                      context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"GridconstruccionContainerDiv", "Backcolor", StringUtil.LTrim( StringUtil.Str( (decimal)(subGridconstruccion_Backcolor), 9, 0)));
@@ -4361,14 +4896,14 @@ namespace GeneXus.Programs {
          // field to 1 when the value changes, so the post back can tell edited rows apart.
          // TempTags is rebuilt before each column because the onfocus call carries that column's
          // own control number (498, 499 and so on) plus the row suffix.
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 498,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 498,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          // The id is written as up to 8 digits and checked on blur as an integer. Here the display
          // text is always left-trimmed, unlike the columns below, which trim only when enabled.
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtPredioConstruccionId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A561PredioConstruccionId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A561PredioConstruccionId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+" onblur=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onblur(498);\""+"","","","","",(string)(edtPredioConstruccionId_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtPredioConstruccionId_Enabled,(short)1,(short)66,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"right"});
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 499,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 499,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
@@ -4382,7 +4917,7 @@ namespace GeneXus.Programs {
          // This description column has no TempTags, so it carries no gxoch1 or onfocus handler.
          // Nothing typed here sets the row's modified flag.
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtTipoInmuebleDescripcion_Internalname,StringUtil.RTrim( A471TipoInmuebleDescripcion),StringUtil.RTrim( context.localUtil.Format( A471TipoInmuebleDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",(string)(edtTipoInmuebleDescripcion_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtTipoInmuebleDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"left"});
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 501,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 501,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
@@ -4394,7 +4929,7 @@ namespace GeneXus.Programs {
          ROClassString = ClassString;
          // Same as the other description column: no change, focus or blur handlers are attached.
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtEstructuraEdoConservacionDescripcion_Internalname,StringUtil.RTrim( A465EstructuraEdoConservacionDescripcion),StringUtil.RTrim( context.localUtil.Format( A465EstructuraEdoConservacionDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",(string)(edtEstructuraEdoConservacionDescripcion_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtEstructuraEdoConservacionDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"left"});
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 503,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 503,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
@@ -4402,25 +4937,25 @@ namespace GeneXus.Programs {
          // separators, so 12345.5 shows as 12,345.50. The blur handler checks it as a decimal with
          // ',' as thousands and '.' as the decimal mark, with 2 decimals.
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtPredioConstruccionAreaMts_Internalname,StringUtil.LTrim( StringUtil.NToC( A474PredioConstruccionAreaMts, 17, 2, ".", "")),((edtPredioConstruccionAreaMts_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A474PredioConstruccionAreaMts, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A474PredioConstruccionAreaMts, "ZZ,ZZZ,ZZZ,ZZ9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\""+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(503);\""+"","","","","",(string)(edtPredioConstruccionAreaMts_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtPredioConstruccionAreaMts_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)17,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"right"});
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 504,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 504,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          // Same layout as the area column, but the raw value allows 18 digits.
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtPredioConstruccionValor_Internalname,StringUtil.LTrim( StringUtil.NToC( A475PredioConstruccionValor, 18, 2, ".", "")),((edtPredioConstruccionValor_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A475PredioConstruccionValor, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A475PredioConstruccionValor, "ZZ,ZZZ,ZZZ,ZZ9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\""+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(504);\""+"","","","","",(string)(edtPredioConstruccionValor_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtPredioConstruccionValor_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"right"});
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 505,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 505,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          // The age is written as an integer of up to 4 digits, using the "ZZZ9" picture. The blur
          // handler accepts integers only.
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtPredioConstruccionEdadTotalInmueble_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A737PredioConstruccionEdadTotalInmueble), 4, 0, ".", "")),((edtPredioConstruccionEdadTotalInmueble_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A737PredioConstruccionEdadTotalInmueble), "ZZZ9")) : context.localUtil.Format( (decimal)(A737PredioConstruccionEdadTotalInmueble), "ZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+" onblur=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onblur(505);\""+"","","","","",(string)(edtPredioConstruccionEdadTotalInmueble_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtPredioConstruccionEdadTotalInmueble_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"right"});
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 506,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 506,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtPredioConstruccionEdadTranscurrida_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A738PredioConstruccionEdadTranscurrida), 4, 0, ".", "")),((edtPredioConstruccionEdadTranscurrida_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A738PredioConstruccionEdadTranscurrida), "ZZZ9")) : context.localUtil.Format( (decimal)(A738PredioConstruccionEdadTranscurrida), "ZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+" onblur=\""+"gx.num.valid_integer( this,',');"+";gx.evt.onblur(506);\""+"","","","","",(string)(edtPredioConstruccionEdadTranscurrida_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtPredioConstruccionEdadTranscurrida_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"right"});
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 507,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 507,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
@@ -4429,14 +4964,14 @@ namespace GeneXus.Programs {
          GridconstruccionRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtPredioConstruccionCoeficiente_Internalname,StringUtil.LTrim( StringUtil.NToC( A739PredioConstruccionCoeficiente, 4, 2, ".", "")),((edtPredioConstruccionCoeficiente_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A739PredioConstruccionCoeficiente, "9.99")) : context.localUtil.Format( A739PredioConstruccionCoeficiente, "9.99")),TempTags+" onchange=\"gx.evt.onchange(this)\""+" onblur=\""+"gx.num.valid_decimal( this, ',','.','2');"+";gx.evt.onblur(507);\""+"","","","","",(string)(edtPredioConstruccionCoeficiente_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtPredioConstruccionCoeficiente_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)497,(short)1,(short)-1,(bool)true,(string)"right"});
          ClassString = "Attribute_Grid";
          StyleString = "";
-         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_497_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 508,'"+sPrefix+"',false,'"+sGXsfl_497_idx+"',497)\"";
+         TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_80_" + sGXsfl_429_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 508,'"+sPrefix+"',false,'"+sGXsfl_429_idx+"',497)\"";
          // The combo items are added only while rendering the first row of an ajax call. Later
          // rows reuse the same cmbPredioConstruccionClase object, items included. Moving this
          // block out of the first-row condition would add C, P and X again on every row.
-         if ( nGXsfl_497_idx == 1 && this.isAjaxCallMode( ) )
+         if ( nGXsfl_429_idx == 1 && this.isAjaxCallMode( ) )
          {
             // The combo's name carries the row suffix, so each row posts its own class value.
-            GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_497_idx;
+            GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_429_idx;
             cmbPredioConstruccionClase.Name = GXCCtl;
             cmbPredioConstruccionClase.WebTags = "";
             cmbPredioConstruccionClase.addItem("C", "Común", 0);
@@ -4467,45 +5002,45 @@ namespace GeneXus.Programs {
          // These Z-prefixed fields carry the counterpart of each A value under the row's own
          // suffix, so the post back can read them again for this row. The names must keep the same
          // prefix and suffix form, otherwise the values will not match up.
-         GXCCtl = "Z561PredioConstruccionId_" + sGXsfl_497_idx;
+         GXCCtl = "Z561PredioConstruccionId_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z561PredioConstruccionId), 8, 0, ".", "")));
-         GXCCtl = "Z474PredioConstruccionAreaMts_" + sGXsfl_497_idx;
+         GXCCtl = "Z474PredioConstruccionAreaMts_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z474PredioConstruccionAreaMts, 16, 2, ".", "")));
-         GXCCtl = "Z475PredioConstruccionValor_" + sGXsfl_497_idx;
+         GXCCtl = "Z475PredioConstruccionValor_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z475PredioConstruccionValor, 18, 2, ".", "")));
-         GXCCtl = "Z737PredioConstruccionEdadTotalInmueble_" + sGXsfl_497_idx;
+         GXCCtl = "Z737PredioConstruccionEdadTotalInmueble_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z737PredioConstruccionEdadTotalInmueble), 4, 0, ".", "")));
-         GXCCtl = "Z738PredioConstruccionEdadTranscurrida_" + sGXsfl_497_idx;
+         GXCCtl = "Z738PredioConstruccionEdadTranscurrida_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z738PredioConstruccionEdadTranscurrida), 4, 0, ".", "")));
-         GXCCtl = "Z739PredioConstruccionCoeficiente_" + sGXsfl_497_idx;
+         GXCCtl = "Z739PredioConstruccionCoeficiente_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( Z739PredioConstruccionCoeficiente, 4, 2, ".", "")));
-         GXCCtl = "Z2316PredioConstruccionClase_" + sGXsfl_497_idx;
+         GXCCtl = "Z2316PredioConstruccionClase_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.RTrim( Z2316PredioConstruccionClase));
-         GXCCtl = "Z422TipoInmuebleId_" + sGXsfl_497_idx;
+         GXCCtl = "Z422TipoInmuebleId_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z422TipoInmuebleId), 8, 0, ".", "")));
-         GXCCtl = "Z432EstructuraEdoConservacionId_" + sGXsfl_497_idx;
+         GXCCtl = "Z432EstructuraEdoConservacionId_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.RTrim( Z432EstructuraEdoConservacionId));
          // These row flags (deleted, exists, modified) are round-tripped in hidden fields.
          // nIsMod_80_ is the field the gxoch1 handlers above set to 1 on the client.
-         GXCCtl = "nRcdDeleted_80_" + sGXsfl_497_idx;
+         GXCCtl = "nRcdDeleted_80_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_80), 4, 0, ".", "")));
-         GXCCtl = "nRcdExists_80_" + sGXsfl_497_idx;
+         GXCCtl = "nRcdExists_80_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_80), 4, 0, ".", "")));
-         GXCCtl = "nIsMod_80_" + sGXsfl_497_idx;
+         GXCCtl = "nIsMod_80_" + sGXsfl_429_idx;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_80), 4, 0, ".", "")));
          // Each column's Enabled state is posted per row, so a row keeps its read-only columns
          // after a round trip.
-         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionId_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleId_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleDescripcion_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionId_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionDescripcion_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionAreaMts_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionValor_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTotalInmueble_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTranscurrida_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionCoeficiente_Enabled), 5, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioConstruccionClase.Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionId_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleId_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleDescripcion_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionId_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionDescripcion_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionAreaMts_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionValor_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTotalInmueble_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTranscurrida_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionCoeficiente_Enabled), 5, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioConstruccionClase.Enabled), 5, 0, ".", "")));
          // Row binding is released only after the last per-row hidden field, and only then is the
          // row added to the container.
          context.httpAjaxContext.ajax_sending_grid_row(null);
@@ -4518,33 +5053,33 @@ namespace GeneXus.Programs {
          // The row index is advanced before anything is read, so rows are numbered from 1 and the
          // first call after the index is reset to 0 reads suffix "0001". The suffix is left-padded
          // to four digits, so row 7 reads names ending in "_0007".
-         nGXsfl_497_idx = (short)(nGXsfl_497_idx+1);
-         sGXsfl_497_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_497_idx), 4, 0), 4, "0") ;
-         edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx ;
-         edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx ;
-         edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx ;
-         edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx ;
-         edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx ;
-         edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx ;
-         edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx ;
-         edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx ;
-         edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx ;
-         edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx ;
-         cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx ;
+         nGXsfl_429_idx = (short)(nGXsfl_429_idx+1);
+         sGXsfl_429_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_429_idx), 4, 0), 4, "0") ;
+         edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx ;
+         edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx ;
+         edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx ;
+         edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx ;
+         edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx ;
+         edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx ;
+         edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx ;
+         edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx ;
+         edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx ;
+         edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx ;
+         cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx ;
          // The enabled state of each column is posted back under the control name plus "Enabled"
          // and must be read back here, or the next render would lose it. Values are parsed with
          // "." as the decimal and "," as the thousands separator.
-         edtPredioConstruccionId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtTipoInmuebleId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtTipoInmuebleDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtEstructuraEdoConservacionId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtEstructuraEdoConservacionDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtPredioConstruccionAreaMts_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtPredioConstruccionValor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtPredioConstruccionEdadTotalInmueble_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtPredioConstruccionEdadTranscurrida_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         edtPredioConstruccionCoeficiente_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx+"Enabled"), ".", ","));
-         cmbPredioConstruccionClase.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx+"Enabled"), ".", ","));
+         edtPredioConstruccionId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtTipoInmuebleId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtTipoInmuebleDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtEstructuraEdoConservacionId_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtEstructuraEdoConservacionDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtPredioConstruccionAreaMts_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtPredioConstruccionValor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtPredioConstruccionEdadTotalInmueble_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtPredioConstruccionEdadTranscurrida_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         edtPredioConstruccionCoeficiente_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx+"Enabled"), ".", ","));
+         cmbPredioConstruccionClase.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx+"Enabled"), ".", ","));
          // Every numeric field follows the same rule: out of range means an error message,
          // AnyError set to 1, focus moved to the field and the value forced to 0. Reading does not
          // stop on the first bad field, so when several fail, focus ends on the last one checked.
@@ -4674,37 +5209,37 @@ namespace GeneXus.Programs {
          n2316PredioConstruccionClase = (String.IsNullOrEmpty(StringUtil.RTrim( A2316PredioConstruccionClase)) ? true : false);
          // From here on, the Z values read back are the row's original values posted with the
          // page, used to tell what changed. They are parsed without range checks.
-         GXCCtl = "Z561PredioConstruccionId_" + sGXsfl_497_idx ;
+         GXCCtl = "Z561PredioConstruccionId_" + sGXsfl_429_idx ;
          Z561PredioConstruccionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-         GXCCtl = "Z474PredioConstruccionAreaMts_" + sGXsfl_497_idx ;
+         GXCCtl = "Z474PredioConstruccionAreaMts_" + sGXsfl_429_idx ;
          Z474PredioConstruccionAreaMts = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-         GXCCtl = "Z475PredioConstruccionValor_" + sGXsfl_497_idx ;
+         GXCCtl = "Z475PredioConstruccionValor_" + sGXsfl_429_idx ;
          Z475PredioConstruccionValor = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
-         GXCCtl = "Z737PredioConstruccionEdadTotalInmueble_" + sGXsfl_497_idx ;
+         GXCCtl = "Z737PredioConstruccionEdadTotalInmueble_" + sGXsfl_429_idx ;
          Z737PredioConstruccionEdadTotalInmueble = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
          // These flags are recomputed from the current values, not from the originals just read,
          // so each ends as it was set above.
          n737PredioConstruccionEdadTotalInmueble = (bool)(((NumberUtil.Round( A737PredioConstruccionEdadTotalInmueble, 0)==0) ? true : false));
-         GXCCtl = "Z738PredioConstruccionEdadTranscurrida_" + sGXsfl_497_idx ;
+         GXCCtl = "Z738PredioConstruccionEdadTranscurrida_" + sGXsfl_429_idx ;
          Z738PredioConstruccionEdadTranscurrida = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
          n738PredioConstruccionEdadTranscurrida = (bool)(((NumberUtil.Round( A738PredioConstruccionEdadTranscurrida, 0)==0) ? true : false));
-         GXCCtl = "Z739PredioConstruccionCoeficiente_" + sGXsfl_497_idx ;
+         GXCCtl = "Z739PredioConstruccionCoeficiente_" + sGXsfl_429_idx ;
          Z739PredioConstruccionCoeficiente = context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ",");
          n739PredioConstruccionCoeficiente = (bool)(((A739PredioConstruccionCoeficiente==Convert.ToDecimal(0)) ? true : false));
-         GXCCtl = "Z2316PredioConstruccionClase_" + sGXsfl_497_idx ;
+         GXCCtl = "Z2316PredioConstruccionClase_" + sGXsfl_429_idx ;
          Z2316PredioConstruccionClase = cgiGet( sPrefix+GXCCtl);
          n2316PredioConstruccionClase = (String.IsNullOrEmpty(StringUtil.RTrim( A2316PredioConstruccionClase)) ? true : false);
-         GXCCtl = "Z422TipoInmuebleId_" + sGXsfl_497_idx ;
+         GXCCtl = "Z422TipoInmuebleId_" + sGXsfl_429_idx ;
          Z422TipoInmuebleId = (int)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-         GXCCtl = "Z432EstructuraEdoConservacionId_" + sGXsfl_497_idx ;
+         GXCCtl = "Z432EstructuraEdoConservacionId_" + sGXsfl_429_idx ;
          Z432EstructuraEdoConservacionId = cgiGet( sPrefix+GXCCtl);
          // Row state (deleted, exists, modified) comes back from hidden fields per row; it decides
          // how the row is treated after reading.
-         GXCCtl = "nRcdDeleted_80_" + sGXsfl_497_idx ;
+         GXCCtl = "nRcdDeleted_80_" + sGXsfl_429_idx ;
          nRcdDeleted_80 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-         GXCCtl = "nRcdExists_80_" + sGXsfl_497_idx ;
+         GXCCtl = "nRcdExists_80_" + sGXsfl_429_idx ;
          nRcdExists_80 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
-         GXCCtl = "nIsMod_80_" + sGXsfl_497_idx ;
+         GXCCtl = "nIsMod_80_" + sGXsfl_429_idx ;
          nIsMod_80 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
       }
 
@@ -4777,55 +5312,55 @@ namespace GeneXus.Programs {
             ChangePostValue( sPrefix+"Z634ServiciosPrediosId_"+sGXsfl_491_idx, cgiGet( sPrefix+"ZT_Z634ServiciosPrediosId_"+sGXsfl_491_idx)) ;
             DeletePostValue( sPrefix+"ZT_Z634ServiciosPrediosId_"+sGXsfl_491_idx);
          }
-         nGXsfl_497_idx = 0;
-         sGXsfl_497_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_497_idx), 4, 0), 4, "0") ;
-         edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx ;
-         edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx ;
-         edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx ;
-         edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx ;
-         edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx ;
-         edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx ;
-         edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx ;
-         edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx ;
-         edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx ;
-         edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx ;
-         cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx ;
+         nGXsfl_429_idx = 0;
+         sGXsfl_429_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_429_idx), 4, 0), 4, "0") ;
+         edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx ;
+         edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx ;
+         edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx ;
+         edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx ;
+         edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx ;
+         edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx ;
+         edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx ;
+         edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx ;
+         edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx ;
+         edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx ;
+         cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx ;
          // The building grid restores the same originals that ReadRow5P80 reads back under the "Z"
          // names, so the two lists must stay in step. A column added to one and not the other
          // would read an empty original.
-         while ( nGXsfl_497_idx < nRC_Gridconstruccion )
+         while ( nGXsfl_429_idx < nRC_Gridconstruccion )
          {
-            nGXsfl_497_idx = (short)(nGXsfl_497_idx+1);
-            sGXsfl_497_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_497_idx), 4, 0), 4, "0") ;
-            edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx ;
-            edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx ;
-            edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx ;
-            edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx ;
-            edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx ;
-            edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx ;
-            edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx ;
-            edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx ;
-            edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx ;
-            edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx ;
-            cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx ;
-            ChangePostValue( sPrefix+"Z561PredioConstruccionId_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z561PredioConstruccionId_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z561PredioConstruccionId_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z474PredioConstruccionAreaMts_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z474PredioConstruccionAreaMts_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z474PredioConstruccionAreaMts_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z475PredioConstruccionValor_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z475PredioConstruccionValor_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z475PredioConstruccionValor_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z739PredioConstruccionCoeficiente_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z739PredioConstruccionCoeficiente_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z739PredioConstruccionCoeficiente_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z2316PredioConstruccionClase_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z2316PredioConstruccionClase_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z2316PredioConstruccionClase_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z422TipoInmuebleId_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z422TipoInmuebleId_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z422TipoInmuebleId_"+sGXsfl_497_idx);
-            ChangePostValue( sPrefix+"Z432EstructuraEdoConservacionId_"+sGXsfl_497_idx, cgiGet( sPrefix+"ZT_Z432EstructuraEdoConservacionId_"+sGXsfl_497_idx)) ;
-            DeletePostValue( sPrefix+"ZT_Z432EstructuraEdoConservacionId_"+sGXsfl_497_idx);
+            nGXsfl_429_idx = (short)(nGXsfl_429_idx+1);
+            sGXsfl_429_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_429_idx), 4, 0), 4, "0") ;
+            edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx ;
+            edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx ;
+            edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx ;
+            edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx ;
+            edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx ;
+            edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx ;
+            edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx ;
+            edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx ;
+            edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx ;
+            edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx ;
+            cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx ;
+            ChangePostValue( sPrefix+"Z561PredioConstruccionId_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z561PredioConstruccionId_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z561PredioConstruccionId_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z474PredioConstruccionAreaMts_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z474PredioConstruccionAreaMts_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z474PredioConstruccionAreaMts_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z475PredioConstruccionValor_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z475PredioConstruccionValor_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z475PredioConstruccionValor_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z739PredioConstruccionCoeficiente_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z739PredioConstruccionCoeficiente_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z739PredioConstruccionCoeficiente_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z2316PredioConstruccionClase_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z2316PredioConstruccionClase_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z2316PredioConstruccionClase_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z422TipoInmuebleId_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z422TipoInmuebleId_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z422TipoInmuebleId_"+sGXsfl_429_idx);
+            ChangePostValue( sPrefix+"Z432EstructuraEdoConservacionId_"+sGXsfl_429_idx, cgiGet( sPrefix+"ZT_Z432EstructuraEdoConservacionId_"+sGXsfl_429_idx)) ;
+            DeletePostValue( sPrefix+"ZT_Z432EstructuraEdoConservacionId_"+sGXsfl_429_idx);
          }
       }
 
@@ -4949,8 +5484,8 @@ namespace GeneXus.Programs {
          // AV53CveFteMT and AV54PredioId go out separately as vCVEFTEMT and vPREDIOID, so both pairs
          // are in the page and can differ.
          GxWebStd.gx_hidden_field( context, sPrefix+"wcpOGx_mode", StringUtil.RTrim( wcpOGx_mode));
-         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8CveFteMT", StringUtil.RTrim( wcpOAV8CveFteMT));
-         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV9PredioId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV9PredioId), 16, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV53CveFteMT", StringUtil.RTrim( wcpOAV53CveFteMT));
+         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV54PredioId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV54PredioId), 16, 0, ".", "")));
          // Both flags are written as plain integers at width 4, e.g. 1 becomes "1".
          GxWebStd.gx_hidden_field( context, sPrefix+"IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, sPrefix+"IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ".", "")));
@@ -4961,7 +5496,8 @@ namespace GeneXus.Programs {
          // grid rendered after this point would not be covered by the count that was written.
          GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridcolindancias", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_485_idx), 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridservicios", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_491_idx), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridconstruccion", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_497_idx), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridconstruccion", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_429_idx), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Gridusodestino", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_442_idx), 4, 0, ".", "")));
          // The N fields take the current A values of the reference ids, while the Z fields above
          // take the Z values. After an edit the two sets can differ. The N set covers only the
          // reference ids, not the plain attributes.
@@ -6178,9 +6714,9 @@ namespace GeneXus.Programs {
 				{
 					A637ServiciosMpal = cmbServiciosMpal.getItemValue(1);
 				}
-				// sGXsfl_497_idx is not advanced in either method, so this name stays the same for
+				// sGXsfl_429_idx is not advanced in either method, so this name stays the same for
 				// every row sent.
-				GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_497_idx;
+				GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_429_idx;
 				cmbPredioConstruccionClase.Name = GXCCtl;
 				cmbPredioConstruccionClase.WebTags = "";
 				cmbPredioConstruccionClase.addItem("C", "Común", 0);
@@ -6329,7 +6865,7 @@ namespace GeneXus.Programs {
 				{
 					A637ServiciosMpal = cmbServiciosMpal.getItemValue(1);
 				}
-				GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_497_idx;
+				GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_429_idx;
 				cmbPredioConstruccionClase.Name = GXCCtl;
 				cmbPredioConstruccionClase.WebTags = "";
 				cmbPredioConstruccionClase.addItem("C", "Común", 0);
@@ -6961,8 +7497,8 @@ namespace GeneXus.Programs {
 				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridconstruccion") == 0 )
 				{
 					nRC_Gridconstruccion = (short)(NumberUtil.Val( GetNextPar( ), "."));
-					nGXsfl_497_idx = (short)(NumberUtil.Val( GetNextPar( ), "."));
-					sGXsfl_497_idx = GetNextPar( );
+					nGXsfl_429_idx = (short)(NumberUtil.Val( GetNextPar( ), "."));
+					sGXsfl_429_idx = GetNextPar( );
 					sPrefix = GetNextPar( );
 					setAjaxCallMode();
 					if ( ! IsValidAjaxCall( true) )
@@ -6970,7 +7506,7 @@ namespace GeneXus.Programs {
 						GxWebError = 1 ;
 						return  ;
 					}
-					gxnrGridconstruccion_newrow( nRC_Gridconstruccion, nGXsfl_497_idx, sGXsfl_497_idx, sPrefix) ;
+					gxnrGridconstruccion_newrow( nRC_Gridconstruccion, nGXsfl_429_idx, sGXsfl_429_idx, sPrefix) ;
 					return  ;
 				}
 				else
@@ -7095,7 +7631,7 @@ namespace GeneXus.Programs {
 				// This default leaves the attribute's null flag untouched.
 				A637ServiciosMpal = cmbServiciosMpal.getItemValue(1);
 			}
-			GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_497_idx;
+			GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_429_idx;
 			cmbPredioConstruccionClase.Name = GXCCtl;
 			cmbPredioConstruccionClase.WebTags = "";
 			cmbPredioConstruccionClase.addItem("C", "Común", 0);
@@ -7151,26 +7687,26 @@ namespace GeneXus.Programs {
 		/// combo, so the defaults apply row by row.
 		/// </summary>
 		protected void gxnrGridconstruccion_newrow( short nRC_Gridconstruccion ,
-													short nGXsfl_497_idx ,
-													string sGXsfl_497_idx ,
+													short nGXsfl_429_idx ,
+													string sGXsfl_429_idx ,
 													string sPrefix )
 		{
 			GxWebStd.set_html_headers( context, 0, "", "");
 			Gx_mode = "INS";
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-			edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx;
-			edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx;
-			edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx;
-			edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx;
-			edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx;
-			edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx;
-			edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx;
-			edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx;
-			edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx;
-			edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx;
-			cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx;
+			edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx;
+			edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx;
+			edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx;
+			edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx;
+			edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx;
+			edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx;
+			edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx;
+			edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx;
+			edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx;
+			edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx;
+			cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx;
 			// The bound is inclusive: starting at index 3 with a count of 5 sends rows 3, 4 and 5.
-			while ( nGXsfl_497_idx <= nRC_Gridconstruccion )
+			while ( nGXsfl_429_idx <= nRC_Gridconstruccion )
 			{
 				standaloneNotModal( ) ;
 				standaloneModal( ) ;
@@ -7301,7 +7837,7 @@ namespace GeneXus.Programs {
 						A637ServiciosMpal = cmbServiciosMpal.getItemValue(1);
 					}
 				}
-				GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_497_idx;
+				GXCCtl = "PREDIOCONSTRUCCIONCLASE_" + sGXsfl_429_idx;
 				cmbPredioConstruccionClase.Name = GXCCtl;
 				cmbPredioConstruccionClase.WebTags = "";
 				cmbPredioConstruccionClase.addItem("C", "Común", 0);
@@ -7317,22 +7853,22 @@ namespace GeneXus.Programs {
 				}
 				dynload_actions( ) ;
 				SendRow5P80( ) ;
-				nGXsfl_497_idx = (short)(nGXsfl_497_idx+1);
+				nGXsfl_429_idx = (short)(nGXsfl_429_idx+1);
 				// The row suffix is the index left-padded to four digits, so 7 becomes "0007".
-				sGXsfl_497_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_497_idx), 4, 0)), 4, "0");
+				sGXsfl_429_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_429_idx), 4, 0)), 4, "0");
 				// Control names are rebuilt after the increment so the next SendRow5P80 writes
 				// under the new row's suffix. The names set before the loop serve the first row.
-				edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx;
-				edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx;
-				edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx;
-				edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx;
-				edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx;
-				edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx;
-				edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx;
-				edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx;
-				edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx;
-				edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx;
-				cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx;
+				edtPredioConstruccionId_Internalname = sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx;
+				edtTipoInmuebleId_Internalname = sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx;
+				edtTipoInmuebleDescripcion_Internalname = sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx;
+				edtEstructuraEdoConservacionId_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx;
+				edtEstructuraEdoConservacionDescripcion_Internalname = sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx;
+				edtPredioConstruccionAreaMts_Internalname = sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx;
+				edtPredioConstruccionValor_Internalname = sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx;
+				edtPredioConstruccionEdadTotalInmueble_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx;
+				edtPredioConstruccionEdadTranscurrida_Internalname = sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx;
+				edtPredioConstruccionCoeficiente_Internalname = sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx;
+				cmbPredioConstruccionClase_Internalname = sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx;
 			}
 			// The grid container is serialized once, after every new row has been sent.
 			context.GX_webresponse.AddString(GridconstruccionContainer.ToJavascriptSource());
@@ -8056,11 +8592,6 @@ namespace GeneXus.Programs {
       {
          if ( wbgen )
          {
-            context.WriteHtmlText( "</div>") ;
-            context.WriteHtmlText( "</td>") ;
-            context.WriteHtmlText( "</tr>") ;
-            context.WriteHtmlText( "</tbody>") ;
-            context.WriteHtmlText( "</table>") ;
             context.WriteHtmlText( "<div class=\"Section_ActionsBottomTrn\">") ;
             wb_table2_550_5P37( true) ;
          }
@@ -8181,7 +8712,7 @@ namespace GeneXus.Programs {
          sGXsfl_485_idx = "";
          sGXsfl_491_idx = "";
          wcpOGx_mode = "";
-         wcpOAV8CveFteMT = "";
+         wcpOAV53CveFteMT = "";
          scmdbuf = "";
          gxfirstwebparm = "";
          gxfirstwebparm_bkp = "";
@@ -8897,8 +9428,8 @@ namespace GeneXus.Programs {
          GXt_char156 = "";
          GXt_char157 = "";
          sCtrlGx_mode = "";
-         sCtrlAV8CveFteMT = "";
-         sCtrlAV9PredioId = "";
+         sCtrlAV53CveFteMT = "";
+         sCtrlAV54PredioId = "";
          GXt_char158 = "";
          subGridcolindancias_Internalname = "";
          subGridservicios_Internalname = "";
@@ -9981,7 +10512,88 @@ namespace GeneXus.Programs {
                ,new Object[] {T001M146_A159TipoDocumentoNombre}
             }
          );
-         pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__default(),
+                  T005P15_A1033PredioFechaUltimoPago = T001M12_A1033PredioFechaUltimoPago ;
+         T005P15_A1327CategoriaPredioId = T001M12_A1327CategoriaPredioId ;
+         T005P15_A149RegimenPropiedadId = T001M12_A149RegimenPropiedadId ;
+         T005P15_A152TenenciaId = T001M12_A152TenenciaId ;
+         T005P15_A156EstadoFisicoId = T001M12_A156EstadoFisicoId ;
+         T005P15_A158TipoDocumentoId = T001M12_A158TipoDocumentoId ;
+         T005P15_A165CondicionFisicaId = T001M12_A165CondicionFisicaId ;
+         T005P15_A184CatastroPoblacionId = T001M12_A184CatastroPoblacionId ;
+         T005P15_A191ZonaId = T001M12_A191ZonaId ;
+         T005P15_A203CvePersona = T001M12_A203CvePersona ;
+         T005P15_A2256PredioEscNumDoc = T001M12_A2256PredioEscNumDoc ;
+         T005P15_A2257PredioEscVolDoc = T001M12_A2257PredioEscVolDoc ;
+         T005P15_A2258PredioEscTomoDoc = T001M12_A2258PredioEscTomoDoc ;
+         T005P15_A2259PredioEscLibroDoc = T001M12_A2259PredioEscLibroDoc ;
+         T005P15_A2260PredioEscFolioDoc = T001M12_A2260PredioEscFolioDoc ;
+         T005P15_A2261PredioEscNoBoleta = T001M12_A2261PredioEscNoBoleta ;
+         T005P15_A2262PredioEscFolioBol = T001M12_A2262PredioEscFolioBol ;
+         T005P15_A2263PredioEscPartidaBol = T001M12_A2263PredioEscPartidaBol ;
+         T005P15_A2264PredioEscAFojasBol = T001M12_A2264PredioEscAFojasBol ;
+         T005P15_A2265PredioEscTomoBol = T001M12_A2265PredioEscTomoBol ;
+         T005P15_A2266PredioEscSeccionBol = T001M12_A2266PredioEscSeccionBol ;
+         T005P15_A2267PredioEscActoBol = T001M12_A2267PredioEscActoBol ;
+         T005P15_A2268PredioEscLugarReg = T001M12_A2268PredioEscLugarReg ;
+         T005P15_A2269PredioEscFechaReg = T001M12_A2269PredioEscFechaReg ;
+         T005P15_A2270PredioEscEntidadCorett = T001M12_A2270PredioEscEntidadCorett ;
+         T005P15_A2271PredioEscOrigen = T001M12_A2271PredioEscOrigen ;
+         T005P15_A2278PredioFechaEscritura = T001M12_A2278PredioFechaEscritura ;
+         T005P15_A2281PredioPorcentajeIndiviso = T001M12_A2281PredioPorcentajeIndiviso ;
+         T005P15_A2282PredioAreaPrivativo = T001M12_A2282PredioAreaPrivativo ;
+         T005P15_A2283PredioAreaComun = T001M12_A2283PredioAreaComun ;
+         T005P15_A2284PredioCoeficienteUrbComun = T001M12_A2284PredioCoeficienteUrbComun ;
+         T005P15_A232PredioAltaFecha = T001M12_A232PredioAltaFecha ;
+         T005P15_A2336CoeficienteUrbanizacionId = new int[1] ;
+         T005P15_A235PredioAnteriorCveCatastral = T001M12_A235PredioAnteriorCveCatastral ;
+         T005P15_A239PredioCalle = T001M12_A239PredioCalle ;
+         T005P15_A240PredioCatastralImporte = T001M12_A240PredioCatastralImporte ;
+         T005P15_A241PredioCodigoPostal = T001M12_A241PredioCodigoPostal ;
+         T005P15_A242PredioColoniaId = T001M12_A242PredioColoniaId ;
+         T005P15_A244PredioConstruccionImporte = T001M12_A244PredioConstruccionImporte ;
+         T005P15_A250PredioContribuyenteNombre = T001M12_A250PredioContribuyenteNombre ;
+         T005P15_A254PredioCveCatastral = T001M12_A254PredioCveCatastral ;
+         T005P15_A255PredioDistritoId = T001M12_A255PredioDistritoId ;
+         T005P15_A256PredioEntidadFederativaId = T001M12_A256PredioEntidadFederativaId ;
+         T005P15_A261PredioLocalidadId = T001M12_A261PredioLocalidadId ;
+         T005P15_A265PredioMunicipioId = T001M12_A265PredioMunicipioId ;
+         T005P15_A267PredioNumExt = T001M12_A267PredioNumExt ;
+         T005P15_A268PredioNumInt = T001M12_A268PredioNumInt ;
+         T005P15_A269PredioPaisId = T001M12_A269PredioPaisId ;
+         T005P15_A273PredioRegionId = T001M12_A273PredioRegionId ;
+         T005P15_A275PredioSeleccionado = T001M12_A275PredioSeleccionado ;
+         T005P15_A276PredioStatus = T001M12_A276PredioStatus ;
+         T005P15_A2777PredioValorDeclarado = new decimal[1] ;
+         T005P15_A277PredioTerrenoImporte = T001M12_A277PredioTerrenoImporte ;
+         T005P15_A278PredioTipo = T001M12_A278PredioTipo ;
+         T005P15_A280PredioTotalConstruccion = T001M12_A280PredioTotalConstruccion ;
+         T005P15_A281PredioTotalTerreno = T001M12_A281PredioTotalTerreno ;
+         T005P15_A284PredioUltimoEjericicioPagado = T001M12_A284PredioUltimoEjericicioPagado ;
+         T005P15_A285PredioUltimoPeriodoPagado = T001M12_A285PredioUltimoPeriodoPagado ;
+         T005P15_A302PredioNotaria = T001M12_A302PredioNotaria ;
+         T005P15_A306PredioValorM2 = T001M12_A306PredioValorM2 ;
+         T005P15_A409CoeficienteZonaId = T001M12_A409CoeficienteZonaId ;
+         T005P15_A412CoeficienteUbicacionId = T001M12_A412CoeficienteUbicacionId ;
+         T005P15_A416CoeficienteFrenteId = T001M12_A416CoeficienteFrenteId ;
+         T005P15_A419CoeficienteSuperficieId = T001M12_A419CoeficienteSuperficieId ;
+         T005P15_A444PredioUbicacionComercial = T001M12_A444PredioUbicacionComercial ;
+         T005P15_A488EjercicioAvaluoActual = T001M12_A488EjercicioAvaluoActual ;
+         T005P15_A492PobSectorId = T001M12_A492PobSectorId ;
+         T005P15_A498PobSectorZonaId = T001M12_A498PobSectorZonaId ;
+         T005P15_A560PredioUltimoRegistro = T001M12_A560PredioUltimoRegistro ;
+         T005P15_A613CatastroNombrePropietarioAnterior = T001M12_A613CatastroNombrePropietarioAnterior ;
+         T005P15_A614CatastroDatosEscriturales = T001M12_A614CatastroDatosEscriturales ;
+         T005P15_A615CatastroNacionalidadPropietario = T001M12_A615CatastroNacionalidadPropietario ;
+         T005P15_A619CatastroEntreCalle = T001M12_A619CatastroEntreCalle ;
+         T005P15_A620CatastroYCalle = T001M12_A620CatastroYCalle ;
+         T005P15_A621CatastroDatosEscrituralesAnteriores = T001M12_A621CatastroDatosEscrituralesAnteriores ;
+         T005P15_A623PredioObservaciones = T001M12_A623PredioObservaciones ;
+         T005P15_A649PredioImpuestoActual = T001M12_A649PredioImpuestoActual ;
+         T005P15_A651PredioDireccionPropietario = T001M12_A651PredioDireccionPropietario ;
+         T005P15_A652PredioRegimenCondominio = T001M12_A652PredioRegimenCondominio ;
+         T005P15_A653PredioNombreCondominio = T001M12_A653PredioNombreCondominio ;
+         T005P15_A744PredioPreFusion = T001M12_A744PredioPreFusion ;
+pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__default(),
             new Object[][] {
                 new Object[] {T001M2_A259PredioId, T001M2_n259PredioId, T001M2_A561PredioConstruccionId, T001M2_A474PredioConstruccionAreaMts, T001M2_A475PredioConstruccionValor, T001M2_A737PredioConstruccionEdadTotalInmueble, T001M2_n737PredioConstruccionEdadTotalInmueble, T001M2_A738PredioConstruccionEdadTranscurrida, T001M2_n738PredioConstruccionEdadTranscurrida, T001M2_A739PredioConstruccionCoeficiente, T001M2_n739PredioConstruccionCoeficiente, T001M2_A2316PredioConstruccionClase, T001M2_n2316PredioConstruccionClase, T001M2_A1CveFteMT, T001M2_A422TipoInmuebleId, T001M2_A432EstructuraEdoConservacionId}
                ,new Object[] {T001M3_A259PredioId, T001M3_n259PredioId, T001M3_A561PredioConstruccionId, T001M3_A474PredioConstruccionAreaMts, T001M3_A475PredioConstruccionValor, T001M3_A737PredioConstruccionEdadTotalInmueble, T001M3_n737PredioConstruccionEdadTotalInmueble, T001M3_A738PredioConstruccionEdadTranscurrida, T001M3_n738PredioConstruccionEdadTranscurrida, T001M3_A739PredioConstruccionCoeficiente, T001M3_n739PredioConstruccionCoeficiente, T001M3_A2316PredioConstruccionClase, T001M3_n2316PredioConstruccionClase, T001M3_A1CveFteMT, T001M3_A422TipoInmuebleId, T001M3_A432EstructuraEdoConservacionId}
@@ -10102,6 +10714,449 @@ namespace GeneXus.Programs {
                ,new Object[] {T001M147_A493PobSectorDefinicion}
                ,new Object[] {T001M148_A499PobSectorZonaDefinicion}
                ,new Object[] {T001M149_A157EstadoFisicoNombre}
+            }
+         );
+         // The statements that are this screen's own (its uses level, the catalogues and the columns the
+         // sibling's statements do not carry), in the slots the screen executes.
+         T005P3_A561PredioConstruccionId = new int[1] ;
+         T005P3_A474PredioConstruccionAreaMts = new decimal[1] ;
+         T005P3_A475PredioConstruccionValor = new decimal[1] ;
+         T005P3_A737PredioConstruccionEdadTotalInmueble = new short[1] ;
+         T005P3_n737PredioConstruccionEdadTotalInmueble = new bool[1] ;
+         T005P3_A738PredioConstruccionEdadTranscurrida = new short[1] ;
+         T005P3_n738PredioConstruccionEdadTranscurrida = new bool[1] ;
+         T005P3_A739PredioConstruccionCoeficiente = new decimal[1] ;
+         T005P3_n739PredioConstruccionCoeficiente = new bool[1] ;
+         T005P3_A2316PredioConstruccionClase = new string[1] ;
+         T005P3_n2316PredioConstruccionClase = new bool[1] ;
+         T005P3_A422TipoInmuebleId = new int[1] ;
+         T005P3_A432EstructuraEdoConservacionId = new string[1] ;
+         T005P4_A465EstructuraEdoConservacionDescripcion = new string[1] ;
+         T005P5_A471TipoInmuebleDescripcion = new string[1] ;
+         T005P7_A2321TipoInmueblePredioId = new int[1] ;
+         T005P8_A2322TipoInmueblePredioDesc = new string[1] ;
+         T005P8_n2322TipoInmueblePredioDesc = new bool[1] ;
+         T005P113_A1CveFteMT = new string[1] ;
+         T005P113_A259PredioId = new long[1] ;
+         T005P113_n259PredioId = new bool[1] ;
+         T005P125_A635ServiciosDescripcion = new string[1] ;
+         T005P125_A636ServiciosFactorDemerito = new decimal[1] ;
+         T005P125_A637ServiciosMpal = new string[1] ;
+         T005P127_A2322TipoInmueblePredioDesc = new string[1] ;
+         T005P127_n2322TipoInmueblePredioDesc = new bool[1] ;
+         T005P128_A2322TipoInmueblePredioDesc = new string[1] ;
+         T005P128_n2322TipoInmueblePredioDesc = new bool[1] ;
+         T005P132_A2322TipoInmueblePredioDesc = new string[1] ;
+         T005P132_n2322TipoInmueblePredioDesc = new bool[1] ;
+         T005P133_A2321TipoInmueblePredioId = new int[1] ;
+         T005P134_A561PredioConstruccionId = new int[1] ;
+         T005P134_A471TipoInmuebleDescripcion = new string[1] ;
+         T005P134_A465EstructuraEdoConservacionDescripcion = new string[1] ;
+         T005P134_A474PredioConstruccionAreaMts = new decimal[1] ;
+         T005P134_A475PredioConstruccionValor = new decimal[1] ;
+         T005P134_A737PredioConstruccionEdadTotalInmueble = new short[1] ;
+         T005P134_n737PredioConstruccionEdadTotalInmueble = new bool[1] ;
+         T005P134_A738PredioConstruccionEdadTranscurrida = new short[1] ;
+         T005P134_n738PredioConstruccionEdadTranscurrida = new bool[1] ;
+         T005P134_A739PredioConstruccionCoeficiente = new decimal[1] ;
+         T005P134_n739PredioConstruccionCoeficiente = new bool[1] ;
+         T005P134_A2316PredioConstruccionClase = new string[1] ;
+         T005P134_n2316PredioConstruccionClase = new bool[1] ;
+         T005P134_A422TipoInmuebleId = new int[1] ;
+         T005P134_A432EstructuraEdoConservacionId = new string[1] ;
+         T005P135_A465EstructuraEdoConservacionDescripcion = new string[1] ;
+         T005P136_A471TipoInmuebleDescripcion = new string[1] ;
+         T005P141_A471TipoInmuebleDescripcion = new string[1] ;
+         T005P142_A465EstructuraEdoConservacionDescripcion = new string[1] ;
+         T005P151_A150RegimenPropiedadNombre = new string[1] ;
+         T005P152_A153TenenciaNombre = new string[1] ;
+         T005P153_A166CondicionFisicaNombre = new string[1] ;
+         T005P154_A1328CategoriaPredioDescripcion = new string[1] ;
+         T005P154_n1328CategoriaPredioDescripcion = new bool[1] ;
+         T005P155_A493PobSectorDefinicion = new string[1] ;
+         T005P156_A499PobSectorZonaDefinicion = new string[1] ;
+         T005P157_A462CoeficienteZonaDescripcion = new string[1] ;
+         T005P157_A427CoeficienteZona = new decimal[1] ;
+         T005P158_A459CoeficienteUbicacionDescripcion = new string[1] ;
+         T005P158_A428CoeficienteUbicacionHabitacional = new decimal[1] ;
+         T005P158_A429CoeficienteUbicacionComercial = new decimal[1] ;
+         T005P159_A453CoeficienteFrenteDescripcion = new string[1] ;
+         T005P159_A430CoeficienteFrente = new decimal[1] ;
+         T005P160_A456CoeficienteSuperficieDescripcion = new string[1] ;
+         T005P160_A431CoeficienteSuperficie = new decimal[1] ;
+         T005P161_A2337CoeficienteUrbanizacionDescripcion = new string[1] ;
+         T005P161_A2338CoeficienteUrbanizacion = new decimal[1] ;
+         T005P162_A157EstadoFisicoNombre = new string[1] ;
+         T005P163_A2336CoeficienteUrbanizacionId = new int[1] ;
+         T005P163_A2427PredioTasaImpuesto = new decimal[1] ;
+         T005P163_A2428PredioValorM2Coeficientes = new decimal[1] ;
+         T005P163_A2777PredioValorDeclarado = new decimal[1] ;
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.evderel__default(),
+            new Object[][] {
+                new Object[] {
+               }
+               ,new Object[] {
+               T005P3_A561PredioConstruccionId, T005P3_A474PredioConstruccionAreaMts, T005P3_A475PredioConstruccionValor, T005P3_A737PredioConstruccionEdadTotalInmueble, T005P3_n737PredioConstruccionEdadTotalInmueble, T005P3_A738PredioConstruccionEdadTranscurrida, T005P3_n738PredioConstruccionEdadTranscurrida, T005P3_A739PredioConstruccionCoeficiente, T005P3_n739PredioConstruccionCoeficiente, T005P3_A2316PredioConstruccionClase, T005P3_n2316PredioConstruccionClase, T005P3_A422TipoInmuebleId, T005P3_A432EstructuraEdoConservacionId
+               }
+               ,new Object[] {
+               T005P4_A465EstructuraEdoConservacionDescripcion
+               }
+               ,new Object[] {
+               T005P5_A471TipoInmuebleDescripcion
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P7_A2321TipoInmueblePredioId
+               }
+               ,new Object[] {
+               T005P8_A2322TipoInmueblePredioDesc, T005P8_n2322TipoInmueblePredioDesc
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P113_A1CveFteMT, T005P113_A259PredioId, T005P113_n259PredioId
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P125_A635ServiciosDescripcion, T005P125_A636ServiciosFactorDemerito, T005P125_A637ServiciosMpal
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P127_A2322TipoInmueblePredioDesc, T005P127_n2322TipoInmueblePredioDesc
+               }
+               ,new Object[] {
+               T005P128_A2322TipoInmueblePredioDesc, T005P128_n2322TipoInmueblePredioDesc
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P132_A2322TipoInmueblePredioDesc, T005P132_n2322TipoInmueblePredioDesc
+               }
+               ,new Object[] {
+               T005P133_A2321TipoInmueblePredioId
+               }
+               ,new Object[] {
+               T005P134_A561PredioConstruccionId, T005P134_A471TipoInmuebleDescripcion, T005P134_A465EstructuraEdoConservacionDescripcion, T005P134_A474PredioConstruccionAreaMts, T005P134_A475PredioConstruccionValor, T005P134_A737PredioConstruccionEdadTotalInmueble, T005P134_n737PredioConstruccionEdadTotalInmueble, T005P134_A738PredioConstruccionEdadTranscurrida, T005P134_n738PredioConstruccionEdadTranscurrida, T005P134_A739PredioConstruccionCoeficiente, T005P134_n739PredioConstruccionCoeficiente, T005P134_A2316PredioConstruccionClase, T005P134_n2316PredioConstruccionClase, T005P134_A422TipoInmuebleId, T005P134_A432EstructuraEdoConservacionId
+               }
+               ,new Object[] {
+               T005P135_A465EstructuraEdoConservacionDescripcion
+               }
+               ,new Object[] {
+               T005P136_A471TipoInmuebleDescripcion
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P141_A471TipoInmuebleDescripcion
+               }
+               ,new Object[] {
+               T005P142_A465EstructuraEdoConservacionDescripcion
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P151_A150RegimenPropiedadNombre
+               }
+               ,new Object[] {
+               T005P152_A153TenenciaNombre
+               }
+               ,new Object[] {
+               T005P153_A166CondicionFisicaNombre
+               }
+               ,new Object[] {
+               T005P154_A1328CategoriaPredioDescripcion, T005P154_n1328CategoriaPredioDescripcion
+               }
+               ,new Object[] {
+               T005P155_A493PobSectorDefinicion
+               }
+               ,new Object[] {
+               T005P156_A499PobSectorZonaDefinicion
+               }
+               ,new Object[] {
+               T005P157_A462CoeficienteZonaDescripcion, T005P157_A427CoeficienteZona
+               }
+               ,new Object[] {
+               T005P158_A459CoeficienteUbicacionDescripcion, T005P158_A428CoeficienteUbicacionHabitacional, T005P158_A429CoeficienteUbicacionComercial
+               }
+               ,new Object[] {
+               T005P159_A453CoeficienteFrenteDescripcion, T005P159_A430CoeficienteFrente
+               }
+               ,new Object[] {
+               T005P160_A456CoeficienteSuperficieDescripcion, T005P160_A431CoeficienteSuperficie
+               }
+               ,new Object[] {
+               T005P161_A2337CoeficienteUrbanizacionDescripcion, T005P161_A2338CoeficienteUrbanizacion
+               }
+               ,new Object[] {
+               T005P162_A157EstadoFisicoNombre
+               }
+               ,new Object[] {
+               T005P163_A2336CoeficienteUrbanizacionId, T005P163_A2427PredioTasaImpuesto, T005P163_A2428PredioValorM2Coeficientes, T005P163_A2777PredioValorDeclarado
+               }
+               ,new Object[] {
+               }
+            }
+         );
+         T005P149_A243PredioColoniaNombre = new string[1] ;
+         T005P149_n243PredioColoniaNombre = new bool[1] ;
+         T005P150_A159TipoDocumentoNombre = new string[1] ;
+         pr_telsalia = new DataStoreProvider(context, new GeneXus.Programs.evderel__telsalia(),
+            new Object[][] {
+                new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               }
+               ,new Object[] {
+               T005P149_A243PredioColoniaNombre, T005P149_n243PredioColoniaNombre
+               }
+               ,new Object[] {
+               T005P150_A159TipoDocumentoNombre
+               }
             }
          );
          AV1473Pgmname = "EvdeRel";
@@ -11625,8 +12680,8 @@ namespace GeneXus.Programs {
                Z203CvePersona = (int)(context.localUtil.CToN( cgiGet( sPrefix+"Z203CvePersona"), ".", ","));
                // The component's parameter values, read back under sPrefix like the Z fields.
                wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");
-               wcpOAV8CveFteMT = cgiGet( sPrefix+"wcpOAV8CveFteMT");
-               wcpOAV9PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9PredioId"), ".", ","));
+               wcpOAV53CveFteMT = cgiGet( sPrefix+"wcpOAV53CveFteMT");
+               wcpOAV54PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV54PredioId"), ".", ","));
                // This column has no editable control. Its A value is taken here from the Z hidden
                // field and then read again from PREDIONOMBRECOLONIA further down, and the later
                // read is the one that remains. The same holds for PredioUltimoRegistro,
@@ -11655,6 +12710,7 @@ namespace GeneXus.Programs {
                nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
                nRC_Gridservicios = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridservicios"), ".", ","));
                nRC_Gridconstruccion = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridconstruccion"), ".", ","));
+               nRC_Gridusodestino = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridusodestino"), ".", ","));
                // The N fields are read back from hidden fields and parsed like the Z fields, with
                // no range check.
                N488EjercicioAvaluoActual = (short)(context.localUtil.CToN( cgiGet( sPrefix+"N488EjercicioAvaluoActual"), ".", ","));
@@ -11893,10 +12949,10 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void CONFIRM_5P80( )
 		{
-			nGXsfl_497_idx = 0;
+			nGXsfl_429_idx = 0;
 			// The index is not advanced in this loop body except through the calls it makes. The
-			// loop ends only because a row read moves nGXsfl_497_idx forward.
-			while ( nGXsfl_497_idx < nRC_Gridconstruccion )
+			// loop ends only because a row read moves nGXsfl_429_idx forward.
+			while ( nGXsfl_429_idx < nRC_Gridconstruccion )
 			{
 				ReadRow5P80( ) ;
 				// A row that was neither loaded from the database nor edited is skipped, but its
@@ -12004,35 +13060,35 @@ namespace GeneXus.Programs {
 				ChangePostValue( sPrefix+cmbPredioConstruccionClase_Internalname, StringUtil.RTrim( A2316PredioConstruccionClase)) ;
 				// The Z values are the row's original values, posted with the row suffix so the
 				// next request can compare them against the edited ones.
-				ChangePostValue( sPrefix+"ZT_Z561PredioConstruccionId_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z561PredioConstruccionId), 8, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_Z474PredioConstruccionAreaMts_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( Z474PredioConstruccionAreaMts, 16, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_Z475PredioConstruccionValor_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( Z475PredioConstruccionValor, 18, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z737PredioConstruccionEdadTotalInmueble), 4, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z738PredioConstruccionEdadTranscurrida), 4, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_Z739PredioConstruccionCoeficiente_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( Z739PredioConstruccionCoeficiente, 4, 2, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_Z2316PredioConstruccionClase_"+sGXsfl_497_idx, StringUtil.RTrim( Z2316PredioConstruccionClase)) ;
-				ChangePostValue( sPrefix+"ZT_Z422TipoInmuebleId_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z422TipoInmuebleId), 8, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"ZT_Z432EstructuraEdoConservacionId_"+sGXsfl_497_idx, StringUtil.RTrim( Z432EstructuraEdoConservacionId)) ;
+				ChangePostValue( sPrefix+"ZT_Z561PredioConstruccionId_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z561PredioConstruccionId), 8, 0, ".", ""))) ;
+				ChangePostValue( sPrefix+"ZT_Z474PredioConstruccionAreaMts_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( Z474PredioConstruccionAreaMts, 16, 2, ".", ""))) ;
+				ChangePostValue( sPrefix+"ZT_Z475PredioConstruccionValor_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( Z475PredioConstruccionValor, 18, 2, ".", ""))) ;
+				ChangePostValue( sPrefix+"ZT_Z737PredioConstruccionEdadTotalInmueble_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z737PredioConstruccionEdadTotalInmueble), 4, 0, ".", ""))) ;
+				ChangePostValue( sPrefix+"ZT_Z738PredioConstruccionEdadTranscurrida_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z738PredioConstruccionEdadTranscurrida), 4, 0, ".", ""))) ;
+				ChangePostValue( sPrefix+"ZT_Z739PredioConstruccionCoeficiente_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( Z739PredioConstruccionCoeficiente, 4, 2, ".", ""))) ;
+				ChangePostValue( sPrefix+"ZT_Z2316PredioConstruccionClase_"+sGXsfl_429_idx, StringUtil.RTrim( Z2316PredioConstruccionClase)) ;
+				ChangePostValue( sPrefix+"ZT_Z422TipoInmuebleId_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z422TipoInmuebleId), 8, 0, ".", ""))) ;
+				ChangePostValue( sPrefix+"ZT_Z432EstructuraEdoConservacionId_"+sGXsfl_429_idx, StringUtil.RTrim( Z432EstructuraEdoConservacionId)) ;
 				// The three state flags make the round trip too. Without them, the next request
 				// could not tell new, loaded, edited and deleted rows apart.
-				ChangePostValue( sPrefix+"nRcdDeleted_80_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_80), 4, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"nRcdExists_80_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_80), 4, 0, ".", ""))) ;
-				ChangePostValue( sPrefix+"nIsMod_80_"+sGXsfl_497_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_80), 4, 0, ".", ""))) ;
+				ChangePostValue( sPrefix+"nRcdDeleted_80_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_80), 4, 0, ".", ""))) ;
+				ChangePostValue( sPrefix+"nRcdExists_80_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_80), 4, 0, ".", ""))) ;
+				ChangePostValue( sPrefix+"nIsMod_80_"+sGXsfl_429_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_80), 4, 0, ".", ""))) ;
 				// Enabled states are posted only for edited rows. Untouched rows keep what the
 				// page already has.
 				if ( nIsMod_80 != 0 )
 				{
-					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionId_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"TIPOINMUEBLEID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleId_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleDescripcion_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionId_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionDescripcion_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionAreaMts_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionValor_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTotalInmueble_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTranscurrida_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionCoeficiente_Enabled), 5, 0, ".", ""))) ;
-					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_497_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioConstruccionClase.Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionId_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"TIPOINMUEBLEID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleId_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"TIPOINMUEBLEDESCRIPCION_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtTipoInmuebleDescripcion_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONID_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionId_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtEstructuraEdoConservacionDescripcion_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONAREAMTS_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionAreaMts_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONVALOR_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionValor_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTOTALINMUEBLE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTotalInmueble_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONEDADTRANSCURRIDA_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionEdadTranscurrida_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCOEFICIENTE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtPredioConstruccionCoeficiente_Enabled), 5, 0, ".", ""))) ;
+					ChangePostValue( sPrefix+"PREDIOCONSTRUCCIONCLASE_"+sGXsfl_429_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbPredioConstruccionClase.Enabled), 5, 0, ".", ""))) ;
 				}
 			}
 		}
@@ -14293,8 +15349,8 @@ namespace GeneXus.Programs {
       private short nGXsfl_491_idx ;
       private string sGXsfl_485_idx ;
       private string sGXsfl_491_idx ;
-      private short nGXsfl_497_idx=1 ;
-      private string sGXsfl_497_idx="0001" ;
+      private short nGXsfl_429_idx=1 ;
+      private string sGXsfl_429_idx="0001" ;
       private short GxWebError;
       private short nDynComponent;
       /// <summary>
@@ -14625,12 +15681,12 @@ namespace GeneXus.Programs {
       private int idxLst;
       private int gxdynajaxindex;
       /// <summary>
-      /// wcpOAV9PredioId, wcpOGx_mode and wcpOAV8CveFteMT mirror AV54PredioId, Gx_mode and
+      /// wcpOAV54PredioId, wcpOGx_mode and wcpOAV53CveFteMT mirror AV54PredioId, Gx_mode and
       /// AV53CveFteMT with the same types. The sCtrl fields further down name the same three values.
       /// </summary>
-      private long wcpOAV9PredioId;
+      private long wcpOAV54PredioId;
       /// <summary>
-      /// A259PredioId is a long. AV54PredioId, Z259PredioId, wcpOAV9PredioId and every
+      /// A259PredioId is a long. AV54PredioId, Z259PredioId, wcpOAV54PredioId and every
       /// T001M..._A259PredioId buffer are long as well. Narrowing any one of them to int would lose
       /// ids above 2,147,483,647 and break the assignments between them, since C# does not convert
       /// long to int implicitly.
@@ -14691,7 +15747,7 @@ namespace GeneXus.Programs {
       private decimal Z636ServiciosFactorDemerito;
       private decimal GXt_decimal25;
       private string wcpOGx_mode;
-      private string wcpOAV8CveFteMT;
+      private string wcpOAV53CveFteMT;
       private string scmdbuf;
       private string gxfirstwebparm;
       private string gxfirstwebparm_bkp;
@@ -15401,8 +16457,8 @@ namespace GeneXus.Programs {
       private string GXt_char156;
       private string GXt_char157;
       private string sCtrlGx_mode;
-      private string sCtrlAV8CveFteMT;
-      private string sCtrlAV9PredioId;
+      private string sCtrlAV53CveFteMT;
+      private string sCtrlAV54PredioId;
       private string GXt_char158;
       private string subGridcolindancias_Internalname;
       private string subGridservicios_Internalname;
