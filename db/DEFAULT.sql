@@ -139,6 +139,8 @@ CREATE TABLE AlPredio (
    PredioNivel INTEGER,
    PredioNota TEXT,
    PredioValorDeclarado REAL,
+   PredioTasaImpuesto REAL,
+   PredioValorM2Coeficientes REAL,
    PredioValorDeclaradoFecha TEXT,
    PredioAreaMangle REAL,
    PredioTieneGolf TEXT,

@@ -15,38 +15,41 @@ namespace GeneXus.Programs
       {
          cursorDefinitions();
          return new Cursor[] {
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
-            null ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
+            new ForEachCursor(unused) ,
             new ForEachCursor(def[27]) ,
             new ForEachCursor(def[28])
          };
       }
 
+      // A slot that the screen only closes (its statement runs through prediocatastro23's helper, which
+      // this screen shares for the property and its boundaries and services): a cursor never executed.
+      private static CursorDef unused = new CursorDef("T005Punused", "", GxErrorMask.GX_NOMASK);
       private static CursorDef[] def;
       private void cursorDefinitions( )
       {
