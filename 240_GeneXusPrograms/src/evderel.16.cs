@@ -12711,6 +12711,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
                nRC_Gridservicios = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridservicios"), ".", ","));
                nRC_Gridconstruccion = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridconstruccion"), ".", ","));
                nRC_Gridusodestino = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridusodestino"), ".", ","));
+               ReadExtra5P37( ) ;
                // The N fields are read back from hidden fields and parsed like the Z fields, with
                // no range check.
                N488EjercicioAvaluoActual = (short)(context.localUtil.CToN( cgiGet( sPrefix+"N488EjercicioAvaluoActual"), ".", ","));

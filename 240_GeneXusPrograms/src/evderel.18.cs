@@ -253,6 +253,18 @@ namespace GeneXus.Programs {
          pr_default.close(133);
       }
 
+      /// <summary>
+      /// Reads from the posted form the fields of the property that the sibling's reading leaves out:
+      /// the urbanization coefficient and the tax rate (the coefficient-adjusted m2 value is drawn
+      /// read-only and keeps its stored value).
+      /// </summary>
+      protected void ReadExtra5P37( )
+      {
+         A2336CoeficienteUrbanizacionId = (int)(context.localUtil.CToN( cgiGet( edtCoeficienteUrbanizacionId_Internalname), ".", ","));
+         A2427PredioTasaImpuesto = context.localUtil.CToN( cgiGet( edtPredioTasaImpuesto_Internalname), ".", ",");
+         A2428PredioValorM2Coeficientes = context.localUtil.CToN( cgiGet( edtPredioValorM2Coeficientes_Internalname), ".", ",");
+      }
+
       private short nRC_Gridusodestino ;
       private short nBlankRcdCount237 ;
       private short nBlankRcdUsr237 ;
