@@ -81,5 +81,55 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("HIDALGO|0.02", Default("SELECT PredioCalle || '|' || PredioTasaImpuesto FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 601"));
       }
+
+      [Fact]
+      public void UpdateAddsAUseRow()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,601,", html, "W0001EENTER.", "W0001nRC_Gridusodestino", "2", "W0001TIPOINMUEBLEPREDIOID_0002", "5", "W0001nIsMod_237_0002", "1");
+
+         Assert.Equal("4,5", Default("SELECT group_concat(TipoInmueblePredioId, ',') FROM (SELECT TipoInmueblePredioId FROM AL23EvdeRelUsoDestino WHERE PredioId = 601 ORDER BY 1)"));
+      }
+
+      [Fact]
+      public void AnUnknownUseTypeIsRefused()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
+
+         string saved = Text(TestRoot.Submit(Page, "UPD,MTULUM,601,", html, "W0001EENTER.", "W0001nRC_Gridusodestino", "2", "W0001TIPOINMUEBLEPREDIOID_0002", "9", "W0001nIsMod_237_0002", "1"));
+
+         Assert.Contains("No existe 'Tipo Inmueble Predio'.", saved);
+         Assert.Equal(1L, Default("SELECT COUNT(*) FROM AL23EvdeRelUsoDestino WHERE PredioId = 601"));
+      }
+
+      [Fact]
+      public void DeleteRemovesThePropertyWithItsUsesAndServices()
+      {
+         string html = TestRoot.Request(Page, "DLT,MTULUM,601,");
+
+         TestRoot.Submit(Page, "DLT,MTULUM,601,", html, "W0001EENTER.");
+
+         Assert.Equal(0L, Default("SELECT (SELECT COUNT(*) FROM AlPredio WHERE PredioId = 601) + (SELECT COUNT(*) FROM AL23EvdeRelUsoDestino WHERE PredioId = 601) + (SELECT COUNT(*) FROM PredioServicios WHERE PredioId = 601)"));
+      }
+
+      [Fact]
+      public void AnUnknownUrbanizationCoefficientIsRefused()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
+
+         string saved = Text(TestRoot.Submit(Page, "UPD,MTULUM,601,", html, "W0001EENTER.", "W0001COEFICIENTEURBANIZACIONID", "7", "W0001PREDIOCALLE", "Hidalgo"));
+
+         Assert.Contains("No existe 'Coeficiente Urbanizacion'.", saved);
+         Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 601"));
+      }
+
+      [Fact]
+      public void AnUnknownKeyOpensNoProperty()
+      {
+         string html = Text(TestRoot.Request(Page, "UPD,MTULUM,999,"));
+
+         Assert.DoesNotContain("value=\"09-001-0601\"", html);
+      }
    }
 }

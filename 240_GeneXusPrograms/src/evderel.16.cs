@@ -1674,6 +1674,7 @@ namespace GeneXus.Programs {
    /// </summary>
    protected void CheckExtendedTable5P37( )
    {
+      CheckExtra5P37( ) ;
       Gx_BScreen = 1;
       standaloneModal( ) ;
       // The program name is set and sent to the client on every validation pass.
@@ -3018,6 +3019,14 @@ namespace GeneXus.Programs {
 							ScanNext5P70( ) ;
 						}
 						ScanEnd5P70( ) ;
+						ScanStart5P237( ) ;
+						while ( RcdFound237 != 0 )
+						{
+							getByPrimaryKey5P237( ) ;
+							Delete5P237( ) ;
+							ScanNext5P237( ) ;
+						}
+						ScanEnd5P237( ) ;
 						// The parcel row is deleted only if no child deletion set AnyError.
 						if ( AnyError == 0 )
 						{
@@ -3331,14 +3340,6 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_pc23.close(62);
-            /* Using cursor T001M78 */
-            pr_pc23.execute(63, new Object[] {A1CveFteMT, n259PredioId, A259PredioId});
-            if ( (pr_pc23.getStatus(63) != 101) )
-            {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"Uso Destino"}), "CannotDeleteReferencedRecord", 1, "");
-               AnyError = 1;
-            }
-            pr_pc23.close(63);
             /* Using cursor T001M79 */
             pr_pc23.execute(64, new Object[] {A1CveFteMT, n259PredioId, A259PredioId});
             if ( (pr_pc23.getStatus(64) != 101) )

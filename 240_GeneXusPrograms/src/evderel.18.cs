@@ -265,6 +265,30 @@ namespace GeneXus.Programs {
          A2428PredioValorM2Coeficientes = context.localUtil.CToN( cgiGet( edtPredioValorM2Coeficientes_Internalname), ".", ",");
       }
 
+      /// <summary>
+      /// The check of the urbanization coefficient that the sibling's checks do not make: it must
+      /// stand in the coefficients of the valuation year (the message of Valid_Coeficienteurbanizacionid).
+      /// </summary>
+      protected void CheckExtra5P37( )
+      {
+         /* Using cursor T005P161 */
+         pr_default.execute(130, new Object[] {A1CveFteMT, A488EjercicioAvaluoActual, A2336CoeficienteUrbanizacionId});
+         if ( (pr_default.getStatus(130) == 101) )
+         {
+            AnyError2336 = 1;
+            GX_msglist.addItem("No existe 'Coeficiente Urbanizacion'.", "ForeignKeyNotFound", 1, "COEFICIENTEURBANIZACIONID");
+            AnyError = 1;
+            GX_FocusControl = edtCoeficienteUrbanizacionId_Internalname;
+         }
+         else
+         {
+            AnyError2336 = 0;
+            A2337CoeficienteUrbanizacionDescripcion = T005P161_A2337CoeficienteUrbanizacionDescripcion[0];
+            A2338CoeficienteUrbanizacion = T005P161_A2338CoeficienteUrbanizacion[0];
+         }
+         pr_default.close(130);
+      }
+
       private short nRC_Gridusodestino ;
       private short nBlankRcdCount237 ;
       private short nBlankRcdUsr237 ;
