@@ -38,6 +38,7 @@ namespace GeneXus.Programs.Tests
             + "INSERT INTO AL23CoeficienteUrbanizacion (CveFteMT, CveEjeMT, CoeficienteUrbanizacionId, CoeficienteUrbanizacionDescripcion, CoeficienteUrbanizacion) VALUES ('MTULUM', 2024, 1, 'Urbanizado', 1.1); "
             + "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MTULUM', 4, 'Casa habitacion'); "
             + "INSERT INTO AL23TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion) VALUES ('MTULUM', 5, 'Comercio'); "
+            + "INSERT INTO AL23PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, PredioConstruccionAreaMts, PredioConstruccionValor) VALUES ('MTULUM', 601, 1, 5, 'B', 85.5, 42750); "
             + "INSERT INTO AL23EvdeRelUsoDestino (CveFteMT, PredioId, TipoInmueblePredioId) VALUES ('MTULUM', 601, 4); "
             + "INSERT INTO AL23PobSectorZona (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaDefinicion) VALUES ('MTULUM', 1, 'S1', 'Z1', 'Zona uno')");
          TestRoot.Execute("TELSALIA", "INSERT INTO XIMUNICIPIOS (NombreMunicipio, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio) VALUES ('TULUM', 'MEX', '23', '001', '001', '009'); "
@@ -70,6 +71,8 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("0.01250", html);
          Assert.Contains("Casa habitacion", html);
          Assert.Contains("Agua potable", html);
+         Assert.Contains("85.50", html);
+         Assert.Contains("Comercio", html);
       }
 
       [Fact]
@@ -130,6 +133,17 @@ namespace GeneXus.Programs.Tests
          string html = Text(TestRoot.Request(Page, "UPD,MTULUM,999,"));
 
          Assert.DoesNotContain("value=\"09-001-0601\"", html);
+      }
+
+      [Fact]
+      public void CancellingLeavesTheScreenWithoutSaving()
+      {
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601,");
+
+         string left = TestRoot.Submit(Page, "UPD,MTULUM,601,", html, "W0001E'DOCANCEL'.", "W0001PREDIOCALLE", "Hidalgo");
+
+         Assert.DoesNotContain("name=\"W0001PREDIOCALLE\"", left);
+         Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 601"));
       }
    }
 }
