@@ -573,6 +573,7 @@ CREATE TABLE Predio (
    EfaultId INTEGER,
    ContribuyenteId INTEGER,
    CoeficienteUrbanizacionId INTEGER,
+   PredioActivo INTEGER,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -4033,4 +4034,19 @@ CREATE TABLE CoeficienteUrbanizacionSolDivision (
    CoeficienteUrbanizacionSolDivId INTEGER NOT NULL,
    CoeficienteUrbanizacionSolDivision REAL,
    PRIMARY KEY (CoeficienteUrbanizacionSolDivId)
+);
+-- part 261
+CREATE TABLE SolicitudAvaluos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   PredioId INTEGER,
+   SolicitudAvaluoSolVigente TEXT,
+   SolicitudAvaluoEjercicioAvaluoActual INTEGER,
+   SolicitudAvaluoPredioUbicacionComercial TEXT,
+   SolicitudAvaluoCoeficienteZonaId INTEGER,
+   SolicitudAvaluoCoeficienteUbicacionId INTEGER,
+   SolicitudAvaluoCoeficienteFrenteId INTEGER,
+   SolicitudAvaluoCoeficienteSuperficieId INTEGER,
+   SolicitudAvaluoAplicaServicios TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );

@@ -313,7 +313,6 @@ namespace GeneXus.Programs
          AV145CveCatastral = "";
          AV146SolAltaPredioNotariaTxt = "";
          AV14CatastroYCalle = "";
-         AV20CveFteMT = "";
          AV25PobSectorId = "";
          AV26PobSectorZonaId = "";
          AV27PredioCalle = "";
