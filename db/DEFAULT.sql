@@ -577,6 +577,7 @@ CREATE TABLE Predio (
    EfaultId INTEGER,
    ContribuyenteId INTEGER,
    CoeficienteUrbanizacionId INTEGER,
+   PredioActivo INTEGER,
    PRIMARY KEY (CveFteMT, PredioId)
 );
 CREATE TABLE SolicitudAvaluo (
@@ -4055,4 +4056,18 @@ CREATE TABLE AL23CoeficienteManzana (
    CveEjeMT INTEGER,
    CoeficienteManzana REAL,
    PRIMARY KEY (CveFteMT, CoeficienteManzanaId)
+-- part 261
+CREATE TABLE SolicitudAvaluos (
+   CveFteMT TEXT NOT NULL,
+   SolicitudAvaluoId INTEGER NOT NULL,
+   PredioId INTEGER,
+   SolicitudAvaluoSolVigente TEXT,
+   SolicitudAvaluoEjercicioAvaluoActual INTEGER,
+   SolicitudAvaluoPredioUbicacionComercial TEXT,
+   SolicitudAvaluoCoeficienteZonaId INTEGER,
+   SolicitudAvaluoCoeficienteUbicacionId INTEGER,
+   SolicitudAvaluoCoeficienteFrenteId INTEGER,
+   SolicitudAvaluoCoeficienteSuperficieId INTEGER,
+   SolicitudAvaluoAplicaServicios TEXT,
+   PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );
