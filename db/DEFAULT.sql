@@ -1269,6 +1269,7 @@ CREATE TABLE CTSolicitudDatosEscrituralesT2 (
 
 CREATE TABLE AL23SolicitudDivisionPredios (
    CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosArea REAL,
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
    SolicitudDivisionPrediosFechaCreacion,

@@ -5,7 +5,9 @@ namespace GeneXus.Programs
    /// <summary>
    /// One building area added up while the areas of a division request are checked
    /// (verificaautorizarsoldivisionatributoscancun keeps a list of them and clears it for each
-   /// request). No member of it is read or written: it has none, and travels as an empty element.
+   /// request). The check of 251 (verificarsolicituddivisionantesaplicar) keeps in it the building
+   /// type and structure/state, with the area of the main property and the area added up from the
+   /// request and its new parcels; the list is never sent, so it travels as an empty element.
    /// </summary>
    [Serializable]
    public class SdtAcumulaAreaConstruccion_AcumulaAreaConstruccionItem : GxUserType
@@ -45,6 +47,34 @@ namespace GeneXus.Programs
          oWriter.WriteEndElement();
       }
 
+      public int gxTpr_Tipoinmueble
+      {
+         get { return gxTv_Tipoinmueble ; }
+         set { gxTv_Tipoinmueble = value; }
+      }
+
+      public string gxTpr_Estructuraedoconservacion
+      {
+         get { return gxTv_Estructuraedoconservacion ; }
+         set { gxTv_Estructuraedoconservacion = value; }
+      }
+
+      public decimal gxTpr_Areapredioprincipal
+      {
+         get { return gxTv_Areapredioprincipal ; }
+         set { gxTv_Areapredioprincipal = value; }
+      }
+
+      public decimal gxTpr_Areaacumulada
+      {
+         get { return gxTv_Areaacumulada ; }
+         set { gxTv_Areaacumulada = value; }
+      }
+
+      private int gxTv_Tipoinmueble ;
+      private string gxTv_Estructuraedoconservacion = "" ;
+      private decimal gxTv_Areapredioprincipal ;
+      private decimal gxTv_Areaacumulada ;
       private GeneXus.Application.IGxContext context ;
    }
 }

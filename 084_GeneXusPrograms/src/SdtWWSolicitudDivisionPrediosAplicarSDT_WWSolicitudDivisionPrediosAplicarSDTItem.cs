@@ -41,6 +41,10 @@ namespace GeneXus.Programs
             {
                gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosid = (int)(NumberUtil.Val( oReader.Value, "."));
             }
+            else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudDivisionPrediosStatus") == 0 )
+            {
+               gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosstatus = oReader.Value;
+            }
             GXSoapError = (short)(oReader.Read());
          }
          return GXSoapError ;
@@ -59,6 +63,7 @@ namespace GeneXus.Programs
          oWriter.WriteElement("CveFteMT", StringUtil.RTrim( gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Cveftemt));
          oWriter.WriteElement("PredioPrincipalDivisionId", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Predioprincipaldivisionid), 18, 0)));
          oWriter.WriteElement("SolicitudDivisionPrediosId", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosid), 18, 0)));
+         oWriter.WriteElement("SolicitudDivisionPrediosStatus", StringUtil.RTrim( gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosstatus));
          oWriter.WriteEndElement();
       }
 
@@ -98,8 +103,21 @@ namespace GeneXus.Programs
 
       }
 
+      public string gxTpr_Solicituddivisionprediosstatus
+      {
+         get {
+            return gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosstatus ;
+         }
+
+         set {
+            gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosstatus = value;
+         }
+
+      }
+
       public void initialize( )
       {
+         gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosstatus = "" ;
          gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Cveftemt = "" ;
          sTagName = "" ;
       }
@@ -108,6 +126,7 @@ namespace GeneXus.Programs
       private string gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Cveftemt ;
       private long gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Predioprincipaldivisionid ;
       private int gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosid ;
+      private string gxTv_SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem_Solicituddivisionprediosstatus ;
       private GeneXus.Application.IGxContext context ;
    }
 }

@@ -1,0 +1,95 @@
+using System;
+using System.Web;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   public class Part251Tests : IDisposable
+   {
+      const string Page = "wwsolicituddivisionprediosaplicar.aspx";
+      static readonly string Today = DateTime.Today.ToString("yyyy-MM-dd") + " 00:00:00";
+
+      public Part251Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=ANA; MT_Fuente=MTULUM; MT_Ejercicio=2026; MT_Entidad=23";
+         // Property 41 (500 m2, one 80 m2 building) is divided by request 1 into 200 m2 of its own
+         // and the 300 m2 of registration request 9, which carries the building; request 2 adds up
+         // to 450 m2 only, request 3 is new and request 4 is of another office.
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioTotalTerreno) VALUES "
+            + "('MTULUM', 41, '901-001-0041', '2020-01-02 00:00:00', 500), ('MTULUM', 42, '902-007-0042', '2021-05-06 00:00:00', 500), ('OTRA', 41, '999-999-0041', '2020-01-02 00:00:00', 500)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, PredioConstruccionAreaMts) VALUES ('MTULUM', 41, 1, 3, 'B1', 80)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosStatus, SolicitudDivisionPrediosFechaCreacion, PredioPrincipalDivisionId, SolicitudDivisionPrediosArea) VALUES "
+            + "('MTULUM', 1, 'E', @p0, 41, 200), ('MTULUM', 2, 'E', @p0, 42, 450), ('MTULUM', 3, 'N', @p0, 41, 500), ('OTRA', 4, 'E', @p0, 41, 500)", Today);
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPrediosNuevos (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId, SolicitudDivisionPrediosNuevosNumeroSolAlta) VALUES ('MTULUM', 1, 1, 9)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioArea) VALUES ('MTULUM', 9, 300)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, SolAltaPredioConstruccionArea) VALUES ('MTULUM', 9, 1, 3, 'B1', 80)");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+      }
+
+      static string Task(string task, params string[] rows)
+      {
+         string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDDIVISIONPREDIOSSTATUS", "");
+         var values = new System.Collections.Generic.List<string> { "vTAREAS", task, "vSOLICITUDDIVISIONPREDIOSSTATUS", "" };
+         foreach (string row in rows)
+         {
+            values.Add("vSELECTED_" + row);
+            values.Add("true");
+         }
+         return HttpUtility.UrlDecode(TestRoot.Submit(Page, "", list, "EVTAREAS.CLICK.", values.ToArray()));
+      }
+
+      [Fact]
+      public void TheListOpensWithTheSentRequestsOfTheOffice()
+      {
+         string html = TestRoot.Request(Page, "");
+
+         Assert.Contains("<title>Solicitud Divisi", html);
+         Assert.Contains("901-001-0041", html);
+         Assert.Contains("902-007-0042", html);
+         Assert.Contains("entitymanagersolicituddivisionprediosaplicar.aspx?DSP,MTULUM,1,", html);
+         Assert.DoesNotContain("name=\"SOLICITUDDIVISIONPREDIOSID_0003\"", html);
+         Assert.DoesNotContain("999-999-0041", html);
+      }
+
+      [Fact]
+      public void SearchingAllStatusesShowsTheNewRequestToo()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDDIVISIONPREDIOSSTATUS", "");
+
+         Assert.Contains("name=\"SOLICITUDDIVISIONPREDIOSID_0003\" value=\"3\"", html);
+      }
+
+      [Fact]
+      public void ApplyingARequestWhoseAreasAddUpOpensTheRemarksWindow()
+      {
+         string html = Task("1", "0001");
+
+         Assert.Contains("observacionesbitacora.aspx?SDP,A,A", html);
+         Assert.DoesNotContain("mensaje.aspx", html);
+      }
+
+      [Fact]
+      public void ApplyingIsRefusedForWrongAreasOrAStatusOtherThanSent()
+      {
+         Assert.Contains("las sumas de las áreas en al menos una de ellas no es correcta", Task("1", "0002"));
+         Assert.Contains("verifique que se encuentre en Status \"Enviada\"", Task("1", "0003"));
+      }
+
+      [Fact]
+      public void CancellingOpensTheRemarksWindowForTheCancel()
+      {
+         Assert.Contains("observacionesbitacora.aspx?SDP,C,C", Task("2", "0001"));
+      }
+
+      [Fact]
+      public void ATaskWithoutSelectedRowsIsRefused()
+      {
+         Assert.Contains("Error : Debe seleccionar alguna l", Task("1"));
+      }
+   }
+}
