@@ -1,5 +1,6 @@
 using System;
 using System.Web;
+using GeneXus.Application;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -64,26 +65,58 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("name=\"SOLICITUDDIVISIONPREDIOSID_0003\" value=\"3\"", html);
       }
 
-      [Fact]
-      public void ApplyingARequestWhoseAreasAddUpOpensTheRemarksWindow()
+      /// <summary>Runs the check as the task does, with the selected requests (id, property, status);
+      /// the session of its context holds the requests it hands to the remarks window.</summary>
+      static string Check(params object[] rows)
       {
-         string html = Task("1", "0001");
-
-         Assert.Contains("observacionesbitacora.aspx?SDP,A,A", html);
-         Assert.DoesNotContain("mensaje.aspx", html);
+         IGxContext context = new GxContext();
+         var list = new GeneXus.Utils.GxObjectCollection(context, "WWSolicitudDivisionPrediosAplicarSDT.WWSolicitudDivisionPrediosAplicarSDTItem", "Galvelix_23", "SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem", "GeneXus.Programs");
+         for (int i = 0; i < rows.Length; i += 3)
+         {
+            var row = new SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem(context);
+            row.gxTpr_Cveftemt = "MTULUM";
+            row.gxTpr_Solicituddivisionprediosid = (int)rows[i];
+            row.gxTpr_Predioprincipaldivisionid = (int)rows[i + 1];
+            row.gxTpr_Solicituddivisionprediosstatus = (string)rows[i + 2];
+            list.Add(row, 0);
+         }
+         new verificarsolicituddivisionantesaplicar(context).execute(list);
+         context.CloseConnections();
+         string saved;
+         return context.SessionValues.TryGetValue("Guarda SDT Aplicar Solicitud division", out saved) ? saved : "";
       }
 
       [Fact]
-      public void ApplyingIsRefusedForWrongAreasOrAStatusOtherThanSent()
+      public void ApplyingFromTheTaskChecksTheRequestAndReturnsToTheList()
       {
-         Assert.Contains("las sumas de las áreas en al menos una de ellas no es correcta", Task("1", "0002"));
-         Assert.Contains("verifique que se encuentre en Status \"Enviada\"", Task("1", "0003"));
+         Assert.Contains("Object moved to <a href=\"wwsolicituddivisionprediosaplicar.aspx\">", Task("1", "0001"));
+      }
+
+      [Fact]
+      public void ARequestWhoseAreasAddUpIsHandedToTheRemarksWindow()
+      {
+         Assert.Contains("<SolicitudDivisionPrediosId>1</SolicitudDivisionPrediosId>", Check(1, 41, "E"));
+      }
+
+      [Fact]
+      public void WrongAreasOrAStatusOtherThanSentHandNothingOn()
+      {
+         Assert.Equal("", Check(2, 42, "E"));
+         Assert.Equal("", Check(1, 41, "N"));
       }
 
       [Fact]
       public void CancellingOpensTheRemarksWindowForTheCancel()
       {
          Assert.Contains("observacionesbitacora.aspx?SDP,C,C", Task("2", "0001"));
+      }
+
+      [Fact]
+      public void TheExportSendsTheSheetOfTheFilteredList()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'EXPORTDATA'.");
+
+         Assert.Contains("Object moved to <a href=\"ExportWWSolicitudDivisionPrediosAplicar-", html);
       }
 
       [Fact]
