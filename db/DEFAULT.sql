@@ -1278,6 +1278,7 @@ CREATE TABLE CTSolicitudDatosEscrituralesT2 (
 
 CREATE TABLE AL23SolicitudDivisionPredios (
    CveFteMT TEXT NOT NULL,
+   SolicitudDivisionPrediosArea REAL,
    SolicitudDivisionPrediosId INTEGER NOT NULL,
    TipoDocumentoId INTEGER,
    SolicitudDivisionPrediosFechaCreacion,
