@@ -526,6 +526,7 @@ CREATE TABLE TEACCESORIOFISCAL (
    TipoAccesorioId TEXT NOT NULL,
    AccesorioFiscalId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   AccesorioFiscalMultaUHonorarios TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId, TipoAccesorioId, AccesorioFiscalId)
 );
 
@@ -537,6 +538,16 @@ CREATE TABLE ALPREDIOOBLIGACIONES (
    TipoIngresoId TEXT,
    TipoIngresoPadronId INTEGER,
    SolicitudNotificacionId INTEGER,
+   PredioObligacionesEjercicio INTEGER,
+   PredioObligacionesPeriodo INTEGER,
+   PredioObligacionesImporte NUMERIC,
+   PredioObligacionesEstado TEXT,
+   PredioObligacionesObservaciones TEXT,
+   PredioObligacionesRequerimiento TEXT,
+   CveEjeMT INTEGER,
+   ProcesoFiscalId INTEGER,
+   TipoAccesorioId TEXT,
+   AccesorioFiscalId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
 );
 
@@ -1883,3 +1894,18 @@ CREATE TABLE TTLIDCFUNCIONAACTOBLI (
 -- The document types as the list wwsolicituddatosescriturales names them (its lookup H00FG3).
 CREATE VIEW SubtipoTipoDocumentoSDT AS SELECT CveFteMT, TipoDocumentoId AS SubtipoTipoDocumentoId,
    TipoDocumentoNombre AS SubtipoTipoDocumentoNombre FROM TipoDocumento;
+-- part 254
+-- The budget years of a data source ('Ejercios presupuestales') and the fiscal processes of a year,
+-- that an obligation of a property (tobligacionesversionx) names.
+CREATE TABLE COQEJERCICIOS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT)
+);
+
+CREATE TABLE TEPROCESOFISCAL (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ProcesoFiscalId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId)
+);
