@@ -171,6 +171,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
          {
             bttBtn_enter_Visible = 0;
+            bttBtn_delete_Visible = 0;
             DisableAttributes3P156( ) ;
          }
       }
@@ -404,7 +405,7 @@ namespace GeneXus.Programs {
             Row_start( lblTextblockpredioobligacionesid_Internalname, "Obligación", lblTextblockpredioobligacionesid_Jsonclick);
             GxWebStd.gx_single_line_edit( context, edtPredioObligacionesId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1423PredioObligacionesId), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A1423PredioObligacionesId), "ZZZZZZZ9")), "", "", "", "", "", edtPredioObligacionesId_Jsonclick, 0, "Attribute", "", "", 1, edtPredioObligacionesId_Enabled, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_TObligacionesVersionX.htm");
             /* The script loads the record when the key is left (LSCR); without it this button does. */
-            GxWebStd.gx_button_ctrl( context, "BTNVALIDPREDIOOBLIGACIONESID", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", "ELSCR.", "", "", context.GetButtonType( ), "HLP_TObligacionesVersionX.htm");
+            GxWebStd.gx_button_ctrl( context, "BTNVALIDPREDIOOBLIGACIONESID", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", edtPredioObligacionesId_Enabled, 1, "standard", "ELSCR.", "", "", context.GetButtonType( ), "HLP_TObligacionesVersionX.htm");
             Row_end( );
             /* Fuente de ingreso */
             Row_start( lblTextblockpredioobligacionesfteingid_Internalname, "Fuente de ingreso", lblTextblockpredioobligacionesfteingid_Jsonclick);
