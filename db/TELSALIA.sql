@@ -1894,3 +1894,20 @@ CREATE TABLE TTLIDCFUNCIONAACTOBLI (
 -- The document types as the list wwsolicituddatosescriturales names them (its lookup H00FG3).
 CREATE VIEW SubtipoTipoDocumentoSDT AS SELECT CveFteMT, TipoDocumentoId AS SubtipoTipoDocumentoId,
    TipoDocumentoNombre AS SubtipoTipoDocumentoNombre FROM TipoDocumento;
+
+-- part 272
+-- Tables that name a fiscal year of a data source and that no part writes: the property-tax
+-- surcharge rates ('Tasa Accesorios Predial') and the fiscal processes ('Proceso Fiscal') of a
+-- year. tfuenteejercicio only asks whether one row exists before deleting a year.
+CREATE TABLE TasaAccesoriosPredial (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   TasaAccesoriosPredialId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, TasaAccesoriosPredialId)
+);
+CREATE TABLE TEPROCESOFISCAL (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ProcesoFiscalId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId)
+);
