@@ -1914,6 +1914,17 @@ CREATE TABLE COQEJERCICIOS (
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
 
+
+-- part 272
+-- Tables that name a fiscal year of a data source and that no part writes: the property-tax
+-- surcharge rates ('Tasa Accesorios Predial') and the fiscal processes ('Proceso Fiscal') of a
+-- year. tfuenteejercicio only asks whether one row exists before deleting a year.
+CREATE TABLE TasaAccesoriosPredial (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   TasaAccesoriosPredialId TEXT NOT NULL,
+   PRIMARY KEY (CveFteMT, CveEjeMT, TasaAccesoriosPredialId)
+);
 CREATE TABLE TEPROCESOFISCAL (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
