@@ -244,7 +244,6 @@ namespace GeneXus.Programs {
                Z498PobSectorZonaId = T002Y13_A498PobSectorZonaId[0];
                Z1327CategoriaPredioId = T002Y13_A1327CategoriaPredioId[0];
                Z1070SolAltaPredioTipoPredio = T002Y13_A1070SolAltaPredioTipoPredio[0];
-               Z2772CoefTipoPredioZonaPredioId = T002Y13_A2772CoefTipoPredioZonaPredioId[0];
                Z703SolAltaPredioSubtipoPais = T002Y13_A703SolAltaPredioSubtipoPais[0];
                Z704SolAltaPredioSubtipoEntidad = T002Y13_A704SolAltaPredioSubtipoEntidad[0];
                Z705SolAltaPredioSubtipoRegion = T002Y13_A705SolAltaPredioSubtipoRegion[0];
@@ -1348,7 +1347,7 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 && ( Gx_BScreen == 0 ) )
          {
-            AV2476Pgmname = "SolAltaPredio";
+            AV2476Pgmname = "SolAltaPredioDivision";
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV2476Pgmname", AV2476Pgmname);
             /* Using cursor T002314 */
             pr_default.execute(12, new Object[] {A1CveFteMT, A149RegimenPropiedadId});
@@ -2044,7 +2043,7 @@ namespace GeneXus.Programs {
          O1111SolAltaPredioSumaFactorDemerito = A1111SolAltaPredioSumaFactorDemerito;
          n1111SolAltaPredioSumaFactorDemerito = false;
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1111SolAltaPredioSumaFactorDemerito", StringUtil.LTrim( StringUtil.Str( A1111SolAltaPredioSumaFactorDemerito, 4, 2)));
-         AV2476Pgmname = "SolAltaPredio";
+         AV2476Pgmname = "SolAltaPredioDivision";
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV2476Pgmname", AV2476Pgmname);
          // Only when this flag is "S" is the total area rebuilt from private plus common area,
          // overwriting whatever was loaded. For example, private 120.50 and common 30.00 give an
@@ -3196,9 +3195,7 @@ namespace GeneXus.Programs {
 				A1070SolAltaPredioTipoPredio = T002Y13_A1070SolAltaPredioTipoPredio[0];
 				AssignAttri(sPrefix, false, "A1070SolAltaPredioTipoPredio", A1070SolAltaPredioTipoPredio);
 				n1070SolAltaPredioTipoPredio = T002Y13_n1070SolAltaPredioTipoPredio[0];
-				A2772CoefTipoPredioZonaPredioId = T002Y13_A2772CoefTipoPredioZonaPredioId[0];
 				AssignAttri(sPrefix, false, "A2772CoefTipoPredioZonaPredioId", StringUtil.LTrimStr( (decimal)(A2772CoefTipoPredioZonaPredioId), 8, 0));
-				n2772CoefTipoPredioZonaPredioId = T002Y13_n2772CoefTipoPredioZonaPredioId[0];
 				A703SolAltaPredioSubtipoPais = T002Y13_A703SolAltaPredioSubtipoPais[0];
 				AssignAttri(sPrefix, false, "A703SolAltaPredioSubtipoPais", A703SolAltaPredioSubtipoPais);
 				n703SolAltaPredioSubtipoPais = T002Y13_n703SolAltaPredioSubtipoPais[0];
@@ -5662,7 +5659,7 @@ namespace GeneXus.Programs {
          Gx_BScreen = 1;
          AssignAttri(sPrefix, false, "Gx_BScreen", StringUtil.Str( (decimal)(Gx_BScreen), 1, 0));
          standaloneModal( ) ;
-         AV2476Pgmname = "SolAltaPredio";
+         AV2476Pgmname = "SolAltaPredioDivision";
          AssignAttri(sPrefix, false, "AV2476Pgmname", AV2476Pgmname);
          // The area is only rebuilt from its parts when this flag is "S"; otherwise the value
          // already held is kept. For example, 120.50 private plus 30.00 common gives 150.50.
@@ -6809,7 +6806,7 @@ namespace GeneXus.Programs {
             Gx_longc = false;
             // Status 101 means the row no longer exists, which is treated the same as a changed
             // row. Each listed column is compared one by one against the snapshot.
-            if ( (pr_default.getStatus(0) == 101) || ( Z1083SolAltaPredioConstruccionCoeficiente != T002Y2_A1083SolAltaPredioConstruccionCoeficiente[0] ) || ( Z1079SolAltaPredioConstruccionArea != T002Y2_A1079SolAltaPredioConstruccionArea[0] ) || ( Z1081SolAltaPredioConstruccionEdadTotalInmueble != T002Y2_A1081SolAltaPredioConstruccionEdadTotalInmueble[0] ) || ( Z1082SolAltaPredioConstruccionEdadTranscurrida != T002Y2_A1082SolAltaPredioConstruccionEdadTranscurrida[0] ) || ( StringUtil.StrCmp(Z2310SolAltaPredioClaseConstruccion, T002Y2_A2310SolAltaPredioClaseConstruccion[0]) != 0 ) )
+            if ( (pr_default.getStatus(0) == 101) || ( Z1083SolAltaPredioConstruccionCoeficiente != T002Y2_A1083SolAltaPredioConstruccionCoeficiente[0] ) || ( Z1079SolAltaPredioConstruccionArea != T002Y2_A1079SolAltaPredioConstruccionArea[0] ) || ( Z1081SolAltaPredioConstruccionEdadTotalInmueble != T002Y2_A1081SolAltaPredioConstruccionEdadTotalInmueble[0] ) || ( Z1082SolAltaPredioConstruccionEdadTranscurrida != T002Y2_A1082SolAltaPredioConstruccionEdadTranscurrida[0] ) )
             {
                Gx_longc = true;
             }
@@ -14357,6 +14354,47 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
+         T002Y106_n711SolAltaPredioSubtipoLocalidadNombre = new bool[] {false} ;
+         T002Y107_n712SolAltaPredioSubtipoColoniaNombre = new bool[] {false} ;
+         T002Y107_n713SolAltaPredioSubtipoColoniaCodigoPostal = new bool[] {false} ;
+         T002Y92_n710SolAltaPredioSubtipoMunicipioDescripcion = new bool[] {false} ;
+         T002YXt13_n710SolAltaPredioSubtipoMunicipioDescripcion = new bool[] {false} ;
+         T002YXt14_n711SolAltaPredioSubtipoLocalidadNombre = new bool[] {false} ;
+         T002YXt15_n712SolAltaPredioSubtipoColoniaNombre = new bool[] {false} ;
+         T002YXt15_n713SolAltaPredioSubtipoColoniaCodigoPostal = new bool[] {false} ;
+         T002YXt5_n710SolAltaPredioSubtipoMunicipioDescripcion = new bool[] {false} ;
+         T002YXt6_n711SolAltaPredioSubtipoLocalidadNombre = new bool[] {false} ;
+         T002YXt7_n712SolAltaPredioSubtipoColoniaNombre = new bool[] {false} ;
+         T002YXt7_n713SolAltaPredioSubtipoColoniaCodigoPostal = new bool[] {false} ;
+         T002Y107_A713SolAltaPredioSubtipoColoniaCodigoPostal = new int[] {0} ;
+         T002YXt15_A713SolAltaPredioSubtipoColoniaCodigoPostal = new int[] {0} ;
+         T002YXt7_A713SolAltaPredioSubtipoColoniaCodigoPostal = new int[] {0} ;
+         T002Y106_A711SolAltaPredioSubtipoLocalidadNombre = new string[] {""} ;
+         T002Y107_A712SolAltaPredioSubtipoColoniaNombre = new string[] {""} ;
+         T002Y92_A710SolAltaPredioSubtipoMunicipioDescripcion = new string[] {""} ;
+         T002YXt0_A1CveFteMT = new string[] {""} ;
+         T002YXt10_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt11_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt12_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt13_A710SolAltaPredioSubtipoMunicipioDescripcion = new string[] {""} ;
+         T002YXt14_A711SolAltaPredioSubtipoLocalidadNombre = new string[] {""} ;
+         T002YXt15_A712SolAltaPredioSubtipoColoniaNombre = new string[] {""} ;
+         T002YXt19_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt1_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt20_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt21_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt22_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt23_A1CveFteMT = new string[] {""} ;
+         T002YXt2_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt3_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt4_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         T002YXt5_A710SolAltaPredioSubtipoMunicipioDescripcion = new string[] {""} ;
+         T002YXt6_A711SolAltaPredioSubtipoLocalidadNombre = new string[] {""} ;
+         T002YXt7_A712SolAltaPredioSubtipoColoniaNombre = new string[] {""} ;
+         T002YXt8_A1CveFteMT = new string[] {""} ;
+         T002YXt9_A703SolAltaPredioSubtipoPais = new string[] {""} ;
+         AV132GuardaSolicitudDivision = new GxWebSession( context);
+         AV759GuardaValoresHeredar = new SdtGuardaValoresHeredar( context);
          A1030SolAltaPredioFechaUltimoPago = DateTime.MinValue ;
          A1070SolAltaPredioTipoPredio = "" ;
          A1075SolAltaPredioUbicacionComercial = "" ;
@@ -15118,7 +15156,7 @@ namespace GeneXus.Programs {
          T002YXt21_A703SolAltaPredioSubtipoPais = new string[] {""} ;
          T002YXt22_A703SolAltaPredioSubtipoPais = new string[] {""} ;
          T002YXt23_A1CveFteMT = new string[] {""} ;
-         AV2476Pgmname = "SolAltaPredio" ;
+         AV2476Pgmname = "SolAltaPredioDivision" ;
          pr_telsalia = new DataStoreProvider(context, new GeneXus.Programs.solaltaprediodivision__telsalia(),
             new Object[][] {
                 new Object[] {T002YXt0_A1CveFteMT}
@@ -19106,8 +19144,6 @@ namespace GeneXus.Programs {
 				n1081SolAltaPredioConstruccionEdadTotalInmueble = T002Y3_n1081SolAltaPredioConstruccionEdadTotalInmueble[0];
 				A1082SolAltaPredioConstruccionEdadTranscurrida = T002Y3_A1082SolAltaPredioConstruccionEdadTranscurrida[0];
 				n1082SolAltaPredioConstruccionEdadTranscurrida = T002Y3_n1082SolAltaPredioConstruccionEdadTranscurrida[0];
-				A2310SolAltaPredioClaseConstruccion = T002Y3_A2310SolAltaPredioClaseConstruccion[0];
-				n2310SolAltaPredioClaseConstruccion = T002Y3_n2310SolAltaPredioClaseConstruccion[0];
 				A432EstructuraEdoConservacionId = T002Y3_A432EstructuraEdoConservacionId[0];
 				n432EstructuraEdoConservacionId = T002Y3_n432EstructuraEdoConservacionId[0];
 				A422TipoInmuebleId = T002Y3_A422TipoInmuebleId[0];
@@ -19784,7 +19820,6 @@ namespace GeneXus.Programs {
                Z1079SolAltaPredioConstruccionArea = T002Y3_A1079SolAltaPredioConstruccionArea[0];
                Z1081SolAltaPredioConstruccionEdadTotalInmueble = T002Y3_A1081SolAltaPredioConstruccionEdadTotalInmueble[0];
                Z1082SolAltaPredioConstruccionEdadTranscurrida = T002Y3_A1082SolAltaPredioConstruccionEdadTranscurrida[0];
-               Z2310SolAltaPredioClaseConstruccion = T002Y3_A2310SolAltaPredioClaseConstruccion[0];
                Z432EstructuraEdoConservacionId = T002Y3_A432EstructuraEdoConservacionId[0];
                Z422TipoInmuebleId = T002Y3_A422TipoInmuebleId[0];
             }
