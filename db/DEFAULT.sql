@@ -1386,6 +1386,18 @@ CREATE TABLE AL23SolicitudModificacionDatosGenerales (
 );
 
 CREATE TABLE AL23SolAltaPredio (
+   SolAltaPredioColonia TEXT,
+   SolAltaPredioSeccionCUP TEXT,
+   SolAltaPredioManzanaCUP TEXT,
+   SolAltaPredioLoteCUP TEXT,
+   SolAltaPredioNivel INTEGER,
+   SolAltaPredioCopropietarios TEXT,
+   SolAltaPredioTodosServicios INTEGER,
+   UsoSueloId INTEGER,
+   SolAltaPredioFechaFolioEsc TEXT,
+   SolAltaPredioTieneGolf TEXT,
+   SolAltaPredioUbicacion TEXT,
+   SolAltaPredioNotariaTxt TEXT,
    SolAltaPredioAreaGolfBajo REAL,
    SolAltaPredioAreaGolfAlto REAL,
    SolAltaPredioAreaMangle REAL,

@@ -57,5 +57,58 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"AV. TULUM\"", html);
          Assert.Contains("value=\"TULUM\"", html);
       }
+      [Fact]
+      public void UpdateSavesTheAddressAndTheOwner()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SOLALTAPREDIOCALLE", "CALLE 12", "W0001SOLALTAPREDIOPROPIETARIO", "ANA POOT");
+
+         Assert.Equal("CALLE 12|ANA POOT", Row("SolAltaPredioCalle || '|' || SolAltaPredioPropietario"));
+      }
+
+      [Fact]
+      public void InsertAddsANewRequest()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLALTAPREDIOID", "6", "W0001SOLALTAPREDIOCVECATASTRAL", "0901005002",
+            "W0001CVEPERSONA", "40", "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024",
+            "W0001SOLALTAPREDIOALTAFECHA", "02/03/2024", "W0001SOLALTAPREDIOCALLE", "CALLE 8", "W0001POBSECTORID", "01", "W0001POBSECTORZONAID", "02", "W0001SOLALTAPREDIOAREA", "250", "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M",
+            "W0001SOLALTAPREDIOSUBTIPOPAIS", "MX", "W0001SOLALTAPREDIOSUBTIPOENTIDAD", "23", "W0001SOLALTAPREDIOSUBTIPOREGION", "01", "W0001SOLALTAPREDIOSUBTIPODISTRITO", "01", "W0001SOLALTAPREDIOSUBTIPOMUNICIPIO", "009",
+            "W0001SOLALTAPREDIOSUBTIPOLOCALIDAD", "0001", "W0001SOLALTAPREDIOSUBTIPOCOLONIA", "0001", "W0001SOLALTAPREDIOPROPIETARIO", "ROSA CANUL");
+
+         Assert.Equal("0901005002|CALLE 8|40", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6")));
+      }
+
+      [Fact]
+      public void DeleteRemovesTheRequestWithItsBoundaries()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 5, 1, 'N', 12.5, 'CON LOTE 4')");
+         string form = TestRoot.Request(Page, "DLT,MTULUM,5");
+
+         TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER.");
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) + (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias)"));
+      }
+
+      [Fact]
+      public void UpdateIsRefusedForAnUnknownOwner()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001CVEPERSONA", "77", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+
+         Assert.Contains("No existe &#39;XiPersonas&#39;.", html);
+         Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
+      }
+
+      [Fact]
+      public void AnUnknownRequestOpensEmpty()
+      {
+         string html = TestRoot.Request(Page, "DSP,MTULUM,99");
+
+         Assert.DoesNotContain("value=\"0901005001\"", html);
+      }
    }
 }

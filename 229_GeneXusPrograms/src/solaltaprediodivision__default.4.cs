@@ -57,8 +57,8 @@ namespace GeneXus.Programs
          new bool[] {false, false},
          new bool[] {false, false},
          new bool[] {false, false},
-         new bool[] {false, false, true, true, true, true, true, true, true, true, false, false, true, true, false, true, true, true, true, true, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, false, false, false, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true},
-         new bool[] {false, true, true, true, true, true, true, true, true, false, false, true, true, false, true, true, true, true, true, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, false, false, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, false, false},
+         new bool[] {false, false, true, true, true, true, true, true, true, false, false, false, true, true, true, true, true, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, false, false, false, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true},
+         new bool[] {false, true, true, true, true, true, true, true, false, false, false, true, true, true, true, true, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, false, false, true, false, false, false, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, true, false, false},
          new bool[] {false, false},
          new bool[] {false, false},
          new bool[] {false, false},
@@ -80,7 +80,7 @@ namespace GeneXus.Programs
          new bool[] {false, false},
          new bool[] {false, false},
          new bool[] {false, false},
-         new bool[] {false, false, false, false, false, false, false, false, false, false},
+         new bool[] {true, true, true, true, true, true, true, true, false, false},
          new bool[] {},
          new bool[] {false, false, false},
          new bool[] {false, false, false},
@@ -100,8 +100,8 @@ namespace GeneXus.Programs
          new bool[] {false, true},
          new bool[] {false, true, true, true},
          new bool[] {false, false, false},
-         new bool[] {false, false, true, true, true, true, true, false, true, true},
-         new bool[] {true, true, true, true, true, true, true, false, false, false},
+         new bool[] {false, false, true, true, true, true, false, true, true},
+         new bool[] {true, true, true, true, true, true, false, false, false},
          new bool[] {false, false, false},
          new bool[] {false, true},
          new bool[] {false, true},
@@ -109,7 +109,7 @@ namespace GeneXus.Programs
          new bool[] {false, false},
          new bool[] {false, true, true},
          new bool[] {false, false},
-         new bool[] {false, true, false, false, false, false}
+         new bool[] {false, true, true, true}
       };
 
       /// <summary>Binds the values in order; a nullable parameter binds null when its flag says so.</summary>

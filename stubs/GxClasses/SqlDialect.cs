@@ -12,7 +12,7 @@ namespace GeneXus.Data.NTier
       static readonly Regex Top = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Year = new Regex(@"\bYEAR\(\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
-      static readonly Regex ConvertInt = new Regex(@"convert\(\s*(int|bigint|smallint|tinyint)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex ConvertInt = new Regex(@"convert\(\s*(int|bigint|smallint|tinyint|bit)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDec = new Regex(@"convert\(\s*(decimal|numeric|float|money)\s*(\(\s*\d+\s*(,\s*\d+\s*)?\))?\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       // CONVERT(char(n), CAST(x AS decimal(p,0))): the code builds the texts it compares with these
       // (a year and a period joined) as Str(x, n, 0) does, right-aligned in n characters.
