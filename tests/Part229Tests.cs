@@ -110,5 +110,12 @@ namespace GeneXus.Programs.Tests
 
          Assert.DoesNotContain("value=\"0901005001\"", html);
       }
+
+      [Fact]
+      public void ThePopulationLookupAnswersTheNameOrNotFound()
+      {
+         Assert.Contains("\"TULUM\"", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_229,MTULUM,90"));
+         Assert.Contains("101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_229,MTULUM,77"));
+      }
    }
 }
