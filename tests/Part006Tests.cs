@@ -10,7 +10,7 @@ namespace GeneXus.Programs.Tests
       public Part006Tests()
       {
          TestRoot.ResetDatabases();
-         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 VALUES ('MTULUM', 2024)");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MTULUM', 2024)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23ValoresTerrenoCan VALUES ('MTULUM', 2024, 5, 12, 'SM01', '1', '9', '1', '20', 'A', 'Z', 350.5)");
       }
 

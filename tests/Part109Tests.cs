@@ -11,7 +11,7 @@ namespace GeneXus.Programs.Tests
       public Part109Tests()
       {
          TestRoot.ResetDatabases();
-         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 VALUES ('MTULUM', 2024); "
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MTULUM', 2024); "
             + "INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng) VALUES ('MTULUM', 410, 'DERECHOS ZOFEMAT'), ('MTULUM', 411, 'ACTUALIZACION ZOFEMAT'), ('MTULUM', 412, 'RECARGOS ZOFEMAT')");
          TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDFTEINGRESOS (CveFteMT, CveEjeMT, ExpedientesZOFEDFteIngresosTipo, ExpedientesZOFEDFteIngresosCveFteIng1, ExpedientesZOFEDFteIngresosCveFteIng2) "
             + "VALUES ('MTULUM', 2024, 'C', 410, 411)");

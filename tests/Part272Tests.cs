@@ -11,7 +11,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 (CveFteMT, NomFteMT) VALUES ('MTULUM', 'Tulum'); "
-            + "INSERT INTO XI000004 VALUES ('MTULUM', 2025, 'Ejercicio 2025', 'S', '2025-01-02 08:30:00', 'ADMIN')");
+            + "INSERT INTO XI000004 (CveFteMT, CveEjeMT, ObsEjeMT, EjeActMT, FecAEjeMT, UsuAEjeMT) VALUES ('MTULUM', 2025, 'Ejercicio 2025', 'S', '2025-01-02 08:30:00', 'ADMIN')");
       }
 
       static object Row(int year)
