@@ -2004,6 +2004,8 @@ CREATE TABLE AL23TipoInmueble (
    TipoInmuebleDescripcion TEXT,
    TipoInmuebleEsHabitacional TEXT,
    TipoInmuebleEDC TEXT,
+   TipoInmuebleDefinicion TEXT,
+   TipoInmuebleIDO TEXT,
    PRIMARY KEY (CveFteMT, TipoInmuebleId)
 );
 
@@ -3194,6 +3196,7 @@ CREATE TABLE AL23SolAltaPredioUsoTerr (
    CveFteMT TEXT NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    SolAltaPredioUsoConId INTEGER NOT NULL,
+   UsoSolAltaId INTEGER,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
 );
 

@@ -1560,7 +1560,7 @@ namespace GeneXus.Programs
 					RcdFound67 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(5);
 		}
 
 		protected void btn_enter( )
