@@ -4037,6 +4037,7 @@ CREATE TABLE CoeficienteUrbanizacionSolDivision (
    CoeficienteUrbanizacionSolDivId INTEGER NOT NULL,
    CoeficienteUrbanizacionSolDivision REAL,
    PRIMARY KEY (CoeficienteUrbanizacionSolDivId)
+);
 -- part 284 (generatablasproximoanioconborrado): the special property-tax rates and the block
 -- coefficients, tables of one fiscal year per data source that the yearly run moves to the next
 -- year (named by the SQL written for 284: no part names them).
