@@ -2916,7 +2916,7 @@ CREATE TABLE SolicitudModDomicilioAntes (
 
 CREATE TABLE SolicitudModPropietarioAntes (
    CveFteMT TEXT,
-   SolicitudModPropietarioAntesId TEXT,
+   SolicitudModPropietarioAntesId INTEGER PRIMARY KEY AUTOINCREMENT,
    PredioId INTEGER,
    SolicitudModPropietarioAntesStatus,
    SubtipoPersonaId,
@@ -4056,6 +4056,7 @@ CREATE TABLE AL23CoeficienteManzana (
    CveEjeMT INTEGER,
    CoeficienteManzana REAL,
    PRIMARY KEY (CveFteMT, CoeficienteManzanaId)
+);
 -- part 261
 CREATE TABLE SolicitudAvaluos (
    CveFteMT TEXT NOT NULL,
@@ -4070,4 +4071,13 @@ CREATE TABLE SolicitudAvaluos (
    SolicitudAvaluoCoeficienteSuperficieId INTEGER,
    SolicitudAvaluoAplicaServicios TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
+);
+-- part 255 (solicitudmodpropietarioantes): the property subtype that the owner before the change
+-- is recorded against (named by the screen's given SQL).
+CREATE TABLE PREDIOSUBTIPO (
+   CveFteMT TEXT NOT NULL,
+   PredioSubtipoId INTEGER NOT NULL,
+   ClaveCatastral50 TEXT,
+   Fecha TEXT,
+   PRIMARY KEY (CveFteMT, PredioSubtipoId)
 );

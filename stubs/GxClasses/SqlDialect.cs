@@ -30,6 +30,9 @@ namespace GeneXus.Data.NTier
       static readonly Regex DatabasePrefix = new Regex(@"(\[\w+\]|\b\w+)\.\.(?=\[?\w)");
       // A collation of a converted value (CONVERT(VARCHAR(36) COLLATE DATABASE_DEFAULT, x)): SQLite compares texts as they are.
       static readonly Regex Collate = new Regex(@"\s+COLLATE\s+\w+", RegexOptions.IgnoreCase);
+      // SCOPE_IDENTITY(): the identity that the batch's insert gave its row; SQLite's is the rowid of the
+      // last insert of the connection (an INTEGER PRIMARY KEY column).
+      static readonly Regex ScopeIdentity = new Regex(@"\bSCOPE_IDENTITY\s*\(\s*\)", RegexOptions.IgnoreCase);
       // The plan hint OPTION (OPTIMIZE FOR (@p = 'value', …)) chooses nothing in SQLite.
       static readonly Regex OptimizeFor = new Regex(@"\s*OPTION\s*\(\s*OPTIMIZE\s+FOR\s*\((?:[^()']|'[^']*')*\)\s*\)", RegexOptions.IgnoreCase);
 
@@ -183,6 +186,7 @@ namespace GeneXus.Data.NTier
          s = OptimizeFor.Replace(s, "");
          s = DatabasePrefix.Replace(s, "");
          s = Collate.Replace(s, "");
+         s = ScopeIdentity.Replace(s, "last_insert_rowid()");
          s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
          s = ConvertCharDecimal.Replace(s, "printf('%$1d', $2)");
          s = Year.Replace(s, "CAST(strftime('%Y', $1) AS INTEGER)");
