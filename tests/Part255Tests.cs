@@ -73,6 +73,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancellingLeavesTheScreenWithoutSaving()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,7");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001E'DOCANCEL'.", "W0001SOLICITUDMODPROPIETARIOANTESPROP", "otro");
+
+         // Cancel goes back through the navigation stack: the form is not drawn again.
+         Assert.DoesNotContain("name=\"W0001SOLICITUDMODPROPIETARIOANTESPROP\"", html);
+         Assert.Equal("A|501|40|ROSA CANUL|AV. TULUM 12|escritura 4411|M", Row(7));
+      }
+
+      [Fact]
       public void AnUnknownPersonOrPropertyIsRefused()
       {
          string form = TestRoot.Request(Page, "INS,MTULUM,0");
