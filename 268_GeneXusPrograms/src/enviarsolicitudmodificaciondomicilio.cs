@@ -63,7 +63,6 @@ namespace GeneXus.Programs {
 			objenviarsolicitudmodificaciondomicilio.AV8CveFteMT = aP0_CveFteMT;
 			objenviarsolicitudmodificaciondomicilio.AV9SolicitudModificacionDomicilioFiscalId = aP1_SolicitudModificacionDomicilioFiscalId;
 			objenviarsolicitudmodificaciondomicilio.AV10SolicitudModificacionDomicilioFiscalNuevoDomicilio = aP2_SolicitudModificacionDomicilioFiscalNuevoDomicilio;
-			objenviarsolicitudmodificaciondomicilio.context.SetSubmitInitialConfig(context);
 			objenviarsolicitudmodificaciondomicilio.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(executePrivateCatch),objenviarsolicitudmodificaciondomicilio);
 		}
