@@ -27,7 +27,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ARequestOpensWithItsAddressesAndItsChangesAreSaved()
+      public void ARequestOpensWithItsAddressesAndItsChangesAreSavedUpperCased()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
          Assert.Contains("Calle Juarez 12", form);
@@ -35,7 +35,7 @@ namespace GeneXus.Programs.Tests
 
          TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SOLICITUDMODIFICACIONDOMICILIOFISCALNUEVODOMICILIO", "Av. Coba 3");
 
-         Assert.Equal("501|N|Av. Coba 3", Row(5));
+         Assert.Equal("501|N|AV. COBA 3", Row(5));
       }
 
       [Fact]
@@ -46,7 +46,7 @@ namespace GeneXus.Programs.Tests
          Assert.Null(Row(6));
 
          Insert("501");
-         Assert.Equal("501|N|Calle 5 Sur 8", Row(6));
+         Assert.Equal("501|N|CALLE 5 SUR 8", Row(6));
       }
 
       [Fact]
