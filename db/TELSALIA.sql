@@ -923,7 +923,12 @@ CREATE TABLE XIDISTRITOS (
    CveEntidadFederativa,
    CveRegion,
    CveDistrito,
-   NombreDistrito
+   NombreDistrito,
+   NombreOficialDistrito,
+   NombrePopularDistrito,
+   ReferenciaDistrito01,
+   ReferenciaDistrito02,
+   ReferenciaDistrito03
 );
 
 -- Users of the system and their type (verificaatributousuario).
