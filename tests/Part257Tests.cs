@@ -56,7 +56,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("value=\"LA COSTA\"", html);
          Assert.Contains("value=\"REF-C\"", html);
          Assert.Contains("<option value=\"R1\" selected=\"selected\">NORTE</option><option value=\"R2\">SUR</option>", html);
-         Assert.Contains("name=\"vMODE\" value=\"UPD\"", html);
+         Assert.Contains("name=\"vMODE\" id=\"vMODE\" value=\"UPD\"", html);
       }
 
       [Fact]
@@ -94,7 +94,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("value=\"LA COSTA\"", first);
          Assert.Contains("value=\"LA SELVA\"", next);
-         Assert.Contains("name=\"CVEDISTRITO\" value=\"D2\"", next);
+         Assert.Contains("name=\"CVEDISTRITO\" id=\"CVEDISTRITO\" value=\"D2\"", next);
       }
 
       [Fact]
