@@ -1,0 +1,85 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The SQL of reporteanexo2auditoria on the DEFAULT datastore, held by no part: the columns of each cursor in the
+   /// order of the buffers its caller binds. The optional filters of the caller's dynParam are
+   /// written as conditions that hold when the value is empty (an empty year-period, the empty
+   /// date, person 0, an empty status), so every value is bound as a parameter.
+   /// </summary>
+   public class reporteanexo2auditoria__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+       };
+    }
+
+    private static CursorDef[] def;
+    private void cursorDefinitions( )
+    {
+       if ( def == null )
+       {
+          Object[] prmP00YV5;
+          prmP00YV5 = new Object[] {
+          new Object[] {"@AV11CveFteMT",SqlDbType.VarChar,200,0} ,
+          new Object[] {"@AV64PredioId",SqlDbType.Decimal,18,0} ,
+          new Object[] {"@AV35CvePersona",SqlDbType.Int,9,0}
+          };
+          def= new CursorDef[] {
+              new CursorDef("P00YV5", "SELECT [CvePersona], [PredioId], [CveFteMT], [PredioCveCatastral], [PredioContribuyenteNombre], [PredioTipo], [PredioNumExt], [PredioCalle], [EstadoFisicoId], [PredioCatastralImporte] FROM [AlPredio] WHERE [CveFteMT] = @AV11CveFteMT AND [PredioId] = @AV64PredioId AND (@AV35CvePersona = 0 OR [CvePersona] = @AV35CvePersona) ORDER BY [CveFteMT], [PredioId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YV5,100, GxCacheFrequency.OFF ,false,false )
+          };
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((int[]) buf[0])[0] = rslt.getInt(1);
+                ((long[]) buf[1])[0] = rslt.getLong(2);
+                ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                ((string[]) buf[4])[0] = rslt.getVarchar(5);
+                ((bool[]) buf[5])[0] = rslt.wasNull(5);
+                ((string[]) buf[6])[0] = rslt.getVarchar(6);
+                ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                ((string[]) buf[8])[0] = rslt.getVarchar(8);
+                ((int[]) buf[9])[0] = rslt.getInt(9);
+                ((bool[]) buf[10])[0] = rslt.wasNull(9);
+                ((decimal[]) buf[11])[0] = rslt.getDecimal(10);
+                return;
+       }
+    }
+
+    public override void setParameters( int cursor ,
+                                        IFieldSetter stmt ,
+                                        Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (long)parms[1]);
+                stmt.SetParameter(3, (int)parms[2]);
+                return;
+       }
+    }
+
+    public string getDataStoreName( )
+    {
+       return "DEFAULT";
+    }
+
+ }
+
+}
