@@ -3618,6 +3618,7 @@ CREATE TABLE EmailConfig (
 CREATE TABLE AlCategoriaPredio (
    CveFteMT TEXT NOT NULL,
    CategoriaPredioId INTEGER NOT NULL,
+   CategoriaPredioDescripcion TEXT,
    PRIMARY KEY (CveFteMT, CategoriaPredioId)
 );
 

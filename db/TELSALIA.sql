@@ -1266,6 +1266,7 @@ CREATE TABLE FteIngresoPredial (
    FteIngresoPredialDescuentoImpuestoAutoridadId INTEGER,
    FteIngresoPredialPagoAnticipadoId INTEGER,
    FteIngresoPredialLimpiezaPrediosId INTEGER,
+   FteIngresoGtoEjecucionPredialId INTEGER,
    FteIngresoPredialRezDifAntId INTEGER,
    FteIngresoPredialRezDifActId INTEGER,
    FteIngresoPredialActuaDifAntId INTEGER,
@@ -1919,4 +1920,39 @@ CREATE TABLE TEPROCESOFISCAL (
    CveEjeMT INTEGER NOT NULL,
    ProcesoFiscalId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId)
+);
+
+-- part 256
+CREATE TABLE SPagoPredial (
+   CveFteMT TEXT,
+   SPagoPredialId INTEGER,
+   PredioId INTEGER,
+   SPagoPredialTotal REAL,
+   SPagoPredialInicialEjercicio INTEGER,
+   SPagoPredialInicialPeriodo INTEGER,
+   SPagoPredialFinalEjercicio INTEGER,
+   SPagoPredialFinalPeriodo INTEGER,
+   SPagoPredialEstatus TEXT,
+   SPagoPredialFecha TEXT,
+   SPagoPredialFolio INTEGER,
+   SPagoPredialSerie TEXT,
+   PRIMARY KEY (CveFteMT, SPagoPredialId)
+);
+CREATE TABLE Solicitud (
+   CveFteMT TEXT,
+   SolicitudId INTEGER,
+   TramiteId INTEGER,
+   GrupoTramiteId INTEGER,
+   SPagoPredialId INTEGER,
+   PRIMARY KEY (CveFteMT, SolicitudId)
+);
+CREATE TABLE SolicitudDetalle (
+   CveFteMT TEXT,
+   SolicitudId INTEGER,
+   SolicitudDetalleId INTEGER,
+   TramiteId INTEGER,
+   GrupoTramiteId INTEGER,
+   SolicitudDetalleFteIngId INTEGER,
+   SolicitudDetalleImporteFijo REAL,
+   PRIMARY KEY (CveFteMT, SolicitudId, SolicitudDetalleId)
 );

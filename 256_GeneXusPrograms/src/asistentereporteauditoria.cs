@@ -1596,6 +1596,7 @@ namespace GeneXus.Programs {
             ClassString = "Attribute_Box";
             StyleString = "font-family:'Tahoma'; font-size:8.0pt; font-weight:bold; font-style:normal;";
             GxWebStd.gx_single_line_edit( context, edtavCvepersona_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV48CvePersona), 8, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV48CvePersona), "ZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(78);\"", "", "", "", "", edtavCvepersona_Jsonclick, 0, ClassString, StyleString, "", 1, 1, 0, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "right", "HLP_AsistenteReporteAuditoria.htm");
+            GxWebStd.gx_button_ctrl( context, "BTNVALIDCVEPERSONA", "", "Validar", "", 5, "Validar", "", "", "Button_Standard", 1, 1, "standard", "EVCVEPERSONA.ISVALID.", "", "", context.GetButtonType( ), "HLP_AsistenteReporteAuditoria.htm");
             ClassString = "Image";
             StyleString = "";
             GxWebStd.gx_bitmap( context, imgprompt_Cvepersona_Internalname, "prompt.gif", imgprompt_Cvepersona_Link, "", "", "K2B3", 1, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "''", "", "HLP_AsistenteReporteAuditoria.htm");

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// The SQL of reporteanexo2auditoria on the DEFAULT datastore, held by no part: the columns of each cursor in the
    /// order of the buffers its caller binds. The optional filters of the caller's dynParam are
    /// written as conditions that hold when the value is empty (an empty year-period, the empty
-   /// date, person 0, an empty status), so every value is bound as a parameter.
+   /// date, person 0, an empty status, procedure 0), so every value is bound as a parameter.
    /// </summary>
    public class reporteanexo2auditoria__default : DataStoreHelperBase, IDataStoreHelper
    {
