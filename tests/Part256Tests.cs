@@ -77,6 +77,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = TestRoot.Request("asistentereporteauditoria.aspx", "0,0");
          string answer = TestRoot.Submit("asistentereporteauditoria.aspx", "0,0", html, "E'EXCEL'.", "vTIPOREPORTE", "1", "vEJERCICIOINICIAL", "2025", "vEJERCICIOFINAL", "2024");
+         File.WriteAllText("/tmp/h256/inv.html", answer);
          Assert.Contains("Favor de indicar un rango de periodos válido", answer);
       }
 

@@ -13,6 +13,46 @@ namespace GeneXus.Programs {
    /// </summary>
    public class reporteanexo2bauditoria__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
+      /// <summary>
+      /// The payment statements of the report: with the payment status "P" only the payments paid,
+      /// with any other status (shown as "No Pagado") the others; every parameter is kept.
+      /// </summary>
+      protected Object[] conditional_payments( IGxContext context ,
+                                               string sql ,
+                                               string AV146EstatusPago ,
+                                               int parameters )
+      {
+         Object[] GXv_Object1 = new Object[2];
+         string sStatus;
+         if ( StringUtil.StrCmp(AV146EstatusPago, "P") == 0 )
+         {
+            sStatus = "([SPagoPredialEstatus] = 'P')";
+         }
+         else
+         {
+            sStatus = "([SPagoPredialEstatus] IS NULL or [SPagoPredialEstatus] <> 'P')";
+         }
+         GXv_Object1[0] = sql.Replace("{STATUS}", sStatus);
+         GXv_Object1[1] = new short[parameters];
+         return GXv_Object1 ;
+      }
+
+      public override Object[] getDynamicStatement( int cursor ,
+                                                    IGxContext context ,
+                                                    Object[] dynConstraints )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                     return conditional_payments(context, "SELECT [SPagoPredialEstatus], [SPagoPredialFecha], [CveFteMT], [PredioId], [SPagoPredialFolio], [SPagoPredialSerie], [SPagoPredialId], [SPagoPredialInicialPeriodo], [SPagoPredialInicialEjercicio], [SPagoPredialFinalPeriodo], [SPagoPredialFinalEjercicio] FROM [SPagoPredial] WHERE [CveFteMT] = @AV11CveFteMT AND (@AV144InicialEjercicioPeriodo = '' OR CAST([SPagoPredialInicialEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialInicialPeriodo] AS VARCHAR(1)) >= @AV144InicialEjercicioPeriodo) AND (@AV145FinalEjercicioPeriodo = '' OR CAST([SPagoPredialFinalEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialFinalPeriodo] AS VARCHAR(1)) <= @AV145FinalEjercicioPeriodo) AND (@AV61FechaInicial IS NULL OR @AV61FechaInicial <= '1753-01-01' OR [SPagoPredialFecha] >= @AV61FechaInicial) AND (@AV62FechaFinal IS NULL OR @AV62FechaFinal <= '1753-01-01' OR [SPagoPredialFecha] <= @AV62FechaFinal) AND {STATUS} ORDER BY [CveFteMT], [SPagoPredialId]", (string)dynConstraints[2] , 5 );
+               case 1 :
+                     return conditional_payments(context, "SELECT [CveFteMT], [SPagoPredialEstatus], [SPagoPredialFecha], [SPagoPredialId], [PredioId], [SPagoPredialFolio], [SPagoPredialSerie], [SPagoPredialTotal], [SPagoPredialInicialPeriodo], [SPagoPredialInicialEjercicio], [SPagoPredialFinalPeriodo], [SPagoPredialFinalEjercicio] FROM [SPagoPredial] WHERE [CveFteMT] = @AV11CveFteMT AND (@AV144InicialEjercicioPeriodo = '' OR CAST([SPagoPredialInicialEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialInicialPeriodo] AS VARCHAR(1)) >= @AV144InicialEjercicioPeriodo) AND (@AV145FinalEjercicioPeriodo = '' OR CAST([SPagoPredialFinalEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialFinalPeriodo] AS VARCHAR(1)) <= @AV145FinalEjercicioPeriodo) AND (@AV61FechaInicial IS NULL OR @AV61FechaInicial <= '1753-01-01' OR [SPagoPredialFecha] >= @AV61FechaInicial) AND (@AV62FechaFinal IS NULL OR @AV62FechaFinal <= '1753-01-01' OR [SPagoPredialFecha] <= @AV62FechaFinal) AND {STATUS} ORDER BY [CveFteMT], [SPagoPredialTotal]", (string)dynConstraints[2] , 5 );
+               case 2 :
+                     return conditional_payments(context, "SELECT [CveFteMT], [SPagoPredialEstatus], [SPagoPredialFecha], [SPagoPredialId], [PredioId], [SPagoPredialFolio], [SPagoPredialSerie], [SPagoPredialTotal], [SPagoPredialInicialPeriodo], [SPagoPredialInicialEjercicio], [SPagoPredialFinalPeriodo], [SPagoPredialFinalEjercicio] FROM [SPagoPredial] WHERE [CveFteMT] = @AV11CveFteMT AND (@AV144InicialEjercicioPeriodo = '' OR CAST([SPagoPredialInicialEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialInicialPeriodo] AS VARCHAR(1)) >= @AV144InicialEjercicioPeriodo) AND (@AV145FinalEjercicioPeriodo = '' OR CAST([SPagoPredialFinalEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialFinalPeriodo] AS VARCHAR(1)) <= @AV145FinalEjercicioPeriodo) AND (@AV61FechaInicial IS NULL OR @AV61FechaInicial <= '1753-01-01' OR [SPagoPredialFecha] >= @AV61FechaInicial) AND (@AV62FechaFinal IS NULL OR @AV62FechaFinal <= '1753-01-01' OR [SPagoPredialFecha] <= @AV62FechaFinal) AND {STATUS} ORDER BY [CveFteMT], [SPagoPredialTotal] DESC", (string)dynConstraints[2] , 5 );
+         }
+         return base.getDynamicStatement(cursor, context, dynConstraints);
+      }
+
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
@@ -37,8 +77,7 @@ namespace GeneXus.Programs {
           new Object[] {"@AV144InicialEjercicioPeriodo",SqlDbType.VarChar,200,0} ,
           new Object[] {"@AV145FinalEjercicioPeriodo",SqlDbType.VarChar,200,0} ,
           new Object[] {"@AV61FechaInicial",SqlDbType.DateTime,8,5} ,
-          new Object[] {"@AV62FechaFinal",SqlDbType.DateTime,8,5} ,
-          new Object[] {"@AV146EstatusPago",SqlDbType.VarChar,200,0}
+          new Object[] {"@AV62FechaFinal",SqlDbType.DateTime,8,5}
           };
           Object[] prmP00YX3;
           prmP00YX3 = new Object[] {
@@ -46,8 +85,7 @@ namespace GeneXus.Programs {
           new Object[] {"@AV144InicialEjercicioPeriodo",SqlDbType.VarChar,200,0} ,
           new Object[] {"@AV145FinalEjercicioPeriodo",SqlDbType.VarChar,200,0} ,
           new Object[] {"@AV61FechaInicial",SqlDbType.DateTime,8,5} ,
-          new Object[] {"@AV62FechaFinal",SqlDbType.DateTime,8,5} ,
-          new Object[] {"@AV146EstatusPago",SqlDbType.VarChar,200,0}
+          new Object[] {"@AV62FechaFinal",SqlDbType.DateTime,8,5}
           };
           Object[] prmP00YX4;
           prmP00YX4 = new Object[] {
@@ -55,8 +93,7 @@ namespace GeneXus.Programs {
           new Object[] {"@AV144InicialEjercicioPeriodo",SqlDbType.VarChar,200,0} ,
           new Object[] {"@AV145FinalEjercicioPeriodo",SqlDbType.VarChar,200,0} ,
           new Object[] {"@AV61FechaInicial",SqlDbType.DateTime,8,5} ,
-          new Object[] {"@AV62FechaFinal",SqlDbType.DateTime,8,5} ,
-          new Object[] {"@AV146EstatusPago",SqlDbType.VarChar,200,0}
+          new Object[] {"@AV62FechaFinal",SqlDbType.DateTime,8,5}
           };
           Object[] prmP00YX6;
           prmP00YX6 = new Object[] {
@@ -80,9 +117,9 @@ namespace GeneXus.Programs {
           new Object[] {"@SolicitudId",SqlDbType.Decimal,18,0}
           };
           def= new CursorDef[] {
-              new CursorDef("P00YX2", "SELECT [SPagoPredialEstatus], [SPagoPredialFecha], [CveFteMT], [PredioId], [SPagoPredialFolio], [SPagoPredialSerie], [SPagoPredialId], [SPagoPredialInicialPeriodo], [SPagoPredialInicialEjercicio], [SPagoPredialFinalPeriodo], [SPagoPredialFinalEjercicio] FROM [SPagoPredial] WHERE [CveFteMT] = @AV11CveFteMT AND (@AV144InicialEjercicioPeriodo = '' OR CAST([SPagoPredialInicialEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialInicialPeriodo] AS VARCHAR(1)) >= @AV144InicialEjercicioPeriodo) AND (@AV145FinalEjercicioPeriodo = '' OR CAST([SPagoPredialFinalEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialFinalPeriodo] AS VARCHAR(1)) <= @AV145FinalEjercicioPeriodo) AND (@AV61FechaInicial IS NULL OR @AV61FechaInicial <= '1753-01-01' OR [SPagoPredialFecha] >= @AV61FechaInicial) AND (@AV62FechaFinal IS NULL OR @AV62FechaFinal <= '1753-01-01' OR [SPagoPredialFecha] <= @AV62FechaFinal) AND (@AV146EstatusPago = '' OR [SPagoPredialEstatus] = @AV146EstatusPago) ORDER BY [CveFteMT], [SPagoPredialId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX2,100, GxCacheFrequency.OFF ,false,false ) ,
-              new CursorDef("P00YX3", "SELECT [CveFteMT], [SPagoPredialEstatus], [SPagoPredialFecha], [SPagoPredialId], [PredioId], [SPagoPredialFolio], [SPagoPredialSerie], [SPagoPredialTotal], [SPagoPredialInicialPeriodo], [SPagoPredialInicialEjercicio], [SPagoPredialFinalPeriodo], [SPagoPredialFinalEjercicio] FROM [SPagoPredial] WHERE [CveFteMT] = @AV11CveFteMT AND (@AV144InicialEjercicioPeriodo = '' OR CAST([SPagoPredialInicialEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialInicialPeriodo] AS VARCHAR(1)) >= @AV144InicialEjercicioPeriodo) AND (@AV145FinalEjercicioPeriodo = '' OR CAST([SPagoPredialFinalEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialFinalPeriodo] AS VARCHAR(1)) <= @AV145FinalEjercicioPeriodo) AND (@AV61FechaInicial IS NULL OR @AV61FechaInicial <= '1753-01-01' OR [SPagoPredialFecha] >= @AV61FechaInicial) AND (@AV62FechaFinal IS NULL OR @AV62FechaFinal <= '1753-01-01' OR [SPagoPredialFecha] <= @AV62FechaFinal) AND (@AV146EstatusPago = '' OR [SPagoPredialEstatus] = @AV146EstatusPago) ORDER BY [CveFteMT], [SPagoPredialTotal]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX3,100, GxCacheFrequency.OFF ,false,false ) ,
-              new CursorDef("P00YX4", "SELECT [CveFteMT], [SPagoPredialEstatus], [SPagoPredialFecha], [SPagoPredialId], [PredioId], [SPagoPredialFolio], [SPagoPredialSerie], [SPagoPredialTotal], [SPagoPredialInicialPeriodo], [SPagoPredialInicialEjercicio], [SPagoPredialFinalPeriodo], [SPagoPredialFinalEjercicio] FROM [SPagoPredial] WHERE [CveFteMT] = @AV11CveFteMT AND (@AV144InicialEjercicioPeriodo = '' OR CAST([SPagoPredialInicialEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialInicialPeriodo] AS VARCHAR(1)) >= @AV144InicialEjercicioPeriodo) AND (@AV145FinalEjercicioPeriodo = '' OR CAST([SPagoPredialFinalEjercicio] AS VARCHAR(4)) || '-' || CAST([SPagoPredialFinalPeriodo] AS VARCHAR(1)) <= @AV145FinalEjercicioPeriodo) AND (@AV61FechaInicial IS NULL OR @AV61FechaInicial <= '1753-01-01' OR [SPagoPredialFecha] >= @AV61FechaInicial) AND (@AV62FechaFinal IS NULL OR @AV62FechaFinal <= '1753-01-01' OR [SPagoPredialFecha] <= @AV62FechaFinal) AND (@AV146EstatusPago = '' OR [SPagoPredialEstatus] = @AV146EstatusPago) ORDER BY [CveFteMT], [SPagoPredialTotal] DESC",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX4,100, GxCacheFrequency.OFF ,false,false ) ,
+              new CursorDef("P00YX2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX2,100, GxCacheFrequency.OFF ,false,false ) ,
+              new CursorDef("P00YX3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX3,100, GxCacheFrequency.OFF ,false,false ) ,
+              new CursorDef("P00YX4", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX4,100, GxCacheFrequency.OFF ,false,false ) ,
               new CursorDef("P00YX6", "SELECT [EstadoFisicoId], [FteIngresoPredialTipoId], [FteIngresoPredialPredioTipo], [CveEjeMT], [CveFteMT], [FteIngresoPredialActualizacionActualId], [FteIngresoPredialActualizacionAnteriorId], [FteIngresoPredialAdicionalId], [FteIngresoPredialEmbargoActualId], [FteIngresoPredialEmbargoAnteriorId], [FteIngresoPredialImpuestoId], [FteIngresoPredialMultaActualId], [FteIngresoPredialMultaAnteriorId], [FteIngresoPredialRecargosActualId], [FteIngresoPredialRecargosAnteriorId], [FteIngresoPredialRequerimientoActualId], [FteIngresoPredialRequerimientoAnteriorId], [FteIngresoPredialRezagoActualId], [FteIngresoPredialRezagoAnteriorId], [FteIngresoPredialDescuentoActualizacionId], [FteIngresoPredialDescuentoMultaId], [FteIngresoPredialDescuentoRecargosId], [FteIngresoPredialDescuentoRequerimientoId], [FteIngresoPredialDescuentoImpuestoAutoridadId], [FteIngresoPredialAdicionalAnteriorId], [FteIngresoPredialPagoAnticipadoId], [FteIngresoPredialDiferenciaAvaluoId], [FteIngresoPredialLimpiezaPrediosId], [FteIngresoGtoEjecucionPredialId] FROM [FteIngresoPredial] WHERE [CveFteMT] = @AV11CveFteMT AND [CveEjeMT] = @AV12Ejercicio AND [FteIngresoPredialPredioTipo] = @AV103PredioTipo AND [EstadoFisicoId] = @AV104EstadoFisicoId ORDER BY [CveFteMT], [CveEjeMT], [FteIngresoPredialTipoId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX6,100, GxCacheFrequency.OFF ,false,false ) ,
               new CursorDef("P00YX7", "SELECT [SolicitudId], [GrupoTramiteId], [TramiteId], [CveFteMT] FROM [Solicitud] WHERE [CveFteMT] = @AV11CveFteMT AND (@AV149TramiteId = 0 OR [TramiteId] = @AV149TramiteId) AND (@AV150GrupoTramiteId = 0 OR [GrupoTramiteId] = @AV150GrupoTramiteId) AND [SPagoPredialId] = @AV148SPagoPredialId ORDER BY [CveFteMT], [SolicitudId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX7,100, GxCacheFrequency.OFF ,false,false ) ,
               new CursorDef("P00YX8", "SELECT [CveFteMT], [TramiteId], [GrupoTramiteId], [SolicitudId], [SolicitudDetalleImporteFijo], [SolicitudDetalleFteIngId], [SolicitudDetalleId] FROM [SolicitudDetalle] WHERE [CveFteMT] = @CveFteMT AND [TramiteId] = @TramiteId AND [GrupoTramiteId] = @GrupoTramiteId AND [SolicitudId] = @SolicitudId ORDER BY [CveFteMT], [SolicitudId], [SolicitudDetalleId]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00YX8,100, GxCacheFrequency.OFF ,false,false )
@@ -225,28 +262,25 @@ namespace GeneXus.Programs {
        switch ( cursor )
        {
              case 0 :
-                stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
-                stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                stmt.SetParameter(6, (string)parms[5]);
+                stmt.SetParameter(1, (string)parms[5]);
+                stmt.SetParameter(2, (string)parms[6]);
+                stmt.SetParameter(3, (string)parms[7]);
+                stmt.SetParameterDatetime(4, (DateTime)parms[8]);
+                stmt.SetParameterDatetime(5, (DateTime)parms[9]);
                 return;
              case 1 :
-                stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
-                stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                stmt.SetParameter(6, (string)parms[5]);
+                stmt.SetParameter(1, (string)parms[5]);
+                stmt.SetParameter(2, (string)parms[6]);
+                stmt.SetParameter(3, (string)parms[7]);
+                stmt.SetParameterDatetime(4, (DateTime)parms[8]);
+                stmt.SetParameterDatetime(5, (DateTime)parms[9]);
                 return;
              case 2 :
-                stmt.SetParameter(1, (string)parms[0]);
-                stmt.SetParameter(2, (string)parms[1]);
-                stmt.SetParameter(3, (string)parms[2]);
-                stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                stmt.SetParameter(6, (string)parms[5]);
+                stmt.SetParameter(1, (string)parms[5]);
+                stmt.SetParameter(2, (string)parms[6]);
+                stmt.SetParameter(3, (string)parms[7]);
+                stmt.SetParameterDatetime(4, (DateTime)parms[8]);
+                stmt.SetParameterDatetime(5, (DateTime)parms[9]);
                 return;
              case 3 :
                 stmt.SetParameter(1, (string)parms[0]);
