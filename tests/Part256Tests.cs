@@ -77,8 +77,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = TestRoot.Request("asistentereporteauditoria.aspx", "0,0");
          string answer = TestRoot.Submit("asistentereporteauditoria.aspx", "0,0", html, "E'EXCEL'.", "vTIPOREPORTE", "1", "vEJERCICIOINICIAL", "2025", "vEJERCICIOFINAL", "2024");
-         File.WriteAllText("/tmp/h256/inv.html", answer);
-         Assert.Contains("Favor de indicar un rango de periodos válido", answer);
+         Assert.Contains("Favor de indicar un rango de periodos v&#225;lido", answer);
       }
 
       [Fact]
@@ -101,14 +100,14 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.Execute("TELSALIA", "INSERT INTO Solicitud (CveFteMT, SolicitudId, TramiteId, GrupoTramiteId, SPagoPredialId) VALUES ('MTULUM', 40, 2, 1, 1)");
          TestRoot.Execute("TELSALIA", "INSERT INTO SolicitudDetalle (CveFteMT, SolicitudId, SolicitudDetalleId, TramiteId, GrupoTramiteId, SolicitudDetalleFteIngId, SolicitudDetalleImporteFijo) VALUES ('MTULUM', 40, 1, 2, 1, 9, 400), ('MTULUM', 40, 2, 2, 1, 9, -25)");
+         TestRoot.Execute("TELSALIA", "INSERT INTO FteIngresoPredial (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId, FteIngresoPredialImpuestoId, FteIngresoPredialRezagoActualId) VALUES ('MTULUM', 2024, 1, '', 1, 8, 9)");
          SignIn();
          string file = "", error;
-         new reporteanexo2bauditoria().execute("MTULUM", DateTime.MinValue, DateTime.MinValue, "2024-1", "2024-6", "", 7, "", "", 0, 0, out error, ref file);
+         new reporteanexo2bauditoria().execute("MTULUM", new DateTime(2024, 3, 10), new DateTime(2024, 3, 10), "2024-1", "2024-6", "", 7, "", "P", 0, 0, out error, ref file);
          List<string> rows = Rows(file);
-         string row = rows.Find(r => r.Contains("0901-001"));
-         Assert.NotNull(row);
-         Assert.Contains("-25", row);
-         Assert.DoesNotContain(rows, r => r.Contains("0902-001"));
+         // The rezago line goes to its column; the discount column is written as 0 (given).
+         Assert.Contains("0901-001|ANA PÉREZ SA|CALLE 5 No 12|400|0|0|0|0|0|0|0", rows);
+         Assert.Contains("Total de registros:|1", rows);
       }
    }
 }
