@@ -3633,6 +3633,7 @@ CREATE TABLE EmailConfig (
 CREATE TABLE AlCategoriaPredio (
    CveFteMT TEXT NOT NULL,
    CategoriaPredioId INTEGER NOT NULL,
+   CategoriaPredioDescripcion TEXT,
    PRIMARY KEY (CveFteMT, CategoriaPredioId)
 );
 
