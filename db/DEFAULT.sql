@@ -4056,6 +4056,7 @@ CREATE TABLE AL23CoeficienteManzana (
    CveEjeMT INTEGER,
    CoeficienteManzana REAL,
    PRIMARY KEY (CveFteMT, CoeficienteManzanaId)
+);
 -- part 261
 CREATE TABLE SolicitudAvaluos (
    CveFteMT TEXT NOT NULL,

@@ -328,14 +328,14 @@ namespace GeneXus.Programs
                         {
                            // Each handler rebuilds state first. The guard stops a prefixed
                            // component from running startup before its own start has finished.
-                           if ( StringUtil.Len( sPrefix) == 0 || nDoneStart != 0 )
+                           if ( StringUtil.Len( sPrefix) != 0 && nDoneStart == 0 )
                            {
                               standaloneStartupServer( ) ;
                            }
                            // A handler runs only when a redirect location is set or the user
                            // return flag is 1. When it runs, the event is marked handled so that
                            // no other component processes it.
-                           if ( ! String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) || context.nUserReturn == 1 )
+                           if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
                               if ( ! wbErr )
@@ -347,11 +347,11 @@ namespace GeneXus.Programs
                         }
                         else if ( StringUtil.StrCmp(sEvt, "AFTER TRN") == 0 )
                         {
-                           if ( StringUtil.Len( sPrefix) == 0 || nDoneStart != 0 )
+                           if ( StringUtil.Len( sPrefix) != 0 && nDoneStart == 0 )
                            {
                               standaloneStartupServer( ) ;
                            }
-                           if ( ! String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) || context.nUserReturn == 1 )
+                           if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
                               if ( ! wbErr )
@@ -363,11 +363,11 @@ namespace GeneXus.Programs
                         }
                         else if ( StringUtil.StrCmp(sEvt, "'DOCANCEL'") == 0 )
                         {
-                           if ( StringUtil.Len( sPrefix) == 0 || nDoneStart != 0 )
+                           if ( StringUtil.Len( sPrefix) != 0 && nDoneStart == 0 )
                            {
                               standaloneStartupServer( ) ;
                            }
-                           if ( ! String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) || context.nUserReturn == 1 )
+                           if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
                               if ( ! wbErr )
@@ -381,11 +381,11 @@ namespace GeneXus.Programs
                         }
                         else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
                         {
-                           if ( StringUtil.Len( sPrefix) == 0 || nDoneStart != 0 )
+                           if ( StringUtil.Len( sPrefix) != 0 && nDoneStart == 0 )
                            {
                               standaloneStartupServer( ) ;
                            }
-                           if ( ! String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) || context.nUserReturn == 1 )
+                           if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
                               if ( ! wbErr )
