@@ -4,6 +4,7 @@ namespace GeneXus.Utils
 {
    public static class TypeConstants
    {
+      public const int BOOLEAN = 1;
       public const int SHORT = 2;
       public const int INT = 3;
       public const int LONG = 4;
