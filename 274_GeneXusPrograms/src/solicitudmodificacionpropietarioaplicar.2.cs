@@ -326,15 +326,15 @@ namespace GeneXus.Programs
                         sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
                         if ( StringUtil.StrCmp(sEvt, "START") == 0 )
                         {
-                           // Each handler rebuilds state first. The guard stops a prefixed
-                           // component from running startup before its own start has finished.
+                           // Each handler rebuilds state first: a prefixed component whose
+                           // start has not run yet runs its startup here.
                            if ( StringUtil.Len( sPrefix) != 0 && nDoneStart == 0 )
                            {
                               standaloneStartupServer( ) ;
                            }
-                           // A handler runs only when a redirect location is set or the user
-                           // return flag is 1. When it runs, the event is marked handled so that
-                           // no other component processes it.
+                           // A handler runs only when no redirect location is set and the user
+                           // return flag is not 1. When it runs, the event is marked handled so
+                           // that no other component processes it.
                            if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
                            {
                               context.wbHandled = 1;
