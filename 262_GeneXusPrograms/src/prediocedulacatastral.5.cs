@@ -9,18 +9,101 @@ namespace GeneXus.Programs {
 	public partial class prediocedulacatastral
 	{
 		// Generated members the given pieces lack, ported by name from 268's
-		// solicitudmodificaciondomfiscalaplicar (same shape).
+		// prediocedulacatastral (same shape).
 		protected void wb_table3_12_1Z88( bool wbgen )
 		{
 			if ( wbgen )
 			{
 				sStyleString = "";
-				sStyleString = sStyleString + " width: " + StringUtil.LTrim( StringUtil.Str( (decimal)(100), 10, 0)) + "%;";
-				GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "", 0, "", "", 0, 0, sStyleString, "", 0);
+				GxWebStd.gx_table_start( context, tblK2btabletabulardataprediocedulacatastral_Internalname, tblK2btabletabulardataprediocedulacatastral_Internalname, "", "Table_AttributeContainer", 0, "", "", 4, 0, sStyleString, "", 0);
 				context.WriteHtmlText( "<tbody>") ;
 				context.WriteHtmlText( "<tr>") ;
-				context.WriteHtmlText( "<td style=\"text-align:"+context.GetCssProperty( "Align", "left")+"\">") ;
-				wb_table4_15_1Z88( true) ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockcveftemt_Internalname, "Fuente", "", "", lblTextblockcveftemt_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( A1CveFteMT), "", "", "", "", "", edtCveFteMT_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtCveFteMT_Enabled, 1, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralid_Internalname, "Id", "", "", lblTextblockprediocedulacatastralid_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A624PredioCedulaCatastralId), 8, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A624PredioCedulaCatastralId), 8, 0, ".", "")), "", "", "", "", "", edtPredioCedulaCatastralId_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralId_Enabled, 1, 8, "int", 1, "row", 8, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralclavecat_Internalname, "Clave catastral", "", "", lblTextblockprediocedulacatastralclavecat_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralClaveCat_Internalname, StringUtil.RTrim( A625PredioCedulaCatastralClaveCat), StringUtil.RTrim( A625PredioCedulaCatastralClaveCat), "", "", "", "", "", edtPredioCedulaCatastralClaveCat_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralClaveCat_Enabled, 1, 25, "chr", 1, "row", 25, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralnombre_Internalname, "Nombre", "", "", lblTextblockprediocedulacatastralnombre_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralNombre_Internalname, StringUtil.RTrim( A628PredioCedulaCatastralNombre), StringUtil.RTrim( A628PredioCedulaCatastralNombre), "", "", "", "", "", edtPredioCedulaCatastralNombre_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralNombre_Enabled, 1, 80, "chr", 1, "row", 80, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralfechaimpresion_Internalname, "Fecha de impresión", "", "", lblTextblockprediocedulacatastralfechaimpresion_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralFechaImpresion_Internalname, context.localUtil.Format(A629PredioCedulaCatastralFechaImpresion, "99/99/9999"), context.localUtil.Format(A629PredioCedulaCatastralFechaImpresion, "99/99/9999"), "", "", "", "", "", edtPredioCedulaCatastralFechaImpresion_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralFechaImpresion_Enabled, 1, 8, "date", 1, "row", 8, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralusuariowin_Internalname, "Usuario Windows", "", "", lblTextblockprediocedulacatastralusuariowin_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralUsuarioWin_Internalname, StringUtil.RTrim( A630PredioCedulaCatastralUsuarioWin), StringUtil.RTrim( A630PredioCedulaCatastralUsuarioWin), "", "", "", "", "", edtPredioCedulaCatastralUsuarioWin_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralUsuarioWin_Enabled, 1, 50, "chr", 1, "row", 50, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralcomputername_Internalname, "Equipo", "", "", lblTextblockprediocedulacatastralcomputername_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralComputerName_Internalname, StringUtil.RTrim( A631PredioCedulaCatastralComputerName), StringUtil.RTrim( A631PredioCedulaCatastralComputerName), "", "", "", "", "", edtPredioCedulaCatastralComputerName_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralComputerName_Enabled, 1, 50, "chr", 1, "row", 50, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralusuario_Internalname, "Usuario", "", "", lblTextblockprediocedulacatastralusuario_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralUsuario_Internalname, StringUtil.RTrim( A632PredioCedulaCatastralUsuario), StringUtil.RTrim( A632PredioCedulaCatastralUsuario), "", "", "", "", "", edtPredioCedulaCatastralUsuario_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralUsuario_Enabled, 1, 15, "chr", 1, "row", 15, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockprediocedulacatastralhoraimpresion_Internalname, "Hora de impresión", "", "", lblTextblockprediocedulacatastralhoraimpresion_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioCedulaCatastralHoraImpresion_Internalname, StringUtil.RTrim( A633PredioCedulaCatastralHoraImpresion), StringUtil.RTrim( A633PredioCedulaCatastralHoraImpresion), "", "", "", "", "", edtPredioCedulaCatastralHoraImpresion_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioCedulaCatastralHoraImpresion_Enabled, 1, 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "<tr>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_label_ctrl( context, lblTextblockpredioid_Internalname, "Predio", "", "", lblTextblockpredioid_Jsonclick, "", "", "TextBlock_TrnAttDesc", 0, "", 1, 1, 0, "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "<td>") ;
+				GxWebStd.gx_single_line_edit( context, edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")), StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")), "", "", "", "", "", edtPredioId_Jsonclick, 0, "Attribute_Trn", "", "", 1, edtPredioId_Enabled, 1, 16, "int", 1, "row", 16, 0, 0, 0, 1, -1, true, "left", "HLP_PredioCedulaCatastral.htm");
+				context.WriteHtmlText( "</td>") ;
+				context.WriteHtmlText( "</tr>") ;
+				context.WriteHtmlText( "</tbody>") ;
+				context.WriteHtmlText( "</table>") ;
+				wb_table3_12_1Z88e( true) ;
+			}
+			else
+			{
+				wb_table3_12_1Z88e( false) ;
 			}
 		}
 		protected void UserMain( )
@@ -59,7 +142,7 @@ namespace GeneXus.Programs {
 					if ( AnyError == 0 )
 					{
 						/* Using cursor T002D13 */
-						pr_default.execute(11, new Object[] {A1CveFteMT, A860SolicitudModificacionDomicilioFiscalId});
+						pr_default.execute(11, new Object[] {A1CveFteMT, A624PredioCedulaCatastralId});
 						pr_default.close(11);
 						if ( AnyError == 0 )
 						{
@@ -84,11 +167,11 @@ namespace GeneXus.Programs {
 			}
 			// Gx_mode is forced to "DLT" during EndLevel so that it closes the concurrency cursor
 			// and applies delete rules. After that, the caller's mode is restored.
-			sMode108 = Gx_mode;
+			sMode88 = Gx_mode;
 			Gx_mode = "DLT";
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 			EndLevel1Z88( ) ;
-			Gx_mode = sMode108;
+			Gx_mode = sMode88;
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 		}
 		protected void OnDeleteControls1Z88( )
@@ -96,14 +179,7 @@ namespace GeneXus.Programs {
 			standaloneModal( ) ;
 			if ( AnyError == 0 )
 			{
-				AV1531Pgmname = "SolicitudModificacionDomFiscalAplicar";
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV1531Pgmname", AV1531Pgmname);
-				/* Using cursor T002D14 */
-				pr_default.execute(12, new Object[] {A1CveFteMT, A857SubtipoPredioModDomFiscalId});
-				A858SubtipoPredioModDomFiscalCveCatastral = T002D14_A858SubtipoPredioModDomFiscalCveCatastral[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A858SubtipoPredioModDomFiscalCveCatastral", A858SubtipoPredioModDomFiscalCveCatastral);
-				n858SubtipoPredioModDomFiscalCveCatastral = T002D14_n858SubtipoPredioModDomFiscalCveCatastral[0];
-				pr_default.close(12);
+				AV1860Pgmname = "PredioCedulaCatastral";
 			}
 		}
 		protected void EndLevel1Z88( )
@@ -121,7 +197,7 @@ namespace GeneXus.Programs {
 				pr_default.close(7);
 				pr_default.close(6);
 				pr_default.close(12);
-				context.CommitDataStores("SolicitudModificacionDomFiscalAplicar");
+				context.CommitDataStores("PredioCedulaCatastral");
 				if ( AnyError == 0 )
 				{
 					ConfirmValues1Z0( ) ;
@@ -133,7 +209,7 @@ namespace GeneXus.Programs {
 				pr_default.close(7);
 				pr_default.close(6);
 				pr_default.close(12);
-				context.RollbackDataStores("SolicitudModificacionDomFiscalAplicar");
+				context.RollbackDataStores("PredioCedulaCatastral");
 			}
 			IsModified = 0;
 			// On error, any pending redirect or return is cancelled, so the user stays on the form
@@ -148,27 +224,27 @@ namespace GeneXus.Programs {
 		{
 			/* Using cursor T002D15 */
 			pr_default.execute(13);
-			RcdFound108 = 0;
+			RcdFound88 = 0;
 			if ( (pr_default.getStatus(13) != 101) )
 			{
-				RcdFound108 = 1;
-				A1CveFteMT = T002D15_A1CveFteMT[0];
+				RcdFound88 = 1;
+				A1CveFteMT = T001Z14_A1CveFteMT[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-				A860SolicitudModificacionDomicilioFiscalId = T002D15_A860SolicitudModificacionDomicilioFiscalId[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A860SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.Str( (decimal)(A860SolicitudModificacionDomicilioFiscalId), 8, 0)));
+				A624PredioCedulaCatastralId = T001Z14_A624PredioCedulaCatastralId[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A624PredioCedulaCatastralId", StringUtil.LTrim( StringUtil.Str( (decimal)(A624PredioCedulaCatastralId), 8, 0)));
 			}
 		}
 		protected void ScanNext1Z88( )
 		{
 			pr_default.readNext(13);
-			RcdFound108 = 0;
+			RcdFound88 = 0;
 			if ( (pr_default.getStatus(13) != 101) )
 			{
-				RcdFound108 = 1;
-				A1CveFteMT = T002D15_A1CveFteMT[0];
+				RcdFound88 = 1;
+				A1CveFteMT = T001Z14_A1CveFteMT[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-				A860SolicitudModificacionDomicilioFiscalId = T002D15_A860SolicitudModificacionDomicilioFiscalId[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A860SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.Str( (decimal)(A860SolicitudModificacionDomicilioFiscalId), 8, 0)));
+				A624PredioCedulaCatastralId = T001Z14_A624PredioCedulaCatastralId[0];
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A624PredioCedulaCatastralId", StringUtil.LTrim( StringUtil.Str( (decimal)(A624PredioCedulaCatastralId), 8, 0)));
 			}
 		}
 		protected void ScanEnd1Z88( )
@@ -195,21 +271,25 @@ namespace GeneXus.Programs {
 		protected void DisableAttributes1Z88( )
 		{
 			edtCveFteMT_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtCveFteMT_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCveFteMT_Enabled), 5, 0)));
-			edtSolicitudModificacionDomicilioFiscalId_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionDomicilioFiscalId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionDomicilioFiscalId_Enabled), 5, 0)));
-			edtSolicitudModificacionDomicilioFiscalFechaCreacion_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionDomicilioFiscalFechaCreacion_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionDomicilioFiscalFechaCreacion_Enabled), 5, 0)));
-			cmbSolicitudModificacionDomicilioFiscalStatus.Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbSolicitudModificacionDomicilioFiscalStatus_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(cmbSolicitudModificacionDomicilioFiscalStatus.Enabled), 5, 0)));
-			edtSubtipoPredioModDomFiscalId_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSubtipoPredioModDomFiscalId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSubtipoPredioModDomFiscalId_Enabled), 5, 0)));
-			edtSubtipoPredioModDomFiscalCveCatastral_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSubtipoPredioModDomFiscalCveCatastral_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSubtipoPredioModDomFiscalCveCatastral_Enabled), 5, 0)));
-			edtSolicitudModificacionDomicilioFiscalDomicilioAnterior_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionDomicilioFiscalDomicilioAnterior_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionDomicilioFiscalDomicilioAnterior_Enabled), 5, 0)));
-			edtSolicitudModificacionDomicilioFiscalNuevoDomicilio_Enabled = 0;
-			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtSolicitudModificacionDomicilioFiscalNuevoDomicilio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtSolicitudModificacionDomicilioFiscalNuevoDomicilio_Enabled), 5, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtCveFteMT_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtCveFteMT_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralId_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralId_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralClaveCat_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralClaveCat_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralClaveCat_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralNombre_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralNombre_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralNombre_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralFechaImpresion_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralFechaImpresion_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralFechaImpresion_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralUsuarioWin_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralUsuarioWin_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralUsuarioWin_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralComputerName_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralComputerName_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralComputerName_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralUsuario_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralUsuario_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralUsuario_Enabled), 5, 0)), true);
+			edtPredioCedulaCatastralHoraImpresion_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioCedulaCatastralHoraImpresion_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioCedulaCatastralHoraImpresion_Enabled), 5, 0)), true);
+			edtPredioId_Enabled = 0;
+			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtPredioId_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtPredioId_Enabled), 5, 0)), true);
 		}
 		protected void assign_properties_default( )
 		{
@@ -264,7 +344,7 @@ namespace GeneXus.Programs {
 				context.skipLines(1);
 				// The form posts back to this page with mode, CveFteMT and request id in the query
 				// string, in that order. This matches the parameter order of execute.
-				context.WriteHtmlTextNl( "<form id=\"MAINFORM\" onsubmit=\"try{return gx.csv.validForm()}catch(e){return true;}\" name=\"MAINFORM\" method=\"post\" action=\""+formatLink("solicitudmodificaciondomfiscalaplicar.aspx") + "?" + UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode(""+AV9SolicitudModificacionDomicilioFiscalId)+"\" class=\"Form\">") ;
+				context.WriteHtmlTextNl( "<form id=\"MAINFORM\" onsubmit=\"try{return gx.csv.validForm()}catch(e){return true;}\" name=\"MAINFORM\" method=\"post\" action=\""+formatLink("prediocedulacatastral.aspx") + "?" + UrlEncode(StringUtil.RTrim(Gx_mode)) + "," + UrlEncode(StringUtil.RTrim(AV7CveFteMT)) + "," + UrlEncode(""+AV8PredioCedulaCatastralId)+"\" class=\"Form\">") ;
 				GxWebStd.gx_hidden_field( context, "_EventName", "");
 				GxWebStd.gx_hidden_field( context, "_EventGridId", "");
 				GxWebStd.gx_hidden_field( context, "_EventRowId", "");
@@ -273,69 +353,69 @@ namespace GeneXus.Programs {
 		protected void RenderHtmlCloseForm1Z88( )
 		{
 			GxWebStd.gx_hidden_field( context, sPrefix+"Z1CveFteMT", StringUtil.RTrim( Z1CveFteMT));
-			GxWebStd.gx_hidden_field( context, sPrefix+"Z860SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z860SolicitudModificacionDomicilioFiscalId), 8, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"Z861SolicitudModificacionDomicilioFiscalStatus", StringUtil.RTrim( Z861SolicitudModificacionDomicilioFiscalStatus));
-			GxWebStd.gx_hidden_field( context, sPrefix+"Z873SolicitudModificacionDomicilioFiscalFechaCreacion", context.localUtil.DToC( Z873SolicitudModificacionDomicilioFiscalFechaCreacion, 0, "/"));
-			GxWebStd.gx_hidden_field( context, sPrefix+"Z869SolicitudModificacionDomicilioFiscalDomicilioAnterior", StringUtil.RTrim( Z869SolicitudModificacionDomicilioFiscalDomicilioAnterior));
-			GxWebStd.gx_hidden_field( context, sPrefix+"Z862SolicitudModificacionDomicilioFiscalNuevoDomicilio", StringUtil.RTrim( Z862SolicitudModificacionDomicilioFiscalNuevoDomicilio));
-			GxWebStd.gx_hidden_field( context, sPrefix+"Z857SubtipoPredioModDomFiscalId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z857SubtipoPredioModDomFiscalId), 16, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z624PredioCedulaCatastralId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z624PredioCedulaCatastralId), 8, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z625PredioCedulaCatastralClaveCat", StringUtil.RTrim( Z625PredioCedulaCatastralClaveCat));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z628PredioCedulaCatastralNombre", StringUtil.RTrim( Z628PredioCedulaCatastralNombre));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z629PredioCedulaCatastralFechaImpresion", context.localUtil.DToC( Z629PredioCedulaCatastralFechaImpresion, 0, "/"));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z630PredioCedulaCatastralUsuarioWin", StringUtil.RTrim( Z630PredioCedulaCatastralUsuarioWin));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z631PredioCedulaCatastralComputerName", StringUtil.RTrim( Z631PredioCedulaCatastralComputerName));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z632PredioCedulaCatastralUsuario", StringUtil.RTrim( Z632PredioCedulaCatastralUsuario));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z633PredioCedulaCatastralHoraImpresion", StringUtil.RTrim( Z633PredioCedulaCatastralHoraImpresion));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z259PredioId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z259PredioId), 16, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z950PredioCedulaCatastralEstructuraEdoConserv", StringUtil.RTrim( Z950PredioCedulaCatastralEstructuraEdoConserv));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z951PredioCedulaCatastralTipoInmueble", StringUtil.RTrim( Z951PredioCedulaCatastralTipoInmueble));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z2414PredioCedulaCatastralStatus", StringUtil.RTrim( Z2414PredioCedulaCatastralStatus));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z2415PredioCedulaCatastralObsCan", StringUtil.RTrim( Z2415PredioCedulaCatastralObsCan));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z3172PredioCedulaCatastralUsuarioCan", StringUtil.RTrim( Z3172PredioCedulaCatastralUsuarioCan));
+			GxWebStd.gx_hidden_field( context, sPrefix+"Z3173PredioCedulaCatastralFechaCan", context.localUtil.DToC( Z3173PredioCedulaCatastralFechaCan, 0, "/"));
 			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOGx_mode", StringUtil.RTrim( wcpOGx_mode));
 			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV7CveFteMT", StringUtil.RTrim( wcpOAV7CveFteMT));
-			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV9SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV9SolicitudModificacionDomicilioFiscalId), 8, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"wcpOAV8PredioCedulaCatastralId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOAV8PredioCedulaCatastralId), 8, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"Mode", StringUtil.RTrim( Gx_mode));
-			// N857 carries the current property id as the previous value for the next postback.
-			GxWebStd.gx_hidden_field( context, sPrefix+"N857SubtipoPredioModDomFiscalId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A857SubtipoPredioModDomFiscalId), 16, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"N259PredioId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, sPrefix+"vCVEFTEMT", StringUtil.RTrim( AV7CveFteMT));
-			GxWebStd.gx_hidden_field( context, sPrefix+"vSOLICITUDMODIFICACIONDOMICILIOFISCALID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9SolicitudModificacionDomicilioFiscalId), 8, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"vINSERT_SUBTIPOPREDIOMODDOMFISCALID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8Insert_SubtipoPredioModDomFiscalId), 16, 0, ".", "")));
-			GxWebStd.gx_hidden_field( context, sPrefix+"vPGMNAME", StringUtil.RTrim( AV1531Pgmname));
+			GxWebStd.gx_hidden_field( context, sPrefix+"vPREDIOCEDULACATASTRALID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8PredioCedulaCatastralId), 8, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"vINSERT_PREDIOID", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV13Insert_PredioId), 16, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, sPrefix+"vPGMNAME", StringUtil.RTrim( AV1860Pgmname));
 			GxWebStd.gx_hidden_field( context, sPrefix+"vMODE", StringUtil.RTrim( Gx_mode));
-			// An embedded component in an Ajax request loads its script here, because
-			// include_jscripts runs only at top level.
-			if ( ( StringUtil.Len( sPrefix) != 0 ) && context.isAjaxRequest( ) )
-			{
-				context.AddJavascriptSource("solicitudmodificaciondomfiscalaplicar.js", "?1884182");
-			}
-			GxWebStd.gx_hidden_field( context, sPrefix+"GX_FocusControl", GX_FocusControl);
-			define_styles( ) ;
-			if ( StringUtil.Len( sPrefix) == 0 )
-			{
-				SendAjaxEncryptionKey();
-				SendComponentObjects();
-				SendServerCommands();
-				SendState();
-				context.WriteHtmlTextNl( "</form>") ;
-				include_jscripts( ) ;
-				context.WriteHtmlTextNl( "</body>") ;
-				context.WriteHtmlTextNl( "</html>") ;
-			}
+			GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCEDULACATASTRALESTRUCTURAEDOCONSERV", StringUtil.RTrim( A950PredioCedulaCatastralEstructuraEdoConserv));
+			GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCEDULACATASTRALTIPOINMUEBLE", StringUtil.RTrim( A951PredioCedulaCatastralTipoInmueble));
+			GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCEDULACATASTRALSTATUS", StringUtil.RTrim( A2414PredioCedulaCatastralStatus));
+			GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCEDULACATASTRALOBSCAN", StringUtil.RTrim( A2415PredioCedulaCatastralObsCan));
+			GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCEDULACATASTRALUSUARIOCAN", StringUtil.RTrim( A3172PredioCedulaCatastralUsuarioCan));
+			GxWebStd.gx_hidden_field( context, sPrefix+"PREDIOCEDULACATASTRALFECHACAN", context.localUtil.DToC( A3173PredioCedulaCatastralFechaCan, 0, "/"));
 		}
 		protected void InitializeNonKey1Z88( )
 		{
-			A857SubtipoPredioModDomFiscalId = 0;
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A857SubtipoPredioModDomFiscalId", StringUtil.LTrim( StringUtil.Str( (decimal)(A857SubtipoPredioModDomFiscalId), 16, 0)));
-			A861SolicitudModificacionDomicilioFiscalStatus = "";
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A861SolicitudModificacionDomicilioFiscalStatus", A861SolicitudModificacionDomicilioFiscalStatus);
-			A873SolicitudModificacionDomicilioFiscalFechaCreacion = DateTime.MinValue;
-			n873SolicitudModificacionDomicilioFiscalFechaCreacion = false;
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A873SolicitudModificacionDomicilioFiscalFechaCreacion", context.localUtil.Format(A873SolicitudModificacionDomicilioFiscalFechaCreacion, "99/99/9999"));
-			n873SolicitudModificacionDomicilioFiscalFechaCreacion = ((DateTime.MinValue==A873SolicitudModificacionDomicilioFiscalFechaCreacion) ? true : false);
-			A858SubtipoPredioModDomFiscalCveCatastral = "";
-			n858SubtipoPredioModDomFiscalCveCatastral = false;
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A858SubtipoPredioModDomFiscalCveCatastral", A858SubtipoPredioModDomFiscalCveCatastral);
-			A869SolicitudModificacionDomicilioFiscalDomicilioAnterior = "";
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A869SolicitudModificacionDomicilioFiscalDomicilioAnterior", A869SolicitudModificacionDomicilioFiscalDomicilioAnterior);
-			A862SolicitudModificacionDomicilioFiscalNuevoDomicilio = "";
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A862SolicitudModificacionDomicilioFiscalNuevoDomicilio", A862SolicitudModificacionDomicilioFiscalNuevoDomicilio);
+			A625PredioCedulaCatastralClaveCat = "";
+			A628PredioCedulaCatastralNombre = "";
+			A629PredioCedulaCatastralFechaImpresion = DateTime.MinValue;
+			A630PredioCedulaCatastralUsuarioWin = "";
+			n630PredioCedulaCatastralUsuarioWin = false;
+			A631PredioCedulaCatastralComputerName = "";
+			n631PredioCedulaCatastralComputerName = false;
+			A632PredioCedulaCatastralUsuario = "";
+			A633PredioCedulaCatastralHoraImpresion = "";
+			A259PredioId = 0;
+			A950PredioCedulaCatastralEstructuraEdoConserv = "";
+			n950PredioCedulaCatastralEstructuraEdoConserv = false;
+			A951PredioCedulaCatastralTipoInmueble = "";
+			n951PredioCedulaCatastralTipoInmueble = false;
+			A2414PredioCedulaCatastralStatus = "";
+			n2414PredioCedulaCatastralStatus = false;
+			A2415PredioCedulaCatastralObsCan = "";
+			n2415PredioCedulaCatastralObsCan = false;
+			A3172PredioCedulaCatastralUsuarioCan = "";
+			n3172PredioCedulaCatastralUsuarioCan = false;
+			A3173PredioCedulaCatastralFechaCan = DateTime.MinValue;
+			n3173PredioCedulaCatastralFechaCan = false;
 		}
 		protected void InitAll1Z88( )
 		{
 			A1CveFteMT = "";
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-			A860SolicitudModificacionDomicilioFiscalId = 0;
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A860SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.Str( (decimal)(A860SolicitudModificacionDomicilioFiscalId), 8, 0)));
+			A624PredioCedulaCatastralId = 0;
 			InitializeNonKey1Z88( ) ;
 		}
 		protected void StandaloneModalInsert( )
@@ -350,7 +430,7 @@ namespace GeneXus.Programs {
 			{
 				sCtrlGx_mode = (string)((string)getParm(obj,0));
 				sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-				sCtrlAV9SolicitudModificacionDomicilioFiscalId = (string)((string)getParm(obj,2));
+				sCtrlAV8PredioCedulaCatastralId = (string)((string)getParm(obj,2));
 			}
 		}
 		public override void componentrestorestate( String sPPrefix ,
@@ -369,7 +449,7 @@ namespace GeneXus.Programs {
 			sCompPrefix = (string)((string)getParm(obj,0));
 			sSFPrefix = (string)((string)getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
-			AddComponentObject(sPrefix, "solicitudmodificaciondomfiscalaplicar");
+			AddComponentObject(sPrefix, "prediocedulacatastral");
 			// Full initialisation runs only the first time, when start has not run and this is not
 			// a dynamic component load. Otherwise only the control names are rebuilt for the
 			// current prefix.
@@ -392,21 +472,21 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 				AV7CveFteMT = (string)((string)getParm(obj,3));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
-				AV9SolicitudModificacionDomicilioFiscalId = (int)(Convert.ToInt32(getParm(obj,4)));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV9SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV9SolicitudModificacionDomicilioFiscalId), 8, 0)));
+				AV8PredioCedulaCatastralId = (int)(Convert.ToInt32(getParm(obj,4)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8PredioCedulaCatastralId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8PredioCedulaCatastralId), 8, 0)));
 			}
 			wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");
 			wcpOAV7CveFteMT = cgiGet( sPrefix+"wcpOAV7CveFteMT");
-			wcpOAV9SolicitudModificacionDomicilioFiscalId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9SolicitudModificacionDomicilioFiscalId"), ".", ","));
+			wcpOAV8PredioCedulaCatastralId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8PredioCedulaCatastralId"), ".", ","));
 			// If any call parameter differs from the last render, the component is marked as just
 			// created. This makes it reload instead of processing a stale postback.
-			if ( ! GetJustCreated( ) && ( ( StringUtil.StrCmp(Gx_mode, wcpOGx_mode) != 0 ) || ( StringUtil.StrCmp(AV7CveFteMT, wcpOAV7CveFteMT) != 0 ) || ( AV9SolicitudModificacionDomicilioFiscalId != wcpOAV9SolicitudModificacionDomicilioFiscalId ) ) )
+			if ( ! GetJustCreated( ) && ( ( StringUtil.StrCmp(Gx_mode, wcpOGx_mode) != 0 ) || ( StringUtil.StrCmp(AV7CveFteMT, wcpOAV7CveFteMT) != 0 ) || ( AV8PredioCedulaCatastralId != wcpOAV8PredioCedulaCatastralId ) ) )
 			{
 				setjustcreated();
 			}
 			wcpOGx_mode = Gx_mode;
 			wcpOAV7CveFteMT = AV7CveFteMT;
-			wcpOAV9SolicitudModificacionDomicilioFiscalId = AV9SolicitudModificacionDomicilioFiscalId;
+			wcpOAV8PredioCedulaCatastralId = AV8PredioCedulaCatastralId;
 		}
 		protected void WCParametersGet( )
 		{
@@ -432,15 +512,15 @@ namespace GeneXus.Programs {
 			{
 				AV7CveFteMT = cgiGet( sPrefix+"AV7CveFteMT_PARM");
 			}
-			sCtrlAV9SolicitudModificacionDomicilioFiscalId = cgiGet( sPrefix+"AV9SolicitudModificacionDomicilioFiscalId_CTRL");
-			if ( StringUtil.Len( sCtrlAV9SolicitudModificacionDomicilioFiscalId) > 0 )
+			sCtrlAV8PredioCedulaCatastralId = cgiGet( sPrefix+"AV8PredioCedulaCatastralId_CTRL");
+			if ( StringUtil.Len( sCtrlAV8PredioCedulaCatastralId) > 0 )
 			{
-				AV9SolicitudModificacionDomicilioFiscalId = (int)(context.localUtil.CToN( cgiGet( sCtrlAV9SolicitudModificacionDomicilioFiscalId), ".", ","));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV9SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV9SolicitudModificacionDomicilioFiscalId), 8, 0)));
+				AV8PredioCedulaCatastralId = (int)(context.localUtil.CToN( cgiGet( sCtrlAV8PredioCedulaCatastralId), ".", ","));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8PredioCedulaCatastralId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8PredioCedulaCatastralId), 8, 0)));
 			}
 			else
 			{
-				AV9SolicitudModificacionDomicilioFiscalId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"AV9SolicitudModificacionDomicilioFiscalId_PARM"), ".", ","));
+				AV8PredioCedulaCatastralId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"AV8PredioCedulaCatastralId_PARM"), ".", ","));
 			}
 		}
 		public override void componentprocess( String sPPrefix ,
@@ -492,10 +572,10 @@ namespace GeneXus.Programs {
 			{
 				GxWebStd.gx_hidden_field( context, sPrefix+"AV7CveFteMT_CTRL", StringUtil.RTrim( sCtrlAV7CveFteMT));
 			}
-			GxWebStd.gx_hidden_field( context, sPrefix+"AV9SolicitudModificacionDomicilioFiscalId_PARM", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9SolicitudModificacionDomicilioFiscalId), 8, 0, ".", "")));
-			if ( StringUtil.Len( StringUtil.RTrim( sCtrlAV9SolicitudModificacionDomicilioFiscalId)) > 0 )
+			GxWebStd.gx_hidden_field( context, sPrefix+"AV8PredioCedulaCatastralId_PARM", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8PredioCedulaCatastralId), 8, 0, ".", "")));
+			if ( StringUtil.Len( StringUtil.RTrim( sCtrlAV8PredioCedulaCatastralId)) > 0 )
 			{
-				GxWebStd.gx_hidden_field( context, sPrefix+"AV9SolicitudModificacionDomicilioFiscalId_CTRL", StringUtil.RTrim( sCtrlAV9SolicitudModificacionDomicilioFiscalId));
+				GxWebStd.gx_hidden_field( context, sPrefix+"AV8PredioCedulaCatastralId_CTRL", StringUtil.RTrim( sCtrlAV8PredioCedulaCatastralId));
 			}
 		}
 		public override void componentdraw( )
@@ -548,27 +628,31 @@ namespace GeneXus.Programs {
 		}
 		protected void include_jscripts( )
 		{
-			context.AddJavascriptSource("solicitudmodificaciondomfiscalaplicar.js", "?1884188");
+			context.AddJavascriptSource("prediocedulacatastral.js", "?1884188");
 		}
 		protected void init_default_properties( )
 		{
+			lblTextblockcveftemt_Internalname = sPrefix+"TEXTBLOCKCVEFTEMT";
 			edtCveFteMT_Internalname = sPrefix+"CVEFTEMT";
-			lblTextblocksolicitudmodificaciondomiciliofiscalid_Internalname = sPrefix+"TEXTBLOCKSOLICITUDMODIFICACIONDOMICILIOFISCALID";
-			edtSolicitudModificacionDomicilioFiscalId_Internalname = sPrefix+"SOLICITUDMODIFICACIONDOMICILIOFISCALID";
-			lblTextblocksolicitudmodificaciondomiciliofiscalfechacreacion_Internalname = sPrefix+"TEXTBLOCKSOLICITUDMODIFICACIONDOMICILIOFISCALFECHACREACION";
-			edtSolicitudModificacionDomicilioFiscalFechaCreacion_Internalname = sPrefix+"SOLICITUDMODIFICACIONDOMICILIOFISCALFECHACREACION";
-			lblTextblocksolicitudmodificaciondomiciliofiscalstatus_Internalname = sPrefix+"TEXTBLOCKSOLICITUDMODIFICACIONDOMICILIOFISCALSTATUS";
-			cmbSolicitudModificacionDomicilioFiscalStatus_Internalname = sPrefix+"SOLICITUDMODIFICACIONDOMICILIOFISCALSTATUS";
-			lblTextblocksubtipoprediomoddomfiscalid_Internalname = sPrefix+"TEXTBLOCKSUBTIPOPREDIOMODDOMFISCALID";
-			edtSubtipoPredioModDomFiscalId_Internalname = sPrefix+"SUBTIPOPREDIOMODDOMFISCALID";
-			lblTextblocksubtipoprediomoddomfiscalcvecatastral_Internalname = sPrefix+"TEXTBLOCKSUBTIPOPREDIOMODDOMFISCALCVECATASTRAL";
-			edtSubtipoPredioModDomFiscalCveCatastral_Internalname = sPrefix+"SUBTIPOPREDIOMODDOMFISCALCVECATASTRAL";
-			lblTextblocksolicitudmodificaciondomiciliofiscaldomicilioanterior_Internalname = sPrefix+"TEXTBLOCKSOLICITUDMODIFICACIONDOMICILIOFISCALDOMICILIOANTERIOR";
-			edtSolicitudModificacionDomicilioFiscalDomicilioAnterior_Internalname = sPrefix+"SOLICITUDMODIFICACIONDOMICILIOFISCALDOMICILIOANTERIOR";
-			lblTextblocksolicitudmodificaciondomiciliofiscalnuevodomicilio_Internalname = sPrefix+"TEXTBLOCKSOLICITUDMODIFICACIONDOMICILIOFISCALNUEVODOMICILIO";
-			edtSolicitudModificacionDomicilioFiscalNuevoDomicilio_Internalname = sPrefix+"SOLICITUDMODIFICACIONDOMICILIOFISCALNUEVODOMICILIO";
-			tblTable2_Internalname = sPrefix+"TABLE2";
-			tblTable1_Internalname = sPrefix+"TABLE1";
+			lblTextblockprediocedulacatastralid_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALID";
+			edtPredioCedulaCatastralId_Internalname = sPrefix+"PREDIOCEDULACATASTRALID";
+			lblTextblockprediocedulacatastralclavecat_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALCLAVECAT";
+			edtPredioCedulaCatastralClaveCat_Internalname = sPrefix+"PREDIOCEDULACATASTRALCLAVECAT";
+			lblTextblockprediocedulacatastralnombre_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALNOMBRE";
+			edtPredioCedulaCatastralNombre_Internalname = sPrefix+"PREDIOCEDULACATASTRALNOMBRE";
+			lblTextblockprediocedulacatastralfechaimpresion_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALFECHAIMPRESION";
+			edtPredioCedulaCatastralFechaImpresion_Internalname = sPrefix+"PREDIOCEDULACATASTRALFECHAIMPRESION";
+			lblTextblockprediocedulacatastralusuariowin_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALUSUARIOWIN";
+			edtPredioCedulaCatastralUsuarioWin_Internalname = sPrefix+"PREDIOCEDULACATASTRALUSUARIOWIN";
+			lblTextblockprediocedulacatastralcomputername_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALCOMPUTERNAME";
+			edtPredioCedulaCatastralComputerName_Internalname = sPrefix+"PREDIOCEDULACATASTRALCOMPUTERNAME";
+			lblTextblockprediocedulacatastralusuario_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALUSUARIO";
+			edtPredioCedulaCatastralUsuario_Internalname = sPrefix+"PREDIOCEDULACATASTRALUSUARIO";
+			lblTextblockprediocedulacatastralhoraimpresion_Internalname = sPrefix+"TEXTBLOCKPREDIOCEDULACATASTRALHORAIMPRESION";
+			edtPredioCedulaCatastralHoraImpresion_Internalname = sPrefix+"PREDIOCEDULACATASTRALHORAIMPRESION";
+			lblTextblockpredioid_Internalname = sPrefix+"TEXTBLOCKPREDIOID";
+			edtPredioId_Internalname = sPrefix+"PREDIOID";
+			tblK2btabletabulardataprediocedulacatastral_Internalname = sPrefix+"K2BTABLETABULARDATAPREDIOCEDULACATASTRAL";
 			tblK2btabletrndataareacontainer_Internalname = sPrefix+"K2BTABLETRNDATAAREACONTAINER";
 			bttEnter_Internalname = sPrefix+"ENTER";
 			bttCancel_Internalname = sPrefix+"CANCEL";
@@ -578,24 +662,36 @@ namespace GeneXus.Programs {
 		protected void initialize_properties( )
 		{
 			init_default_properties( ) ;
-			edtSolicitudModificacionDomicilioFiscalNuevoDomicilio_Jsonclick = "";
-			edtSolicitudModificacionDomicilioFiscalNuevoDomicilio_Enabled = 1;
-			edtSolicitudModificacionDomicilioFiscalDomicilioAnterior_Jsonclick = "";
-			edtSolicitudModificacionDomicilioFiscalDomicilioAnterior_Enabled = 0;
-			edtSubtipoPredioModDomFiscalCveCatastral_Jsonclick = "";
-			edtSubtipoPredioModDomFiscalCveCatastral_Enabled = 0;
-			edtSubtipoPredioModDomFiscalId_Jsonclick = "";
-			edtSubtipoPredioModDomFiscalId_Enabled = 0;
-			cmbSolicitudModificacionDomicilioFiscalStatus_Jsonclick = "";
-			cmbSolicitudModificacionDomicilioFiscalStatus.Enabled = 1;
-			edtSolicitudModificacionDomicilioFiscalFechaCreacion_Jsonclick = "";
-			edtSolicitudModificacionDomicilioFiscalFechaCreacion_Enabled = 1;
-			edtSolicitudModificacionDomicilioFiscalId_Jsonclick = "";
-			edtSolicitudModificacionDomicilioFiscalId_Enabled = 0;
 			edtCveFteMT_Jsonclick = "";
 			edtCveFteMT_Enabled = 1;
-			edtCveFteMT_Visible = 1;
-			bttCancel_Caption = "Cancelar";
+			edtPredioCedulaCatastralId_Jsonclick = "";
+			edtPredioCedulaCatastralId_Enabled = 1;
+			edtPredioCedulaCatastralClaveCat_Jsonclick = "";
+			edtPredioCedulaCatastralClaveCat_Enabled = 1;
+			edtPredioCedulaCatastralNombre_Jsonclick = "";
+			edtPredioCedulaCatastralNombre_Enabled = 1;
+			edtPredioCedulaCatastralFechaImpresion_Jsonclick = "";
+			edtPredioCedulaCatastralFechaImpresion_Enabled = 1;
+			edtPredioCedulaCatastralUsuarioWin_Jsonclick = "";
+			edtPredioCedulaCatastralUsuarioWin_Enabled = 1;
+			edtPredioCedulaCatastralComputerName_Jsonclick = "";
+			edtPredioCedulaCatastralComputerName_Enabled = 1;
+			edtPredioCedulaCatastralUsuario_Jsonclick = "";
+			edtPredioCedulaCatastralUsuario_Enabled = 1;
+			edtPredioCedulaCatastralHoraImpresion_Jsonclick = "";
+			edtPredioCedulaCatastralHoraImpresion_Enabled = 1;
+			edtPredioId_Jsonclick = "";
+			edtPredioId_Enabled = 1;
+			lblTextblockcveftemt_Jsonclick = "";
+			lblTextblockprediocedulacatastralid_Jsonclick = "";
+			lblTextblockprediocedulacatastralclavecat_Jsonclick = "";
+			lblTextblockprediocedulacatastralnombre_Jsonclick = "";
+			lblTextblockprediocedulacatastralfechaimpresion_Jsonclick = "";
+			lblTextblockprediocedulacatastralusuariowin_Jsonclick = "";
+			lblTextblockprediocedulacatastralcomputername_Jsonclick = "";
+			lblTextblockprediocedulacatastralusuario_Jsonclick = "";
+			lblTextblockprediocedulacatastralhoraimpresion_Jsonclick = "";
+			lblTextblockpredioid_Jsonclick = "";
 			bttCancel_Visible = 1;
 			bttEnter_Caption = "Confirm";
 			bttEnter_Enabled = 1;
