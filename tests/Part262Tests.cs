@@ -49,5 +49,14 @@ namespace GeneXus.Programs.Tests
 
          Assert.Null(Row(5));
       }
+
+      [Fact]
+      public void AnExistingKeyIsNotAddedTwice()
+      {
+         string refused = TestRoot.Submit(Page, "INS,MTULUM,0", TestRoot.Request(Page, "INS,MTULUM,0"), "W0001EENTER.", "W0001PREDIOCEDULACATASTRALID", "5", "W0001PREDIOID", "501", "W0001PREDIOCEDULACATASTRALNOMBRE", "ANA");
+
+         Assert.Equal("501|JUAN PEREZ", Row(5));
+         Assert.Contains("El registro ya existe.", refused);
+      }
    }
 }
