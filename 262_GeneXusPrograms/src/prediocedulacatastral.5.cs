@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
 					BeforeDelete1Z88( ) ;
 					if ( AnyError == 0 )
 					{
-						/* Using cursor T002D13 */
+						/* Using cursor T001Z13 */
 						pr_default.execute(11, new Object[] {A1CveFteMT, A624PredioCedulaCatastralId});
 						pr_default.close(11);
 						if ( AnyError == 0 )
@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 		}
 		public void ScanStart1Z88( )
 		{
-			/* Using cursor T002D15 */
+			/* Using cursor T001Z14 */
 			pr_default.execute(13);
 			RcdFound88 = 0;
 			if ( (pr_default.getStatus(13) != 101) )
@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
 			if ( StringUtil.Len( sPrefix) == 0 )
 			{
 				context.WriteHtmlText( "<title>") ;
-				context.WriteHtmlText( "Solicitud Modificacion Domicilio Fiscal Aplicar") ;
+				context.WriteHtmlText( "Predio Cedula Catastral") ;
 				context.WriteHtmlTextNl( "</title>") ;
 				if ( StringUtil.Len( sDynURL) > 0 )
 				{
