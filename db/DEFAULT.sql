@@ -4098,23 +4098,3 @@ CREATE TABLE PREDIOSUBTIPO (
    Fecha TEXT,
    PRIMARY KEY (CveFteMT, PredioSubtipoId)
 );
--- part 262
-CREATE TABLE AL23PredioCedulaCatastral (
-  CveFteMT CHAR(10) NOT NULL,
-  PredioCedulaCatastralId INTEGER NOT NULL,
-  PredioCedulaCatastralClaveCat CHAR(25),
-  PredioCedulaCatastralNombre CHAR(80),
-  PredioCedulaCatastralFechaImpresion DATETIME,
-  PredioCedulaCatastralUsuarioWin CHAR(50),
-  PredioCedulaCatastralComputerName CHAR(50),
-  PredioCedulaCatastralUsuario CHAR(15),
-  PredioCedulaCatastralHoraImpresion CHAR(8),
-  PredioCedulaCatastralEstructuraEdoConserv CHAR(40),
-  PredioCedulaCatastralTipoInmueble CHAR(40),
-  PredioCedulaCatastralStatus CHAR(1),
-  PredioCedulaCatastralObsCan CHAR(80),
-  PredioCedulaCatastralUsuarioCan CHAR(15),
-  PredioCedulaCatastralFechaCan DATETIME,
-  PredioId NUMERIC(16),
-  PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
-);

@@ -10,13 +10,13 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MTULUM', 501, '09-001-0501'); "
-            + "INSERT INTO AL23PredioCedulaCatastral (CveFteMT, PredioCedulaCatastralId, PredioCedulaCatastralClaveCat, PredioCedulaCatastralNombre, PredioCedulaCatastralUsuario, PredioCedulaCatastralHoraImpresion, PredioId) "
-            + "VALUES ('MTULUM', 5, '09-001-0501', 'JUAN PEREZ', 'ADMIN', '10:00:00', 501)");
+            + "INSERT INTO PredioCedulaCatastral (CveFteMT, PredioCedulaCatastralId, PredioCedulaCatastralClaveCat, PredioCedulaCatastralNombre, PredioCedulaCatastralFechaImpresion, PredioCedulaCatastralUsuario, PredioCedulaCatastralHoraImpresion, PredioId) "
+            + "VALUES ('MTULUM', 5, '09-001-0501', 'JUAN PEREZ', '2026-12-01', 'ADMIN', '10:00:00', 501)");
       }
 
       static object Row(int id)
       {
-         return TestRoot.Scalar("DEFAULT", "SELECT PredioId || '|' || PredioCedulaCatastralNombre FROM AL23PredioCedulaCatastral WHERE CveFteMT = 'MTULUM' AND PredioCedulaCatastralId = " + id);
+         return TestRoot.Scalar("DEFAULT", "SELECT PredioId || '|' || PredioCedulaCatastralNombre FROM PredioCedulaCatastral WHERE CveFteMT = 'MTULUM' AND PredioCedulaCatastralId = " + id);
       }
 
       [Fact]
