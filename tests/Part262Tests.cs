@@ -22,6 +22,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void ACertificateOpensWithItsDataAndItsChangesAreSaved()
       {
+         Assert.Contains("JUAN PEREZ", TestRoot.Request("entitymanagerprediocedulacatastral.aspx", "DSP,MTULUM,5,"));
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
          Assert.Contains("JUAN PEREZ", form);
 
