@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 				GX_msglist.addItem("Campo Tipo de persona fuera de rango", "OutOfRange", 1, "");
 				AnyError = 1;
 			}
-			if ( ! ( ( ( StringUtil.StrCmp(A1307SolicitudPropietarioExpressNacionalidad, "M") != 0 ) && ( StringUtil.StrCmp(A1307SolicitudPropietarioExpressNacionalidad, "E") != 0 ) ) || String.IsNullOrEmpty(StringUtil.RTrim( A1307SolicitudPropietarioExpressNacionalidad)) ) )
+			if ( ! ( ( ( StringUtil.StrCmp(A1307SolicitudPropietarioExpressNacionalidad, "M") == 0 ) || ( StringUtil.StrCmp(A1307SolicitudPropietarioExpressNacionalidad, "E") == 0 ) ) || String.IsNullOrEmpty(StringUtil.RTrim( A1307SolicitudPropietarioExpressNacionalidad)) ) )
 			{
 				GX_msglist.addItem("Campo Nacionalidad fuera de rango", "OutOfRange", 1, "");
 				AnyError = 1;
