@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
    /// The SQL of the record screen solicitudcambiopropietarioexpresstran on the DEFAULT store: an express
    /// owner-change request (AL23SolicitudCambioPropietarioExpressTran, key CveFteMT,
    /// SolicitudPropietarioExpressId). Cursor N fills the buffers given at position N to the
-   /// DataStoreProvider in initialize (the nationality's null flag after it) and binds the values passed to
+   /// DataStoreProvider in initialize (the null flags of the address and the nationality after them) and binds the values passed to
    /// pr_default.execute(N, ...) in order, the nationality's null flag before it.
    /// </summary>
    public class solicitudcambiopropietarioexpresstran__default : DataStoreHelperBase, IDataStoreHelper
@@ -148,20 +148,21 @@ namespace GeneXus.Programs {
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
-                  ((int[]) buf[5])[0] = rslt.getInt(6);
-                  ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                  ((string[]) buf[9])[0] = rslt.getVarchar(10);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(11);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(12);
-                  ((string[]) buf[12])[0] = rslt.getVarchar(13);
-                  ((string[]) buf[13])[0] = rslt.getVarchar(14);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(15);
-                  ((string[]) buf[15])[0] = rslt.getVarchar(16);
-                  ((string[]) buf[16])[0] = rslt.getVarchar(17);
-                  ((bool[]) buf[17])[0] = rslt.wasNull(17);
-                  ((string[]) buf[18])[0] = rslt.getVarchar(18);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(5);
+                  ((int[]) buf[6])[0] = rslt.getInt(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
+                  ((string[]) buf[11])[0] = rslt.getVarchar(11);
+                  ((string[]) buf[12])[0] = rslt.getVarchar(12);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(13);
+                  ((string[]) buf[14])[0] = rslt.getVarchar(14);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(15);
+                  ((string[]) buf[16])[0] = rslt.getVarchar(16);
+                  ((string[]) buf[17])[0] = rslt.getVarchar(17);
+                  ((bool[]) buf[18])[0] = rslt.wasNull(17);
+                  ((string[]) buf[19])[0] = rslt.getVarchar(18);
                   return;
                case 1 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
@@ -169,20 +170,21 @@ namespace GeneXus.Programs {
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
-                  ((int[]) buf[5])[0] = rslt.getInt(6);
-                  ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                  ((string[]) buf[9])[0] = rslt.getVarchar(10);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(11);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(12);
-                  ((string[]) buf[12])[0] = rslt.getVarchar(13);
-                  ((string[]) buf[13])[0] = rslt.getVarchar(14);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(15);
-                  ((string[]) buf[15])[0] = rslt.getVarchar(16);
-                  ((string[]) buf[16])[0] = rslt.getVarchar(17);
-                  ((bool[]) buf[17])[0] = rslt.wasNull(17);
-                  ((string[]) buf[18])[0] = rslt.getVarchar(18);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(5);
+                  ((int[]) buf[6])[0] = rslt.getInt(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
+                  ((string[]) buf[11])[0] = rslt.getVarchar(11);
+                  ((string[]) buf[12])[0] = rslt.getVarchar(12);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(13);
+                  ((string[]) buf[14])[0] = rslt.getVarchar(14);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(15);
+                  ((string[]) buf[16])[0] = rslt.getVarchar(16);
+                  ((string[]) buf[17])[0] = rslt.getVarchar(17);
+                  ((bool[]) buf[18])[0] = rslt.wasNull(17);
+                  ((string[]) buf[19])[0] = rslt.getVarchar(18);
                   return;
                case 2 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
@@ -190,20 +192,21 @@ namespace GeneXus.Programs {
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
-                  ((int[]) buf[5])[0] = rslt.getInt(6);
-                  ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                  ((string[]) buf[9])[0] = rslt.getVarchar(10);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(11);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(12);
-                  ((string[]) buf[12])[0] = rslt.getVarchar(13);
-                  ((string[]) buf[13])[0] = rslt.getVarchar(14);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(15);
-                  ((string[]) buf[15])[0] = rslt.getVarchar(16);
-                  ((string[]) buf[16])[0] = rslt.getVarchar(17);
-                  ((bool[]) buf[17])[0] = rslt.wasNull(17);
-                  ((string[]) buf[18])[0] = rslt.getVarchar(18);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(5);
+                  ((int[]) buf[6])[0] = rslt.getInt(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
+                  ((string[]) buf[11])[0] = rslt.getVarchar(11);
+                  ((string[]) buf[12])[0] = rslt.getVarchar(12);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(13);
+                  ((string[]) buf[14])[0] = rslt.getVarchar(14);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(15);
+                  ((string[]) buf[16])[0] = rslt.getVarchar(16);
+                  ((string[]) buf[17])[0] = rslt.getVarchar(17);
+                  ((bool[]) buf[18])[0] = rslt.wasNull(17);
+                  ((string[]) buf[19])[0] = rslt.getVarchar(18);
                   return;
                case 3 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
@@ -223,20 +226,21 @@ namespace GeneXus.Programs {
                   ((string[]) buf[2])[0] = rslt.getVarchar(3);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
-                  ((int[]) buf[5])[0] = rslt.getInt(6);
-                  ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
-                  ((string[]) buf[9])[0] = rslt.getVarchar(10);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(11);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(12);
-                  ((string[]) buf[12])[0] = rslt.getVarchar(13);
-                  ((string[]) buf[13])[0] = rslt.getVarchar(14);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(15);
-                  ((string[]) buf[15])[0] = rslt.getVarchar(16);
-                  ((string[]) buf[16])[0] = rslt.getVarchar(17);
-                  ((bool[]) buf[17])[0] = rslt.wasNull(17);
-                  ((string[]) buf[18])[0] = rslt.getVarchar(18);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(5);
+                  ((int[]) buf[6])[0] = rslt.getInt(6);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7);
+                  ((string[]) buf[8])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[9])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
+                  ((string[]) buf[11])[0] = rslt.getVarchar(11);
+                  ((string[]) buf[12])[0] = rslt.getVarchar(12);
+                  ((string[]) buf[13])[0] = rslt.getVarchar(13);
+                  ((string[]) buf[14])[0] = rslt.getVarchar(14);
+                  ((string[]) buf[15])[0] = rslt.getVarchar(15);
+                  ((string[]) buf[16])[0] = rslt.getVarchar(16);
+                  ((string[]) buf[17])[0] = rslt.getVarchar(17);
+                  ((bool[]) buf[18])[0] = rslt.wasNull(17);
+                  ((string[]) buf[19])[0] = rslt.getVarchar(18);
                   return;
                case 10 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
