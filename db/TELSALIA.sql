@@ -1813,6 +1813,9 @@ CREATE TABLE PredioEdoCuentaRecibo (
    PredioEdoCuentaEjercicio INTEGER NOT NULL,
    PredioEdoCuentaPeriodo INTEGER NOT NULL,
    PredioEdoCuentaReciboId INTEGER NOT NULL,
+   PredioEdoCuentaReciboSerie TEXT,
+   PredioEdoCuentaReciboFolio INTEGER,
+   PredioEdoCuentaReciboImporte REAL,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaReciboId)
 );
 
