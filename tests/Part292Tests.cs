@@ -67,7 +67,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void AReceiptOfAChargeThatDoesNotExistOrARepeatedKeyIsRefused()
       {
-         Assert.Contains("No existe 'Estado de cuenta del predio'.", Insert("2", "3"));
+         Assert.Contains("No existe &#39;Estado de cuenta del predio&#39;.", Insert("2", "3"));
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM PredioEdoCuentaRecibo WHERE PredioEdoCuentaPeriodo = 2"));
 
          Assert.Contains("El registro ya existe.", Insert("1", "1"));
