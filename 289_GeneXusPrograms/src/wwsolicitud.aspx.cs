@@ -72,13 +72,13 @@ namespace GeneXus.Programs {
                GX_FocusControl = edtavFromsolicitudaltepfecha_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               AV37FromSolicitudGalvelixFecha = DateTime.MinValue;
-               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV37FromSolicitudGalvelixFecha", context.localUtil.Format(AV37FromSolicitudGalvelixFecha, "99/99/9999"));
+               AV37FromSolicitudAltepFecha = DateTime.MinValue;
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV37FromSolicitudAltepFecha", context.localUtil.Format(AV37FromSolicitudAltepFecha, "99/99/9999"));
             }
             else
             {
-               AV37FromSolicitudGalvelixFecha = context.localUtil.CToD( cgiGet( edtavFromsolicitudaltepfecha_Internalname), 2);
-               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV37FromSolicitudGalvelixFecha", context.localUtil.Format(AV37FromSolicitudGalvelixFecha, "99/99/9999"));
+               AV37FromSolicitudAltepFecha = context.localUtil.CToD( cgiGet( edtavFromsolicitudaltepfecha_Internalname), 2);
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV37FromSolicitudAltepFecha", context.localUtil.Format(AV37FromSolicitudAltepFecha, "99/99/9999"));
             }
             if ( context.localUtil.VCDate( cgiGet( edtavTosolicitudaltepfecha_Internalname), 2) == 0 )
             {
@@ -86,13 +86,13 @@ namespace GeneXus.Programs {
                GX_FocusControl = edtavTosolicitudaltepfecha_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               AV38ToSolicitudGalvelixFecha = DateTime.MinValue;
-               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV38ToSolicitudGalvelixFecha", context.localUtil.Format(AV38ToSolicitudGalvelixFecha, "99/99/9999"));
+               AV38ToSolicitudAltepFecha = DateTime.MinValue;
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV38ToSolicitudAltepFecha", context.localUtil.Format(AV38ToSolicitudAltepFecha, "99/99/9999"));
             }
             else
             {
-               AV38ToSolicitudGalvelixFecha = context.localUtil.CToD( cgiGet( edtavTosolicitudaltepfecha_Internalname), 2);
-               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV38ToSolicitudGalvelixFecha", context.localUtil.Format(AV38ToSolicitudGalvelixFecha, "99/99/9999"));
+               AV38ToSolicitudAltepFecha = context.localUtil.CToD( cgiGet( edtavTosolicitudaltepfecha_Internalname), 2);
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV38ToSolicitudAltepFecha", context.localUtil.Format(AV38ToSolicitudAltepFecha, "99/99/9999"));
             }
             cmbavSolicitudtiposolicitud.Name = cmbavSolicitudtiposolicitud_Internalname;
             cmbavSolicitudtiposolicitud.CurrentValue = cgiGet( cmbavSolicitudtiposolicitud_Internalname);
@@ -117,8 +117,8 @@ namespace GeneXus.Programs {
             // The user filter is upper-cased so it compares the same way however it was typed.
             // E219Y2 disables this field unless the user holds the PERVERBOUS attribute, which is
             // the only path to filtering by another user.
-            AV34SolicitudGalvelixUsuario = StringUtil.Upper( cgiGet( edtavSolicitudaltepusuario_Internalname));
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV34SolicitudGalvelixUsuario", AV34SolicitudGalvelixUsuario);
+            AV34SolicitudAltepUsuario = StringUtil.Upper( cgiGet( edtavSolicitudaltepusuario_Internalname));
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV34SolicitudAltepUsuario", AV34SolicitudAltepUsuario);
             cmbavSolicitudestadosolicitud.Name = cmbavSolicitudestadosolicitud_Internalname;
             cmbavSolicitudestadosolicitud.CurrentValue = cgiGet( cmbavSolicitudestadosolicitud_Internalname);
             AV33SolicitudEstadoSolicitud = cgiGet( cmbavSolicitudestadosolicitud_Internalname);
@@ -210,12 +210,12 @@ namespace GeneXus.Programs {
             context.wjLoc = formatLink("k2bnotauthorized.aspx") + "?" + UrlEncode(StringUtil.RTrim(((SdtK2BActivityList_K2BActivityListItem)AV24ActivityList.Item(1)).gxTpr_Activity.gxTpr_Entityname)) + "," + UrlEncode(StringUtil.RTrim(((SdtK2BActivityList_K2BActivityListItem)AV24ActivityList.Item(1)).gxTpr_Activity.gxTpr_Transactionname)) + "," + UrlEncode(StringUtil.RTrim(((SdtK2BActivityList_K2BActivityListItem)AV24ActivityList.Item(1)).gxTpr_Activity.gxTpr_Standardactivitytype)) + "," + UrlEncode(StringUtil.RTrim(((SdtK2BActivityList_K2BActivityListItem)AV24ActivityList.Item(1)).gxTpr_Activity.gxTpr_Useractivitytype)) + "," + UrlEncode(StringUtil.RTrim(((SdtK2BActivityList_K2BActivityListItem)AV24ActivityList.Item(1)).gxTpr_Activity.gxTpr_Pgmname));
          }
          new k2bgetcontext(context ).execute( out  AV5Context) ;
-         AV37FromSolicitudGalvelixFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV37FromSolicitudGalvelixFecha", context.localUtil.Format(AV37FromSolicitudGalvelixFecha, "99/99/9999"));
-         AV38ToSolicitudGalvelixFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV38ToSolicitudGalvelixFecha", context.localUtil.Format(AV38ToSolicitudGalvelixFecha, "99/99/9999"));
-         AV34SolicitudGalvelixUsuario = AV5Context.gxTpr_Usercode;
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV34SolicitudGalvelixUsuario", AV34SolicitudGalvelixUsuario);
+         AV37FromSolicitudAltepFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV37FromSolicitudAltepFecha", context.localUtil.Format(AV37FromSolicitudAltepFecha, "99/99/9999"));
+         AV38ToSolicitudAltepFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV38ToSolicitudAltepFecha", context.localUtil.Format(AV38ToSolicitudAltepFecha, "99/99/9999"));
+         AV34SolicitudAltepUsuario = AV5Context.gxTpr_Usercode;
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV34SolicitudAltepUsuario", AV34SolicitudAltepUsuario);
          imgReport_Tooltiptext = "Reporte PDF";
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, imgReport_Internalname, "Tooltiptext", imgReport_Tooltiptext);
          imgExport_Tooltiptext = "Exportar";
