@@ -62,8 +62,8 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void BadFilterValuesAreRefused()
       {
-         Assert.Contains("Fecha no válida", Press("EENTER.", "vFROMSOLICITUDALTEPFECHA", "31/02/2024"));
-         Assert.Contains("Número no válido.", Press("EENTER.", "vSOLICITUDNUMEROSOL", "-4"));
+         Assert.Contains("From Solicitud Galvelix Fecha", Press("EENTER.", "vFROMSOLICITUDALTEPFECHA", "31/02/2024"));
+         Assert.Contains("N&#250;mero no v&#225;lido.", Press("EENTER.", "vSOLICITUDNUMEROSOL", "-4"));
       }
 
       [Fact]

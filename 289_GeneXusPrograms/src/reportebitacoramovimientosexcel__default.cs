@@ -164,16 +164,16 @@ namespace GeneXus.Programs {
          {
             Object[] prmP00IP2;
             prmP00IP2 = new Object[] {
-            new Object[] {"@AV8Context__Fuentedatos",SqlDbType.Char,10,0} ,
-            new Object[] {"@AV9SolicitudId",SqlDbType.Decimal,16,0} ,
-            new Object[] {"@AV10PredioId",SqlDbType.Decimal,16,0} ,
-            new Object[] {"@lV11PredioCveCatastral",SqlDbType.VarChar,25,0} ,
-            new Object[] {"@AV12FromSolicitudAltepFecha",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@AV13ToSolicitudAltepFecha",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@AV14SolicitudTipoSolicitud",SqlDbType.Char,3,0} ,
-            new Object[] {"@AV41SolicitudNumeroSolFiltro",SqlDbType.Int,8,0} ,
-            new Object[] {"@lV16SolicitudAltepUsuario",SqlDbType.Char,8,0} ,
-            new Object[] {"@lV17SolicitudEstadoSolicitud",SqlDbType.Char,1,0}
+            new Object[] {"@AV5Context__Fuentedatos",SqlDbType.Char,10,0} ,
+            new Object[] {"@AV26SolicitudId",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@AV36PredioId",SqlDbType.Decimal,16,0} ,
+            new Object[] {"@lV27PredioCveCatastral",SqlDbType.VarChar,25,0} ,
+            new Object[] {"@AV37FromSolicitudAltepFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV38ToSolicitudAltepFecha",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV28SolicitudTipoSolicitud",SqlDbType.Char,3,0} ,
+            new Object[] {"@AV35SolicitudNumeroSol",SqlDbType.Int,8,0} ,
+            new Object[] {"@lV34SolicitudAltepUsuario",SqlDbType.Char,8,0} ,
+            new Object[] {"@lV33SolicitudEstadoSolicitud",SqlDbType.Char,1,0}
             };
             Object[] prmP00IP3 ;
             prmP00IP3 = new Object[] {
