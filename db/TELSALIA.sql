@@ -878,7 +878,47 @@ CREATE TABLE TELICENCIASFUNCIONAMIENTO (
    LicenciasFuncionamientoEstablecimientoEntreLasCalles TEXT,
    LicenciasFuncionamientoTipo TEXT,
    LicenciasFuncionamientoFolio INTEGER,
-   LicenciasFuncionamientoNombreComercial TEXT
+   LicenciasFuncionamientoNombreComercial TEXT,
+   LicenciasFuncionamientoAltaUsuario TEXT,
+   PermisoVigenciaDe DATE,
+   PermisoVigenciaHasta DATE,
+   LicenciasFuncionamientoFechaAlta DATE,
+   LicenciasFuncionamientoFechaBaja DATE,
+   LicenciasFuncionamientoFechaSuspencion DATE,
+   LicenciasFuncionamientoEstablecimientoTelefono1 TEXT,
+   LicenciasFuncionamientoEstablecimientoTelefono2 TEXT,
+   LicenciasFuncionamientoEstablecimientoTelefono3 TEXT,
+   LicenciasFuncionamientoEstablecimientoFax1 TEXT,
+   LicenciasFuncionamientoEstablecimientoPaginaWEB TEXT,
+   LicenciasFuncionamientoEstablecimientoCorreoElectronico TEXT,
+   LicenciasFuncionamientoEstablecimientoNivelControl INTEGER,
+   LicenciasFuncionamientoEstablecimientoConVentaAlcohol TEXT,
+   LicenciasFuncionamientoEstablecimientoNivelAlcohol TEXT,
+   LicenciasFuncionamientoEstablecimientoNumPatente TEXT,
+   LicenciasFuncionamientoMontoInversion NUMERIC,
+   LicenciasFuncionamientoNumeroEmpleosGenerados INTEGER,
+   LicenciasFuncionamientoFechaInicioOperacion DATE,
+   LicenciasFuncionamientoEstablecimientoDiasHorarioAutorizado TEXT,
+   LicenciasFuncionamientoNumeroControlBasura TEXT,
+   LicenciasFuncionamientoCobrarBasura TEXT,
+   LicenciasFuncionamientoCobrarBasuraMotivo TEXT,
+   LicenciasFuncionamientoCobrarLicencia TEXT,
+   LicenciasFuncionamientoCobrarLicenciaMotivo TEXT,
+   LicenciasFuncionamientoEstablecimientoHoraApertura TEXT,
+   LicenciasFuncionamientoEstablecimientoHoraCierre TEXT,
+   LicenciasFuncionamientoEstablecimientoDiasFinSemanaAutorizado TEXT,
+   licenciasFuncionamientoEstablecimientoHoraAperturaFinSemana TEXT,
+   LicenciasFuncionamientoEstablecimientoHoraCierreFinSemana TEXT,
+   LicenciasFuncionamientoAdeudoLicenciaImporte NUMERIC,
+   LicenciasFuncionamientoAdeudoBasuraImporte NUMERIC,
+   LicenciasFuncionamientoMetrosConstruidos NUMERIC,
+   LicenciasFuncionamientoUsoSueldo TEXT,
+   LicenciasFuncionamientoCodigoQR TEXT,
+   LicenciasFuncionamientoObservaciones TEXT,
+   OficinasFiscalesId INTEGER,
+   TiposEstablecimientosId INTEGER,
+   TiposZonasId INTEGER,
+   LicenciasFuncionamientoCategoriasId INTEGER
 );
 
 CREATE TABLE XILOCALIDADES (
@@ -1971,4 +2011,10 @@ CREATE TABLE SolicitudDetalle (
    SolicitudDetalleFteIngId INTEGER,
    SolicitudDetalleImporteFijo REAL,
    PRIMARY KEY (CveFteMT, SolicitudId, SolicitudDetalleId)
+);
+-- part 276
+CREATE TABLE TECATEGORIAS (
+   CveFteMT TEXT NOT NULL,
+   CategoriasEstablecimientosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, CategoriasEstablecimientosId)
 );

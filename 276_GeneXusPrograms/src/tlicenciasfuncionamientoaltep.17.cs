@@ -54,6 +54,33 @@ namespace GeneXus.Programs {
 
 		protected override void createObjects( )
 		{
+			cmbLicenciasFuncionamientoTipo = new GXCombobox();
+			cmbLicenciasFuncionamientoTipoPersona = new GXCombobox();
+		}
+
+		/// <summary>
+		/// The items of the licence-type and person-type combos (as 234's muestradatoslicencia
+		/// lists them); a value outside the list reads as the first item.
+		/// </summary>
+		protected void init_web_controls( )
+		{
+			cmbLicenciasFuncionamientoTipo.Name = "LICENCIASFUNCIONAMIENTOTIPO";
+			cmbLicenciasFuncionamientoTipo.WebTags = "";
+			cmbLicenciasFuncionamientoTipo.addItem("Lic", "Licencia", 0);
+			cmbLicenciasFuncionamientoTipo.addItem("Per", "Permiso", 0);
+			cmbLicenciasFuncionamientoTipo.addItem("Sar", "SARE", 0);
+			if ( cmbLicenciasFuncionamientoTipo.ItemCount > 0 )
+			{
+				A1661LicenciasFuncionamientoTipo = cmbLicenciasFuncionamientoTipo.getValidValue(A1661LicenciasFuncionamientoTipo);
+			}
+			cmbLicenciasFuncionamientoTipoPersona.Name = "LICENCIASFUNCIONAMIENTOTIPOPERSONA";
+			cmbLicenciasFuncionamientoTipoPersona.WebTags = "";
+			cmbLicenciasFuncionamientoTipoPersona.addItem("F", "Física", 0);
+			cmbLicenciasFuncionamientoTipoPersona.addItem("M", "Moral", 0);
+			if ( cmbLicenciasFuncionamientoTipoPersona.ItemCount > 0 )
+			{
+				A1669LicenciasFuncionamientoTipoPersona = cmbLicenciasFuncionamientoTipoPersona.getValidValue(A1669LicenciasFuncionamientoTipoPersona);
+			}
 		}
 
 		public override void webExecute( )
@@ -79,6 +106,7 @@ namespace GeneXus.Programs {
 		protected void INITTRN( )
 		{
 			initialize_properties( ) ;
+			init_web_controls( ) ;
 			if ( StringUtil.Len( sPrefix) == 0 )
 			{
 				entryPointCalled = false;
