@@ -1503,6 +1503,13 @@ CREATE TABLE TLTRAMITE (
    TramiteId INTEGER NOT NULL,
    TramiteNombre TEXT,
    TramiteTipoRecibo TEXT,
+   TramiteDescripcion TEXT,
+   TramiteSistema TEXT,
+   TramiteURL TEXT,
+   TramiteGeneraRecibo TEXT,
+   TramiteIConfigurable TEXT,
+   TramiteVencimiento TEXT,
+   TramiteDiaVencimiento INTEGER,
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId)
 );
 
@@ -1971,4 +1978,26 @@ CREATE TABLE SolicitudDetalle (
    SolicitudDetalleFteIngId INTEGER,
    SolicitudDetalleImporteFijo REAL,
    PRIMARY KEY (CveFteMT, SolicitudId, SolicitudDetalleId)
+);
+-- part 277
+-- The requirements and parameters of a procedure (the two grid levels of ttramialderia; the code
+-- names no table for them, so the names are ours).
+CREATE TABLE TLTRAMITEREQUISITO (
+   CveFteMT TEXT NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   TramiteId INTEGER NOT NULL,
+   RequisitoId INTEGER NOT NULL,
+   RegistroNombre TEXT,
+   TramiteRequisitoObligatorio TEXT,
+   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, RequisitoId)
+);
+
+CREATE TABLE TLTRAMITEPARAMETRO (
+   CveFteMT TEXT NOT NULL,
+   GrupoTramiteId INTEGER NOT NULL,
+   TramiteId INTEGER NOT NULL,
+   ParametroId INTEGER NOT NULL,
+   ParametroNombre TEXT,
+   ParametroTipo TEXT,
+   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, ParametroId)
 );
