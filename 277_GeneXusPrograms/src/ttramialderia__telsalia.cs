@@ -408,7 +408,7 @@ namespace GeneXus.Programs {
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((int[]) buf[2])[0] = rslt.getInt(3);
-                  ((int[]) buf[3])[0] = rslt.getInt(4);
+                  ((long[]) buf[3])[0] = rslt.getLong(4);
                   return;
                case 20 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
