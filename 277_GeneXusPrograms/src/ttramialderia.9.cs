@@ -320,7 +320,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// After a commit the values just saved become the ones the next save compares with.
+      /// After a commit the rows are counted anew as the grids are drawn again from the database
+      /// (the Z values of each row come from its read, ZM3Y167/ZM3Y168).
       /// </summary>
       protected void ConfirmValues3Y0( )
       {
