@@ -2027,6 +2027,7 @@ CREATE TABLE TECATEGORIAS (
    CveFteMT TEXT NOT NULL,
    CategoriasEstablecimientosId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CategoriasEstablecimientosId)
+);
 -- part 277
 -- The requirements and parameters of a procedure (the two grid levels of ttramialderia; the code
 -- names no table for them, so the names are ours).
