@@ -56,6 +56,7 @@ CREATE TABLE AL23Requisitos (
    CveFteMT TEXT NOT NULL,
    RequisitosId INTEGER NOT NULL,
    RequisitosNombre TEXT,
+   RequisitosDescripcion TEXT,
    PRIMARY KEY (CveFteMT, RequisitosId)
 );
 
@@ -4097,4 +4098,14 @@ CREATE TABLE PREDIOSUBTIPO (
    ClaveCatastral50 TEXT,
    Fecha TEXT,
    PRIMARY KEY (CveFteMT, PredioSubtipoId)
+);
+
+-- part 279: the procedures that ask for each requirement of an office (the level of requisitos).
+CREATE TABLE AL23RequisitosTramite (
+   CveFteMT TEXT NOT NULL,
+   RequisitosId INTEGER NOT NULL,
+   Tramite TEXT NOT NULL,
+   TramiteVigente TEXT,
+   TramiteRequisitoAltepObligatorio TEXT,
+   PRIMARY KEY (CveFteMT, RequisitosId, Tramite)
 );
