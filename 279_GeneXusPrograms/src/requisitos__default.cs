@@ -267,6 +267,11 @@ namespace GeneXus.Programs {
          }
       }
 
+      public String getDataStoreName( )
+      {
+         return "TELSALIA";
+      }
+
    }
 
 }
