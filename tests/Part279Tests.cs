@@ -1,17 +1,25 @@
+using System;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-   public class Part279Tests
+   public class Part279Tests : IDisposable
    {
       const string Page = "requisitos.aspx";
 
       public Part279Tests()
       {
          TestRoot.ResetDatabases();
+         // The user's office (k2bgetcontext reads it from the sign-in cookie): a new requirement is numbered in it.
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024";
          TestRoot.Execute("TELSALIA", "INSERT INTO Fuentedatosmt (CveFteMT) VALUES ('MTULUM')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23Requisitos (CveFteMT, RequisitosId, RequisitosNombre, RequisitosDescripcion) VALUES ('MTULUM', 5, 'Escritura publica', 'Copia certificada'); "
             + "INSERT INTO AL23RequisitosTramite (CveFteMT, RequisitosId, Tramite, TramiteVigente, TramiteRequisitoAltepObligatorio) VALUES ('MTULUM', 5, 'SFP', 'S', 'N')");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
       }
 
       static object Row(int id)
