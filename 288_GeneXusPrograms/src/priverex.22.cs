@@ -1,0 +1,84 @@
+using System;
+using System.Collections;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+namespace GeneXus.Programs {
+   // The fields of the record screen that the given pieces use and do not declare, declared as in
+   // the sibling evderel (part 240) whose members this part's missing pieces are ported from.
+   public partial class priverex : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   {
+      private short edtavReal_Fontbold ;
+      private short edtavSuperficie_Fontbold ;
+      private short AV9Insert_EjercicioAvaluoActual ;
+      private short AV10Insert_ZonaId ;
+      private int bttEnter_Visible ;
+      private int bttCancel_Visible ;
+      private int edtPredioPaisId_Visible ;
+      private int edtPredioEntidadFederativaId_Visible ;
+      private int edtPredioRegionId_Visible ;
+      private int edtPredioDistritoId_Visible ;
+      private int edtCveFteMT_Visible ;
+      private int edtPredioId_Visible ;
+      private int edtZonaId_Visible ;
+      private int edtavRegion_Visible ;
+      private int edtavSupermanzana_Visible ;
+      private int edtavManzana_Visible ;
+      private int AV18Insert_CvePersona ;
+      private int AV19Insert_RegimenPropiedadId ;
+      private int AV20Insert_TenenciaId ;
+      private int AV21Insert_CondicionFisicaId ;
+      private int AV22Insert_CatastroPoblacionId ;
+      private int AV23Insert_CoeficienteZonaId ;
+      private int AV24Insert_CoeficienteUbicacionId ;
+      private int AV25Insert_CoeficienteFrenteId ;
+      private int AV26Insert_CoeficienteSuperficieId ;
+      private int AV32Insert_CoeficienteUrbanizacionId ;
+      private int AV29Insert_EstadoFisicoId ;
+      private int AV30Insert_CategoriaPredioId ;
+      private int AV31Insert_TipoDocumentoId ;
+      private int AV1530GXV1 ;
+      private string edtCveFteMT_Internalname ;
+      private string Gx_mode ;
+      private string bttEnter_Internalname ;
+      private string bttEnter_Caption ;
+      private string bttCancel_Internalname ;
+      private string AV1328Real ;
+      private string edtavReal_Internalname ;
+      private string AV1326Superficie ;
+      private string edtavSuperficie_Internalname ;
+      private string edtPredioPaisId_Internalname ;
+      private string edtPredioEntidadFederativaId_Internalname ;
+      private string edtPredioRegionId_Internalname ;
+      private string edtPredioDistritoId_Internalname ;
+      private string edtPredioId_Internalname ;
+      private string edtZonaId_Internalname ;
+      private string edtavRegion_Internalname ;
+      private string edtavSupermanzana_Internalname ;
+      private string edtavManzana_Internalname ;
+      private string cmbPredioEscOrigen_Internalname ;
+      private string AV17Insert_PredioColoniaId ;
+      private string AV27Insert_PobSectorId ;
+      private string AV28Insert_PobSectorZonaId ;
+      private string AV1529Pgmname ;
+      private string AV1526StandardActivityType ;
+      private string AV1524BtnCaption ;
+      private string GXt_char23 ;
+      private bool AV1528IsAuthorized ;
+      private bool returnInSub ;
+      private string AV11Insert_PredioPaisId ;
+      private string AV12Insert_PredioEntidadFederativaId ;
+      private string AV13Insert_PredioRegionId ;
+      private string AV14Insert_PredioDistritoId ;
+      private string AV15Insert_PredioMunicipioId ;
+      private string AV16Insert_PredioLocalidadId ;
+      private string AV1527UserActivityType ;
+      private GXCombobox cmbPredioEscOrigen ;
+      private SdtK2BTrnContext AV1519TrnContext ;
+      private SdtK2BTrnContext_Attribute AV1520TrnContextAtt ;
+      private SdtK2BTrnNavigation AV1521Navigation ;
+      private SdtK2BContext AV1523Context ;
+   }
+}
