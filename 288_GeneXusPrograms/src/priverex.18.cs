@@ -1,3 +1,5 @@
+// Part 288's priverex is 240's evderel under other numbers; this file is 240's evderel.16.cs ported by name
+// (class and data helpers renamed, suffix 5P to 5W, the variables to this screen's numbers).
 using System;
 using System.Web.SessionState;
 using System.Web.UI;
@@ -12,7 +14,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-// The members of the record screen priverex that no piece of part 240 holds, ported by name from its
+// The members of the record screen priverex that no piece of part 288 holds, ported by name from its
 // sibling prediocatastro23 (part 132: the same property, AlPredio, with the same boundary, service and
 // construction levels): constructors, entry, dispatch, the main level's load, checks and saves, the
 // boundary and service levels, the drawing of the grids and buttons, initialize. Their statements run
