@@ -4098,3 +4098,31 @@ CREATE TABLE PREDIOSUBTIPO (
    Fecha TEXT,
    PRIMARY KEY (CveFteMT, PredioSubtipoId)
 );
+
+-- part 282
+CREATE TABLE AL23AuxFusionPredios (
+   CveFteMT TEXT NOT NULL,
+   AuxFusionPrediosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, AuxFusionPrediosId)
+);
+CREATE TABLE AL23AuxFusionPrediosDetalle (
+   CveFteMT TEXT NOT NULL,
+   AuxFusionPrediosId INTEGER NOT NULL,
+   AuxFusionPrediosSubtipoId INTEGER NOT NULL,
+   AuxFusionPrediosDetallePredioPrincipal INTEGER,
+   PRIMARY KEY (CveFteMT, AuxFusionPrediosId, AuxFusionPrediosSubtipoId)
+);
+CREATE TABLE AL23AuxFusionPrediosSubtipo (
+   CveFteMT TEXT NOT NULL,
+   AuxFusionPrediosSubtipoId INTEGER NOT NULL,
+   AuxFusionPrediosSubtipoCveCatastral TEXT,
+   AuxFusionPrediosSubtipoAltaFecha TEXT,
+   AuxFusionPrediosSubtipoCalle TEXT,
+   AuxFusionPrediosSubtipoNumExt TEXT,
+   AuxFusionPrediosSubtipoPropietario TEXT,
+   AuxFusionPrediosSubtipoTerrenoTotal NUMERIC,
+   AuxFusionPrediosSubtipoTerrenoImporte NUMERIC,
+   AuxFusionPrediosSubtipoConstruccionTotal NUMERIC,
+   AuxFusionPrediosSubtipoCatastralImporte NUMERIC,
+   PRIMARY KEY (CveFteMT, AuxFusionPrediosSubtipoId)
+);
