@@ -206,10 +206,12 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
             imgBtn_delete2_Enabled = 0;
+            bttBtn_delete_Visible = 0;
          }
          else
          {
             imgBtn_delete2_Enabled = 1;
+            bttBtn_delete_Visible = 1;
          }
          if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
          {
