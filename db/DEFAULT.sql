@@ -4108,4 +4108,30 @@ CREATE TABLE AL23RequisitosTramite (
    TramiteVigente TEXT,
    TramiteRequisitoAltepObligatorio TEXT,
    PRIMARY KEY (CveFteMT, RequisitosId, Tramite)
+-- part 282
+CREATE TABLE AL23AuxFusionPredios (
+   CveFteMT TEXT NOT NULL,
+   AuxFusionPrediosId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, AuxFusionPrediosId)
+);
+CREATE TABLE AL23AuxFusionPrediosDetalle (
+   CveFteMT TEXT NOT NULL,
+   AuxFusionPrediosId INTEGER NOT NULL,
+   AuxFusionPrediosSubtipoId INTEGER NOT NULL,
+   AuxFusionPrediosDetallePredioPrincipal INTEGER,
+   PRIMARY KEY (CveFteMT, AuxFusionPrediosId, AuxFusionPrediosSubtipoId)
+);
+CREATE TABLE AL23AuxFusionPrediosSubtipo (
+   CveFteMT TEXT NOT NULL,
+   AuxFusionPrediosSubtipoId INTEGER NOT NULL,
+   AuxFusionPrediosSubtipoCveCatastral TEXT,
+   AuxFusionPrediosSubtipoAltaFecha TEXT,
+   AuxFusionPrediosSubtipoCalle TEXT,
+   AuxFusionPrediosSubtipoNumExt TEXT,
+   AuxFusionPrediosSubtipoPropietario TEXT,
+   AuxFusionPrediosSubtipoTerrenoTotal NUMERIC,
+   AuxFusionPrediosSubtipoTerrenoImporte NUMERIC,
+   AuxFusionPrediosSubtipoConstruccionTotal NUMERIC,
+   AuxFusionPrediosSubtipoCatastralImporte NUMERIC,
+   PRIMARY KEY (CveFteMT, AuxFusionPrediosSubtipoId)
 );
