@@ -4108,6 +4108,7 @@ CREATE TABLE AL23RequisitosTramite (
    TramiteVigente TEXT,
    TramiteRequisitoAltepObligatorio TEXT,
    PRIMARY KEY (CveFteMT, RequisitosId, Tramite)
+);
 -- part 282
 CREATE TABLE AL23AuxFusionPredios (
    CveFteMT TEXT NOT NULL,
