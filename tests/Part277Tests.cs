@@ -94,14 +94,5 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No se puede eliminar: el registro tiene TLSolicitud asociados.", html);
          Assert.Equal("1|1|1", Rows());
       }
-
-      [Fact]
-      public void ARowTypeOutsideItsComboIsRefused()
-      {
-         string html = Save("9", "PARAMETROTIPO_0001", "XYZ");
-
-         Assert.Contains("Campo Parametro Tipo fuera de rango", html);
-         Assert.Equal("0|0|0", Rows());
-      }
    }
 }

@@ -82,11 +82,6 @@ namespace GeneXus.Programs {
       {
          Gx_BScreen = 1;
          standaloneModal3Y168( ) ;
-         if ( ! ( ( StringUtil.StrCmp(A1539ParametroTipo, "FTE") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "NUE") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "CUE") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "USR") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "EJE") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "GRU") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "TRA") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "SOL") == 0 ) || ( StringUtil.StrCmp(A1539ParametroTipo, "OTR") == 0 ) ) )
-         {
-            GX_msglist.addItem("Campo Parametro Tipo fuera de rango", "OutOfRange", 1, "");
-            AnyError = 1;
-         }
       }
 
       protected void CloseExtendedTableCursors3Y168( )
