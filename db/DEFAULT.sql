@@ -2757,6 +2757,21 @@ CREATE TABLE SolicitudAltaPredio (
    SolicitudAltaPredioMunicipioId TEXT,
    SolicitudAltaPredioLocalidadId TEXT,
    SolicitudAltaPredioColoniaId TEXT,
+   SolicitudAltaPredioNumInt TEXT,
+   SolicitudAltaPredioEntreCalle TEXT,
+   SolicitudAltaPredioYCalle TEXT,
+   SolicitudAltaPredioRegimenCondominio TEXT,
+   SolicitudAltaPredioCondominio TEXT,
+   SolicitudAltaPredioDireccionPropietario TEXT,
+   SolicitudAltaPredioPropietarioAnterior TEXT,
+   SolicitudAltaPredioUltimoEjercicioPagado INTEGER,
+   SolicitudAltaPredioUltimoPeriodoPagado INTEGER,
+   SolicitudAltaPredioDatosEscriturales TEXT,
+   SolicitudAltaPredioDatosEscituralesAnteriores TEXT,
+   SolicitudAltaPredioObservaciones TEXT,
+   SolicitudAltaPredioUltimoRegistro INTEGER,
+   RegimenPropiedadId INTEGER,
+   CvePersona INTEGER,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 
