@@ -386,7 +386,7 @@ namespace GeneXus.Programs {
             // so an empty collection sends no rows.
             while ( true )
             {
-               AV405SelectedGridLoadCount_MultipleSelection = (int)(AV405SelectedGridLoadCount_MultipleSelection+1);
+               AV405SelectedGridLoadCount_MultipleSelection = (short)(AV405SelectedGridLoadCount_MultipleSelection+1);
                if ( AV405SelectedGridLoadCount_MultipleSelection > AV400MultipleSelectionItems.Count )
                {
                   break;
