@@ -17,10 +17,10 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MCANCUN; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
-         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, PredioCveCatastral, PredioAltaFecha, PredioCalle, PredioNumExt, PredioContribuyenteNombre, PredioTotalTerreno, PredioCatastralImporte, PredioRegimenCondominio) VALUES "
-            + "('MCANCUN', 41, 'A', 'CC-041', '2020-05-10 00:00:00', 'TULUM', '12', 'ANA PEREZ', 250, 120000, 'N'), "
-            + "('MCANCUN', 42, 'A', 'CC-042', '2022-01-15 00:00:00', 'COBA', '3', 'JUAN LOPEZ', 100, 50000, 'N'), "
-            + "('OTRO', 41, 'A', 'XX-041', '2020-01-01 00:00:00', 'TULUM', '1', 'DE OTRO MUNICIPIO', 0, 0, 'N')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, PredioCveCatastral, PredioAltaFecha, PredioCalle, PredioNumExt, PredioContribuyenteNombre, PredioTotalTerreno, PredioCatastralImporte, PredioRegimenCondominio, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) VALUES "
+            + "('MCANCUN', 41, 'A', 'CC-041', '2020-05-10 00:00:00', 'TULUM', '12', 'ANA PEREZ', 250, 120000, 'N', 2099, 6), "
+            + "('MCANCUN', 42, 'A', 'CC-042', '2022-01-15 00:00:00', 'COBA', '3', 'JUAN LOPEZ', 100, 50000, 'N', 2099, 6), "
+            + "('OTRO', 41, 'A', 'XX-041', '2020-01-01 00:00:00', 'TULUM', '1', 'DE OTRO MUNICIPIO', 0, 0, 'N', 2099, 6)");
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MCANCUN', @p0, 'ALTEP', 'ACTSISCANC', '', 0, 'S')", DateTime.Today.Year);
       }
 
@@ -29,12 +29,15 @@ namespace GeneXus.Programs.Tests
          TestRoot.Cookies = "";
       }
 
-      static string Get() { return System.Web.HttpUtility.HtmlDecode(TestRoot.Request(Page, "")); }
+      // The pages stay encoded as drawn (the chosen rows travel as XML in a hidden field); Text decodes one to read it.
+      static string Get() { return TestRoot.Request(Page, ""); }
 
       static string Post(string html, string eventName, params string[] nameValues)
       {
-         return System.Web.HttpUtility.HtmlDecode(TestRoot.Submit(Page, "", html, eventName, nameValues));
+         return TestRoot.Submit(Page, "", html, eventName, nameValues);
       }
+
+      static string Text(string html) { return System.Web.HttpUtility.HtmlDecode(Uri.UnescapeDataString(html)).Replace('+', ' '); }
 
       static long Requests() { return Convert.ToInt64(TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudFusionPredios")); }
 
@@ -46,7 +49,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("CC-042", html);
          Assert.DoesNotContain("XX-041", html);
 
-         html = Post(html, "E'SEARCH(GRIDPREDIOCATASTRO23)'.", "vPREDIOCONTRIBUYENTENOMBRE_FILTER", "juan");
+         html = Text(Post(html, "E'SEARCH(GRIDPREDIOCATASTRO23)'.", "vPREDIOCONTRIBUYENTENOMBRE_FILTER", "juan"));
 
          Assert.Contains("CC-042", html);
          Assert.DoesNotContain("CC-041", html);
@@ -64,13 +67,25 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void APropertyThatOwesTaxIsNotMerged()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AlPredio SET PredioUltimoEjericicioPagado = 2020 WHERE CveFteMT = 'MCANCUN' AND PredioId = 42");
+         string chosen = Post(Get(), Add, Selected + "0001", "true", Selected + "0002", "true");
+
+         string answer = Post(chosen, Create);
+
+         Assert.Contains("No se puede seleccionar predios que tengan adeudos: CC-042", Text(answer));
+         Assert.Equal(0L, Requests());
+      }
+
+      [Fact]
       public void OnePropertyAloneIsNotMerged()
       {
          string chosen = Post(Get(), Add, Selected + "0001", "true");
 
          string answer = Post(chosen, Create);
 
-         Assert.Contains("Debe seleccionar mas de un elemento", Uri.UnescapeDataString(answer).Replace('+', ' '));
+         Assert.Contains("Debe seleccionar mas de un elemento", Text(answer));
          Assert.Equal(0L, Requests());
       }
    }
