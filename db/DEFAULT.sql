@@ -2731,6 +2731,9 @@ CREATE TABLE AL23ImportacionPredios (
    ImportacionPrediosArchivoConstrucciones BLOB,
    ImportacionPrediosExtensionConstrucciones TEXT,
    ImportacionPrediosNombreConstrucciones TEXT,
+   ImportacionPrediosArchivoTipoInm BLOB,
+   ImportacionPrediosExtensionTipoInm TEXT,
+   ImportacionPrediosNombreTipoInm TEXT,
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
 );
