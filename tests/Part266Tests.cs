@@ -1,0 +1,57 @@
+using System;
+using System.Text;
+using System.Web;
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   /// <summary>
+   /// The automatic import of properties (brinenia, answered with the prefix W0001): an uploaded main
+   /// file is stored as a new import, numbered after the last, and checked line by line
+   /// (procedimientoverificainsertavaldatia).
+   /// </summary>
+   public class Part266Tests : IDisposable
+   {
+      const string Page = "brinenia.aspx";
+      const string File = "W0001IMPORTACIONPREDIOSARCHIVO";
+
+      public Part266Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000003 (CveFteMT) VALUES ('MTULUM')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MTULUM', 2024)");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+         HttpContext.Current = null;
+      }
+
+      static string Import(string query, string text)
+      {
+         byte[] content = Encoding.GetEncoding("iso-8859-1").GetBytes(text);
+         return TestRoot.SubmitFile(Page, query, TestRoot.Request(Page, query), "W0001EENTER.", File, "predios.csv", content);
+      }
+
+      [Fact]
+      public void TheScreenOpensWithItsFileFields()
+      {
+         string html = TestRoot.Request(Page, "INS,0");
+
+         Assert.Contains("name=\"" + File + "\"", html);
+         Assert.Contains("W0001IMPORTACIONPREDIOSARCHIVOCOLINDANCIAS", html);
+      }
+
+      [Fact]
+      public void AnUploadedFileIsStoredAsTheNextImport()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23ImportacionPredios (ImportacionPrediosId, ImportacionPrediosStatus, CveFteMT) VALUES (4, 'P', 'MTULUM')");
+
+         string html = Import("INS,0", "\"123456789012345-01\",2024\r\n");
+
+         Assert.Equal("N|MTULUM|predios|csv", TestRoot.Scalar("DEFAULT", "SELECT ImportacionPrediosStatus || '|' || CveFteMT || '|' || TRIM(ImportacionPrediosNombreArchivo) || '|' || TRIM(ImportacionPrediosExtension) FROM AL23ImportacionPredios WHERE ImportacionPrediosId = 5"));
+      }
+   }
+}
