@@ -53,5 +53,27 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("N|MTULUM|predios|csv", TestRoot.Scalar("DEFAULT", "SELECT ImportacionPrediosStatus || '|' || CveFteMT || '|' || TRIM(ImportacionPrediosNombreArchivo) || '|' || TRIM(ImportacionPrediosExtension) FROM AL23ImportacionPredios WHERE ImportacionPrediosId = 5"));
       }
+
+      [Fact]
+      public void AnImportOfAnUnknownDataSourceIsRefused()
+      {
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MOTRA; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+
+         string html = Import("INS,0", "\"123456789012345-01\",2024\r\n");
+
+         Assert.Contains("No existe &#39;Fuentes de datos&#39;.", html);
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23ImportacionPredios"));
+      }
+
+      [Fact]
+      public void AnImportIsDeletedAndAMissingOneIsReported()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23ImportacionPredios (ImportacionPrediosId, ImportacionPrediosStatus, CveFteMT) VALUES (4, 'P', 'MTULUM')");
+
+         string html = TestRoot.Submit(Page, "DLT,4", TestRoot.Request(Page, "DLT,4"), "W0001EENTER.");
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23ImportacionPredios"));
+
+         Assert.Contains("No se pudo agregar el registro.", TestRoot.Request(Page, "UPD,9"));
+      }
    }
 }
