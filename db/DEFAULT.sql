@@ -430,6 +430,7 @@ CREATE TABLE AlCatastroPoblacion (
    CveFteMT TEXT NOT NULL,
    CatastroPoblacionId INTEGER NOT NULL,
    CatastroPoblacionNombre TEXT,
+   CatastroPoblacionEDC TEXT,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId)
 );
 

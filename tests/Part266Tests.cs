@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Text;
 using System.Web;
+using GeneXus.Application;
+using GeneXus.Http;
 using Xunit;
 
 namespace GeneXus.Programs.Tests
@@ -74,6 +77,30 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23ImportacionPredios"));
 
          Assert.Contains("No se pudo agregar el registro.", TestRoot.Request(Page, "UPD,9"));
+      }
+
+      [Fact]
+      public void ACheckedLineWithAMalformedCadastralKeyIsReportedUnderItsKey()
+      {
+         // One line of the 67 columns the check reads; its key has no "-" at position 16.
+         string name = "import-" + Guid.NewGuid().ToString("N") + ".csv";
+         System.IO.File.WriteAllText(Path.Combine(TestRoot.Path, name), "\"123456789012345X01\",1,\"A\",1,1,1,1,1,\"A\",\"A\",\"A\",1,\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",1,\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",1,1,1,1,1,1,1,1,1,\"A\",\"A\",\"A\",1,1,\"A\",1,\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",\"A\",1,1,1,1,\"A\",1\n", Encoding.GetEncoding("iso-8859-1"));
+         var request = new HttpRequest("x.aspx", "http://localhost/x.aspx", "");
+         request.Cookies.Add(new HttpCookie("MT_Fuente", "MTULUM"));
+         HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+         var context = new GxContext();
+         try
+         {
+            new procedimientoverificainsertavaldatia(context).execute("MTULUM", 3, name);
+            string report = new GxWebSession(context).Get("MuestraErroresImportacionPredios");
+
+            Assert.Contains("123456789012345X01", report);
+            Assert.Contains("La posición 16 de la clave catastral debe de ser un", report);
+         }
+         finally
+         {
+            context.CloseConnections();
+         }
       }
    }
 }
