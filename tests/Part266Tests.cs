@@ -69,6 +69,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancelStoresNothing()
+      {
+         byte[] content = Encoding.GetEncoding("iso-8859-1").GetBytes("\"123456789012345-01\",2024\r\n");
+         TestRoot.SubmitFile(Page, "INS,0", TestRoot.Request(Page, "INS,0"), "W0001E'DOCANCEL'.", File, "predios.csv", content);
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23ImportacionPredios"));
+      }
+
+      [Fact]
       public void AnImportIsDeletedAndAMissingOneIsReported()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23ImportacionPredios (ImportacionPrediosId, ImportacionPrediosStatus, CveFteMT) VALUES (4, 'P', 'MTULUM')");
