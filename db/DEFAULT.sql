@@ -431,6 +431,7 @@ CREATE TABLE AlCatastroPoblacion (
    CveFteMT TEXT NOT NULL,
    CatastroPoblacionId INTEGER NOT NULL,
    CatastroPoblacionNombre TEXT,
+   CatastroPoblacionEDC TEXT,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId)
 );
 
@@ -2732,6 +2733,9 @@ CREATE TABLE AL23ImportacionPredios (
    ImportacionPrediosArchivoConstrucciones BLOB,
    ImportacionPrediosExtensionConstrucciones TEXT,
    ImportacionPrediosNombreConstrucciones TEXT,
+   ImportacionPrediosArchivoTipoInm BLOB,
+   ImportacionPrediosExtensionTipoInm TEXT,
+   ImportacionPrediosNombreTipoInm TEXT,
    CveFteMT TEXT,
    PRIMARY KEY (ImportacionPrediosId)
 );
