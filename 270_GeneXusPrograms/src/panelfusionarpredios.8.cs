@@ -59,14 +59,14 @@ namespace GeneXus.Programs {
                   if ( AV453PrimerPredioFusion )
                   {
                      GXt_char2 = AV455PrimerRegimenCondominio;
-                     new retornaregimencondominiopredio(context ).execute(  AV60FuenteDatos,  AV59ClavePredio, out  GXt_char2) ;
+                     new obtienepredioregimencondominio(context ).execute(  AV60FuenteDatos,  AV59ClavePredio, out  GXt_char2) ;
                      AV455PrimerRegimenCondominio = GXt_char2;
                      AV453PrimerPredioFusion = false;
                   }
                   else
                   {
                      GXt_char2 = AV457SegundoRegimenCondominio;
-                     new retornaregimencondominiopredio(context ).execute(  AV60FuenteDatos,  AV59ClavePredio, out  GXt_char2) ;
+                     new obtienepredioregimencondominio(context ).execute(  AV60FuenteDatos,  AV59ClavePredio, out  GXt_char2) ;
                      AV457SegundoRegimenCondominio = GXt_char2;
                      // A plain string comparison, so case or trailing-space differences count as
                      // different regimes.
