@@ -55,7 +55,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("name=\"W0001SOLICITUDDATOSESCRITURALESOBSERVACIONESBIT_0002\" value=\"REVISADA EN VENTANILLA\"", html);
          Assert.DoesNotContain("PEDRO CHI", html);
          Assert.Contains("entitymanagersolicituddatosescriturales.aspx?DLT,MTULUM,1,", html);
-         Assert.DoesNotContain("entitymanagersolicituddatosescriturales.aspx?UPD,MTULUM,2,", html);
+         Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "aspx\\?UPD,"));
       }
 
       [Fact]
