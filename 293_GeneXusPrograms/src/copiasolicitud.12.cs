@@ -289,10 +289,10 @@ namespace GeneXus.Programs
 			// they keep their earlier values.
 			if ( ( AnyError1 == 0 ) && ( AnyError1199 == 0 ) )
 			{
-				A1200SolicitudDetalleFteIngDes = T005F2_A1200SolicitudDetalleFteIngDes[0];
-				n1200SolicitudDetalleFteIngDes = T005F2_n1200SolicitudDetalleFteIngDes[0];
-				A1203SolicitudDetalleFteIngTipo = T005F2_A1203SolicitudDetalleFteIngTipo[0];
-				n1203SolicitudDetalleFteIngTipo = T005F2_n1203SolicitudDetalleFteIngTipo[0];
+				A1200SolicitudDetalleFteIngDes = T005F4_A1200SolicitudDetalleFteIngDes[0];
+				n1200SolicitudDetalleFteIngDes = T005F4_n1200SolicitudDetalleFteIngDes[0];
+				A1203SolicitudDetalleFteIngTipo = T005F4_A1203SolicitudDetalleFteIngTipo[0];
+				n1203SolicitudDetalleFteIngTipo = T005F4_n1203SolicitudDetalleFteIngTipo[0];
 			}
 			pr_telsalia.close(2);
 			// Both flags accept only "N" or "S". An empty value counts as out of range.
