@@ -796,7 +796,13 @@ CREATE TABLE XIPAISES (
 CREATE TABLE XIENTIDADESFEDERATIVAS (
    CvePais,
    CveEntidadFederativa,
-   NombreEntidadFederativa
+   NombreEntidadFederativa,
+   NombreOficialEntidadFederativa,
+   NombrePopularEntidadFederativa,
+   AbreviaturaEntidadFederativa,
+   ReferenciaEntidadFederativa01,
+   ReferenciaEntidadFederativa02,
+   ReferenciaEntidadFederativa03
 );
 
 -- Businesses, ZOFEMAT files and operating licences, by the municipality they lie in (ugmunicipios' delete checks).
