@@ -523,10 +523,74 @@ CREATE TABLE TRACATPREDIOSTIPOINMUEBLE (
 CREATE TABLE TRACATPREDIOSDIVISION (
    TraPredioId INTEGER NOT NULL,
    TraCatPrediosDivisionId INTEGER NOT NULL,
+   TraCatPrediosDivCveCatastral TEXT,
+   TraCatPrediosDivFechaAlta TEXT,
+   TraCatPrediosDivEjercicio INTEGER,
+   TraCatPrediosDivTipoPredio TEXT,
+   TraCatPrediosDivCatastroPob INTEGER,
+   TraCatPrediosDivLocalidadId TEXT,
+   TraCatPrediosDivisionColoniaId TEXT,
+   TraCatPrediosDivCodigoPostal INTEGER,
+   TraCatPrediosDivCallePredio TEXT,
+   TraCatPrediosDivNumExt TEXT,
+   TraCatPrediosDivNumInt TEXT,
+   TraCatPrediosDivEntreCalle TEXT,
+   TraCatPrediosDivYCalle TEXT,
+   TraCatPrediosDivCoefUrbComun REAL,
+   TraCatPrediosDivPobSectorId TEXT,
+   TraCatPrediosDivPobZonaId TEXT,
+   TraCatPrediosDivAreaTotal REAL,
+   TraCatPrediosDivCalculoAuto TEXT,
+   TraCatPrediosDivTerrenoImp REAL,
+   TraCatPrediosDivConstruccionImp REAL,
+   TraCatPrediosDivCatastralImp REAL,
+   TraCatPrediosDivCoefZonaId INTEGER,
+   TraCatPrediosDivCoefUbicacionId INTEGER,
+   TraCatPrediosDivCoefFrenteId INTEGER,
+   TraCatPrediosDivCoefSupId INTEGER,
+   TraCatPrediosDivCoefUrbaId INTEGER,
+   TraCatPrediosDivCoefTipoZonaId INTEGER,
+   TraCatPrediosDivUbiComercial TEXT,
    PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId)
 );
 CREATE TABLE TRACATPREDIOSFUSIONAR (
    TraPredioId INTEGER NOT NULL,
    TraCatPrediosFusionarClave TEXT NOT NULL,
    PRIMARY KEY (TraPredioId, TraCatPrediosFusionarClave)
+);
+
+-- part 299
+-- The boundaries, services, uses and buildings of one division of a cadastral pre-request
+-- (tracatprediosdivision).
+CREATE TABLE TRACATPREDIOSDIVISIONCOLINDANCIAS (
+   TraPredioId INTEGER NOT NULL,
+   TraCatPrediosDivisionId INTEGER NOT NULL,
+   TraCatPreDivOrientacionGeo TEXT NOT NULL,
+   TraCatPreDivMedidadMts REAL,
+   TraCatPreDivDesColindancia TEXT,
+   PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId, TraCatPreDivOrientacionGeo)
+);
+CREATE TABLE TRACATPREDIOSDIVISIONSERVICIOS (
+   TraPredioId INTEGER NOT NULL,
+   TraCatPrediosDivisionId INTEGER NOT NULL,
+   TraCatPreDivServicioId INTEGER NOT NULL,
+   PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId, TraCatPreDivServicioId)
+);
+CREATE TABLE TRACATPREDIOSDIVISIONUSOSDESTINO (
+   TraPredioId INTEGER NOT NULL,
+   TraCatPrediosDivisionId INTEGER NOT NULL,
+   TraCatPreDivTipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId, TraCatPreDivTipoInmuebleId)
+);
+CREATE TABLE TRACATPREDIOSDIVISIONCONSTRUCCIONES (
+   TraPredioId INTEGER NOT NULL,
+   TraCatPrediosDivisionId INTEGER NOT NULL,
+   TraCatPreDivConsId INTEGER NOT NULL,
+   TraCatPreDivTipoInmCons INTEGER,
+   TraCatPreDivEstructuraEdoCons TEXT,
+   TraCatPreDivAreaCons REAL,
+   TraCatPreDivEdadTotalInm INTEGER,
+   TraCatPreDivEdadTransInm INTEGER,
+   TraCatPreDivClaseCons TEXT,
+   PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId, TraCatPreDivConsId)
 );
