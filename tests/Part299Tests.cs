@@ -97,5 +97,33 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("No se pudo agregar el registro.", html);
       }
+
+      [Fact]
+      public void CancelGoesBackWithoutSaving()
+      {
+         string html = TestRoot.Submit(Page, "UPD,7,1", TestRoot.Request(Page, "UPD,7,1"), "E'DOCANCEL'.", "TRACATPREDIOSDIVCALLEPREDIO", "CALLE 99");
+
+         Assert.Contains("Object moved", html);
+         Assert.Equal("CALLE 20", TestRoot.Scalar(Store, "SELECT TraCatPrediosDivCallePredio FROM TRACATPREDIOSDIVISION WHERE TraPredioId = 7 AND TraCatPrediosDivisionId = 1"));
+      }
+
+      [Fact]
+      public void ADateBeforeTheRangeIsRefused()
+      {
+         string html = TestRoot.Submit(Page, "UPD,7,1", TestRoot.Request(Page, "UPD,7,1"), "EENTER.", "TRACATPREDIOSDIVFECHAALTA", "01/01/1700");
+
+         Assert.Contains("Campo Fecha de alta fuera de rango", html);
+         Assert.Equal("2026-03-01", TestRoot.Scalar(Store, "SELECT substr(TraCatPrediosDivFechaAlta, 1, 10) FROM TRACATPREDIOSDIVISION WHERE TraPredioId = 7 AND TraCatPrediosDivisionId = 1"));
+      }
+
+      [Fact]
+      public void TheLookupOfThePreRequestAnswersWhetherItExists()
+      {
+         string found = TestRoot.Request(Page, "gxajaxExecAct_gxLoad_15,7");
+
+         Assert.Contains("new Array( new Array())", found);
+         Assert.DoesNotContain("101", found);
+         Assert.Contains("new Array( new Array(),101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_15,99"));
+      }
    }
 }
