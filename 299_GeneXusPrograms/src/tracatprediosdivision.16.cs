@@ -204,8 +204,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The division's own fields, one row each (label and field); the grids that follow are
-      /// drawn by wb_table3_12_6G257e.
+      /// The division's own fields, one row each (label and field); wb_table3_12_6G257e then
+      /// closes the section, draws the grids and closes the data-area table.
       /// </summary>
       protected void wb_table3_12_6G257( bool wbgen )
       {
@@ -595,11 +595,6 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
             context.WriteHtmlText( "</table>") ;
-            context.WriteHtmlText( "</div>") ;
-            context.WriteHtmlText( "</td>") ;
-            context.WriteHtmlText( "</tr>") ;
-            context.WriteHtmlText( "<tr>") ;
-            context.WriteHtmlText( "<td>") ;
             wb_table3_12_6G257e( true) ;
          }
          else
@@ -613,10 +608,6 @@ namespace GeneXus.Programs {
       {
          if ( wbgen )
          {
-            context.WriteHtmlText( "</td>") ;
-            context.WriteHtmlText( "</tr>") ;
-            context.WriteHtmlText( "</tbody>") ;
-            context.WriteHtmlText( "</table>") ;
             wb_table2_175_6G257( true) ;
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
