@@ -2926,8 +2926,11 @@ CREATE TABLE SolicitudDatosEscriturales (
 
 CREATE TABLE SolicitudModDomicilioAntes (
    CveFteMT TEXT,
-   SolicitudModDomicilioAntesId TEXT,
-   PredioId INTEGER
+   SolicitudModDomicilioAntesId INTEGER,
+   PredioId INTEGER,
+   PredioSubtipoId INTEGER,
+   SolicitudModDomicilioAntesStatus TEXT,
+   SolicitudModDomicilioAntes TEXT
 );
 
 CREATE TABLE SolicitudModPropietarioAntes (

@@ -182,7 +182,15 @@ namespace GeneXus.WebControls
                string shown = Convert.ToString(At(2));
                bool enabled = On(At(14));
                if (!enabled)
-                  return HttpUtility.HtmlEncode(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + Hidden();
+               {
+                  // A read-only value whose click raises its row's event by script (as a prompt's
+                  // choice, 'EENTER.0003') posts the form with that event, as the buttons do.
+                  string evt = RowEvent();
+                  string text = HttpUtility.HtmlEncode(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown));
+                  if (evt.Length > 0)
+                     return "<button type=\"submit\" name=\"_EventName\" value=\"" + H(evt) + "\">" + text + "</button>" + Hidden();
+                  return text + Hidden();
+               }
                return "<input type=\"text\" name=\"" + H(Name) + "\" value=\"" + H(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown)) + "\"/>"
                   + ChangeFlag(StringUtil.RTrim(string.IsNullOrEmpty(shown) ? Value : shown));
             }
