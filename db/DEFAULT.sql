@@ -2858,10 +2858,11 @@ CREATE TABLE ConstanciaNoAdeudo (
 CREATE TABLE PredioCambioPropietario (
    CveFteMT TEXT,
    PredioId INTEGER,
-   PredioCambioPropietarioId TEXT,
+   PredioCambioPropietarioId INTEGER,
    PredioCambioPropietarioDatosEscriturales TEXT,
    PredioCambioPropietarioVigInicial DATE,
-   PredioCambioPropietarioUltimoValor NUMERIC
+   PredioCambioPropietarioUltimoValor NUMERIC,
+   PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId)
 );
 
 CREATE TABLE PredioEdoCuentaBasura (
@@ -3418,6 +3419,13 @@ CREATE TABLE PredioCambioPropietarioPropietarios (
    PredioCambioPropietarioId INTEGER NOT NULL,
    PredioCambioPropietarios INTEGER NOT NULL,
    CvePersona INTEGER,
+   PredioCambioPropietariosPorcentajePosesion NUMERIC,
+   PredioCambioPropietariosPrincipal INTEGER,
+   PredioCambioPropietariosNombre TEXT,
+   PredioCambioPropietariosNumExt TEXT,
+   PredioCambioPropietariosNumInt TEXT,
+   PredioCambioPropietariosCalle TEXT,
+   PredioCambioPropietariosCodigoPostal INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
 );
 -- part 113

@@ -506,7 +506,7 @@ namespace GeneXus.Programs
 
       protected void AfterConfirm1L72( )
       {
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A476PredioCambioPropietarioId == 0 ) )
          {
             GXt_int23 = A476PredioCambioPropietarioId;
             // GXt_int23 is an out argument, so the value assigned to it just before is replaced by
@@ -560,7 +560,7 @@ namespace GeneXus.Programs
 
       protected void AddRow1L72( )
       {
-         nGXsfl_44_idx = (int)(nGXsfl_44_idx+1) ;
+         nGXsfl_44_idx = (short)(nGXsfl_44_idx+1) ;
          // The grid row index is zero-padded to four digits. For example, row 7 becomes "0007" and
          // gives control names like PREDIOCAMBIOPROPIETARIOS_0007.
          sGXsfl_44_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_44_idx), 4, 0), 4, "0")
