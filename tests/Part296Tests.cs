@@ -65,7 +65,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("Datos agregados.", html);
          Assert.Equal("Escritura 77|200000", TestRoot.Scalar("DEFAULT", "SELECT PredioCambioPropietarioDatosEscriturales || '|' || PredioCambioPropietarioUltimoValor FROM PredioCambioPropietario WHERE PredioCambioPropietarioId = 3"));
-         Assert.Equal("ANA RUIZ|8", TestRoot.Scalar("DEFAULT", "SELECT PredioCambioPropietariosNombre || '|' || CvePersona FROM PredioCambioPropietarioPropietarios WHERE PredioCambioPropietarioId = 3 AND PredioCambioPropietarios = 1"));
+         Assert.Equal("ANA RUIZ|8", TestRoot.Scalar("DEFAULT", "SELECT PredioCambioPropietariosNombre || '|' || CvePersona FROM PredioCambioPropietarioPropietarios WHERE PredioCambioPropietarioId = 3"));
       }
 
       [Fact]

@@ -20,7 +20,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+            if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A476PredioCambioPropietarioId == 0 ) )
             {
                // A temporary insert id, one above the previous value. For example, O476 = 4 gives
                // 5. AfterConfirm1L72 overwrites it with the value actually stored.
