@@ -2877,10 +2877,11 @@ CREATE TABLE ConstanciaNoAdeudo (
 CREATE TABLE PredioCambioPropietario (
    CveFteMT TEXT,
    PredioId INTEGER,
-   PredioCambioPropietarioId TEXT,
+   PredioCambioPropietarioId INTEGER,
    PredioCambioPropietarioDatosEscriturales TEXT,
    PredioCambioPropietarioVigInicial DATE,
-   PredioCambioPropietarioUltimoValor NUMERIC
+   PredioCambioPropietarioUltimoValor NUMERIC,
+   PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId)
 );
 
 CREATE TABLE PredioEdoCuentaBasura (
@@ -3440,6 +3441,13 @@ CREATE TABLE PredioCambioPropietarioPropietarios (
    PredioCambioPropietarioId INTEGER NOT NULL,
    PredioCambioPropietarios INTEGER NOT NULL,
    CvePersona INTEGER,
+   PredioCambioPropietariosPorcentajePosesion NUMERIC,
+   PredioCambioPropietariosPrincipal INTEGER,
+   PredioCambioPropietariosNombre TEXT,
+   PredioCambioPropietariosNumExt TEXT,
+   PredioCambioPropietariosNumInt TEXT,
+   PredioCambioPropietariosCalle TEXT,
+   PredioCambioPropietariosCodigoPostal INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
 );
 -- part 113
