@@ -10,7 +10,7 @@ using GeneXus.WebControls;
 using System.Web.UI;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
-   public class verificaimportaconciliaciontallaren : GXProcedure
+   public partial class verificaimportaconciliaciontallaren : GXProcedure
    {
       public verificaimportaconciliaciontallaren( )
       {

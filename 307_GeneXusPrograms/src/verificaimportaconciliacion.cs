@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// record but not yet marked paid, updates its state, builds the payment package, reprints the
    /// receipt and emails it.
    /// </summary>
-   public class verificaimportaconciliacion : GXProcedure
+   public partial class verificaimportaconciliacion : GXProcedure
    {
       public verificaimportaconciliacion( )
       {
