@@ -46,7 +46,8 @@ namespace GeneXus.Mail
             .Append("; charset=utf-8\r\n\r\n").Append(html ? message.HTMLText : message.Text).Append("\r\n");
          foreach (string file in message.Attachments)
          {
-            string path = Path.IsPathRooted(file) ? file : Path.Combine(Config.RootPath, file);
+            // A relative name written with Windows separators (".\\ReportePDF\\x.pdf") names the same file under the root.
+            string path = Path.IsPathRooted(file) ? file : Path.Combine(Config.RootPath, file.Replace('\\', Path.DirectorySeparatorChar));
             if (!File.Exists(path)) { SetError(21, "Attachment not found: " + file); return; }
             eml.Append("--").Append(boundary).Append("\r\nContent-Type: application/octet-stream; name=\"")
                .Append(Path.GetFileName(path)).Append("\"\r\nContent-Transfer-Encoding: base64\r\n\r\n")

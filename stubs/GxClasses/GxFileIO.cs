@@ -35,7 +35,8 @@ namespace GeneXus.Utils
          }
          reader = new StreamReader(path, enc, true);
          this.recordLength = recordLength;
-         this.fieldDelimiter = fieldDelimiter ?? "";
+         // "\\t" (a backslash and a t, as the programs write it) is the tab, as the runtime reads it.
+         this.fieldDelimiter = (fieldDelimiter ?? "").Replace("\\t", "\t");
          this.stringDelimiter = stringDelimiter ?? "";
          record = null;
          return 0;
