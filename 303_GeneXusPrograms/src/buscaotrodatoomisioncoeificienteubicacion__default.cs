@@ -1,0 +1,53 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The location coefficient of a data source and year flagged as default in AL23CoeficienteUbicacion.
+   /// </summary>
+   public class buscaotrodatoomisioncoeificienteubicacion__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+         };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP001D2;
+            prmP001D2 = new Object[] {
+            new ParDef("@AV8CveFteMT",GXType.NChar,10,0) ,
+            new ParDef("@AV9CveEjeMT",GXType.Int16,4,0)
+            };
+            def = new CursorDef[1];
+            def[0] = new CursorDef("P001D2", "SELECT TOP 1 [CveFteMT], [CveEjeMT], [CoeficienteUbicacionId], [CoeficienteUbicacionIDO] FROM [AL23CoeficienteUbicacion] WITH (NOLOCK) WHERE ([CveFteMT] = @AV8CveFteMT and [CveEjeMT] = @AV9CveEjeMT) AND ([CoeficienteUbicacionIDO] = 'S') ORDER BY [CveFteMT], [CveEjeMT], [CoeficienteUbicacionId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP001D2,1, GxCacheFrequency.OFF ,false,true );
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+            case 0 :
+               ((string[]) buf[0])[0] = rslt.getString(1, 10);
+               ((short[]) buf[1])[0] = rslt.getShort(2);
+               ((int[]) buf[2])[0] = rslt.getInt(3);
+               ((string[]) buf[3])[0] = rslt.getString(4, 1);
+               return;
+         }
+      }
+
+   }
+
+}
