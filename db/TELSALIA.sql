@@ -363,6 +363,12 @@ CREATE TABLE TESPAGOINFRACCIONTRANSITOFTEINGMOV (
    SPagoInfraccionTransitoId INTEGER NOT NULL,
    SPagoInfraccionTransitoFuenteIngresoMovId INTEGER NOT NULL,
    CveFteIng INTEGER,
+   SPagoInfraccionTransitoCantidad INTEGER,
+   SPagoInfraccionTransitoImporte REAL,
+   SPagoInfraccionTransitoProtege TEXT,
+   SPagoInfraccionTransitoEjercicio INTEGER,
+   SPagoInfraccionTransitoPeriodo INTEGER,
+   SPagoInfraccionTransitoPrincipalId INTEGER,
    PRIMARY KEY (CveFteMT, SPagoInfraccionTransitoId, SPagoInfraccionTransitoFuenteIngresoMovId)
 );
 

@@ -1329,7 +1329,7 @@ namespace GeneXus.Programs {
       private string lblTextblock5_Jsonclick ;
       private bool n2140SPagoInfraccionTransitoFuenteIngresoDescripcion ;
       private short nBlankRcdCount221 ;
-      private short nBlankRcdUsr221 ;
+      private short nBlankRcdUsr221=5 ;
       private short nGXsfl_40_idx=1 ;
       private short nIsMod_221 ;
       private short nKeyPressed ;
