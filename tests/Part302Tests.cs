@@ -105,6 +105,31 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CheckValidatesThePaymentWithoutSavingIt()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "ECHECK.", "CVEFTEMT", "MTULUM", "SPAGOINFRACCIONTRANSITOID", "3",
+            "INFRACCIONTRANSITOSERIEID", "A", "INFRACCIONTRANSITOFOLIOID", "5", "SPAGOINFRACCIONTRANSITOFUENTEINGRESOMOVID_0001", "1",
+            "SPAGOINFRACCIONTRANSITOFUENTEINGRESOID_0001", "10", "SPAGOINFRACCIONTRANSITOIMPORTE_0001", "20.00");
+
+         Assert.DoesNotContain("ErrorMessages", html);
+         Assert.Contains("name=\"SPAGOINFRACCIONTRANSITOIMPORTE_0001\" value=\"20.00\"", html);
+         Assert.Equal(0L, Count("TESPAGOINFRACCIONTRANSITO"));
+      }
+
+      [Fact]
+      public void FirstAndNextWalkThePaymentsInKeyOrder()
+      {
+         StoredPayment();
+         TestRoot.Execute("TELSALIA", "INSERT INTO TESPAGOINFRACCIONTRANSITO (CveFteMT, SPagoInfraccionTransitoId, InfraccionTransitoSerieId, InfraccionTransitoFolioId) VALUES ('MTULUM', 6, 'A', 5)");
+
+         string first = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EFIRST.");
+         Assert.Contains("name=\"SPAGOINFRACCIONTRANSITOID\" id=\"SPAGOINFRACCIONTRANSITOID\" value=\"3\"", first);
+         string next = TestRoot.Submit(Page, "", first, "ENEXT.");
+         Assert.Contains("name=\"SPAGOINFRACCIONTRANSITOID\" id=\"SPAGOINFRACCIONTRANSITOID\" value=\"6\"", next);
+         Assert.Contains("No hay m&#225;s registros.", TestRoot.Submit(Page, "", next, "ENEXT."));
+      }
+
+      [Fact]
       public void AKeyThatIsNotStoredCannotBeLoaded()
       {
          string html = Get("8");
