@@ -107,5 +107,22 @@ namespace GeneXus.Programs.Tests
          Grant("IMPREPCOPR");
          Assert.Contains("ConsultaPredios-", TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOEXPORT'."));
       }
+
+      [Fact]
+      public void TheListPagesByFifty()
+      {
+         TestRoot.Execute("DEFAULT", "WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i+1 FROM n WHERE i < 50) "
+            + "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus) SELECT 'MTULUM', 1000+i, printf('10-%03d', i), 'A' FROM n");
+
+         string first = TestRoot.Request(Page, "");
+         Assert.DoesNotContain("10-050", first);
+         Assert.Contains("10-050", TestRoot.Submit(Page, "", first, "E'DONEXT'."));
+      }
+
+      [Fact]
+      public void AFilterDateThatIsNoDateIsRefused()
+      {
+         Assert.Contains("From Predio Alta Fecha", Search("vFROMPREDIOALTAFECHA", "31/31/2024"));
+      }
    }
 }
