@@ -249,7 +249,7 @@ namespace GeneXus.Programs {
       protected void DrawFilterLabel( string sCaption )
       {
          context.WriteHtmlText( "<tr><td>") ;
-         GxWebStd.gx_label_ctrl( context, "", sCaption, "", "", "", "", "", "TextBlock_Filter", 0, "", 1, 1, 0, "HLP_MeltaNor.htm");
+         GxWebStd.gx_label_ctrl( context, "", sCaption, "", "", "", "", "", "TextBlock_Filter", 0, "", 1, 1, 0, "HLP_WWPredioCatastro23.htm");
          context.WriteHtmlText( "</td><td>") ;
       }
 
