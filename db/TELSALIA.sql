@@ -2056,3 +2056,15 @@ CREATE TABLE TLTRAMITEPARAMETRO (
    ParametroTipo TEXT,
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, ParametroId)
 );
+-- part 294
+CREATE TABLE ALMANZANACALLES (
+   CveFteMT TEXT NOT NULL,
+   CveMunicipio TEXT NOT NULL,
+   CveLocalidad TEXT NOT NULL,
+   RegionId INTEGER NOT NULL,
+   ManzanaId INTEGER NOT NULL,
+   CalleId INTEGER NOT NULL,
+   CalleNombre TEXT,
+   ManzanaCallePrecio NUMERIC,
+   PRIMARY KEY (CveFteMT, CveMunicipio, CveLocalidad, RegionId, ManzanaId, CalleId)
+);
