@@ -49,7 +49,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ALoadedBlockShowsItsStreetsIsUpdatedAndThenDeletedWithThem()
+      public void ALoadedBlockShowsItsStreetsHasThemChangedAndIsThenDeletedWithThem()
       {
          Save("MTULUM", "7");
 
@@ -57,9 +57,9 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("name=\"CALLENOMBRE_0001\" value=\"Av. Tulum\"", shown);
          Assert.Contains("name=\"CALLENOMBRE_0002\" value=\"Calle 4\"", shown);
 
-         string updated = TestRoot.Submit(Page, "", shown, "EENTER.", "MANZANACALLEPRECIO_0002", "950");
+         string updated = TestRoot.Submit(Page, "", shown, "EENTER.", "MANZANACALLEPRECIO_0002", "950", "nRcdDeleted_60_0001", "1");
          Assert.Contains("Datos actualizados.", updated);
-         Assert.Equal("950", TestRoot.Scalar("TELSALIA", "SELECT ManzanaCallePrecio FROM ALMANZANACALLES WHERE CalleId = 11").ToString());
+         Assert.Equal("11:950", TestRoot.Scalar("TELSALIA", "SELECT group_concat(CalleId || ':' || ManzanaCallePrecio) FROM ALMANZANACALLES").ToString());
 
          string deleted = TestRoot.Submit(Page, "", Get("7"), "EDELETE.");
          Assert.Contains("Datos eliminados.", deleted);
