@@ -10,8 +10,9 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the list of requests for a property's deed data that the other pieces call and
-   /// do not hold (written after 223's wwsolicitudmodificaciondatosaplicar): the request entry
+   /// The members of Vallelix's list of requests for a property's deed data that the given pieces
+   /// call and do not hold (ported by name from 248's wwsolicituddatosescriturales, its events
+   /// numbered one higher, grid 65): the request entry
    /// (constructors, webExecute inside the master page k2bwwmasterpage3), the combos (PAHB2), the
    /// event dispatch (EVTHB2), the drawing of the page, its toolbar, filters, grid rows, pager and
    /// task combo (WBHB0, wb_table3_15_HB2, wb_table4_44_HB2, sendrow_652) and the fields the pieces
@@ -19,8 +20,9 @@ namespace GeneXus.Programs {
    /// event and the posted values), DispatchEvents (the posted event), then the page's form around
    /// RenderHtmlContent, which refreshes and loads the grid (RFHB2, which draws the page with WBHB0
    /// once the rows are in). The images of the page raise their events as buttons:
-   /// REFRESH, INSERT.CLICK, FIRST.CLICK, PREVIOUS.CLICK, NEXT.CLICK, LAST.CLICK,
-   /// VORDEREDBY.CLICK and BUTTONDISPARETAREAS.CLICK (the task chosen in vTAREAS).
+   /// REFRESH, INSERT.CLICK, EXPORT.CLICK, FIRST.CLICK, PREVIOUS.CLICK, NEXT.CLICK, LAST.CLICK,
+   /// VORDEREDBY.CLICK and BUTTONDISPARETAREAS.CLICK (the task chosen in vTAREAS). The filters are
+   /// the request number, status and cadastral key (vSUBTIPOPREDIODATOSESCCVECATASTRAL).
    /// </summary>
    public partial class wwsolicituddatosescrituralgarvivik : GXDataArea, IRequiresSessionState
    {
@@ -174,7 +176,7 @@ namespace GeneXus.Programs {
 
       public override string GetPgmname( )
       {
-         return "WWSolicitudDatosEscriturales" ;
+         return "WWSolicitudDatosEscrituralgarviVik" ;
       }
 
       public override string GetPgmdesc( )
@@ -209,6 +211,10 @@ namespace GeneXus.Programs {
                      Rfr0gs = true;
                   }
                   if ( StringUtil.StrCmp(cgiGet( "GXH_vSOLICITUDDATOSESCRITURALESSTATUS"), AV8SolicitudDatosEscrituralesStatus) != 0 )
+                  {
+                     Rfr0gs = true;
+                  }
+                  if ( StringUtil.StrCmp(cgiGet( "GXH_vSUBTIPOPREDIODATOSESCCVECATASTRAL"), AV9SubtipoPredioDatosEscCveCatastral) != 0 )
                   {
                      Rfr0gs = true;
                   }
@@ -265,10 +271,15 @@ namespace GeneXus.Programs {
                         /* Execute user event: E18HB2 */
                         E18HB2 ();
                      }
-                     else if ( StringUtil.StrCmp(sEvt, "BUTTONDISPARETAREAS.CLICK") == 0 )
+                     else if ( StringUtil.StrCmp(sEvt, "EXPORT.CLICK") == 0 )
                      {
                         /* Execute user event: E19HB2 */
                         E19HB2 ();
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "BUTTONDISPARETAREAS.CLICK") == 0 )
+                     {
+                        /* Execute user event: E20HB2 */
+                        E20HB2 ();
                      }
                   }
                }
@@ -339,7 +350,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The toolbar: the order combo with its button, the refresh and the new-request buttons.</summary>
+      /// <summary>The toolbar: the order combo with its button, the export, refresh and new-request buttons.</summary>
       protected void wb_table3_15_HB2( bool wbgen )
       {
          if ( wbgen )
@@ -349,6 +360,7 @@ namespace GeneXus.Programs {
             GxWebStd.gx_label_ctrl( context, lblK2bgridorder_Internalname, "Ordenar por", "", "", lblK2bgridorder_Jsonclick, "", "", "TextBlock_OrderedBy", 0, "", 1, 1, 0, "HLP_WWSolicitudDatosEscrituralgarviVik.htm");
             GxWebStd.gx_combobox_ctrl1( context, cmbavOrderedby, cmbavOrderedby_Internalname, StringUtil.Str( (decimal)(AV10OrderedBy), 4, 0), 1, cmbavOrderedby_Jsonclick, 0, "", "int", "", 1, 1, 0, 0, 0, "em", 0, "", "", "Attribute_OrderedBy", "", "", true, "HLP_WWSolicitudDatosEscrituralgarviVik.htm");
             GxWebStd.gx_button_ctrl( context, tblK2btableorderbycontainer_Internalname, "", "Ordenar", "", 5, "", "", "", "Image_Action", 1, 1, "standard", "EVORDEREDBY.CLICK.");
+            GxWebStd.gx_button_ctrl( context, imgExport_Internalname, "", imgExport_Tooltiptext, imgExport_Jsonclick, 5, imgExport_Tooltiptext, "", "", "Image_Action", 1, 1, "standard", "EEXPORT.CLICK.");
             GxWebStd.gx_button_ctrl( context, imgRefresh_Internalname, "", imgRefresh_Tooltiptext, imgRefresh_Jsonclick, 5, imgRefresh_Tooltiptext, "", "", "Image_Action", 1, 1, "standard", "EREFRESH.");
             GxWebStd.gx_button_ctrl( context, imgInsert_Internalname, "", imgInsert_Tooltiptext, imgInsert_Jsonclick, 5, imgInsert_Tooltiptext, "", "", "Image_Action", imgInsert_Visible, 1, "standard", "EINSERT.CLICK.");
             context.WriteHtmlText( "</td></tr>") ;
@@ -401,8 +413,6 @@ namespace GeneXus.Programs {
             AddGridColumn( "Nombre", 1) ;
             AddGridColumn( "Dirección", 1) ;
             AddGridColumn( "Dirección de la persona", 0) ;
-            AddGridColumn( "Tipo de documento", 0) ;
-            AddGridColumn( "Documento", 1) ;
             AddGridColumn( "Número", 1) ;
             AddGridColumn( "Volumen", 1) ;
             AddGridColumn( "Tomo", 1) ;
@@ -411,6 +421,9 @@ namespace GeneXus.Programs {
             AddGridColumn( "Propietario del predio", 1) ;
             AddGridColumn( "Serie del recibo", 1) ;
             AddGridColumn( "Folio del recibo", 1) ;
+            AddGridColumn( "Usuario alta", 1) ;
+            AddGridColumn( "Usuario autoriza", 1) ;
+            AddGridColumn( "Fecha autoriza", 1) ;
             GxWebStd.gx_hidden_field( context, "GridContainerData", GridContainer.ToJavascriptSource());
             context.WriteHtmlText( "</div>") ;
             GxWebStd.gx_table_start( context, tblK2btablewwpagingcontainer_Internalname, tblK2btablewwpagingcontainer_Internalname, "", "Table_Paging", 0, "", "", 0, 0, "", "", 0);
@@ -497,6 +510,9 @@ namespace GeneXus.Programs {
             AddGridEdit( edtSolicitudDatosEscNombrePerPred_Internalname, StringUtil.RTrim( A2255SolicitudDatosEscNombrePerPred), edtSolicitudDatosEscNombrePerPred_Jsonclick) ;
             AddGridEdit( edtSolicitudDatosEscrituralesReciboSerie_Internalname, StringUtil.RTrim( A2253SolicitudDatosEscrituralesReciboSerie), edtSolicitudDatosEscrituralesReciboSerie_Jsonclick) ;
             AddGridEdit( edtSolicitudDatosEscrituralesReciboFolio_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2254SolicitudDatosEscrituralesReciboFolio), 10, 0, ".", "")), edtSolicitudDatosEscrituralesReciboFolio_Jsonclick) ;
+            AddGridEdit( edtSolicitudDatosEscrituralesUsuarioAlta_Internalname, StringUtil.RTrim( A2420SolicitudDatosEscrituralesUsuarioAlta), edtSolicitudDatosEscrituralesUsuarioAlta_Jsonclick) ;
+            AddGridEdit( edtSolicitudDatosEscrituralesUsuarioAutoriza_Internalname, StringUtil.RTrim( A2442SolicitudDatosEscrituralesUsuarioAutoriza), edtSolicitudDatosEscrituralesUsuarioAutoriza_Jsonclick) ;
+            AddGridEdit( edtSolicitudDatosEscrituralesFechaAutoriza_Internalname, context.localUtil.TToC( A2443SolicitudDatosEscrituralesFechaAutoriza, 10, 8, 0, 3, "/", ":", " "), edtSolicitudDatosEscrituralesFechaAutoriza_Jsonclick) ;
             GridContainer.AddRow(GridRow);
             nGXsfl_65_idx = (short)(((subGrid_Islastpage==1)&&(nGXsfl_65_idx+1>subGrid_Recordsperpage( ))) ? 1 : nGXsfl_65_idx+1);
             sGXsfl_65_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_65_idx), 4, 0), 4, "0");
@@ -523,6 +539,9 @@ namespace GeneXus.Programs {
             edtSolicitudDatosEscNombrePerPred_Internalname = "SOLICITUDDATOSESCNOMBREPERPRED_"+sGXsfl_65_idx;
             edtSolicitudDatosEscrituralesReciboSerie_Internalname = "SOLICITUDDATOSESCRITURALESRECIBOSERIE_"+sGXsfl_65_idx;
             edtSolicitudDatosEscrituralesReciboFolio_Internalname = "SOLICITUDDATOSESCRITURALESRECIBOFOLIO_"+sGXsfl_65_idx;
+            edtSolicitudDatosEscrituralesUsuarioAlta_Internalname = "SOLICITUDDATOSESCRITURALESUSUARIOALTA_"+sGXsfl_65_idx;
+            edtSolicitudDatosEscrituralesUsuarioAutoriza_Internalname = "SOLICITUDDATOSESCRITURALESUSUARIOAUTORIZA_"+sGXsfl_65_idx;
+            edtSolicitudDatosEscrituralesFechaAutoriza_Internalname = "SOLICITUDDATOSESCRITURALESFECHAAUTORIZA_"+sGXsfl_65_idx;
          }
          /* End function sendrow_652 */
       }
@@ -627,9 +646,9 @@ namespace GeneXus.Programs {
 
       protected void S112( )
       {
-         /* 'SETTRNCONTEXT' Routine */
+         /* 'INITWEB' Routine */
          AV18TrnContext = new SdtK2BTrnContext(context);
-         AV18TrnContext.gxTpr_Transactionname = "SolicitudDatosEscriturales";
+         AV18TrnContext.gxTpr_Transactionname = "SolicitudDatosEscrituralgarviVik";
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV18TrnContext", AV18TrnContext);
          // The caller URL keeps the query string so that returning from the form restores this
          // page with the same parameters.
@@ -699,6 +718,22 @@ namespace GeneXus.Programs {
       }
 
       protected void E19HB2( )
+      {
+         /* Export_Click Routine */
+         // The export takes the filters and order shown; it answers with the written file's
+         // name, which the browser is sent to, or with a message.
+         new exportwwsolicituddatosescrituralgarvivik(context ).execute(  AV7SolicitudDatosEscrituralesID,  AV8SolicitudDatosEscrituralesStatus,  AV9SubtipoPredioDatosEscCveCatastral,  AV10OrderedBy, out  AV28ExcelFilename, out  AV29ErrorMessage) ;
+         if ( StringUtil.StrCmp(AV28ExcelFilename, "") != 0 )
+         {
+            context.wjLoc = formatLink(AV28ExcelFilename) ;
+         }
+         else
+         {
+            GX_msglist.addItem(AV29ErrorMessage);
+         }
+      }
+
+      protected void E20HB2( )
       {
          // AV24Tareas selects the action: 1 applies and 2 cancels. Any other value does
          // nothing.
@@ -847,6 +882,9 @@ namespace GeneXus.Programs {
             edtSolicitudDatosEscNombrePerPred_Internalname = "SOLICITUDDATOSESCNOMBREPERPRED_"+sGXsfl_65_fel_idx ;
             edtSolicitudDatosEscrituralesReciboSerie_Internalname = "SOLICITUDDATOSESCRITURALESRECIBOSERIE_"+sGXsfl_65_fel_idx ;
             edtSolicitudDatosEscrituralesReciboFolio_Internalname = "SOLICITUDDATOSESCRITURALESRECIBOFOLIO_"+sGXsfl_65_fel_idx ;
+            edtSolicitudDatosEscrituralesUsuarioAlta_Internalname = "SOLICITUDDATOSESCRITURALESUSUARIOALTA_"+sGXsfl_65_fel_idx ;
+            edtSolicitudDatosEscrituralesUsuarioAutoriza_Internalname = "SOLICITUDDATOSESCRITURALESUSUARIOAUTORIZA_"+sGXsfl_65_fel_idx ;
+            edtSolicitudDatosEscrituralesFechaAutoriza_Internalname = "SOLICITUDDATOSESCRITURALESFECHAAUTORIZA_"+sGXsfl_65_fel_idx ;
             AV27Selected = StringUtil.StrToBool( cgiGet( chkavSelected_Internalname));
             // The display, update and delete cells are images. Their posted value is read under
             // the control name with a "GXimg" prefix, not under the bare name.
@@ -987,6 +1025,9 @@ namespace GeneXus.Programs {
             edtSolicitudDatosEscNombrePerPred_Internalname = "SOLICITUDDATOSESCNOMBREPERPRED_"+sGXsfl_65_idx ;
             edtSolicitudDatosEscrituralesReciboSerie_Internalname = "SOLICITUDDATOSESCRITURALESRECIBOSERIE_"+sGXsfl_65_idx ;
             edtSolicitudDatosEscrituralesReciboFolio_Internalname = "SOLICITUDDATOSESCRITURALESRECIBOFOLIO_"+sGXsfl_65_idx ;
+            edtSolicitudDatosEscrituralesUsuarioAlta_Internalname = "SOLICITUDDATOSESCRITURALESUSUARIOALTA_"+sGXsfl_65_idx ;
+            edtSolicitudDatosEscrituralesUsuarioAutoriza_Internalname = "SOLICITUDDATOSESCRITURALESUSUARIOAUTORIZA_"+sGXsfl_65_idx ;
+            edtSolicitudDatosEscrituralesFechaAutoriza_Internalname = "SOLICITUDDATOSESCRITURALESFECHAAUTORIZA_"+sGXsfl_65_idx ;
          }
          // The row index is reset to 1 whether or not any rows were read.
          nGXsfl_65_fel_idx = 1;
@@ -1078,6 +1119,7 @@ namespace GeneXus.Programs {
          cmbavOrderedby_Internalname = "vORDEREDBY";
          tblK2btableorderbycontainer_Internalname = "K2BTABLEORDERBYCONTAINER";
          tblK2btableactionstopcontainer_Internalname = "K2BTABLEACTIONSTOPCONTAINER";
+         imgExport_Internalname = "EXPORT";
          imgRefresh_Internalname = "REFRESH";
          imgInsert_Internalname = "INSERT";
          tblK2btableactionsrightcontainer_Internalname = "K2BTABLEACTIONSRIGHTCONTAINER";
@@ -1086,6 +1128,8 @@ namespace GeneXus.Programs {
          lblTextblockfiltertitle_Internalname = "TEXTBLOCKFILTERTITLE";
          lblK2bfiltertextsolicituddatosescrituralesid_Internalname = "K2BFILTERTEXTSOLICITUDDATOSESCRITURALESID";
          edtavSolicituddatosescrituralesid_Internalname = "vSOLICITUDDATOSESCRITURALESID";
+         lblK2bfiltertextsubtipoprediodatosesccvecatastral_Internalname = "K2BFILTERTEXTSUBTIPOPREDIODATOSESCCVECATASTRAL";
+         edtavSubtipoprediodatosesccvecatastral_Internalname = "vSUBTIPOPREDIODATOSESCCVECATASTRAL";
          lblK2bfiltertextsolicituddatosescrituralesstatus_Internalname = "K2BFILTERTEXTSOLICITUDDATOSESCRITURALESSTATUS";
          cmbavSolicituddatosescrituralesstatus_Internalname = "vSOLICITUDDATOSESCRITURALESSTATUS";
          tblTable4_Internalname = "TABLE4";
@@ -1120,6 +1164,9 @@ namespace GeneXus.Programs {
       public override void initialize_properties( )
       {
          init_default_properties( ) ;
+         edtSolicitudDatosEscrituralesFechaAutoriza_Jsonclick = "";
+         edtSolicitudDatosEscrituralesUsuarioAutoriza_Jsonclick = "";
+         edtSolicitudDatosEscrituralesUsuarioAlta_Jsonclick = "";
          edtSolicitudDatosEscrituralesReciboFolio_Jsonclick = "";
          edtSolicitudDatosEscrituralesReciboSerie_Jsonclick = "";
          edtSolicitudDatosEscNombrePerPred_Jsonclick = "";
@@ -1147,6 +1194,10 @@ namespace GeneXus.Programs {
          cmbavSolicituddatosescrituralesstatus.Enabled = 1;
          edtavSolicituddatosescrituralesid_Jsonclick = "";
          edtavSolicituddatosescrituralesid_Enabled = 1;
+         edtavSubtipoprediodatosesccvecatastral_Jsonclick = "";
+         edtavSubtipoprediodatosesccvecatastral_Enabled = 1;
+         imgExport_Tooltiptext = "Exportar";
+         imgExport_Jsonclick = "";
          imgPrevious_Visible = 1;
          imgFirst_Visible = 1;
          imgLast_Visible = 1;
@@ -1217,6 +1268,19 @@ namespace GeneXus.Programs {
          sDynURL = "";
          FormProcess = "";
          AV8SolicitudDatosEscrituralesStatus = "";
+         AV9SubtipoPredioDatosEscCveCatastral = "";
+         lV9SubtipoPredioDatosEscCveCatastral = "";
+         lblK2bfiltertextsubtipoprediodatosesccvecatastral_Jsonclick = "";
+         AV30AutorizarSolicitud = "";
+         AV31CancelarSolicitud = "";
+         AV28ExcelFilename = "";
+         AV29ErrorMessage = "";
+         A2420SolicitudDatosEscrituralesUsuarioAlta = "";
+         A2442SolicitudDatosEscrituralesUsuarioAutoriza = "";
+         A2443SolicitudDatosEscrituralesFechaAutoriza = (DateTime)(DateTime.MinValue);
+         edtSolicitudDatosEscrituralesUsuarioAlta_Internalname = "";
+         edtSolicitudDatosEscrituralesUsuarioAutoriza_Internalname = "";
+         edtSolicitudDatosEscrituralesFechaAutoriza_Internalname = "";
          // Both bounds of the registration date range start at DateTime.MinValue, meaning no date
          // has been chosen.
          AV5Context = new SdtK2BContext(context);
