@@ -334,12 +334,12 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The page, drawn once the rows are loaded (wbEnd 68): the title, then the outer table
+      /// The page, drawn once the rows are loaded (wbEnd 65): the title, then the outer table
       /// (wb_table2_11_HB2: toolbar, messages, filters, grid, pager and the task combo).
       /// </summary>
       protected void WBHB0( )
       {
-         if ( wbEnd == 68 )
+         if ( wbEnd == 65 )
          {
             wbEnd = 0;
             nRC_Grid = (short)(nGXsfl_65_idx-1);
