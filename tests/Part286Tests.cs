@@ -71,4 +71,80 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(3, Export(7, "", "", "").Count);
       }
    }
+
+   /// <summary>
+   /// The list of general-data change requests (wwsolicitudmodificaciondatoszenmetix): the requests of
+   /// the user's data source with their filters, export, the row action that asks to delete a new
+   /// request, and the four task buttons that hand the selected requests to the remarks window.
+   /// </summary>
+   public class Part286PageTests : IDisposable
+   {
+      const string Page = "wwsolicitudmodificaciondatoszenmetix.aspx";
+
+      public Part286PageTests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MTULUM', 77, '801-001-001'), ('MTULUM', 78, '801-001-002')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDatosGenerales (CveFteMT, SolicitudModificacionDatosGeneralesId, SubtipoPredioModificacionId, SolicitudModificacionDatosGeneralesStatus, "
+            + "SolicitudModificacionDatosGeneralesFechaCreacion, SolicitudModificacionDatosGeneralesAltaFecha, SolicitudModificacionDatosGeneralesCalle, SolicitudModificacionDatosGeneralesNumero, SolicitudModificacionDatosGeneralesCodigoPostal, SolicitudModificacionDatosGUsuarioAlta) VALUES "
+            + "('MTULUM', 1, 77, 'N', '2024-03-10', '2024-03-10', 'CALLE 10', '12', 77500, 'CATASTRO1'), "
+            + "('MTULUM', 2, 78, 'E', '2024-03-12', '2024-03-12', 'AVENIDA TULUM', '5', 77500, 'CATASTRO1'), "
+            + "('MVALLE', 3, 77, 'N', '2024-03-12', '2024-03-12', 'OTRA FUENTE', '1', 77500, 'CATASTRO1')");
+      }
+
+      public void Dispose()
+      {
+         TestRoot.Cookies = "";
+      }
+
+      static string Press(string evt, params string[] nameValues)
+      {
+         return TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), evt, nameValues);
+      }
+
+      [Fact]
+      public void TheListShowsTheRequestsOfTheUsersDataSource()
+      {
+         string html = TestRoot.Request(Page, "");
+         Assert.Contains("name=\"SOLICITUDMODIFICACIONDATOSGENERALESID_0001\" value=\"1\"", html);
+         Assert.Contains("name=\"SUBTIPOPREDIOMODIFICACIONCVECATASTRAL_0002\" value=\"801-001-002\"", html);
+         Assert.DoesNotContain("OTRA FUENTE", html);
+         Assert.Contains("entitymanagersolicitudmodificaciondatoszenmetix.aspx?DLT,MTULUM,1,", html);
+         Assert.DoesNotContain("entitymanagersolicitudmodificaciondatoszenmetix.aspx?DLT,MTULUM,2,", html);
+      }
+
+      [Fact]
+      public void SearchingByCadastralKeyKeepsOnlyTheMatchingRequests()
+      {
+         string html = Press("EENTER.", "vSUBTIPOPREDIOMODIFICACIONCVECATASTRAL", "801-001-002");
+
+         Assert.Contains("name=\"SOLICITUDMODIFICACIONDATOSGENERALESID_0001\" value=\"2\"", html);
+         Assert.DoesNotContain("SOLICITUDMODIFICACIONDATOSGENERALESID_0002", html);
+      }
+
+      [Fact]
+      public void SendingANewRequestOpensTheRemarksWindow()
+      {
+         string answer = Press("E'DOENVIARBOTON'.", "vSELECTED_0001", "true");
+
+         Assert.Contains("Object moved to <a href=\"observacionesbitacoravallelix.aspx?SMG,E,E\">", answer);
+      }
+
+      [Fact]
+      public void ATaskRefusesARequestInTheWrongStatusOrNoSelection()
+      {
+         string applying = Press("E'DOAUTORIZARBOTON'.", "vSELECTED_0001", "true");
+         Assert.Contains("No se puede(n) aplicar la(s) solicitud(es), verifique que se encuentre(n) en Status \"Enviada\"", System.Net.WebUtility.HtmlDecode(applying));
+         Assert.Contains("Error : Debe seleccionar alguna l&#237;nea", Press("E'DOCANCELARBOTON'."));
+      }
+
+      [Fact]
+      public void ExportingWritesTheListToASpreadsheet()
+      {
+         string answer = Press("E'DOEXPORT'.");
+
+         Assert.Matches("Object moved to <a href=\"[^\"]+\\.xls\">", answer);
+      }
+   }
 }

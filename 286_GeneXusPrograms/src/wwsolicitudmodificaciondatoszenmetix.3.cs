@@ -367,16 +367,32 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The page, drawn once the rows are loaded (wbEnd 77): the title, then the outer table
-      /// (wb_table2_11_G32 and the tables it chains, the grid drawn by wb_table4_45_G32e).
+      /// The page in two steps, as the given grid table (wb_table4_45_G32e) expects: at the start
+      /// of the grid (wbStart 77) the title and the tables down to the grid's columns, whose
+      /// container that table clears; once the rows are loaded (wbEnd 77) the grid's data and the
+      /// tables after it (pager, task buttons, hidden items: wb_table5_95_G32 and its chain). The
+      /// load event marks each row as a grid start again; wbLoad keeps the top from being drawn twice.
       /// </summary>
       protected void WBG30( )
       {
-         if ( wbEnd == 77 )
+         if ( ( wbStart == 77 ) && ! wbLoad )
          {
+            wbStart = 0;
+            wbLoad = true;
             context.WriteHtmlText( "<div class=\"Section_Main\">") ;
             GxWebStd.gx_label_ctrl( context, lblPgmdescriptortextblock_Internalname, "Solicitud Modificación Datos Generales", "", "", lblPgmdescriptortextblock_Jsonclick, "", "", "TextBlock_Title", 0, "", 1, 1, 0, "HLP_WWSolicitudModificacionDatosZenmeTix.htm");
             wb_table2_11_G32( true) ;
+         }
+         if ( wbEnd == 77 )
+         {
+            wbEnd = 0;
+            nRC_Grid = (short)(nGXsfl_77_idx-1);
+            context.WriteHtmlText( "<div id=\"GridContainerDiv\"></div>") ;
+            GxWebStd.gx_hidden_field( context, "GridContainerData", GridContainer.ToJavascriptSource());
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "</div>") ;
+            context.WriteHtmlText( "<div class=\"Section\" id=\"Section_PagingAndOrderBy\">") ;
+            wb_table5_95_G32( true) ;
             context.WriteHtmlText( "</div>") ;
          }
       }
@@ -1040,6 +1056,8 @@ namespace GeneXus.Programs {
          // (nUserReturn 1).
          if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
          {
+            /* The page up to the grid's columns, drawn before its rows are loaded. */
+            WBG30( ) ;
             chkavSelected_Internalname = "vSELECTED_"+sGXsfl_77_idx ;
             edtavDisplay_Internalname = "vDISPLAY_"+sGXsfl_77_idx ;
             edtavUpdate_Internalname = "vUPDATE_"+sGXsfl_77_idx ;
@@ -1597,6 +1615,7 @@ namespace GeneXus.Programs {
       private bool wbErr ;
       private int wbStart ;
       private decimal A2450SolicitudModificacionDatosGeneralesSupTerreno ;
+      private bool wbLoad ;
       private string AV34SubtipoPredioModificacionCveCatastral ;
       private string lV34SubtipoPredioModificacionCveCatastral ;
       private string lV11SolicitudModificacionDatosGeneralesStatus ;
