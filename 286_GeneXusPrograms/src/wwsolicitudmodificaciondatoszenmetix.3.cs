@@ -514,8 +514,7 @@ namespace GeneXus.Programs {
          // finishes.
          context.wbGlbDoneStart = 1;
          nDoneStart = 1;
-         // Posted values are read back only on a POST to a component that already existed; a
-         // first load or a GET goes to dynload_actions instead.
+         // Posted values are read back only on a POST; a GET goes to dynload_actions instead.
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             // The posted id must parse to 0 through 99999999, the eight digits the field is
@@ -613,9 +612,8 @@ namespace GeneXus.Programs {
                AV31K2BMaxPages = (int)(context.localUtil.CToN( cgiGet( edtavK2bmaxpages_Internalname), ".", ","));
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV31K2BMaxPages", StringUtil.LTrim( StringUtil.Str( (decimal)(AV31K2BMaxPages), 6, 0)));
             }
-            // These hidden values carry the grid row count, the previous parameter values and
-            // the paging position across postbacks; the sPrefix keeps them apart when several
-            // components share a page.
+            // These hidden values carry the grid row count and the paging position across
+            // postbacks.
             nRC_Grid = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid"), ".", ","));
             GRID_nFirstRecordOnPage = (int)(context.localUtil.CToN( cgiGet( "GRID_nFirstRecordOnPage"), ".", ","));
             GRID_nEOF = (short)(context.localUtil.CToN( cgiGet( "GRID_nEOF"), ".", ","));
@@ -750,7 +748,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Context", AV5Context);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Context", AV5Context);
          AV6PermiteAutorizarModDatos = GXt_char17;
-         // Request type SMG is fixed for this component.
+         // Request type SMG is fixed for this list.
          AV7TipoSolicitud = "SMG";
       }
 
@@ -935,16 +933,15 @@ namespace GeneXus.Programs {
          /* 'LOADGRIDSTATE' Routine */
          if ( StringUtil.StrCmp(AV19HTTPRequest.Method, "GET") == 0 )
          {
-            // The state key is CveFteMT followed by the subtipo id right-aligned in 16
-            // characters. Example: id 7 gives fifteen spaces then "7". It must match the key
-            // built in 'SAVEGRIDSTATE'.
+            // The list keeps one state under its program name and an empty key, the key
+            // 'SAVEGRIDSTATE' writes under.
             AV16GridStateKey = "";
             new k2bloadgridstate(context ).execute(  AV37Pgmname,  AV16GridStateKey, out  AV17GridState) ;
             AV15OrderedBy = AV17GridState.gxTpr_Orderedby;
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV15OrderedBy", StringUtil.LTrim( StringUtil.Str( (decimal)(AV15OrderedBy), 4, 0)));
-            // Filters are restored only when at least five values were saved. Positions 1 to 5
+            // Filters are restored only when at least five values were saved. Positions 1 to 6
             // must keep the same order they are written in 'SAVEGRIDSTATE': id, status,
-            // creation date, alta date, calle.
+            // creation date, alta date, calle, and the cadastral key.
             if ( AV17GridState.gxTpr_Filtervalues.Count >= 5 )
             {
                AV10SolicitudModificacionDatosGeneralesId = (int)(NumberUtil.Val( ((SdtK2BGridState_FilterValue)AV17GridState.gxTpr_Filtervalues.Item(1)).gxTpr_Value, "."));

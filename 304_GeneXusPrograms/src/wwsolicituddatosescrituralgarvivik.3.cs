@@ -613,15 +613,15 @@ namespace GeneXus.Programs {
          /* 'SAVEGRIDSTATE' Routine */
          AV11GridStateKey = "";
          new k2bloadgridstate(context ).execute(  AV34Pgmname,  AV11GridStateKey, out  AV12GridState) ;
-         // The loaded state is only a base. Page, order and all four filters are overwritten
+         // The loaded state is only a base. Page, order and the three filters are overwritten
          // below before it is saved again.
          AV12GridState.gxTpr_Currentpage = (short)(AV20CurrentPage);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV12GridState", AV12GridState);
          AV12GridState.gxTpr_Orderedby = AV10OrderedBy;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV12GridState", AV12GridState);
-         // The filter values are cleared first so the four values below are the whole list.
+         // The filter values are cleared first so the three values below are the whole list.
          // Without this they would be appended after earlier ones. Their order (id, status,
-         // from date, to date) is the order in which they are read back, so it must not change.
+         // cadastral key) is the order in which 'LOADGRIDSTATE' reads them back.
          AV12GridState.gxTpr_Filtervalues.Clear();
          AV13GridStateFilterValue = new SdtK2BGridState_FilterValue(context);
          // The id is written as a fixed-width string of 8 digits and 0 decimals, so ids longer
@@ -634,11 +634,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV13GridStateFilterValue", AV13GridStateFilterValue);
          AV12GridState.gxTpr_Filtervalues.Add(AV13GridStateFilterValue, 0);
          AV13GridStateFilterValue = new SdtK2BGridState_FilterValue(context);
-         // Both dates use format 2 with "/" as the separator. Whatever reads them back must
-         // parse this same format.
-         context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV13GridStateFilterValue", AV13GridStateFilterValue);
-         AV12GridState.gxTpr_Filtervalues.Add(AV13GridStateFilterValue, 0);
-         AV13GridStateFilterValue = new SdtK2BGridState_FilterValue(context);
+         AV13GridStateFilterValue.gxTpr_Value = AV9SubtipoPredioDatosEscCveCatastral;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV13GridStateFilterValue", AV13GridStateFilterValue);
          AV12GridState.gxTpr_Filtervalues.Add(AV13GridStateFilterValue, 0);
          new k2bsavegridstate(context ).execute(  AV34Pgmname,  AV11GridStateKey,  AV12GridState) ;
