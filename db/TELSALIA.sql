@@ -1326,6 +1326,7 @@ CREATE TABLE FteIngresoPredial (
    FteIngresoPredialRecDifActId INTEGER,
    FteIngresoPredialDiferenciaAvaluoId INTEGER,
    FteIngresoPredialRecoleccionBasuraId INTEGER,
+   FteIngresoPredialCobroExtraPredioId INTEGER,
    FteIngresoBasuraActualizacionId INTEGER,
    FteIngresoBasuraRecargosId INTEGER,
    FteIngresoBasuraDescImpId INTEGER,
