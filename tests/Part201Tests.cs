@@ -1,0 +1,84 @@
+using Xunit;
+
+namespace GeneXus.Programs.Tests
+{
+   public class Part201Tests
+   {
+      const string Page = "tfteingresopredialversionxlimpia.aspx";
+
+      public Part201Tests()
+      {
+         TestRoot.ResetDatabases();
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MTULUM', 2026); "
+            + "INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng) VALUES ('MTULUM', 101, 'Impuesto predial urbano'), ('MTULUM', 102, 'Recargos predial'), "
+            + "('MTULUM', 201, 'Descuento basura'), ('MTULUM', 202, 'Descuento actualizacion basura'), ('MTULUM', 203, 'Descuento recargos basura'), ('MTULUM', 204, 'Pago anticipado basura')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlEstadoFisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('MTULUM', 1, 'Bueno')");
+      }
+
+      static string Save(string html, string eventName, string year, string impuesto)
+      {
+         return TestRoot.Submit(Page, "", html, eventName, "CVEFTEMT", "MTULUM", "CVEEJEMT", year, "FTEINGRESOPREDIALPREDIOTIPO", "Urbano",
+            "FTEINGRESOPREDIALTIPOID", "PR", "ESTADOFISICOID", "1", "FTEINGRESOPREDIALIMPUESTOID", impuesto,
+            "FTEINGRESOBASURADESCIMPID", "201", "FTEINGRESOBASURADESCACTID", "202", "FTEINGRESOBASURADESCRECID", "203", "FTEINGRESOBASURAPAGOANTICIPADOID", "204");
+      }
+
+      static object Stored(string column)
+      {
+         return TestRoot.Scalar("TELSALIA", "SELECT " + column + " FROM FteIngresoPredial WHERE CveFteMT = 'MTULUM' AND CveEjeMT = 2026 "
+            + "AND FteIngresoPredialPredioTipo = 'Urbano' AND FteIngresoPredialTipoId = 'PR' AND EstadoFisicoId = 1");
+      }
+
+      [Fact]
+      public void EnterRecordsTheIncomeSourcesOfTheYearTypeAndState()
+      {
+         string html = Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
+         System.IO.File.WriteAllText("/tmp/h201post.html", html);
+
+         Assert.Equal(101L, Stored("FteIngresoPredialImpuestoId"));
+         Assert.Equal(204L, Stored("FteIngresoBasuraPagoanticipadoId"));
+      }
+
+      [Fact]
+      public void TheViewerShowsTheSourcesWithTheirDescriptionsAndTheState()
+      {
+         Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
+
+         string html = TestRoot.Request(Page, "viewer,MTULUM,2026,Urbano,PR,1");
+         System.IO.File.WriteAllText("/tmp/h201view.html", html);
+
+         Assert.Contains("value=\"Impuesto predial urbano\"", html);
+         Assert.Contains("value=\"Pago anticipado basura\"", html);
+         Assert.Contains("value=\"Bueno\"", html);
+         Assert.DoesNotContain("BTN_ENTER", html);
+      }
+
+      [Fact]
+      public void ARecordLoadedWithGetIsUpdatedAndThenDeleted()
+      {
+         Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
+         string loaded = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVEEJEMT", "2026",
+            "FTEINGRESOPREDIALPREDIOTIPO", "Urbano", "FTEINGRESOPREDIALTIPOID", "PR", "ESTADOFISICOID", "1");
+         System.IO.File.WriteAllText("/tmp/h201get.html", loaded);
+         Assert.Contains("value=\"Impuesto predial urbano\"", loaded);
+
+         string updated = TestRoot.Submit(Page, "", loaded, "EENTER.", "FTEINGRESOPREDIALRECARGOSACTUALID", "102");
+         System.IO.File.WriteAllText("/tmp/h201upd.html", updated);
+         Assert.Equal(102L, Stored("FteIngresoPredialRecargosActualId"));
+
+         string deleted = TestRoot.Submit(Page, "", updated, "EDELETE.");
+         System.IO.File.WriteAllText("/tmp/h201del.html", deleted);
+         Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM FteIngresoPredial"));
+      }
+
+      [Fact]
+      public void AnUnknownIncomeSourceOrYearIsRefused()
+      {
+         string source = Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "999");
+         Assert.Contains("No existe &#39;Fte Ingreso Predial Impuesto&#39;.", source);
+
+         string year = Save(TestRoot.Request(Page, ""), "EENTER.", "2030", "101");
+         Assert.Contains("No existe &#39;Ejercios presupuestales&#39;.", year);
+         Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM FteIngresoPredial"));
+      }
+   }
+}
