@@ -80,5 +80,22 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No existe &#39;Ejercios presupuestales&#39;.", year);
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM FteIngresoPredial"));
       }
+
+      [Fact]
+      public void TheToolbarWalksTheRecordsInKeyOrder()
+      {
+         Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
+         TestRoot.Execute("TELSALIA", "INSERT INTO FteIngresoPredial (CveFteMT, CveEjeMT, FteIngresoPredialPredioTipo, FteIngresoPredialTipoId, EstadoFisicoId, "
+            + "FteIngresoPredialImpuestoId, FteIngresoBasuraDescImpId, FteIngresoBasuraDescActId, FteIngresoBasuraDescRecId, FteIngresoBasuraPagoanticipadoId) "
+            + "VALUES ('MTULUM', 2026, 'Urbano', 'TD', 1, 102, 201, 202, 203, 204)");
+
+         string first = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EFIRST.");
+         Assert.Contains("value=\"Impuesto predial urbano\"", first);
+         string next = TestRoot.Submit(Page, "", first, "ENEXT.");
+         System.IO.File.WriteAllText("/tmp/h201next.html", next);
+         Assert.Contains("value=\"Recargos predial\"", next);
+         string previous = TestRoot.Submit(Page, "", next, "EPREVIOUS.");
+         Assert.Contains("value=\"Impuesto predial urbano\"", previous);
+      }
    }
 }

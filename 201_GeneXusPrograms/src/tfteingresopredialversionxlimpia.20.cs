@@ -72,7 +72,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Runs the event named in the posted _EventName ("E" + name + "."): Enter saves, Delete
-      /// removes, Cancel leaves the record, LSCR loads the record of the key entered.
+      /// removes, Cancel leaves the record for an empty form, Get, Select and LSCR load the record
+      /// of the key entered, First/Previous/Next/Last walk the records.
       /// </summary>
       protected void Process( )
       {
@@ -112,6 +113,31 @@ namespace GeneXus.Programs {
                         InitAll3O155( ) ;
                         Gx_mode = "INS";
                         standaloneModal( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+                     {
+                        context.wbHandled = 1;
+                        btn_first( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+                     {
+                        context.wbHandled = 1;
+                        btn_previous( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+                     {
+                        context.wbHandled = 1;
+                        btn_next( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+                     {
+                        context.wbHandled = 1;
+                        btn_last( ) ;
+                     }
+                     else if ( StringUtil.StrCmp(sEvt, "SELECT") == 0 )
+                     {
+                        context.wbHandled = 1;
+                        btn_select( ) ;
                      }
                      else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
                      {
@@ -810,7 +836,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The form: the messages, the key (data source, year, property type, tax type, physical
+      /// The form: the toolbar (first, previous, next, last, select), the messages, the key (data source, year, property type, tax type, physical
       /// state), each income source with its description, and the Enter, Cancel and Delete buttons,
       /// each posting its event as "E" + name + ".".
       /// </summary>
@@ -821,6 +847,11 @@ namespace GeneXus.Programs {
             return  ;
          }
          sStyleString = "";
+         GxWebStd.gx_button_ctrl( context, imgBtn_first_Internalname, "", "|<", "", 5, "Primero", "", "", "BtnFirst", 1, 1, "standard", "EFIRST.", "", "", context.GetButtonType( ), "HLP_TFteIngresoPredialVersionXLimpia.htm");
+         GxWebStd.gx_button_ctrl( context, imgBtn_previous_Internalname, "", "<", "", 5, "Anterior", "", "", "BtnPrevious", 1, 1, "standard", "EPREVIOUS.", "", "", context.GetButtonType( ), "HLP_TFteIngresoPredialVersionXLimpia.htm");
+         GxWebStd.gx_button_ctrl( context, imgBtn_next_Internalname, "", ">", "", 5, "Siguiente", "", "", "BtnNext", 1, 1, "standard", "ENEXT.", "", "", context.GetButtonType( ), "HLP_TFteIngresoPredialVersionXLimpia.htm");
+         GxWebStd.gx_button_ctrl( context, imgBtn_last_Internalname, "", ">|", "", 5, "Último", "", "", "BtnLast", 1, 1, "standard", "ELAST.", "", "", context.GetButtonType( ), "HLP_TFteIngresoPredialVersionXLimpia.htm");
+         GxWebStd.gx_button_ctrl( context, imgBtn_select_Internalname, "", "Seleccionar", "", 5, "Seleccionar", "", "", "BtnSelect", 1, 1, "standard", "ESELECT.", "", "", context.GetButtonType( ), "HLP_TFteIngresoPredialVersionXLimpia.htm");
          GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, "", "", "", "false");
          GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", 0);
          context.WriteHtmlText( "<tbody>") ;
