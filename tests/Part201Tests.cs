@@ -32,7 +32,6 @@ namespace GeneXus.Programs.Tests
       public void EnterRecordsTheIncomeSourcesOfTheYearTypeAndState()
       {
          string html = Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
-         System.IO.File.WriteAllText("/tmp/h201post.html", html);
 
          Assert.Equal(101L, Stored("FteIngresoPredialImpuestoId"));
          Assert.Equal(204L, Stored("FteIngresoBasuraPagoanticipadoId"));
@@ -44,7 +43,6 @@ namespace GeneXus.Programs.Tests
          Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
 
          string html = TestRoot.Request(Page, "viewer,MTULUM,2026,Urbano,PR,1");
-         System.IO.File.WriteAllText("/tmp/h201view.html", html);
 
          Assert.Contains("value=\"Impuesto predial urbano\"", html);
          Assert.Contains("value=\"Pago anticipado basura\"", html);
@@ -58,15 +56,12 @@ namespace GeneXus.Programs.Tests
          Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
          string loaded = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVEEJEMT", "2026",
             "FTEINGRESOPREDIALPREDIOTIPO", "Urbano", "FTEINGRESOPREDIALTIPOID", "PR", "ESTADOFISICOID", "1");
-         System.IO.File.WriteAllText("/tmp/h201get.html", loaded);
          Assert.Contains("value=\"Impuesto predial urbano\"", loaded);
 
          string updated = TestRoot.Submit(Page, "", loaded, "EENTER.", "FTEINGRESOPREDIALRECARGOSACTUALID", "102");
-         System.IO.File.WriteAllText("/tmp/h201upd.html", updated);
          Assert.Equal(102L, Stored("FteIngresoPredialRecargosActualId"));
 
          string deleted = TestRoot.Submit(Page, "", updated, "EDELETE.");
-         System.IO.File.WriteAllText("/tmp/h201del.html", deleted);
          Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM FteIngresoPredial"));
       }
 
@@ -92,10 +87,20 @@ namespace GeneXus.Programs.Tests
          string first = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EFIRST.");
          Assert.Contains("value=\"Impuesto predial urbano\"", first);
          string next = TestRoot.Submit(Page, "", first, "ENEXT.");
-         System.IO.File.WriteAllText("/tmp/h201next.html", next);
          Assert.Contains("value=\"Recargos predial\"", next);
          string previous = TestRoot.Submit(Page, "", next, "EPREVIOUS.");
          Assert.Contains("value=\"Impuesto predial urbano\"", previous);
+      }
+
+      [Fact]
+      public void AKeyAlreadyRecordedIsNotInsertedTwice()
+      {
+         Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "101");
+
+         string html = Save(TestRoot.Request(Page, ""), "EENTER.", "2026", "102");
+
+         Assert.Contains("El registro ya existe.", html);
+         Assert.Equal(1L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM FteIngresoPredial"));
       }
    }
 }
