@@ -138,13 +138,11 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ReturningOrApplyingASentRequestKeepsTheSelectionForTheRemarksWindow()
+      public void ReturningASentRequestOpensTheRemarksWindowOfTheInterface()
       {
-         string sent = Search("vSOLALTAPREDIOSTATUS", "E");
+         string html = Task(Search("vSOLALTAPREDIOSTATUS", "E"), "3", "0001");
 
-         string html = Task(sent, "3", "0001");
-
-         Assert.DoesNotContain("Status \"Enviada\"", html);
+         Assert.Contains("observacionesbitacorainterfaztallaren.aspx?SAP,R,E", html);
          Assert.Equal("E", Status(2));
       }
 
