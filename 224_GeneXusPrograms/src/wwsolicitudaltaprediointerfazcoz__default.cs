@@ -17,7 +17,8 @@ namespace GeneXus.Programs {
       /// by each filter that has a value: the request number, the cadastral key, street and owner
       /// as "starts with" patterns (the caller pads them with '%'), the registration date, the status
       /// and the import batch. A filter left empty (0, blank, empty date) is not part of the
-      /// statement, and its flag tells setParameters not to bind it.
+      /// statement, and its flag tells setParameters not to bind it. Ordered by request (order 0) or by
+      /// cadastral key (order 1), the two items of the list's order combo.
       /// </summary>
       protected Object[] conditional_H00JJ2( IGxContext context ,
                                              int AV8SolAltaPredioId ,
