@@ -11,7 +11,10 @@ namespace GeneXus.Programs.Tests
    /// <summary>
    /// The automatic import of properties (brinenia, answered with the prefix W0001): an uploaded main
    /// file is stored as a new import, numbered after the last, and checked line by line
-   /// (procedimientoverificainsertavaldatia).
+   /// (procedimientoverificainsertavaldatia); an import whose files gave no error is taken in
+   /// (importaprediosautomaticamentevallelix): each line of its main file becomes a registration
+   /// request of the import's lot, with the boundaries, services, property types and buildings of
+   /// its other files.
    /// </summary>
    public class Part266Tests : IDisposable
    {
@@ -105,11 +108,74 @@ namespace GeneXus.Programs.Tests
 
             Assert.Contains("123456789012345X01", report);
             Assert.Contains("La posición 16 de la clave catastral debe de ser un", report);
+            Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredio"));
          }
          finally
          {
             context.CloseConnections();
          }
+      }
+
+      // One main line of the 67 columns the import reads: key, year, type, regime, tenure, state,
+      // last paid year and period, previous key, locality, colony, zip, street…, condo flag, person,
+      // owner, address, nationality…, sector, zone, areas and amounts, coefficients, flags, category…
+      static string Line(string key, string flags)
+      {
+         return "\"" + key + "\",2024,\"URBANO\",1,2,3,2023,6,\"OLD-1\",\"0001\",\"0002\",77710,\"CALLE 1\",\"10\",\"\",\"CALLE 2\",\"CALLE 3\","
+            + "\"" + flags[0] + "\",\"\",5,\"ANA PEREZ\",\"CALLE 1 10\",\"" + flags[1] + "\",\"\",\"ESC 1\",\"\",\"NUEVO\",\"31/12/2023\",\"01\",\"a\","
+            + "200,30000,0,30000,0,1,1,1,1,\"" + flags[2] + "\",\"N\",\"S\",1,4,\"01/02/2020\",1,"
+            + "\"D1\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"TULUM\",\"01/03/2020\",\"\",0,0,0,0,\"A\",1\r\n";
+      }
+
+      static void RunImport(int id, string main, string boundaries = null, string services = null, string types = null, string buildings = null)
+      {
+         var latin = Encoding.GetEncoding("iso-8859-1");
+         Func<string, object> blob = t => t == null ? (object)DBNull.Value : latin.GetBytes(t);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23ImportacionPredios (ImportacionPrediosId, ImportacionPrediosStatus, CveFteMT, ImportacionPrediosArchivo, ImportacionPrediosNombreArchivo, ImportacionPrediosExtension, "
+            + "ImportacionPrediosArchivoColindancias, ImportacionPrediosNombreColindancias, ImportacionPrediosExtensionColindancias, ImportacionPrediosArchivoServicios, ImportacionPrediosNombreServicios, ImportacionPrediosExtensionServicios, "
+            + "ImportacionPrediosArchivoTipoInm, ImportacionPrediosNombreTipoInm, ImportacionPrediosExtensionTipoInm, ImportacionPrediosArchivoConstrucciones, ImportacionPrediosNombreConstrucciones, ImportacionPrediosExtensionConstrucciones) "
+            + "VALUES (@p0, 'N', 'MTULUM', @p1, 'predios', 'csv', @p2, 'colindancias', 'csv', @p3, 'servicios', 'csv', @p4, 'tipos', 'csv', @p5, 'construcciones', 'csv')",
+            id, blob(main), blob(boundaries), blob(services), blob(types), blob(buildings));
+         var request = new HttpRequest("x.aspx", "http://localhost/x.aspx", "");
+         request.Cookies.Add(new HttpCookie("MT_Fuente", "MTULUM"));
+         request.Cookies.Add(new HttpCookie("MT_Ejercicio", "2024"));
+         request.Cookies.Add(new HttpCookie("MT_User", "CATASTRO1"));
+         request.Cookies.Add(new HttpCookie("MT_Fecha", "15/03/2024"));
+         HttpContext.Current = new HttpContext(request, new HttpResponse(new StringWriter()));
+         var context = new GxContext();
+         try
+         {
+            new importaprediosautomaticamentevallelix(context).execute("MTULUM", id);
+         }
+         finally
+         {
+            context.CloseConnections();
+         }
+      }
+
+      [Fact]
+      public void AnImportedLineBecomesARegistrationRequestWithItsLevels()
+      {
+         RunImport(7, Line("123456789012345-01", "NMN"),
+            "\"123456789012345-01\",\"N\",20.5,\"CON CALLE\"\r\n\"123456789012345-01\",\"S\",10.25,\"CON LOTE 2\"\r\n",
+            "\"123456789012345-01\",3\r\n", "\"123456789012345-01\",2\r\n",
+            "\"123456789012345-01\",1,\"01\",80,50,10,1,\"C\"\r\n");
+
+         Assert.Equal("1|N|N|7|URBANO|ANA PEREZ|5|N|M|N|200|30000|CATASTRO1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || SolAltaPredioStatus || '|' || SolAltaPredioOrigen || '|' || SolAltaPredioLoteImportacion || '|' || SolAltaPredioTipoPredio || '|' || SolAltaPredioPropietario || '|' || CvePersona || '|' || SolAltaPredioRegimenCondominio || '|' || SolAltaPredioNacionalidadPropietario || '|' || SolAltaPredioUbicacionComercial || '|' || CAST(SolAltaPredioArea AS INTEGER) || '|' || CAST(SolAltaPredioCatastralImporte AS INTEGER) || '|' || SolAltaPredioUsuarioAlta FROM AL23SolAltaPredio WHERE CveFteMT = 'MTULUM' AND SolAltaPredioCveCatastral = '123456789012345-01'"));
+         Assert.Equal("1 N 20.5 CON CALLE;2 S 10.25 CON LOTE 2", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(SolAltaPredioColindanciasId || ' ' || SolAltaPredioColindanciasOrientacionGeografica || ' ' || SolAltaPredioColindanciasMedidaMts || ' ' || SolAltaPredioColindanciasDescripcion, ';') FROM AL23SolAltaPredioColindancias WHERE SolAltaPredioId = 1"));
+         Assert.Equal(3L, TestRoot.Scalar("DEFAULT", "SELECT ServiciosPrediosId FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 1"));
+         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleSolAltaId FROM AL23PrideTraUsoDes WHERE SolAltaPredioId = 1"));
+         Assert.Equal("1|1|01|80|C", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioConstruccionId || '|' || TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea || '|' || SolAltaPredioClaseConstruccion FROM AL23SolAltaPredioConstruccion WHERE SolAltaPredioId = 1"));
+      }
+
+      [Fact]
+      public void ImportedRequestsAreNumberedAfterTheSourcesLastAndOtherFlagsReadNo()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral) VALUES ('MTULUM', 40, 'PREVIA')");
+
+         RunImport(8, Line("123456789012345-01", "xxs") + Line("123456789012345-02", "seX"));
+
+         Assert.Equal("41 N E S;42 S E N", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(SolAltaPredioId || ' ' || SolAltaPredioRegimenCondominio || ' ' || SolAltaPredioNacionalidadPropietario || ' ' || SolAltaPredioUbicacionComercial, ';') FROM (SELECT * FROM AL23SolAltaPredio WHERE SolAltaPredioLoteImportacion = 8 ORDER BY SolAltaPredioId)"));
       }
    }
 }

@@ -12,9 +12,10 @@ namespace GeneXus.Programs
    /// line (verificaimportaprediosautomaticamentesol), then its boundaries, services, property-type
    /// and buildings files (the boundaries' errors handed back apart and added) for the cadastral keys the main file gave. The errors are kept per
    /// cadastral key (MuestraErroresImportacionPredios) and left in the web session under that
-   /// name, as 020's procedimientoverificainsertapredios leaves them. The taking in of the
-   /// properties (importaprediosautomaticamentevallelix) is not called: its data helper is held
-   /// by no part.
+   /// name, as 020's procedimientoverificainsertapredios leaves them. When no file gave an error,
+   /// the import is taken in (importaprediosautomaticamentevallelix: the registration requests of
+   /// its lines, with their boundaries, services, property types and buildings); with any error,
+   /// nothing of it is taken in.
    /// </summary>
    public class procedimientoverificainsertavaldatia : GXProcedure
    {
@@ -87,6 +88,10 @@ namespace GeneXus.Programs
          new verificaimportacionprediosautomaticamentetipoinm(context ).execute(  A1CveFteMT,  A917ImportacionPrediosId,  AV11ClavesCatastralesSDT, ref  AV10SDTError) ;
          new verficiaimportacionprediosautoconstruccionessol(context ).execute(  A1CveFteMT,  A917ImportacionPrediosId,  AV11ClavesCatastralesSDT, ref  AV10SDTError) ;
          AV14WebSession.Set("MuestraErroresImportacionPredios", AV10SDTError.ToXml(false, "MuestraErroresImportacionPredios", "Galvelix_23"));
+         if ( AV10SDTError.Count == 0 )
+         {
+            new importaprediosautomaticamentevallelix(context ).execute(  A1CveFteMT,  A917ImportacionPrediosId) ;
+         }
          this.cleanup();
       }
 
