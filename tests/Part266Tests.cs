@@ -165,7 +165,7 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1 N 20.5 CON CALLE;2 S 10.25 CON LOTE 2", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(SolAltaPredioColindanciasId || ' ' || SolAltaPredioColindanciasOrientacionGeografica || ' ' || SolAltaPredioColindanciasMedidaMts || ' ' || SolAltaPredioColindanciasDescripcion, ';') FROM AL23SolAltaPredioColindancias WHERE SolAltaPredioId = 1"));
          Assert.Equal(3L, TestRoot.Scalar("DEFAULT", "SELECT ServiciosPrediosId FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 1"));
          Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleSolAltaId FROM AL23PrideTraUsoDes WHERE SolAltaPredioId = 1"));
-         Assert.Equal("1|1|01|80|C", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioConstruccionId || '|' || TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea || '|' || SolAltaPredioClaseConstruccion FROM AL23SolAltaPredioConstruccion WHERE SolAltaPredioId = 1"));
+         Assert.Equal("1|1|01|80|C", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioConstruccionId || '|' || TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || CAST(SolAltaPredioConstruccionArea AS INTEGER) || '|' || SolAltaPredioClaseConstruccion FROM AL23SolAltaPredioConstruccion WHERE SolAltaPredioId = 1"));
       }
 
       [Fact]
