@@ -121,7 +121,7 @@ namespace GeneXus.Programs.Tests
       // owner, address, nationality…, sector, zone, areas and amounts, coefficients, flags, category…
       static string Line(string key, string flags)
       {
-         return "\"" + key + "\",2024,\"URBANO\",1,2,3,2023,6,\"OLD-1\",\"0001\",\"0002\",77710,\"CALLE 1\",\"10\",\"\",\"CALLE 2\",\"CALLE 3\","
+         return "\"" + key + "\",2024,\"Urbano\",1,2,3,2023,6,\"OLD-1\",\"0001\",\"0002\",77710,\"CALLE 1\",\"10\",\"\",\"CALLE 2\",\"CALLE 3\","
             + "\"" + flags[0] + "\",\"\",5,\"ANA PEREZ\",\"CALLE 1 10\",\"" + flags[1] + "\",\"\",\"ESC 1\",\"\",\"NUEVO\",\"31/12/2023\",\"01\",\"a\","
             + "200,30000,0,30000,0,1,1,1,1,\"" + flags[2] + "\",\"N\",\"S\",1,4,\"01/02/2020\",1,"
             + "\"D1\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"\",\"TULUM\",\"01/03/2020\",\"\",0,0,0,0,\"A\",1\r\n";
@@ -161,7 +161,7 @@ namespace GeneXus.Programs.Tests
             "\"123456789012345-01\",3\r\n", "\"123456789012345-01\",2\r\n",
             "\"123456789012345-01\",1,\"01\",80,50,10,1,\"C\"\r\n");
 
-         Assert.Equal("1|N|N|7|URBANO|ANA PEREZ|5|N|M|N|200|30000|CATASTRO1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || SolAltaPredioStatus || '|' || SolAltaPredioOrigen || '|' || SolAltaPredioLoteImportacion || '|' || SolAltaPredioTipoPredio || '|' || SolAltaPredioPropietario || '|' || CvePersona || '|' || SolAltaPredioRegimenCondominio || '|' || SolAltaPredioNacionalidadPropietario || '|' || SolAltaPredioUbicacionComercial || '|' || CAST(SolAltaPredioArea AS INTEGER) || '|' || CAST(SolAltaPredioCatastralImporte AS INTEGER) || '|' || SolAltaPredioUsuarioAlta FROM AL23SolAltaPredio WHERE CveFteMT = 'MTULUM' AND SolAltaPredioCveCatastral = '123456789012345-01'"));
+         Assert.Equal("1|N|N|7|Urbano|ANA PEREZ|5|N|M|N|200|30000|CATASTRO1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || SolAltaPredioStatus || '|' || SolAltaPredioOrigen || '|' || SolAltaPredioLoteImportacion || '|' || SolAltaPredioTipoPredio || '|' || SolAltaPredioPropietario || '|' || CvePersona || '|' || SolAltaPredioRegimenCondominio || '|' || SolAltaPredioNacionalidadPropietario || '|' || SolAltaPredioUbicacionComercial || '|' || CAST(SolAltaPredioArea AS INTEGER) || '|' || CAST(SolAltaPredioCatastralImporte AS INTEGER) || '|' || SolAltaPredioUsuarioAlta FROM AL23SolAltaPredio WHERE CveFteMT = 'MTULUM' AND SolAltaPredioCveCatastral = '123456789012345-01'"));
          Assert.Equal("1 N 20.5 CON CALLE;2 S 10.25 CON LOTE 2", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(SolAltaPredioColindanciasId || ' ' || SolAltaPredioColindanciasOrientacionGeografica || ' ' || SolAltaPredioColindanciasMedidaMts || ' ' || SolAltaPredioColindanciasDescripcion, ';') FROM AL23SolAltaPredioColindancias WHERE SolAltaPredioId = 1"));
          Assert.Equal(3L, TestRoot.Scalar("DEFAULT", "SELECT ServiciosPrediosId FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 1"));
          Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleSolAltaId FROM AL23PrideTraUsoDes WHERE SolAltaPredioId = 1"));
@@ -176,6 +176,35 @@ namespace GeneXus.Programs.Tests
          RunImport(8, Line("123456789012345-01", "xxs") + Line("123456789012345-02", "seX"));
 
          Assert.Equal("41 N E S;42 S E N", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(SolAltaPredioId || ' ' || SolAltaPredioRegimenCondominio || ' ' || SolAltaPredioNacionalidadPropietario || ' ' || SolAltaPredioUbicacionComercial, ';') FROM (SELECT * FROM AL23SolAltaPredio WHERE SolAltaPredioLoteImportacion = 8 ORDER BY SolAltaPredioId)"));
+      }
+
+      [Fact]
+      public void AnUploadedLineThatPassesTheCheckIsTakenIn()
+      {
+         // The catalogues the check looks each column up in (population 001 from the key).
+         foreach (string sql in new[] {
+            "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionEDC) VALUES ('MTULUM', 1, 'A')",
+            "INSERT INTO AlRegimenPropiedad (CveFteMT, RegimenPropiedadId) VALUES ('MTULUM', 1)",
+            "INSERT INTO AlTenencia (CveFteMT, TenenciaId) VALUES ('MTULUM', 2)",
+            "INSERT INTO AlCondicionFisica (CveFteMT, CondicionFisicaId) VALUES ('MTULUM', 3)",
+            "INSERT INTO XiPersonas (CveFteMT, CvePersona) VALUES ('MTULUM', 5)",
+            "INSERT INTO AL182CatastroPoblacionSector (CveFteMT, CatastroPoblacionId, PobSectorId) VALUES ('MTULUM', 1, '01')",
+            "INSERT INTO AL23PobSectorZona (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId) VALUES ('MTULUM', 1, '01', 'A')",
+            "INSERT INTO AL23ValoresTerreno (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaValorMetros) VALUES ('MTULUM', 2024, 1, '01', 'A', 150)",
+            "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId) VALUES ('MTULUM', 2024, 1)",
+            "INSERT INTO AL23CoeficienteUbicacion (CveFteMT, CveEjeMT, CoeficienteUbicacionId) VALUES ('MTULUM', 2024, 1)",
+            "INSERT INTO AL23CoeficienteFrente (CveFteMT, CveEjeMT, CoeficienteFrenteId) VALUES ('MTULUM', 2024, 1)",
+            "INSERT INTO AL23CoeficienteSuperficie (CveFteMT, CveEjeMT, CoeficienteSuperficieId) VALUES ('MTULUM', 2024, 1)",
+            "INSERT INTO AL23CoeficienteUrbanizacion (CveFteMT, CveEjeMT, CoeficienteUrbanizacionId) VALUES ('MTULUM', 2024, 1)",
+            "INSERT INTO AL23CategoriaPredio (CveFteMT, CategoriaPredioId) VALUES ('MTULUM', 1)" })
+            TestRoot.Execute("DEFAULT", sql);
+         TestRoot.Execute("TELSALIA", "INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad) VALUES ('', '', '', '', '', '0001')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XICOLONIAS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia) VALUES ('', '', '', '', '', '0001', '0002')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO ALTIPODOCUMENTO (CveFteMT, TipoDocumentoId) VALUES ('MTULUM', 1)");
+
+         Import("INS,0", Line("001456789012345-01", "NMN"));
+
+         Assert.Equal("1|1|ANA PEREZ", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || SolAltaPredioLoteImportacion || '|' || SolAltaPredioPropietario FROM AL23SolAltaPredio WHERE SolAltaPredioCveCatastral = '001456789012345-01'"));
       }
    }
 }
