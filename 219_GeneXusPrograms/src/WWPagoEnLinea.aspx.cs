@@ -294,14 +294,14 @@ namespace GeneXus.Programs
          context.wbGlbDoneStart = 1;
          /* After Start, stand alone formulas. */
          /* Read saved SDTs. */
+         /* Check if it is post back */
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+         {
          /* Read saved values. */
          nRC_Grid = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid"), ".", ",")) ;
          GRID_nFirstRecordOnPage = (int)(context.localUtil.CToN( cgiGet( "GRID_nFirstRecordOnPage"), ".", ",")) ;
          GRID_nEOF = (short)(context.localUtil.CToN( cgiGet( "GRID_nEOF"), ".", ",")) ;
          subGrid_Rows = (short)(context.localUtil.CToN( cgiGet( "GRID_Rows"), ".", ",")) ;
-         /* Check if it is post back */
-         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
-         {
             /* Read saved values. */
             /* Read variables values. */
             cmbavOrderedby.CurrentValue = cgiGet( cmbavOrderedby_Internalname);
