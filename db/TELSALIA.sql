@@ -540,6 +540,18 @@ CREATE TABLE TEACCESORIOFISCAL (
    AccesorioFiscalId INTEGER NOT NULL,
    CveFteIng INTEGER,
    AccesorioFiscalMultaUHonorarios TEXT,
+   AccesorioFiscalDescripcion TEXT,
+   AccesorioFiscalTipoCobro TEXT,
+   AccesorioFiscalTasa NUMERIC,
+   AccesorioFiscalBaseCobro TEXT,
+   AccesorioFiscalImporteMinimoCobrar TEXT,
+   AccesorioFiscalImporteMinimo NUMERIC,
+   AccesorioFiscalImporteMaximoCobrar TEXT,
+   AccesorioFiscalImporteMaximo NUMERIC,
+   AccesorioFiscalPermiteModificarProceso TEXT,
+   AccesorioFiscalCuotaUnica NUMERIC,
+   AccesorioFiscalTipoAplicacion TEXT,
+   AccesorioFiscalUltimoElemento INTEGER,
    PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId, TipoAccesorioId, AccesorioFiscalId)
 );
 
@@ -2073,4 +2085,17 @@ CREATE TABLE ALMANZANACALLES (
    CalleNombre TEXT,
    ManzanaCallePrecio NUMERIC,
    PRIMARY KEY (CveFteMT, CveMunicipio, CveLocalidad, RegionId, ManzanaId, CalleId)
+);
+
+-- part 221
+CREATE TABLE TEACCESORIOFISCALTARIFACUOTAS (
+   CveFteMT TEXT NOT NULL,
+   CveEjeMT INTEGER NOT NULL,
+   ProcesoFiscalId INTEGER NOT NULL,
+   TipoAccesorioId TEXT NOT NULL,
+   AccesorioFiscalId INTEGER NOT NULL,
+   AccesorioFiscalCuotaId INTEGER NOT NULL,
+   AccesorioFiscalCuotaLimiteInferior NUMERIC,
+   AccesorioFiscalCuotaAplicar NUMERIC,
+   PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId, TipoAccesorioId, AccesorioFiscalId, AccesorioFiscalCuotaId)
 );
