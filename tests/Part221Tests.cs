@@ -75,7 +75,7 @@ namespace GeneXus.Programs.Tests
       {
          string html = Save("9");
 
-         Assert.Contains("No existe 'Proceso Fiscal'.", html);
+         Assert.Contains("No existe &#39;Proceso Fiscal&#39;.", html);
          Assert.Equal(0L, Count("TEACCESORIOFISCAL"));
       }
 
