@@ -88,8 +88,9 @@ namespace GeneXus.Programs.Tests
          string loaded = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "CVEEJEMT", "2026",
             "PROCESOFISCALID", "3", "TIPOACCESORIOID", "GTO", "ACCESORIOFISCALID", "1");
 
-         TestRoot.Submit(Page, "", loaded, "EDELETE.");
+         string html = TestRoot.Submit(Page, "", loaded, "EDELETE.");
 
+         Assert.Contains("No se puede eliminar: el registro tiene Obligaciones asociados.", html);
          Assert.Equal(1L, Count("TEACCESORIOFISCAL"));
       }
    }
