@@ -891,6 +891,7 @@ CREATE TABLE SolAltaPredio (
    SolAltaPredioHoraEnviaSol,
    SolAltaPredioDelegacion INTEGER,
    SolAltaPredioSumaMetrosConstruidos REAL,
+   SolAltaPredioMovimiento TEXT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 CREATE TABLE SolAltaPredioConstruccion (
@@ -1668,6 +1669,7 @@ CREATE TABLE SolicitudDivisionPredios (
    EjercicioSolDivisionId INTEGER,
    EstadoFisicoSolDivId INTEGER,
    SolicitudDivisionPrediosSumaMConstruido REAL,
+   SubtipoTipoDocumentoSolDivId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
@@ -4165,4 +4167,10 @@ CREATE TABLE AL23AuxFusionPrediosSubtipo (
    AuxFusionPrediosSubtipoConstruccionTotal NUMERIC,
    AuxFusionPrediosSubtipoCatastralImporte NUMERIC,
    PRIMARY KEY (CveFteMT, AuxFusionPrediosSubtipoId)
+);
+
+-- part 216
+CREATE TABLE AL23ServiciosPredios (
+   ServiciosPrediosId INTEGER,
+   CveFteMT TEXT
 );

@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S341644() {
 			/* 'ADD_DIVISIONPREDIO' Routine */
-			GXt_int4 = AV97SolAltaPredioId;
+			GXt_int4 = (int)(AV97SolAltaPredioId);
 			// Fetches the highest registration number for this AV34CveFteMT. The new number is one
 			// above it, so a returned 57 gives 58.
 			new ultimosolaltapredio(context ).execute( AV34CveFteMT,  out  GXt_int4) ;
