@@ -17,7 +17,8 @@ namespace GeneXus.Programs.Tests
       static void AddTransaction(int id, string type, string state)
       {
          TestRoot.Execute("TRANSACCIONESCATASTRO", "INSERT INTO TRACATPREDIOS (TraPredioId, TraCatTipoSolicitud, TraPreEstado, TraPreCveCatastral, TraPreTerrenoImp, TraPreConstruccionImp, TraPreCatastralImp, "
-            + "TraPreAreaTotal, TraPreSolicitudId, TraPreEjercicio, TraPreUbiComercial) VALUES (@p0, @p1, @p2, '0101001', 100000, 150000, 250000, 300, 0, @p3, 'S')", id, type, state, Eje);
+            + "TraPreAreaTotal, TraPreSolicitudId, TraPreEjercicio, TraPreCoefZonaId, TraPreCoefUbicacionId, TraPreCoefFrenteId, TraPreCoefSupId, TraPreCoefUrbaId, TraPreCoefTipoZonaId, TraPreUbiComercial, TraPreCallePredio) "
+            + "VALUES (@p0, @p1, @p2, '0101001', 100000, 150000, 250000, 300, 0, @p3, 11, 12, 13, 14, 15, 16, 'S', 'Calle 5')", id, type, state, Eje);
       }
 
       static object Tra(string column, int id = 1)
@@ -28,6 +29,26 @@ namespace GeneXus.Programs.Tests
       static int Run()
       {
          return GeneXus.Run.Program.Main(new[] { "aaplicardatoscadcorpdivisionpredioscoz" });
+      }
+
+      [Fact]
+      public void AValidPendingDivisionBecomesARequestAndIsAccepted()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO Telsalia (CveFteMT, CveEjeMT) VALUES (@p0, @p1)", Fte, Eje);
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioTipo, CatastroPoblacionId) VALUES (@p0, 77, '0101001', 'A', 'Urbano', 3)", Fte);
+         foreach (var t in new[] { "Zona|11", "Ubicacion|12", "Frente|13", "Superficie|14", "Urbanizacion|15" })
+         {
+            var p = t.Split('|');
+            TestRoot.Execute("DEFAULT", "INSERT INTO AL23Coeficiente" + p[0] + " (CveFteMT, CveEjeMT, Coeficiente" + p[0] + "Id) VALUES (@p0, @p1, " + p[1] + ")", Fte, Eje);
+         }
+         // The request's own check of the zone coefficient reads it with an empty property type.
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteTipoPredioZona (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId) VALUES (@p0, @p1, '', 16)", Fte, Eje);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES (@p0, @p1, 'Urbano', 3, 1, 0.0015)", Fte, Eje);
+
+         Assert.Equal(0, Run());
+
+         Assert.Equal("A||1", Tra("TraPreEstado || '|' || TraPreCodigoError || '|' || TraPreSolicitudId"));
+         Assert.Equal("N|77|Calle 5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudDivisionPrediosStatus || '|' || PredioPrincipalDivisionId || '|' || SolicitudDivisionPrediosCalle FROM SolicitudDivisionPredios WHERE CveFteMT = @p0 AND SolicitudDivisionPrediosId = 1", Fte));
       }
 
       [Fact]
