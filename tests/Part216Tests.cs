@@ -31,8 +31,7 @@ namespace GeneXus.Programs.Tests
          return GeneXus.Run.Program.Main(new[] { "aaplicardatoscadcorpdivisionpredioscoz" });
       }
 
-      [Fact]
-      public void AValidPendingDivisionBecomesARequestAndIsAccepted()
+      static void AddCatalogues()
       {
          TestRoot.Execute("TELSALIA", "INSERT INTO Telsalia (CveFteMT, CveEjeMT) VALUES (@p0, @p1)", Fte, Eje);
          TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioTipo, CatastroPoblacionId) VALUES (@p0, 77, '0101001', 'A', 'Urbano', 3)", Fte);
@@ -44,11 +43,32 @@ namespace GeneXus.Programs.Tests
          // The request's own check of the zone coefficient reads it with an empty property type.
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteTipoPredioZona (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId) VALUES (@p0, @p1, '', 16)", Fte, Eje);
          TestRoot.Execute("DEFAULT", "INSERT INTO AlTasaImpuestoPredial (CveFteMT, TasaImpuestoPredialEjericicio, TasaImpuestoPredialTipoPredio, CatastroPoblacionId, EstadoFisicoId, TasaImpuestoPredialTasa) VALUES (@p0, @p1, 'Urbano', 3, 1, 0.0015)", Fte, Eje);
+      }
+
+      [Fact]
+      public void AValidPendingDivisionBecomesARequestAndIsAccepted()
+      {
+         AddCatalogues();
 
          Assert.Equal(0, Run());
 
          Assert.Equal("A||1", Tra("TraPreEstado || '|' || TraPreCodigoError || '|' || TraPreSolicitudId"));
          Assert.Equal("N|77|Calle 5", TestRoot.Scalar("DEFAULT", "SELECT SolicitudDivisionPrediosStatus || '|' || PredioPrincipalDivisionId || '|' || SolicitudDivisionPrediosCalle FROM SolicitudDivisionPredios WHERE CveFteMT = @p0 AND SolicitudDivisionPrediosId = 1", Fte));
+      }
+
+      [Fact]
+      public void ADivisionSentAgainRewritesItsRequestAndDropsTheOldBoundaries()
+      {
+         AddCatalogues();
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosCalle) VALUES (@p0, 5, 'Vieja')", Fte);
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPrediosColindancias (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosColindanciasId) VALUES (@p0, 5, 'N')", Fte);
+         TestRoot.Execute("TRANSACCIONESCATASTRO", "UPDATE TRACATPREDIOS SET TraPreSolicitudId = 5 WHERE TraPredioId = 1");
+
+         Assert.Equal(0, Run());
+
+         Assert.Equal("A|", Tra("TraPreEstado || '|' || TraPreCodigoError"));
+         Assert.Equal("5|Calle 5", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudDivisionPrediosId || '|' || SolicitudDivisionPrediosCalle) FROM SolicitudDivisionPredios WHERE CveFteMT = @p0", Fte));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPrediosColindancias"));
       }
 
       [Fact]
