@@ -72,6 +72,20 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ALotOfAYearNotOpenRejectsTheDivisionWithTheLastCodeWritten()
+      {
+         AddCatalogues();
+         TestRoot.Execute("TRANSACCIONESCATASTRO", "INSERT INTO TRACATPREDIOSDIVISION (TraPredioId, TraCatPrediosDivisionId, TraCatPrediosDivCveCatastral, TraCatPrediosDivEjercicio) VALUES (1, 1, '0101002', 2026)");
+
+         Assert.Equal(0, Run());
+
+         // The year check (047) stops the lot's lookups, but the amount checks and the tax rate of the
+         // lot's year (063: none for 2026) still run after it and their code is the one kept.
+         Assert.Equal("E|063", Tra("TraPreEstado || '|' || TraPreCodigoError"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
+      }
+
+      [Fact]
       public void APendingDivisionOfAYearNotOpenIsMarkedInErrorAndOtherKindsAreLeft()
       {
          AddTransaction(2, "SA", "P");
