@@ -12,7 +12,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.ResetDatabases();
          TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
          TestRoot.Execute("TELSALIA", "INSERT INTO Fuentedatosmt (CveFteMT) VALUES ('MTULUM'); INSERT INTO XIPAISES VALUES ('700', 'MEXICO'); "
-            + "INSERT INTO XIENTIDADESFEDERATIVAS VALUES ('700', '23', 'QUINTANA ROO')");
+            + "INSERT INTO XIENTIDADESFEDERATIVAS (CvePais, CveEntidadFederativa, NombreEntidadFederativa) VALUES ('700', '23', 'QUINTANA ROO')");
          TestRoot.Execute("DEFAULT", "INSERT INTO XiPersonas (CveFteMT, CvePersona, TipoPersona, ApellidoPaternoPersona, NombrePersona, NombreCompletoPersona, GeneroPersona, EstadoCivilPersona, PersonaCalle, CvePais, CveEntidadFederativa) "
             + "VALUES ('MTULUM', 40, 'F', 'CANUL', 'ROSA', 'CANUL ROSA', 'F', 'S', 'Juarez', '700', '23')");
       }

@@ -111,7 +111,7 @@ namespace GeneXus.Programs.Tests
             + "SolicitudAvaluoCoeficienteSuperficieId = 1, SolicitudAvaluoEstadoFisicoId = 1, SolicitudAvaluoPredioUbicacionComercial = 'N', SolicitudAvaluoCalculoAutomatico = 'N', "
             + "SolicitudAvaluoAplicaServicios = 'N', SolicitudAvaluoTieneGolf = 'N', SolicitudAvaluoTieneSascabera = 'N', SolicitudAvaluoSolVigente = 'S', "
             + "SolicitudAvaluoAplicaTodoAnio = 'S', SolicitudAvaluoTerrProdAgricola = 'N', SolicitudAvaluoAltaFecha = '2026-01-15' WHERE SolicitudAvaluoId = 7; "
-            + "INSERT INTO AlCatastroPoblacion VALUES ('MCANCUN', 1, 'Cancun'); "
+            + "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId, CatastroPoblacionNombre) VALUES ('MCANCUN', 1, 'Cancun'); "
             + "INSERT INTO Catastro_Sector (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorDefinicion) VALUES ('MCANCUN', 1, '01', 'Centro'); "
             + "INSERT INTO Catastro_Sector_Zona (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaDefinicion) VALUES ('MCANCUN', 1, '01', '02', 'Zona 2'); "
             + "INSERT INTO ValorZonaPoblacion (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, ValorZonaPoblacionImporte) VALUES ('MCANCUN', 2026, 1, '01', '02', 850); "
