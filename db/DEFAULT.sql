@@ -1670,6 +1670,8 @@ CREATE TABLE SolicitudDivisionPredios (
    EstadoFisicoSolDivId INTEGER,
    SolicitudDivisionPrediosSumaMConstruido REAL,
    SubtipoTipoDocumentoSolDivId INTEGER,
+   SolicitudDivisionPrediosSeccionCUP TEXT,
+   SolicitudDivisionPrediosManzanaCUP TEXT,
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
