@@ -1215,6 +1215,6 @@ namespace GeneXus.Programs
       private string[] T006U68_A159TipoDocumentoNombre ;
       private string[] T006U68_A1CveFteMT ;
       private IDataStoreProvider pr_telsalia ;
-}
+   }
 
 }

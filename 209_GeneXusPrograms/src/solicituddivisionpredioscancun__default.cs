@@ -4,22 +4,17 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of the record screen solicituddivisionprediosaplicar (a division request as it is
-   /// applied; the same tables as solicituddivisionpredios), on the DEFAULT store. Cursor N is
-   /// statement T002W(N+2) (T006U37-39, cursors 35-37: the last boundary and building numbers,
-   /// stored after each grid and read under lock before an update; the lookups the screen's
-   /// validators call take nullable keys): it
-   /// fills the buffers given at position N to the DataStoreProvider in initialize and binds the
-   /// values that the screen passes at pr_default.execute(N, …), in the order of its ParDefs (a
-   /// nullable one takes the null flag and then the value). The request is
-   /// SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId), its three grid
-   /// levels are SolicitudDivisionPrediosColindancias, …Servicios and …Construccion. The
-   /// year and the coefficient ids are kept under the names of the attributes they are subtypes
-   /// of (CveEjeMT, CoeficienteZonaId, …, as the coefficient screens' delete checks read them), the
-   /// conservation state of a building under …ConstruccionValorEstruc1 (as
-   /// estructuraedoconservacion's check reads it). Lookups: Predio (the main parcel),
-   /// AL23CoeficienteZona/Ubicacion/Frente/Superficie by year, AL23Servicios, AL23TipoInmueble,
-   /// EstructuraEdoConservacion and ValoresTiposConstruccion (unit value of a building kind).
+   /// The SQL of the Cancun record screen solicituddivisionpredioscancun (a division request), on
+   /// the DEFAULT store: the statements of 013's solicituddivisionprediosaplicar under the 6U
+   /// numbering (cursor N is statement T006U(N+2): the request SolicitudDivisionPredios
+   /// (CveFteMT, SolicitudDivisionPrediosId), its grid levels SolicitudDivisionPrediosColindancias,
+   /// …Servicios and …Construccion, and their lookups), plus cursor 64 (T006U66), which reads the
+   /// deed, registry, area, regime and CUP data of the request, and cursor 65 (T006U67), which
+   /// writes them after the request's insert or update. The document subtype is kept in
+   /// TipoDocumentoId, as the Cancun applying procedure (019) reads it. It fills the buffers given at
+   /// position N to the DataStoreProvider in initialize and binds the values that the screen passes
+   /// at pr_default.execute(N, …), in the order of its ParDefs (a nullable one takes the null flag
+   /// and then the value).
    /// </summary>
    public class solicituddivisionpredioscancun__default : DataStoreHelperBase, IDataStoreHelper
    {
