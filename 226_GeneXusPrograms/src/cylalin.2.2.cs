@@ -519,7 +519,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void AddRow6397( )
       {
-         nGXsfl_414_idx = (int)(nGXsfl_414_idx+1);
+         nGXsfl_414_idx = (short)(nGXsfl_414_idx+1);
          sGXsfl_414_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_414_idx), 4, 0), 4, "0");
          edtSolAltaPredioColindanciasId_Internalname = sPrefix+"SOLALTAPREDIOCOLINDANCIASID_"+sGXsfl_414_idx;
          cmbSolAltaPredioColindanciasOrientacionGeografica_Internalname = sPrefix+"SOLALTAPREDIOCOLINDANCIASORIENTACIONGEOGRAFICA_"+sGXsfl_414_idx;
