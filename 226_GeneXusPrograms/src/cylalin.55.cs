@@ -154,6 +154,7 @@ namespace GeneXus.Programs {
          GridconstruccionContainer = new GXWebGrid( context) ;
          GridconstruccionRow = new GXWebRow() ;
          GridserviciosColumn = new GXWebColumn() ;
+         GridserviciosContainer = new GXWebGrid( context) ;
          GridserviciosRow = new GXWebRow() ;
          GridusodestinoColumn = new GXWebColumn() ;
          GridusodestinoContainer = new GXWebGrid( context) ;
