@@ -21,14 +21,22 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23PobSector (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorDefinicion) VALUES ('MTULUM', 90, '01', 'CENTRO')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23PobSectorZona (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaDefinicion) VALUES ('MTULUM', 90, '01', '02', 'ZONA 2')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23ValoresTerreno (CveFteMT, CveEjeMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PobSectorZonaValorMetros) VALUES ('MTULUM', 2024, 90, '01', '02', 150)");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XIPAISES (CvePais, NombrePais) VALUES ('MX', 'MEXICO')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XIENTIDADESFEDERATIVAS (CvePais, CveEntidadFederativa, NombreEntidadFederativa) VALUES ('MX', '23', 'QUINTANA ROO')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XIREGIONES (CvePais, CveEntidadFederativa, CveRegion, NombreRegion) VALUES ('MX', '23', '01', 'NORTE')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XIDISTRITOS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, NombreDistrito) VALUES ('MX', '23', '01', '01', 'UNO')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XIMUNICIPIOS (NombreMunicipio, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio) VALUES ('TULUM', 'MX', '23', '01', '01', '009')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XILOCALIDADES (NombreLocalidad, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad) VALUES ('TULUM', 'MX', '23', '01', '01', '009', '0001')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XICOLONIAS (NombreColonia, CodigoPostalColonia, CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia) VALUES ('CENTRO', 77780, 'MX', '23', '01', '01', '009', '0001', '0001')");
          TestRoot.Execute("DEFAULT", "INSERT INTO XiPersonas (CveFteMT, CvePersona, NombreCompletoPersona, RFCPersona, DireccionPersona) VALUES ('MTULUM', 40, 'ROSA CANUL', 'CARO800101AB1', 'CALLE 3')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AlRegimenPropiedad (CveFteMT, RegimenPropiedadId, RegimenPropiedadNombre) VALUES ('MTULUM', 1, 'PRIVADA')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AlTenencia (CveFteMT, TenenciaId, TenenciaNombre) VALUES ('MTULUM', 2, 'PROPIA')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AlCondicionFisica (CveFteMT, CondicionFisicaId, CondicionFisicaNombre) VALUES ('MTULUM', 3, 'BALDIO')");
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000004 (CveFteMT, CveEjeMT) VALUES ('MTULUM', 2024)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, SolAltaPredioCalle, "
-            + "SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, SolAltaPredioNacionalidadPropietario, CatastroPoblacionId, CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, CveEjeMT, EstadoFisicoId, PobSectorId, PobSectorZonaId, SolAltaPredioArea) "
-            + "VALUES ('MTULUM', 5, '0901005001', '2024-03-01 00:00:00', 'N', 'AV. TULUM', 'ROSA CANUL', 'CALLE 3', 'M', 90, 40, 1, 2, 3, 2024, 1, '01', '02', 300)");
+            + "SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, SolAltaPredioNacionalidadPropietario, CatastroPoblacionId, CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, CveEjeMT, EstadoFisicoId, PobSectorId, PobSectorZonaId, SolAltaPredioArea, "
+            + "SolAltaPredioSubtipoPais, SolAltaPredioSubtipoEntidad, SolAltaPredioSubtipoRegion, SolaltaPredioSubtipoDistrito, SolAltaPredioSubtipoMunicipio, SolAltaPredioSubtipoLocalidad, SolAltaPredioSubtipoColonia) "
+            + "VALUES ('MTULUM', 5, '0901005001', '2024-03-01 00:00:00', 'N', 'AV. TULUM', 'ROSA CANUL', 'CALLE 3', 'M', 90, 40, 1, 2, 3, 2024, 1, '01', '02', 300, 'MX', '23', '01', '01', '009', '0001', '0001')");
       }
 
       public void Dispose()
@@ -70,7 +78,8 @@ namespace GeneXus.Programs.Tests
          TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLALTAPREDIOID", "6", "W0001SOLALTAPREDIOCVECATASTRAL", "0901005002",
             "W0001CVEPERSONA", "40", "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024", "W0001CATASTROPOBLACIONID", "90",
             "W0001SOLALTAPREDIOALTAFECHA", "02/03/2024", "W0001SOLALTAPREDIOCALLE", "CALLE 8", "W0001POBSECTORID", "01", "W0001POBSECTORZONAID", "02", "W0001SOLALTAPREDIOAREA", "250",
-            "W0001SOLALTAPREDIOPROPIETARIO", "ROSA CANUL");
+            "W0001SOLALTAPREDIOPROPIETARIO", "ROSA CANUL", "W0001SOLALTAPREDIOSUBTIPOPAIS", "MX", "W0001SOLALTAPREDIOSUBTIPOENTIDAD", "23", "W0001SOLALTAPREDIOSUBTIPOREGION", "01",
+            "W0001SOLALTAPREDIOSUBTIPODISTRITO", "01", "W0001SOLALTAPREDIOSUBTIPOMUNICIPIO", "009", "W0001SOLALTAPREDIOSUBTIPOLOCALIDAD", "0001", "W0001SOLALTAPREDIOSUBTIPOCOLONIA", "0001");
 
          Assert.Equal("0901005002|CALLE 8|40", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6")));
       }
@@ -123,6 +132,17 @@ namespace GeneXus.Programs.Tests
          string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001CVEPERSONA", "77", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
 
          Assert.Contains("No existe &#39;XiPersonas&#39;.", html);
+         Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
+      }
+
+      [Fact]
+      public void AnUpdateWithoutColonyIsRefused()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SOLALTAPREDIOSUBTIPOCOLONIA", "", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+
+         Assert.Contains("Es necesario ingresar el campo de &quot;Colonia&quot;", html);
          Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
       }
 
