@@ -125,6 +125,25 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheBuiltAreaLookupSumsTheConstructionRows()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, SolAltaPredioConstruccionArea) VALUES ('MTULUM', 5, 1, 80), ('MTULUM', 5, 2, 45.5)");
+
+         Assert.Contains("\"125.50\"", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_179,MTULUM,5"));
+      }
+
+      [Fact]
+      public void CancellingLeavesTheRequestUnchanged()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001E'DOCANCEL'.", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+
+         Assert.DoesNotContain("name=\"W0001SOLALTAPREDIOCALLE\"", html);
+         Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
+      }
+
+      [Fact]
       public void UpdateIsRefusedForAnUnknownOwner()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
