@@ -702,7 +702,6 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</tbody>") ;
             context.WriteHtmlText( "</table>") ;
-            context.WriteHtmlText( "</div>") ;
             wb_table1_7_6396e( true) ;
          }
       }

@@ -5,9 +5,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the registration-request screen (cylalin) on the TELSALIA data store, by cursor
-   /// number as the screen's pieces call them: the reads of each level, the lookups of the names it
-   /// shows, the sums of its levels, and the insert, update and delete of each level. Written after
-   /// the business-component form of the same transaction (039's cylalin_bc helpers).
+   /// number as the screen's pieces call them: the lookups of the document subtype, the fiscal year
+   /// and the levels of the place (country to colony), and the list of document types of its combo.
+   /// Written after the business-component form of the same transaction (039's cylalin_bc__telsalia).
    /// </summary>
    public class cylalin__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
