@@ -5539,13 +5539,13 @@ namespace GeneXus.Programs {
       protected void E145M2( )
         {
            /* 'PrimerButton Click' Routine */
-           context.wjLoc = formatLink("entitymanagersolaltaprediodivisionvallelixmodificado.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV22CveFteMT)) + "," + UrlEncode("" +AV2947AntSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
+           context.wjLoc = formatLink("entitymanagerpridetramod.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV22CveFteMT)) + "," + UrlEncode("" +AV2947AntSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
         }
 
       protected void E155M2( )
         {
            /* 'SiguienteButton Click' Routine */
-           context.wjLoc = formatLink("entitymanagersolaltaprediodivisionvallelixmodificado.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV22CveFteMT)) + "," + UrlEncode("" +AV2949SigSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
+           context.wjLoc = formatLink("entitymanagerpridetramod.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(AV22CveFteMT)) + "," + UrlEncode("" +AV2949SigSolAltaPredioId) + "," + UrlEncode(StringUtil.RTrim("General"));
         }
 
       /// <summary>
@@ -24250,7 +24250,7 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
+         /* Formulas. */
          context.Gx_err = 0;
          initialized = 1;
       }
