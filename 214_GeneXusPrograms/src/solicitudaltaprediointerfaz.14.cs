@@ -206,14 +206,13 @@ namespace GeneXus.Programs {
       private string AV647Real ;
       private string AV648ValorVacio2 ;
       private string AV654Insert_SolAltaPredioTipoPredio ;
-      private string AV662DinamicObjToLink ;
       private string AV665Url ;
-      private string AV66InsertCveFteMT ;
       private string AV7CveFteMT ;
       private int AV8SolAltaPredioId ;
       private SdtK2BTrnContext AV931TrnContext ;
       private SdtK2BTrnContext_Attribute AV932TrnContextAtt ;
       private SdtK2BTrnNavigation AV933Navigation ;
+      private string AV934DinamicObjToLink ;
       private SdtK2BContext AV935Context ;
       private string AV936BtnCaption ;
       private string AV938StandardActivityType ;

@@ -516,7 +516,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Closes the data-area container, draws the confirm and cancel buttons and closes the form.
+      /// Closes the data-area container, draws the confirm and cancel buttons and closes the form with
+      /// its hidden fields (RenderHtmlCloseForm6696).
       /// </summary>
       protected void wb_table1_7_6696e( bool wbgen )
       {
@@ -537,6 +538,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</table>") ;
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
+            RenderHtmlCloseForm6696( ) ;
          }
       }
 

@@ -122,13 +122,12 @@ namespace GeneXus.Programs {
          AV647Real = "" ;
          AV648ValorVacio2 = "" ;
          AV654Insert_SolAltaPredioTipoPredio = "" ;
-         AV662DinamicObjToLink = "" ;
          AV665Url = "" ;
-         AV66InsertCveFteMT = "" ;
          AV7CveFteMT = "" ;
          AV931TrnContext = new SdtK2BTrnContext( context);
          AV932TrnContextAtt = new SdtK2BTrnContext_Attribute( context);
          AV933Navigation = new SdtK2BTrnNavigation( context);
+         AV934DinamicObjToLink = "" ;
          AV935Context = new SdtK2BContext( context);
          AV936BtnCaption = "" ;
          AV938StandardActivityType = "" ;
@@ -1580,7 +1579,6 @@ namespace GeneXus.Programs {
                , new Object[] {
                }
                , new Object[] {
-               T006693_A1100SolAltaPredioSumaMetrosConstruidos, T006693_n1100SolAltaPredioSumaMetrosConstruidos
                }
                , new Object[] {
                T006686_A1CveFteMT, T006686_A697SolAltaPredioId
@@ -1810,6 +1808,7 @@ namespace GeneXus.Programs {
                }
             }
          );
+         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
    }
