@@ -184,6 +184,16 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("4|B|80.0", Convert.ToString(TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea FROM AL23SolAltaPredioConstruccion WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 5 AND SolAltaPredioConstruccionId = 1")));
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23PrideTraUsoDes WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 5 AND TipoInmuebleSolAltaId = 7"));
       }
+      [Fact]
+      public void UpdateAddsAServiceRowAndDisplayShowsItsDescription()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MTULUM', 3, 'AGUA POTABLE', 0.05, 'A')");
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001nRC_Gridservicios", "1", "W0001nIsMod_98_0001", "1", "W0001SERVICIOSPREDIOSID_0001", "3");
+
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredioServicios WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 5 AND ServiciosPrediosId = 3"));
+         Assert.Contains("AGUA POTABLE", TestRoot.Request(Page, "DSP,MTULUM,5"));
+      }
    }
 }
-
