@@ -1372,15 +1372,10 @@ namespace GeneXus.Programs {
       protected void cleanup( )
       {
          base.flushBuffer() ;
-         CloseOpenCursors();
          if ( IsMain )
          {
             context.CloseConnections();
          }
-      }
-
-      protected void CloseOpenCursors( )
-      {
       }
    }
 }
