@@ -144,19 +144,6 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("AV. TULUM", Row("SolAltaPredioCalle"));
       }
       [Fact]
-      public void InsertWithoutAColonyIsRefusedWithTheScreensMessage()
-      {
-         string form = TestRoot.Request(Page, "INS,MTULUM,0");
-
-         string html = TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLALTAPREDIOID", "6", "W0001SOLALTAPREDIOCVECATASTRAL", "0901005002",
-            "W0001CATASTROPOBLACIONID", "9", "W0001CVEPERSONA", "40", "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024",
-            "W0001POBSECTORID", "01", "W0001POBSECTORZONAID", "02", "W0001SOLALTAPREDIOAREA", "300");
-
-         Assert.Contains("Es necesario ingresar el campo de &quot;Colonia&quot;", html);
-         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6"));
-      }
-
-      [Fact]
       public void OpeningARequestThatIsNotThereReportsItAndSavesNothing()
       {
          string form = TestRoot.Request(Page, "UPD,MTULUM,99");

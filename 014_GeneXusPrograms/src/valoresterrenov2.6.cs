@@ -226,7 +226,6 @@ namespace GeneXus.Programs {
          }
          if ( GeneXus.Utils.StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
             Form.Meta.addItem("Description", "Valores Terreno V2", 0) ;
             context.wjLoc = "";

@@ -159,7 +159,6 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A2091InfraccionConceptoDescuentoProntoPago", A2091InfraccionConceptoDescuentoProntoPago);
             }
          }
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Conceptos de la infraccíon de tránsito", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

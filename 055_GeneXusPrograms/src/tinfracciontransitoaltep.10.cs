@@ -145,7 +145,6 @@ namespace GeneXus.Programs {
          {
             A2127InfraccionTransitoOperativo = cmbInfraccionTransitoOperativo.getItemValue(1);
          }
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Infraccion Transito Galvelix", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

@@ -94,7 +94,6 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Description", "Propietario actual del predio", 0) ;
             context.wjLoc = "";
             context.nUserReturn = 0;

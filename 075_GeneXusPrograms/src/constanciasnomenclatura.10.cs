@@ -126,7 +126,6 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            ((GeneXus.WebControls.GXWebListControl)Form.Meta).addItem("Generator", "GeneXus C#", 0) ;
             ((GeneXus.WebControls.GXWebListControl)Form.Meta).addItem("Version", "10_1_8-58720", 0) ;
             ((GeneXus.WebControls.GXWebListControl)Form.Meta).addItem("Description", "Constancias Nomenclatura", 0) ;
             context.wjLoc = "";

@@ -174,7 +174,6 @@ namespace GeneXus.Programs {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         ((GXWebListControl)(Form.Meta)).addItem("Generator", "GeneXus C#", 0) ;
          ((GXWebListControl)(Form.Meta)).addItem("Description", "Solicitud Avaluos", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

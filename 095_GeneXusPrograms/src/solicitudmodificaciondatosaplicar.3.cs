@@ -678,7 +678,6 @@ namespace GeneXus.Programs {
          // The page meta data and the event name are set only when the component is not embedded.
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
             Form.Meta.addItem("Description", "Solicitud Modificacion Datos Aplicar", 0) ;
             // Clears any pending redirect and the handled and return flags before the events run.

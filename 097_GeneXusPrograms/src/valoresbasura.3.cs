@@ -61,7 +61,6 @@ namespace GeneXus.Programs
 			}
 			if ( StringUtil.Len( sPrefix) == 0 )
 			{
-				((GeneXus.WebControls.GXWebListControl)Form.Meta).addItem("Generator", "GeneXus C#", 0) ;
 				((GeneXus.WebControls.GXWebListControl)Form.Meta).addItem("Description", "Valores Basura", 0) ;
 				context.wjLoc = "";
 				context.nUserReturn = 0;

@@ -107,7 +107,6 @@ namespace GeneXus.Programs {
             return  ;
          }
          gxfirstwebparm = gxfirstwebparm_bkp;
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Giros y actividades", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

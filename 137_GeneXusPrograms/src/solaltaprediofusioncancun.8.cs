@@ -8157,7 +8157,6 @@ namespace GeneXus.Programs {
 			// runs embedded under a prefix.
 			if ( StringUtil.Len( sPrefix) == 0 )
 			{
-				Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
 				Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
 				Form.Meta.addItem("Description", "Solicitud de Alta de Predio Division", 0) ;
 				context.wjLoc = "";

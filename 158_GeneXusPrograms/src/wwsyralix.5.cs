@@ -111,7 +111,6 @@ namespace GeneXus.Programs {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         ((GXWebListControl)(Form.Meta)).addItem("Generator", "GeneXus C#", 0) ;
          ((GXWebListControl)(Form.Meta)).addItem("Description", "Solicitudes de avalúo", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

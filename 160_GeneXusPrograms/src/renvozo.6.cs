@@ -24,7 +24,6 @@ namespace GeneXus.Programs {
          wbStart = 0;
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
             Form.Meta.addItem("Description", "Pase Caja Predial Calvatix", 0) ;
             context.wjLoc = "" ;

@@ -14892,7 +14892,6 @@ namespace GeneXus.Programs
 			// embedded component.
 			if ( StringUtil.Len( sPrefix) == 0 )
 			{
-				Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
 				Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
 				Form.Meta.addItem("Description", "Solicitud Avaluo", 0) ;
 				context.wjLoc = "";

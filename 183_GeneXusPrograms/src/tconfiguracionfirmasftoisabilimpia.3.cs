@@ -129,7 +129,6 @@ namespace GeneXus.Programs {
             }
             gxfirstwebparm = gxfirstwebparm_bkp;
          }
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Configuración de firmas del formato ISABI", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

@@ -128,7 +128,6 @@ namespace GeneXus.Programs {
          cmbSolicitudAvaluoTipoPredio.addItem("Condominio", "Condominio", 0);
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Description", "Solicitud modificación de avaluos pagados", 0) ;
             context.wjLoc = "";
             context.nUserReturn = 0;

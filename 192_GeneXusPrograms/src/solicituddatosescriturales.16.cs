@@ -167,7 +167,6 @@ namespace GeneXus.Programs {
          dynSubtipoTipoDocumentoId.WebTags = "";
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            ((GXWebListControl)Form.Meta).addItem("Generator", "GeneXus C#", 0);
             ((GXWebListControl)Form.Meta).addItem("Version", "10_1_8-58720", 0);
             ((GXWebListControl)Form.Meta).addItem("Description", "Solicitud Datos Escriturales", 0);
             context.wjLoc = "";

@@ -6421,7 +6421,7 @@ namespace GeneXus.Programs {
          Gx_BScreen = 1;
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_BScreen", StringUtil.Str( (decimal)(Gx_BScreen), 1, 0));
          standaloneModal( ) ;
-         AV2184Pgmname = "SolAltaPredioDivisionVelmelia";
+         AV2184Pgmname = "PrideTra";
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV2184Pgmname", AV2184Pgmname);
          /* Using cursor T005M17 */
          pr_default.execute(14, new Object[] { A1CveFteMT, A149RegimenPropiedadId});
@@ -6965,13 +6965,6 @@ namespace GeneXus.Programs {
          {
             A1110SolAltaPredioCoeficienteServicio = 0;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1110SolAltaPredioCoeficienteServicio", StringUtil.LTrim( StringUtil.Str( A1110SolAltaPredioCoeficienteServicio, 4, 2)));
-         }
-         // The duplicate check for UPD mode is run inline here. For INS mode the result is
-         // collected below and reported separately.
-         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && new buscacvecatastralduplicadaupdate(context ).executeUdp(  A1CveFteMT,  A697SolAltaPredioId,  A698SolAltaPredioCveCatastral) )
-         {
-            GX_msglist.addItem("Error.- Clave catastral duplicada, no puede ingresar la misma clave para mas de una Solicitud de alta de predio, favor de verificar Modo Update", 1, "");
-            AnyError = 1;
          }
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ! (0==AV18Insert_CatastroPoblacionId) )
          {
@@ -8274,7 +8267,7 @@ namespace GeneXus.Programs {
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Gx_BScreen == 0 ) )
 			{
 				// The program name is set for this insert pass and sent to the client.
-				AV2184Pgmname = "SolAltaPredioDivisionVelmelia";
+				AV2184Pgmname = "PrideTra";
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV2184Pgmname", AV2184Pgmname);
 				/* Using cursor T005M20 */
 				pr_telsalia.execute(0, new Object[] {A1CveFteMT, n2285SubtipoTipoDocumentoAltaPredioId, A2285SubtipoTipoDocumentoAltaPredioId});
@@ -16400,14 +16393,6 @@ namespace GeneXus.Programs {
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && AV75ErrorCoincidenciaCveCatastral )
          {
             GX_msglist.addItem("Error.- Clave catastral duplicada, no puede ingresar la misma clave para más de una Solicitud de alta de predio, favor de verificar", 1, "SOLALTAPREDIOCVECATASTRAL");
-            AnyError = 1;
-            GX_FocusControl = edtSolAltaPredioCveCatastral_Internalname;
-         }
-         // The update duplicate check is called inline and runs only when the mode is UPD, because
-         // of short-circuit evaluation.
-         if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && new buscacvecatastralduplicadaupdate(context ).executeUdp(  A1CveFteMT,  A697SolAltaPredioId,  A698SolAltaPredioCveCatastral) )
-         {
-            GX_msglist.addItem("Error.- Clave catastral duplicada, no puede ingresar la misma clave para mas de una Solicitud de alta de predio, favor de verificar Modo Update", 1, "SOLALTAPREDIOCVECATASTRAL");
             AnyError = 1;
             GX_FocusControl = edtSolAltaPredioCveCatastral_Internalname;
          }

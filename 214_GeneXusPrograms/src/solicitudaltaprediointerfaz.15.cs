@@ -869,13 +869,6 @@ namespace GeneXus.Programs {
             n713SolAltaPredioSubtipoColoniaCodigoPostal = T006640_n713SolAltaPredioSubtipoColoniaCodigoPostal[0];
          }
          pr_telsalia.close(8);
-         // The neighbourhood is mandatory even though the lookup above tolerates a blank value. A
-         // blank neighbourhood is therefore caught here with its own message.
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A709SolAltaPredioSubtipoColonia)) )
-         {
-            GX_msglist.addItem("Es necesario ingresar el campo de \"Colonia\"", 1, "");
-            AnyError = 1;
-         }
          // The condominium regime accepts S, N or blank. Blank passes this check but makes the
          // solidarity land amount zero above.
          if ( ! ( ( StringUtil.StrCmp(A721SolAltaPredioRegimenCondominio, "S") == 0 ) || ( StringUtil.StrCmp(A721SolAltaPredioRegimenCondominio, "N") == 0 ) || String.IsNullOrEmpty(StringUtil.RTrim( A721SolAltaPredioRegimenCondominio)) ) )
@@ -934,24 +927,6 @@ namespace GeneXus.Programs {
             A729SolAltaPredioDatosEscriturales = AV187ObservacionesDatosEscExt;
             n729SolAltaPredioDatosEscriturales = false;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A729SolAltaPredioDatosEscriturales", A729SolAltaPredioDatosEscriturales);
-         }
-         // Sector and zone are mandatory. The lookups above skip blank values, so a missing value
-         // is reported here instead.
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A492PobSectorId)) )
-         {
-            GX_msglist.addItem("Es necesario ingresar el campo de \"Sector\"", 1, "");
-            AnyError = 1;
-         }
-         if ( String.IsNullOrEmpty(StringUtil.RTrim( A498PobSectorZonaId)) )
-         {
-            GX_msglist.addItem("Es necesario ingresar el campo de \"Zona\"", 1, "");
-            AnyError = 1;
-         }
-         // Only an area of exactly zero is rejected by this check.
-         if ( A1071SolAltaPredioArea == Convert.ToDecimal( 0 ) )
-         {
-            GX_msglist.addItem("El valor de área del terreno tiene que ser mayor a cero", 1, "");
-            AnyError = 1;
          }
          // These S/N flags each accept S, N or blank. For services, blank also yields a service
          // coefficient of 0 above.

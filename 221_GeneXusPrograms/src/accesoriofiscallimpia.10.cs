@@ -126,7 +126,6 @@ namespace GeneXus.Programs {
                return  ;
             }
             gxfirstwebparm = gxfirstwebparm_bkp;
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Description", "Accesorio Fiscal Limpia", 0) ;
          }
          context.wjLoc = "";

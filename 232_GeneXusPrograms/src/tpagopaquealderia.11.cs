@@ -146,7 +146,6 @@ namespace GeneXus.Programs {
          cmbPagoPaqueteFormaPago.addItem("P", "Depósito", 0);
          cmbPagoPaqueteFormaPago.addItem("V", "Convenio", 0);
          cmbPagoPaqueteFormaPago.addItem("F", "Transferencia", 0);
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Pago Paquete Limpia", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

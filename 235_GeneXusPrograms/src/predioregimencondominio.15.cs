@@ -114,7 +114,6 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
             Form.Meta.addItem("Description", "Predio Regimen Condominio", 0) ;
             context.wjLoc = "";

@@ -172,7 +172,6 @@ namespace GeneXus.Programs {
          cmbSolicitudDatosEscrituralesOrigen.addItem("C", "Catastro", 0);
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            ((GXWebListControl)Form.Meta).addItem("Generator", "GeneXus C#", 0);
             ((GXWebListControl)Form.Meta).addItem("Version", "10_1_8-58720", 0);
             ((GXWebListControl)Form.Meta).addItem("Description", "Solicitud Datos Escriturales Vallelix", 0);
             context.wjLoc = "";

@@ -7652,7 +7652,6 @@ namespace GeneXus.Programs {
 			// The page metadata and the event-name read below apply only to a top-level request.
 			if ( StringUtil.Len( sPrefix) == 0 )
 			{
-				Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
 				Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
 				Form.Meta.addItem("Description", "Predio de catastro 23", 0) ;
 				context.wjLoc = "";

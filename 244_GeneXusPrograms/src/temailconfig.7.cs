@@ -160,7 +160,6 @@ namespace GeneXus.Programs {
             }
             gxfirstwebparm = gxfirstwebparm_bkp;
          }
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
          Form.Meta.addItem("Description", "Email Config", 0) ;
          context.wjLoc = "";

@@ -508,7 +508,6 @@ namespace GeneXus.Programs {
          // embedded instance.
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
             Form.Meta.addItem("Description", "Solicitud Modificacion Datos Interfaz", 0) ;
             context.wjLoc = "";

@@ -118,7 +118,6 @@ namespace GeneXus.Programs {
          gxfirstwebparm = gxfirstwebparm_bkp;
          dynCveRegion.Name = "CVEREGION";
          dynCveRegion.WebTags = "";
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Distritos", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

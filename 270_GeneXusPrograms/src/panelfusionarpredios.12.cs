@@ -151,7 +151,6 @@ namespace GeneXus.Programs
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Panel Fusionar Predios", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

@@ -102,7 +102,6 @@ namespace GeneXus.Programs {
          }
          gxfirstwebparm = gxfirstwebparm_bkp;
          init_web_controls( ) ;
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Tramites", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

@@ -19,7 +19,6 @@ namespace GeneXus.Programs {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Predios", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

@@ -165,7 +165,6 @@ namespace GeneXus.Programs
          }
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
             Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
             Form.Meta.addItem("Description", "Recibo del estado de cuenta", 0) ;
             context.wjLoc = "" ;

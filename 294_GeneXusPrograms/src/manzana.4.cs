@@ -84,7 +84,6 @@ namespace GeneXus.Programs {
          gxfirstwebparm = GetNextPar( );
          gxfirstwebparm_bkp = gxfirstwebparm;
          gxfirstwebparm = gxfirstwebparm_bkp;
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Manzanas", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;

@@ -46,7 +46,6 @@ namespace GeneXus.Programs {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Version", "10_1_8-58720", 0) ;
          Form.Meta.addItem("Description", "Persona", 0) ;
          context.wjLoc = "";

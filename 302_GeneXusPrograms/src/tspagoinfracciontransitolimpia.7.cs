@@ -134,7 +134,6 @@ namespace GeneXus.Programs {
             return  ;
          }
          gxfirstwebparm = gxfirstwebparm_bkp;
-         Form.Meta.addItem("Generator", "GeneXus C#", 0) ;
          Form.Meta.addItem("Description", "Pago de la Infracción de Tránsito", 0) ;
          context.wjLoc = "";
          context.nUserReturn = 0;
