@@ -73,7 +73,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -160,7 +160,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -282,7 +282,6 @@ namespace GeneXus.Programs {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("generator", "GeneXus C# 10_3_3-85797", 0) ;
          Form.Meta.addItem("description", "Solicitud de modificación de propietario", 0) ;
          Form.Caption = "Solicitud de modificación de propietario";
          context.wbGlbDoneStart = 0;

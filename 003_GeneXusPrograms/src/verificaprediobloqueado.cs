@@ -102,7 +102,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

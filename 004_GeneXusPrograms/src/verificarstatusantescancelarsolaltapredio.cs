@@ -135,7 +135,6 @@ namespace GeneXus.Programs {
          AV9WWSolAltaPredioSDTLinea = new SdtWWSolAltaPredioSDT_WWSolAltaPredioSDTItem(context);
          AV11GuardaSDT = new GxWebSession( context);
          AV12VentanaObservaciones = new GXWindow();
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

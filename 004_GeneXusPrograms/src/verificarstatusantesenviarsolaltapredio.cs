@@ -170,7 +170,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

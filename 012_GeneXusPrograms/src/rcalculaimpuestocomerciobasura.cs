@@ -62,7 +62,6 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         /* GeneXus formulas */
          /* Output device settings */
          AV12Importe = 0 ;
          // A period is keyed as year * 100 + period, so 2023 and 5 give 202305 and the range
@@ -116,7 +115,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -63,7 +63,6 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         /* GeneXus formulas */
          /* Output device settings */
          AV12Importe = 0 ;
          AV13EjercicioPeriodoFinal = (int)(AV10FinalEjercicio*100+AV11FinalPeriodo);
@@ -114,7 +113,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

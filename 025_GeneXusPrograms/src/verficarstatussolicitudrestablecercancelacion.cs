@@ -138,7 +138,6 @@ namespace GeneXus.Programs {
          AV9WWSolicitudRestablecerPredioSDTLinea = new SdtWWSolicitudRestablecerPredioSDT_WWSolicitudRestablecerPredioSDTItem(context);
          AV11GuardaSDTCancelarSolRestablecer = new GxWebSession( context);
          AV12VentanaObservaciones = new GXWindow();
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

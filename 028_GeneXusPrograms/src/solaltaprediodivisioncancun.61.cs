@@ -2639,7 +2639,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
          initialized = 1;
       }

@@ -88,7 +88,6 @@ namespace GeneXus.Programs {
 					}
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

@@ -4,7 +4,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// One message of an operation of a business component: its id, its type (0 warning, 1 error)
-   /// and its text, written in the "Genexus" namespace.
+   /// and its text, written in the messages' XML namespace.
    /// </summary>
    [Serializable]
    public class SdtMessages_Message : GxUserType

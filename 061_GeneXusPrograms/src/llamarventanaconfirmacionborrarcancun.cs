@@ -102,7 +102,6 @@ namespace GeneXus.Programs {
       {
          AV8Mensaje = "";
          AV9VentanaMensaje = new GeneXus.WebControls.GXWindow();
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -143,7 +143,6 @@ namespace GeneXus.Programs {
          AV9WWSolAltaMimeTroSDTLinea = new SdtWWSolAltaMimeTroSDT_WWSolAltaMimeTroSDTItem(context);
          AV11GuardaSDT = new GxWebSession( context);
          AV12VentanaObservaciones = new GXWindow();
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -364,7 +364,6 @@ namespace GeneXus.Programs {
             }
          );
          AV24Pgmname = "ExportWWSolicitudAvaluo";
-         /* GeneXus formulas. */
          AV24Pgmname = "ExportWWSolicitudAvaluo";
          context.Gx_err = 0;
       }

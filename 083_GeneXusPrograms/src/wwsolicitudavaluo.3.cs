@@ -1234,7 +1234,6 @@ namespace GeneXus.Programs {
             }
          );
          AV38Pgmname = "WWSolicitudAvaluo";
-         /* GeneXus formulas. */
          AV38Pgmname = "WWSolicitudAvaluo";
          context.Gx_err = 0;
       }

@@ -546,7 +546,6 @@ new Object[] {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -89,7 +89,6 @@ namespace GeneXus.Programs {
 		{
 			AV9SDTPanel = new GxObjectCollection( context, "WWSolicitudModificacionDatosAplicarSDT.WWSolicitudModificacionDatosAplicarSDTItem", "Galvelix_23", "SdtWWSolicitudModificacionDatosAplicarSDT_WWSolicitudModificacionDatosAplicarSDTItem", "GeneXus.Programs");
 			AV10Session = new GxWebSession( context);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

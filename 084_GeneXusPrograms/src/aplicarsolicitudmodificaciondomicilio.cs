@@ -89,7 +89,6 @@ namespace GeneXus.Programs {
 		{
 			AV9SDTPanel = new GxObjectCollection( context, "WWSolicitudModificacionDomFiscalAplicarSDT.WWSolicitudModificacionDomFiscalAplicarSDTItem", "Altep_23", "SdtWWSolicitudModificacionDomFiscalAplicarSDT_WWSolicitudModificacionDomFiscalAplicarSDTItem", "GeneXus.Programs");
 			AV10Session = new GxWebSession( context);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

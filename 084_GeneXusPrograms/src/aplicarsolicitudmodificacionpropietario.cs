@@ -89,7 +89,6 @@ namespace GeneXus.Programs {
 		{
 			AV9SDTPanel = new GxObjectCollection( context, "WWSolicitudModificacionPropietarioAplicarSDT.WWSolicitudModificacionPropietarioAplicarSDTItem", "Galvelix_23", "SdtWWSolicitudModificacionPropietarioAplicarSDT_WWSolicitudModificacionPropietarioAplicarSDTItem", "GeneXus.Programs");
 			AV10Session = new GxWebSession( context);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

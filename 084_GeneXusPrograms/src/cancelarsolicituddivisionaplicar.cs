@@ -89,7 +89,6 @@ namespace GeneXus.Programs {
 		{
 			AV9SDTPanel = new GxObjectCollection( context, "WWSolicitudDivisionPrediosAplicarSDT.WWSolicitudDivisionPrediosAplicarSDTItem", "Galvelix_23", "SdtWWSolicitudDivisionPrediosAplicarSDT_WWSolicitudDivisionPrediosAplicarSDTItem", "GeneXus.Programs");
 			AV10Session = new GxWebSession( context);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

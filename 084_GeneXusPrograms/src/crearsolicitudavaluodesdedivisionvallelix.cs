@@ -128,7 +128,6 @@ namespace GeneXus.Programs {
 					}
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

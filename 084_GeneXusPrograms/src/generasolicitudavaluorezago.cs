@@ -418,7 +418,6 @@ namespace GeneXus.Programs {
 					}
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

@@ -109,7 +109,6 @@ namespace GeneXus.Programs {
       public override void initialize( )
       {
          AV10DebePredial = "";
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

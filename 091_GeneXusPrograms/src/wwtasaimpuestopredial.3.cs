@@ -342,7 +342,6 @@ namespace GeneXus.Programs {
          wbLoad = false;
          wbEnd = 0;
          wbStart = 0;
-         Form.Meta.addItem("generator", "GeneXus C# 10_3_3-85797", 0) ;
          Form.Meta.addItem("description", "Tasa de impuesto predial", 0) ;
          context.wbGlbDoneStart = 0;
          /* Execute user event: Start, and read the posted values. */

@@ -22527,7 +22527,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
          initialized = 1;
       }

@@ -26620,7 +26620,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
          initialized = 1;
       }

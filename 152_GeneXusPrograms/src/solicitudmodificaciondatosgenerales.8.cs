@@ -9378,7 +9378,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute_Trn";
 				StyleString = "";
 				// The value is uppercased in two places. The "@!" picture uppercases it on the
-				// server, and the onblur script does the same on the client before GeneXus handles
+				// server, and the onblur script does the same on the client before the page handles
 				// the blur. For example, "abc" is shown and posted as "ABC". The field is 10
 				// characters wide.
 				GxWebStd.gx_single_line_edit( context, edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( context.localUtil.Format( A1CveFteMT, "@!")), TempTags+" onchange=\""+"gx.evt.onchange(this)\" "+" onblur=\"this.value=this.value.toUpperCase();;gx.evt.onblur(19);\"", "", "", "", "", edtCveFteMT_Jsonclick, 0, ClassString, StyleString, "", edtCveFteMT_Visible, edtCveFteMT_Enabled, 1, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_SolicitudModificacionDatosGeneralesVelmelia.htm");

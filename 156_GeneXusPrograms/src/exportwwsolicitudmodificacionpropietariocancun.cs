@@ -323,7 +323,6 @@ namespace GeneXus.Programs
                }
             }
          );
-         /* GeneXus formulas. */
          AV26Pgmname = "ExportWWSolicitudModificacionPropietarioCancun";
          context.Gx_err = 0;
       }

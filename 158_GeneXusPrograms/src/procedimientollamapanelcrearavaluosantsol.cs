@@ -130,7 +130,6 @@ namespace GeneXus.Programs {
       {
          // A new window object on each call, so settings from an earlier run do not carry over.
          AV10VentanaMensaje = new GeneXus.WebControls.GXWindow() ;
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

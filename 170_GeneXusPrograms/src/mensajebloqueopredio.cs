@@ -63,7 +63,6 @@ namespace GeneXus.Programs {
       {
          AV10PredioBloqueado = "";
          AV11ObsBloqueo = "";
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -385,7 +385,6 @@ namespace GeneXus.Programs {
          // The program name is assigned here after the data store is built, and then assigned
          // again under the formulas marker.
          AV36Pgmname = "WWSolicitudModificacionPropietario" ;
-         /* GeneXus formulas. */
          AV36Pgmname = "WWSolicitudModificacionPropietario" ;
          // The error code is cleared last, so that nothing left over from construction is carried
          // into the request.

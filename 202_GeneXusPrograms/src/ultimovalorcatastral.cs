@@ -94,7 +94,6 @@ namespace GeneXus.Programs {
 				   }
 				}
 			);
-			/* GeneXus formulas. */
 			context.Gx_err = 0;
 		}
 

@@ -24935,7 +24935,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
          initialized = 1;
       }

@@ -674,7 +674,6 @@ namespace GeneXus.Programs {
             }
          );
          AV29Pgmname = "WWColonias";
-         /* GeneXus formulas. */
          AV29Pgmname = "WWColonias";
          context.Gx_err = 0;
       }

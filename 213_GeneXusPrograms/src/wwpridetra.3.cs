@@ -370,7 +370,6 @@ namespace GeneXus.Programs {
             }
          );
          AV39Pgmname = "WWPrideTra";
-         /* GeneXus formulas. */
          AV39Pgmname = "WWPrideTra";
          // Clears the error code so the first database call after initialization does not see an
          // error left from earlier.

@@ -167,7 +167,6 @@ using System;
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -191,7 +191,6 @@ using System;
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

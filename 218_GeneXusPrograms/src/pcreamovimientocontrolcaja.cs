@@ -205,7 +205,6 @@ using System;
                }
             }
          );
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

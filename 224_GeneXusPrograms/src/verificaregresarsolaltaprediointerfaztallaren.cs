@@ -139,7 +139,6 @@ namespace GeneXus.Programs {
          AV9WWSolAltaPredioSDTLinea = new SdtWWSolicitudAltaPredioInterfazCalvatixSDT_WWSolicitudAltaPredioInterfazCalvatixSDTItem(context);
          AV11GuardaSDT = new GxWebSession( context);
          AV12VentanaObservaciones = new GXWindow();
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -188,7 +188,6 @@ namespace GeneXus.Programs {
          AV14GuardaSDTEnviarSolAvaluo = new GeneXus.Http.GxWebSession( context);
          AV11VentanaMensaje = new GXWindow();
          AV10Mensaje = "";
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -1983,7 +1983,6 @@ namespace GeneXus.Programs {
       pr_pc23.close(23);
       // The document type list is rebuilt for the current A1CveFteMT after the lookups have run.
       GXATIPODOCUMENTOID_html5P37( A1CveFteMT) ;
-      /* GeneXus formulas. */
       GXt_decimal25 = A2776PredioCoeficienteTipoPredioZonaCoef;
       // The call always sets the out value. The input values are echoed to the client afterwards
       // to keep the page in step with the server.

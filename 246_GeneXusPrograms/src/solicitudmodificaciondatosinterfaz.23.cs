@@ -1094,7 +1094,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         /* GeneXus formulas. */
          AV603Pgmname = "SolicitudModificacionDatosInterfaz";
          // The request's postal code is a formula over the colonia's postal code. A830 is filled
          // by the telsalia colonia lookups T006B18, T006B31, T006B44 and T006B74. This line only

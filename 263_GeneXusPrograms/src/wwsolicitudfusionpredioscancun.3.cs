@@ -1301,7 +1301,6 @@ namespace GeneXus.Programs {
             }
          );
          AV33Pgmname = "WWSolicitudFusionPredios";
-         /* GeneXus formulas. */
          AV33Pgmname = "WWSolicitudFusionPredios";
          context.Gx_err = 0;
          // The merge-elements column is shown but cannot be edited.

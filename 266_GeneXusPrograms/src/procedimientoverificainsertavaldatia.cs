@@ -115,7 +115,6 @@ namespace GeneXus.Programs
          AV11ClavesCatastralesSDT = new GxObjectCollection( context, "MuestraErroresImportacionPredios.MuestraErroresImportacionPrediosItem", "Galvelix_23", "SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem", "GeneXus.Programs");
          AV12SDTErrorColindancias = new GxObjectCollection( context, "MuestraErroresImportacionPredios.MuestraErroresImportacionPrediosItem", "Galvelix_23", "SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem", "GeneXus.Programs");
          AV14WebSession = new GxWebSession( context);
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

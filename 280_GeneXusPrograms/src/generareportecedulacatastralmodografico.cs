@@ -194,7 +194,6 @@ namespace GeneXus.Programs
          AV10Direccion = "";
          AV23URLEstructuraEdoConservacion = "";
          AV24URLTipoInmueble = "";
-         /* GeneXus formulas. */
          context.Gx_err = 0;
       }
 

@@ -396,7 +396,6 @@ namespace GeneXus.Programs {
             }
          );
          AV54Pgmname = "WWPredioCatastro23";
-         /* GeneXus formulas. */
          AV54Pgmname = "WWPredioCatastro23";
          // Clears any error code left from earlier processing, so later checks of Gx_err only see
          // failures from this request.

@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
             ClassString = "Attribute_Trn";
             StyleString = "";
             // The key is shown with the "@!" picture and the client blur handler upper-cases the
-            // typed text before the GeneXus blur event fires, so the value is upper case before it
+            // typed text before the page's blur event fires, so the value is upper case before it
             // is sent.
             GxWebStd.gx_single_line_edit( context, edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( context.localUtil.Format( A1CveFteMT, "@!")), TempTags+" onchange=\""+"gx.evt.onchange(this)"+"\""+"  onblur=\"this.value=this.value.toUpperCase();;gx.evt.onblur(19);\"", "", "", "", "", edtCveFteMT_Jsonclick, 0, ClassString, StyleString, "", edtCveFteMT_Visible, edtCveFteMT_Enabled, 1, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_PriveRex.htm");
             context.WriteHtmlText( "</td>") ;

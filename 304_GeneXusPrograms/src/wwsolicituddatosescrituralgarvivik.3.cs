@@ -1456,7 +1456,6 @@ namespace GeneXus.Programs {
          );
 
          AV34Pgmname = "WWSolicitudDatosEscrituralgarviVik";
-         /* GeneXus formulas. */
          AV34Pgmname = "WWSolicitudDatosEscrituralgarviVik";
          // Clears the error code in the context, so an error left by earlier work in the same
          // context is not reported as this page's.

@@ -597,7 +597,6 @@ namespace GeneXus.Programs {
             }
          );
          AV35Pgmname = "WWSolAltaPredioAutorizar" ;
-         /* GeneXus formulas. */
          AV35Pgmname = "WWSolAltaPredioAutorizar" ;
          context.Gx_err = 0;
       }

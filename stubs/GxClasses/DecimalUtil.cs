@@ -1,4 +1,4 @@
-// Stand-in for GeneXus.Utils.DecimalUtil of the GeneXus runtime: only the members the code calls.
+// Stand-in for GeneXus.Utils.DecimalUtil of the runtime: only the members the code calls.
 using System;
 
 namespace GeneXus.Utils
