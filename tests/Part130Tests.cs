@@ -49,5 +49,13 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1234|F|Entregada", TestRoot.Scalar("DEFAULT", "SELECT PredioCedulaCatastralFolioFisico || '|' || PredioCedulaCatastralStatus || '|' || PredioCedulaCatastralObsCan FROM PredioCedulaCatastral WHERE PredioCedulaCatastralId = 41"));
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT PredioCedulaCatastralFolioFisico FROM PredioCedulaCatastral WHERE PredioCedulaCatastralId = 42"));
       }
+
+      [Fact]
+      public void ExportingSendsTheSpreadsheet()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'EXCELEXPORT'.");
+
+         Assert.Matches("Object moved to <a href=\"ExportWWPredioCedulaCatastralVallelix-[0-9]+\\.xls\">", html);
+      }
    }
 }

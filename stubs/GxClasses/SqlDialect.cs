@@ -8,8 +8,10 @@ namespace GeneXus.Data.NTier
    public static class SqlDialect
    {
       static readonly Regex TableHints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|FASTFIRSTROW|READPAST|HOLDLOCK|INDEX\s*\(\s*\w+\s*\))(\s*,?\s*(NOLOCK|UPDLOCK|ROWLOCK|FASTFIRSTROW|READPAST|HOLDLOCK))*\s*\)", RegexOptions.IgnoreCase);
-      static readonly Regex QueryHints = new Regex(@"\s*OPTION\s*\(\s*FAST\s+\d+\s*\)", RegexOptions.IgnoreCase);
+      static readonly Regex QueryHints = new Regex(@"\s*OPTION\s*\(\s*(FAST\s+\d+|RECOMPILE)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Top = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
+      // TOP n of a subquery or a derived table: its LIMIT n goes before the parenthesis that closes it.
+      static readonly Regex InnerTop = new Regex(@"\(\s*SELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
       static readonly Regex ConvertDate = new Regex(@"convert\(\s*DATETIME\s*,\s*'(\d{4})(\d{2})(\d{2})'\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Year = new Regex(@"\bYEAR\(\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex ConvertInt = new Regex(@"convert\(\s*(int|bigint|smallint|tinyint|bit)\s*,\s*([^()]*?)\s*\)", RegexOptions.IgnoreCase);
@@ -209,6 +211,15 @@ namespace GeneXus.Data.NTier
             }
          });
          s = s.Replace("datetime('now', 'localtime', )", "datetime('now', 'localtime')");
+         Match inner;
+         while ((inner = InnerTop.Match(s)).Success)
+         {
+            int close = Matching(s, inner.Index);
+            if (close < 0)
+               break;
+            s = s.Substring(0, inner.Index) + "(SELECT " + inner.Groups[1].Value + s.Substring(inner.Index + inner.Length, close - inner.Index - inner.Length).TrimEnd()
+               + " LIMIT " + inner.Groups[2].Value + s.Substring(close);
+         }
          Match top = Top.Match(s);
          if (top.Success)
          {
