@@ -34,6 +34,7 @@ namespace GeneXus.Programs.Tests
       public void Dispose()
       {
          HttpContext.Current = null;
+         TestRoot.Cookies = "";
       }
 
       static SdtCylaLin NewRequest(IGxContext context, string clave)
@@ -302,6 +303,23 @@ namespace GeneXus.Programs.Tests
             + "</SOAP-ENV:Body></SOAP-ENV:Envelope>");
 
          Assert.Contains("<SOAP-ENV:Fault><faultcode>SOAP-ENV:Client</faultcode><faultstring>Error reading CylaLin_BCBC.LoadKeySvc", answer);
+      }
+
+      [Fact]
+      public void ASoapCallSavesWhatItsLoadReturnedWithOneStreetChanged()
+      {
+         StoredRequest();
+         // Sent as a client sends it, with the user's cookies (the request's own context).
+         HttpContext.Current = null;
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         const string Envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>{0}</SOAP-ENV:Body></SOAP-ENV:Envelope>";
+         string loaded = TestRoot.PostXml("cylalin_bc.aspx", string.Format(Envelope, "<CylaLin_BCBC.LoadKeySvc xmlns=\"Galvelix_23\"><Cveftemt>MTULUM</Cveftemt><Solaltapredioid>7</Solaltapredioid></CylaLin_BCBC.LoadKeySvc>"));
+         string record = System.Text.RegularExpressions.Regex.Match(loaded, "<bcCylaLin[ >].*</bcCylaLin>", System.Text.RegularExpressions.RegexOptions.Singleline).Value;
+
+         string answer = TestRoot.PostXml("cylalin_bc.aspx", string.Format(Envelope, "<CylaLin_BCBC.SaveSvc xmlns=\"Galvelix_23\">" + record.Replace(">CALLE 7</SolAltaPredioCalle>", ">CALLE 9</SolAltaPredioCalle>") + "</CylaLin_BCBC.SaveSvc>"));
+
+         Assert.DoesNotContain("Fault", answer);
+         Assert.Equal("CALLE 9", Row("SELECT SolAltaPredioCalle FROM AL23SolAltaPredio WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 7"));
       }
    }
 }

@@ -71,6 +71,9 @@ namespace GeneXus.Utils
       /// <summary>Reads one item per child element of the element the reader is on, up to its end node.</summary>
       public short readxml(GXXMLReader oReader, string sName)
       {
+         // An element with no child elements (<Colindancias xmlns="…" />) is an empty collection.
+         if (oReader.IsSimple != 0)
+            return 1;
          string tag = oReader.Name;
          short rc = oReader.Read();
          while (rc > 0 && !(oReader.NodeType == GXXMLReader.EndTagType && oReader.Name == tag))
