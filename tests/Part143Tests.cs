@@ -99,5 +99,15 @@ namespace GeneXus.Programs.Tests
          Grant("IMPREPCOPR");
          Assert.Contains("ConsultaPredios-", Action("E'DOEXPORT'."));
       }
+
+      [Fact]
+      public void TheExportedSheetIsSentByItsAddressUnderTheRoot()
+      {
+         Grant("IMPREPCOPR");
+
+         string file = System.Text.RegularExpressions.Regex.Match(Action("E'DOEXPORT'."), "Object moved to <a href=\"\\./ArchivoExcel/(ConsultaPredios-[0-9]+\\.xls)\">").Groups[1].Value;
+
+         Assert.True(System.IO.File.Exists(System.IO.Path.Combine(TestRoot.Path, "ArchivoExcel", file)));
+      }
    }
 }

@@ -212,6 +212,11 @@ namespace GeneXus.Application
       /// </summary>
       public void Redirect(string url)
       {
+         // A file named with Windows separators (.\ArchivoExcel\x.xls) is the same file under the root:
+         // its address names the folders with "/", as the browser asks for them.
+         int query = url == null ? -1 : url.IndexOf('?');
+         if (url != null)
+            url = (query < 0 ? url : url.Substring(0, query)).Replace('\\', '/') + (query < 0 ? "" : url.Substring(query));
          wjLoc = url;
          if (httpContext != null && !isAjaxRequest())
          {
