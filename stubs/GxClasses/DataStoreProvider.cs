@@ -101,7 +101,19 @@ namespace GeneXus.Data.NTier
          helper.setParameters(cursor, new FieldSetter(command, c.Definition, names), parms);
          c.Execute(command);
          if (c is ForEachCursor)
+         {
             readNext(cursor);
+            // A lookup that finds no row leaves its fields empty, not as the row read before left them.
+            if (c.Status == 101 && buffers != null && cursor < buffers.Length && buffers[cursor] != null)
+               foreach (object field in buffers[cursor])
+                  if (field is Array values)
+                  {
+                     Array.Clear(values, 0, values.Length);
+                     if (values is string[] texts)
+                        for (int i = 0; i < texts.Length; i++)
+                           texts[i] = "";
+                  }
+         }
          context.Gx_err = (short)(c.Status == 101 ? 0 : c.Status);
       }
 
