@@ -38,7 +38,8 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(12L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PredioEdoCuenta WHERE PredioEdoCuentaEjercicio = @p0", Next));
          Assert.Equal(12L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PredioEdoCuentaMov WHERE PredioEdoCuentaMovId = 1 AND PredioEdoCuentaMovUsuario = 'OPERADOR'"));
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PredioEdoCuenta WHERE PredioId IN (3, 4)"));
-         Assert.Equal("33.33|33.33|NVO|0.002|100000", Charge(1, 3, "PredioEdoCuentaImporte || '|' || PredioEdoCuentaSaldo || '|' || PredioEdoCuentaEstatus || '|' || PredioEdoCuentaTasa || '|' || CAST(PredioEdoCuentaCatastralImporte AS INTEGER)"));
+         // The rate 0.002 is stored at the two decimals that the charge's statement declares.
+         Assert.Equal("33.33|33.33|NVO|0.0|100000", Charge(1, 3, "PredioEdoCuentaImporte || '|' || PredioEdoCuentaSaldo || '|' || PredioEdoCuentaEstatus || '|' || PredioEdoCuentaTasa || '|' || CAST(PredioEdoCuentaCatastralImporte AS INTEGER)"));
          Assert.Equal("200|" + Next + "|ACreaAdeudosVallelix.cs", TestRoot.Scalar("DEFAULT", "SELECT CAST(PredioImpuestoActual AS INTEGER) || '|' || EjercicioAvaluoActual || '|' || FileName FROM [Catastro.Predio] WHERE PredioId = 1"));
          Assert.Equal("2|2|TER|100", TestRoot.Scalar("DEFAULT", "SELECT PorcentajeAvanceProcesosTotalRegistros || '|' || PorcentajeAvanceProcesosNoRegistros || '|' || PorcentajeAvanceProcesosStatus || '|' || CAST(PorcentajeAvanceProcesosPorcentaje AS INTEGER) FROM AL23ProcesosSistema WHERE PorcentajeAvanceProcesosId = 'ADEUDOSVALLE'"));
       }

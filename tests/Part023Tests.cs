@@ -132,5 +132,18 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1|P|200", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoId || '|' || SolicitudModificacionAvaluoPagStatus || '|' || CAST(SolicitudModificacionAvaluoPagArea AS INTEGER) FROM AL23SolicitudModificacionAvaluoPag WHERE CveFteMT = 'MTULUM' AND SolicitudModificacionAvaluoPagId = 1"));
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoSolModPago FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 1"));
       }
+
+      [Fact]
+      public void ARequestWithItsTaxCalculatedIsUpdatedAgain()
+      {
+         // 477.36 m² × 100 × 0.002 = 95.472, a tax stored at the two decimals its statement declares.
+         Confirm("W0001SOLICITUDAVALUOCALCULOAUTOMATICO", "S", "W0001SOLICITUDAVALUOAREA", "477.36");
+         string html = TestRoot.Request(Page, "UPD,MTULUM,1");
+
+         string done = TestRoot.Submit(Page, "UPD,MTULUM,1", html, "W0001EENTER.", "W0001SOLICITUDAVALUOAREA", "275");
+
+         Assert.DoesNotContain("El registro fue modificado por otro usuario", done);
+         Assert.Equal(275L, TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoArea FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 1"));
+      }
    }
 }

@@ -157,9 +157,27 @@ namespace GeneXus.Data.NTier
       /// <summary>The statement whose parameters this sets.</summary>
       public CursorDef Definition => def;
 
+      string Name(int id) { return names != null && id - 1 < names.Count ? names[id - 1] : def.ParameterName(id); }
+
+      /// <summary>The scale that the parameter's definition declares for a decimal; 0 names none (the
+      /// value goes as it is, and the column keeps it at its own scale).</summary>
+      int Scale(int id)
+      {
+         string name = Name(id);
+         for (int i = 1; i <= def.ParameterDefinitions.Length; i++)
+            if (string.Equals(def.ParameterName(i), name, StringComparison.OrdinalIgnoreCase))
+            {
+               object d = def.ParameterDefinitions[i - 1];
+               if (d is object[] a && a.Length > 3 && a[1] is SqlDbType t && t == SqlDbType.Decimal)
+                  return Convert.ToInt32(a[3]);
+               return d is ParDef p && p.Type == GXType.Decimal ? p.Decimals : 0;
+            }
+         return 0;
+      }
+
       void Set(int id, object value)
       {
-         string name = names != null && id - 1 < names.Count ? names[id - 1] : def.ParameterName(id);
+         string name = Name(id);
          if (command.Parameters.Contains(name))
             command.Parameters[name].Value = value;
          else
@@ -170,7 +188,14 @@ namespace GeneXus.Data.NTier
       public void SetParameter(int id, short value) { Set(id, (long)value); }
       public void SetParameter(int id, int value) { Set(id, (long)value); }
       public void SetParameter(int id, long value) { Set(id, value); }
-      public void SetParameter(int id, decimal value) { Set(id, value == decimal.Truncate(value) && Math.Abs(value) < long.MaxValue ? (object)(long)value : (double)value); }
+      /// <summary>A decimal is stored at the scale its definition declares, as the column would keep it.</summary>
+      public void SetParameter(int id, decimal value)
+      {
+         int scale = Scale(id);
+         if (scale > 0)
+            value = Math.Round(value, scale);
+         Set(id, value == decimal.Truncate(value) && Math.Abs(value) < long.MaxValue ? (object)(long)value : (double)value);
+      }
       public void SetParameter(int id, double value) { Set(id, value); }
       public void SetParameter(int id, bool value) { Set(id, value ? 1L : 0L); }
       public void SetParameter(int id, DateTime value) { Set(id, FormatDate(value)); }
