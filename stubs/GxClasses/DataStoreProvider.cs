@@ -193,7 +193,7 @@ namespace GeneXus.Data.NTier
       {
          int scale = Scale(id);
          if (scale > 0)
-            value = Math.Round(value, scale);
+            value = Math.Round(value, scale, MidpointRounding.AwayFromZero);
          Set(id, value == decimal.Truncate(value) && Math.Abs(value) < long.MaxValue ? (object)(long)value : (double)value);
       }
       public void SetParameter(int id, double value) { Set(id, value); }
