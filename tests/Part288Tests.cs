@@ -83,6 +83,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void UpdateSavesTheNewOwner()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO XiPersonas (CveFteMT, CvePersona, NombreCompletoPersona, RFCPersona, DireccionPersona) VALUES ('MTULUM', 41, 'Luis Pech', 'PELU800101AB1', 'Calle 5')");
+         string html = TestRoot.Request(Page, "UPD,MTULUM,601");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,601", html, "W0001EENTER.", "W0001CVEPERSONA", "41");
+
+         Assert.Equal(41L, Default("SELECT CvePersona FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 601"));
+      }
+
+      [Fact]
       public void DeleteRemovesThePropertyWithItsUsesAndServices()
       {
          string html = TestRoot.Request(Page, "DLT,MTULUM,601");
