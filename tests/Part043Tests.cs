@@ -100,7 +100,7 @@ namespace GeneXus.Programs.Tests
             "W0001SOLICITUDAVALUOCONSTRUCCIONAREA_0002", "25.5", "W0001SOLICITUDAVALUOCONSTRUCCIONCLASE_0002", "X", "W0001nIsMod_79_0002", "1");
 
          Assert.Contains("Datos actualizados.", Text(html));
-         Assert.Equal("S|2|42000", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoPredioUbicacionComercial || '|' || SolicitudAvaluoUltimoRegistro || '|' || SolicitudAvaluoCatastralImporte FROM SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 12"));
+         Assert.Equal("S|2|73400", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoPredioUbicacionComercial || '|' || SolicitudAvaluoUltimoRegistro || '|' || CAST(SolicitudAvaluoCatastralImporte AS INTEGER) FROM SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 12"));
          Assert.Equal("5|RE|25.5|X", Row(2));
          Assert.Equal("4|BU|10|P", Row(1));
          // Drawn again: both rows, the land by the commercial location coefficient (20000 x 1.1 x 1.5)
@@ -163,6 +163,25 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Datos agregados.", Text(html));
          Assert.Equal("7|150|N|S|1|Urbano", TestRoot.Scalar("DEFAULT", "SELECT PredioId || '|' || SolicitudAvaluoArea || '|' || SolicitudAvaluoStatus || '|' || SolicitudAvaluoCalculoAutomatico || '|' || SolicitudAvaluoUltimoRegistro || '|' || SolicitudAvaluoTipoPredio FROM SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 13"));
          Assert.Equal("4|BU|30|C", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoConstruccionTipoInmuebleId || '|' || SolicitudAvaluoConstruccionEstructuraEdoConservacionId || '|' || SolicitudAvaluoConstruccionArea || '|' || SolicitudAvaluoConstruccionClase FROM SolicitudAvaluoConstruccion WHERE SolicitudAvaluoId = 13 AND SolicitudAvaluoConstruccionId = 1"));
+      }
+
+      [Fact]
+      public void ANewRequestStoresTheLandConstructionAndCadastralValuesItShows()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001PREDIOID", "7", "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2024",
+            "W0001SOLICITUDAVALUOCATASTROPOBLACIONID", "1", "W0001SOLICITUDAVALUOPOBSECTORID", "S1", "W0001SOLICITUDAVALUOPOBSECTORZONAID", "Z1",
+            "W0001SOLICITUDAVALUOCOEFICIENTEZONAID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEUBICACIONID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEFRENTEID", "1",
+            "W0001SOLICITUDAVALUOCOEFICIENTESUPERFICIEID", "1", "W0001SOLICITUDAVALUOESTADOFISICOID", "2", "W0001SOLICITUDAVALUOAREA", "150",
+            "W0001SOLICITUDAVALUOCONSTRUCCIONTIPOINMUEBLEID_0001", "4", "W0001SOLICITUDAVALUOCONSTRUCCIONESTRUCTURAEDOCONSERVACIONID_0001", "BU",
+            "W0001SOLICITUDAVALUOCONSTRUCCIONAREA_0001", "30", "W0001nIsMod_79_0001", "1");
+         string shown = TestRoot.Request(Page, "DSP,MTULUM,13");
+
+         // Land 150 m2 at 100 by the zone coefficient 1.1 and the commercial location 1.5; the row 30 m2 at 2000.
+         Assert.Contains("name=\"W0001vTERRENODESPUES\" id=\"W0001vTERRENODESPUES\" value=\"24,750.00\"", shown);
+         Assert.Contains("name=\"W0001vCATASTRAL\" id=\"W0001vCATASTRAL\" value=\"84,750.00\"", shown);
+         Assert.Equal("24750|60000|84750", TestRoot.Scalar("DEFAULT", "SELECT CAST(SolicitudAvaluoTerrenoImporte AS INTEGER) || '|' || CAST(SolicitudAvaluoConstruccionImporte AS INTEGER) || '|' || CAST(SolicitudAvaluoCatastralImporte AS INTEGER) FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 13"));
       }
 
       [Fact]

@@ -573,7 +573,9 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The posted construction rows saved, and the number of the last row kept on the request.</summary>
+      /// <summary>The posted construction rows saved, and the number of the last row kept on the request;
+      /// when the calculation is automatic, the land, construction and cadastral values worked out with
+      /// the saved rows are kept as the request's amounts.</summary>
       protected void ProcessLevel6M78( )
       {
          B564SolicitudAvaluoUltimoRegistro = A564SolicitudAvaluoUltimoRegistro;
@@ -583,6 +585,16 @@ namespace GeneXus.Programs {
             /* Using cursor T006M68 */
             pr_default.execute(54, new Object[] {A564SolicitudAvaluoUltimoRegistro, A1CveFteMT, A529SolicitudAvaluoId});
             pr_default.close(54);
+         }
+         if ( ( AnyError == 0 ) && ( StringUtil.StrCmp(A566SolicitudAvaluoCalculoAutomatico, "S") == 0 ) )
+         {
+            Formulas6M78( ) ;
+            A533SolicitudAvaluoTerrenoImporte = AV321ValorTerrenoCalculado;
+            A534SolicitudAvaluoConstruccionImporte = A568SolicitudAvaluoValorConstruccionCalculado;
+            A535SolicitudAvaluoCatastralImporte = AV322ValorCatastralCal;
+            /* Using cursor T006M84 */
+            pr_default.execute(70, new Object[] {A533SolicitudAvaluoTerrenoImporte, A534SolicitudAvaluoConstruccionImporte, A535SolicitudAvaluoCatastralImporte, A1CveFteMT, A529SolicitudAvaluoId});
+            pr_default.close(70);
          }
       }
 

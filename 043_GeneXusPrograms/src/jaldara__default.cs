@@ -112,6 +112,7 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[67])
          ,new ForEachCursor(def[68])
          ,new ForEachCursor(def[69])
+         ,new UpdateCursor(def[70])
        };
       }
 
@@ -341,6 +342,14 @@ namespace GeneXus.Programs {
             new ParDef("@CveFteMT",GXType.Char,10,0) ,
             new ParDef("@SolicitudAvaluoId",GXType.Int32,8,0)
             } ;
+            Object[] prmImportes;
+            prmImportes = new Object[] {
+            new ParDef("@SolicitudAvaluoTerrenoImporte",GXType.Decimal,18,2) ,
+            new ParDef("@SolicitudAvaluoConstruccionImporte",GXType.Decimal,18,2) ,
+            new ParDef("@SolicitudAvaluoCatastralImporte",GXType.Decimal,18,2) ,
+            new ParDef("@CveFteMT",GXType.Char,10,0) ,
+            new ParDef("@SolicitudAvaluoId",GXType.Int32,8,0)
+            } ;
             Object[] prmCoefTipoPredioId;
             prmCoefTipoPredioId = new Object[] {
             new ParDef("@CveFteMT",GXType.Char,10,0) ,
@@ -419,6 +428,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("T006M81", Estructura,true, GxErrorMask.GX_NOMASK, false, this,prmEstructura,1,0,true,false )
                ,new CursorDef("T006M82", ValorTipo,true, GxErrorMask.GX_NOMASK, false, this,prmValorTipo,1,0,true,false )
                ,new CursorDef("T006M83", "SELECT [EstadoFisicoId], [EstadoFisicoNombre] FROM [AlEstadoFisico] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [EstadoFisicoNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmFte,0,0,true,false )
+               ,new CursorDef("T006M84", "UPDATE [SolicitudAvaluo] SET [SolicitudAvaluoTerrenoImporte]=@SolicitudAvaluoTerrenoImporte, [SolicitudAvaluoConstruccionImporte]=@SolicitudAvaluoConstruccionImporte, [SolicitudAvaluoCatastralImporte]=@SolicitudAvaluoCatastralImporte  WHERE "+Key, GxErrorMask.GX_NOMASK,prmImportes)
             };
          }
       }
