@@ -275,6 +275,21 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheDocumentTypeListStartsBlankSoNoTypeOfAnotherOfficeIsPosted()
+      {
+         InsertRequest();
+         TestRoot.Execute("TELSALIA", "INSERT INTO ALTIPODOCUMENTO (CveFteMT, TipoDocumentoId, TipoDocumentoNombre) VALUES ('MTULUM', 1, 'ACTA'), ('MCUN', 2, 'ESCRITURA')");
+         string form = TestRoot.Request(Page, "UPD,MCUN,5");
+         // With none selected, a browser posts the list's first item.
+         string first = System.Text.RegularExpressions.Regex.Match(form, "name=\"W0001SUBTIPOTIPODOCUMENTOALTAPREDIOID\"[^>]*><option value=\"([^\"]*)\"").Groups[1].Value;
+
+         string html = TestRoot.Submit(Page, "UPD,MCUN,5", form, "W0001EENTER.", "W0001SUBTIPOTIPODOCUMENTOALTAPREDIOID", first, "W0001SOLALTAPREDIOCALLE", "AV COBA");
+
+         Assert.Equal("", Messages(html));
+         Assert.Equal("AV COBA", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCalle FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 5"));
+      }
+
+      [Fact]
       public void DeleteRemovesTheRequestAndItsBoundaries()
       {
          InsertRequest();

@@ -85,6 +85,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ADocumentTypeFromTheListIsAccepted()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO SubtipoTipoDocumentoAltaPredio (CveFteMT, SubtipoTipoDocumentoAltaPredioId, SubtipoTipoDocumentoAltaPredioNombre) VALUES ('MTULUM', 7, 'ESCRITURA PUBLICA')");
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+         Assert.Contains("<option value=\"       7\">ESCRITURA PUBLICA</option>", form);
+
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SUBTIPOTIPODOCUMENTOALTAPREDIOID", "7");
+
+         Assert.Equal("7", Row("SubtipoTipoDocumentoAltaPredioId"));
+      }
+
+      [Fact]
       public void DeleteRemovesTheRequestWithItsBoundaries()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 5, 1, 'N', 12.5, 'CON LOTE 4')");
