@@ -85,15 +85,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ADocumentTypeFromTheListIsAccepted()
+      public void ADocumentTypeChosenFromTheListIsSavedAndKeptByTheNextUpdate()
       {
          TestRoot.Execute("TELSALIA", "INSERT INTO SubtipoTipoDocumentoAltaPredio (CveFteMT, SubtipoTipoDocumentoAltaPredioId, SubtipoTipoDocumentoAltaPredioNombre) VALUES ('MTULUM', 7, 'ESCRITURA PUBLICA')");
          string form = TestRoot.Request(Page, "UPD,MTULUM,5");
-         Assert.Contains("<option value=\"       7\">ESCRITURA PUBLICA</option>", form);
-
          TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SUBTIPOTIPODOCUMENTOALTAPREDIOID", "7");
 
-         Assert.Equal("7", Row("SubtipoTipoDocumentoAltaPredioId"));
+         string again = TestRoot.Request(Page, "UPD,MTULUM,5");
+         TestRoot.Submit(Page, "UPD,MTULUM,5", again, "W0001EENTER.", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+
+         Assert.Contains("<option value=\"       7\" selected=\"selected\">ESCRITURA PUBLICA</option>", again);
+         Assert.Equal("7|CALLE 12", Row("SubtipoTipoDocumentoAltaPredioId || '|' || SolAltaPredioCalle"));
       }
 
       [Fact]

@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td class=\"TextBlock_BoxTitle\">Tipo de documento</td>") ;
             context.WriteHtmlText( "<td>") ;
-            GxWebStd.gx_combobox_ctrl1( context, dynSubtipoTipoDocumentoAltaPredioId, dynSubtipoTipoDocumentoAltaPredioId_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A2285SubtipoTipoDocumentoAltaPredioId), 8, 0)), 1, dynSubtipoTipoDocumentoAltaPredioId_Jsonclick, 0, "", "int", "", 1, dynSubtipoTipoDocumentoAltaPredioId.Enabled, 0, 0, 1, "chr", 0, "", "", "Attribute", "", "", true, "HLP_CylaLin.htm");
+            GxWebStd.gx_combobox_ctrl1( context, dynSubtipoTipoDocumentoAltaPredioId, dynSubtipoTipoDocumentoAltaPredioId_Internalname, StringUtil.Str( (decimal)(A2285SubtipoTipoDocumentoAltaPredioId), 8, 0), 1, dynSubtipoTipoDocumentoAltaPredioId_Jsonclick, 0, "", "int", "", 1, dynSubtipoTipoDocumentoAltaPredioId.Enabled, 0, 0, 1, "chr", 0, "", "", "Attribute", "", "", true, "HLP_CylaLin.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
