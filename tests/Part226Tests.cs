@@ -85,6 +85,20 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ADocumentTypeChosenFromTheListIsSavedAndKeptByTheNextUpdate()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO SubtipoTipoDocumentoAltaPredio (CveFteMT, SubtipoTipoDocumentoAltaPredioId, SubtipoTipoDocumentoAltaPredioNombre) VALUES ('MTULUM', 7, 'ESCRITURA PUBLICA')");
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001SUBTIPOTIPODOCUMENTOALTAPREDIOID", "7");
+
+         string again = TestRoot.Request(Page, "UPD,MTULUM,5");
+         TestRoot.Submit(Page, "UPD,MTULUM,5", again, "W0001EENTER.", "W0001SOLALTAPREDIOCALLE", "CALLE 12");
+
+         Assert.Contains("<option value=\"       7\" selected=\"selected\">ESCRITURA PUBLICA</option>", again);
+         Assert.Equal("7|CALLE 12", Row("SubtipoTipoDocumentoAltaPredioId || '|' || SolAltaPredioCalle"));
+      }
+
+      [Fact]
       public void DeleteRemovesTheRequestWithItsBoundaries()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MTULUM', 5, 1, 'N', 12.5, 'CON LOTE 4')");
