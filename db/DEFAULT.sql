@@ -14,16 +14,6 @@ CREATE TABLE SolicitudModificacionPropietarioRequisitos (
    PRIMARY KEY (CveFteMT, SolicitudModificacionPropietarioId, RequisitosId)
 );
 
-CREATE TABLE SolAltaPredioRequisitos (
-   CveFteMT TEXT NOT NULL,
-   SolAltaPredioId INTEGER NOT NULL,
-   RequisitosId INTEGER NOT NULL,
-   SolAltaPredioRequisitosNombreArc TEXT,
-   SolAltaPredioRequisitosTipoArc TEXT,
-   SolAltaPredioRequisitosArchivo BLOB,
-   PRIMARY KEY (CveFteMT, SolAltaPredioId, RequisitosId)
-);
-
 CREATE TABLE SolicitudFusionPredioRequisitos (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
@@ -780,135 +770,6 @@ CREATE TABLE Solicitud (
    SolicitudVencimientoFecha,
    PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
 );
-CREATE TABLE SolAltaPredio (
-   SolAltaPredioId,
-   SolAltaPredioAltaFecha,
-   CvePersona,
-   RegimenPropiedadId,
-   TenenciaId,
-   CondicionFisicaId,
-   CatastroPoblacionId,
-   SolAltaPredioCveCatastralAnterior,
-   SolAltaPredioSubtipoPais,
-   SolAltaPredioSubtipoEntidad,
-   SolAltaPredioSubtipoRegion,
-   SolaltaPredioSubtipoDistrito,
-   SolAltaPredioSubtipoMunicipio,
-   SolAltaPredioSubtipoLocalidad,
-   SolAltaPredioSubtipoColonia,
-   SolAltaPredioCodigoPostal,
-   SolAltaPredioCalle,
-   SolAltaPredioNumExt,
-   SolAltaPredioNumInt,
-   SolAltaPredioEntreCalle,
-   SolAltaPredioYCalle,
-   SolAltaPredioRegimenCondominio,
-   SolAltaPredioCondominio,
-   SolAltaPredioPropietario,
-   SolAltaPredioDireccionPropietario,
-   SolAltaPredioNacionalidadPropietario,
-   SolAltaPredioPropietarioAnterior,
-   SolAltaPredioDatosEscriturales,
-   SolAltaPredioDatosEscrituralesAnteriores,
-   SolAltaPredioObservaciones,
-   CategoriaPredioId,
-   SolAltaPredioTipoPredio,
-   PobSectorId,
-   PobSectorZonaId,
-   SolAltaPredioArea,
-   SolAltaPredioTerrenoImporte,
-   SolAltaPredioConstruccionImporte,
-   SolAltaPredioCatastralImporte,
-   SolAltaPredioImpuestoPredial,
-   CoeficienteZonaId,
-   CoeficienteUbicacionId,
-   CoeficienteFrenteId,
-   CoeficienteSuperficieId,
-   SolAltaPredioUbicacionComercial,
-   EstadoFisicoId,
-   SolAltaPredioCalculoAutomatico,
-   SolAltaPredioTasaImpuestoPredial,
-   SolAltaPredioAplicaServicios,
-   SolAltaPredioFechaEsc,
-   SolAltaPredioNotaria,
-   SolAltaPredioNotariaTxt,
-   SubtipoTipoDocumentoAltaPredioId,
-   SolAltaPredioNumDoc,
-   SolAltaPredioVolDoc,
-   SolAltaPredioTomoDoc,
-   SolAltaPredioLibroDoc,
-   SolAltaPredioFolioDoc,
-   SolAltaPredioNoBoleta,
-   SolAltaPredioFolioBol,
-   SolAltaPredioPartidaBol,
-   SolAltaPredioAFojasBol,
-   SolAltaPredioTomoBol,
-   SolAltaPredioSeccionBol,
-   SolAltaPredioActoBol,
-   SolAltaPredioLugarReg,
-   SolAltaPredioFechaReg,
-   SolAltaPredioColonia,
-   SolAltaPredioSeccionCUP,
-   SolAltaPredioManzanaCUP,
-   SolAltaPredioLoteCUP,
-   SolAltaPredioAreaPrivativo,
-   SolAltaPredioAreaComun,
-   SolAltaPredioPorcentajeIndiviso,
-   SolAltaPredioNivel,
-   SolAltaPredioCopropietarios,
-   SolAltaPredioTodosServicios,
-   UsoSueloId,
-   SolAltaPredioFechaFolioEsc,
-   SolAltaPredioAreaMangle,
-   SolAltaPredioTieneGolf,
-   SolAltaPredioAreaGolfAlto,
-   SolAltaPredioAreaGolfBajo,
-   SolAltaPredioUbicacion,
-   SolAltaPredioTieneSascabera,
-   SolAltaPredioAreaSasInu,
-   SolAltaPredioAreaSasAgo,
-   SolAltaPredioAreaSasProd,
-   SolAltaPredioTerrProdAgricola,
-   SolAltaPredioStatus,
-   CveEjeMT,
-   SolAltaPredioCveCatastral,
-   CveFteMT,
-   SolAltaPredioUltimoEjercicioPagado,
-   SolAltaPredioUltimoPeriodoPagado,
-   SolAltaPredioUltimoValorConstruccion,
-   SolAltaPredioUsuarioAlta,
-   SolAltaPredioAreaConstruccion,
-   SolAltaPredioCoeficienteUrbComun,
-   CoeficienteUrbanizacionId,
-   SolAltaPredioEntidadCorett,
-   SolAltaPredioLoteImportacion,
-   SolAltaPredioFechaUltimoPago,
-   CoefTipoPredioZonaPredioId,
-   SolAltaPredioOrigen,
-   SolAltaPredioUltimoRegistro,
-   SolAltaPredioUsuarioEnviaSol,
-   SolAltaPredioFechaEnviaSol,
-   SolAltaPredioHoraEnviaSol,
-   SolAltaPredioDelegacion INTEGER,
-   SolAltaPredioSumaMetrosConstruidos REAL,
-   SolAltaPredioMovimiento TEXT,
-   PRIMARY KEY (CveFteMT, SolAltaPredioId)
-);
-CREATE TABLE SolAltaPredioConstruccion (
-   TipoInmuebleId,
-   EstructuraEdoConservacionId,
-   SolAltaPredioClaseConstruccion,
-   SolAltaPredioConstruccionId,
-   SolAltaPredioConstruccionEdadTotalInmueble,
-   SolAltaPredioConstruccionEdadTranscurrida,
-   SolAltaPredioConstruccionCoeficiente,
-   SolAltaPredioConstruccionArea,
-   CveFteMT,
-   SolAltaPredioId,
-   CalidadConstruccionId,
-   CveEjeMT,
-   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId)
-);
 CREATE TABLE TiposContruccion (
    CveFteMT,
    CveEjeMT,
@@ -917,36 +778,6 @@ CREATE TABLE TiposContruccion (
    TiposContruccionValor,
    ValoresTiposTasaTerreno,
    PRIMARY KEY (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId)
-);
-CREATE TABLE SolAltaPredioColindancias (
-   CveFteMT,
-   SolAltaPredioId,
-   SolAltaPredioColindanciasOrientacionGeografica,
-   SolAltaPredioColindanciasMedidaMts,
-   SolAltaPredioColindanciasDescripcion,
-   SolAltaPredioColindanciasId,
-   PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId)
-);
-CREATE TABLE SolAltaPredioServicios (
-   CveFteMT,
-   SolAltaPredioId,
-   ServiciosPrediosId,
-   PRIMARY KEY (CveFteMT, SolAltaPredioId, ServiciosPrediosId)
-);
-CREATE TABLE SolAltaPredioUso (
-   UsoSolAltaId,
-   SolAltaPredioUsoM2,
-   SolAltaPredioUsoValorTerreno,
-   SolAltaPredioUsoFactor,
-   SolAltaPredioUsoValor,
-   SolAltaPredioUsoCoef,
-   SolAltaPredioUsoDesc,
-   SolAltaPredioUsoRT,
-   SolAltaPredioUsoClase,
-   SolAltaPredioUsoConId,
-   CveFteMT,
-   SolAltaPredioId,
-   PRIMARY KEY (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId)
 );
 CREATE TABLE ValorTerrenoM2 (
    CveFteMT,
@@ -1503,8 +1334,26 @@ CREATE TABLE AL23SolAltaPredio (
    SolAltaPredioSubtipoColonia TEXT,
    SolAltaPredioObservaciones TEXT,
    CoefTipoPredioZonaPredioId INTEGER,
+   SolAltaPredioTieneSascabera TEXT,
+   SolAltaPredioAreaSasInu REAL,
+   SolAltaPredioAreaSasAgo REAL,
+   SolAltaPredioAreaSasProd REAL,
+   SolAltaPredioTerrProdAgricola REAL,
+   SolAltaPredioDelegacion INTEGER,
+   SolAltaPredioSumaMetrosConstruidos REAL,
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
+
+-- The same requests under the name that the given statements of 007, 028 and 260 use (007 and 028 write through it).
+CREATE VIEW SolAltaPredio AS SELECT * FROM AL23SolAltaPredio;
+CREATE TRIGGER SolAltaPredio_Insert INSTEAD OF INSERT ON SolAltaPredio BEGIN
+   INSERT INTO AL23SolAltaPredio (SolAltaPredioColonia, SolAltaPredioSeccionCUP, SolAltaPredioManzanaCUP, SolAltaPredioLoteCUP, SolAltaPredioNivel, SolAltaPredioCopropietarios, SolAltaPredioTodosServicios, UsoSueloId, SolAltaPredioFechaFolioEsc, SolAltaPredioTieneGolf, SolAltaPredioUbicacion, SolAltaPredioNotariaTxt, SolAltaPredioAreaGolfBajo, SolAltaPredioAreaGolfAlto, SolAltaPredioAreaMangle, SolAltaPredioAreaConstruccion, CveFteMT, SolAltaPredioId, SubtipoTipoDocumentoAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, SolAltaPredioCalle, SolAltaPredioCodigoPostal, SolAltaPredioNumExt, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, SolAltaPredioUsuarioEnviaSol, SolAltaPredioFechaEnviaSol, SolAltaPredioHoraEnviaSol, SolAltaPredioLoteImportacion, SolAltaPredioOrigen, SolAltaPredioTerrenoImporte, SolAltaPredioConstruccionImporte, SolAltaPredioCatastralImporte, SolAltaPredioImpuestoPredial, SolAltaPredioTasaImpuestoPredial, SolAltaPredioArea, SolAltaPredioTipoPredio, SolAltaPredioCveCatastralAnterior, SolAltaPredioNumInt, SolAltaPredioEntreCalle, SolAltaPredioYCalle, SolAltaPredioRegimenCondominio, SolAltaPredioCondominio, SolAltaPredioNacionalidadPropietario, SolAltaPredioPropietarioAnterior, SolAltaPredioUltimoEjercicioPagado, SolAltaPredioUltimoPeriodoPagado, SolAltaPredioDatosEscriturales, SolAltaPredioDatosEscrituralesAnteriores, SolAltaPredioFechaUltimoPago, SolAltaPredioUltimoRegistro, SolAltaPredioFechaEsc, SolAltaPredioNotaria, SolAltaPredioNumDoc, SolAltaPredioVolDoc, SolAltaPredioTomoDoc, SolAltaPredioLibroDoc, SolAltaPredioFolioDoc, SolAltaPredioNoBoleta, SolAltaPredioFolioBol, SolAltaPredioPartidaBol, SolAltaPredioAFojasBol, SolAltaPredioTomoBol, SolAltaPredioSeccionBol, SolAltaPredioActoBol, SolAltaPredioLugarReg, SolAltaPredioFechaReg, SolAltaPredioEntidadCorett, SolAltaPredioPorcentajeIndiviso, SolAltaPredioAreaPrivativo, SolAltaPredioAreaComun, SolAltaPredioCoeficienteUrbComun, SolAltaPredioMovimiento, SolAltaPredioUbicacionComercial, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioUltimoValorConstruccion, SolAltaPredioUsuarioAlta, RegimenPropiedadId, TenenciaId, EstadoFisicoId, CondicionFisicaId, CatastroPoblacionId, CvePersona, CveEjeMT, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, PobSectorId, PobSectorZonaId, CategoriaPredioId, CoeficienteUrbanizacionId, SolAltaPredioSubtipoPais, SolAltaPredioSubtipoEntidad, SolAltaPredioSubtipoRegion, SolaltaPredioSubtipoDistrito, SolAltaPredioSubtipoMunicipio, SolAltaPredioSubtipoLocalidad, SolAltaPredioSubtipoColonia, SolAltaPredioObservaciones, CoefTipoPredioZonaPredioId, SolAltaPredioTieneSascabera, SolAltaPredioAreaSasInu, SolAltaPredioAreaSasAgo, SolAltaPredioAreaSasProd, SolAltaPredioTerrProdAgricola, SolAltaPredioDelegacion, SolAltaPredioSumaMetrosConstruidos)
+   VALUES (NEW.SolAltaPredioColonia, NEW.SolAltaPredioSeccionCUP, NEW.SolAltaPredioManzanaCUP, NEW.SolAltaPredioLoteCUP, NEW.SolAltaPredioNivel, NEW.SolAltaPredioCopropietarios, NEW.SolAltaPredioTodosServicios, NEW.UsoSueloId, NEW.SolAltaPredioFechaFolioEsc, NEW.SolAltaPredioTieneGolf, NEW.SolAltaPredioUbicacion, NEW.SolAltaPredioNotariaTxt, NEW.SolAltaPredioAreaGolfBajo, NEW.SolAltaPredioAreaGolfAlto, NEW.SolAltaPredioAreaMangle, NEW.SolAltaPredioAreaConstruccion, NEW.CveFteMT, NEW.SolAltaPredioId, NEW.SubtipoTipoDocumentoAltaPredioId, NEW.SolAltaPredioCveCatastral, NEW.SolAltaPredioAltaFecha, NEW.SolAltaPredioStatus, NEW.SolAltaPredioCalle, NEW.SolAltaPredioCodigoPostal, NEW.SolAltaPredioNumExt, NEW.SolAltaPredioPropietario, NEW.SolAltaPredioDireccionPropietario, NEW.SolAltaPredioUsuarioEnviaSol, NEW.SolAltaPredioFechaEnviaSol, NEW.SolAltaPredioHoraEnviaSol, NEW.SolAltaPredioLoteImportacion, NEW.SolAltaPredioOrigen, NEW.SolAltaPredioTerrenoImporte, NEW.SolAltaPredioConstruccionImporte, NEW.SolAltaPredioCatastralImporte, NEW.SolAltaPredioImpuestoPredial, NEW.SolAltaPredioTasaImpuestoPredial, NEW.SolAltaPredioArea, NEW.SolAltaPredioTipoPredio, NEW.SolAltaPredioCveCatastralAnterior, NEW.SolAltaPredioNumInt, NEW.SolAltaPredioEntreCalle, NEW.SolAltaPredioYCalle, NEW.SolAltaPredioRegimenCondominio, NEW.SolAltaPredioCondominio, NEW.SolAltaPredioNacionalidadPropietario, NEW.SolAltaPredioPropietarioAnterior, NEW.SolAltaPredioUltimoEjercicioPagado, NEW.SolAltaPredioUltimoPeriodoPagado, NEW.SolAltaPredioDatosEscriturales, NEW.SolAltaPredioDatosEscrituralesAnteriores, NEW.SolAltaPredioFechaUltimoPago, NEW.SolAltaPredioUltimoRegistro, NEW.SolAltaPredioFechaEsc, NEW.SolAltaPredioNotaria, NEW.SolAltaPredioNumDoc, NEW.SolAltaPredioVolDoc, NEW.SolAltaPredioTomoDoc, NEW.SolAltaPredioLibroDoc, NEW.SolAltaPredioFolioDoc, NEW.SolAltaPredioNoBoleta, NEW.SolAltaPredioFolioBol, NEW.SolAltaPredioPartidaBol, NEW.SolAltaPredioAFojasBol, NEW.SolAltaPredioTomoBol, NEW.SolAltaPredioSeccionBol, NEW.SolAltaPredioActoBol, NEW.SolAltaPredioLugarReg, NEW.SolAltaPredioFechaReg, NEW.SolAltaPredioEntidadCorett, NEW.SolAltaPredioPorcentajeIndiviso, NEW.SolAltaPredioAreaPrivativo, NEW.SolAltaPredioAreaComun, NEW.SolAltaPredioCoeficienteUrbComun, NEW.SolAltaPredioMovimiento, NEW.SolAltaPredioUbicacionComercial, NEW.SolAltaPredioCalculoAutomatico, NEW.SolAltaPredioAplicaServicios, NEW.SolAltaPredioUltimoValorConstruccion, NEW.SolAltaPredioUsuarioAlta, NEW.RegimenPropiedadId, NEW.TenenciaId, NEW.EstadoFisicoId, NEW.CondicionFisicaId, NEW.CatastroPoblacionId, NEW.CvePersona, NEW.CveEjeMT, NEW.CoeficienteZonaId, NEW.CoeficienteUbicacionId, NEW.CoeficienteFrenteId, NEW.CoeficienteSuperficieId, NEW.PobSectorId, NEW.PobSectorZonaId, NEW.CategoriaPredioId, NEW.CoeficienteUrbanizacionId, NEW.SolAltaPredioSubtipoPais, NEW.SolAltaPredioSubtipoEntidad, NEW.SolAltaPredioSubtipoRegion, NEW.SolaltaPredioSubtipoDistrito, NEW.SolAltaPredioSubtipoMunicipio, NEW.SolAltaPredioSubtipoLocalidad, NEW.SolAltaPredioSubtipoColonia, NEW.SolAltaPredioObservaciones, NEW.CoefTipoPredioZonaPredioId, NEW.SolAltaPredioTieneSascabera, NEW.SolAltaPredioAreaSasInu, NEW.SolAltaPredioAreaSasAgo, NEW.SolAltaPredioAreaSasProd, NEW.SolAltaPredioTerrProdAgricola, NEW.SolAltaPredioDelegacion, NEW.SolAltaPredioSumaMetrosConstruidos);
+END;
+CREATE TRIGGER SolAltaPredio_Update INSTEAD OF UPDATE ON SolAltaPredio BEGIN
+   UPDATE AL23SolAltaPredio SET SolAltaPredioColonia = NEW.SolAltaPredioColonia, SolAltaPredioSeccionCUP = NEW.SolAltaPredioSeccionCUP, SolAltaPredioManzanaCUP = NEW.SolAltaPredioManzanaCUP, SolAltaPredioLoteCUP = NEW.SolAltaPredioLoteCUP, SolAltaPredioNivel = NEW.SolAltaPredioNivel, SolAltaPredioCopropietarios = NEW.SolAltaPredioCopropietarios, SolAltaPredioTodosServicios = NEW.SolAltaPredioTodosServicios, UsoSueloId = NEW.UsoSueloId, SolAltaPredioFechaFolioEsc = NEW.SolAltaPredioFechaFolioEsc, SolAltaPredioTieneGolf = NEW.SolAltaPredioTieneGolf, SolAltaPredioUbicacion = NEW.SolAltaPredioUbicacion, SolAltaPredioNotariaTxt = NEW.SolAltaPredioNotariaTxt, SolAltaPredioAreaGolfBajo = NEW.SolAltaPredioAreaGolfBajo, SolAltaPredioAreaGolfAlto = NEW.SolAltaPredioAreaGolfAlto, SolAltaPredioAreaMangle = NEW.SolAltaPredioAreaMangle, SolAltaPredioAreaConstruccion = NEW.SolAltaPredioAreaConstruccion, CveFteMT = NEW.CveFteMT, SolAltaPredioId = NEW.SolAltaPredioId, SubtipoTipoDocumentoAltaPredioId = NEW.SubtipoTipoDocumentoAltaPredioId, SolAltaPredioCveCatastral = NEW.SolAltaPredioCveCatastral, SolAltaPredioAltaFecha = NEW.SolAltaPredioAltaFecha, SolAltaPredioStatus = NEW.SolAltaPredioStatus, SolAltaPredioCalle = NEW.SolAltaPredioCalle, SolAltaPredioCodigoPostal = NEW.SolAltaPredioCodigoPostal, SolAltaPredioNumExt = NEW.SolAltaPredioNumExt, SolAltaPredioPropietario = NEW.SolAltaPredioPropietario, SolAltaPredioDireccionPropietario = NEW.SolAltaPredioDireccionPropietario, SolAltaPredioUsuarioEnviaSol = NEW.SolAltaPredioUsuarioEnviaSol, SolAltaPredioFechaEnviaSol = NEW.SolAltaPredioFechaEnviaSol, SolAltaPredioHoraEnviaSol = NEW.SolAltaPredioHoraEnviaSol, SolAltaPredioLoteImportacion = NEW.SolAltaPredioLoteImportacion, SolAltaPredioOrigen = NEW.SolAltaPredioOrigen, SolAltaPredioTerrenoImporte = NEW.SolAltaPredioTerrenoImporte, SolAltaPredioConstruccionImporte = NEW.SolAltaPredioConstruccionImporte, SolAltaPredioCatastralImporte = NEW.SolAltaPredioCatastralImporte, SolAltaPredioImpuestoPredial = NEW.SolAltaPredioImpuestoPredial, SolAltaPredioTasaImpuestoPredial = NEW.SolAltaPredioTasaImpuestoPredial, SolAltaPredioArea = NEW.SolAltaPredioArea, SolAltaPredioTipoPredio = NEW.SolAltaPredioTipoPredio, SolAltaPredioCveCatastralAnterior = NEW.SolAltaPredioCveCatastralAnterior, SolAltaPredioNumInt = NEW.SolAltaPredioNumInt, SolAltaPredioEntreCalle = NEW.SolAltaPredioEntreCalle, SolAltaPredioYCalle = NEW.SolAltaPredioYCalle, SolAltaPredioRegimenCondominio = NEW.SolAltaPredioRegimenCondominio, SolAltaPredioCondominio = NEW.SolAltaPredioCondominio, SolAltaPredioNacionalidadPropietario = NEW.SolAltaPredioNacionalidadPropietario, SolAltaPredioPropietarioAnterior = NEW.SolAltaPredioPropietarioAnterior, SolAltaPredioUltimoEjercicioPagado = NEW.SolAltaPredioUltimoEjercicioPagado, SolAltaPredioUltimoPeriodoPagado = NEW.SolAltaPredioUltimoPeriodoPagado, SolAltaPredioDatosEscriturales = NEW.SolAltaPredioDatosEscriturales, SolAltaPredioDatosEscrituralesAnteriores = NEW.SolAltaPredioDatosEscrituralesAnteriores, SolAltaPredioFechaUltimoPago = NEW.SolAltaPredioFechaUltimoPago, SolAltaPredioUltimoRegistro = NEW.SolAltaPredioUltimoRegistro, SolAltaPredioFechaEsc = NEW.SolAltaPredioFechaEsc, SolAltaPredioNotaria = NEW.SolAltaPredioNotaria, SolAltaPredioNumDoc = NEW.SolAltaPredioNumDoc, SolAltaPredioVolDoc = NEW.SolAltaPredioVolDoc, SolAltaPredioTomoDoc = NEW.SolAltaPredioTomoDoc, SolAltaPredioLibroDoc = NEW.SolAltaPredioLibroDoc, SolAltaPredioFolioDoc = NEW.SolAltaPredioFolioDoc, SolAltaPredioNoBoleta = NEW.SolAltaPredioNoBoleta, SolAltaPredioFolioBol = NEW.SolAltaPredioFolioBol, SolAltaPredioPartidaBol = NEW.SolAltaPredioPartidaBol, SolAltaPredioAFojasBol = NEW.SolAltaPredioAFojasBol, SolAltaPredioTomoBol = NEW.SolAltaPredioTomoBol, SolAltaPredioSeccionBol = NEW.SolAltaPredioSeccionBol, SolAltaPredioActoBol = NEW.SolAltaPredioActoBol, SolAltaPredioLugarReg = NEW.SolAltaPredioLugarReg, SolAltaPredioFechaReg = NEW.SolAltaPredioFechaReg, SolAltaPredioEntidadCorett = NEW.SolAltaPredioEntidadCorett, SolAltaPredioPorcentajeIndiviso = NEW.SolAltaPredioPorcentajeIndiviso, SolAltaPredioAreaPrivativo = NEW.SolAltaPredioAreaPrivativo, SolAltaPredioAreaComun = NEW.SolAltaPredioAreaComun, SolAltaPredioCoeficienteUrbComun = NEW.SolAltaPredioCoeficienteUrbComun, SolAltaPredioMovimiento = NEW.SolAltaPredioMovimiento, SolAltaPredioUbicacionComercial = NEW.SolAltaPredioUbicacionComercial, SolAltaPredioCalculoAutomatico = NEW.SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios = NEW.SolAltaPredioAplicaServicios, SolAltaPredioUltimoValorConstruccion = NEW.SolAltaPredioUltimoValorConstruccion, SolAltaPredioUsuarioAlta = NEW.SolAltaPredioUsuarioAlta, RegimenPropiedadId = NEW.RegimenPropiedadId, TenenciaId = NEW.TenenciaId, EstadoFisicoId = NEW.EstadoFisicoId, CondicionFisicaId = NEW.CondicionFisicaId, CatastroPoblacionId = NEW.CatastroPoblacionId, CvePersona = NEW.CvePersona, CveEjeMT = NEW.CveEjeMT, CoeficienteZonaId = NEW.CoeficienteZonaId, CoeficienteUbicacionId = NEW.CoeficienteUbicacionId, CoeficienteFrenteId = NEW.CoeficienteFrenteId, CoeficienteSuperficieId = NEW.CoeficienteSuperficieId, PobSectorId = NEW.PobSectorId, PobSectorZonaId = NEW.PobSectorZonaId, CategoriaPredioId = NEW.CategoriaPredioId, CoeficienteUrbanizacionId = NEW.CoeficienteUrbanizacionId, SolAltaPredioSubtipoPais = NEW.SolAltaPredioSubtipoPais, SolAltaPredioSubtipoEntidad = NEW.SolAltaPredioSubtipoEntidad, SolAltaPredioSubtipoRegion = NEW.SolAltaPredioSubtipoRegion, SolaltaPredioSubtipoDistrito = NEW.SolaltaPredioSubtipoDistrito, SolAltaPredioSubtipoMunicipio = NEW.SolAltaPredioSubtipoMunicipio, SolAltaPredioSubtipoLocalidad = NEW.SolAltaPredioSubtipoLocalidad, SolAltaPredioSubtipoColonia = NEW.SolAltaPredioSubtipoColonia, SolAltaPredioObservaciones = NEW.SolAltaPredioObservaciones, CoefTipoPredioZonaPredioId = NEW.CoefTipoPredioZonaPredioId, SolAltaPredioTieneSascabera = NEW.SolAltaPredioTieneSascabera, SolAltaPredioAreaSasInu = NEW.SolAltaPredioAreaSasInu, SolAltaPredioAreaSasAgo = NEW.SolAltaPredioAreaSasAgo, SolAltaPredioAreaSasProd = NEW.SolAltaPredioAreaSasProd, SolAltaPredioTerrProdAgricola = NEW.SolAltaPredioTerrProdAgricola, SolAltaPredioDelegacion = NEW.SolAltaPredioDelegacion, SolAltaPredioSumaMetrosConstruidos = NEW.SolAltaPredioSumaMetrosConstruidos
+   WHERE CveFteMT = OLD.CveFteMT AND SolAltaPredioId = OLD.SolAltaPredioId;
+END;
 
 -- The document type of a property, checked before a type is deleted (tipodocumento).
 
@@ -2079,6 +1928,9 @@ CREATE TABLE AL23SolAltaPredioRequisitos (
    PRIMARY KEY (CveFteMT, SolAltaPredioId, RequisitosId)
 );
 
+-- The same documents under the name that 082's viewer reads.
+CREATE VIEW SolAltaPredioRequisitos AS SELECT * FROM AL23SolAltaPredioRequisitos;
+
 -- The data of a property before a change of general data, with its location (ugmunicipios' delete checks).
 CREATE TABLE SolicitudModDatosGralesAntes (
    CveFteMT TEXT NOT NULL,
@@ -2358,6 +2210,9 @@ CREATE TABLE AL23SolicitudFusionPrediosNuevos (
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
 );
 
+-- The same rows under the name that llamarsolicitudaltaprediodesdefusionv2 (007) reads.
+CREATE VIEW SolicitudFusionPrediosNuevos AS SELECT * FROM AL23SolicitudFusionPrediosNuevos;
+
 -- The properties that a merge joins, with their land (llamarsolicitudaltaprediodesdefusionv2), and
 -- the new properties already made from a merge, which refuse a second one.
 CREATE TABLE SolicitudFusionPrediosSubtipoPredio (
@@ -2366,16 +2221,6 @@ CREATE TABLE SolicitudFusionPrediosSubtipoPredio (
    SubtipoPredioId INTEGER NOT NULL,
    SubtipoPredioTerrenoTotal REAL,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
-);
-
-CREATE TABLE SolicitudFusionPrediosNuevos (
-   CveFteMT TEXT NOT NULL,
-   SolicitudFusionPrediosId INTEGER NOT NULL,
-   SolicitudFusionPrediosNuevosId INTEGER NOT NULL,
-   SolicitudFusionPrediosNuevosFechaCreacion TEXT,
-   SolicitudFusionPrediosNuevosNumeroSolAlta INTEGER,
-   SolicitudFusionPrediosNuevosUsuario TEXT,
-   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
 );
 
 -- Messages of the users to each other (mensajes), keyed by user, date and hour.
@@ -2507,8 +2352,21 @@ CREATE TABLE AL23SolAltaPredioConstruccion (
    SolAltaPredioConstruccionId INTEGER NOT NULL,
    SolAltaPredioId INTEGER NOT NULL,
    CveFteMT TEXT NOT NULL,
+   CalidadConstruccionId INTEGER,
+   CveEjeMT INTEGER,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId)
 );
+
+-- The same buildings under the name that the given statements of 007, 028 and 034 use (007 writes through it).
+CREATE VIEW SolAltaPredioConstruccion AS SELECT * FROM AL23SolAltaPredioConstruccion;
+CREATE TRIGGER SolAltaPredioConstruccion_Insert INSTEAD OF INSERT ON SolAltaPredioConstruccion BEGIN
+   INSERT INTO AL23SolAltaPredioConstruccion (SolAltaPredioConstruccionCoeficiente, SolAltaPredioClaseConstruccion, SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, EstructuraEdoConservacionId, TipoInmuebleId, SolAltaPredioConstruccionId, SolAltaPredioId, CveFteMT, CalidadConstruccionId, CveEjeMT)
+   VALUES (NEW.SolAltaPredioConstruccionCoeficiente, NEW.SolAltaPredioClaseConstruccion, NEW.SolAltaPredioConstruccionArea, NEW.SolAltaPredioConstruccionEdadTotalInmueble, NEW.SolAltaPredioConstruccionEdadTranscurrida, NEW.EstructuraEdoConservacionId, NEW.TipoInmuebleId, NEW.SolAltaPredioConstruccionId, NEW.SolAltaPredioId, NEW.CveFteMT, NEW.CalidadConstruccionId, NEW.CveEjeMT);
+END;
+CREATE TRIGGER SolAltaPredioConstruccion_Update INSTEAD OF UPDATE ON SolAltaPredioConstruccion BEGIN
+   UPDATE AL23SolAltaPredioConstruccion SET SolAltaPredioConstruccionCoeficiente = NEW.SolAltaPredioConstruccionCoeficiente, SolAltaPredioClaseConstruccion = NEW.SolAltaPredioClaseConstruccion, SolAltaPredioConstruccionArea = NEW.SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble = NEW.SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida = NEW.SolAltaPredioConstruccionEdadTranscurrida, EstructuraEdoConservacionId = NEW.EstructuraEdoConservacionId, TipoInmuebleId = NEW.TipoInmuebleId, SolAltaPredioConstruccionId = NEW.SolAltaPredioConstruccionId, SolAltaPredioId = NEW.SolAltaPredioId, CveFteMT = NEW.CveFteMT, CalidadConstruccionId = NEW.CalidadConstruccionId, CveEjeMT = NEW.CveEjeMT
+   WHERE CveFteMT = OLD.CveFteMT AND SolAltaPredioId = OLD.SolAltaPredioId AND SolAltaPredioConstruccionId = OLD.SolAltaPredioConstruccionId;
+END;
 
 CREATE TABLE AL23ValoresTiposContruccion (
    ValoresTiposTasaTerreno REAL,
@@ -2709,15 +2567,6 @@ CREATE TABLE AnoZonaHomogenea (
    AnoZonaHomogenea INTEGER NOT NULL,
    ValoresTiposTasaTerreno NUMERIC,
    PRIMARY KEY (CveFteMT, EjeMT, CalidadConstruccionId, TipoInmuebleId, AnoZonaHomogenea)
-);
-
--- The use/destination rows that name a new-property request (solaltaprediodivisioncancun refuses
--- to delete a request that has them).
-CREATE TABLE PrideTraUsoDes (
-   CveFteMT TEXT NOT NULL,
-   SolAltaPredioId INTEGER NOT NULL,
-   TipoInmuebleSolAltaId INTEGER NOT NULL,
-   PRIMARY KEY (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId)
 );
 
 -- Imports of properties (importacionpredios): the four uploaded files (main, boundaries, services,
@@ -3243,8 +3092,23 @@ CREATE TABLE AL23SolAltaPredioUsoTerr (
    SolAltaPredioId INTEGER NOT NULL,
    SolAltaPredioUsoConId INTEGER NOT NULL,
    UsoSolAltaId INTEGER,
+   SolAltaPredioUsoM2 REAL,
+   SolAltaPredioUsoValorTerreno REAL,
+   SolAltaPredioUsoFactor REAL,
+   SolAltaPredioUsoValor REAL,
+   SolAltaPredioUsoCoef REAL,
+   SolAltaPredioUsoDesc TEXT,
+   SolAltaPredioUsoRT REAL,
+   SolAltaPredioUsoClase TEXT,
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
 );
+
+-- The same land uses under the name that 028's land valuation uses (it inserts through it).
+CREATE VIEW SolAltaPredioUso AS SELECT * FROM AL23SolAltaPredioUsoTerr;
+CREATE TRIGGER SolAltaPredioUso_Insert INSTEAD OF INSERT ON SolAltaPredioUso BEGIN
+   INSERT INTO AL23SolAltaPredioUsoTerr (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId, UsoSolAltaId, SolAltaPredioUsoM2, SolAltaPredioUsoValorTerreno, SolAltaPredioUsoFactor, SolAltaPredioUsoValor, SolAltaPredioUsoCoef, SolAltaPredioUsoDesc, SolAltaPredioUsoRT, SolAltaPredioUsoClase)
+   VALUES (NEW.CveFteMT, NEW.SolAltaPredioId, NEW.SolAltaPredioUsoConId, NEW.UsoSolAltaId, NEW.SolAltaPredioUsoM2, NEW.SolAltaPredioUsoValorTerreno, NEW.SolAltaPredioUsoFactor, NEW.SolAltaPredioUsoValor, NEW.SolAltaPredioUsoCoef, NEW.SolAltaPredioUsoDesc, NEW.SolAltaPredioUsoRT, NEW.SolAltaPredioUsoClase);
+END;
 
 CREATE TABLE ConsultaDocumentosSolModProp (
    SolicitudModificacionPropietarioId,

@@ -21,9 +21,9 @@ namespace GeneXus.Programs.Tests
             + "SolAltaPredioPropietario, SolAltaPredioArea, SolAltaPredioCatastralImporte, CveEjeMT, SolAltaPredioTodosServicios, SolAltaPredioUbicacion, SolAltaPredioStatus, "
             + "SolAltaPredioNotaria, SolAltaPredioNumDoc) VALUES "
             + "('MCUN', 7, '0105-NUEVA', '2024-02-10 00:00:00', 88, 'AV TULUM', 'PEREZ ANA', 250, 120000, 2024, 0, 'SM 5 MZ 2', 'E', 12, 'ESC-900')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
             + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 12.5, 'CALLE 3'), ('MCUN', 7, 2, 'S', 12.5, 'LOTE 9')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios VALUES ('MCUN', 7, 3), ('MCUN', 7, 5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioServicios VALUES ('MCUN', 7, 3), ('MCUN', 7, 5)");
          TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MCUN', 2024, 4, 'B', 2000)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, "
             + "SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente) "
@@ -159,9 +159,9 @@ namespace GeneXus.Programs.Tests
             + "SolAltaPredioNotaria, SolAltaPredioNumDoc, CoeficienteZonaId, CoeficienteSuperficieId) VALUES "
             + "('MCUN', 7, '0105-NUEVA', '2024-02-10 00:00:00', 88, 'AV TULUM', 'PEREZ ANA', 250, 120000, 2024, 0, 'SM 5 MZ 2', 'E', 12, 'ESC-900', 3, 4), "
             + "('MCUN', 8, '0106-OTRA', '2024-02-11 00:00:00', 89, 'CALLE 20', 'LOPEZ LUIS', 300, 90000, 2024, 1, 'SM 6', 'E', 13, 'ESC-901', 3, 4)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
             + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 12.5, 'CALLE 3'), ('MCUN', 7, 2, 'S', 12.5, 'LOTE 9')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 3), ('MCUN', 7, 5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 3), ('MCUN', 7, 5)");
          TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MCUN', 2024, 4, 'B', 2000)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, "
             + "SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente) "
@@ -299,9 +299,9 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, CvePersona, SolAltaPredioCalle, "
             + "SolAltaPredioPropietario, SolAltaPredioArea, SolAltaPredioCatastralImporte, CveEjeMT, SolAltaPredioTodosServicios, SolAltaPredioUbicacion, SolAltaPredioStatus) VALUES "
             + "('MCUN', 7, '0105-FUSION', '2024-02-10 00:00:00', 88, 'AV TULUM', 'PEREZ ANA', 560, 250000, 2024, 0, 'SM 5 MZ 2', 'E')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
             + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 25, 'CALLE 3')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 4)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 4)");
          TestRoot.Execute("DEFAULT", "INSERT INTO TiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor) VALUES ('MCUN', 2024, 4, 'B', 2000)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, "
             + "SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, SolAltaPredioConstruccionCoeficiente) "

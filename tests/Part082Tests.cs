@@ -22,7 +22,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void VisorDocumentoGuardadoShowsNoFileForAnotherRequestType()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId, SolAltaPredioRequisitosNombreArc, SolAltaPredioRequisitosTipoArc, SolAltaPredioRequisitosArchivo) VALUES ('MTULUM', 12, 3, 'plano', 'pdf', x'25504446')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId, SolAltaPredioRequisitosNombreArc, SolAltaPredioRequisitosTipoArc, SolAltaPredioRequisitosArchivo) VALUES ('MTULUM', 12, 3, 'plano', 'pdf', x'25504446')");
 
          string html = TestRoot.Request("visordocumentoguardado.aspx", "MTULUM,SMP,12,3");
 

@@ -63,9 +63,9 @@ namespace GeneXus.Programs.Tests
       public void ALaterLotCopiesTheLastRequestWithItsBoundariesServicesAndBuildings()
       {
          LastLot();
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, "
             + "SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) VALUES ('MCUN', 7, 1, 'N', 20, 'CALLE'), ('MCUN', 7, 2, 'S', 12.5, 'LOTE 3')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 2)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MCUN', 7, 2)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, SolAltaPredioConstruccionArea) "
             + "VALUES ('MCUN', 7, 1, 3, '2', 80.5)");
 
@@ -75,9 +75,9 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("<SolicitudDivisionPredios>12</SolicitudDivisionPredios>", context.SessionValues[Key]);
          Assert.Equal("100200300400500601|N|ANA RUIZ|001|250.5|88", Q("SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioPropietario || '|' || PobSectorZonaId "
             + "|| '|' || SolAltaPredioArea || '|' || CvePersona FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 10"));
-         Assert.Equal("1:N:20:CALLE 2:S:12.5:LOTE 3", Q("SELECT group_concat(SolAltaPredioColindanciasId || ':' || SolAltaPredioColindanciasOrientacionGeografica || ':' || SolAltaPredioColindanciasMedidaMts "
-            + "|| ':' || SolAltaPredioColindanciasDescripcion, ' ') FROM (SELECT * FROM SolAltaPredioColindancias WHERE SolAltaPredioId = 10 ORDER BY SolAltaPredioColindanciasId)"));
-         Assert.Equal("2", Q("SELECT group_concat(ServiciosPrediosId) FROM SolAltaPredioServicios WHERE SolAltaPredioId = 10"));
+         Assert.Equal("1:N:20.0:CALLE 2:S:12.5:LOTE 3", Q("SELECT group_concat(SolAltaPredioColindanciasId || ':' || SolAltaPredioColindanciasOrientacionGeografica || ':' || SolAltaPredioColindanciasMedidaMts "
+            + "|| ':' || SolAltaPredioColindanciasDescripcion, ' ') FROM (SELECT * FROM AL23SolAltaPredioColindancias WHERE SolAltaPredioId = 10 ORDER BY SolAltaPredioColindanciasId)"));
+         Assert.Equal("2", Q("SELECT group_concat(ServiciosPrediosId) FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 10"));
          Assert.Equal("1|3|2|80.5", Q("SELECT SolAltaPredioConstruccionId || '|' || TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE SolAltaPredioId = 10"));
          Assert.Equal("2:10", Q("SELECT SolicitudDivisionPrediosNuevosId || ':' || SolicitudDivisionPrediosNuevosNumeroSolAlta FROM SolicitudDivisionPrediosNuevos WHERE SolicitudDivisionPrediosNuevosId = 2"));
       }
@@ -89,8 +89,8 @@ namespace GeneXus.Programs.Tests
 
          Run();
 
-         Assert.Equal("1,2", Q("SELECT group_concat(ServiciosPrediosId) FROM (SELECT * FROM SolAltaPredioServicios WHERE SolAltaPredioId = 10 ORDER BY ServiciosPrediosId)"));
-         Assert.Equal("1|0", Q("SELECT SolAltaPredioConstruccionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE SolAltaPredioId = 10"));
+         Assert.Equal("1,2", Q("SELECT group_concat(ServiciosPrediosId) FROM (SELECT * FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 10 ORDER BY ServiciosPrediosId)"));
+         Assert.Equal("1|0.0", Q("SELECT SolAltaPredioConstruccionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE SolAltaPredioId = 10"));
       }
 
       [Fact]

@@ -139,8 +139,8 @@ namespace GeneXus.Programs {
             new Object[] {"@SolAltaPredioConstruccionArea",SqlDbType.Decimal,12,2}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00KM2", "SELECT TOP 1 [SolAltaPredioConstruccionId] FROM [SolAltaPredioConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KM2,1,0,false,true )
-               ,new CursorDef("P00KM3", "INSERT INTO [SolAltaPredioConstruccion]([CveFteMT], [SolAltaPredioId], [SolAltaPredioConstruccionId], [SolAltaPredioConstruccionArea]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioConstruccionId, @SolAltaPredioConstruccionArea)", GxErrorMask.GX_NOMASK, false, this,prmP00KM3)
+                new CursorDef("P00KM2", "SELECT TOP 1 [SolAltaPredioConstruccionId] FROM [AL23SolAltaPredioConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KM2,1,0,false,true )
+               ,new CursorDef("P00KM3", "INSERT INTO [AL23SolAltaPredioConstruccion]([CveFteMT], [SolAltaPredioId], [SolAltaPredioConstruccionId], [SolAltaPredioConstruccionArea]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioConstruccionId, @SolAltaPredioConstruccionArea)", GxErrorMask.GX_NOMASK, false, this,prmP00KM3)
             };
          }
       }

@@ -140,9 +140,9 @@ namespace GeneXus.Programs {
             new Object[] {"@ServiciosPrediosId",SqlDbType.Int,8,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00KL2", "SELECT TOP 1 [ServiciosPrediosId] FROM [SolAltaPredioServicios] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KL2,1,0,false,true )
+                new CursorDef("P00KL2", "SELECT TOP 1 [ServiciosPrediosId] FROM [AL23SolAltaPredioServicios] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KL2,1,0,false,true )
                ,new CursorDef("P00KL3", "SELECT [ServiciosPrediosId] FROM [AL23Servicios] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [CveFteMT], [ServiciosPrediosId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KL3,100,0,false,false )
-               ,new CursorDef("P00KL4", "INSERT INTO [SolAltaPredioServicios]([CveFteMT], [SolAltaPredioId], [ServiciosPrediosId]) VALUES(@CveFteMT, @SolAltaPredioId, @ServiciosPrediosId)", GxErrorMask.GX_NOMASK, false, this,prmP00KL4)
+               ,new CursorDef("P00KL4", "INSERT INTO [AL23SolAltaPredioServicios]([CveFteMT], [SolAltaPredioId], [ServiciosPrediosId]) VALUES(@CveFteMT, @SolAltaPredioId, @ServiciosPrediosId)", GxErrorMask.GX_NOMASK, false, this,prmP00KL4)
             };
          }
       }

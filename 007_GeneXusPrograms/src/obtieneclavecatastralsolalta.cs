@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9SolAltaPredioId",SqlDbType.Int,8,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00KJ2", "SELECT TOP 1 [SolAltaPredioCveCatastral] FROM [SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ORDER BY [CveFteMT], [SolAltaPredioId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KJ2,1,0,false,true )
+                new CursorDef("P00KJ2", "SELECT TOP 1 [SolAltaPredioCveCatastral] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ORDER BY [CveFteMT], [SolAltaPredioId] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KJ2,1,0,false,true )
             };
          }
       }

@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9SolAltaPredioId",SqlDbType.Int,8,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00XF2", "SELECT COALESCE([SolAltaPredioUbicacion], '') FROM [SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00XF2,1,0,false,true )
+                new CursorDef("P00XF2", "SELECT COALESCE([SolAltaPredioUbicacion], '') FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00XF2,1,0,false,true )
             };
          }
       }

@@ -7,7 +7,7 @@ using System.Data;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the list wwsolaltamimetro: the page of requests (H00K12) and their count (H00K13), with the same filters.
-   /// The Cancún list reads the requests from [SolAltaPredio], the table that the Cancún objects of the
+   /// The Cancún list reads the requests from [AL23SolAltaPredio], the table that the Cancún objects of the
    /// same requests use (the apply procedure aplicarsolaltapredioatributosusuariocancun of 019 and the
    /// screen of 028), not [AL23SolAltaPredio] of the list wwsolaltapredio (see the README's open questions).
    /// </summary>
@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
          {
             scmdbuf = "SELECT T1.[SolAltaPredioUsuarioAlta], T1.[SolAltaPredioOrigen], T1.[SolAltaPredioLoteImportacion], T1.[SolAltaPredioHoraEnviaSol], T1.[SolAltaPredioFechaEnviaSol], T1.[SolAltaPredioUsuarioEnviaSol], T1.[SolAltaPredioDireccionPropietario], T1.[SolAltaPredioPropietario], T1.[SolAltaPredioNumExt], T1.[SolAltaPredioCodigoPostal], T1.[SolAltaPredioCalle], T1.[SolAltaPredioStatus], T1.[SolAltaPredioAltaFecha], T1.[SolAltaPredioCveCatastral], T1.[SolAltaPredioId], T1.[CveFteMT]";
          }
-         scmdbuf = scmdbuf + " FROM [SolAltaPredio] T1 WITH (NOLOCK)";
+         scmdbuf = scmdbuf + " FROM [AL23SolAltaPredio] T1 WITH (NOLOCK)";
          scmdbuf = scmdbuf + " WHERE (T1.[CveFteMT] = @AV5Context__Fuentedatos)";
          if ( ! (0==AV11SolAltaPredioId) )
          {

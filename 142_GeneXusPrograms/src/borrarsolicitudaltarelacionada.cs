@@ -129,12 +129,12 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9SolAltaPredioId",SqlDbType.Int,8,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00BS2", "DELETE FROM [SolAltaPredioColindancias]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
-               ,new CursorDef("P00BS3", "DELETE FROM [SolAltaPredioConstruccion]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
-               ,new CursorDef("P00BS4", "DELETE FROM [SolAltaPredioServicios]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
-               ,new CursorDef("P00BS5", "DELETE FROM [SolAltaPredioUso]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
-               ,new CursorDef("P00BS6", "DELETE FROM [SolAltaPredioRequisitos]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
-               ,new CursorDef("P00BS7", "DELETE FROM [SolAltaPredio]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
+                new CursorDef("P00BS2", "DELETE FROM [AL23SolAltaPredioColindancias]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
+               ,new CursorDef("P00BS3", "DELETE FROM [AL23SolAltaPredioConstruccion]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
+               ,new CursorDef("P00BS4", "DELETE FROM [AL23SolAltaPredioServicios]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
+               ,new CursorDef("P00BS5", "DELETE FROM [AL23SolAltaPredioUsoTerr]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
+               ,new CursorDef("P00BS6", "DELETE FROM [AL23SolAltaPredioRequisitos]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
+               ,new CursorDef("P00BS7", "DELETE FROM [AL23SolAltaPredio]  WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmKey)
             };
          }
       }
