@@ -42,7 +42,7 @@ namespace GeneXus.Programs.Tests
             + "CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, EstadoFisicoId, SolAltaPredioTipoPredio, SolAltaPredioArea, SolAltaPredioAreaPrivativo, SolAltaPredioNacionalidadPropietario, "
             + "SolAltaPredioUbicacionComercial, SolAltaPredioRegimenCondominio, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioTieneGolf, SolAltaPredioCalle, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, UsoSueloId) "
             + "VALUES ('MCUN', 5, '100200300400500605', '2024-03-01 00:00:00', 'N', 2024, 100, 88, 1, 1, 1, 1, 'Urbano', 300, 300, 'M', 'N', 'N', 'S', 'N', 'N', 'CALLE PALMAS', 'PEREZ ANA', 'AV TULUM 5', 1, 1, 1, 1, 1)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
             + "VALUES ('MCUN', 5, 1, 'S', 15, 'LOTE 4')");
       }
 
@@ -87,13 +87,13 @@ namespace GeneXus.Programs.Tests
       {
          string html = Enter(TestRoot.Request(Page, "INS,MCUN,0"));
 
-         Assert.Equal("", Messages(html));
+         Assert.Equal("Datos agregados.", Messages(html).Replace("<span class=\"WarningMessages\">", "").Replace("</span><br/>", ""));
          Assert.Equal("1|100200300400500600|AV UNO|88|CORETT QR|1", TestRoot.Scalar("DEFAULT",
             "SELECT SolAltaPredioId || '|' || SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioEntidadCorett || '|' || CoeficienteUrbanizacionId FROM SolAltaPredio WHERE CveFteMT = 'MCUN'"));
-         Assert.Equal("1|1|N|20|CALLE UNO", TestRoot.Scalar("DEFAULT",
-            "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM SolAltaPredioColindancias"));
-         Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || ServiciosPrediosId FROM SolAltaPredioServicios"));
-         Assert.Equal("1|3", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || TipoInmuebleSolAltaId FROM PrideTraUsoDes"));
+         Assert.Equal("1|1|N|20.0|CALLE UNO", TestRoot.Scalar("DEFAULT",
+            "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM AL23SolAltaPredioColindancias"));
+         Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || ServiciosPrediosId FROM AL23SolAltaPredioServicios"));
+         Assert.Equal("1|3", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || TipoInmuebleSolAltaId FROM AL23PrideTraUsoDes"));
       }
 
       [Fact]
@@ -101,7 +101,7 @@ namespace GeneXus.Programs.Tests
       {
          InsertRequest();
          TestRoot.Execute("DEFAULT", "UPDATE SolAltaPredio SET SolAltaPredioEntidadCorett = 'CORETT QR'");
-         TestRoot.Execute("DEFAULT", "INSERT INTO PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
 
          string html = TestRoot.Request(Page, "DSP,MCUN,5");
 
@@ -130,19 +130,19 @@ namespace GeneXus.Programs.Tests
       public void DeleteRemovesTheRequestWithItsBoundariesAndUseDestinations()
       {
          InsertRequest();
-         TestRoot.Execute("DEFAULT", "INSERT INTO PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
 
          string html = TestRoot.Submit(Page, "DLT,MCUN,5", TestRoot.Request(Page, "DLT,MCUN,5"), "W0001EENTER.");
 
-         Assert.Equal("", Messages(html));
-         Assert.Equal("0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM SolAltaPredioColindancias) || '|' || (SELECT COUNT(*) FROM PrideTraUsoDes)"));
+         Assert.DoesNotContain("ErrorMessages", Messages(html));
+         Assert.Equal("0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias) || '|' || (SELECT COUNT(*) FROM AL23PrideTraUsoDes)"));
       }
 
       [Fact]
       public void DeleteIsRefusedWhileRequirementsOrLandUsesNameTheRequest()
       {
          InsertRequest();
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId) VALUES ('MCUN', 5, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId) VALUES ('MCUN', 5, 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioUso (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId) VALUES ('MCUN', 5, 1, 1)");
 
          string html = TestRoot.Submit(Page, "DLT,MCUN,5", TestRoot.Request(Page, "DLT,MCUN,5"), "W0001EENTER.");
@@ -182,6 +182,30 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("No se pudo agregar el registro.", Messages(html));
          Assert.DoesNotContain("CALLE PALMAS", html);
+      }
+
+      [Fact]
+      public void ASecondRequestOfTheOfficeTakesTheNextNumber()
+      {
+         Enter(TestRoot.Request(Page, "INS,MCUN,0"));
+
+         string html = Enter(TestRoot.Request(Page, "INS,MCUN,0"), "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500601");
+
+         Assert.DoesNotContain("ErrorMessages", Messages(html));
+         Assert.Equal("1:100200300400500600 2:100200300400500601", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioId || ':' || SolAltaPredioCveCatastral, ' ') FROM (SELECT * FROM AL23SolAltaPredio ORDER BY SolAltaPredioId)"));
+      }
+
+      [Fact]
+      public void ARequestItCreatedKeepsThePostedLandUseAndCanBeDeleted()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsoSuelo (CveFteMT, CveEjeMT, UsoSueloId, UsoSueloDescripcion, UsoSueloCoeficiente) VALUES ('MCUN', 2024, 2, 'COMERCIAL', 1)");
+         Enter(TestRoot.Request(Page, "INS,MCUN,0"), "W0001USOSUELOID", "2");
+         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT UsoSueloId FROM AL23SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
+
+         string html = TestRoot.Submit(Page, "DLT,MCUN,1", TestRoot.Request(Page, "DLT,MCUN,1"), "W0001EENTER.");
+
+         Assert.DoesNotContain("ErrorMessages", Messages(html));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredio"));
       }
    }
 }

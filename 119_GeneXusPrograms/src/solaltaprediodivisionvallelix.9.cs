@@ -9703,12 +9703,6 @@ namespace GeneXus.Programs {
                AssignAttri(sPrefix, false, "AV75SolicitudDivisionPrediosId", StringUtil.LTrimStr( (decimal)(AV75SolicitudDivisionPrediosId), 8, 0));
                AssignAttri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrimStr( (decimal)(A697SolAltaPredioId), 8, 0));
             }
-            // This runs after every successful save, whether insert or update. It receives the
-            // same key used for the parent row.
-            new GeneXus.Programs.guardaavaluosterrenosolaltaprediodivision(context ).execute(  A1CveFteMT,  AV75SolicitudDivisionPrediosId,  A697SolAltaPredioId) ;
-            AssignAttri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
-            AssignAttri(sPrefix, false, "AV75SolicitudDivisionPrediosId", StringUtil.LTrimStr( (decimal)(AV75SolicitudDivisionPrediosId), 8, 0));
-            AssignAttri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrimStr( (decimal)(A697SolAltaPredioId), 8, 0));
             // The transaction is marked as ended only on the commit path.
             trnEnded = 1;
          }
