@@ -114,10 +114,10 @@ namespace GeneXus.Programs.Tests
          string answer = Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          Assert.Contains("solicitudaltaprediosfusionpanel.aspx?MCUN,1", answer);
-         Assert.Equal("901-002-0071|N|JUAN PEREZ|750.5|CATASTRO1|1|80|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioPropietario || '|' "
+         Assert.Equal("901-002-0071|N|JUAN PEREZ|750.5|CATASTRO1|1|80.0|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioPropietario || '|' "
             + "|| SolAltaPredioArea || '|' || SolAltaPredioUsuarioAlta || '|' || SolAltaPredioUltimoValorConstruccion || '|' || SolAltaPredioAreaConstruccion || '|' || EstadoFisicoId FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
          Assert.Equal("3|2|80.5", TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
-         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredioServicios WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
+         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredioServicios WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
          string list = TestRoot.Request(Page, "MCUN,5");
          Assert.Contains("name=\"W0001SOLICITUDFUSIONPREDIOSNUEVOSNUMEROSOLALTA_0001\" value=\"1\"", list);
          Assert.Contains("name=\"W0001SOLICITUDFUSIONPREDIOSNUEVOSCLAVECATASTRAL_0001\" value=\"901-002-0071\"", list);
@@ -131,20 +131,19 @@ namespace GeneXus.Programs.Tests
          Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          Assert.Equal("0|2", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioUltimoValorConstruccion || '|' || EstadoFisicoId FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
-         Assert.Equal("1|0", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioConstruccionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
+         Assert.Equal("1|0.0", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioConstruccionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
       }
 
       [Fact]
-      public void ASecondNewPropertyOfTheSameMergeIsRefused()
+      public void ASecondPressOfCreateRequestIsRefused()
       {
          MergeOfTwoParcels();
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPrediosNuevos (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId) VALUES ('MCUN', 5, 1)");
+         Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          string answer = Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          Assert.Contains("wwsolicitudfusionpredioscancun.aspx", answer);
-         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
-         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudFusionPrediosNuevos"));
+         Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolicitudFusionPrediosNuevos)"));
       }
    }
 }

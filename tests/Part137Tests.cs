@@ -46,7 +46,7 @@ namespace GeneXus.Programs.Tests
             + "CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, EstadoFisicoId, SolAltaPredioTipoPredio, SolAltaPredioArea, SolAltaPredioAreaPrivativo, SolAltaPredioNacionalidadPropietario, "
             + "SolAltaPredioUbicacionComercial, SolAltaPredioRegimenCondominio, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioTieneGolf, SolAltaPredioCalle, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, UsoSueloId) "
             + "VALUES ('MCUN', 5, '100200300400500605', '2024-03-01 00:00:00', 'N', 2024, 100, 88, 1, 1, 1, 1, 'Urbano', 300, 300, 'M', 'N', 'N', 'S', 'N', 'N', 'CALLE PALMAS', 'PEREZ ANA', 'AV TULUM 5', 1, 1, 1, 1, 1)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
             + "VALUES ('MCUN', 5, 1, 'S', 15, 'LOTE 4')");
       }
 
@@ -86,11 +86,11 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("", Messages(html));
          Assert.Equal("12|1|1|CATASTRO1", TestRoot.Scalar("DEFAULT", "SELECT SolicitudFusionPrediosId || '|' || SolicitudFusionPrediosNuevosId || '|' || SolicitudFusionPrediosNuevosNumeroSolAlta || '|' || SolicitudFusionPrediosNuevosUsuario FROM AL23SolicitudFusionPrediosNuevos"));
-         Assert.Equal("1|1|AGUA", TestRoot.Scalar("DEFAULT", "SELECT s.SolAltaPredioId || '|' || s.ServiciosPrediosId || '|' || c.ServiciosDescripcion FROM SolAltaPredioServicios s JOIN AL23Servicios c ON c.CveFteMT = s.CveFteMT AND c.ServiciosPrediosId = s.ServiciosPrediosId"));
-         Assert.Equal("1|100200300400500600|N|AV UNO|88|200|2|0.003", TestRoot.Scalar("DEFAULT",
+         Assert.Equal("1|1|AGUA", TestRoot.Scalar("DEFAULT", "SELECT s.SolAltaPredioId || '|' || s.ServiciosPrediosId || '|' || c.ServiciosDescripcion FROM AL23SolAltaPredioServicios s JOIN AL23Servicios c ON c.CveFteMT = s.CveFteMT AND c.ServiciosPrediosId = s.ServiciosPrediosId"));
+         Assert.Equal("1|100200300400500600|N|AV UNO|88|200.0|2|0.003", TestRoot.Scalar("DEFAULT",
             "SELECT SolAltaPredioId || '|' || SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioArea || '|' || EstadoFisicoId || '|' || SolAltaPredioTasaImpuestoPredial FROM SolAltaPredio WHERE CveFteMT = 'MCUN'"));
-         Assert.Equal("1|1|N|20|CALLE UNO", TestRoot.Scalar("DEFAULT",
-            "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM SolAltaPredioColindancias"));
+         Assert.Equal("1|1|N|20.0|CALLE UNO", TestRoot.Scalar("DEFAULT",
+            "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM AL23SolAltaPredioColindancias"));
       }
 
       [Fact]
@@ -128,14 +128,14 @@ namespace GeneXus.Programs.Tests
 
          TestRoot.Submit(Page, "DLT,MCUN,5", form, "W0001EENTER.");
 
-         Assert.Equal("0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM SolAltaPredioColindancias)"));
+         Assert.Equal("0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias)"));
       }
 
       [Fact]
       public void DeleteIsRefusedWhileAUseDestinationNamesTheRequest()
       {
          InsertRequest();
-         TestRoot.Execute("DEFAULT", "INSERT INTO PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23PrideTraUsoDes (CveFteMT, SolAltaPredioId, TipoInmuebleSolAltaId) VALUES ('MCUN', 5, 3)");
          string form = TestRoot.Request(Page, "DLT,MCUN,5");
 
          string html = TestRoot.Submit(Page, "DLT,MCUN,5", form, "W0001EENTER.");
@@ -195,6 +195,19 @@ namespace GeneXus.Programs.Tests
             context.CloseConnections();
             System.Web.HttpContext.Current = null;
          }
+      }
+
+      [Fact]
+      public void ASecondRequestOfTheOfficeTakesTheNextNumber()
+      {
+         foreach (string clave in new[] { "100200300400500600", "100200300400500601" })
+            TestRoot.Submit(Page, "INS,MCUN,0", TestRoot.Request(Page, "INS,MCUN,0"), "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", clave, "W0001CATASTROPOBLACIONID", "100",
+               "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
+               "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "200",
+               "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
+               "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M", "W0001SOLALTAPREDIOUBICACIONCOMERCIAL", "N", "W0001vSOLICITUDFUSIONPREDIOSID", "12");
+
+         Assert.Equal("1:100200300400500600 2:100200300400500601", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioId || ':' || SolAltaPredioCveCatastral, ' ') FROM (SELECT * FROM AL23SolAltaPredio ORDER BY SolAltaPredioId)"));
       }
    }
 }

@@ -42,7 +42,7 @@ namespace GeneXus.Programs.Tests
             + "CvePersona, RegimenPropiedadId, TenenciaId, CondicionFisicaId, EstadoFisicoId, SolAltaPredioTipoPredio, SolAltaPredioArea, SolAltaPredioAreaPrivativo, SolAltaPredioNacionalidadPropietario, "
             + "SolAltaPredioUbicacionComercial, SolAltaPredioRegimenCondominio, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioTieneGolf, SolAltaPredioCalle, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, UsoSueloId) "
             + "VALUES ('MCUN', 5, '100200300400500605', '2024-03-01 00:00:00', 'N', 2024, 100, 88, 1, 1, 1, 1, 'Urbano', 300, 300, 'M', 'N', 'N', 'S', 'N', 'N', 'CALLE PALMAS', 'PEREZ ANA', 'AV TULUM 5', 1, 1, 1, 1, 1)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioColindancias (CveFteMT, SolAltaPredioId, SolAltaPredioColindanciasId, SolAltaPredioColindanciasOrientacionGeografica, SolAltaPredioColindanciasMedidaMts, SolAltaPredioColindanciasDescripcion) "
             + "VALUES ('MCUN', 5, 1, 'S', 15, 'LOTE 4')");
       }
 
@@ -93,9 +93,9 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("Datos agregados.", Messages(html).Replace("<span class=\"WarningMessages\">", "").Replace("</span><br/>", ""));
          Assert.Equal("1|100200300400500600|AV UNO|88|CORETT QR|1", TestRoot.Scalar("DEFAULT",
             "SELECT SolAltaPredioId || '|' || SolAltaPredioCveCatastral || '|' || SolAltaPredioCalle || '|' || CvePersona || '|' || SolAltaPredioEntidadCorett || '|' || CoeficienteUrbanizacionId FROM SolAltaPredio WHERE CveFteMT = 'MCUN'"));
-         Assert.Equal("1|1|N|20|CALLE UNO", TestRoot.Scalar("DEFAULT",
-            "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM SolAltaPredioColindancias"));
-         Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || ServiciosPrediosId FROM SolAltaPredioServicios"));
+         Assert.Equal("1|1|N|20.0|CALLE UNO", TestRoot.Scalar("DEFAULT",
+            "SELECT SolAltaPredioId || '|' || SolAltaPredioColindanciasId || '|' || SolAltaPredioColindanciasOrientacionGeografica || '|' || SolAltaPredioColindanciasMedidaMts || '|' || SolAltaPredioColindanciasDescripcion FROM AL23SolAltaPredioColindancias"));
+         Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || ServiciosPrediosId FROM AL23SolAltaPredioServicios"));
          Assert.Equal("1|3", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || '|' || TipoInmuebleSolAltaId FROM AL23PrideTraUsoDes"));
          Assert.Equal("12|D-55|A", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioNotaria || '|' || SolAltaPredioNumDoc || '|' || SolAltaPredioMovimiento FROM SolAltaPredio"));
       }
@@ -138,7 +138,7 @@ namespace GeneXus.Programs.Tests
 
          string html = TestRoot.Submit(Page, "DLT,MCUN,5", TestRoot.Request(Page, "DLT,MCUN,5"), "W0001EENTER.");
 
-         Assert.Equal("0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM SolAltaPredioColindancias) || '|' || (SELECT COUNT(*) FROM AL23PrideTraUsoDes)"));
+         Assert.Equal("0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias) || '|' || (SELECT COUNT(*) FROM AL23PrideTraUsoDes)"));
          Assert.DoesNotContain("ErrorMessages", Messages(html));
       }
 
@@ -146,7 +146,7 @@ namespace GeneXus.Programs.Tests
       public void DeleteIsRefusedWhileRequirementsOrLandUsesNameTheRequest()
       {
          InsertRequest();
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId) VALUES ('MCUN', 5, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioRequisitos (CveFteMT, SolAltaPredioId, RequisitosId) VALUES ('MCUN', 5, 1)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredioUso (CveFteMT, SolAltaPredioId, UsoSolAltaId, SolAltaPredioUsoConId) VALUES ('MCUN', 5, 1, 1)");
 
          string html = TestRoot.Submit(Page, "DLT,MCUN,5", TestRoot.Request(Page, "DLT,MCUN,5"), "W0001EENTER.");
@@ -186,6 +186,17 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("No se pudo agregar el registro.", Messages(html));
          Assert.DoesNotContain("CALLE PALMAS", html);
+      }
+
+      [Fact]
+      public void ASecondRequestOfTheOfficeTakesTheNextNumber()
+      {
+         Enter(TestRoot.Request(Page, "INS,MCUN,0"));
+
+         string html = Enter(TestRoot.Request(Page, "INS,MCUN,0"), "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500601");
+
+         Assert.DoesNotContain("ErrorMessages", Messages(html));
+         Assert.Equal("1:100200300400500600 2:100200300400500601", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioId || ':' || SolAltaPredioCveCatastral, ' ') FROM (SELECT * FROM AL23SolAltaPredio ORDER BY SolAltaPredioId)"));
       }
    }
 }

@@ -89,5 +89,14 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("importacionmasivapredios.aspx", html);
       }
+
+      [Fact]
+      public void TheSendTaskSendsANewRequest()
+      {
+         string html = Task("2", "0001");
+
+         Assert.Contains("Solicitudes enviadas: 1", html);
+         Assert.Equal("E|CATAST01", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioStatus || '|' || SolAltaPredioUsuarioEnviaSol FROM AL23SolAltaPredio WHERE CveFteMT = 'MCANCUN' AND SolAltaPredioId = 1"));
+      }
    }
 }
