@@ -26,21 +26,6 @@ CREATE TABLE SolicitudFusionPredioRequisitos (
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, RequisitosId)
 );
 
--- The property-merge requests whose requirements solicitudfusionprediorequisitos records.
-CREATE TABLE SolicitudFusionPredios (
-   CveFteMT TEXT NOT NULL,
-   SolicitudFusionPrediosId INTEGER NOT NULL,
-   PredioPrincipalFusionId INTEGER,
-   PredioPrincipalFusionCveCatastral TEXT,
-   SubtipoPredioId INTEGER,
-   SubtipoPredioCveCatastral TEXT,
-   PredioId INTEGER,
-   SolicitudFusionPrediosFechaCreacion,
-   SolicitudFusionPrediosStatus,
-   RequisitosId,
-   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
-);
-
 -- The catalogue of requirements (documents) that a request asks for.
 CREATE TABLE AL23Requisitos (
    CveFteMT TEXT NOT NULL,
@@ -2197,8 +2182,20 @@ CREATE TABLE AL23SolicitudFusionPredios (
    SolicitudFusionPrediosFechaCreacion TEXT,
    PredioPrincipalFusionId INTEGER,
    SolicitudFusionPrediosusuarioAlta TEXT,
+   PredioPrincipalFusionCveCatastral TEXT,
+   SubtipoPredioId INTEGER,
+   SubtipoPredioCveCatastral TEXT,
+   PredioId INTEGER,
+   RequisitosId INTEGER,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
+
+-- The same merge requests under the name that the given statements of 007, 084 and 088 use (084 updates through it).
+CREATE VIEW SolicitudFusionPredios AS SELECT * FROM AL23SolicitudFusionPredios;
+CREATE TRIGGER SolicitudFusionPredios_Update INSTEAD OF UPDATE ON SolicitudFusionPredios BEGIN
+   UPDATE AL23SolicitudFusionPredios SET CveFteMT = NEW.CveFteMT, SolicitudFusionPrediosId = NEW.SolicitudFusionPrediosId, SolicitudFusionPrediosStatus = NEW.SolicitudFusionPrediosStatus, SolicitudFusionPrediosFechaCreacion = NEW.SolicitudFusionPrediosFechaCreacion, PredioPrincipalFusionId = NEW.PredioPrincipalFusionId, SolicitudFusionPrediosusuarioAlta = NEW.SolicitudFusionPrediosusuarioAlta, PredioPrincipalFusionCveCatastral = NEW.PredioPrincipalFusionCveCatastral, SubtipoPredioId = NEW.SubtipoPredioId, SubtipoPredioCveCatastral = NEW.SubtipoPredioCveCatastral, PredioId = NEW.PredioId, RequisitosId = NEW.RequisitosId
+   WHERE CveFteMT = OLD.CveFteMT AND SolicitudFusionPrediosId = OLD.SolicitudFusionPrediosId;
+END;
 
 CREATE TABLE AL23SolicitudFusionPrediosNuevos (
    CveFteMT TEXT NOT NULL,
@@ -2212,16 +2209,6 @@ CREATE TABLE AL23SolicitudFusionPrediosNuevos (
 
 -- The same rows under the name that llamarsolicitudaltaprediodesdefusionv2 (007) reads.
 CREATE VIEW SolicitudFusionPrediosNuevos AS SELECT * FROM AL23SolicitudFusionPrediosNuevos;
-
--- The properties that a merge joins, with their land (llamarsolicitudaltaprediodesdefusionv2), and
--- the new properties already made from a merge, which refuse a second one.
-CREATE TABLE SolicitudFusionPrediosSubtipoPredio (
-   CveFteMT TEXT NOT NULL,
-   SolicitudFusionPrediosId INTEGER NOT NULL,
-   SubtipoPredioId INTEGER NOT NULL,
-   SubtipoPredioTerrenoTotal REAL,
-   PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
-);
 
 -- Messages of the users to each other (mensajes), keyed by user, date and hour.
 CREATE TABLE XI000001 (
@@ -3058,8 +3045,14 @@ CREATE TABLE AL23SolicitudFusionPrediosDetalle (
    CveFteMT TEXT NOT NULL,
    SolicitudFusionPrediosId INTEGER NOT NULL,
    SubtipoPredioId INTEGER NOT NULL,
+   SubtipoPredioTerrenoTotal REAL,
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
 );
+
+-- The same parcels, with their land, under the names that llamarsolicitudaltaprediodesdefusionv2 (007) and
+-- aplicasolicitudfusionvaldatia (084) read.
+CREATE VIEW SolicitudFusionPrediosSubtipoPredio AS SELECT * FROM AL23SolicitudFusionPrediosDetalle;
+CREATE VIEW SolicitudFusionPrediosPredios AS SELECT * FROM AL23SolicitudFusionPrediosDetalle;
 
 CREATE TABLE SolicitudFusionPredioRequisitosDoc (
    CveFteMT TEXT NOT NULL,
@@ -3114,12 +3107,6 @@ CREATE TABLE ConsultaDocumentosSolModProp (
    SolicitudModificacionPropietarioId,
    CveFteMT,
    RequisitosId
-);
-
-CREATE TABLE SolicitudFusionPrediosPredios (
-   CveFteMT,
-   SolicitudFusionPrediosId,
-   SubtipoPredioId
 );
 
 

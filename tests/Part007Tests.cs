@@ -36,8 +36,8 @@ namespace GeneXus.Programs.Tests
       /// <summary>Merge 5 joins parcel 71 (the main one, 300 m²) and parcel 72 (the merge's land totals 750.5 m² on its last parcel).</summary>
       static void MergeOfTwoParcels()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, PredioPrincipalFusionId, SubtipoPredioId) VALUES ('MCUN', 5, 71, 72)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPrediosSubtipoPredio (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId, SubtipoPredioTerrenoTotal) VALUES ('MCUN', 5, 71, 300), ('MCUN', 5, 72, 750.5)");
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudFusionPredios SET PredioPrincipalFusionId = 71, SubtipoPredioId = 72 WHERE CveFteMT = 'MCUN' AND SolicitudFusionPrediosId = 5");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPrediosDetalle (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId, SubtipoPredioTerrenoTotal) VALUES ('MCUN', 5, 71, 300), ('MCUN', 5, 72, 750.5)");
          TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, RegimenPropiedadId, TenenciaId, CondicionFisicaId, CatastroPoblacionId, CvePersona, PredioCalle, PredioNumExt, PredioNumInt, "
             + "PredioContribuyenteNombre, PobSectorId, EjercicioAvaluoActual, PredioTipo) VALUES ('MCUN', 71, '901-002-0071', 1, 2, 3, 4, 88, 'AV. TULUM', '12', '', 'JUAN PEREZ', 9, 2024, 'U'), ('MCUN', 72, '901-002-0072', 1, 2, 3, 4, 89, 'AV. TULUM', '14', '', 'ANA RUIZ', 9, 2024, 'U')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion) VALUES ('MCUN', 1, 'AGUA'), ('MCUN', 2, 'LUZ')");

@@ -294,7 +294,7 @@ namespace GeneXus.Programs.Tests
             + "VALUES ('MCUN', 5, 'E', '2024-03-01 00:00:00')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPrediosNuevos (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId, SolicitudFusionPrediosNuevosNumeroSolAlta) "
             + "VALUES ('MCUN', 5, 1, 7)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPrediosSubtipoPredio (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId) VALUES ('MCUN', 5, 30), ('MCUN', 5, 31)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPrediosDetalle (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId) VALUES ('MCUN', 5, 30), ('MCUN', 5, 31)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredioRequisitos (CveFteMT, SolicitudFusionPrediosId, RequisitosId) VALUES ('MCUN', 5, 2)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, CvePersona, SolAltaPredioCalle, "
             + "SolAltaPredioPropietario, SolAltaPredioArea, SolAltaPredioCatastralImporte, CveEjeMT, SolAltaPredioTodosServicios, SolAltaPredioUbicacion, SolAltaPredioStatus) VALUES "

@@ -16,7 +16,7 @@ namespace GeneXus.Programs.Tests
       public Part031Tests()
       {
          TestRoot.ResetDatabases();
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId) VALUES ('MTULUM', 12); "
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId) VALUES ('MTULUM', 12); "
             + "INSERT INTO AL23Requisitos (CveFteMT, RequisitosId, RequisitosNombre) VALUES ('MTULUM', 3, 'Escritura publica'), ('MTULUM', 4, 'Plano del predio'); "
             + "INSERT INTO SolicitudFusionPredioRequisitos (CveFteMT, SolicitudFusionPrediosId, RequisitosId, SolicitudFusionPredioRequisitosNombreArc, "
             + "SolicitudFusionPredioRequisitosTipoArc, SolicitudFusionPredioRequisitosArchivo, SolicitudFusionPredioRequisitosCubierto, SolicitudFusionPredioRequisitosObligatorio) "

@@ -28,8 +28,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosStatus, SolicitudFusionPrediosFechaCreacion, PredioPrincipalFusionId, SolicitudFusionPrediosusuarioAlta) VALUES "
             + "('MTULUM', 1, 'N', '2024-03-01 00:00:00', 41, 'CATASTRO1'), ('MTULUM', 2, 'E', '2024-03-10 00:00:00', 42, 'CATASTRO2'), ('OTRA', 3, 'N', '2024-03-05 00:00:00', 41, 'OTRO')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPrediosDetalle (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId) VALUES ('MTULUM', 1, 50), ('MTULUM', 1, 51), ('MTULUM', 1, 52)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, PredioPrincipalFusionId, PredioPrincipalFusionCveCatastral) VALUES "
-            + "('MTULUM', 1, 41, '901-001-0041'), ('MTULUM', 2, 42, '902-007-0042')");
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudFusionPredios SET PredioPrincipalFusionCveCatastral = CASE SolicitudFusionPrediosId WHEN 1 THEN '901-001-0041' ELSE '902-007-0042' END WHERE CveFteMT = 'MTULUM'");
          TestRoot.Execute("DEFAULT", "INSERT INTO Requisitos (RequisitosId, RequisitosNombre) VALUES (7, 'Escritura publica')");
       }
 

@@ -174,7 +174,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, CvePersona, PredioContribuyenteNombre, PredioDireccionPropietario, CatastroNacionalidadPropietario) "
             + "VALUES ('MCUN', 41, 88, 'PEREZ ANA', 'AV TULUM 5', 'M')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, PredioPrincipalFusionId) VALUES ('MCUN', 12, 41)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, PredioPrincipalFusionId) VALUES ('MCUN', 12, 41)");
          var request = new System.Web.HttpRequest("x.aspx", "http://localhost/x.aspx", "");
          System.Web.HttpContext.Current = new System.Web.HttpContext(request, new System.Web.HttpResponse(new System.IO.StringWriter()));
          var context = new GeneXus.Application.GxContext();

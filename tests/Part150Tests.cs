@@ -14,7 +14,7 @@ namespace GeneXus.Programs.Tests
       public Part150Tests()
       {
          TestRoot.ResetDatabases();
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId) VALUES ('MTULUM', 5)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId) VALUES ('MTULUM', 5)");
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral) VALUES ('MTULUM', 41, '101-001-0001')");
       }
 

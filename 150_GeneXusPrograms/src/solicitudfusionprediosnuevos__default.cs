@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
             const string Row = "SELECT [SolicitudFusionPrediosNuevosId], [SolicitudFusionPrediosNuevosFechaCreacion], [SolicitudFusionPrediosNuevosNumeroSolAlta], [SolicitudFusionPrediosNuevosUsuario], [CveFteMT], [SolicitudFusionPrediosId] FROM [AL23SolicitudFusionPrediosNuevos] ";
             const string KeyWhere = "WHERE [CveFteMT] = @CveFteMT AND [SolicitudFusionPrediosId] = @SolicitudFusionPrediosId AND [SolicitudFusionPrediosNuevosId] = @SolicitudFusionPrediosNuevosId ";
             const string Keys = "SELECT [CveFteMT], [SolicitudFusionPrediosId], [SolicitudFusionPrediosNuevosId] FROM [AL23SolicitudFusionPrediosNuevos] WITH (NOLOCK) ";
-            const string Parent = "SELECT [CveFteMT] FROM [SolicitudFusionPredios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudFusionPrediosId] = @SolicitudFusionPrediosId ";
+            const string Parent = "SELECT [CveFteMT] FROM [AL23SolicitudFusionPredios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SolicitudFusionPrediosId] = @SolicitudFusionPrediosId ";
             def= new CursorDef[] {
                 new CursorDef("T006S2", Row+"WITH (UPDLOCK) "+KeyWhere,true, GxErrorMask.GX_NOMASK, false, this,prmKey,1,0,true,false )
                ,new CursorDef("T006S3", Row+"WITH (NOLOCK) "+KeyWhere,true, GxErrorMask.GX_NOMASK, false, this,prmKey,1,0,true,false )

@@ -161,9 +161,9 @@ namespace GeneXus.Programs
 				new ParDef("@SubtipoPredioTerrenoTotal",GXType.Decimal,18,2)
 				};
 				def = new CursorDef[] {
-					new CursorDef("P00FP2", "SELECT MAX([SolicitudFusionPrediosId]) FROM [SolicitudFusionPredios] WHERE [CveFteMT] = @CveFteMT HAVING MAX([SolicitudFusionPrediosId]) IS NOT NULL ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FP2,1, GxCacheFrequency.OFF, false, true)
-					,new CursorDef("P00FP3", "INSERT INTO [SolicitudFusionPredios]([CveFteMT], [SolicitudFusionPrediosId], [PredioPrincipalFusionId], [PredioPrincipalFusionCveCatastral], [SolicitudFusionPrediosFechaCreacion], [SolicitudFusionPrediosStatus]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @PredioPrincipalFusionId, @PredioPrincipalFusionCveCatastral, @SolicitudFusionPrediosFechaCreacion, @SolicitudFusionPrediosStatus)", GxErrorMask.GX_NOMASK,prmP00FP3)
-					,new CursorDef("P00FP4", "INSERT INTO [SolicitudFusionPrediosSubtipoPredio]([CveFteMT], [SolicitudFusionPrediosId], [SubtipoPredioId], [SubtipoPredioTerrenoTotal]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @SubtipoPredioId, @SubtipoPredioTerrenoTotal)", GxErrorMask.GX_NOMASK,prmP00FP4)
+					new CursorDef("P00FP2", "SELECT MAX([SolicitudFusionPrediosId]) FROM [AL23SolicitudFusionPredios] WHERE [CveFteMT] = @CveFteMT HAVING MAX([SolicitudFusionPrediosId]) IS NOT NULL ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FP2,1, GxCacheFrequency.OFF, false, true)
+					,new CursorDef("P00FP3", "INSERT INTO [AL23SolicitudFusionPredios]([CveFteMT], [SolicitudFusionPrediosId], [PredioPrincipalFusionId], [PredioPrincipalFusionCveCatastral], [SolicitudFusionPrediosFechaCreacion], [SolicitudFusionPrediosStatus]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @PredioPrincipalFusionId, @PredioPrincipalFusionCveCatastral, @SolicitudFusionPrediosFechaCreacion, @SolicitudFusionPrediosStatus)", GxErrorMask.GX_NOMASK,prmP00FP3)
+					,new CursorDef("P00FP4", "INSERT INTO [AL23SolicitudFusionPrediosDetalle]([CveFteMT], [SolicitudFusionPrediosId], [SubtipoPredioId], [SubtipoPredioTerrenoTotal]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @SubtipoPredioId, @SubtipoPredioTerrenoTotal)", GxErrorMask.GX_NOMASK,prmP00FP4)
 				};
 			}
 		}
