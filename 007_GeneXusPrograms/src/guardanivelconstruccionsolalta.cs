@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Saves the construction level of a new-property request that its callers (the requests made
    /// from a merge or a division) leave without constructions copied from the source properties:
-   /// the request gets its first construction row (SolAltaPredioConstruccion 1, no area, type,
+   /// the request gets its first construction row (AL23SolAltaPredioConstruccion 1, no area, type,
    /// state or age yet), the row that the request's screen then fills in. A request that already
    /// has constructions keeps them as they are. The caller commits.
    /// </summary>

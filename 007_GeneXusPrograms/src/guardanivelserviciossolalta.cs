@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Saves the services level of a new-property request that its callers (the requests made
    /// from a merge or a division) leave without services of their own: the request gets one row in
-   /// SolAltaPredioServicios per municipal service of its source (the AL23Servicios catalogue).
+   /// AL23SolAltaPredioServicios per municipal service of its source (the AL23Servicios catalogue).
    /// A request that already has services keeps them as they are. The caller commits.
    /// </summary>
    public class guardanivelserviciossolalta : GXProcedure

@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The cadastral key of a new-property request (SolAltaPredio.SolAltaPredioCveCatastral),
+   /// The cadastral key of a new-property request (AL23SolAltaPredio.SolAltaPredioCveCatastral),
    /// by its source and number: the key that the lists of new properties resulting from a merge or
    /// a division show beside each request. "" when the request is not found.
    /// </summary>

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// SQL of the requirement screen solicitudfusionprediorequisitos: the document of each requirement
    /// of a request ([SolicitudFusionPredioRequisitos], which visordocumentoguardado reads too),
-   /// checked against the request ([SolicitudFusionPredios]) and the catalogue of requirements
+   /// checked against the request ([AL23SolicitudFusionPredios]) and the catalogue of requirements
    /// ([AL23Requisitos]). The index of each definition is the cursor number that the screen gives
    /// pr_default; the file goes in by its path (SetParameterBlob) and comes out as a file named
    /// after its stored name and type (getBLOBFile).

@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// locality is deleted, each cursor looks for one row that still names it by country, state,
    /// region, district, municipality and locality. 0: the data before a change of general data
    /// (SolicitudModDatosGralesAntes), 1: the change requests of general data, 2: the requests to
-   /// register a property (SolAltaPredio), 3: the properties by their location, 4: the properties by
+   /// register a property (AL23SolAltaPredio), 3: the properties by their location, 4: the properties by
    /// their notification address. Each returns the data source and the id of the row found.
    /// </summary>
    public class uglocalidades__default : DataStoreHelperBase, IDataStoreHelper

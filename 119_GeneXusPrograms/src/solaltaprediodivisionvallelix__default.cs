@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the new-property request of a division (Cancún) on DEFAULT: the request
-   /// (SolAltaPredio) with the names of its catalogs and its three totals, its four grids
+   /// (AL23SolAltaPredio) with the names of its catalogs and its three totals, its four grids
    /// (land uses, constructions, services, boundaries: read, insert, update, delete, list), the
    /// catalog lookups of its checks, the key walk (next, previous, all keys) and the references that
    /// refuse a delete. Positions 35 to 51 hold statements that no piece of the screen runs; they read

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The owner of the main property of a merge request (PredioPrincipalFusionId of
-   /// SolicitudFusionPredios, read in Predio): the person's code, name, address and nationality,
+   /// AL23SolicitudFusionPredios, read in Predio): the person's code, name, address and nationality,
    /// which the merged property inherits. When the request or its property is not found, the code
    /// is 0 and the other values come back as they went in.
    /// </summary>

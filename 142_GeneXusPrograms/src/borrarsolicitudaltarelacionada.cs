@@ -7,7 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Deletes the new-property request (SolAltaPredio, with its boundaries, constructions,
+   /// Deletes the new-property request (AL23SolAltaPredio, with its boundaries, constructions,
    /// services, uses and requirements) that a new parcel of a division or a merge is linked to, by
    /// its source and number. It does not commit: it runs inside the caller's unit of work, which
    /// commits or rolls back with the deletion of the parcel.

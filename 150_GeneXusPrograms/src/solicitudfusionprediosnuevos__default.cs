@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the screen of a merge's new properties (solicitudfusionprediosnuevos),
    /// in the order of its buffers: the property by key (T006S2 locking, T006S3), the merge it
-   /// belongs to (T006S4, T006S6, T006S15: SolicitudFusionPredios), the property (T006S5), the key
+   /// belongs to (T006S4, T006S6, T006S15: AL23SolicitudFusionPredios), the property (T006S5), the key
    /// alone (T006S7), the next and previous key (T006S8, T006S9), the locking read (T006S10),
    /// insert, update and delete (T006S11-13) and the keys in order (T006S14).
    /// </summary>

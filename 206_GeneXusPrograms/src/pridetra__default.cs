@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the property registration request screen (pridetra) on DEFAULT: the request
-   /// (SolAltaPredio) with its catalogs and totals, its grids (boundaries, constructions, services,
+   /// (AL23SolAltaPredio) with its catalogs and totals, its grids (boundaries, constructions, services,
    /// use destinations), the catalog lookups of its checks and the key walk. Each statement sits at
    /// the number the screen's pieces run it at.
    /// </summary>

@@ -13,9 +13,9 @@ namespace GeneXus.Programs
 	/// Files the merge request of the properties chosen on the merge panel (panelfusionarpredios,
 	/// 270), which calls it with no parameters after putting the chosen rows, as the XML of its
 	/// multiple selection, in the session under "Guarda XML". The request is a new row of
-	/// SolicitudFusionPredios (the table that 263's Cancún list reads), numbered after the
+	/// AL23SolicitudFusionPredios (the table that 263's Cancún list reads), numbered after the
 	/// office's last one, status "N", dated today, its main property the first one chosen; each
-	/// chosen property is a row of SolicitudFusionPrediosSubtipoPredio with its land area.
+	/// chosen property is a row of AL23SolicitudFusionPrediosDetalle with its land area.
 	/// </summary>
 	public class generasolicitudfusionpredioscancun : GXProcedure
 	{
