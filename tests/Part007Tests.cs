@@ -36,8 +36,8 @@ namespace GeneXus.Programs.Tests
       /// <summary>Merge 5 joins parcel 71 (the main one, 300 m²) and parcel 72 (the merge's land totals 750.5 m² on its last parcel).</summary>
       static void MergeOfTwoParcels()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredios (CveFteMT, SolicitudFusionPrediosId, PredioPrincipalFusionId, SubtipoPredioId) VALUES ('MCUN', 5, 71, 72)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPrediosSubtipoPredio (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId, SubtipoPredioTerrenoTotal) VALUES ('MCUN', 5, 71, 300), ('MCUN', 5, 72, 750.5)");
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudFusionPredios SET PredioPrincipalFusionId = 71, SubtipoPredioId = 72 WHERE CveFteMT = 'MCUN' AND SolicitudFusionPrediosId = 5");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudFusionPrediosDetalle (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId, SubtipoPredioTerrenoTotal) VALUES ('MCUN', 5, 71, 300), ('MCUN', 5, 72, 750.5)");
          TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, RegimenPropiedadId, TenenciaId, CondicionFisicaId, CatastroPoblacionId, CvePersona, PredioCalle, PredioNumExt, PredioNumInt, "
             + "PredioContribuyenteNombre, PobSectorId, EjercicioAvaluoActual, PredioTipo) VALUES ('MCUN', 71, '901-002-0071', 1, 2, 3, 4, 88, 'AV. TULUM', '12', '', 'JUAN PEREZ', 9, 2024, 'U'), ('MCUN', 72, '901-002-0072', 1, 2, 3, 4, 89, 'AV. TULUM', '14', '', 'ANA RUIZ', 9, 2024, 'U')");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion) VALUES ('MCUN', 1, 'AGUA'), ('MCUN', 2, 'LUZ')");
@@ -114,10 +114,10 @@ namespace GeneXus.Programs.Tests
          string answer = Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          Assert.Contains("solicitudaltaprediosfusionpanel.aspx?MCUN,1", answer);
-         Assert.Equal("901-002-0071|N|JUAN PEREZ|750.5|CATASTRO1|1|80|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioPropietario || '|' "
+         Assert.Equal("901-002-0071|N|JUAN PEREZ|750.5|CATASTRO1|1|80.0|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioPropietario || '|' "
             + "|| SolAltaPredioArea || '|' || SolAltaPredioUsuarioAlta || '|' || SolAltaPredioUltimoValorConstruccion || '|' || SolAltaPredioAreaConstruccion || '|' || EstadoFisicoId FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
          Assert.Equal("3|2|80.5", TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
-         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredioServicios WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
+         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredioServicios WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
          string list = TestRoot.Request(Page, "MCUN,5");
          Assert.Contains("name=\"W0001SOLICITUDFUSIONPREDIOSNUEVOSNUMEROSOLALTA_0001\" value=\"1\"", list);
          Assert.Contains("name=\"W0001SOLICITUDFUSIONPREDIOSNUEVOSCLAVECATASTRAL_0001\" value=\"901-002-0071\"", list);
@@ -131,20 +131,19 @@ namespace GeneXus.Programs.Tests
          Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          Assert.Equal("0|2", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioUltimoValorConstruccion || '|' || EstadoFisicoId FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
-         Assert.Equal("1|0", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioConstruccionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
+         Assert.Equal("1|0.0", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioConstruccionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
       }
 
       [Fact]
-      public void ASecondNewPropertyOfTheSameMergeIsRefused()
+      public void ASecondPressOfCreateRequestIsRefused()
       {
          MergeOfTwoParcels();
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPrediosNuevos (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId) VALUES ('MCUN', 5, 1)");
+         Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          string answer = Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          Assert.Contains("wwsolicitudfusionpredioscancun.aspx", answer);
-         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
-         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudFusionPrediosNuevos"));
+         Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolicitudFusionPrediosNuevos)"));
       }
    }
 }

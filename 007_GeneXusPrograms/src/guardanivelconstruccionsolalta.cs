@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Saves the construction level of a new-property request that its callers (the requests made
    /// from a merge or a division) leave without constructions copied from the source properties:
-   /// the request gets its first construction row (SolAltaPredioConstruccion 1, no area, type,
+   /// the request gets its first construction row (AL23SolAltaPredioConstruccion 1, no area, type,
    /// state or age yet), the row that the request's screen then fills in. A request that already
    /// has constructions keeps them as they are. The caller commits.
    /// </summary>
@@ -139,8 +139,8 @@ namespace GeneXus.Programs {
             new Object[] {"@SolAltaPredioConstruccionArea",SqlDbType.Decimal,12,2}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00KM2", "SELECT TOP 1 [SolAltaPredioConstruccionId] FROM [SolAltaPredioConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KM2,1,0,false,true )
-               ,new CursorDef("P00KM3", "INSERT INTO [SolAltaPredioConstruccion]([CveFteMT], [SolAltaPredioId], [SolAltaPredioConstruccionId], [SolAltaPredioConstruccionArea]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioConstruccionId, @SolAltaPredioConstruccionArea)", GxErrorMask.GX_NOMASK, false, this,prmP00KM3)
+                new CursorDef("P00KM2", "SELECT TOP 1 [SolAltaPredioConstruccionId] FROM [AL23SolAltaPredioConstruccion] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SolAltaPredioId] = @AV9SolAltaPredioId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00KM2,1,0,false,true )
+               ,new CursorDef("P00KM3", "INSERT INTO [AL23SolAltaPredioConstruccion]([CveFteMT], [SolAltaPredioId], [SolAltaPredioConstruccionId], [SolAltaPredioConstruccionArea]) VALUES(@CveFteMT, @SolAltaPredioId, @SolAltaPredioConstruccionId, @SolAltaPredioConstruccionArea)", GxErrorMask.GX_NOMASK, false, this,prmP00KM3)
             };
          }
       }

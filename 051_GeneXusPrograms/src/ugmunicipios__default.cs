@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// municipality is deleted, each cursor looks for one row that still names it by country, state,
    /// region, district and municipality. 0: the data before a change of general data
    /// (SolicitudModDatosGralesAntes), 1: the change requests of general data, 2: the requests to
-   /// register a property (SolAltaPredio), 3: the properties by their location, 4: the properties by
+   /// register a property (AL23SolAltaPredio), 3: the properties by their location, 4: the properties by
    /// their notification address. Each returns the data source and the id of the row found.
    /// </summary>
    public class ugmunicipios__default : DataStoreHelperBase, IDataStoreHelper
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
             def= new CursorDef[] {
                 new CursorDef("T000F27", "SELECT TOP 1 [CveFteMT], [SolicitudModDatosGralesAntesId] FROM [SolicitudModDatosGralesAntes] WITH (NOLOCK) WHERE [SubtipoPaisId] = @CvePais AND [SubtipoEntidadFederativaId] = @CveEntidadFederativa AND [SubtipoRegionId] = @CveRegion AND [SubtipoDistritoId] = @CveDistrito AND [SubtipoMunicipioId] = @CveMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT000F27,1,0,true,true )
                ,new CursorDef("T000F28", "SELECT TOP 1 [CveFteMT], [SolicitudModificacionDatosGeneralesId] FROM [AL23SolicitudModificacionDatosGenerales] WITH (NOLOCK) WHERE [SubtipoPaisId] = @CvePais AND [SubtipoEntidadFederativaId] = @CveEntidadFederativa AND [SubtipoRegionId] = @CveRegion AND [SubtipoDistritoId] = @CveDistrito AND [SubtipoMunicipioId] = @CveMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT000F28,1,0,true,true )
-               ,new CursorDef("T000F29", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [SolAltaPredio] WITH (NOLOCK) WHERE [SolAltaPredioSubtipoPais] = @CvePais AND [SolAltaPredioSubtipoEntidad] = @CveEntidadFederativa AND [SolAltaPredioSubtipoRegion] = @CveRegion AND [SolaltaPredioSubtipoDistrito] = @CveDistrito AND [SolAltaPredioSubtipoMunicipio] = @CveMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT000F29,1,0,true,true )
+               ,new CursorDef("T000F29", "SELECT TOP 1 [CveFteMT], [SolAltaPredioId] FROM [AL23SolAltaPredio] WITH (NOLOCK) WHERE [SolAltaPredioSubtipoPais] = @CvePais AND [SolAltaPredioSubtipoEntidad] = @CveEntidadFederativa AND [SolAltaPredioSubtipoRegion] = @CveRegion AND [SolaltaPredioSubtipoDistrito] = @CveDistrito AND [SolAltaPredioSubtipoMunicipio] = @CveMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT000F29,1,0,true,true )
                ,new CursorDef("T000F30", "SELECT TOP 1 [CveFteMT], [PredioId] FROM [AlPredio] WITH (NOLOCK) WHERE [PredioPaisId] = @CvePais AND [PredioEntidadFederativaId] = @CveEntidadFederativa AND [PredioRegionId] = @CveRegion AND [PredioDistritoId] = @CveDistrito AND [PredioMunicipioId] = @CveMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT000F30,1,0,true,true )
                ,new CursorDef("T000F31", "SELECT TOP 1 [CveFteMT], [PredioId] FROM [AlPredio] WITH (NOLOCK) WHERE [PredioNotificacionPaisId] = @CvePais AND [PredioNotificacionEntidadFederativaId] = @CveEntidadFederativa AND [PredioNotificacionRegionId] = @CveRegion AND [PredioNotificacionDistritoId] = @CveDistrito AND [PredioNotificacionMunicipioId] = @CveMunicipio ",true, GxErrorMask.GX_NOMASK, false, this,prmT000F31,1,0,true,true )
             };

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The owner of the main property of a merge request (PredioPrincipalFusionId of
-   /// SolicitudFusionPredios, read in Predio): the person's code, name, address and nationality,
+   /// AL23SolicitudFusionPredios, read in Predio): the person's code, name, address and nationality,
    /// which the merged property inherits. When the request or its property is not found, the code
    /// is 0 and the other values come back as they went in.
    /// </summary>
@@ -146,7 +146,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9SolicitudFusionPrediosId",SqlDbType.Int,8,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00XQ2", "SELECT COALESCE(T2.[CvePersona], 0), COALESCE(T2.[PredioContribuyenteNombre], ''), COALESCE(T2.[PredioDireccionPropietario], ''), COALESCE(T2.[CatastroNacionalidadPropietario], '') FROM ([SolicitudFusionPredios] T1 WITH (NOLOCK) INNER JOIN [Predio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalFusionId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[SolicitudFusionPrediosId] = @AV9SolicitudFusionPrediosId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00XQ2,1,0,false,true )
+                new CursorDef("P00XQ2", "SELECT COALESCE(T2.[CvePersona], 0), COALESCE(T2.[PredioContribuyenteNombre], ''), COALESCE(T2.[PredioDireccionPropietario], ''), COALESCE(T2.[CatastroNacionalidadPropietario], '') FROM ([AL23SolicitudFusionPredios] T1 WITH (NOLOCK) INNER JOIN [Predio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalFusionId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[SolicitudFusionPrediosId] = @AV9SolicitudFusionPrediosId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00XQ2,1,0,false,true )
             };
          }
       }

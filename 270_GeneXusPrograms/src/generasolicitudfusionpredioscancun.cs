@@ -13,9 +13,9 @@ namespace GeneXus.Programs
 	/// Files the merge request of the properties chosen on the merge panel (panelfusionarpredios,
 	/// 270), which calls it with no parameters after putting the chosen rows, as the XML of its
 	/// multiple selection, in the session under "Guarda XML". The request is a new row of
-	/// SolicitudFusionPredios (the table that 263's Cancún list reads), numbered after the
+	/// AL23SolicitudFusionPredios (the table that 263's Cancún list reads), numbered after the
 	/// office's last one, status "N", dated today, its main property the first one chosen; each
-	/// chosen property is a row of SolicitudFusionPrediosSubtipoPredio with its land area.
+	/// chosen property is a row of AL23SolicitudFusionPrediosDetalle with its land area.
 	/// </summary>
 	public class generasolicitudfusionpredioscancun : GXProcedure
 	{
@@ -161,9 +161,9 @@ namespace GeneXus.Programs
 				new ParDef("@SubtipoPredioTerrenoTotal",GXType.Decimal,18,2)
 				};
 				def = new CursorDef[] {
-					new CursorDef("P00FP2", "SELECT MAX([SolicitudFusionPrediosId]) FROM [SolicitudFusionPredios] WHERE [CveFteMT] = @CveFteMT HAVING MAX([SolicitudFusionPrediosId]) IS NOT NULL ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FP2,1, GxCacheFrequency.OFF, false, true)
-					,new CursorDef("P00FP3", "INSERT INTO [SolicitudFusionPredios]([CveFteMT], [SolicitudFusionPrediosId], [PredioPrincipalFusionId], [PredioPrincipalFusionCveCatastral], [SolicitudFusionPrediosFechaCreacion], [SolicitudFusionPrediosStatus]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @PredioPrincipalFusionId, @PredioPrincipalFusionCveCatastral, @SolicitudFusionPrediosFechaCreacion, @SolicitudFusionPrediosStatus)", GxErrorMask.GX_NOMASK,prmP00FP3)
-					,new CursorDef("P00FP4", "INSERT INTO [SolicitudFusionPrediosSubtipoPredio]([CveFteMT], [SolicitudFusionPrediosId], [SubtipoPredioId], [SubtipoPredioTerrenoTotal]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @SubtipoPredioId, @SubtipoPredioTerrenoTotal)", GxErrorMask.GX_NOMASK,prmP00FP4)
+					new CursorDef("P00FP2", "SELECT MAX([SolicitudFusionPrediosId]) FROM [AL23SolicitudFusionPredios] WHERE [CveFteMT] = @CveFteMT HAVING MAX([SolicitudFusionPrediosId]) IS NOT NULL ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00FP2,1, GxCacheFrequency.OFF, false, true)
+					,new CursorDef("P00FP3", "INSERT INTO [AL23SolicitudFusionPredios]([CveFteMT], [SolicitudFusionPrediosId], [PredioPrincipalFusionId], [PredioPrincipalFusionCveCatastral], [SolicitudFusionPrediosFechaCreacion], [SolicitudFusionPrediosStatus]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @PredioPrincipalFusionId, @PredioPrincipalFusionCveCatastral, @SolicitudFusionPrediosFechaCreacion, @SolicitudFusionPrediosStatus)", GxErrorMask.GX_NOMASK,prmP00FP3)
+					,new CursorDef("P00FP4", "INSERT INTO [AL23SolicitudFusionPrediosDetalle]([CveFteMT], [SolicitudFusionPrediosId], [SubtipoPredioId], [SubtipoPredioTerrenoTotal]) VALUES(@CveFteMT, @SolicitudFusionPrediosId, @SubtipoPredioId, @SubtipoPredioTerrenoTotal)", GxErrorMask.GX_NOMASK,prmP00FP4)
 				};
 			}
 		}
