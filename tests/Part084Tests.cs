@@ -190,5 +190,15 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("A", Q("SELECT PredioStatus FROM AlPredio WHERE PredioId = 41"));
          Assert.Equal(0L, Q("SELECT COUNT(*) FROM AL23Solicitud WHERE PredioId = 41"));
       }
+
+      [Fact]
+      public void AuthorizingSentRegistrationRequestsAppliesThem()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT) VALUES ('MTULUM', 51, '0102-003-0051', '2026-03-01 00:00:00', 'E', @p0), ('MTULUM', 52, '0102-003-0052', '2026-03-01 00:00:00', 'E', @p0)", DateTime.Today.Year);
+         GeneXus.Utils.IGxCollection folios;
+         new aplicasolaltapredio(WithList("Altep_23", "SDT Autorizar SolAltaPredio", "SolAltaPredioId", 51, 52)).execute("ok", out folios);
+         Assert.Equal(2, folios.Count);
+         Assert.Equal("51A,52A", Q("SELECT group_concat(SolAltaPredioId || SolAltaPredioStatus) FROM AL23SolAltaPredio"));
+      }
    }
 }
