@@ -4176,3 +4176,18 @@ CREATE TABLE AL23ServiciosPredios (
    ServiciosPrediosId INTEGER,
    CveFteMT TEXT
 );
+
+-- issue 30: rows that the given SQL reads under other names.
+-- The valuation requests as the send procedures of 035 and 158 read and mark them
+-- (enviarsolicitudavaluomasivovallelix…): the rows of AL23SolicitudAvaluo with the property's key.
+CREATE VIEW SolicitudesAvaluo AS SELECT T1.*, T2.PredioCveCatastral FROM AL23SolicitudAvaluo T1
+   LEFT JOIN AlPredio T2 ON T2.CveFteMT = T1.CveFteMT AND T2.PredioId = T1.PredioId;
+CREATE TRIGGER SolicitudesAvaluoUpdate INSTEAD OF UPDATE ON SolicitudesAvaluo BEGIN
+   UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoDisminucion = NEW.SolicitudAvaluoDisminucion,
+      SolicitudAvaluoValorCatAnt = NEW.SolicitudAvaluoValorCatAnt, SolicitudAvaluoEjercicioAnt = NEW.SolicitudAvaluoEjercicioAnt
+   WHERE CveFteMT = OLD.CveFteMT AND SolicitudAvaluoId = OLD.SolicitudAvaluoId;
+END;
+-- The users of each step of the valuation procedure, as the same send procedures check them.
+CREATE VIEW TramitesSolAvaluo AS SELECT T1.CveFteMT, T1.TramitesSolAvaluoId, T1.CveUsr, T2.TramitesSolAvaluoNivel,
+   T2.TramitesSolAvaluoAutorizacion, T2.TramitesSolAvaluoAutorizacionBaja
+   FROM AL23TramitesSolAvaluoUsuarios T1 INNER JOIN AL23TramitesSolAvaluo T2 ON T2.CveFteMT = T1.CveFteMT AND T2.TramitesSolAvaluoId = T1.TramitesSolAvaluoId;

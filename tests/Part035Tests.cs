@@ -115,6 +115,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void SendingANewRequestAtAStepOfTheUserMarksItAgainstLastYearsValuation()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoTramiteStatus = 1 WHERE SolicitudAvaluoId = 7; "
+            + "INSERT INTO AL23TramitesSolAvaluoUsuarios (CveFteMT, TramitesSolAvaluoId, CveUsr) VALUES ('MTULUM', 1, 'CATASTRO1')");
+
+         Task("   1", "W0001vSELECTED_0003", "true");
+
+         Assert.Equal(2023L, TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoEjercicioAnt FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 7"));
+      }
+
+      [Fact]
       public void CreatingFromAntecedentsNeedsExactlyOneRow()
       {
          string html = Task("   2", "W0001vSELECTED_0001", "true", "W0001vSELECTED_0002", "true");

@@ -117,6 +117,21 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void SendingANewRequestAtAStepOfTheUserMarksItsDecreaseOnLastYearsValuation()
+      {
+         // Request 3 is the valuation of the year before, above the new one (row 3 after it).
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoTramiteStatus = 1 WHERE SolicitudAvaluoId = 6; "
+            + "INSERT INTO AL23SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoStatus, SolicitudAvaluoSolVigente, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoCatastralImporte) "
+            + "VALUES ('MTULUM', 3, 42, 'A', 'S', 2022, 90000); "
+            + "INSERT INTO AL23TramitesSolAvaluo (CveFteMT, TramitesSolAvaluoId, TramitesSolAvaluoNivel) VALUES ('MTULUM', 1, 1); "
+            + "INSERT INTO AL23TramitesSolAvaluoUsuarios (CveFteMT, TramitesSolAvaluoId, CveUsr) VALUES ('MTULUM', 1, 'CATASTRO1')");
+
+         Task("   1", "0003");
+
+         Assert.Equal("S", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoDisminucion FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 6"));
+      }
+
+      [Fact]
       public void ReturningASentRequestOpensTheRemarksWindow()
       {
          Assert.Equal("observacionesbitacora.aspx?SA,R,E", Location(Task("   4", "0003")));
