@@ -1279,17 +1279,6 @@ CREATE TABLE CTSolicitudDatosEscrituralesT2 (
    PRIMARY KEY (CveFteMT, SolicitudDatosEscrituralesID)
 );
 
-CREATE TABLE AL23SolicitudDivisionPredios (
-   CveFteMT TEXT NOT NULL,
-   SolicitudDivisionPrediosArea REAL,
-   SolicitudDivisionPrediosId INTEGER NOT NULL,
-   TipoDocumentoId INTEGER,
-   SolicitudDivisionPrediosFechaCreacion,
-   PredioPrincipalDivisionId,
-   SolicitudDivisionPrediosStatus,
-   PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
-);
-
 CREATE TABLE SolicitudModificacionPropietario (
    CveFteMT TEXT NOT NULL,
    SolicitudModificacionPropietarioId INTEGER NOT NULL,
@@ -4191,3 +4180,10 @@ END;
 CREATE VIEW TramitesSolAvaluo AS SELECT T1.CveFteMT, T1.TramitesSolAvaluoId, T1.CveUsr, T2.TramitesSolAvaluoNivel,
    T2.TramitesSolAvaluoAutorizacion, T2.TramitesSolAvaluoAutorizacionBaja
    FROM AL23TramitesSolAvaluoUsuarios T1 INNER JOIN AL23TramitesSolAvaluo T2 ON T2.CveFteMT = T1.CveFteMT AND T2.TramitesSolAvaluoId = T1.TramitesSolAvaluoId;
+-- The division requests as the list of 251 and the send/return procedures of 084 read them: the
+-- rows of SolicitudDivisionPredios, whose status they change.
+CREATE VIEW AL23SolicitudDivisionPredios AS SELECT * FROM SolicitudDivisionPredios;
+CREATE TRIGGER AL23SolicitudDivisionPrediosUpdate INSTEAD OF UPDATE ON AL23SolicitudDivisionPredios BEGIN
+   UPDATE SolicitudDivisionPredios SET SolicitudDivisionPrediosStatus = NEW.SolicitudDivisionPrediosStatus
+   WHERE CveFteMT = OLD.CveFteMT AND SolicitudDivisionPrediosId = OLD.SolicitudDivisionPrediosId;
+END;

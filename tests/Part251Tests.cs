@@ -20,7 +20,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioTotalTerreno) VALUES "
             + "('MTULUM', 41, '901-001-0041', '2020-01-02 00:00:00', 500), ('MTULUM', 42, '902-007-0042', '2021-05-06 00:00:00', 500), ('OTRA', 41, '999-999-0041', '2020-01-02 00:00:00', 500)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, TipoInmuebleId, EstructuraEdoConservacionId, PredioConstruccionAreaMts) VALUES ('MTULUM', 41, 1, 3, 'B1', 80)");
-         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosStatus, SolicitudDivisionPrediosFechaCreacion, PredioPrincipalDivisionId, SolicitudDivisionPrediosArea) VALUES "
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosStatus, SolicitudDivisionPrediosFechaCreacion, PredioPrincipalDivisionId, SolicitudDivisionPrediosArea) VALUES "
             + "('MTULUM', 1, 'E', @p0, 41, 200), ('MTULUM', 2, 'E', @p0, 42, 450), ('MTULUM', 3, 'N', @p0, 41, 500), ('OTRA', 4, 'E', @p0, 41, 500)", Today);
          TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPrediosNuevos (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId, SolicitudDivisionPrediosNuevosNumeroSolAlta) VALUES ('MTULUM', 1, 1, 9)");
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioArea) VALUES ('MTULUM', 9, 300)");
@@ -96,6 +96,19 @@ namespace GeneXus.Programs.Tests
       public void ARequestWhoseAreasAddUpIsHandedToTheRemarksWindow()
       {
          Assert.Contains("<SolicitudDivisionPrediosId>1</SolicitudDivisionPrediosId>", Check(1, 41, "E"));
+      }
+
+      [Fact]
+      public void ApplyingACheckedRequestAppliesItAndValuesTheDividedProperty()
+      {
+         IGxContext context = new GxContext();
+         context.SessionValues["Guarda SDT Aplicar Solicitud division"] = Check(1, 41, "E");
+         GeneXus.Utils.IGxCollection folios;
+         new aplicarsolicituddivision(context).execute("dividida", out folios);
+         context.CloseConnections();
+
+         Assert.Equal("A", TestRoot.Scalar("DEFAULT", "SELECT SolicitudDivisionPrediosStatus FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 1"));
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
       }
 
       [Fact]
