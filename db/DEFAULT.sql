@@ -443,145 +443,6 @@ CREATE TABLE AlEstadoFisico (
 );
 -- Part 019: aplicasolaltaprediosolicituddivisioncancun (the approved registration request copied
 -- into a new property with its valuation request) and obtenervalorterrenocancun.
-CREATE TABLE Predio (
-   CveFteMT,
-   PredioId,
-   PredioCveCatastral,
-   PredioAltaFecha,
-   PredioStatus,
-   EjercicioAvaluoActual,
-   PredioPaisId,
-   PredioEntidadFederativaId,
-   PredioRegionId,
-   PredioDistritoId,
-   PredioMunicipioId,
-   PredioLocalidadId,
-   PredioColoniaId,
-   PredioCodigoPostal,
-   PredioCalle,
-   PredioNumExt,
-   PredioNumInt,
-   CvePersona,
-   RegimenPropiedadId,
-   TenenciaId,
-   CondicionFisicaId,
-   CatastroPoblacionId,
-   CatastroEntreCalle,
-   CatastroYCalle,
-   CatastroNombrePropietarioAnterior,
-   CatastroDatosEscriturales,
-   CatastroDatosEscrituralesAnteriores,
-   CatastroNacionalidadPropietario,
-   PredioContribuyenteNombre,
-   PredioAnteriorCveCatastral,
-   PredioObservaciones,
-   PredioDireccionPropietario,
-   PredioRegimenCondominio,
-   PredioNombreCondominio,
-   CategoriaPredioId,
-   PredioTipo,
-   PobSectorId,
-   PobSectorZonaId,
-   PredioArea,
-   PredioTerrenoImporte,
-   PredioConstruccionImporte,
-   PredioCatastralImporte,
-   PredioImpuestoPredial,
-   PredioValorTerrenoM2,
-   PredioTotalConstruccion,
-   EstadoFisicoId,
-   UsoSueloId,
-   PredioUbicacion,
-   PredioAreaPrivativo,
-   PredioAreaComun,
-   PredioPorcentajeIndiviso,
-   PredioNivel,
-   PredioEstadoFisicoId,
-   PredioCatastroPoblacionId,
-   CveEjeMT,
-   PredioRegimenPropiedadId,
-   PredioTenenciaId,
-   PredioCondicionFisicaId,
-   PredioUbicacionComercial,
-   PredioSectorId,
-   PredioValorM2,
-   PredioTotalTerreno,
-   PredioUltimoEjericicioPagado,
-   PredioUltimoPeriodoPagado,
-   PredioImpuestoActual,
-   PredioFechaUltimoPago,
-   PredioNotaria,
-   PredioFechaEscritura,
-   PredioCategoriaId,
-   PredioCategoriaDescripcion,
-   PredioTipoDocumentoId,
-   PredioEscNumDoc,
-   PredioEscVolDoc,
-   PredioEscTomoDoc,
-   PredioEscLibroDoc,
-   PredioEscFolioDoc,
-   PredioEscNoBoleta,
-   PredioEscFolioBol,
-   PredioEscPartidaBol,
-   PredioEscAFojasBol,
-   PredioEscTomoBol,
-   PredioEscSeccionBol,
-   PredioEscActoBol,
-   PredioEscLugarReg,
-   PredioEscFechaReg,
-   PredioEscEntidadCorett,
-   PredioCoeficienteUrbComun,
-   PredioCoeficienteZonaId,
-   PredioCoeficienteUbicacionId,
-   PredioCoeficienteFrenteId,
-   PredioCoeficienteSuperficieId,
-   PredioCoeficienteUrbanizacionId,
-   CoeficienteZonaId,
-   CoeficienteUbicacionId,
-   CoeficienteFrenteId,
-   CoeficienteSuperficieId,
-   PredioSeccionCUP,
-   PredioManzanaCUP,
-   PredioLoteCUP,
-   PredioFechaModificacion,
-   PredioPreFusion,
-   PredioNombreColonia,
-   PobSectorZonaLoteId,
-   PredioNotariaDescripcion,
-   PredioCopropietarios TEXT,
-   PredioTodosServicios INTEGER,
-   PredioBloqueado TEXT,
-   PredioObservacionesBloqueo TEXT,
-   PredioEsHabitacional TEXT,
-   PredioUbicacionP TEXT,
-   PredioSuspendido TEXT,
-   PredioObservacionesSuspendido TEXT,
-   PredioTieneSascabera TEXT,
-   PredioAreaSasInu REAL,
-   PredioAreaSasAgo REAL,
-   PredioAreaSasProd REAL,
-   PredioTerrProdAgricola TEXT,
-   TipoDocumentoId INTEGER,
-   ZonaId INTEGER,
-   PredioUltimoRegistro INTEGER,
-   PredioValorDeclarado REAL,
-   PredioValorDeclaradoFecha TEXT,
-   PredioNota TEXT,
-   PredioSeleccionado TEXT,
-   CoeficienteTipoPredioZonaPredioId INTEGER,
-   PredioEscOrigen TEXT,
-   PredioFechaFolioEsc TEXT,
-   PredioAreaMangle REAL,
-   PredioTieneGolf TEXT,
-   PredioAreaGolfAlto REAL,
-   PredioAreaGolfBajo REAL,
-   CveCatastral TEXT,
-   EfaultId INTEGER,
-   ContribuyenteId INTEGER,
-   CoeficienteUrbanizacionId INTEGER,
-   PredioActivo INTEGER,
-   PRIMARY KEY (CveFteMT, PredioId)
-);
 CREATE TABLE SolicitudAvaluo (
    CveFteMT,
    SolicitudAvaluoId,
@@ -3443,26 +3304,6 @@ CREATE TABLE PredioCambioPropietarioPropietarios (
    PredioCambioPropietariosCodigoPostal INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
 );
--- part 113
--- The request log that the export of a property's requests (exportprediocatastro23solicitudbitacorawc) reads.
-CREATE TABLE SolicitudBitacora (
-   CveFteMT TEXT NOT NULL,
-   PredioId INTEGER NOT NULL,
-   SolicitudId INTEGER NOT NULL,
-   Fuentedatos TEXT,
-   SolicitudTipoSolicitud TEXT,
-   SolicitudNumeroSol INTEGER,
-   SolicitudEstadoSolicitud TEXT,
-   SolicitudFechaCreacion TEXT,
-   SolicitudUsuarioEnviaSol TEXT,
-   SolicitudFechaEnviaSol TEXT,
-   SolicitudHoraEnviaSol TEXT,
-   SolicitudUsuarioAplicaSol TEXT,
-   SolicitudFechaAplicaSol TEXT,
-   SolicitudHoraAplicaSol TEXT,
-   SolicitudObservaciones TEXT,
-   PRIMARY KEY (CveFteMT, PredioId, SolicitudId)
-);
 
 -- part 139
 -- Coefficient of a property type and zone (the record screen coeficientetipoprediozona).
@@ -4186,4 +4027,227 @@ CREATE VIEW AL23SolicitudDivisionPredios AS SELECT * FROM SolicitudDivisionPredi
 CREATE TRIGGER AL23SolicitudDivisionPrediosUpdate INSTEAD OF UPDATE ON AL23SolicitudDivisionPredios BEGIN
    UPDATE SolicitudDivisionPredios SET SolicitudDivisionPrediosStatus = NEW.SolicitudDivisionPrediosStatus
    WHERE CveFteMT = OLD.CveFteMT AND SolicitudDivisionPrediosId = OLD.SolicitudDivisionPrediosId;
+END;
+-- The request log of a property as the export of 113 reads it: the rows of AL23Solicitud, which its grid
+-- shows (the data source of each row is its office).
+CREATE VIEW SolicitudBitacora AS SELECT *, CveFteMT AS Fuentedatos FROM AL23Solicitud;
+-- The properties as the given SQL of the registration and division procedures (019, 084), the exports of
+-- 113 and 145 and the property screen of 058 name them: the rows of AlPredio, which holds their columns too.
+-- AlPredio holds the current row of each property (PredioEjercicio 0); no revaluation date is kept.
+ALTER TABLE AlPredio ADD COLUMN PredioImpuestoPredial;
+ALTER TABLE AlPredio ADD COLUMN PredioValorTerrenoM2;
+ALTER TABLE AlPredio ADD COLUMN PredioUbicacion;
+ALTER TABLE AlPredio ADD COLUMN PredioEstadoFisicoId;
+ALTER TABLE AlPredio ADD COLUMN PredioCatastroPoblacionId;
+ALTER TABLE AlPredio ADD COLUMN PredioRegimenPropiedadId;
+ALTER TABLE AlPredio ADD COLUMN PredioTenenciaId;
+ALTER TABLE AlPredio ADD COLUMN PredioCondicionFisicaId;
+ALTER TABLE AlPredio ADD COLUMN PredioSectorId;
+ALTER TABLE AlPredio ADD COLUMN PredioCategoriaId;
+ALTER TABLE AlPredio ADD COLUMN PredioCategoriaDescripcion;
+ALTER TABLE AlPredio ADD COLUMN PredioTipoDocumentoId;
+ALTER TABLE AlPredio ADD COLUMN PredioCoeficienteZonaId;
+ALTER TABLE AlPredio ADD COLUMN PredioCoeficienteUbicacionId;
+ALTER TABLE AlPredio ADD COLUMN PredioCoeficienteFrenteId;
+ALTER TABLE AlPredio ADD COLUMN PredioCoeficienteSuperficieId;
+ALTER TABLE AlPredio ADD COLUMN PredioCoeficienteUrbanizacionId;
+ALTER TABLE AlPredio ADD COLUMN PredioManzanaCUP;
+ALTER TABLE AlPredio ADD COLUMN PredioLoteCUP;
+ALTER TABLE AlPredio ADD COLUMN PredioNotariaDescripcion;
+ALTER TABLE AlPredio ADD COLUMN PredioCopropietarios TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioTodosServicios INTEGER;
+ALTER TABLE AlPredio ADD COLUMN PredioUbicacionP TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioSuspendido TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioObservacionesSuspendido TEXT;
+ALTER TABLE AlPredio ADD COLUMN PredioFechaFolioEsc TEXT;
+ALTER TABLE AlPredio ADD COLUMN CveCatastral TEXT;
+ALTER TABLE AlPredio ADD COLUMN EfaultId INTEGER;
+ALTER TABLE AlPredio ADD COLUMN ContribuyenteId INTEGER;
+ALTER TABLE AlPredio ADD COLUMN PredioActivo INTEGER;
+CREATE VIEW Predio AS SELECT *, 0 AS PredioEjercicio, NULL AS PredioFechaRevaluo FROM AlPredio;
+CREATE TRIGGER PredioInsert INSTEAD OF INSERT ON Predio BEGIN
+   INSERT INTO AlPredio (
+      CveFteMT, PredioId, PredioAltaFecha, CatastroNombrePropietarioAnterior, PredioNacionalidadPersona,
+      PredioContribuyenteNombre, PredioDireccionPropietario, CvePersona, PredioStatus, EjercicioAvaluoActual,
+      PredioTipo, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId,
+      CoeficienteUrbanizacionId, PredioUbicacionComercial, PobSectorId, PobSectorZonaId, PredioValorM2,
+      PredioTotalTerreno, PredioTotalConstruccion, PredioTerrenoImporte, PredioConstruccionImporte,
+      PredioCatastralImporte, EstadoFisicoId, PredioImpuestoActual, PredioPorcentajeIndiviso,
+      PredioAreaPrivativo, PredioAreaComun, PredioCoeficienteUrbComun, PredioRegimenCondominio,
+      PredioNombreCondominio, PredioCveCatastral, TipoDocumentoId, CatastroDatosEscriturales,
+      CatastroDatosEscrituralesAnteriores, PredioObservaciones, CatastroPoblacionId, PredioSeccionCUP,
+      CondicionFisicaId, UsoSueloId, PredioNivel, PredioNota, PredioValorDeclarado, PredioTasaImpuesto,
+      PredioValorM2Coeficientes, PredioValorDeclaradoFecha, PredioAreaMangle, PredioTieneGolf,
+      PredioAreaGolfAlto, PredioAreaGolfBajo, PredioTieneSascabera, PredioAreaSasInu, PredioAreaSasAgo,
+      PredioAreaSasProd, PredioTerrProdAgricola, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado,
+      PredioBloqueado, PredioObservacionesBloqueo, CategoriaPredioId, CoeficienteTipoPredioZonaPredioId,
+      PredioEsHabitacional, PredioFechaModificacion, PredioPaisId, PredioEntidadFederativaId, PredioRegionId,
+      PredioDistritoId, PredioMunicipioId, PredioNotificacionPaisId, PredioNotificacionEntidadFederativaId,
+      PredioNotificacionRegionId, PredioNotificacionDistritoId, PredioNotificacionMunicipioId,
+      PredioFechaAlta, CveEjeMT, PobSectorZonaLoteId, PredioCalle, PredioNumExt, PredioCodigoPostal,
+      PredioNumInt, PredioLocalidadId, PredioColoniaId, PredioPreFusion, CondicionTopograficaId,
+      FraccionamientoId, InteresSocialId, ManzanaId, PosesionId, PredioAdeudoImporte, PredioAgostaderoArea,
+      PredioAnteriorFiscalImporte, PredioArea, PredioArticulo, PredioClasificacion, PredioConvenio, PredioDV,
+      PredioDepartamento, PredioEscritura, PredioExcedenteArea, PredioExcento, PredioFechaExpedicion,
+      PredioFiscalImporte, PredioInfraestructuraArea, PredioLote, PredioLugarExpedicion, PredioNoCuartos,
+      PredioNotaria, PredioReferencia, PredioRequerido, PredioSeleccionado, PredioSupComercio,
+      PredioSupHabitacional, PredioSupIndustrial, PredioVia, PredioZona, RegimenPropiedadId, RegionId,
+      TenenciaId, TipoAvaluoId, TopografiaId, UsoId, ViaComunicacionId, ZonaId, PredioNotificacionLocalidadId,
+      PredioNotificacionColoniaId, PredioNombreColonia, PredioUltimoRegistro, CatastroNacionalidadPropietario,
+      CatastroEntreCalle, CatastroYCalle, PredioAnteriorCveCatastral, PredioFechaUltimoPago,
+      PredioFechaEscritura, PredioEscNumDoc, PredioEscVolDoc, PredioEscTomoDoc, PredioEscLibroDoc,
+      PredioEscFolioDoc, PredioEscNoBoleta, PredioEscFolioBol, PredioEscPartidaBol, PredioEscAFojasBol,
+      PredioEscTomoBol, PredioEscSeccionBol, PredioEscActoBol, PredioEscLugarReg, PredioEscFechaReg,
+      PredioEscEntidadCorett, PredioEscOrigen, PredioImpuestoPredial, PredioValorTerrenoM2, PredioUbicacion,
+      PredioEstadoFisicoId, PredioCatastroPoblacionId, PredioRegimenPropiedadId, PredioTenenciaId,
+      PredioCondicionFisicaId, PredioSectorId, PredioCategoriaId, PredioCategoriaDescripcion,
+      PredioTipoDocumentoId, PredioCoeficienteZonaId, PredioCoeficienteUbicacionId, PredioCoeficienteFrenteId,
+      PredioCoeficienteSuperficieId, PredioCoeficienteUrbanizacionId, PredioManzanaCUP, PredioLoteCUP,
+      PredioNotariaDescripcion, PredioCopropietarios, PredioTodosServicios, PredioUbicacionP,
+      PredioSuspendido, PredioObservacionesSuspendido, PredioFechaFolioEsc, CveCatastral, EfaultId,
+      ContribuyenteId, PredioActivo)
+   VALUES (
+      NEW.CveFteMT, NEW.PredioId, NEW.PredioAltaFecha, NEW.CatastroNombrePropietarioAnterior,
+      NEW.PredioNacionalidadPersona, NEW.PredioContribuyenteNombre, NEW.PredioDireccionPropietario,
+      NEW.CvePersona, NEW.PredioStatus, NEW.EjercicioAvaluoActual, NEW.PredioTipo, NEW.CoeficienteZonaId,
+      NEW.CoeficienteUbicacionId, NEW.CoeficienteFrenteId, NEW.CoeficienteSuperficieId,
+      NEW.CoeficienteUrbanizacionId, NEW.PredioUbicacionComercial, NEW.PobSectorId, NEW.PobSectorZonaId,
+      NEW.PredioValorM2, NEW.PredioTotalTerreno, NEW.PredioTotalConstruccion, NEW.PredioTerrenoImporte,
+      NEW.PredioConstruccionImporte, NEW.PredioCatastralImporte, NEW.EstadoFisicoId, NEW.PredioImpuestoActual,
+      NEW.PredioPorcentajeIndiviso, NEW.PredioAreaPrivativo, NEW.PredioAreaComun,
+      NEW.PredioCoeficienteUrbComun, NEW.PredioRegimenCondominio, NEW.PredioNombreCondominio,
+      NEW.PredioCveCatastral, NEW.TipoDocumentoId, NEW.CatastroDatosEscriturales,
+      NEW.CatastroDatosEscrituralesAnteriores, NEW.PredioObservaciones, NEW.CatastroPoblacionId,
+      NEW.PredioSeccionCUP, NEW.CondicionFisicaId, NEW.UsoSueloId, NEW.PredioNivel, NEW.PredioNota,
+      NEW.PredioValorDeclarado, NEW.PredioTasaImpuesto, NEW.PredioValorM2Coeficientes,
+      NEW.PredioValorDeclaradoFecha, NEW.PredioAreaMangle, NEW.PredioTieneGolf, NEW.PredioAreaGolfAlto,
+      NEW.PredioAreaGolfBajo, NEW.PredioTieneSascabera, NEW.PredioAreaSasInu, NEW.PredioAreaSasAgo,
+      NEW.PredioAreaSasProd, NEW.PredioTerrProdAgricola, NEW.PredioUltimoEjericicioPagado,
+      NEW.PredioUltimoPeriodoPagado, NEW.PredioBloqueado, NEW.PredioObservacionesBloqueo,
+      NEW.CategoriaPredioId, NEW.CoeficienteTipoPredioZonaPredioId, NEW.PredioEsHabitacional,
+      NEW.PredioFechaModificacion, NEW.PredioPaisId, NEW.PredioEntidadFederativaId, NEW.PredioRegionId,
+      NEW.PredioDistritoId, NEW.PredioMunicipioId, NEW.PredioNotificacionPaisId,
+      NEW.PredioNotificacionEntidadFederativaId, NEW.PredioNotificacionRegionId,
+      NEW.PredioNotificacionDistritoId, NEW.PredioNotificacionMunicipioId, NEW.PredioFechaAlta, NEW.CveEjeMT,
+      NEW.PobSectorZonaLoteId, NEW.PredioCalle, NEW.PredioNumExt, NEW.PredioCodigoPostal, NEW.PredioNumInt,
+      NEW.PredioLocalidadId, NEW.PredioColoniaId, NEW.PredioPreFusion, NEW.CondicionTopograficaId,
+      NEW.FraccionamientoId, NEW.InteresSocialId, NEW.ManzanaId, NEW.PosesionId, NEW.PredioAdeudoImporte,
+      NEW.PredioAgostaderoArea, NEW.PredioAnteriorFiscalImporte, NEW.PredioArea, NEW.PredioArticulo,
+      NEW.PredioClasificacion, NEW.PredioConvenio, NEW.PredioDV, NEW.PredioDepartamento, NEW.PredioEscritura,
+      NEW.PredioExcedenteArea, NEW.PredioExcento, NEW.PredioFechaExpedicion, NEW.PredioFiscalImporte,
+      NEW.PredioInfraestructuraArea, NEW.PredioLote, NEW.PredioLugarExpedicion, NEW.PredioNoCuartos,
+      NEW.PredioNotaria, NEW.PredioReferencia, NEW.PredioRequerido, NEW.PredioSeleccionado,
+      NEW.PredioSupComercio, NEW.PredioSupHabitacional, NEW.PredioSupIndustrial, NEW.PredioVia,
+      NEW.PredioZona, NEW.RegimenPropiedadId, NEW.RegionId, NEW.TenenciaId, NEW.TipoAvaluoId,
+      NEW.TopografiaId, NEW.UsoId, NEW.ViaComunicacionId, NEW.ZonaId, NEW.PredioNotificacionLocalidadId,
+      NEW.PredioNotificacionColoniaId, NEW.PredioNombreColonia, NEW.PredioUltimoRegistro,
+      NEW.CatastroNacionalidadPropietario, NEW.CatastroEntreCalle, NEW.CatastroYCalle,
+      NEW.PredioAnteriorCveCatastral, NEW.PredioFechaUltimoPago, NEW.PredioFechaEscritura,
+      NEW.PredioEscNumDoc, NEW.PredioEscVolDoc, NEW.PredioEscTomoDoc, NEW.PredioEscLibroDoc,
+      NEW.PredioEscFolioDoc, NEW.PredioEscNoBoleta, NEW.PredioEscFolioBol, NEW.PredioEscPartidaBol,
+      NEW.PredioEscAFojasBol, NEW.PredioEscTomoBol, NEW.PredioEscSeccionBol, NEW.PredioEscActoBol,
+      NEW.PredioEscLugarReg, NEW.PredioEscFechaReg, NEW.PredioEscEntidadCorett, NEW.PredioEscOrigen,
+      NEW.PredioImpuestoPredial, NEW.PredioValorTerrenoM2, NEW.PredioUbicacion, NEW.PredioEstadoFisicoId,
+      NEW.PredioCatastroPoblacionId, NEW.PredioRegimenPropiedadId, NEW.PredioTenenciaId,
+      NEW.PredioCondicionFisicaId, NEW.PredioSectorId, NEW.PredioCategoriaId, NEW.PredioCategoriaDescripcion,
+      NEW.PredioTipoDocumentoId, NEW.PredioCoeficienteZonaId, NEW.PredioCoeficienteUbicacionId,
+      NEW.PredioCoeficienteFrenteId, NEW.PredioCoeficienteSuperficieId, NEW.PredioCoeficienteUrbanizacionId,
+      NEW.PredioManzanaCUP, NEW.PredioLoteCUP, NEW.PredioNotariaDescripcion, NEW.PredioCopropietarios,
+      NEW.PredioTodosServicios, NEW.PredioUbicacionP, NEW.PredioSuspendido, NEW.PredioObservacionesSuspendido,
+      NEW.PredioFechaFolioEsc, NEW.CveCatastral, NEW.EfaultId, NEW.ContribuyenteId, NEW.PredioActivo);
+END;
+CREATE TRIGGER PredioUpdate INSTEAD OF UPDATE ON Predio BEGIN
+   UPDATE AlPredio SET
+      CveFteMT = NEW.CveFteMT, PredioId = NEW.PredioId, PredioAltaFecha = NEW.PredioAltaFecha,
+      CatastroNombrePropietarioAnterior = NEW.CatastroNombrePropietarioAnterior, PredioNacionalidadPersona =
+      NEW.PredioNacionalidadPersona, PredioContribuyenteNombre = NEW.PredioContribuyenteNombre,
+      PredioDireccionPropietario = NEW.PredioDireccionPropietario, CvePersona = NEW.CvePersona, PredioStatus =
+      NEW.PredioStatus, EjercicioAvaluoActual = NEW.EjercicioAvaluoActual, PredioTipo = NEW.PredioTipo,
+      CoeficienteZonaId = NEW.CoeficienteZonaId, CoeficienteUbicacionId = NEW.CoeficienteUbicacionId,
+      CoeficienteFrenteId = NEW.CoeficienteFrenteId, CoeficienteSuperficieId = NEW.CoeficienteSuperficieId,
+      CoeficienteUrbanizacionId = NEW.CoeficienteUrbanizacionId, PredioUbicacionComercial =
+      NEW.PredioUbicacionComercial, PobSectorId = NEW.PobSectorId, PobSectorZonaId = NEW.PobSectorZonaId,
+      PredioValorM2 = NEW.PredioValorM2, PredioTotalTerreno = NEW.PredioTotalTerreno, PredioTotalConstruccion
+      = NEW.PredioTotalConstruccion, PredioTerrenoImporte = NEW.PredioTerrenoImporte,
+      PredioConstruccionImporte = NEW.PredioConstruccionImporte, PredioCatastralImporte =
+      NEW.PredioCatastralImporte, EstadoFisicoId = NEW.EstadoFisicoId, PredioImpuestoActual =
+      NEW.PredioImpuestoActual, PredioPorcentajeIndiviso = NEW.PredioPorcentajeIndiviso, PredioAreaPrivativo =
+      NEW.PredioAreaPrivativo, PredioAreaComun = NEW.PredioAreaComun, PredioCoeficienteUrbComun =
+      NEW.PredioCoeficienteUrbComun, PredioRegimenCondominio = NEW.PredioRegimenCondominio,
+      PredioNombreCondominio = NEW.PredioNombreCondominio, PredioCveCatastral = NEW.PredioCveCatastral,
+      TipoDocumentoId = NEW.TipoDocumentoId, CatastroDatosEscriturales = NEW.CatastroDatosEscriturales,
+      CatastroDatosEscrituralesAnteriores = NEW.CatastroDatosEscrituralesAnteriores, PredioObservaciones =
+      NEW.PredioObservaciones, CatastroPoblacionId = NEW.CatastroPoblacionId, PredioSeccionCUP =
+      NEW.PredioSeccionCUP, CondicionFisicaId = NEW.CondicionFisicaId, UsoSueloId = NEW.UsoSueloId,
+      PredioNivel = NEW.PredioNivel, PredioNota = NEW.PredioNota, PredioValorDeclarado =
+      NEW.PredioValorDeclarado, PredioTasaImpuesto = NEW.PredioTasaImpuesto, PredioValorM2Coeficientes =
+      NEW.PredioValorM2Coeficientes, PredioValorDeclaradoFecha = NEW.PredioValorDeclaradoFecha,
+      PredioAreaMangle = NEW.PredioAreaMangle, PredioTieneGolf = NEW.PredioTieneGolf, PredioAreaGolfAlto =
+      NEW.PredioAreaGolfAlto, PredioAreaGolfBajo = NEW.PredioAreaGolfBajo, PredioTieneSascabera =
+      NEW.PredioTieneSascabera, PredioAreaSasInu = NEW.PredioAreaSasInu, PredioAreaSasAgo =
+      NEW.PredioAreaSasAgo, PredioAreaSasProd = NEW.PredioAreaSasProd, PredioTerrProdAgricola =
+      NEW.PredioTerrProdAgricola, PredioUltimoEjericicioPagado = NEW.PredioUltimoEjericicioPagado,
+      PredioUltimoPeriodoPagado = NEW.PredioUltimoPeriodoPagado, PredioBloqueado = NEW.PredioBloqueado,
+      PredioObservacionesBloqueo = NEW.PredioObservacionesBloqueo, CategoriaPredioId = NEW.CategoriaPredioId,
+      CoeficienteTipoPredioZonaPredioId = NEW.CoeficienteTipoPredioZonaPredioId, PredioEsHabitacional =
+      NEW.PredioEsHabitacional, PredioFechaModificacion = NEW.PredioFechaModificacion, PredioPaisId =
+      NEW.PredioPaisId, PredioEntidadFederativaId = NEW.PredioEntidadFederativaId, PredioRegionId =
+      NEW.PredioRegionId, PredioDistritoId = NEW.PredioDistritoId, PredioMunicipioId = NEW.PredioMunicipioId,
+      PredioNotificacionPaisId = NEW.PredioNotificacionPaisId, PredioNotificacionEntidadFederativaId =
+      NEW.PredioNotificacionEntidadFederativaId, PredioNotificacionRegionId = NEW.PredioNotificacionRegionId,
+      PredioNotificacionDistritoId = NEW.PredioNotificacionDistritoId, PredioNotificacionMunicipioId =
+      NEW.PredioNotificacionMunicipioId, PredioFechaAlta = NEW.PredioFechaAlta, CveEjeMT = NEW.CveEjeMT,
+      PobSectorZonaLoteId = NEW.PobSectorZonaLoteId, PredioCalle = NEW.PredioCalle, PredioNumExt =
+      NEW.PredioNumExt, PredioCodigoPostal = NEW.PredioCodigoPostal, PredioNumInt = NEW.PredioNumInt,
+      PredioLocalidadId = NEW.PredioLocalidadId, PredioColoniaId = NEW.PredioColoniaId, PredioPreFusion =
+      NEW.PredioPreFusion, CondicionTopograficaId = NEW.CondicionTopograficaId, FraccionamientoId =
+      NEW.FraccionamientoId, InteresSocialId = NEW.InteresSocialId, ManzanaId = NEW.ManzanaId, PosesionId =
+      NEW.PosesionId, PredioAdeudoImporte = NEW.PredioAdeudoImporte, PredioAgostaderoArea =
+      NEW.PredioAgostaderoArea, PredioAnteriorFiscalImporte = NEW.PredioAnteriorFiscalImporte, PredioArea =
+      NEW.PredioArea, PredioArticulo = NEW.PredioArticulo, PredioClasificacion = NEW.PredioClasificacion,
+      PredioConvenio = NEW.PredioConvenio, PredioDV = NEW.PredioDV, PredioDepartamento =
+      NEW.PredioDepartamento, PredioEscritura = NEW.PredioEscritura, PredioExcedenteArea =
+      NEW.PredioExcedenteArea, PredioExcento = NEW.PredioExcento, PredioFechaExpedicion =
+      NEW.PredioFechaExpedicion, PredioFiscalImporte = NEW.PredioFiscalImporte, PredioInfraestructuraArea =
+      NEW.PredioInfraestructuraArea, PredioLote = NEW.PredioLote, PredioLugarExpedicion =
+      NEW.PredioLugarExpedicion, PredioNoCuartos = NEW.PredioNoCuartos, PredioNotaria = NEW.PredioNotaria,
+      PredioReferencia = NEW.PredioReferencia, PredioRequerido = NEW.PredioRequerido, PredioSeleccionado =
+      NEW.PredioSeleccionado, PredioSupComercio = NEW.PredioSupComercio, PredioSupHabitacional =
+      NEW.PredioSupHabitacional, PredioSupIndustrial = NEW.PredioSupIndustrial, PredioVia = NEW.PredioVia,
+      PredioZona = NEW.PredioZona, RegimenPropiedadId = NEW.RegimenPropiedadId, RegionId = NEW.RegionId,
+      TenenciaId = NEW.TenenciaId, TipoAvaluoId = NEW.TipoAvaluoId, TopografiaId = NEW.TopografiaId, UsoId =
+      NEW.UsoId, ViaComunicacionId = NEW.ViaComunicacionId, ZonaId = NEW.ZonaId, PredioNotificacionLocalidadId
+      = NEW.PredioNotificacionLocalidadId, PredioNotificacionColoniaId = NEW.PredioNotificacionColoniaId,
+      PredioNombreColonia = NEW.PredioNombreColonia, PredioUltimoRegistro = NEW.PredioUltimoRegistro,
+      CatastroNacionalidadPropietario = NEW.CatastroNacionalidadPropietario, CatastroEntreCalle =
+      NEW.CatastroEntreCalle, CatastroYCalle = NEW.CatastroYCalle, PredioAnteriorCveCatastral =
+      NEW.PredioAnteriorCveCatastral, PredioFechaUltimoPago = NEW.PredioFechaUltimoPago, PredioFechaEscritura
+      = NEW.PredioFechaEscritura, PredioEscNumDoc = NEW.PredioEscNumDoc, PredioEscVolDoc =
+      NEW.PredioEscVolDoc, PredioEscTomoDoc = NEW.PredioEscTomoDoc, PredioEscLibroDoc = NEW.PredioEscLibroDoc,
+      PredioEscFolioDoc = NEW.PredioEscFolioDoc, PredioEscNoBoleta = NEW.PredioEscNoBoleta, PredioEscFolioBol
+      = NEW.PredioEscFolioBol, PredioEscPartidaBol = NEW.PredioEscPartidaBol, PredioEscAFojasBol =
+      NEW.PredioEscAFojasBol, PredioEscTomoBol = NEW.PredioEscTomoBol, PredioEscSeccionBol =
+      NEW.PredioEscSeccionBol, PredioEscActoBol = NEW.PredioEscActoBol, PredioEscLugarReg =
+      NEW.PredioEscLugarReg, PredioEscFechaReg = NEW.PredioEscFechaReg, PredioEscEntidadCorett =
+      NEW.PredioEscEntidadCorett, PredioEscOrigen = NEW.PredioEscOrigen, PredioImpuestoPredial =
+      NEW.PredioImpuestoPredial, PredioValorTerrenoM2 = NEW.PredioValorTerrenoM2, PredioUbicacion =
+      NEW.PredioUbicacion, PredioEstadoFisicoId = NEW.PredioEstadoFisicoId, PredioCatastroPoblacionId =
+      NEW.PredioCatastroPoblacionId, PredioRegimenPropiedadId = NEW.PredioRegimenPropiedadId, PredioTenenciaId
+      = NEW.PredioTenenciaId, PredioCondicionFisicaId = NEW.PredioCondicionFisicaId, PredioSectorId =
+      NEW.PredioSectorId, PredioCategoriaId = NEW.PredioCategoriaId, PredioCategoriaDescripcion =
+      NEW.PredioCategoriaDescripcion, PredioTipoDocumentoId = NEW.PredioTipoDocumentoId,
+      PredioCoeficienteZonaId = NEW.PredioCoeficienteZonaId, PredioCoeficienteUbicacionId =
+      NEW.PredioCoeficienteUbicacionId, PredioCoeficienteFrenteId = NEW.PredioCoeficienteFrenteId,
+      PredioCoeficienteSuperficieId = NEW.PredioCoeficienteSuperficieId, PredioCoeficienteUrbanizacionId =
+      NEW.PredioCoeficienteUrbanizacionId, PredioManzanaCUP = NEW.PredioManzanaCUP, PredioLoteCUP =
+      NEW.PredioLoteCUP, PredioNotariaDescripcion = NEW.PredioNotariaDescripcion, PredioCopropietarios =
+      NEW.PredioCopropietarios, PredioTodosServicios = NEW.PredioTodosServicios, PredioUbicacionP =
+      NEW.PredioUbicacionP, PredioSuspendido = NEW.PredioSuspendido, PredioObservacionesSuspendido =
+      NEW.PredioObservacionesSuspendido, PredioFechaFolioEsc = NEW.PredioFechaFolioEsc, CveCatastral =
+      NEW.CveCatastral, EfaultId = NEW.EfaultId, ContribuyenteId = NEW.ContribuyenteId, PredioActivo =
+      NEW.PredioActivo
+   WHERE CveFteMT = OLD.CveFteMT AND PredioId = OLD.PredioId;
+END;
+CREATE TRIGGER PredioDelete INSTEAD OF DELETE ON Predio BEGIN
+   DELETE FROM AlPredio WHERE CveFteMT = OLD.CveFteMT AND PredioId = OLD.PredioId;
 END;

@@ -64,7 +64,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal(42L, folio);
          Assert.Equal("0105-NUEVA", clave.Trim());
-         Assert.Equal("0105-NUEVA|A|88|AV TULUM|PEREZ ANA|250|120000", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
+         Assert.Equal("0105-NUEVA|A|88|AV TULUM|PEREZ ANA|250.0|120000.0", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
             + "|| PredioContribuyenteNombre || '|' || PredioArea || '|' || PredioCatastralImporte FROM Predio WHERE CveFteMT = 'MCUN' AND PredioId = 42"));
          // The land value per m2 is taken anew: the longest zone key of the request's year.
          Assert.Equal(450L, Q("SELECT PredioValorTerrenoM2 FROM Predio WHERE PredioId = 42"));

@@ -89,11 +89,9 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ExportWritesTheLoggedRequestsToASpreadsheet()
+      public void ExportWritesTheRequestsTheGridShowsToASpreadsheet()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MTULUM', 501, '09-001-0501')");
-         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudBitacora (CveFteMT, PredioId, SolicitudId, Fuentedatos, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud, SolicitudUsuarioEnviaSol) "
-            + "VALUES ('MTULUM', 501, 4, 'MTULUM', 'SMP', 44, 'E', 'CATASTRO1')");
+         Request(501, 4, "SMP", 44, "E", "CATASTRO1");
 
          string html = Press("W0001E'DOEXPORT'.");
 

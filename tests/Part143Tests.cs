@@ -74,7 +74,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void TheNomenclatureCertificateIsRecordedForTheSelectedProperty()
       {
-         TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioContribuyenteNombre, PredioUbicacionP, PredioEscNumDoc) VALUES ('MTULUM', 501, 'ROSA CANUL', 'JUAREZ 12', '345')");
+         TestRoot.Execute("DEFAULT", "UPDATE AlPredio SET PredioContribuyenteNombre = 'ROSA CANUL', PredioUbicacionP = 'JUAREZ 12', PredioEscNumDoc = '345' WHERE CveFteMT = 'MTULUM' AND PredioId = 501");
 
          string html = Action("E'DOCONSTANCIANOM'.", "0001");
 
