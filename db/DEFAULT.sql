@@ -4251,3 +4251,18 @@ END;
 CREATE TRIGGER PredioDelete INSTEAD OF DELETE ON Predio BEGIN
    DELETE FROM AlPredio WHERE CveFteMT = OLD.CveFteMT AND PredioId = OLD.PredioId;
 END;
+-- A contributor's name as the export of 145 names it (PersonaNombreCompleto) and 260 (PredioContribuyenteNombre).
+ALTER TABLE Contribuyente ADD COLUMN PersonaNombreCompleto TEXT GENERATED ALWAYS AS (PredioContribuyenteNombre);
+-- The building type of a structure, and the uses of a property, as the export of 145 reads them.
+ALTER TABLE EstructuraEdoConservacion ADD COLUMN TipoInmuebleId INTEGER;
+CREATE TABLE PredioPropietario (
+   CveFteMT TEXT NOT NULL,
+   PredioId INTEGER NOT NULL,
+   PredioTipoInmuebleId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, PredioId, PredioTipoInmuebleId)
+);
+CREATE TABLE PredioTipoInmueble (
+   EstructuraEdoConservacionId INTEGER NOT NULL,
+   TipoInmuebleId INTEGER,
+   PRIMARY KEY (EstructuraEdoConservacionId)
+);

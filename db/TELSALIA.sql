@@ -2100,3 +2100,13 @@ CREATE TABLE TEACCESORIOFISCALTARIFACUOTAS (
    AccesorioFiscalCuotaAplicar NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId, TipoAccesorioId, AccesorioFiscalId, AccesorioFiscalCuotaId)
 );
+
+-- issue 30: the municipalities, localities and neighbourhoods as the export of 145 (belvalio) names them:
+-- the rows of XIMUNICIPIOS, XILOCALIDADES and XICOLONIAS.
+CREATE VIEW Municipio AS SELECT CvePais AS PaisId, CveEntidadFederativa AS EntidadFederativaId, CveRegion AS RegionId,
+   CveDistrito AS DistritoId, CveMunicipio AS MunicipioId, NombreMunicipio AS MunicipioNombre FROM XIMUNICIPIOS;
+CREATE VIEW Localidad AS SELECT CvePais AS PaisId, CveEntidadFederativa AS EntidadFederativaId, CveRegion AS RegionId,
+   CveDistrito AS DistritoId, CveMunicipio AS MunicipioId, CveLocalidad AS LocalidadId, NombreLocalidad AS LocalidadNombre FROM XILOCALIDADES;
+CREATE VIEW Colonia AS SELECT CvePais AS PaisId, CveEntidadFederativa AS EntidadFederativaId, CveRegion AS RegionId,
+   CveDistrito AS DistritoId, CveMunicipio AS MunicipioId, CveLocalidad AS LocalidadId, CveColonia AS ColoniaId,
+   NombreColonia AS ColoniaNombre FROM XICOLONIAS;

@@ -73,6 +73,22 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ExportWithThePermissionWritesTheListedPropertiesToASheet()
+      {
+         // The export permission of the user and the most properties a report lists (LIMPREDREP).
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez'); "
+            + "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MTULUM', 2026, 'ALTEP', 'LIMPREDREP', '', 100, '')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MTULUM', 2026, 'CATASTRO1', 'IMPREPCOPR', 'S')");
+
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOEXPORT'.");
+
+         string file = System.Text.RegularExpressions.Regex.Match(html, "ConsultaPredios-[0-9]+\\.xls").Value;
+         string sheet = System.IO.File.ReadAllText(System.IO.Path.Combine(TestRoot.Path, "ArchivoExcel", file));
+         Assert.Contains("09-002-0502", sheet);
+         Assert.DoesNotContain("09-001-0504", sheet);
+      }
+
+      [Fact]
       public void WithDebtKeepsOnlyThePropertiesPaidBeforeTheCurrentPeriod()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) "

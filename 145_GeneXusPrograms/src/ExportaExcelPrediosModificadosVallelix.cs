@@ -2014,6 +2014,11 @@ namespace GeneXus.Programs {
 			return "exportaexcelprediosmodificadosvallelix__telsalia";
 		}
 
+		public override string getDataStoreName( )
+		{
+			return "TELSALIA";
+		}
+
 		public override void cursorDefinitions( )
 		{
 					Object[] prmP00MV3;

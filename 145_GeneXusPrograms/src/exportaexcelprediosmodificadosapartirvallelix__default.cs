@@ -414,6 +414,11 @@ namespace GeneXus.Programs {
 			return "exportaexcelprediosmodificadosapartirvallelix__telsalia";
 		}
 
+		public override string getDataStoreName( )
+		{
+			return "TELSALIA";
+		}
+
 		public override void cursorDefinitions( )
 		{
 					Object[] prmP00MW3;
