@@ -109,6 +109,8 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("A", TestRoot.Scalar("DEFAULT", "SELECT SolicitudDivisionPrediosStatus FROM SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 1"));
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
+         // Its building went to the new parcel of registration request 9.
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23PredioConstruccion WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
       }
 
       [Fact]
