@@ -213,7 +213,7 @@ namespace GeneXus.Programs.Tests
       {
          Assert.Equal("42", Apply(7));
 
-         Assert.Equal("0105-NUEVA|A|88|AV TULUM|PEREZ ANA|250|120000|alta autorizada", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
+         Assert.Equal("0105-NUEVA|A|88|AV TULUM|PEREZ ANA|250.0|120000.0|alta autorizada", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
             + "|| PredioContribuyenteNombre || '|' || PredioArea || '|' || PredioCatastralImporte || '|' || PredioObservaciones FROM Predio WHERE CveFteMT = 'MCUN' AND PredioId = 42"));
          Assert.Equal("A", Q("SELECT SolAltaPredioStatus FROM SolAltaPredio WHERE SolAltaPredioId = 7"));
          Assert.Equal("1:N:CALLE 3,2:S:LOTE 9", Q("SELECT group_concat(PredioColindanciasId || ':' || PredioColindanciasOrientacionGeografica || ':' || PredioColindanciasDescripcion, ',') "
@@ -245,7 +245,7 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("1,2,3,4,5,6,7,8,9", Q("SELECT group_concat(ServiciosPrediosId, ',') FROM (SELECT * FROM PredioServicios WHERE PredioId = 42 ORDER BY ServiciosPrediosId)"));
          // No buildings: the built area is 0, not null.
-         Assert.Equal(0L, Q("SELECT PredioTotalConstruccion FROM Predio WHERE PredioId = 42"));
+         Assert.Equal(0.0, Convert.ToDouble(Q("SELECT PredioTotalConstruccion FROM Predio WHERE PredioId = 42")));
       }
 
       [Fact]
@@ -347,7 +347,7 @@ namespace GeneXus.Programs.Tests
       {
          Apply(5);
 
-         Assert.Equal("0105-FUSION|A|88|AV TULUM|560|fusion autorizada", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
+         Assert.Equal("0105-FUSION|A|88|AV TULUM|560.0|fusion autorizada", Q("SELECT PredioCveCatastral || '|' || PredioStatus || '|' || CvePersona || '|' || PredioCalle || '|' "
             + "|| PredioArea || '|' || PredioObservaciones FROM Predio WHERE CveFteMT = 'MCUN' AND PredioId = 42"));
          Assert.Equal("A", Q("SELECT SolicitudFusionPrediosStatus FROM AL23SolicitudFusionPredios WHERE SolicitudFusionPrediosId = 5"));
          Assert.Equal("A", Q("SELECT SolAltaPredioStatus FROM SolAltaPredio WHERE SolAltaPredioId = 7"));
@@ -503,7 +503,7 @@ namespace GeneXus.Programs.Tests
       {
          var folios = Apply(8);
 
-         Assert.Equal("AV NUEVA|12|600|2024|A|ESC-77|12", Q("SELECT PredioCalle || '|' || PredioNumExt || '|' || PredioTotalTerreno || '|' || EjercicioAvaluoActual || '|' "
+         Assert.Equal("AV NUEVA|12|600.0|2024|A|ESC-77|12", Q("SELECT PredioCalle || '|' || PredioNumExt || '|' || PredioTotalTerreno || '|' || EjercicioAvaluoActual || '|' "
             + "|| PredioStatus || '|' || PredioEscNumDoc || '|' || PredioNotaria FROM Predio WHERE PredioId = 20"));
          Assert.Equal("A", Q("SELECT SolicitudDivisionPrediosStatus FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 8"));
          // The new parcel takes the next folio and its key comes back to the caller.
@@ -574,7 +574,7 @@ namespace GeneXus.Programs.Tests
          TotalDivision("N");
          Apply(8);
 
-         Assert.Equal("B|CALLE VIEJA|1000", Q("SELECT PredioStatus || '|' || PredioCalle || '|' || PredioTotalTerreno FROM Predio WHERE PredioId = 20"));
+         Assert.Equal("B|CALLE VIEJA|1000.0", Q("SELECT PredioStatus || '|' || PredioCalle || '|' || PredioTotalTerreno FROM Predio WHERE PredioId = 20"));
          Assert.StartsWith("******* OBSERVACIONES DE BAJA *******", (string)Q("SELECT PredioObservaciones FROM Predio WHERE PredioId = 20"));
          Assert.EndsWith("division autorizada", (string)Q("SELECT PredioObservaciones FROM Predio WHERE PredioId = 20"));
          Assert.Equal("1|A|20|division autorizada", Q("SELECT SolicitudBajaPredioId || '|' || SolicitudBajaPredioStatus || '|' || SubtipoBajaPredioId || '|' "
@@ -628,7 +628,7 @@ namespace GeneXus.Programs.Tests
       {
          var folios = Apply(9);
          Assert.Equal(0, folios.Count);
-         Assert.Equal("A|CALLE VIEJA|1000", Q("SELECT PredioStatus || '|' || PredioCalle || '|' || PredioTotalTerreno FROM Predio WHERE PredioId = 20"));
+         Assert.Equal("A|CALLE VIEJA|1000.0", Q("SELECT PredioStatus || '|' || PredioCalle || '|' || PredioTotalTerreno FROM Predio WHERE PredioId = 20"));
          Assert.Equal(0L, Q("SELECT COUNT(*) FROM SolicitudDivisionPrediosAntes"));
          Assert.Equal("E", Q("SELECT SolicitudDivisionPrediosStatus FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 8"));
 

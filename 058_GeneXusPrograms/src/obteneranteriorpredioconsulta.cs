@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 				new Object[]{"@AV9PredioId",SqlDbType.Decimal,16,0}
 				} ;
 				def = new CursorDef[] {
-					new CursorDef("P00XV2", "SELECT TOP 1 [PredioId] FROM [Predio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [PredioId] < @AV9PredioId ORDER BY [CveFteMT], [PredioId] DESC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00XV2,1, 0, false, true)
+					new CursorDef("P00XV2", "SELECT TOP 1 [PredioId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [PredioId] < @AV9PredioId ORDER BY [CveFteMT], [PredioId] DESC ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00XV2,1, 0, false, true)
 				};
 			}
 		}

@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9SolAltaPredioCveCatastral",SqlDbType.VarChar,25,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00KV2", "SELECT TOP 1 [CveFteMT], [PredioCveCatastral], [PredioId] FROM [Predio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [PredioCveCatastral] = @AV9SolAltaPredioCveCatastral ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00KV2,1,0,true,true )
+                new CursorDef("P00KV2", "SELECT TOP 1 [CveFteMT], [PredioCveCatastral], [PredioId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [PredioCveCatastral] = @AV9SolAltaPredioCveCatastral ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00KV2,1,0,true,true )
             };
          }
       }

@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
             new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00PE2", "SELECT [CveFteMT], [PredioId] FROM [Predio] WITH (NOLOCK) WHERE RTRIM(LTRIM([PredioCveCatastral])) = @PredioCveCatastral AND [PredioStatus] = 'A' ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PE2,100, GxCacheFrequency.OFF ,false,false )
+                new CursorDef("P00PE2", "SELECT [CveFteMT], [PredioId] FROM [AlPredio] WITH (NOLOCK) WHERE RTRIM(LTRIM([PredioCveCatastral])) = @PredioCveCatastral AND [PredioStatus] = 'A' ORDER BY [CveFteMT], [PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PE2,100, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P00PE3", "SELECT [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] FROM [PredioEdoCuenta] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId AND [PredioEdoCuentaEstatus] = 'S' AND [PredioEdoCuentaSaldo] > 0 ORDER BY [CveFteMT], [PredioId], [PredioEdoCuentaEjercicio], [PredioEdoCuentaPeriodo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PE3,100, GxCacheFrequency.OFF ,false,false )
              };
          }

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The list of the work-with page of the parcel division requests (SolicitudDivisionPredios) of
    /// the user's tax office, with the cadastral key and registration date of the parcel divided
-   /// ([Predio], by PredioPrincipalDivisionId): the request number when given, the cadastral key,
+   /// ([AlPredio], by PredioPrincipalDivisionId): the request number when given, the cadastral key,
    /// the status and the user who made it by their start (the page pads them with '%'), the
    /// creation date from and to when given; in the order of the order combo (0 number, 1 status).
    /// Cursor 1 counts the same rows for the pager.
@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
          {
             scmdbuf = "SELECT T1.[SolicitudDivisionPrediosUsuarioAlta], T2.[PredioAltaFecha] AS PredioPrincipalDivisionAltaFecha, T2.[PredioCveCatastral] AS PredioPrincipalDivisionCveCatastral, T1.[PredioPrincipalDivisionId] AS PredioPrincipalDivisionId, T1.[SolicitudDivisionPrediosFechaCreacion], T1.[SolicitudDivisionPrediosStatus], T1.[SolicitudDivisionPrediosId], T1.[CveFteMT]";
          }
-         scmdbuf = scmdbuf + " FROM ([SolicitudDivisionPredios] T1 WITH (NOLOCK) LEFT JOIN [Predio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalDivisionId])";
+         scmdbuf = scmdbuf + " FROM ([SolicitudDivisionPredios] T1 WITH (NOLOCK) LEFT JOIN [AlPredio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalDivisionId])";
          scmdbuf = scmdbuf + " WHERE (T1.[CveFteMT] = @AV5Context__Fuentedatos)";
          if ( ! (0==AV10SolicitudDivisionPrediosId) )
          {

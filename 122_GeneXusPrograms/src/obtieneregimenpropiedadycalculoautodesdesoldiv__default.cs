@@ -26,7 +26,7 @@ new ForEachCursor(def[0])
             new Object[] {"@AV9SolicitudDivisionPrediosId",SqlDbType.Int,8,0}
             } ;
             def= new CursorDef[] {
-new CursorDef("P00SD3", "SELECT T2.[PredioRegimenCondominio], T1.[SolicitudDivisionPrediosCalculoAutomatico] FROM ([SolicitudDivisionPredios] T1 WITH (NOLOCK) LEFT JOIN [Predio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalDivisionId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[SolicitudDivisionPrediosId] = @AV9SolicitudDivisionPrediosId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SD3,1, 0 ,true,false )
+new CursorDef("P00SD3", "SELECT T2.[PredioRegimenCondominio], T1.[SolicitudDivisionPrediosCalculoAutomatico] FROM ([SolicitudDivisionPredios] T1 WITH (NOLOCK) LEFT JOIN [AlPredio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalDivisionId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[SolicitudDivisionPrediosId] = @AV9SolicitudDivisionPrediosId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SD3,1, 0 ,true,false )
             };
          }
       }

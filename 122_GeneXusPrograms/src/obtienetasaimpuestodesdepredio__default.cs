@@ -26,7 +26,7 @@ new ForEachCursor(def[0])
             new Object[] {"@AV9PredioId",SqlDbType.Decimal,16,0}
             } ;
             def= new CursorDef[] {
-new CursorDef("P00SD5", "SELECT [PredioTipo], [CatastroPoblacionId] FROM [Predio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SD5,1, 0 ,true,false )
+new CursorDef("P00SD5", "SELECT [PredioTipo], [CatastroPoblacionId] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SD5,1, 0 ,true,false )
             };
          }
       }

@@ -27,7 +27,7 @@ new ForEachCursor(def[0])
             new Object[] {"@AV9PredioId",SqlDbType.Decimal,16,0}
             } ;
             def= new CursorDef[] {
-new CursorDef("P00SD4", "SELECT T2.[ValorZonaPoblacionImporte] FROM ([Predio] T1 WITH (NOLOCK) INNER JOIN [ValorZonaPoblacion] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CveEjeMT] = @AV10CveEjeMT AND T2.[CatastroPoblacionId] = T1.[CatastroPoblacionId] AND T2.[PobSectorId] = T1.[PobSectorId] AND T2.[PobSectorZonaId] = T1.[PobSectorZonaId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SD4,1, 0 ,true,false )
+new CursorDef("P00SD4", "SELECT T2.[ValorZonaPoblacionImporte] FROM ([AlPredio] T1 WITH (NOLOCK) INNER JOIN [ValorZonaPoblacion] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CveEjeMT] = @AV10CveEjeMT AND T2.[CatastroPoblacionId] = T1.[CatastroPoblacionId] AND T2.[PobSectorId] = T1.[PobSectorId] AND T2.[PobSectorZonaId] = T1.[PobSectorZonaId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[PredioId] = @AV9PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00SD4,1, 0 ,true,false )
             };
          }
       }

@@ -146,7 +146,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9SolicitudFusionPrediosId",SqlDbType.Int,8,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00XQ2", "SELECT COALESCE(T2.[CvePersona], 0), COALESCE(T2.[PredioContribuyenteNombre], ''), COALESCE(T2.[PredioDireccionPropietario], ''), COALESCE(T2.[CatastroNacionalidadPropietario], '') FROM ([AL23SolicitudFusionPredios] T1 WITH (NOLOCK) INNER JOIN [Predio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalFusionId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[SolicitudFusionPrediosId] = @AV9SolicitudFusionPrediosId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00XQ2,1,0,false,true )
+                new CursorDef("P00XQ2", "SELECT COALESCE(T2.[CvePersona], 0), COALESCE(T2.[PredioContribuyenteNombre], ''), COALESCE(T2.[PredioDireccionPropietario], ''), COALESCE(T2.[CatastroNacionalidadPropietario], '') FROM ([AL23SolicitudFusionPredios] T1 WITH (NOLOCK) INNER JOIN [AlPredio] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[PredioId] = T1.[PredioPrincipalFusionId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[SolicitudFusionPrediosId] = @AV9SolicitudFusionPrediosId ",false, GxErrorMask.GX_NOMASK, false, this,prmP00XQ2,1,0,false,true )
             };
          }
       }

@@ -883,7 +883,7 @@ namespace GeneXus.Programs {
        {
           GXv_int[9] = 1;
        }
-       string scmdbuf = (bCount ? "SELECT COUNT(*)" : "SELECT T2.[EstadoFisicoNombre], T1.[EstadoFisicoId], T1.[PredioTipo], T1.[PredioPreFusion], T1.[PredioImpuestoActual], T1.[PredioCatastralImporte], T1.[PredioConstruccionImporte], T1.[PredioTotalConstruccion], T1.[PredioTerrenoImporte], T1.[PredioTotalTerreno], T1.[PredioStatus], T1.[PredioContribuyenteNombre], T1.[PredioNumExt], T1.[PredioCodigoPostal], T1.[PredioCalle], T1.[PredioAltaFecha], T1.[PredioCveCatastral], T1.[PredioId], T1.[CveFteMT], T1.[PredioUltimoPeriodoPagado], T1.[PredioUltimoEjericicioPagado]") + " FROM ([Predio] T1 WITH (NOLOCK) LEFT JOIN [EstadoFisico] T2 WITH (NOLOCK) ON T2.[EstadoFisicoId] = T1.[EstadoFisicoId])" + sWhereString;
+       string scmdbuf = (bCount ? "SELECT COUNT(*)" : "SELECT T2.[EstadoFisicoNombre], T1.[EstadoFisicoId], T1.[PredioTipo], T1.[PredioPreFusion], T1.[PredioImpuestoActual], T1.[PredioCatastralImporte], T1.[PredioConstruccionImporte], T1.[PredioTotalConstruccion], T1.[PredioTerrenoImporte], T1.[PredioTotalTerreno], T1.[PredioStatus], T1.[PredioContribuyenteNombre], T1.[PredioNumExt], T1.[PredioCodigoPostal], T1.[PredioCalle], T1.[PredioAltaFecha], T1.[PredioCveCatastral], T1.[PredioId], T1.[CveFteMT], T1.[PredioUltimoPeriodoPagado], T1.[PredioUltimoEjericicioPagado]") + " FROM ([AlPredio] T1 WITH (NOLOCK) LEFT JOIN [EstadoFisico] T2 WITH (NOLOCK) ON T2.[EstadoFisicoId] = T1.[EstadoFisicoId])" + sWhereString;
        if ( ! bCount )
        {
           scmdbuf = scmdbuf + ((AV28OrderedBy==1) ? " ORDER BY T1.[PredioCveCatastral], T1.[PredioId]" : " ORDER BY T1.[PredioId]");

@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
           new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
           } ;
           def= new CursorDef[] {
-              new CursorDef("P00DB62", "UPDATE [Predio] SET [PredioContribuyenteNombre]=@PredioContribuyenteNombre  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB62)
+              new CursorDef("P00DB62", "UPDATE [AlPredio] SET [PredioContribuyenteNombre]=@PredioContribuyenteNombre  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB62)
           };
        }
     }

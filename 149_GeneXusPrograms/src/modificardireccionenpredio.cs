@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
           new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
           } ;
           def= new CursorDef[] {
-              new CursorDef("P00DB72", "UPDATE [Predio] SET [PredioDireccionPropietario]=@PredioDireccionPropietario  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB72)
+              new CursorDef("P00DB72", "UPDATE [AlPredio] SET [PredioDireccionPropietario]=@PredioDireccionPropietario  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB72)
           };
        }
     }

@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
           new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
           } ;
           def= new CursorDef[] {
-              new CursorDef("P00DB92", "UPDATE [Predio] SET [CvePersona]=@CvePersona  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB92)
+              new CursorDef("P00DB92", "UPDATE [AlPredio] SET [CvePersona]=@CvePersona  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB92)
           };
        }
     }

@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
           new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
           } ;
           def= new CursorDef[] {
-              new CursorDef("P00DB82", "UPDATE [Predio] SET [CatastroNacionalidadPropietario]=@CatastroNacionalidadPropietario  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB82)
+              new CursorDef("P00DB82", "UPDATE [AlPredio] SET [CatastroNacionalidadPropietario]=@CatastroNacionalidadPropietario  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK,prmP00DB82)
           };
        }
     }

@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
             } ;
             def= new CursorDef[] {
                 new CursorDef("P00TA2", "SELECT [SPagoPredialOnlineId] FROM [SPagoPredialOnline] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT ORDER BY [CveFteMT], [SPagoPredialOnlineId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TA2,100, GxCacheFrequency.OFF ,false,false )
-               ,new CursorDef("P00TA3", "SELECT [PredioCveCatastral] FROM [Predio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TA3,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P00TA3", "SELECT [PredioCveCatastral] FROM [AlPredio] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TA3,100, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("P00TA4", "INSERT INTO [SPagoPredialOnline]([CveFteMT], [SPagoPredialOnlineId], [SPagoPredialOnlineFecha], [PredioId], [SPagoPredialOnlineCveCatastral], [SPagoPredialOnlineInicialEjercicio], [SPagoPredialOnlineFinalEjercicio], [SPagoPredialOnlineInicialPeriodo], [SPagoPredialOnlineFinalPeriodo], [SPagoPredialOnlineEstatus], [SPagoPredialOnlineTotal]) VALUES(@CveFteMT, @SPagoPredialOnlineId, @SPagoPredialOnlineFecha, @PredioId, @SPagoPredialOnlineCveCatastral, @SPagoPredialOnlineInicialEjercicio, @SPagoPredialOnlineFinalEjercicio, @SPagoPredialOnlineInicialPeriodo, @SPagoPredialOnlineFinalPeriodo, @SPagoPredialOnlineEstatus, @SPagoPredialOnlineTotal)", GxErrorMask.GX_NOMASK,prmP00TA4)
              };
          }

@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
             new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00DP2", "SELECT T1.[PredioCveCatastral], T1.[PredioCalle], T1.[PredioNumExt], T1.[PredioNumInt], T1.[PredioTotalTerreno], T1.[PredioTotalConstruccion], T1.[PredioCatastralImporte], T2.[NombreCompletoPersona], T3.[CatastroPoblacionNombre] FROM [Predio] T1 WITH (NOLOCK) LEFT JOIN [XiPersonas] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CvePersona] = T1.[CvePersona] LEFT JOIN [AlCatastroPoblacion] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CatastroPoblacionId] = T1.[CatastroPoblacionId] WHERE T1.[CveFteMT] = @CveFteMT AND T1.[PredioId] = @PredioId ORDER BY T1.[CveFteMT], T1.[PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DP2,100, GxCacheFrequency.OFF ,false,false )
+                new CursorDef("P00DP2", "SELECT T1.[PredioCveCatastral], T1.[PredioCalle], T1.[PredioNumExt], T1.[PredioNumInt], T1.[PredioTotalTerreno], T1.[PredioTotalConstruccion], T1.[PredioCatastralImporte], T2.[NombreCompletoPersona], T3.[CatastroPoblacionNombre] FROM [AlPredio] T1 WITH (NOLOCK) LEFT JOIN [XiPersonas] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CvePersona] = T1.[CvePersona] LEFT JOIN [AlCatastroPoblacion] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[CatastroPoblacionId] = T1.[CatastroPoblacionId] WHERE T1.[CveFteMT] = @CveFteMT AND T1.[PredioId] = @PredioId ORDER BY T1.[CveFteMT], T1.[PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DP2,100, GxCacheFrequency.OFF ,false,false )
              };
          }
       }

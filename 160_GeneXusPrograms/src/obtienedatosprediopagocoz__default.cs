@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
             new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("P00DP2", "SELECT T1.[CvePersona], T2.[NombreCompletoPersona], T2.[PersonaCorreo], T2.[PersonaTelefono] FROM [Predio] T1 WITH (NOLOCK) INNER JOIN [XiPersonas] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CvePersona] = T1.[CvePersona] WHERE T1.[CveFteMT] = @CveFteMT AND T1.[PredioId] = @PredioId ORDER BY T1.[CveFteMT], T1.[PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DP2,100, GxCacheFrequency.OFF ,false,false )
+                new CursorDef("P00DP2", "SELECT T1.[CvePersona], T2.[NombreCompletoPersona], T2.[PersonaCorreo], T2.[PersonaTelefono] FROM [AlPredio] T1 WITH (NOLOCK) INNER JOIN [XiPersonas] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[CvePersona] = T1.[CvePersona] WHERE T1.[CveFteMT] = @CveFteMT AND T1.[PredioId] = @PredioId ORDER BY T1.[CveFteMT], T1.[PredioId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DP2,100, GxCacheFrequency.OFF ,false,false )
              };
          }
       }
