@@ -123,10 +123,20 @@ namespace GeneXus.Programs.Tests
       {
          var form = new NameValueCollection();
          foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html,
-            "<input type=\"(?:hidden|text)\" name=\"([^\"]+)\"[^>]*? value=\"([^\"]*)\"|<textarea name=\"([^\"]+)\"[^>]*>([^<]*)</textarea>|<select name=\"([^\"]+)\"[^>]*>(?:(?!</select>).)*?<option value=\"([^\"]*)\" selected"))
+            "<input type=\"(?:hidden|text)\" name=\"([^\"]+)\"[^>]*? value=\"([^\"]*)\"|<textarea name=\"([^\"]+)\"[^>]*>([^<]*)</textarea>|<select name=\"([^\"]+)\"[^>]*>((?:(?!</select>).)*)</select>"))
          {
             string name = m.Groups[1].Success ? m.Groups[1].Value : m.Groups[3].Success ? m.Groups[3].Value : m.Groups[5].Value;
             string value = m.Groups[1].Success ? m.Groups[2].Value : m.Groups[3].Success ? m.Groups[4].Value : m.Groups[6].Value;
+            // A select posts its selected option, or its first when none is selected (none when it has no option).
+            if (m.Groups[5].Success)
+            {
+               var option = System.Text.RegularExpressions.Regex.Match(value, "<option value=\"([^\"]*)\" selected");
+               if (!option.Success)
+                  option = System.Text.RegularExpressions.Regex.Match(value, "<option value=\"([^\"]*)\"");
+               if (!option.Success)
+                  continue;
+               value = option.Groups[1].Value;
+            }
             if (name != "_EventName")
                form[name] = HttpUtility.HtmlDecode(value);
          }
