@@ -75,6 +75,16 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheFormAsDrawnSavesOnlyTheRowTyped()
+      {
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "CVEFTEMT", "MTULUM", "GRUPOTRAMITEID", "3", "TRAMITEID", "9",
+            "TRAMITENOMBRE", "Licencia de obra", "REQUISITOID_0001", "1", "REGISTRONOMBRE_0001", "Plano");
+
+         Assert.Contains("Datos agregados.", html);
+         Assert.Equal("1|1|0", Rows());
+      }
+
+      [Fact]
       public void AProcedureOfAGroupThatDoesNotExistIsRefused()
       {
          string html = Save("9", "GRUPOTRAMITEID", "8");

@@ -208,10 +208,17 @@ namespace GeneXus.WebControls
                   return HttpUtility.HtmlEncode(Value) + Hidden();
                }
                var sb = new StringBuilder("<select name=\"" + H(Name) + "\">");
+               // What the browser posts for it untouched: the item selected, or the first when none is.
+               string posted = combo != null && combo.ItemCount > 0 ? combo.getItemValue(1) : Value;
                for (int i = 1; combo != null && i <= combo.ItemCount; i++)
-                  sb.Append("<option value=\"" + H(combo.getItemValue(i)) + "\"" + (StringUtil.StrCmp(combo.getItemValue(i), Value) == 0 ? " selected=\"selected\"" : "") + ">")
+               {
+                  bool selected = StringUtil.StrCmp(combo.getItemValue(i), Value) == 0;
+                  if (selected)
+                     posted = combo.getItemValue(i);
+                  sb.Append("<option value=\"" + H(combo.getItemValue(i)) + "\"" + (selected ? " selected=\"selected\"" : "") + ">")
                     .Append(HttpUtility.HtmlEncode(combo.getItemText(i))).Append("</option>");
-               return sb.Append("</select>").Append(ChangeFlag(Value)).ToString();
+               }
+               return sb.Append("</select>").Append(ChangeFlag(posted)).ToString();
             }
             case "bitmap":
             {
