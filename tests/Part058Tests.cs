@@ -89,7 +89,7 @@ namespace GeneXus.Programs.Tests
          string form = TestRoot.Request(Page, "UPD,MTULUM,7");
 
          TestRoot.Submit(Page, "UPD,MTULUM,7", form, "W0001EENTER.", "W0001PREDIOCALLE", "calle 5",
-            "W0001PREDIOCOLINDANCIASMEDIDAMTS_0001", "25.5", "W0001nIsMod_70_0001", "1");
+            "W0001PREDIOCOLINDANCIASMEDIDAMTS_0001", "25.5");
 
          Assert.Equal("CALLE 5", Db("SELECT PredioCalle FROM Predio WHERE CveFteMT = 'MTULUM' AND PredioId = 7"));
          Assert.Equal(25.5, Convert.ToDouble(Db("SELECT PredioColindanciasMedidaMts FROM PredioColindancias WHERE PredioId = 7 AND PredioColindanciasId = 1")));

@@ -168,9 +168,10 @@ namespace GeneXus.WebControls
          return "";
       }
 
+      /// <summary>The value kept in a hidden field (a read-only or invisible cell), with its change marker as an input has it.</summary>
       public string Hidden()
       {
-         return "<input type=\"hidden\" name=\"" + H(Name) + "\" value=\"" + H(Value) + "\"/>";
+         return "<input type=\"hidden\" name=\"" + H(Name) + "\" value=\"" + H(Value) + "\"/>" + ChangeFlag(Value);
       }
 
       public string ToHtml()
