@@ -203,5 +203,14 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("mero no v", html);
          Assert.Equal(1L, Count("AL23SolicitudModDatosGralesAntes"));
       }
+
+      [Fact]
+      public void AnInsertFromTheFormAsDrawnStoresNoRowThatWasNotTyped()
+      {
+         InsertPlaces();
+
+         Assert.Contains("Datos agregados.", Insert());
+         Assert.Equal("0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM AL23SolicitudModDatosGralesAntesColindancias) || '|' || (SELECT COUNT(*) FROM SolicitudModDatosGralesAntesServicios)"));
+      }
    }
 }

@@ -134,5 +134,18 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No se pudo agregar el registro.", html);
          Assert.DoesNotContain("AV. TULUM", html);
       }
+
+      [Fact]
+      public void AnInsertFromTheFormAsDrawnStoresNoRowThatWasNotTyped()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001SOLICITUDDIVISIONPREDIOSANTESID", "8", "W0001SOLICITUDDIVISIONPREDIOSANTESFECHACREACION", "02/04/2024",
+            "W0001PREDIOPRINCIPALDIVISIONID", "501", "W0001SOLICITUDDIVISIONPREDIOSANTESCALLE", "av. coba", "W0001EJERCICIOSOLDIVISIONID", "2024", "W0001COEFICIENTEZONASOLDIVISIONID", "1",
+            "W0001COEFICIENTEUBICACIONSOLDIVISIONID", "2", "W0001COEFICIENTEFRENTESOLDIVISIONID", "3", "W0001COEFICIENTESUPERFICIESOLDIVISIONID", "4");
+
+         Assert.Equal("AV. COBA|0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT SolicitudDivisionPrediosAntesCalle FROM SolicitudDivisionPrediosAntes WHERE SolicitudDivisionPrediosAntesId = 8) || '|' || "
+            + "(SELECT COUNT(*) FROM SolicitudDivisionPrediosAntesColindancias) || '|' || (SELECT COUNT(*) FROM SolicitudDivisionPrediosAntesServicios) || '|' || (SELECT COUNT(*) FROM SolicitudDivisionPrediosAntesConstruccion)"));
+      }
    }
 }

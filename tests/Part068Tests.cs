@@ -139,5 +139,15 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("No existe un registro con esa clave.", html);
          Assert.DoesNotContain("cajero de ventanilla", html);
       }
+
+      [Fact]
+      public void AnInsertFromTheFormAsDrawnStoresNoRowThatWasNotTyped()
+      {
+         string form = TestRoot.Request(Page, "INS,MTU,2024,");
+
+         TestRoot.Submit(Page, "INS,MTU,2024,", form, "W0001EENTER.", "W0001SUBTIPOUSUARIOALTEPCVE", "mlopez", "W0001USUARIOSALTEPSTATUS", "A", "W0001USUARIOSALTEPTIPO", "SUP");
+
+         Assert.Equal("A|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT UsuariosAltepStatus FROM AL23UsuariosAltep WHERE SubtipoUsuarioAltepCve = 'MLOPEZ') || '|' || (SELECT COUNT(*) FROM AL23UsuariosAltepAtributos WHERE SubtipoUsuarioAltepCve = 'MLOPEZ')"));
+      }
 }
 }

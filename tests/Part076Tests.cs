@@ -148,5 +148,20 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Object moved", html);
          Assert.Equal("AV. TULUM", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesCalle FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 5"));
       }
+
+      [Fact]
+      public void AnInsertFromTheFormAsDrawnStoresNoRowThatWasNotTyped()
+      {
+         InsertPlaces();
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLICITUDMODIFICACIONDATOSGENERALESID", "6",
+            "W0001SUBTIPOPREDIOMODIFICACIONID", "7", "W0001SUBTIPOPAISID", "MX", "W0001SUBTIPOENTIDADFEDERATIVAID", "23", "W0001SUBTIPOREGIONID", "1", "W0001SUBTIPODISTRITOID", "1",
+            "W0001SUBTIPOMUNICIPIOID", "009", "W0001SUBTIPOLOCALIDADID", "0001", "W0001SUBTIPOCOLONIAID", "0001", "W0001SOLICITUDMODIFICACIONDATOSGENERALESCALLE", "Calle 2",
+            "W0001SUBTIPOREGIMENPROPSOLMODPREDIOID", "1", "W0001SUBTIPOTENENCIASOLMODPREDIOID", "2", "W0001SUBTIPOCONDICIONFISICASOLMODPID", "3", "W0001SUBTIPOPOBLACIONSOLMODPREDIOID", "1");
+
+         Assert.Equal("CALLE 2|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT SolicitudModificacionDatosGeneralesCalle FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = 6) || '|' || "
+            + "(SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGeneralesColindancias) || '|' || (SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGeneralesServicios)"));
+      }
    }
 }

@@ -145,5 +145,18 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("new Array( new Array(\"CARO800101AB1\",\"ROSA CANUL\",\"CALLE 3\"))", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_142,MTULUM,40"));
          Assert.Contains("new Array( new Array(\"\",\"\",\"\"),101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_142,MTULUM,77"));
       }
+
+      [Fact]
+      public void AnInsertFromTheFormAsDrawnStoresNoRowThatWasNotTyped()
+      {
+         string form = TestRoot.Request(Page, "INS,MTULUM,0");
+
+         TestRoot.Submit(Page, "INS,MTULUM,0", form, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001SOLALTAPREDIOID", "6", "W0001SOLALTAPREDIOCVECATASTRAL", "0901005002",
+            "W0001CATASTROPOBLACIONID", "9", "W0001CVEPERSONA", "40", "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024",
+            "W0001SOLALTAPREDIOALTAFECHA", "02/03/2024", "W0001SOLALTAPREDIOCALLE", "CALLE 8", "W0001SOLALTAPREDIOPROPIETARIO", "ROSA CANUL");
+
+         Assert.Equal("CALLE 8|0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT SolAltaPredioCalle FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias) || '|' || "
+            + "(SELECT COUNT(*) FROM AL23SolAltaPredioServicios) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioConstruccion)"));
+      }
    }
 }

@@ -165,5 +165,14 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("No existe un registro con esa clave.", html);
       }
+
+      [Fact]
+      public void ARequestTypedWithoutRowsIsSavedWithNone()
+      {
+         string html = Insert();
+
+         Assert.Contains("Datos agregados.", html);
+         Assert.Equal(0L, Count("AL23SolicitudModificacionDatosGeneralesColindancias") + Count("AL23SolicitudModificacionDatosGeneralesServicios") + Count("AL23SolicitudModificacionDatosSolUsoDes"));
+      }
    }
 }

@@ -145,5 +145,22 @@ namespace GeneXus.Programs.Tests
          Assert.DoesNotContain("name=\"W0001PREDIOCALLE\"", left);
          Assert.Equal("Juarez", Default("SELECT PredioCalle FROM AlPredio WHERE PredioId = 601"));
       }
+
+      [Fact]
+      public void InsertRecordsANewPropertyWithoutTheBlankRows()
+      {
+         string html = TestRoot.Request(Page, "INS,MTULUM,0,");
+
+         string saved = TestRoot.Submit(Page, "INS,MTULUM,0,", html, "W0001EENTER.", "W0001CVEFTEMT", "MTULUM", "W0001PREDIOID", "602",
+            "W0001PREDIOCVECATASTRAL", "09-001-0602", "W0001PREDIOALTAFECHA", "05/03/24", "W0001ZONAID", "3",
+            "W0001PREDIOPAISID", "MEX", "W0001PREDIOENTIDADFEDERATIVAID", "23", "W0001PREDIOREGIONID", "001", "W0001PREDIODISTRITOID", "001",
+            "W0001PREDIOMUNICIPIOID", "009", "W0001PREDIOLOCALIDADID", "0001", "W0001PREDIOCALLE", "Morelos", "W0001CVEPERSONA", "40",
+            "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CATASTROPOBLACIONID", "1", "W0001EJERCICIOAVALUOACTUAL", "2024",
+            "W0001COEFICIENTEZONAID", "1", "W0001COEFICIENTEUBICACIONID", "1", "W0001COEFICIENTEFRENTEID", "1", "W0001COEFICIENTESUPERFICIEID", "1", "W0001COEFICIENTEURBANIZACIONID", "1",
+            "W0001POBSECTORID", "S1", "W0001POBSECTORZONAID", "Z1");
+
+         Assert.Contains("Datos agregados.", saved);
+         Assert.Equal("MORELOS|0|0", Default("SELECT (SELECT PredioCalle FROM AlPredio WHERE PredioId = 602) || '|' || (SELECT COUNT(*) FROM AL23PredioConstruccion WHERE PredioId = 602) || '|' || (SELECT COUNT(*) FROM AL23EvdeRelUsoDestino WHERE PredioId = 602)"));
+      }
    }
 }
