@@ -95,7 +95,8 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void UpdatingARequestStoresItsNewArea()
       {
-         Post("UPD,MVALLE,7", "W0001SOLICITUDAVALUOAREA", "150");
+         // The request was stored with no condominium regime, which the select shows as its first item ("Si"): the user chooses "No".
+         Post("UPD,MVALLE,7", "W0001SOLICITUDAVALUOAREA", "150", "W0001SOLICITUDAVALUOREGIMENCONDOMINIOFISICO", "N");
 
          Assert.Equal("7:150.0:N", Requests());
       }
