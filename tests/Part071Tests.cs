@@ -97,11 +97,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void AuthorizingSelectedRequestsReturnsToTheList()
+      public void AuthorizingSelectedRequestsOpensTheRemarksWindow()
       {
+         // The new parcel's registration (300) and the request (200) add up to the main parcel's area (500).
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPrediosNuevos (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId, SolicitudDivisionPrediosNuevosNumeroSolAlta) VALUES ('MTULUM', 1, 1, 70); "
+            + "INSERT INTO SolicitudAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioArea) VALUES ('MTULUM', 70, 300)");
          string html = Select("E'DOAPLICAR'.", "0001");
 
-         Assert.Contains("Object moved to <a href=\"wwsolicituddivisionpredioscancun.aspx\">", html);
+         // The check opens the window, then sends the browser back to the list: the window is what the user sees.
+         Assert.Contains("Object moved to <a href=\"observacionesbitacoracancun.aspx?SDP,A,E\">", html);
       }
 
       [Fact]

@@ -55,15 +55,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ModifyOpensTheRowsOwnerChangeAndComesBackToThePanel()
+      public void ModifyTakesTheUserToTheRowsOwnerChangeWindow()
       {
-         string html = TestRoot.Request(Page, "");
-         Assert.Contains("value=\"E&#39;E_MODIFICAR&#39;.0002\"", html);
+         string opened = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'E_MODIFICAR'.0002");
 
-         string opened = TestRoot.Submit(Page, "", html, "E'E_MODIFICAR'.0002");
-
-         // The code opens its pop-up and then sends the browser back to the panel; the last wins.
-         Assert.Contains("Object moved to <a href=\"panelcambiopropietarioexpress.aspx\">", opened);
+         // The code opens its pop-up and then sends the browser back to the panel: the window is what the user sees.
+         var window = System.Text.RegularExpressions.Regex.Match(opened, "Object moved to <a href=\"solicitudcambiopropietarioexpress\\.aspx\\?([^\"]+)\">");
+         Assert.True(window.Success, opened);
+         string html = TestRoot.Request("solicitudcambiopropietarioexpress.aspx", System.Web.HttpUtility.HtmlDecode(window.Groups[1].Value));
+         Assert.Contains("value=\"09-002-0502\"", html);
       }
    }
 }

@@ -206,12 +206,18 @@ namespace GeneXus.Application
          return 0;
       }
 
+      /// <summary>The window that the request opened (NewWindow), or "".</summary>
+      string openedWindow = "";
+
       /// <summary>
       /// Sends the browser to the URL: a 302 with its Location and the usual "object moved" body, in
-      /// place of whatever was written before (a later redirect in the same request wins).
+      /// place of whatever was written before (a later redirect in the same request wins, but for a
+      /// window that the request opened: the browser goes there, not back to the page it would refresh).
       /// </summary>
       public void Redirect(string url)
       {
+         if (openedWindow.Length > 0)
+            url = openedWindow;
          wjLoc = url;
          if (httpContext != null && !isAjaxRequest())
          {
@@ -322,7 +328,10 @@ namespace GeneXus.Application
       public void NewWindow(GXWindow window)
       {
          if (window != null)
-            Redirect(window.Url);
+         {
+            openedWindow = window.Url ?? "";
+            Redirect(openedWindow);
+         }
       }
 
       /// <summary>Writes a value into the page, HTML-encoded.</summary>
