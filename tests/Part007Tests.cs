@@ -142,7 +142,8 @@ namespace GeneXus.Programs.Tests
 
          string answer = Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
-         Assert.Contains("wwsolicitudfusionpredioscancun.aspx", answer);
+         // Its message window (a page no part holds) is opened; the list's refresh after it does not replace it.
+         Assert.Contains("mensajesolicitudfusionpredios.aspx?Mensaje del sistema,Continuar,Mensaje del sistema,No se puede agregar más de un predio resultante de la fusión.", System.Web.HttpUtility.UrlDecode(answer));
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolAltaPredio"));
          Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudFusionPrediosNuevos"));
       }

@@ -125,11 +125,10 @@ namespace GeneXus.Programs.Tests
       public void DeletingAsksForConfirmationOnlyForANewRequestWithoutPaymentChange()
       {
          // Row 2 is request 6, new: its delete image posts the row's event; the confirmation window
-         // is opened, and the list is opened again after it (without the client script the list's
-         // address wins).
+         // is opened (the list's refresh after it does not replace it).
          string list = Get();
          Assert.Contains("<button type=\"submit\" name=\"_EventName\" value=\"EVDELETE.CLICK.0002\">Borrar</button>", list);
-         Assert.Equal("wwsolicitudavaluo.aspx", Location(Post(list, "EVDELETE.CLICK.0002")));
+         Assert.StartsWith("mensajeborrar.aspx?Mensaje del sistema,Continuar,Advertencia.- Se borrará la solicitud", Location(Post(list, "EVDELETE.CLICK.0002")));
 
          // Row 1 is request 8, new but with a payment change request: nothing is opened.
          string html = Post(Get(), "EVDELETE.CLICK.0001");
@@ -138,10 +137,10 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void SendingTheSelectedRequestsOpensTheirWindowAndComesBackToTheList()
+      public void SendingTheSelectedRequestsOpensTheRemarksWindow()
       {
          // Row 2 is request 6 (row 1 is request 8, of property 41).
-         Assert.Equal("wwsolicitudavaluo.aspx", Location(Task(Get(), "1", "0002")));
+         Assert.Equal("observacionesbitacora.aspx?SA,E,E", Location(Task(Get(), "1", "0002")));
          Assert.Contains("Error : Debe seleccionar alguna línea", Task(Get(), "1"));
       }
 
@@ -181,7 +180,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void TheOtherTasksOpenTheirWindowsWithTheSelectedRequest()
       {
-         Assert.Equal("wwsolicitudavaluo.aspx", Location(Task(Get(), "2", "0002")));
+         Assert.Equal("panelcrearavaluosbasadosantecedentes.aspx?MTULUM,42,0205-001-0042", Location(Task(Get(), "2", "0002")));
          Assert.Contains("Error : Debe seleccionar solo una línea", Task(WithStatus(""), "2", "0001", "0002"));
          Assert.Contains("observacionesbitacora.aspx?SA,R,R", Task(WithStatus("E"), "4", "0001"));
          Assert.Contains("generacionmasivaadeudos.aspx", Task(Get(), "5"));

@@ -154,13 +154,13 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ATaskOnASelectedRequestChecksItAndReturnsToTheList()
+      public void ATaskOnASelectedRequestChecksItAndOpensTheRemarksWindow()
       {
          GrantMergeAuthorizing();
 
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EBUTTONDISPARETAREAS.CLICK.", "vTAREAS", "2", "vSELECTED_0001", "true");
 
-         Assert.Contains("Object moved to <a href=\"wwsolicitudfusionpredios.aspx\">", html);
+         Assert.Contains("Object moved to <a href=\"observacionesbitacora.aspx?SFP,C,A\">", html);
       }
 
       [Fact]

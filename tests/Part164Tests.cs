@@ -99,10 +99,9 @@ namespace GeneXus.Programs.Tests
          string page = TestRoot.Request(Page, "");
 
          Assert.Equal("El archivo no ha sido verificado correctamente, favor de revisar antes de importar.", Message(TestRoot.Submit(Page, "", page, "E'IMPORTAR'.")));
-         // A verified file: its message window opens, and the wizard then closes (back to the page before it).
+         // A verified file: its message window opens (the wizard's close after it does not replace it).
          string done = TestRoot.Submit(Page, "", page, "E'IMPORTAR'.", "vARCHIVOVERIFICADO", "true", "vISERRORIMPORTAR", "false");
-         Assert.Contains("Object moved", done);
-         Assert.DoesNotContain("mensaje.aspx?", done);
+         Assert.Contains("Object moved to <a href=\"mensaje.aspx?Mensaje+del+sistema,Continuar,Mensaje+del+sistema,%c2%a1El+archivo+ha+sido+importado+correctamente!\">", done);
       }
    }
 }

@@ -78,11 +78,10 @@ namespace GeneXus.Programs.Tests
       {
          string html = Get();
 
-         // The message window's redirect is followed by the screen's close (cierrapantalla), whose
-         // redirect (the stack's last page, none here) the stand-in keeps.
+         // The message window opens; the screen's close (cierrapantalla) after it does not replace it.
          string accepted = Post(html, Accept, Selected + "0001", "true");
 
-         Assert.Contains("hwwmensaje.aspx", accepted);
+         Assert.Contains("mensaje.aspx?Mensaje+del+sistema,Continuar,Mensaje+del+sistema,Se+ha+creado+la+solicitud+de+divisi", accepted);
          Assert.DoesNotContain("adeudos", accepted);
          Assert.Equal("", Post(html, "E'E_REGRESAR'."));
       }

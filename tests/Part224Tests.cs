@@ -95,16 +95,16 @@ namespace GeneXus.Programs.Tests
          Assert.DoesNotContain("entitymanagersolicitudaltaprediointerfazcozmod.aspx?UPD,MCOZUMEL,3,", html);
       }
 
-      // The tasks' procedures open their message window and then send the browser back to the list;
-      // without the client script both are redirects, so the list wins (its address is what comes back).
-      const string BackToTheList = "Object moved to <a href=\"wwsolicitudaltaprediointerfazcoz.aspx\">";
+      // The tasks' procedures open their message window and then send the browser back to the list:
+      // the message window is what comes back.
+      const string Message = "Object moved to <a href=\"mensaje.aspx?Mensaje+del+sistema,Continuar,Mensaje+del+sistema,Se+ha+enviado+la%2fs+Solicitud%2fes+para+su+aplicaci%c3%b3n";
 
       [Fact]
       public void SendingTheSelectedNewRequestMarksItSentByTheUser()
       {
          string html = Task(TestRoot.Request(Page, ""), "1", "0001");
 
-         Assert.Contains(BackToTheList, html);
+         Assert.Contains(Message, html);
          Assert.Equal("E|CATASTRO1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioStatus || '|' || SolAltaPredioUsuarioEnviaSol FROM AL23SolAltaPredio WHERE CveFteMT = 'MCOZUMEL' AND SolAltaPredioId = 1"));
          Assert.Equal("N", Status(3));
       }
@@ -123,7 +123,7 @@ namespace GeneXus.Programs.Tests
       [Fact]
       public void CancellingTheSelectedRequestMarksItCancelled()
       {
-         Assert.Contains(BackToTheList, Task(TestRoot.Request(Page, ""), "4", "0001"));
+         Assert.Contains(Message, Task(TestRoot.Request(Page, ""), "4", "0001"));
          Assert.Equal("C", Status(1));
       }
 

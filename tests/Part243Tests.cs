@@ -80,9 +80,9 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void SendingANewRequestComesBackToTheList()
+      public void SendingANewRequestOpensTheRemarksWindow()
       {
-         Assert.Equal("wwsolicitudavaluointerfaz.aspx", Location(Task("N", "1", "0001")));
+         Assert.Equal("observacionesbitacora.aspx?SA,E,E", Location(Task("N", "1", "0001")));
          Assert.Contains("Error : Debe seleccionar alguna línea", Task("N", "1"));
       }
 
@@ -101,9 +101,9 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void AuthorizingASentRequestComesBackToTheListAndTwoRowsAreRefused()
+      public void AuthorizingASentRequestOpensItsRemarksWindowAndTwoRowsAreRefused()
       {
-         Assert.Equal("wwsolicitudavaluointerfaz.aspx", Location(Task("E", "2", "0001")));
+         Assert.StartsWith("observacionesautorizarsolavaluo.aspx?MTULUM,5,41,", Location(Task("E", "2", "0001")));
          Assert.Contains("Error : Debe seleccionar solo una línea", Task("", "2", "0001", "0002"));
       }
 

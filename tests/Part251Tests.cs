@@ -87,9 +87,9 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ApplyingFromTheTaskChecksTheRequestAndReturnsToTheList()
+      public void ApplyingFromTheTaskChecksTheRequestAndOpensTheRemarksWindow()
       {
-         Assert.Contains("Object moved to <a href=\"wwsolicituddivisionprediosaplicar.aspx\">", Task("1", "0001"));
+         Assert.Contains("Object moved to <a href=\"observacionesbitacora.aspx?SDP,A,A\">", Task("1", "0001"));
       }
 
       [Fact]

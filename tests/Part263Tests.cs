@@ -52,11 +52,11 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void CancellingATickedOpenRequestReturnsToTheList()
+      public void CancellingATickedOpenRequestOpensTheRemarksWindow()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOCANCELARFIRMA'.", "vSELECTED_0001", "true");
 
-         Assert.Contains("Object moved to <a href=\"wwsolicitudfusionpredioscancun.aspx\">", html);
+         Assert.Contains("Object moved to <a href=\"observacionesbitacora.aspx?SFP,C,A\">", html);
       }
 
       [Fact]

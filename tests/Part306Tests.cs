@@ -100,11 +100,11 @@ namespace GeneXus.Programs.Tests
       // without the client script both are redirects, and the last one is what the answer shows.
 
       [Fact]
-      public void AuthorizingSentRequestsReturnsToTheListLeavingThemSent()
+      public void AuthorizingSentRequestsOpensTheRemarksWindowLeavingThemSent()
       {
          string answer = Task(Get(), "1", "0001", "0002");
 
-         Assert.Contains("Object moved to <a href=\"wwsolaltapredioautorizar.aspx\">", answer);
+         Assert.Contains("Object moved to <a href=\"observacionesbitacora.aspx?SAP,A,A\">", answer);
          Assert.Equal("E", Status(1));
          Assert.Equal("E", Status(3));
       }
@@ -113,7 +113,7 @@ namespace GeneXus.Programs.Tests
       public void CancellingAndReturningChangeTheSelectedRequestsStatus()
       {
          string cancel = Task(Get(), "2", "0001");
-         Assert.Contains("Object moved to <a href=\"wwsolaltapredio.aspx\">", cancel);
+         Assert.Contains("Object moved to <a href=\"mensaje.aspx?Mensaje+del+sistema,Continuar,Mensaje+del+sistema,Se+ha(n)+cancelado+la(s)+Solicitud(es)+de+alta+de+predio\">", cancel);
          Assert.Equal("C", Status(1));
 
          // Request 1 is no longer sent, so request 3 is now the first row.
