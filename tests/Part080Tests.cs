@@ -66,6 +66,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ApplyingASentRequestThroughTheRemarksWindowAppliesItAndLogsIt()
+      {
+         // One browser session: the list's task and the window's Enter carry the same session cookie.
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         Task(TestRoot.Request(Page, ""), "1");
+         string window = TestRoot.Request("observacionesbitacora.aspx", "SMD,A,A");
+
+         Assert.Contains("Se ha(n) aplicado", System.Web.HttpUtility.UrlDecode(TestRoot.Submit("observacionesbitacora.aspx", "SMD,A,A", window, "EENTER.", "vOBSERVACIONES", "domicilio revisado")));
+         Assert.Equal("A", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDomicilioFiscalStatus FROM AL23SolicitudModificacionDomicilioFiscal WHERE CveFteMT = 'MTULUM' AND SolicitudModificacionDomicilioFiscalId = 1"));
+         Assert.Equal("SMD|1|A", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
+      }
+
+      [Fact]
       public void AnAppliedRequestIsNeitherAppliedAgainNorCancelledNorReturned()
       {
          string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDMODIFICACIONDOMICILIOFISCALSTATUS", "A");

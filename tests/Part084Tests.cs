@@ -136,7 +136,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDomicilioFiscal (CveFteMT, SolicitudModificacionDomicilioFiscalId, SubtipoPredioModDomFiscalId, SolicitudModificacionDomicilioFiscalStatus, SolicitudModificacionDomicilioFiscalFechaCreacion) "
             + "VALUES ('MTULUM', 3, 41, 'E', '2024-03-02 00:00:00'), ('MTULUM', 4, 41, 'E', '2024-03-02 00:00:00')");
-         IGxContext context = WithList("Altep_23", "SDT Autorizar SolModDom", "SolicitudModificacionDomicilioFiscalId", 3);
+         IGxContext context = WithList("Altep_23", "Guarda SDT Aplicar SolModDom", "SolicitudModificacionDomicilioFiscalId", 3);
 
          new aplicarsolicitudmodificaciondomicilio(context).execute("domicilio verificado");
 

@@ -8,9 +8,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Applies the fiscal-address modification requests authorized from the panel (observacionesbitacora SMD,A with another source than "E").
-	/// The requests chosen in the authorizing panel are kept in the web session under
-	/// "SDT Autorizar SolModDom"; the steps are those of aplicarsolmoddomicilioatributos, which reads its requests under
-	/// "SDT Autorizar SolModDomicilio Atributo": the panel's list is handed on under that key and the procedure runs with the
+	/// The requests chosen in the list wwsolicitudmodificaciondomfiscalaplicar are kept in the web session under
+	/// "Guarda SDT Aplicar SolModDom"; the steps are those of aplicarsolmoddomicilioatributos, which reads its requests under
+	/// "SDT Autorizar SolModDomicilio Atributo": the list is handed on under that key and the procedure runs with the
 	/// remarks given.
 	/// </summary>
 	public class aplicarsolicitudmodificaciondomicilio : GXProcedure
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 		void executePrivate( )
 		{
 			/* 'RESTOREVARIABLES' Routine */
-			AV9SDTPanel.FromXml(AV10Session.Get("SDT Autorizar SolModDom"), "");
+			AV9SDTPanel.FromXml(AV10Session.Get("Guarda SDT Aplicar SolModDom"), "");
 			AV10Session.Set("SDT Autorizar SolModDomicilio Atributo", AV9SDTPanel.ToXml(false, "WWSolicitudModificacionDomFiscalAplicarSDT.WWSolicitudModificacionDomFiscalAplicarSDTItem", "Altep_23"));
 			new aplicarsolmoddomicilioatributos(context ).execute(  AV8Observaciones) ;
 			cleanup();
