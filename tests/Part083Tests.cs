@@ -183,10 +183,36 @@ namespace GeneXus.Programs.Tests
       {
          Assert.Equal("wwsolicitudavaluo.aspx", Location(Task(Get(), "2", "0002")));
          Assert.Contains("Error : Debe seleccionar solo una línea", Task(WithStatus(""), "2", "0001", "0002"));
-         Assert.Contains("observacionesbitacora.aspx?SA,R,R", Task(WithStatus("E"), "4", "0001"));
+         Assert.Contains("observacionesbitacora.aspx?SA,R,E", Task(WithStatus("E"), "4", "0001"));
          Assert.Contains("generacionmasivaadeudos.aspx", Task(Get(), "5"));
-         Assert.Contains("observacionesbitacora.aspx?SA,C,C", Task(Get(), "6", "0002"));
+         Assert.Contains("observacionesbitacora.aspx?SA,C,E", Task(Get(), "6", "0002"));
          Assert.Contains("Error : Debe seleccionar alguna línea", Task(Get(), "6"));
+      }
+
+      /// <summary>In one browser session: the task on the rows, then Enter in the remarks window it opens.</summary>
+      static void TaskAndRemarks(string html, string task, string row)
+      {
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         string query = Regex.Match(Task(html, task, row), @"observacionesbitacora\.aspx\?(\w+,\w+,\w+)").Groups[1].Value;
+         TestRoot.Submit("observacionesbitacora.aspx", query, TestRoot.Request("observacionesbitacora.aspx", query), "EENTER.", "vOBSERVACIONES", "revisada");
+      }
+
+      [Fact]
+      public void ReturningASentRequestThroughTheRemarksWindowReturnsItAndLogsIt()
+      {
+         TaskAndRemarks(WithStatus("E"), "4", "0001");
+
+         Assert.Equal("R", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 5"));
+         Assert.Equal("SA|5|R", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
+      }
+
+      [Fact]
+      public void CancellingANewRequestThroughTheRemarksWindowCancelsItAndLogsIt()
+      {
+         TaskAndRemarks(WithStatus("N"), "6", "0001");
+
+         Assert.Equal("C", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 8"));
+         Assert.Equal("SA|8|C", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
       }
 
       [Fact]

@@ -713,7 +713,7 @@ namespace GeneXus.Programs {
          if ( AV24SelectedRows.Count > 0 )
          {
             AV37WebSession.Set("SDT Regresar SolAvaluo Atributos", AV24SelectedRows.ToXml(false, "WWSolicitudAvaluoSDT", "Galvelix_23"));
-            context.wjLoc = formatLink("observacionesbitacora.aspx") + "?" + UrlEncode(StringUtil.RTrim("SA")) + "," + UrlEncode(StringUtil.RTrim("R")) + "," + UrlEncode(StringUtil.RTrim("R"));
+            context.wjLoc = formatLink("observacionesbitacora.aspx") + "?" + UrlEncode(StringUtil.RTrim("SA")) + "," + UrlEncode(StringUtil.RTrim("R")) + "," + UrlEncode(StringUtil.RTrim("E"));
          }
          else
          {
@@ -728,7 +728,7 @@ namespace GeneXus.Programs {
          if ( AV24SelectedRows.Count > 0 )
          {
             AV37WebSession.Set("Guarda SDT cancela SolAvaluo Panel envia", AV24SelectedRows.ToXml(false, "WWSolicitudAvaluoSDT", "Galvelix_23"));
-            context.wjLoc = formatLink("observacionesbitacora.aspx") + "?" + UrlEncode(StringUtil.RTrim("SA")) + "," + UrlEncode(StringUtil.RTrim("C")) + "," + UrlEncode(StringUtil.RTrim("C"));
+            context.wjLoc = formatLink("observacionesbitacora.aspx") + "?" + UrlEncode(StringUtil.RTrim("SA")) + "," + UrlEncode(StringUtil.RTrim("C")) + "," + UrlEncode(StringUtil.RTrim("E"));
          }
          else
          {
