@@ -50,5 +50,18 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Error : Debe seleccionar alguna l", TestRoot.Submit(Page, "", list, "E'DOREGRESARBOTON'."));
          Assert.Contains("No se puede(n) regresar la(s) solicitud(es)", TestRoot.Submit(Page, "", list, "E'DOREGRESARBOTON'.", "vSELECTED_0001", "true"));
       }
+
+      [Fact]
+      public void ReturningASentRequestThroughTheRemarksWindowReturnsItAndLogsIt()
+      {
+         // One browser session: the list's task and the window's Enter carry the same session cookie.
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         string sent = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDMODIFICACIONDATOSGENERALESSTATUS", "E");
+         TestRoot.Submit(Page, "", sent, "E'DOREGRESARBOTON'.", "vSELECTED_0001", "true");
+         TestRoot.Submit("observacionesbitacora.aspx", "SMG,R,E", TestRoot.Request("observacionesbitacora.aspx", "SMG,R,E"), "EENTER.", "vOBSERVACIONES", "faltan datos");
+
+         Assert.Equal("R", TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesStatus FROM AL23SolicitudModificacionDatosGenerales WHERE CveFteMT = 'MTULUM' AND SolicitudModificacionDatosGeneralesId = 8"));
+         Assert.Equal("SMG|8|R", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
+      }
    }
 }

@@ -6,7 +6,8 @@ namespace GeneXus.Programs
    /// <summary>
    /// One general-data change request as selected in the list wwsolicitudmodificaciondatosgenerales:
    /// its key (CveFteMT, SolicitudModificacionDatosGeneralesId), status, dates, parcel and address as
-   /// the row showed them. The checks before sending, cancelling, applying or returning read the
+   /// the row showed them, and the user, land area and log remarks that the rows of 131's and 241's
+   /// lists carry. The checks before sending, cancelling, applying or returning read the
    /// status; enviarsolicitudmodificacion, cancelarsolicitudmodificacion and the others read the list
    /// back from the session as XML (collection "WWSolicitudModificacionDatosGeneralesSDT", namespace
    /// "Galvelix_23"). Dates travel as yyyy-mm-dd; the empty date as an empty element.
@@ -91,6 +92,21 @@ namespace GeneXus.Programs
                   gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesnumero = oReader.Value;
                   readOk = 1;
                }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudModificacionDatosGUsuarioAlta") == 0 )
+               {
+                  gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgusuarioalta = oReader.Value;
+                  readOk = 1;
+               }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudModificacionDatosGeneralesSupTerreno") == 0 )
+               {
+                  gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralessupterreno = NumberUtil.Val( oReader.Value, ".");
+                  readOk = 1;
+               }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudModificacionDatosGeneralesObsBitacora") == 0 )
+               {
+                  gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesobsbitacora = oReader.Value;
+                  readOk = 1;
+               }
             }
             GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(nOutParmCount+1);
@@ -134,6 +150,9 @@ namespace GeneXus.Programs
          oWriter.WriteElement("SolicitudModificacionDatosGeneralesCalle", StringUtil.RTrim( gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralescalle));
          oWriter.WriteElement("SolicitudModificacionDatosGeneralesCodigoPostal", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralescodigopostal), 8, 0)));
          oWriter.WriteElement("SolicitudModificacionDatosGeneralesNumero", StringUtil.RTrim( gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesnumero));
+         oWriter.WriteElement("SolicitudModificacionDatosGUsuarioAlta", StringUtil.RTrim( gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgusuarioalta));
+         oWriter.WriteElement("SolicitudModificacionDatosGeneralesSupTerreno", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralessupterreno, 18, 4)));
+         oWriter.WriteElement("SolicitudModificacionDatosGeneralesObsBitacora", StringUtil.RTrim( gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesobsbitacora));
          oWriter.WriteEndElement();
       }
 
@@ -287,6 +306,8 @@ namespace GeneXus.Programs
          gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesaltafecha = DateTime.MinValue ;
          gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralescalle = "" ;
          gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesnumero = "" ;
+         gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgusuarioalta = "" ;
+         gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesobsbitacora = "" ;
          sTagName = "" ;
          nOutParmCount = 0 ;
          readOk = 0 ;
@@ -305,6 +326,9 @@ namespace GeneXus.Programs
       private string gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralescalle ;
       private int gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralescodigopostal ;
       private string gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesnumero ;
+      private string gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgusuarioalta ;
+      private decimal gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralessupterreno ;
+      private string gxTv_SdtWWSolicitudModificacionDatosGeneralesSDT_WWSolicitudModificacionDatosGeneralesSDTItem_Solicitudmodificaciondatosgeneralesobsbitacora ;
       private string sTagName ;
       private System.Reflection.Assembly constructorCallingAssembly;
       private GeneXus.Application.IGxContext context ;

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// Checks the general-data change requests from the interface selected in
    /// wwsolicitudmodificaciondatosinterfaz before returning them. One request that is not sent ("E")
    /// refuses the whole selection, with a message in the page's messages. Otherwise the selection goes
-   /// to the session as XML under "SDT Regresar SolModDatos Interfaz" and the remarks window
+   /// to the session as XML under "SDT Regresar SolModDatos Atributo" (where regresarsolmoddatosatributos reads it back) and the remarks window
    /// observacionesbitacora.aspx?SMG,R,E opens, which runs the task with the remarks given.
    /// </summary>
    public class verificarregresarsolmoddatosinterfaz : GXProcedure
@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
          /* 'ABRE OBSERVACIONES' Routine */
          if ( ! AV10Error )
          {
-            AV11GuardaSDT.Set("SDT Regresar SolModDatos Interfaz", AV8WWSolicitudModificacionDatosGeneralesSDT.ToXml(false, "WWSolicitudModificacionDatosInterfazSDT", "Galvelix_23"));
+            AV11GuardaSDT.Set("SDT Regresar SolModDatos Atributo", AV8WWSolicitudModificacionDatosGeneralesSDT.ToXml(false, "WWSolicitudModificacionDatosInterfazSDT", "Galvelix_23"));
             AV12VentanaObservaciones.Url = "observacionesbitacora.aspx?" + GXUtil.UrlEncode(StringUtil.RTrim("SMG")) + "," + GXUtil.UrlEncode(StringUtil.RTrim("R")) + "," + GXUtil.UrlEncode(StringUtil.RTrim("E"));
             AV12VentanaObservaciones.SetReturnParms(new Object[] {});
             AV12VentanaObservaciones.Position = 0;
