@@ -66,6 +66,32 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Object moved to <a href=\"observacionesbitacoravallelix.aspx?SMG,E,E\">", answer);
       }
 
+      /// <summary>In one browser session: the task on the row, then Enter in the administrators' remarks window.</summary>
+      static void TaskAndRemarks(string evt, string row, string window)
+      {
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         Press(evt, "W0001vSELECTED_" + row, "true");
+         TestRoot.Submit("observacionesbitacoravallelix.aspx", window, TestRoot.Request("observacionesbitacoravallelix.aspx", window), "EENTER.", "vOBSERVACIONES", "revisada");
+      }
+
+      static object Log(int id) { return TestRoot.Scalar("DEFAULT", "SELECT SolicitudModificacionDatosGeneralesStatus || '|' || (SELECT SolicitudTipoSolicitud || SolicitudNumeroSol || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE PredioId = 77) FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId = @p0", id); }
+
+      [Fact]
+      public void SendingANewRequestThroughTheRemarksWindowSendsItAndLogsIt()
+      {
+         TaskAndRemarks("W0001E'VERIFICARENVIAR'.", "0001", "SMG,E,E");
+
+         Assert.Equal("E|SMG1E", Log(1));
+      }
+
+      [Fact]
+      public void CancellingASentRequestThroughTheRemarksWindowCancelsItAndLogsIt()
+      {
+         TaskAndRemarks("W0001E'VERIFCARCANCELAR'.", "0002", "SMG,C,E");
+
+         Assert.Equal("C|SMG2C", Log(2));
+      }
+
       [Fact]
       public void ARequestInTheWrongStatusOrNoneSelectedStopsTheTask()
       {
