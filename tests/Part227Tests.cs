@@ -48,6 +48,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void SendingANewRequestThroughTheRemarksWindowSendsItAndLogsIt()
+      {
+         // One browser session: the list's task and the window's Enter carry the same session cookie.
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EBUTTONDISPARETAREAS.CLICK.", "vSELECTED_0001", "true", "vTAREAS", "1");
+         TestRoot.Submit("observacionesbitacora.aspx", "SA,E,E", TestRoot.Request("observacionesbitacora.aspx", "SA,E,E"), "EENTER.", "vOBSERVACIONES", "revisada");
+
+         Assert.Equal("E", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 6"));
+         Assert.Equal("SA|6|E", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 42"));
+      }
+
+      [Fact]
       public void CancellingASentRequestIsRefused()
       {
          string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDAVALUOSTATUS", "E");

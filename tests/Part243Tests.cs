@@ -87,6 +87,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void SendingANewRequestThroughTheRemarksWindowSendsItAndLogsIt()
+      {
+         // One browser session: the list's task and the window's Enter carry the same session cookie.
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         Task("N", "1", "0001");
+         TestRoot.Submit("observacionesbitacora.aspx", "SA,E,E", TestRoot.Request("observacionesbitacora.aspx", "SA,E,E"), "EENTER.", "vOBSERVACIONES", "revisada");
+
+         Assert.Equal("E", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 6"));
+         Assert.Equal("SA|6|E", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 42"));
+      }
+
+      [Fact]
       public void ReturningASentRequestOpensTheRemarksWindowAndANewOneIsRefused()
       {
          Assert.Equal("observacionesbitacora.aspx?SA,R,E", Location(Task("E", "3", "0001")));

@@ -6,7 +6,8 @@ namespace GeneXus.Programs
    /// One valuation request as selected in the list wwsolicitudavaluo (S212): the row's values as the
    /// grid posted them, so the tasks (send, apply, return, cancel) work on them without reading them
    /// again; enviarsolicitudavaluomasivo keeps the list in the session as XML ("Guarda SDT Envia
-   /// SolAvaluo"), where the sending procedure reads it back.
+   /// SolAvaluo"), where the sending procedure reads it back. It also reads the payment change,
+   /// decrease, step, tax, previous value and remarks that the rows of 227's and 243's lists carry.
    /// </summary>
    [Serializable]
    public class SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem : GxUserType
@@ -152,6 +153,36 @@ namespace GeneXus.Programs
                   gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluousuarioalta = oReader.Value;
                   readOk = 1;
                }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoSolModPago") == 0 )
+               {
+                  gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluosolmodpago = (int)(NumberUtil.Val( oReader.Value, "."));
+                  readOk = 1;
+               }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoDisminucion") == 0 )
+               {
+                  gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluodisminucion = oReader.Value;
+                  readOk = 1;
+               }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoTramiteStatus") == 0 )
+               {
+                  gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluotramitestatus = (int)(NumberUtil.Val( oReader.Value, "."));
+                  readOk = 1;
+               }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoImpuestoPredial") == 0 )
+               {
+                  gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluoimpuestopredial = NumberUtil.Val( oReader.Value, ".");
+                  readOk = 1;
+               }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoValorCatAnt") == 0 )
+               {
+                  gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluovalorcatant = NumberUtil.Val( oReader.Value, ".");
+                  readOk = 1;
+               }
+               else if ( StringUtil.StrCmp(oReader.LocalName, "SolicitudAvaluoObservacionesBitacora") == 0 )
+               {
+                  gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluoobservacionesbitacora = oReader.Value;
+                  readOk = 1;
+               }
             }
             GXSoapError = (short)(oReader.Read());
             nOutParmCount = (short)(nOutParmCount+1);
@@ -209,6 +240,12 @@ namespace GeneXus.Programs
          oWriter.WriteElement("PredioUltimoPeriodoPagado", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Predioultimoperiodopagado), 4, 0)));
          oWriter.WriteElement("SolicitudAvaluoSolAnterior", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluosolanterior), 8, 0)));
          oWriter.WriteElement("SolicitudAvaluoUsuarioAlta", StringUtil.RTrim( gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluousuarioalta));
+         oWriter.WriteElement("SolicitudAvaluoSolModPago", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluosolmodpago), 8, 0)));
+         oWriter.WriteElement("SolicitudAvaluoDisminucion", StringUtil.RTrim( gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluodisminucion));
+         oWriter.WriteElement("SolicitudAvaluoTramiteStatus", StringUtil.Trim( StringUtil.Str( (decimal)(gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluotramitestatus), 8, 0)));
+         oWriter.WriteElement("SolicitudAvaluoImpuestoPredial", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluoimpuestopredial, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoValorCatAnt", StringUtil.Trim( StringUtil.Str( gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluovalorcatant, 18, 2)));
+         oWriter.WriteElement("SolicitudAvaluoObservacionesBitacora", StringUtil.RTrim( gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluoobservacionesbitacora));
          oWriter.WriteEndElement();
       }
 
@@ -488,6 +525,8 @@ namespace GeneXus.Programs
          gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluostatus = "" ;
          gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluotipopredio = "" ;
          gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluousuarioalta = "" ;
+         gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluodisminucion = "" ;
+         gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluoobservacionesbitacora = "" ;
          sTagName = "" ;
          return  ;
       }
@@ -517,6 +556,11 @@ namespace GeneXus.Programs
       private int gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluosolmodpago ;
       private int gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluosolanterior ;
       private string gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluousuarioalta ;
+      private string gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluodisminucion ;
+      private int gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluotramitestatus ;
+      private decimal gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluoimpuestopredial ;
+      private decimal gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluovalorcatant ;
+      private string gxTv_SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem_Solicitudavaluoobservacionesbitacora ;
       private GeneXus.Application.IGxContext context ;
    }
 }
