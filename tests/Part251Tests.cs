@@ -112,6 +112,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void CancellingThroughTheRemarksWindowCancelsTheRequestAndLogsIt()
+      {
+         // One browser session: the list's task and the window's Enter carry the same session cookie.
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         Task("2", "0001");
+         TestRoot.Submit("observacionesbitacora.aspx", "SDP,C,C", TestRoot.Request("observacionesbitacora.aspx", "SDP,C,C"), "EENTER.", "vOBSERVACIONES", "no procede");
+
+         Assert.Equal("C", TestRoot.Scalar("DEFAULT", "SELECT SolicitudDivisionPrediosStatus FROM AL23SolicitudDivisionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 1"));
+         Assert.Equal("SDP|1|C", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
+      }
+
+      [Fact]
       public void TheExportSendsTheSheetOfTheFilteredList()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'EXPORTDATA'.");

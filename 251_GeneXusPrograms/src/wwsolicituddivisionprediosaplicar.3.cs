@@ -626,7 +626,7 @@ namespace GeneXus.Programs {
          }
          else if ( AV25Tareas == 2 )
          {
-            AV28WebSession.Set("Guarda SDT Cancelar Solicitud division", AV26SelectedRows.ToXml(false, "WWSolicitudDivisionPrediosAplicarSDT", "Galvelix_23"));
+            AV28WebSession.Set("Guarda SDT Cancelar Solicitud divisionAplicar", AV26SelectedRows.ToXml(false, "WWSolicitudDivisionPrediosAplicarSDT", "Galvelix_23"));
             context.wjLoc = formatLink("observacionesbitacora.aspx") + "?" + UrlEncode(StringUtil.RTrim("SDP")) + "," + UrlEncode(StringUtil.RTrim("C")) + "," + UrlEncode(StringUtil.RTrim("C"));
          }
          else
