@@ -86,6 +86,10 @@ namespace GeneXus.Programs.Tests
       /// the sign-in leaves); none when empty.</summary>
       public static string Cookies = "";
 
+      /// <summary>The web sessions of the requests that carry a session cookie, by that cookie.</summary>
+      static readonly System.Collections.Generic.Dictionary<string, System.Web.SessionState.SessionStateItemCollection> Sessions =
+         new System.Collections.Generic.Dictionary<string, System.Web.SessionState.SessionStateItemCollection>();
+
       /// <summary>GET (no form) or POST (form fields) of /page.aspx?query, answered by the handler factory; the page's HTML.</summary>
       public static string Request(string page, string query, NameValueCollection form = null, string cookies = null)
       {
@@ -102,6 +106,17 @@ namespace GeneXus.Programs.Tests
          {
             string[] kv = pair.Trim().Split(new[] { '=' }, 2);
             httpContext.Request.Cookies.Add(new HttpCookie(kv[0], kv.Length > 1 ? kv[1] : ""));
+         }
+         // A request that carries the session cookie keeps its web session across requests, as the
+         // server's session state keeps it for a browser.
+         string sessionId = httpContext.Request.Cookies["ASP.NET_SessionId"]?.Value;
+         if (!string.IsNullOrEmpty(sessionId))
+         {
+            if (!Sessions.TryGetValue(sessionId, out var items))
+               Sessions[sessionId] = items = new System.Web.SessionState.SessionStateItemCollection();
+            System.Web.SessionState.SessionStateUtility.AddHttpSessionStateToContext(httpContext,
+               new System.Web.SessionState.HttpSessionStateContainer(sessionId, items, new HttpStaticObjectsCollection(), 20, false,
+                  HttpCookieMode.UseCookies, System.Web.SessionState.SessionStateMode.InProc, false));
          }
          HttpContext.Current = httpContext;
          try

@@ -1,7 +1,5 @@
 // Stand-in for the runtime: the web session of the user, as text values by name. It is ASP.NET's
-// session when the request has one; else, for a request that carries the session cookie
-// (ASP.NET_SessionId) but no session state (one answered in-process), the store of that cookie;
-// else a store that lives as long as the context.
+// session when the request has one, else a store that lives as long as the context.
 using System.Collections.Generic;
 using GeneXus.Application;
 
@@ -22,24 +20,7 @@ namespace GeneXus.Http
 
       System.Web.SessionState.HttpSessionState Http => context?.HttpContext?.Session;
 
-      /// <summary>The stores of the requests that carry a session cookie and no session state, by cookie.</summary>
-      static readonly Dictionary<string, Dictionary<string, string>> ByCookie = new Dictionary<string, Dictionary<string, string>>();
-
-      Dictionary<string, string> Local
-      {
-         get
-         {
-            string id = context?.HttpContext?.Request.Cookies["ASP.NET_SessionId"]?.Value;
-            if (string.IsNullOrEmpty(id))
-               return context?.SessionValues ?? new Dictionary<string, string>();
-            lock (ByCookie)
-            {
-               if (!ByCookie.TryGetValue(id, out Dictionary<string, string> values))
-                  ByCookie[id] = values = new Dictionary<string, string>();
-               return values;
-            }
-         }
-      }
+      Dictionary<string, string> Local => context?.SessionValues ?? new Dictionary<string, string>();
 
       public string Get(string key)
       {
