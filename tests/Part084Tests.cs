@@ -199,6 +199,7 @@ namespace GeneXus.Programs.Tests
          new aplicasolaltapredio(WithList("Altep_23", "SDT Autorizar SolAltaPredio", "SolAltaPredioId", 51, 52)).execute("ok", out folios);
          Assert.Equal(2, folios.Count);
          Assert.Equal("51A,52A", Q("SELECT group_concat(SolAltaPredioId || SolAltaPredioStatus) FROM AL23SolAltaPredio"));
+         Assert.Equal("42,43", Q("SELECT group_concat(PredioId) FROM (SELECT PredioId FROM AlPredio WHERE PredioId > 41 ORDER BY PredioId)"));
       }
    }
 }
