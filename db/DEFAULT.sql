@@ -4117,3 +4117,54 @@ CREATE TABLE PredioTipoInmueble (
    TipoInmuebleId INTEGER,
    PRIMARY KEY (EstructuraEdoConservacionId)
 );
+-- The valuation request of a merge (084's creasolicitudavaluodesdefusion) as its given SQL reads the property:
+-- the property types of a year, the municipal areas of an office, year and type (the property's ArMuId),
+-- the physical states of a type, and the coefficients of a town, sector and zone.
+ALTER TABLE AlPredio ADD COLUMN ArMuId INTEGER;
+CREATE TABLE TipoPredio (
+   CveEjeMT INTEGER NOT NULL,
+   PredioTipo TEXT NOT NULL,
+   PRIMARY KEY (CveEjeMT, PredioTipo)
+);
+CREATE TABLE TipoAreaMunicipal (
+   CveFteMT TEXT NOT NULL,
+   EjercicioAvaluoActual INTEGER NOT NULL,
+   PredioTipo TEXT NOT NULL,
+   ArMuId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, EjercicioAvaluoActual, PredioTipo, ArMuId)
+);
+CREATE TABLE EstadoFisicoBien (
+   CveFteMT TEXT NOT NULL,
+   EjercicioAvaluoActual INTEGER NOT NULL,
+   PredioTipo TEXT NOT NULL,
+   EstadoFisicoId INTEGER NOT NULL,
+   PRIMARY KEY (CveFteMT, EjercicioAvaluoActual, PredioTipo, EstadoFisicoId)
+);
+ALTER TABLE CoeficienteZona ADD COLUMN EjercicioAvaluoActual INTEGER;
+ALTER TABLE CoeficienteZona ADD COLUMN CatastroPoblacionId INTEGER;
+ALTER TABLE CoeficienteZona ADD COLUMN PobSectorId TEXT;
+ALTER TABLE CoeficienteZona ADD COLUMN PobSectorZonaId TEXT;
+ALTER TABLE CoeficienteUbicacion ADD COLUMN EjercicioAvaluoActual INTEGER;
+ALTER TABLE CoeficienteUbicacion ADD COLUMN CatastroPoblacionId INTEGER;
+ALTER TABLE CoeficienteUbicacion ADD COLUMN PobSectorId TEXT;
+ALTER TABLE CoeficienteUbicacion ADD COLUMN PobSectorZonaId TEXT;
+ALTER TABLE CoeficienteFrente ADD COLUMN CveFteMT TEXT;
+ALTER TABLE CoeficienteFrente ADD COLUMN EjercicioAvaluoActual INTEGER;
+ALTER TABLE CoeficienteFrente ADD COLUMN CatastroPoblacionId INTEGER;
+ALTER TABLE CoeficienteFrente ADD COLUMN PobSectorId TEXT;
+ALTER TABLE CoeficienteFrente ADD COLUMN PobSectorZonaId TEXT;
+ALTER TABLE CoeficienteSuperficie ADD COLUMN EjercicioAvaluoActual INTEGER;
+ALTER TABLE CoeficienteSuperficie ADD COLUMN CatastroPoblacionId INTEGER;
+ALTER TABLE CoeficienteSuperficie ADD COLUMN PobSectorId TEXT;
+ALTER TABLE CoeficienteSuperficie ADD COLUMN PobSectorZonaId TEXT;
+-- It reads a service's demerit factor from the property's service rows, which carry none (the factor is the
+-- catalogue's, AL23Servicios): the column reads empty and stays out of an insert without a column list.
+ALTER TABLE ServiciosPredios ADD COLUMN ServiciosFactorDemerito REAL GENERATED ALWAYS AS (NULL) VIRTUAL;
+-- The request log of a property as the same procedure numbers and writes it: the rows of AL23Solicitud.
+CREATE VIEW Solicitudes AS SELECT * FROM AL23Solicitud;
+CREATE TRIGGER SolicitudesInsert INSTEAD OF INSERT ON Solicitudes BEGIN
+   INSERT INTO AL23Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud,
+      SolicitudFechaCreacion, SolicitudAltepObservaciones, SolicitudAltepUsuario, SolicitudAltepFecha, SolicitudAltepHora, SolicitudAltepAddressIP)
+   VALUES (NEW.CveFteMT, NEW.PredioId, NEW.SolicitudId, NEW.SolicitudTipoSolicitud, NEW.SolicitudNumeroSol, NEW.SolicitudEstadoSolicitud,
+      NEW.SolicitudFechaCreacion, NEW.SolicitudAltepObservaciones, NEW.SolicitudAltepUsuario, NEW.SolicitudAltepFecha, NEW.SolicitudAltepHora, NEW.SolicitudAltepAddressIP);
+END;
