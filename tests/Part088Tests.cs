@@ -163,6 +163,34 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ApplyingASentRequestThroughTheRemarksWindowMergesTheParcelsAndMakesTheValuationRequest()
+      {
+         GrantMergeAuthorizing();
+         // Request 1, sent, joins parcel 50 (a building, a boundary, a service) to parcel 41, of type U of 2024 in municipal area 1.
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudFusionPredios SET SolicitudFusionPrediosStatus = 'E' WHERE SolicitudFusionPrediosId = 1; DELETE FROM AL23SolicitudFusionPrediosDetalle WHERE SubtipoPredioId <> 50; "
+            + "UPDATE AlPredio SET EjercicioAvaluoActual = 2024, PredioTipo = 'U', ArMuId = 1, PredioTotalTerreno = 300 WHERE PredioId = 41; "
+            + "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, PredioTotalTerreno) VALUES ('MTULUM', 50, 'A', 200); "
+            + "INSERT INTO PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, PredioConstruccionAreaMts, PredioConstruccionValor) VALUES ('MTULUM', 50, 1, 80, 1000); "
+            + "INSERT INTO PredioColindancias (CveFteMT, PredioId, PredioColindanciasId, PredioColindanciasDescripcion) VALUES ('MTULUM', 50, 1, 'CALLE 5'), ('MTULUM', 41, 1, 'CALLE 4'); "
+            + "INSERT INTO ServiciosPredios (CveFteMT, PredioId, ServiciosPrediosId) VALUES ('MTULUM', 50, 2); "
+            + "INSERT INTO TipoPredio (CveEjeMT, PredioTipo) VALUES (2024, 'U'); INSERT INTO TipoAreaMunicipal (CveFteMT, EjercicioAvaluoActual, PredioTipo, ArMuId) VALUES ('MTULUM', 2024, 'U', 1)");
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+
+         Assert.Contains("observacionesbitacora.aspx?SFP,A,A", TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EBUTTONDISPARETAREAS.CLICK.", "vTAREAS", "1", "vSELECTED_0001", "true"));
+         string done = TestRoot.Submit("observacionesbitacora.aspx", "SFP,A,A", TestRoot.Request("observacionesbitacora.aspx", "SFP,A,A"), "EENTER.", "vOBSERVACIONES", "fusion revisada");
+
+         Assert.Contains("Se ha(n) aplicado la(s) solicitud(es) de fusi", System.Web.HttpUtility.UrlDecode(done));
+         Assert.Equal("A", TestRoot.Scalar("DEFAULT", "SELECT SolicitudFusionPrediosStatus FROM AL23SolicitudFusionPredios WHERE CveFteMT = 'MTULUM' AND SolicitudFusionPrediosId = 1"));
+         // Parcel 50 is retired; parcel 41 takes its area, building, boundary (as its second) and service.
+         Assert.Equal("B|500|1|2|1", TestRoot.Scalar("DEFAULT", "SELECT (SELECT PredioStatus FROM AlPredio WHERE PredioId = 50) || '|' || (SELECT CAST(PredioTotalTerreno AS INTEGER) FROM AlPredio WHERE PredioId = 41) || '|' "
+            + "|| (SELECT COUNT(*) FROM PredioConstruccion WHERE PredioId = 41) || '|' || (SELECT MAX(PredioColindanciasId) FROM PredioColindancias WHERE PredioId = 41) || '|' || (SELECT COUNT(*) FROM ServiciosPredios WHERE PredioId = 41)"));
+         // The merged parcel's valuation request, with its building, and the log: the merge on both parcels, the request on 41.
+         Assert.Equal("1|41|E|500|1000|1", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoId || '|' || PredioId || '|' || SolicitudAvaluoStatus || '|' || CAST(SolicitudAvaluoArea AS INTEGER) || '|' || CAST(SolicitudAvaluoConstruccionImporte AS INTEGER) || '|' "
+            + "|| (SELECT COUNT(*) FROM SolicitudAvaluoConstruccion C WHERE C.SolicitudAvaluoId = S.SolicitudAvaluoId) FROM SolicitudAvaluo S"));
+         Assert.Equal("41:1:SFP:1,41:2:SA:1,50:1:BPF:1", TestRoot.Scalar("DEFAULT", "SELECT group_concat(PredioId || ':' || SolicitudId || ':' || SolicitudTipoSolicitud || ':' || SolicitudNumeroSol, ',') FROM (SELECT * FROM AL23Solicitud ORDER BY PredioId, SolicitudId)"));
+      }
+
+      [Fact]
       public void ATaskWithoutSelectedRowsIsRefused()
       {
          GrantMergeAuthorizing();
