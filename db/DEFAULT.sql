@@ -4157,9 +4157,8 @@ ALTER TABLE CoeficienteSuperficie ADD COLUMN EjercicioAvaluoActual INTEGER;
 ALTER TABLE CoeficienteSuperficie ADD COLUMN CatastroPoblacionId INTEGER;
 ALTER TABLE CoeficienteSuperficie ADD COLUMN PobSectorId TEXT;
 ALTER TABLE CoeficienteSuperficie ADD COLUMN PobSectorZonaId TEXT;
--- It reads a service's demerit factor from the property's service rows, which carry none (the factor is the
--- catalogue's, AL23Servicios): the column reads empty and stays out of an insert without a column list.
-ALTER TABLE ServiciosPredios ADD COLUMN ServiciosFactorDemerito REAL GENERATED ALWAYS AS (NULL) VIRTUAL;
+-- It reads a service's demerit factor from the property's service rows.
+ALTER TABLE ServiciosPredios ADD COLUMN ServiciosFactorDemerito REAL;
 -- The request log of a property as the same procedure numbers and writes it: the rows of AL23Solicitud.
 CREATE VIEW Solicitudes AS SELECT * FROM AL23Solicitud;
 CREATE TRIGGER SolicitudesInsert INSTEAD OF INSERT ON Solicitudes BEGIN

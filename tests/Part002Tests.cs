@@ -95,7 +95,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Theory]
-      [InlineData("INSERT INTO ServiciosPredios VALUES ('MTULUM', 100, 7)")]
+      [InlineData("INSERT INTO ServiciosPredios (CveFteMT, PredioId, ServiciosPrediosId) VALUES ('MTULUM', 100, 7)")]
       [InlineData("INSERT INTO AL23SolAltaPredioServicios VALUES ('MTULUM', 3, 7)")]
       [InlineData("INSERT INTO SolicitudDivisionPrediosServicios VALUES ('MTULUM', 4, 7)")]
       [InlineData("INSERT INTO SolicitudModificacionDatosGeneralesServicios VALUES ('MTULUM', 5, 7)")]
