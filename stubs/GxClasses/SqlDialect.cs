@@ -8,6 +8,8 @@ namespace GeneXus.Data.NTier
    public static class SqlDialect
    {
       static readonly Regex TableHints = new Regex(@"\s+WITH\s*\(\s*(NOLOCK|UPDLOCK|ROWLOCK|FASTFIRSTROW|READPAST|HOLDLOCK|INDEX\s*\(\s*\w+\s*\))(\s*,?\s*(NOLOCK|UPDLOCK|ROWLOCK|FASTFIRSTROW|READPAST|HOLDLOCK))*\s*\)", RegexOptions.IgnoreCase);
+      // MySQL's row lock at the end of a SELECT: SQLite locks the whole database while it writes.
+      static readonly Regex ForUpdate = new Regex(@"\s+FOR\s+UPDATE\s*$", RegexOptions.IgnoreCase);
       static readonly Regex QueryHints = new Regex(@"\s*OPTION\s*\(\s*(FAST\s+\d+|RECOMPILE)\s*\)", RegexOptions.IgnoreCase);
       static readonly Regex Top = new Regex(@"^\s*SELECT\s+(DISTINCT\s+)?TOP\s*\(?\s*(\d+|@\w+)\s*\)?\s+", RegexOptions.IgnoreCase);
       // TOP n of a subquery or a derived table: its LIMIT n goes before the parenthesis that closes it.
@@ -185,6 +187,7 @@ namespace GeneXus.Data.NTier
          s = TableHints.Replace(s, "");
          s = OwnerPrefix.Replace(s, "");
          s = QueryHints.Replace(s, "");
+         s = ForUpdate.Replace(s, "");
          s = OptimizeFor.Replace(s, "");
          s = DatabasePrefix.Replace(s, "");
          s = Collate.Replace(s, "");
