@@ -59,6 +59,41 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("SA|6|E", TestRoot.Scalar("DEFAULT", "SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud FROM AL23Solicitud WHERE CveFteMT = 'MTULUM' AND PredioId = 42"));
       }
 
+      /// <summary>In one browser session: the task on the ticked rows of the list, then Enter in the remarks window it opens.</summary>
+      static void TaskAndRemarks(string list, string task, params string[] rows)
+      {
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         var form = new System.Collections.Generic.List<string> { "vTAREAS", task };
+         foreach (string row in rows)
+            form.AddRange(new[] { "vSELECTED_" + row, "true" });
+         var window = System.Text.RegularExpressions.Regex.Match(TestRoot.Submit(Page, "", list, "EBUTTONDISPARETAREAS.CLICK.", form.ToArray()), @"(observacionesbitacora\w*\.aspx)\?(\w+,\w+,\w+)");
+         TestRoot.Submit(window.Groups[1].Value, window.Groups[2].Value, TestRoot.Request(window.Groups[1].Value, window.Groups[2].Value), "EENTER.", "vOBSERVACIONES", "revisada");
+      }
+
+      static object StatusesAndLog(string ids)
+      {
+         return TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudAvaluoStatus, '') || '|' || ifnull((SELECT group_concat(SolicitudNumeroSol || SolicitudEstadoSolicitud, ',') FROM AL23Solicitud WHERE CveFteMT = 'MTULUM'), '') "
+            + "FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId IN (" + ids + ")");
+      }
+
+      [Fact]
+      public void ReturningTwoSentRequestsThroughTheRemarksWindowReturnsAndLogsThem()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoStatus = 'E' WHERE SolicitudAvaluoId = 6");
+         TaskAndRemarks(TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDAVALUOSTATUS", "E"), "3", "0001", "0002");
+
+         Assert.Equal("RR|5R,6R", StatusesAndLog("5, 6"));
+      }
+
+      [Fact]
+      public void CancellingANewAndAReturnedRequestThroughTheRemarksWindowCancelsAndLogsThem()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoStatus = 'R' WHERE SolicitudAvaluoId = 5");
+         TaskAndRemarks(TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDAVALUOSTATUS", ""), "4", "0001", "0002");
+
+         Assert.Equal("CC|5C,6C", StatusesAndLog("5, 6"));
+      }
+
       [Fact]
       public void CancellingASentRequestIsRefused()
       {

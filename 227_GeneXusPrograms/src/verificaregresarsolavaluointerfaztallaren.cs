@@ -9,9 +9,10 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Before returning the selected valuation requests to their author: every one must have been
-   /// sent (status E). Then the list goes to the session ("SDT Regresar SolAvaluo Atributos")
-   /// and the observations window opens for the return (observacionesbitacoravallelix.aspx?SA,R,A),
-   /// whose confirmation returns them (regresarsolicitudavaluoatributos); else a message says why.
+   /// sent (status E). Then the list goes to the session ("Guarda SDT Regresa SolAvaluo") as the
+   /// rows of 057's list (WWSolicitudAvaluoAplicarSDT) and the observations window opens for the
+   /// return (observacionesbitacoravallelix.aspx?SA,R,A), whose confirmation returns them
+   /// (regresarsolicitudavaluo reads that key and that row type); else a message says why.
    /// </summary>
    public class verificaregresarsolavaluointerfaztallaren : GXProcedure
    {
@@ -70,7 +71,20 @@ namespace GeneXus.Programs {
          /* 'ABRE OBSERVACIONES' Routine */
          if ( ! AV10Error )
          {
-            AV11GuardaSDT.Set("SDT Regresar SolAvaluo Atributos", AV8IxdeZaSDT.ToXml(false, "EvdaVelSDT", "Galvelix_23"));
+            AV14GXV2 = 1;
+            while ( AV14GXV2 <= AV8IxdeZaSDT.Count )
+            {
+               AV9IxdeZaSDTLinea = ((SdtEvdaVelSDT_EvdaVelSDTItem)AV8IxdeZaSDT.Item(AV14GXV2));
+               AV16AplicarSDTLinea = new SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem(context);
+               AV16AplicarSDTLinea.gxTpr_Cveftemt = AV9IxdeZaSDTLinea.gxTpr_Cveftemt;
+               AV16AplicarSDTLinea.gxTpr_Solicitudavaluoid = AV9IxdeZaSDTLinea.gxTpr_Solicitudavaluoid;
+               AV16AplicarSDTLinea.gxTpr_Predioid = AV9IxdeZaSDTLinea.gxTpr_Predioid;
+               AV16AplicarSDTLinea.gxTpr_Prediocvecatastral = AV9IxdeZaSDTLinea.gxTpr_Prediocvecatastral;
+               AV16AplicarSDTLinea.gxTpr_Solicitudavaluostatus = AV9IxdeZaSDTLinea.gxTpr_Solicitudavaluostatus;
+               AV15AplicarSDT.Add(AV16AplicarSDTLinea, 0);
+               AV14GXV2 = (int)(AV14GXV2+1);
+            }
+            AV11GuardaSDT.Set("Guarda SDT Regresa SolAvaluo", AV15AplicarSDT.ToXml(false, "WWSolicitudAvaluoAplicarSDT", "Galvelix_23"));
             AV12VentanaObservaciones.Url = "observacionesbitacoravallelix.aspx?" + GXUtil.UrlEncode(StringUtil.RTrim("SA")) + "," + GXUtil.UrlEncode(StringUtil.RTrim("R")) + "," + GXUtil.UrlEncode(StringUtil.RTrim("A"));
             AV12VentanaObservaciones.SetReturnParms(new Object[] {});
             AV12VentanaObservaciones.Position = 0;
@@ -103,14 +117,19 @@ namespace GeneXus.Programs {
          AV9IxdeZaSDTLinea = new SdtEvdaVelSDT_EvdaVelSDTItem(context);
          AV11GuardaSDT = new GxWebSession( context);
          AV12VentanaObservaciones = new GXWindow();
+         AV15AplicarSDT = new GxObjectCollection( context, "WWSolicitudAvaluoAplicarSDT.WWSolicitudAvaluoAplicarSDTItem", "Galvelix_23", "SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem", "GeneXus.Programs");
       }
 
       private int AV13GXV1 ;
+      private int AV14GXV2 ;
       private bool AV10Error ;
       private GxWebSession AV11GuardaSDT ;
       private GXWindow AV12VentanaObservaciones ;
       [ObjectCollection(ItemType=typeof( SdtEvdaVelSDT_EvdaVelSDTItem ))]
       private IGxCollection AV8IxdeZaSDT ;
       private SdtEvdaVelSDT_EvdaVelSDTItem AV9IxdeZaSDTLinea ;
+      [ObjectCollection(ItemType=typeof( SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem ))]
+      private IGxCollection AV15AplicarSDT ;
+      private SdtWWSolicitudAvaluoAplicarSDT_WWSolicitudAvaluoAplicarSDTItem AV16AplicarSDTLinea ;
    }
 }
