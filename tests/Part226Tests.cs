@@ -85,6 +85,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TwoRequestsInsertedInARowAsDrawnGetTheNextTwoNumbers()
+      {
+         foreach (string key in new[] { "0901005002", "0901005003" })
+            TestRoot.Submit(Page, "INS,MTULUM,0", TestRoot.Request(Page, "INS,MTULUM,0"), "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", key, "W0001CVEPERSONA", "40",
+               "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "2", "W0001CONDICIONFISICAID", "3", "W0001CVEEJEMT", "2024", "W0001CATASTROPOBLACIONID", "90", "W0001SOLALTAPREDIOALTAFECHA", "02/03/2024",
+               "W0001SOLALTAPREDIOCALLE", "CALLE 8", "W0001POBSECTORID", "01", "W0001POBSECTORZONAID", "02", "W0001SOLALTAPREDIOAREA", "250", "W0001SOLALTAPREDIOPROPIETARIO", "ROSA CANUL",
+               "W0001SOLALTAPREDIOSUBTIPOPAIS", "MX", "W0001SOLALTAPREDIOSUBTIPOENTIDAD", "23", "W0001SOLALTAPREDIOSUBTIPOREGION", "01", "W0001SOLALTAPREDIOSUBTIPODISTRITO", "01",
+               "W0001SOLALTAPREDIOSUBTIPOMUNICIPIO", "009", "W0001SOLALTAPREDIOSUBTIPOLOCALIDAD", "0001", "W0001SOLALTAPREDIOSUBTIPOCOLONIA", "0001");
+
+         Assert.Equal("6:0901005002,7:0901005003", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioId || ':' || SolAltaPredioCveCatastral, ',') FROM AL23SolAltaPredio WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId <> 5"));
+      }
+
+      [Fact]
       public void ADocumentTypeChosenFromTheListIsSavedAndKeptByTheNextUpdate()
       {
          TestRoot.Execute("TELSALIA", "INSERT INTO SubtipoTipoDocumentoAltaPredio (CveFteMT, SubtipoTipoDocumentoAltaPredioId, SubtipoTipoDocumentoAltaPredioNombre) VALUES ('MTULUM', 7, 'ESCRITURA PUBLICA')");

@@ -167,6 +167,11 @@ namespace GeneXus.Programs {
 
       protected void AfterConfirm6396( )
       {
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            new ultimosolaltapredio(context ).execute(  AV66InsertCveFteMT, out  GXt_int27) ;
+            A697SolAltaPredioId = (int)(GXt_int27+1);
+         }
       }
 
       protected void BeforeInsert6396( )
