@@ -3203,21 +3203,6 @@ CREATE TABLE PrediosEdoCtaBasura (
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
 );
 
--- part 130 (exportwwprediocedulacatastralvallelix): the cadastral certificates that the list's
--- spreadsheet export reads, named as its SQL names them.
-CREATE TABLE TmpPredioCedulaCatastralVallelix (
-   CveFteMT TEXT NOT NULL,
-   PredioCedulaCatastralId INTEGER NOT NULL,
-   PredioCedulaCatastralFolioFisico INTEGER,
-   PredioCedulaCatastralFechaImpresion TEXT,
-   PredioCedulaCatastralClaveCat TEXT,
-   PredioCedulaCatastralNombre TEXT,
-   PredioCedulaCatastralUsuario TEXT,
-   PredioCedulaCatastralHoraImpresion TEXT,
-   PredioCedulaCatastralEstructuraEdoConserv TEXT,
-   PredioCedulaCatastralTipoInmueble TEXT,
-   PRIMARY KEY (CveFteMT, PredioCedulaCatastralId)
-);
 -- part 132
 CREATE TABLE TSPagoPredialPaseBasura (
    CveFteMT TEXT NOT NULL,
@@ -4167,3 +4152,7 @@ CREATE TRIGGER SolicitudesInsert INSTEAD OF INSERT ON Solicitudes BEGIN
    VALUES (NEW.CveFteMT, NEW.PredioId, NEW.SolicitudId, NEW.SolicitudTipoSolicitud, NEW.SolicitudNumeroSol, NEW.SolicitudEstadoSolicitud,
       NEW.SolicitudFechaCreacion, NEW.SolicitudAltepObservaciones, NEW.SolicitudAltepUsuario, NEW.SolicitudAltepFecha, NEW.SolicitudAltepHora, NEW.SolicitudAltepAddressIP);
 END;
+
+-- 130 export: the cadastral certificates as the list's given spreadsheet export reads them
+-- (exportwwprediocedulacatastralvallelix): the rows of PredioCedulaCatastral, which the list shows.
+CREATE VIEW TmpPredioCedulaCatastralVallelix AS SELECT * FROM PredioCedulaCatastral;

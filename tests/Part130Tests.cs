@@ -51,11 +51,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void ExportingSendsTheSpreadsheet()
+      public void ExportingSendsTheSpreadsheetOfTheListedCertificates()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'EXCELEXPORT'.");
 
-         Assert.Matches("Object moved to <a href=\"ExportWWPredioCedulaCatastralVallelix-[0-9]+\\.xls\">", html);
+         var m = System.Text.RegularExpressions.Regex.Match(html, "Object moved to <a href=\"(ExportWWPredioCedulaCatastralVallelix-[0-9]+\\.xls)\">");
+         Assert.True(m.Success, html);
+         string sheet = System.IO.File.ReadAllText(System.IO.Path.Combine(TestRoot.Path, m.Groups[1].Value));
+         System.IO.File.Delete(System.IO.Path.Combine(TestRoot.Path, m.Groups[1].Value));
+         Assert.Contains("Rosa Canul", sheet);
+         Assert.Contains("Juan Pech", sheet);
+         Assert.DoesNotContain("Ana Poot", sheet);
       }
    }
 }
