@@ -4167,3 +4167,33 @@ CREATE TRIGGER SolicitudesInsert INSTEAD OF INSERT ON Solicitudes BEGIN
    VALUES (NEW.CveFteMT, NEW.PredioId, NEW.SolicitudId, NEW.SolicitudTipoSolicitud, NEW.SolicitudNumeroSol, NEW.SolicitudEstadoSolicitud,
       NEW.SolicitudFechaCreacion, NEW.SolicitudAltepObservaciones, NEW.SolicitudAltepUsuario, NEW.SolicitudAltepFecha, NEW.SolicitudAltepHora, NEW.SolicitudAltepAddressIP);
 END;
+
+-- part 163 actualizapagopredialonline: the posting of an online property-tax payment (a request of type PRE
+-- reconciled by verificaimportaconciliacion through generapagopaquete). Its helpers name no datastore, so it
+-- runs on DEFAULT. The slip it marks paid is 096's S_Pago_Predial under the name SPagoPredial, with the
+-- request, box, folio, series and payment date that it stamps.
+ALTER TABLE S_Pago_Predial ADD COLUMN SolicitudId INTEGER;
+ALTER TABLE S_Pago_Predial ADD COLUMN SPagoPredialCaja INTEGER;
+ALTER TABLE S_Pago_Predial ADD COLUMN SPagoPredialFolio INTEGER;
+ALTER TABLE S_Pago_Predial ADD COLUMN SPagoPredialSerie TEXT;
+ALTER TABLE S_Pago_Predial ADD COLUMN SPagoPredialPagoFecha TEXT;
+CREATE VIEW SPagoPredial AS SELECT * FROM S_Pago_Predial;
+CREATE TRIGGER SPagoPredial_Update INSTEAD OF UPDATE ON SPagoPredial BEGIN
+   UPDATE S_Pago_Predial SET SPagoPredialEstatus = NEW.SPagoPredialEstatus, SPagoPredialCaja = NEW.SPagoPredialCaja,
+      SPagoPredialFolio = NEW.SPagoPredialFolio, SPagoPredialSerie = NEW.SPagoPredialSerie, SPagoPredialPagoFecha = NEW.SPagoPredialPagoFecha
+   WHERE CveFteMT = OLD.CveFteMT AND SPagoPredialId = OLD.SPagoPredialId;
+END;
+-- The charges it pays: the series, folio and amount paid of each, and the receipt columns its insert names.
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaSerie TEXT;
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaFolio INTEGER;
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaPagado REAL;
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaReciboId INTEGER;
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaReciboSerie TEXT;
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaReciboFolio INTEGER;
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaReciboImporte REAL;
+ALTER TABLE PredioEdoCuenta ADD COLUMN PredioEdoCuentaSerieFolio TEXT;
+-- The work messages of a property that it clears.
+CREATE TABLE WRKLMensajes (
+   CveFteMT TEXT,
+   PredioId INTEGER
+);

@@ -81,6 +81,25 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void APropertyTaxPaymentMarksItsSlipItsChargesAndThePropertyPaid()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO TLSOLICITUD (CveFteMT, SolicitudId, SolicitudEstado, SolicitudTipoIngreso, SolicitudPadronId, GrupoTramiteId, TramiteId, SolicitudDescripcion, CvePersona, SolicitudObservaciones) "
+            + "VALUES ('MTULUM', 910, 'PP', 'PRE', 77, 1, 2, 'Pago predial 2026', 40, ''); "
+            + "INSERT INTO TLSOLICITUDFUENTESINGRESO (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudDetalleId, SolicitudDetalleFteIngId, SolicitudDetalleImporteFijo, SolicitudDetalleCantidad, SolicitudDetalleEjericicio, SolicitudDetallePeriodo, SolicitudDetallePrincipalClave) "
+            + "VALUES ('MTULUM', 1, 2, 910, 1, 101, 600, 1, 2026, 2, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioRequerido) VALUES ('MTULUM', 77, 2025, 6, 'S'); "
+            + "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus) VALUES "
+            + "('MTULUM', 77, 2026, 2, 300, 300, 'NVO'), ('MTULUM', 77, 2026, 3, 300, 300, 'NVO'); "
+            + "INSERT INTO S_Pago_Predial (CveFteMT, SPagoPredialId, SolicitudId, PredioId, SPagoPredialEstatus, SPagoPredialFinalEjercicio, SPagoPredialFinalPeriodo) VALUES ('MTULUM', 55, 910, 77, 'NVO', 2026, 2)");
+
+         Assert.Equal(0, Pay(910).ItemCount);
+
+         Assert.Equal("PAG|3|W|501", TestRoot.Scalar("DEFAULT", "SELECT SPagoPredialEstatus || '|' || SPagoPredialCaja || '|' || SPagoPredialSerie || '|' || SPagoPredialFolio FROM SPagoPredial"));
+         Assert.Equal("PAG|W|501,NVO", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(PredioEdoCuentaEstatus || IFNULL('|' || PredioEdoCuentaSerie || '|' || PredioEdoCuentaFolio, '')) FROM PredioEdoCuenta"));
+         Assert.Equal("2026|2|N", TestRoot.Scalar("DEFAULT", "SELECT PredioUltimoEjericicioPagado || '|' || PredioUltimoPeriodoPagado || '|' || PredioRequerido FROM AlPredio"));
+      }
+
+      [Fact]
       public void ARequestWithoutIncomeSourcesIsRefused()
       {
          msglist messages = Pay(901);
