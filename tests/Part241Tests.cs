@@ -93,6 +93,26 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AuthorizingTwoSentRequestsAppliesThemToThePropertyAndThePadron()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDatosGenerales (CveFteMT, SolicitudModificacionDatosGeneralesId, SubtipoPredioModificacionId, SolicitudModificacionDatosGeneralesStatus, SolicitudModificacionDatosGeneralesCalle, SolicitudModificacionDatosGUbicacion) VALUES ('MTULUM', 4, 77, 'E', 'CALLE 4', 'MZ 1 LOTE 4')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MTULUM', 2024, 'CATASTRO1', 'AUTDATOSGR', 'S')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, TpoUsr) VALUES ('CATASTRO1', 'A'); INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MTULUM', 2024, 'ALTEP', 'ACTSISCANC', '', 0, 'S'), ('MTULUM', 2024, 'ALTEP', 'ACTCONEGMX', '', 0, 'S')");
+         TestRoot.Execute("DORRELOR", "INSERT INTO PADRON_CATASTRAL (CVECATAS, STATUSP) VALUES ('801-001-001', 'A')");
+         TestRoot.Cookies += "; ASP.NET_SessionId=" + Guid.NewGuid().ToString("N");
+         Assert.Contains("W0001AUTORIZARBOTON", TestRoot.Request(Page, "MTULUM,77"));
+
+         Press("W0001E'VERIFICARGRID'.", "W0001vSELECTED_0002", "true", "W0001vSELECTED_0003", "true");
+         string answer = TestRoot.Submit("observacionesbitacoravallelix.aspx", "SMG,A,E", TestRoot.Request("observacionesbitacoravallelix.aspx", "SMG,A,E"), "EENTER.", "vOBSERVACIONES", "revisada");
+
+         Assert.Contains("Se+ha(n)+aplicado+la(s)+solicitud(es)", answer);
+         Assert.Equal("2A,4A", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudModificacionDatosGeneralesId || SolicitudModificacionDatosGeneralesStatus) FROM AL23SolicitudModificacionDatosGenerales WHERE SolicitudModificacionDatosGeneralesId IN (2, 4)"));
+         Assert.Equal("SMG2A,SMG4A", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudTipoSolicitud || SolicitudNumeroSol || SolicitudEstadoSolicitud) FROM AL23Solicitud WHERE PredioId = 77"));
+         Assert.Equal("CALLE 4", TestRoot.Scalar("DEFAULT", "SELECT PredioCalle FROM AlPredio WHERE PredioId = 77"));
+         Assert.Equal("MZ 1 LOTE 4|1", TestRoot.Scalar("DORRELOR", "SELECT UBIPRE || '|' || (SELECT COUNT(*) FROM PREDIO_PROP_ANTERIOR) FROM PADRON_CATASTRAL"));
+      }
+
+      [Fact]
       public void ARequestInTheWrongStatusOrNoneSelectedStopsTheTask()
       {
          string applying = Press("W0001E'VERIFICARGRID'.", "W0001vSELECTED_0001", "true");
