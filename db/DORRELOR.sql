@@ -1,4 +1,4 @@
--- Datastore DORRELOR: no part in the build uses its tables yet.
+-- Datastore DORRELOR: the linked municipal system's tables that the parts in the build read and write.
 
 -- Part 019: insertarclavecatastralgmx, the keys registered in the linked municipal system.
 CREATE TABLE CLAVESCATASTRALES (
@@ -16,4 +16,20 @@ CREATE TABLE PADRON_CATASTRAL (
    CVECATAS TEXT NOT NULL,
    STATUSP TEXT,
    PRIMARY KEY (CVECATAS)
+);
+
+-- 241 (general-data apply) and 079 (owner-change apply): 084's modificarubicaciongmx and modificarpersonagmx write
+-- the owner's name, owner type and location of a key in the linked padron, and its previous owners (one row per key and owner type).
+ALTER TABLE PADRON_CATASTRAL ADD COLUMN NOMCON TEXT;
+ALTER TABLE PADRON_CATASTRAL ADD COLUMN APE_PAT TEXT;
+ALTER TABLE PADRON_CATASTRAL ADD COLUMN APE_MAT TEXT;
+ALTER TABLE PADRON_CATASTRAL ADD COLUMN TIP_PROP INTEGER;
+ALTER TABLE PADRON_CATASTRAL ADD COLUMN UBIPRE TEXT;
+CREATE TABLE PREDIO_PROP_ANTERIOR (
+   CVECATAS TEXT NOT NULL,
+   TIPO_PROP INTEGER NOT NULL,
+   NOM_PROANT TEXT,
+   APPAPROANT TEXT,
+   APMAPROANT TEXT,
+   PRIMARY KEY (CVECATAS, TIPO_PROP)
 );
