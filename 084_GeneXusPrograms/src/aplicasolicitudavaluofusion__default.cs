@@ -71,26 +71,23 @@ namespace GeneXus.Programs {
 				};
 				 Object[] prmP00DG14;
 				 prmP00DG14 = new Object[] {
-				new Object[] {"@SolicitudAvaluoEjercicioAvaluoActual",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@SolicitudAvaluoTipoPredio",SqlDbType.VarChar,100,0} ,
-				new Object[] {"@SolicitudAvaluoCoeficienteZonaId",SqlDbType.Int,8,0} ,
-				new Object[] {"@SolicitudAvaluoCoeficienteUbicacionId",SqlDbType.Int,8,0} ,
-				new Object[] {"@SolicitudAvaluoCoeficienteFrenteId",SqlDbType.Int,8,0} ,
-				new Object[] {"@SolicitudAvaluoCoeficienteSuperficieId",SqlDbType.Int,8,0} ,
-				new Object[] {"@PredioUbicacionComercial",SqlDbType.Bit,4,0} ,
-				new Object[] {"@SolicitudAvaluoPredioUbicacionComercial",SqlDbType.VarChar,100,0} ,
-				new Object[] {"@SolicitudAvaluoPobSectorId",SqlDbType.VarChar,100,0} ,
-				new Object[] {"@SolicitudAvaluoPobSectorZonaId",SqlDbType.VarChar,100,0} ,
-				new Object[] {"@SolicitudAvaluoValorMetro",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@SolicitudAvaluoArea",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@SolicitudAvaluoSumaMetrosConstruidos",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@SolicitudAvaluoTerrenoImporte",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@SolicitudAvaluoConstruccionImporte",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@SolicitudAvaluoCatastralImporte",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@EstadoFisicoId",SqlDbType.Bit,4,0} ,
-				new Object[] {"@SolicitudAvaluoEstadoFisicoId",SqlDbType.Int,8,0} ,
-				new Object[] {"@PredioImpuestoActual",SqlDbType.Bit,4,0} ,
-				new Object[] {"@SolicitudAvaluoImpuestoPredialFisico",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@EjercicioAvaluoActual",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PredioTipo",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CoeficienteZonaId",SqlDbType.Int,8,0} ,
+				new Object[] {"@CoeficienteUbicacionId",SqlDbType.Int,8,0} ,
+				new Object[] {"@CoeficienteFrenteId",SqlDbType.Int,8,0} ,
+				new Object[] {"@CoeficienteSuperficieId",SqlDbType.Int,8,0} ,
+				new Object[] {"@PredioUbicacionComercial",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@PobSectorId",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@PobSectorZonaId",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@PredioValorM2",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@PredioTotalTerreno",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@PredioTotalConstruccion",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@PredioTerrenoImporte",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@PredioConstruccionImporte",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@PredioCatastralImporte",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@EstadoFisicoId",SqlDbType.Int,8,0} ,
+				new Object[] {"@PredioImpuestoActual",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CveFteMT",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@PredioId",SqlDbType.Decimal,16,0}
 				};
@@ -150,9 +147,9 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00DG4", "SELECT [CveFteMT], [SolicitudAvaluoSolVigente], [SolicitudAvaluoEjercicioAvaluoActual], [PredioId], [SolicitudAvaluoId] FROM [AL23SolicitudAvaluo] WITH (UPDLOCK) WHERE ([CveFteMT] = @A1CveFteMT) AND ([PredioId] = @AV25PredioId) AND ([SolicitudAvaluoEjercicioAvaluoActual] = @AV12Ejercicio) AND ([SolicitudAvaluoSolVigente] = 'S') ORDER BY [CveFteMT], [SolicitudAvaluoId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00DG4,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00DG5", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoSolVigente]=@SolicitudAvaluoSolVigente  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00DG5)
 					,new CursorDef("P00DG12", "SELECT [SolicitudAvaluoCatastroPoblacionId], [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoEjercicioAvaluoActual], [SolicitudAvaluoTipoPredio], [SolicitudAvaluoPobSectorId], [SolicitudAvaluoPobSectorZonaId], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoArea], [SolicitudAvaluoValorMetro], [SolicitudAvaluoTerrenoImporte], [SolicitudAvaluoConstruccionImporte], [SolicitudAvaluoCatastralImporte], [SolicitudAvaluoEstadoFisicoId], [SolicitudAvaluoImpuestoPredialFisico], [SolicitudAvaluoSumaMetrosConstruidos] FROM [AL23SolicitudAvaluo] WHERE [CveFteMT] = @A1CveFteMT and [SolicitudAvaluoId] = @AV45SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoCatastroPoblacionId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00DG12,1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("P00DG13", "SELECT [SolicitudAvaluoEjercicioAvaluoActual], [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoConstruccionTipoInmuebleId], [SolicitudAvaluoConstruccionEstructuraEdoConservacionId], [SolicitudAvaluoConstruccionId], [SolicitudAvaluoConstruccionEdadTotalInmueble], [SolicitudAvaluoConstruccionEdadTranscurridaInmueble], [SolicitudAvaluoConstruccionCoeficienteConstruccion], [SolicitudAvaluoConstruccionValor], [SolicitudAvaluoConstruccionArea] FROM [AL23SolicitudAvaluoConstruccion] WHERE [CveFteMT] = @A1CveFteMT and [SolicitudAvaluoId] = @A529SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoEjercicioAvaluoActual]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00DG13,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("P00DG14", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoEjercicioAvaluoActual]=@SolicitudAvaluoEjercicioAvaluoActual, [SolicitudAvaluoTipoPredio]=@SolicitudAvaluoTipoPredio, [SolicitudAvaluoCoeficienteZonaId]=@SolicitudAvaluoCoeficienteZonaId, [SolicitudAvaluoCoeficienteUbicacionId]=@SolicitudAvaluoCoeficienteUbicacionId, [SolicitudAvaluoCoeficienteFrenteId]=@SolicitudAvaluoCoeficienteFrenteId, [SolicitudAvaluoCoeficienteSuperficieId]=@SolicitudAvaluoCoeficienteSuperficieId, [PredioUbicacionComercial]=@PredioUbicacionComercial, [SolicitudAvaluoPredioUbicacionComercial]=@SolicitudAvaluoPredioUbicacionComercial, [SolicitudAvaluoPobSectorId]=@SolicitudAvaluoPobSectorId, [SolicitudAvaluoPobSectorZonaId]=@SolicitudAvaluoPobSectorZonaId, [SolicitudAvaluoValorMetro]=@SolicitudAvaluoValorMetro, [SolicitudAvaluoArea]=@SolicitudAvaluoArea, [SolicitudAvaluoSumaMetrosConstruidos]=@SolicitudAvaluoSumaMetrosConstruidos, [SolicitudAvaluoTerrenoImporte]=@SolicitudAvaluoTerrenoImporte, [SolicitudAvaluoConstruccionImporte]=@SolicitudAvaluoConstruccionImporte, [SolicitudAvaluoCatastralImporte]=@SolicitudAvaluoCatastralImporte, [EstadoFisicoId]=@EstadoFisicoId, [SolicitudAvaluoEstadoFisicoId]=@SolicitudAvaluoEstadoFisicoId, [PredioImpuestoActual]=@PredioImpuestoActual, [SolicitudAvaluoImpuestoPredialFisico]=@SolicitudAvaluoImpuestoPredialFisico  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00DG14)
-					,new CursorDef("P00DG15", "DELETE FROM [AlPredio]  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00DG15)
+					,new CursorDef("P00DG13", "SELECT T2.[SolicitudAvaluoEjercicioAvaluoActual], T1.[CveFteMT], T1.[SolicitudAvaluoId], T1.[SolicitudAvaluoConstruccionTipoInmuebleId], T1.[SolicitudAvaluoConstruccionEstructuraEdoConservacionId], T1.[SolicitudAvaluoConstruccionId], T1.[SolicitudAvaluoConstruccionEdadTotalInmueble], T1.[SolicitudAvaluoConstruccionEdadTranscurridaInmueble], T1.[SolicitudAvaluoConstruccionCoeficienteConstruccion], T1.[SolicitudAvaluoConstruccionValor], T1.[SolicitudAvaluoConstruccionArea] FROM ([AL23SolicitudAvaluoConstruccion] T1 INNER JOIN [AL23SolicitudAvaluo] T2 ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[SolicitudAvaluoId] = T1.[SolicitudAvaluoId]) WHERE T1.[CveFteMT] = @A1CveFteMT and T1.[SolicitudAvaluoId] = @A529SolicitudAvaluoId ORDER BY T1.[CveFteMT], T1.[SolicitudAvaluoId], T1.[SolicitudAvaluoConstruccionId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00DG13,100, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P00DG14", "UPDATE [AlPredio] SET [EjercicioAvaluoActual]=@EjercicioAvaluoActual, [PredioTipo]=@PredioTipo, [CoeficienteZonaId]=@CoeficienteZonaId, [CoeficienteUbicacionId]=@CoeficienteUbicacionId, [CoeficienteFrenteId]=@CoeficienteFrenteId, [CoeficienteSuperficieId]=@CoeficienteSuperficieId, [PredioUbicacionComercial]=@PredioUbicacionComercial, [PobSectorId]=@PobSectorId, [PobSectorZonaId]=@PobSectorZonaId, [PredioValorM2]=@PredioValorM2, [PredioTotalTerreno]=@PredioTotalTerreno, [PredioTotalConstruccion]=@PredioTotalConstruccion, [PredioTerrenoImporte]=@PredioTerrenoImporte, [PredioConstruccionImporte]=@PredioConstruccionImporte, [PredioCatastralImporte]=@PredioCatastralImporte, [EstadoFisicoId]=@EstadoFisicoId, [PredioImpuestoActual]=@PredioImpuestoActual  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00DG14)
+					,new CursorDef("P00DG15", "DELETE FROM [AL23PredioConstruccion]  WHERE [CveFteMT] = @CveFteMT AND [PredioId] = @PredioId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00DG15)
 					,new CursorDef("P00DG16", "INSERT INTO [AL23PredioConstruccion]([CveFteMT], [PredioId], [PredioConstruccionId], [TipoInmuebleId], [EstructuraEdoConservacionId], [PredioConstruccionAreaMts], [PredioConstruccionValor], [PredioConstruccionEdadTotalInmueble], [PredioConstruccionEdadTranscurrida], [PredioConstruccionCoeficiente]) VALUES(@CveFteMT, @PredioId, @PredioConstruccionId, @TipoInmuebleId, @EstructuraEdoConservacionId, @PredioConstruccionAreaMts, @PredioConstruccionValor, @PredioConstruccionEdadTotalInmueble, @PredioConstruccionEdadTranscurrida, @PredioConstruccionCoeficiente)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00DG16)
 					,new CursorDef("P00DG17", "SELECT [CveFteMT], [SolicitudAvaluoId], [SolicitudAvaluoAltaFecha], [SolicitudAvaluoStatus], [SolicitudAvaluoSolAnterior], [SolicitudAvaluoSolVigente] FROM [AL23SolicitudAvaluo] WITH (UPDLOCK) WHERE [CveFteMT] = @A1CveFteMT and [SolicitudAvaluoId] = @AV45SolicitudAvaluoId ORDER BY [CveFteMT], [SolicitudAvaluoId]", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY, false, this,prmP00DG17,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00DG18", "UPDATE [AL23SolicitudAvaluo] SET [SolicitudAvaluoStatus]=@SolicitudAvaluoStatus, [SolicitudAvaluoSolAnterior]=@SolicitudAvaluoSolAnterior, [SolicitudAvaluoSolVigente]=@SolicitudAvaluoSolVigente  WHERE [CveFteMT] = @CveFteMT AND [SolicitudAvaluoId] = @SolicitudAvaluoId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmP00DG18)
@@ -311,22 +308,40 @@ namespace GeneXus.Programs {
 								stmt.SetParameter(4, (int)parms[3]);
 								stmt.SetParameter(5, (int)parms[4]);
 								stmt.SetParameter(6, (int)parms[5]);
-								stmt.SetParameter(7, (bool)parms[6]);
-								stmt.SetParameter(8, (string)parms[7]);
-								stmt.SetParameter(9, (string)parms[8]);
-								stmt.SetParameter(10, (string)parms[9]);
-								stmt.SetParameter(11, (decimal)parms[10]);
-								stmt.SetParameter(12, (decimal)parms[11]);
-								stmt.SetParameter(13, (decimal)parms[12]);
-								stmt.SetParameter(14, (decimal)parms[13]);
-								stmt.SetParameter(15, (decimal)parms[14]);
-								stmt.SetParameter(16, (decimal)parms[15]);
-								stmt.SetParameter(17, (bool)parms[16]);
-								stmt.SetParameter(18, (int)parms[17]);
-								stmt.SetParameter(19, (bool)parms[18]);
-								stmt.SetParameter(20, (decimal)parms[19]);
-								stmt.SetParameter(21, (string)parms[20]);
-								stmt.SetParameter(22, (long)parms[21]);
+								if ( (bool)parms[6] )
+								{
+									stmt.setNull( 7 , SqlDbType.VarChar );
+								}
+								else
+								{
+									stmt.SetParameter(7, (string)parms[7]);
+								}
+								stmt.SetParameter(8, (string)parms[8]);
+								stmt.SetParameter(9, (string)parms[9]);
+								stmt.SetParameter(10, (decimal)parms[10]);
+								stmt.SetParameter(11, (decimal)parms[11]);
+								stmt.SetParameter(12, (decimal)parms[12]);
+								stmt.SetParameter(13, (decimal)parms[13]);
+								stmt.SetParameter(14, (decimal)parms[14]);
+								stmt.SetParameter(15, (decimal)parms[15]);
+								if ( (bool)parms[16] )
+								{
+									stmt.setNull( 16 , SqlDbType.Int );
+								}
+								else
+								{
+									stmt.SetParameter(16, (int)parms[17]);
+								}
+								if ( (bool)parms[18] )
+								{
+									stmt.setNull( 17 , SqlDbType.Decimal );
+								}
+								else
+								{
+									stmt.SetParameter(17, (decimal)parms[19]);
+								}
+								stmt.SetParameter(18, (string)parms[20]);
+								stmt.SetParameter(19, (long)parms[21]);
 								return;
 							case 7 :
 								stmt.SetParameter(1, (string)parms[0]);
