@@ -114,6 +114,24 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AParentThatOwesTheYearIsValuedAndTheNewParcelGetsItsAreaAndBuilding()
+      {
+         int year = DateTime.Today.Year;
+         TestRoot.Execute("DEFAULT", "UPDATE AlPredio SET PredioStatus = 'A', EjercicioAvaluoActual = @p0, PredioUltimoEjericicioPagado = @p0, PredioUltimoPeriodoPagado = 6 WHERE CveFteMT = 'MTULUM' AND PredioId = 41", year - 1);
+         TestRoot.Execute("DEFAULT", "UPDATE SolicitudDivisionPredios SET CveEjeMT = @p0 WHERE CveFteMT = 'MTULUM' AND SolicitudDivisionPrediosId = 1", year);
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolAltaPredio SET CveEjeMT = @p0 WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 9", year);
+         IGxContext context = new GxContext();
+         context.SessionValues["Guarda SDT Aplicar Solicitud division"] = Check(1, 41, "E");
+         GeneXus.Utils.IGxCollection folios;
+         new aplicarsolicituddivision(context).execute("dividida", out folios);
+         context.CloseConnections();
+
+         Assert.Equal(year + "|200", TestRoot.Scalar("DEFAULT", "SELECT EjercicioAvaluoActual || '|' || CAST(PredioTotalTerreno AS INTEGER) FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
+         // The new parcel (folio 43) has the area and the building of registration request 9.
+         Assert.Equal("300|80", TestRoot.Scalar("DEFAULT", "SELECT CAST(PredioTotalTerreno AS INTEGER) || '|' || (SELECT CAST(SUM(PredioConstruccionAreaMts) AS INTEGER) FROM AL23PredioConstruccion WHERE CveFteMT = 'MTULUM' AND PredioId = 43) FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 43"));
+      }
+
+      [Fact]
       public void WrongAreasOrAStatusOtherThanSentHandNothingOn()
       {
          Assert.Equal("", Check(2, 42, "E"));
