@@ -293,11 +293,11 @@ namespace GeneXus.Http
       protected void SendServerCommands() { }
 
       /// <summary>Reads a structured value posted back in a hidden field (its XML in base64, as the page
-      /// wrote it, or the XML itself) into the SDT; an empty value leaves the SDT as it is.</summary>
+      /// wrote it, or the XML itself) into the SDT or collection (whose items it replaces); an empty
+      /// value leaves it as it is.</summary>
       protected void ajax_req_read_hidden_sdt(string value, object structured)
       {
-         var sdt = structured as GxUserType;
-         if (string.IsNullOrEmpty(value) || sdt == null)
+         if (string.IsNullOrEmpty(value) || !(structured is GxUserType || structured is IGxCollection))
             return;
          string xml = value;
          if (!value.TrimStart().StartsWith("<"))
@@ -311,7 +311,10 @@ namespace GeneXus.Http
                return;
             }
          }
-         sdt.FromXml(xml, "");
+         if (structured is GxUserType sdt)
+            sdt.FromXml(xml, "");
+         else
+            ((IGxCollection)structured).FromXml(xml, "");
       }
 
       /// <summary>The state that the page script keeps: none without it.</summary>

@@ -38,13 +38,14 @@ namespace GeneXus.Http
       internal GeneXus.Application.IGxContext Owner { get; set; }
 
       /// <summary>
-      /// A structured value (an SDT) that a full page keeps in a hidden field: written there as its XML
-      /// in base64 (a posted field that holds markup is refused by the request validation), so that a
-      /// post brings it back (read with the handler's ajax_req_read_hidden_sdt).
+      /// A structured value (an SDT, or a collection of them) that a full page keeps in a hidden field:
+      /// written there as its XML in base64 (a posted field that holds markup is refused by the request
+      /// validation), so that a post brings it back (read with the handler's ajax_req_read_hidden_sdt).
       /// </summary>
       public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
       {
-         string value = sdt is GxUserType u ? System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(u.ToXml(false, "", ""))) : (sdt?.ToString() ?? "");
+         string xml = sdt is GxUserType u ? u.ToXml(false, "", "") : sdt is IGxCollection c ? c.ToXml(false, "Collection", "") : null;
+         string value = xml != null ? System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(xml)) : (sdt?.ToString() ?? "");
          attributes[name] = value;
          if (Owner != null)
             GxWebStd.gx_hidden_field(Owner, name, value);
