@@ -24,7 +24,10 @@ namespace GeneXus.WebControls
          items.Add(new KeyValuePair<string, string>(value, text));
       }
 
-      public void removeAllItems() { items.Clear(); }
+      public void removeAllItems() { items.Clear(); Emptied = true; }
+
+      /// <summary>Whether this request's code emptied the list (then it is drawn as the code left it).</summary>
+      internal bool Emptied { get; private set; }
       public override string getItemValue(int i) { return items[i - 1].Key; }
       public override string getItemText(int i) { return items[i - 1].Value; }
 

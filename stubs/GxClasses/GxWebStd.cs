@@ -126,6 +126,7 @@ namespace GeneXus.Http
 
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string id, string value, params object[] rest)
       {
+         KeepItems(context, combo, id);
          if (!On(Arg(rest, 6)))
          {
             gx_hidden_field(context, id, value);
@@ -141,6 +142,30 @@ namespace GeneXus.Http
          context.WriteHtmlText("</select>");
          if (!enabled)
             gx_hidden_field(context, id, value);
+      }
+
+      /// <summary>What a browser's page does with a list that an earlier event filled: it keeps its items
+      /// for the events after. The page drawn carries the items in a hidden field (id + "_Items", each
+      /// value=text escaped, joined by '&amp;'); a list that this request's code neither filled nor
+      /// emptied takes those the form posted back.</summary>
+      static void KeepItems(IGxContext context, GXCombobox combo, string id)
+      {
+         if (combo.ItemCount == 0 && !combo.Emptied)
+         {
+            string posted = context.HttpContext?.Request.Unvalidated.Form[id + "_Items"];
+            if (!string.IsNullOrEmpty(posted))
+               foreach (string item in posted.Split('&'))
+               {
+                  string[] vt = item.Split(new[] { '=' }, 2);
+                  combo.addItem(Uri.UnescapeDataString(vt[0]), vt.Length > 1 ? Uri.UnescapeDataString(vt[1]) : "", 0);
+               }
+         }
+         if (combo.ItemCount == 0)
+            return;
+         var items = new System.Text.StringBuilder();
+         for (int i = 1; i <= combo.ItemCount; i++)
+            items.Append(i > 1 ? "&" : "").Append(Uri.EscapeDataString(combo.getItemValue(i))).Append('=').Append(Uri.EscapeDataString(combo.getItemText(i)));
+         gx_hidden_field(context, id + "_Items", items.ToString());
       }
 
       /// <summary>A radio group: one radio input per item of the control, the one of the value checked
