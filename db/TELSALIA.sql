@@ -260,7 +260,7 @@ CREATE TABLE TLSOLICITUD (
    SolicitudIP TEXT,
    SolicitudCantidad REAL,
    SolicitudArticulo TEXT,
-   PRIMARY KEY (CveFteMT, SolicitudId)
+   PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId)
 );
 
 -- Income-source lines of a request (pase de caja): their fixed amounts add up to what it charges
