@@ -145,6 +145,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheSlipIsPrintedFromThePageThatCalculatingDrew()
+      {
+         // The key's validation finds the first period owed in status 'S'; the calculation charges 'A'.
+         TestRoot.Execute("DEFAULT", "UPDATE PredioEdoCuenta SET PredioEdoCuentaEstatus = 'A' WHERE PredioEdoCuentaPeriodo = 6");
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EVCLAVECATASTRAL.ISVALID.", "vCLAVECATASTRAL", Key);
+         html = TestRoot.Submit(Page, "", html, "E'OBTENERDATOS'.", "vEJERCICIOFINAL", "2025", "vBIMFINAL", " 6");
+
+         TestRoot.Submit(Page, "", html, "E'PASECAJA'.");
+
+         Assert.Equal("TALLAREN|1|77|2025-5|2025-6|100.00|NVO", Slips());
+      }
+
+      [Fact]
       public void TheCounterPaysThroughThePdfPageOnlyFromItsSeventhTime()
       {
          Run("EVCONTADOR.ISVALID.", "2025", "6", "200.00", "vCONTADOR", "5");
