@@ -533,16 +533,16 @@ new Object[] {
                
                }
                ,new Object[] {
-               
+               P00CL41_A254PredioCveCatastral
                }
                ,new Object[] {
-               P00CL41_A254PredioCveCatastral
+               P00CL42_A520SolicitudAvaluoCoeficienteUbicacionHabitacional
                }
                ,new Object[] {
                P00CL43_A1CveFteMT, P00CL43_A529SolicitudAvaluoId, P00CL43_A548SolicitudAvaluoConstruccionTipoInmuebleId, P00CL43_A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId, P00CL43_A552SolicitudAvaluoConstruccionArea
                }
                ,new Object[] {
-               P00CL42_A520SolicitudAvaluoCoeficienteUbicacionHabitacional
+               P00CL44_A3083SolicitudAvaluoTipoTasaTerr
                }
             }
          );
