@@ -594,3 +594,10 @@ CREATE TABLE TRACATPREDIOSDIVISIONCONSTRUCCIONES (
    TraCatPreDivClaseCons TEXT,
    PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId, TraCatPreDivConsId)
 );
+
+-- D1 251's cancel of a division request (cancelarsolicituddivision, mode S): the remarks it saves
+-- in this store against the request id.
+CREATE TABLE SolicitudDivisionPredios (
+   SolicitudDivisionPrediosId INTEGER NOT NULL PRIMARY KEY,
+   SolicitudDivisionPrediosObservaciones TEXT
+);

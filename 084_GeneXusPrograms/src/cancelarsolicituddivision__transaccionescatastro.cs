@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@SolicitudDivisionPrediosId",SqlDbType.Int,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("cancelarsolicituddivision__transaccionescatastro_0", "UPDATE [SolicitudDivisionPredios] SET [Observaciones]=@Observaciones  WHERE [SolicitudDivisionPrediosId] = @SolicitudDivisionPrediosId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmcancelarsolicituddivision__transaccionescatastro_0)
+					new CursorDef("cancelarsolicituddivision__transaccionescatastro_0", "UPDATE [SolicitudDivisionPredios] SET [SolicitudDivisionPrediosObservaciones]=@Observaciones  WHERE [SolicitudDivisionPrediosId] = @SolicitudDivisionPrediosId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,prmcancelarsolicituddivision__transaccionescatastro_0)
 				};
 			}
 		}
