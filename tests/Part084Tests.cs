@@ -192,6 +192,52 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARegistrationRequestOfLastYearIsRevaluedForEachYearAndKeepsItsProperty()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MTULUM', 2024, 'ALTEP', 'ACTSISMSOL', '', 0, 'S')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT, SolAltaPredioArea) VALUES ('MTULUM', 61, '0102-003-0061', '2025-03-01 00:00:00', 'E', @p0, 300)", DateTime.Today.Year - 1);
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23CoeficienteZona (CveFteMT, CveEjeMT, CoeficienteZonaId, CoeficienteZona) VALUES ('MTULUM', @p0, 0, 1.5)", DateTime.Today.Year);
+         GeneXus.Utils.IGxCollection folios;
+
+         new aplicarsolaltapredioatributosusuario(WithList("SDT Autorizar SolAltaPredio Atributo", "SolAltaPredioId", 61)).execute("alta revisada", out folios);
+
+         Assert.Equal("A", Q("SELECT SolAltaPredioStatus FROM AL23SolAltaPredio WHERE SolAltaPredioId = 61"));
+         Assert.Equal(1L, Q("SELECT COUNT(*) FROM AlPredio WHERE PredioCveCatastral = '0102-003-0061'"));
+         Assert.Equal(3L, Q("SELECT COUNT(*) FROM AL23SolicitudAvaluo WHERE PredioId = (SELECT PredioId FROM AlPredio WHERE PredioCveCatastral = '0102-003-0061')"));
+      }
+
+      [Fact]
+      public void AMassValuationApplyReplacesThePropertysBuildingsAndKeepsTheProperty()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoStatus, SolicitudAvaluoAltaFecha, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoArea, SolicitudAvaluoSolVigente) VALUES ('MTULUM', 7, 41, 'E', '2024-02-20 00:00:00', 2024, 300, 'S'), ('MTULUM', 8, 41, 'E', '2024-03-01 00:00:00', 2024, 300, '')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudAvaluoConstruccion (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId, SolicitudAvaluoConstruccionTipoInmuebleId, SolicitudAvaluoConstruccionArea) VALUES ('MTULUM', 8, 1, 4, 72)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, TipoInmuebleId, PredioConstruccionAreaMts) VALUES ('MTULUM', 41, 1, 3, 50)");
+         int right, wrong;
+
+         IGxContext context = NewContext();
+         context.SessionValues["Guarda SDT Aplica SolAvaluo"] = "<List xmlns=\"Galvelix_23\"><Item><CveFteMT>MTULUM</CveFteMT><PredioId>41</PredioId><PredioUltimoEjericicioPagado>2023</PredioUltimoEjericicioPagado><PredioUltimoPeriodoPagado>6</PredioUltimoPeriodoPagado>"
+            + "<SolicitudAvaluoAltaFecha>2024-03-01</SolicitudAvaluoAltaFecha><SolicitudAvaluoEjercicioAvaluoActual>2024</SolicitudAvaluoEjercicioAvaluoActual><SolicitudAvaluoId>8</SolicitudAvaluoId><SolicitudAvaluoStatus>E</SolicitudAvaluoStatus></Item></List>";
+
+         new aplicacionmasivasolavaluo(context).execute("valuacion", out right, out wrong);
+
+         Assert.Equal("1|0", right + "|" + wrong);
+         Assert.Equal("A", Q("SELECT PredioStatus FROM AlPredio WHERE PredioId = 41"));
+         Assert.Equal("4|72.0", Q("SELECT group_concat(TipoInmuebleId || '|' || PredioConstruccionAreaMts) FROM AL23PredioConstruccion WHERE PredioId = 41"));
+      }
+
+      [Fact]
+      public void CancellingADivisionRequestWithTheSolidarityListCancelsIt()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MTULUM', 2024, 'ALTEP', 'ACTSISMSOL', '', 0, 'S')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, PredioPrincipalDivisionId, SolicitudDivisionPrediosStatus, SolicitudDivisionPrediosFechaCreacion) VALUES ('MTULUM', 9, 41, 'E', '2024-03-01 00:00:00')");
+
+         new cancelarsolicituddivision(WithList("Guarda SDT Cancelar Solicitud division", "SolicitudDivisionPrediosId", 9)).execute("no procede");
+
+         Assert.Equal("C", Q("SELECT SolicitudDivisionPrediosStatus FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 9"));
+         Assert.Equal("SDP|9|C|no procede", Q("SELECT SolicitudTipoSolicitud || '|' || SolicitudNumeroSol || '|' || SolicitudEstadoSolicitud || '|' || SolicitudGalvelixObservaciones FROM AL23Solicitud WHERE PredioId = 41"));
+      }
+
+      [Fact]
       public void AuthorizingSentRegistrationRequestsAppliesThem()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT) VALUES ('MTULUM', 51, '0102-003-0051', '2026-03-01 00:00:00', 'E', @p0), ('MTULUM', 52, '0102-003-0052', '2026-03-01 00:00:00', 'E', @p0)", DateTime.Today.Year);
