@@ -156,5 +156,16 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("No se pudo agregar el registro.", Text(html));
       }
+
+      [Fact]
+      public void APropertyWithAValuationRequestIsNotDeleted()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudAvaluo (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoStatus) VALUES ('MTULUM', 12, 7, 'A')");
+
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,7", TestRoot.Request(Page, "DLT,MTULUM,7"), "W0001EENTER.");
+
+         Assert.Contains("No se puede eliminar: el registro tiene Solicitud Avaluo asociados.", Text(html));
+         Assert.Equal(1L, Db("SELECT COUNT(*) FROM Predio WHERE PredioId = 7"));
+      }
    }
 }

@@ -2315,119 +2315,119 @@ namespace GeneXus.Programs {
                return;
             case 69 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((long[]) buf[1])[0] = rslt.getLong(2) ;
                return;
             case 70 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((long[]) buf[1])[0] = rslt.getLong(2) ;
                return;
             case 71 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 72 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((short[]) buf[1])[0] = rslt.getShort(2) ;
-               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
                return;
             case 73 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((long[]) buf[1])[0] = rslt.getLong(2) ;
                ((bool[]) buf[2])[0] = rslt.wasNull(2);
-               ((string[]) buf[3])[0] = rslt.getVarchar(3) ;
-               ((string[]) buf[4])[0] = rslt.getVarchar(4) ;
+               ((short[]) buf[3])[0] = rslt.getShort(3) ;
+               ((short[]) buf[4])[0] = rslt.getShort(4) ;
                return;
             case 74 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
-               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               ((short[]) buf[1])[0] = rslt.getShort(2) ;
+               ((int[]) buf[2])[0] = rslt.getInt(3) ;
                return;
             case 75 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((long[]) buf[1])[0] = rslt.getLong(2) ;
                ((bool[]) buf[2])[0] = rslt.wasNull(2);
-               ((string[]) buf[3])[0] = rslt.getVarchar(3) ;
+               ((int[]) buf[3])[0] = rslt.getInt(3) ;
                return;
             case 76 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 77 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((long[]) buf[1])[0] = rslt.getLong(2) ;
                ((bool[]) buf[2])[0] = rslt.wasNull(2);
                ((string[]) buf[3])[0] = rslt.getVarchar(3) ;
-               ((string[]) buf[4])[0] = rslt.getVarchar(4) ;
-               ((string[]) buf[5])[0] = rslt.getVarchar(5) ;
+               ((int[]) buf[4])[0] = rslt.getInt(4) ;
+               ((int[]) buf[5])[0] = rslt.getInt(5) ;
                return;
             case 78 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 79 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 80 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 81 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 82 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 83 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 84 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 85 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((long[]) buf[1])[0] = rslt.getLong(2) ;
                ((bool[]) buf[2])[0] = rslt.wasNull(2);
-               ((string[]) buf[3])[0] = rslt.getVarchar(3) ;
+               ((long[]) buf[3])[0] = rslt.getLong(3) ;
                return;
             case 86 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 87 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 88 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 89 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
-               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
+               ((long[]) buf[2])[0] = rslt.getLong(3) ;
                return;
             case 90 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 91 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 92 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+               ((int[]) buf[1])[0] = rslt.getInt(2) ;
                return;
             case 93 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((long[]) buf[1])[0] = rslt.getLong(2) ;
                ((bool[]) buf[2])[0] = rslt.wasNull(2);
-               ((string[]) buf[3])[0] = rslt.getVarchar(3) ;
+               ((int[]) buf[3])[0] = rslt.getInt(3) ;
                return;
             case 94 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
