@@ -158,5 +158,21 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("CALLE 8|0|0|0", TestRoot.Scalar("DEFAULT", "SELECT (SELECT SolAltaPredioCalle FROM AL23SolAltaPredio WHERE SolAltaPredioId = 6) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioColindancias) || '|' || "
             + "(SELECT COUNT(*) FROM AL23SolAltaPredioServicios) || '|' || (SELECT COUNT(*) FROM AL23SolAltaPredioConstruccion)"));
       }
+
+      [Fact]
+      public void AServiceIsAddedToARequestWithAServiceAndAPricedBuilding()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlEstadoFisico (CveFteMT, EstadoFisicoId, EstadoFisicoNombre) VALUES ('MTULUM', 2, 'CONSTRUIDO')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MTULUM', 1, 'AGUA', 0.95, 'S'), ('MTULUM', 2, 'DRENAJE', 0.9, 'S')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MTULUM', 5, 1)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23ValoresTiposContruccion (CveFteMT, CveEjeMT, TipoInmuebleId, EstructuraEdoConservacionId, TiposContruccionValor, ValoresTiposTasaTerreno) VALUES ('MTULUM', 2024, 1, 'B', 1500, 1.2)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, SolAltaPredioConstruccionArea, EstructuraEdoConservacionId, TipoInmuebleId, CveEjeMT) VALUES ('MTULUM', 5, 1, 72, 'B', 1, 2024)");
+         string form = TestRoot.Request(Page, "UPD,MTULUM,5");
+
+         TestRoot.Submit(Page, "UPD,MTULUM,5", form, "W0001EENTER.", "W0001nRC_Gridservicios", "2", "W0001nIsMod_98_0002", "1", "W0001SERVICIOSPREDIOSID_0002", "2");
+
+         Assert.Contains("value=\"0.95\"", form);
+         Assert.Equal("1,2", TestRoot.Scalar("DEFAULT", "SELECT group_concat(ServiciosPrediosId) FROM (SELECT ServiciosPrediosId FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 5 ORDER BY 1)"));
+      }
    }
 }

@@ -988,11 +988,11 @@ namespace GeneXus.Programs {
                 ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
                 return;
              case 6 :
-                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+                ((int[]) buf[0])[0] = rslt.getInt(1) ;
                 return;
              case 7 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
                 ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                 return;
              case 8 :
@@ -1526,21 +1526,21 @@ namespace GeneXus.Programs {
                 return;
              case 81 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(2) ;
-                ((string[]) buf[1])[0] = rslt.getVarchar(3) ;
+                ((decimal[]) buf[1])[0] = rslt.getDecimal(3) ;
                 ((string[]) buf[2])[0] = rslt.getVarchar(4) ;
                 return;
              case 82 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
                 ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                 return;
              case 86 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-                ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                ((decimal[]) buf[1])[0] = rslt.getDecimal(2) ;
                 ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                 return;
              case 87 :
-                ((string[]) buf[0])[0] = rslt.getVarchar(3) ;
+                ((int[]) buf[0])[0] = rslt.getInt(3) ;
                 return;
              case 88 :
                 ((string[]) buf[0])[0] = rslt.getVarchar(5) ;
@@ -1591,7 +1591,7 @@ namespace GeneXus.Programs {
                 ((decimal[]) buf[4])[0] = rslt.getDecimal(6) ;
                 return;
              case 102 :
-                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+                ((decimal[]) buf[0])[0] = rslt.getDecimal(1) ;
                 return;
        }
     }
