@@ -113,5 +113,18 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("", serie);
          Assert.Equal(0L, folio);
       }
+
+      [Fact]
+      public void TheCashierRequestBooksThePeriodsToTheWasteSourceOfTheYear()
+      {
+         WasteAccount();
+         TestRoot.Execute("TELSALIA", "INSERT INTO FteIngresoPredial (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId, FteIngresoPredialRecoleccionBasuraId) VALUES ('MTULUM', CAST(strftime('%Y', 'now') AS INTEGER), 'CCVP', '0', -1, 70)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SPagoPredialPaseBasura (CveFteMT, SPagoPredialPaseBasuraId, PredioId, CvePersona, SPagoPredialPaseBasuraIniEjercicio, SPagoPredialPaseBasuraIniPeriodo, SPagoPredialPaseBasuraFinEjercicio, SPagoPredialPaseBasuraFinPeriodo) "
+            + "VALUES ('MTULUM', 31, 501, 40, 2026, 1, 2026, 2)");
+
+         new pguardasolicitudtlaniapagopredialbasurapase().execute("MTULUM", 31, 5, 9);
+
+         Assert.Equal("70,70", TestRoot.Scalar("TELSALIA", "SELECT group_concat(SolicitudDetalleFteIngId) FROM (SELECT * FROM TLSOLICITUDFUENTESINGRESO WHERE SolicitudId = 31 ORDER BY SolicitudDetalleId)"));
+      }
    }
 }

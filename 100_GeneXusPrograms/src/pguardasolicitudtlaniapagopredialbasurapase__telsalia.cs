@@ -150,20 +150,19 @@ namespace GeneXus.Programs {
                case 6 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
-                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
-                  ((string[]) buf[3])[0] = rslt.getVarchar(3);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(4);
-                  ((short[]) buf[5])[0] = rslt.getShort(5);
-                  ((long[]) buf[6])[0] = rslt.getLong(6);
-                  ((bool[]) buf[7])[0] = rslt.wasNull(6);
-                  ((long[]) buf[8])[0] = rslt.getLong(7);
-                  ((bool[]) buf[9])[0] = rslt.wasNull(7);
-                  ((long[]) buf[10])[0] = rslt.getLong(8);
-                  ((bool[]) buf[11])[0] = rslt.wasNull(8);
-                  ((long[]) buf[12])[0] = rslt.getLong(9);
-                  ((long[]) buf[13])[0] = rslt.getLong(10);
-                  ((long[]) buf[14])[0] = rslt.getLong(11);
-                  ((long[]) buf[15])[0] = rslt.getLong(12);
+                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4);
+                  ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((long[]) buf[5])[0] = rslt.getLong(6);
+                  ((bool[]) buf[6])[0] = rslt.wasNull(6);
+                  ((long[]) buf[7])[0] = rslt.getLong(7);
+                  ((bool[]) buf[8])[0] = rslt.wasNull(7);
+                  ((long[]) buf[9])[0] = rslt.getLong(8);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(8);
+                  ((long[]) buf[11])[0] = rslt.getLong(9);
+                  ((long[]) buf[12])[0] = rslt.getLong(10);
+                  ((long[]) buf[13])[0] = rslt.getLong(11);
+                  ((long[]) buf[14])[0] = rslt.getLong(12);
                   return;
          }
       }
