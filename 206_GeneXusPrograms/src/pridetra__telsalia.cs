@@ -393,16 +393,6 @@ namespace GeneXus.Programs {
                ((int[]) buf[1])[0] = rslt.getInt(2) ;
                ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
                return;
-            case 26 :
-               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((int[]) buf[1])[0] = rslt.getInt(2) ;
-               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
-               return;
-            case 32 :
-               ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
-               ((int[]) buf[1])[0] = rslt.getInt(2) ;
-               ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
-               return;
             case 33 :
                ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                ((bool[]) buf[1])[0] = rslt.wasNull(1);
