@@ -87,5 +87,16 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Campo Tipo solicitud fuera de rango", html);
          Assert.Equal(1L, Count());
       }
+
+      [Fact]
+      public void TheTypeListOffersTheTypesTheCheckAccepts()
+      {
+         string list = System.Text.RegularExpressions.Regex.Match(TestRoot.Request(Page, "INS,MTULUM,501,0"), "<select name=\"SOLICITUDTIPOSOLICITUD\".*?</select>").Value;
+         string codes = "";
+         foreach (System.Text.RegularExpressions.Match option in System.Text.RegularExpressions.Regex.Matches(list, "<option value=\"([^\"]*)\""))
+            codes += option.Groups[1].Value + " ";
+
+         Assert.Equal("SAP SMG SMD SA SBP SFP BPF SMP ", codes);
+      }
    }
 }

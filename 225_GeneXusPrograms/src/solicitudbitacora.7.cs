@@ -48,6 +48,7 @@ namespace GeneXus.Programs {
          initialize_properties( ) ;
          cmbSolicitudTipoSolicitud.Name = "SOLICITUDTIPOSOLICITUD";
          cmbSolicitudTipoSolicitud.WebTags = "";
+         // The eight types of 027's list that the check of the screen accepts.
          cmbSolicitudTipoSolicitud.addItem("SAP", "Solicitud Alta Predio", 0);
          cmbSolicitudTipoSolicitud.addItem("SMG", "Solicitud Modificación Datos", 0);
          cmbSolicitudTipoSolicitud.addItem("SMD", "Solicitud Modificacion Dirección", 0);
@@ -56,12 +57,6 @@ namespace GeneXus.Programs {
          cmbSolicitudTipoSolicitud.addItem("SFP", "Solicitud Fusion Predios", 0);
          cmbSolicitudTipoSolicitud.addItem("BPF", "Baja Por Fusion", 0);
          cmbSolicitudTipoSolicitud.addItem("SMP", "Solicitud Modificacion Propietario", 0);
-         cmbSolicitudTipoSolicitud.addItem("SDP", "Solicitud Division Predios", 0);
-         cmbSolicitudTipoSolicitud.addItem("SRP", "Solicitud Restablecer Predios", 0);
-         cmbSolicitudTipoSolicitud.addItem("SPE", "Solicitud Mod. Prop. Express", 0);
-         cmbSolicitudTipoSolicitud.addItem("SCP", "Solicitud Mod. Pago", 0);
-         cmbSolicitudTipoSolicitud.addItem("SDE", "Solicitud Datos Escriturales", 0);
-         cmbSolicitudTipoSolicitud.addItem("BDP", "Bloqueo / Desbloqueo de Predio", 0);
          if ( cmbSolicitudTipoSolicitud.ItemCount > 0 && String.IsNullOrEmpty(StringUtil.RTrim( A875SolicitudTipoSolicitud)) )
          {
             A875SolicitudTipoSolicitud = cmbSolicitudTipoSolicitud.getItemValue(1);
