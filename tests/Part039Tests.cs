@@ -321,5 +321,26 @@ namespace GeneXus.Programs.Tests
          Assert.DoesNotContain("Fault", answer);
          Assert.Equal("CALLE 9", Row("SELECT SolAltaPredioCalle FROM AL23SolAltaPredio WHERE CveFteMT = 'MTULUM' AND SolAltaPredioId = 7"));
       }
+
+      [Fact]
+      public void ASoapCallLoadsARequestWithItsServicesAndSavesItWithOneMore()
+      {
+         StoredRequest();
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito) VALUES ('MTULUM', 1, 'AGUA', 0.1), ('MTULUM', 2, 'LUZ', 0.2), ('MTULUM', 3, 'DRENAJE', 0.3)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioServicios (CveFteMT, SolAltaPredioId, ServiciosPrediosId) VALUES ('MTULUM', 7, 1), ('MTULUM', 7, 2)");
+         HttpContext.Current = null;
+         TestRoot.Cookies = "MT_User=CATASTRO1; MT_Fuente=MTULUM; MT_Ejercicio=2024; MT_Entidad=23; MT_Fecha=15%2F03%2F2024";
+         const string Envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP-ENV:Envelope xmlns:SOAP-ENV=\"http://schemas.xmlsoap.org/soap/envelope/\"><SOAP-ENV:Body>{0}</SOAP-ENV:Body></SOAP-ENV:Envelope>";
+         string loaded = TestRoot.PostXml("cylalin_bc.aspx", string.Format(Envelope, "<CylaLin_BCBC.LoadKeySvc xmlns=\"Galvelix_23\"><Cveftemt>MTULUM</Cveftemt><Solaltapredioid>7</Solaltapredioid></CylaLin_BCBC.LoadKeySvc>"));
+         Assert.Contains("<ServiciosDescripcion>AGUA</ServiciosDescripcion>", loaded);
+         Assert.Contains("<ServiciosDescripcion>LUZ</ServiciosDescripcion>", loaded);
+         string record = System.Text.RegularExpressions.Regex.Match(loaded, "<bcCylaLin[ >].*</bcCylaLin>", System.Text.RegularExpressions.RegexOptions.Singleline).Value;
+
+         string answer = TestRoot.PostXml("cylalin_bc.aspx", string.Format(Envelope, "<CylaLin_BCBC.SaveSvc xmlns=\"Galvelix_23\">"
+            + record.Replace("</Servicios></Servicios>", "</Servicios><Servicios><Mode>INS</Mode><ServiciosPrediosId>3</ServiciosPrediosId><Modified>1</Modified></Servicios></Servicios>") + "</CylaLin_BCBC.SaveSvc>"));
+
+         Assert.DoesNotContain("Fault", answer);
+         Assert.Equal("1,2,3", Row("SELECT GROUP_CONCAT(ServiciosPrediosId) FROM (SELECT ServiciosPrediosId FROM AL23SolAltaPredioServicios WHERE SolAltaPredioId = 7 ORDER BY 1)"));
+      }
    }
 }
