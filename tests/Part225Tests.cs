@@ -87,5 +87,20 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("Campo Tipo solicitud fuera de rango", html);
          Assert.Equal(1L, Count());
       }
+
+      // Issue 41, point 1: a confirmed update or delete returns to the caller, with no false message.
+      [Fact]
+      public void AConfirmedUpdateGoesBackToTheReferrerAndADeleteDrawsNoError()
+      {
+         string form = TestRoot.Request(Page, "UPD,MTULUM,501,7");
+         TestRoot.Referer = "http://localhost/wwsolicitud.aspx";
+         string html = TestRoot.Submit(Page, "UPD,MTULUM,501,7", form, "EENTER.", "SOLICITUDESTADOSOLICITUD", "A");
+         Assert.Contains("Object moved to <a href=\"http://localhost/wwsolicitud.aspx\">", html);
+         Assert.Equal("A", TestRoot.Scalar("DEFAULT", "SELECT SolicitudEstadoSolicitud FROM AL23Solicitud WHERE SolicitudId = 7"));
+
+         html = TestRoot.Submit(Page, "DLT,MTULUM,501,7", TestRoot.Request(Page, "DLT,MTULUM,501,7"), "EENTER.");
+         Assert.DoesNotContain("No se pudo agregar el registro.", html);
+         Assert.Equal(0L, Count());
+      }
    }
 }

@@ -125,5 +125,18 @@ namespace GeneXus.Programs.Tests
          Assert.DoesNotContain("101", found);
          Assert.Contains("new Array( new Array(),101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_15,99"));
       }
+
+      // Issue 41, point 1: a confirmed update or delete returns to the caller, with no false message.
+      [Fact]
+      public void AConfirmedUpdateOrDeleteDrawsNoError()
+      {
+         string html = TestRoot.Submit(Page, "UPD,7,1", TestRoot.Request(Page, "UPD,7,1"), "EENTER.", "TRACATPREDIOSDIVCALLEPREDIO", "CALLE 22");
+         Assert.DoesNotContain("No se pudo agregar el registro.", html);
+         Assert.Equal("CALLE 22", TestRoot.Scalar(Store, "SELECT TraCatPrediosDivCallePredio FROM TRACATPREDIOSDIVISION WHERE TraPredioId = 7 AND TraCatPrediosDivisionId = 1"));
+
+         html = TestRoot.Submit(Page, "DLT,7,1", TestRoot.Request(Page, "DLT,7,1"), "EENTER.");
+         Assert.DoesNotContain("No se pudo agregar el registro.", html);
+         Assert.Equal(0L, Count("TRACATPREDIOSDIVISION", 1));
+      }
    }
 }

@@ -86,6 +86,9 @@ namespace GeneXus.Programs.Tests
       /// the sign-in leaves); none when empty.</summary>
       public static string Cookies = "";
 
+      /// <summary>The page that the next Request comes from (its Referer header), for that request only.</summary>
+      public static string Referer;
+
       /// <summary>The web sessions of the requests that carry a session cookie, by that cookie.</summary>
       static readonly System.Collections.Generic.Dictionary<string, System.Web.SessionState.SessionStateItemCollection> Sessions =
          new System.Collections.Generic.Dictionary<string, System.Web.SessionState.SessionStateItemCollection>();
@@ -202,11 +205,13 @@ namespace GeneXus.Programs.Tests
          readonly byte[] body;
          readonly TextWriter output;
          readonly string cookies;
+         readonly string referer = Referer;
          readonly string contentType = "application/x-www-form-urlencoded";
 
          public WorkerRequest(string page, string query, NameValueCollection form, TextWriter output, string cookies = null)
          {
             this.page = page; this.query = query; this.output = output; this.cookies = cookies;
+            Referer = null;
             if (rawXml != null)
             {
                body = Encoding.UTF8.GetBytes(rawXml);
@@ -255,6 +260,7 @@ namespace GeneXus.Programs.Tests
          public override string GetKnownRequestHeader(int index)
          {
             if (index == HeaderCookie) return cookies;
+            if (index == HeaderReferer) return referer;
             if (body == null) return index == HeaderHost ? "localhost" : null;
             switch (index)
             {

@@ -1,7 +1,9 @@
 // Stand-in for the runtime: the base of the components (record screens and panels). At its own URL
 // /name.aspx?parms a component is answered through its component members, as the page (no prefix);
 // one that refuses to be the page (it marks the answer 404) is held as a host page holds it, with
-// the prefix W0001. Inside a page it is drawn with a prefix for its controls.
+// the prefix W0001. One that returns to its caller (after a confirmed update or delete) has not
+// refused: the browser goes back to the referrer where that is another page, else nothing more is
+// drawn. Inside a page it is drawn with a prefix for its controls.
 using GeneXus.Application;
 
 namespace GeneXus.Http
@@ -60,13 +62,8 @@ namespace GeneXus.Http
          ComponentInit();
          componentprepare(parms.ToArray());
          componentstart();
-         // An event that sends the browser elsewhere (a link or a message window) is answered with
-         // the redirect, not with a page.
-         if (!string.IsNullOrEmpty(context.wjLoc))
-         {
-            context.Redirect(context.wjLoc);
+         if (Leaves())
             return;
-         }
          context.BeginCapture();
          string html;
          try
@@ -85,6 +82,21 @@ namespace GeneXus.Http
             return;
          }
          context.WriteHtmlText(PlaceParametersInForm(html));
+      }
+
+      /// <summary>An event that sends the browser elsewhere (a link or a message window) is answered with
+      /// the redirect, not with a page; a return to the caller (nUserReturn), with a redirect to the page
+      /// the browser came from (the referrer) where that is another page, else with nothing more.</summary>
+      bool Leaves()
+      {
+         System.Uri back = context.HttpContext.Request.UrlReferrer;
+         if (!string.IsNullOrEmpty(context.wjLoc))
+            context.Redirect(context.wjLoc);
+         else if (context.nUserReturn != 1)
+            return false;
+         else if (back != null && !string.Equals(back.AbsolutePath, context.HttpContext.Request.Url.AbsolutePath, System.StringComparison.OrdinalIgnoreCase))
+            context.Redirect(back.AbsoluteUri);
+         return true;
       }
 
       /// <summary>A URL parameter as componentprepare takes it: a date written as a link writes one
@@ -134,11 +146,8 @@ namespace GeneXus.Http
             componentprocess(OwnPrefix, "", evt.Substring(OwnPrefix.Length));
          else
             componentstart();
-         if (!string.IsNullOrEmpty(context.wjLoc))
-         {
-            context.Redirect(context.wjLoc);
+         if (Leaves())
             return;
-         }
          string self = request.Path.TrimStart('/');
          context.WriteHtmlText("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"/><title>" + System.Web.HttpUtility.HtmlEncode(System.IO.Path.GetFileNameWithoutExtension(self)) + "</title></head>\n<body class=\"Form\">\n");
          context.WriteHtmlText("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + System.Web.HttpUtility.HtmlAttributeEncode(self + (query.Length > 0 ? "?" + query : "")) + "\" class=\"Form\" enctype=\"multipart/form-data\">\n");
