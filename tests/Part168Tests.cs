@@ -110,6 +110,41 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("7:4,8:9", Uses());
       }
 
+      static string InsertAsDrawn()
+      {
+         return TestRoot.Submit(Page, "INS,MTULUM,0", TestRoot.Request(Page, "INS,MTULUM,0"), "W0001EENTER.", "W0001PREDIOID", "501",
+            "W0001SOLICITUDAVALUOEJERCICIOAVALUOACTUAL", "2026", "W0001SOLICITUDAVALUOPOBSECTORID", "01", "W0001SOLICITUDAVALUOPOBSECTORZONAID", "02",
+            "W0001SOLICITUDAVALUOCOEFICIENTEZONAID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEUBICACIONID", "1", "W0001SOLICITUDAVALUOCOEFICIENTEFRENTEID", "1",
+            "W0001SOLICITUDAVALUOCOEFICIENTESUPERFICIEID", "1", "W0001SOLICITUDAVALUOAREA", "200");
+      }
+
+      static object Numbers()
+      {
+         return TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudAvaluoId) FROM (SELECT SolicitudAvaluoId FROM AL23SolicitudAvaluo ORDER BY 1)");
+      }
+
+      [Fact]
+      public void TwoInsertsInARowAsDrawnGetTheNextTwoNumbers()
+      {
+         InsertAsDrawn();
+         InsertAsDrawn();
+
+         Assert.Equal("7,8,9", Numbers());
+      }
+
+      [Fact]
+      public void AnInsertIsCheckedAgainstTheRateOfItsComputedState()
+      {
+         // The only rate is that of the state the form posts (0); the computed state is 1.
+         TestRoot.Execute("DEFAULT", "UPDATE AlTasaImpuestoPredial SET EstadoFisicoId = 0");
+         Assert.Contains("No existe tasa impositiva con la siguiente combinaci&#243;n de llave: Ejercicio: 2026, Tipo de predio: Urbano, Poblaci&#243;n:        1 y Estado f&#237;sico:        1", InsertAsDrawn());
+         Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo"));
+
+         TestRoot.Execute("DEFAULT", "UPDATE AlTasaImpuestoPredial SET EstadoFisicoId = 1");
+         InsertAsDrawn();
+         Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudAvaluo"));
+      }
+
       [Fact]
       public void DeletingARequestDeletesItsUses()
       {

@@ -15388,36 +15388,6 @@ namespace GeneXus.Programs
 				n511SolicitudAvaluoPobSectorZonaDefinicion = T006F20_n511SolicitudAvaluoPobSectorZonaDefinicion[0];
 			}
 			pr_default.close(18);
-			// The tax-rate existence check runs only in insert or update mode and only when
-			// AV11743ACTSISMCOZ is not "S". Its result goes only to AV63ValorTasaEncontrada and
-			// does not block saving here.
-			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( StringUtil.StrCmp(AV11743ACTSISMCOZ, "S") != 0 ) )
-			{
-				GXt_boolean29 = AV63ValorTasaEncontrada;
-				new buscatasaimpuestopredial(context ).execute(  A1CveFteMT, ref  A501SolicitudAvaluoEjercicioAvaluoActual, ref  A574SolicitudAvaluoTipoPredio, ref  A502SolicitudAvaluoCatastroPoblacionId, ref  A575SolicitudAvaluoEstadoFisicoId, out  GXt_boolean29) ;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A1CveFteMT", A1CveFteMT);
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A501SolicitudAvaluoEjercicioAvaluoActual", StringUtil.LTrim( StringUtil.Str( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), 4, 0)));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A574SolicitudAvaluoTipoPredio", A574SolicitudAvaluoTipoPredio);
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A502SolicitudAvaluoCatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0)));
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A575SolicitudAvaluoEstadoFisicoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A575SolicitudAvaluoEstadoFisicoId), 8, 0)));
-				AV63ValorTasaEncontrada = GXt_boolean29;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV63ValorTasaEncontrada", StringUtil.BoolToStr( AV63ValorTasaEncontrada));
-			}
-			else
-			{
-				if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(AV11743ACTSISMCOZ, "S") != 0 ) )
-				{
-					GXt_boolean29 = AV63ValorTasaEncontrada;
-					new buscatasaimpuestopredial(context ).execute(  A1CveFteMT, ref  A501SolicitudAvaluoEjercicioAvaluoActual, ref  A574SolicitudAvaluoTipoPredio, ref  A502SolicitudAvaluoCatastroPoblacionId, ref  A575SolicitudAvaluoEstadoFisicoId, out  GXt_boolean29) ;
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A1CveFteMT", A1CveFteMT);
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A501SolicitudAvaluoEjercicioAvaluoActual", StringUtil.LTrim( StringUtil.Str( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), 4, 0)));
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A574SolicitudAvaluoTipoPredio", A574SolicitudAvaluoTipoPredio);
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A502SolicitudAvaluoCatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0)));
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A575SolicitudAvaluoEstadoFisicoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A575SolicitudAvaluoEstadoFisicoId), 8, 0)));
-					AV63ValorTasaEncontrada = GXt_boolean29;
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV63ValorTasaEncontrada", StringUtil.BoolToStr( AV63ValorTasaEncontrada));
-				}
-			}
 			// The stored calculated cadastral value is the sum of the entered land and
 			// construction amounts, e.g. 80000.00 + 120000.00 = 200000.00. It is separate from
 			// AV12595, which uses the derived values.
@@ -15585,6 +15555,36 @@ namespace GeneXus.Programs
 							}
 						}
 					}
+				}
+			}
+			// The tax-rate existence check runs only in insert or update mode and only when
+			// AV11743ACTSISMCOZ is not "S". Its result goes only to AV63ValorTasaEncontrada and
+			// does not block saving here. It follows the physical state above, one of its keys.
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( StringUtil.StrCmp(AV11743ACTSISMCOZ, "S") != 0 ) )
+			{
+				GXt_boolean29 = AV63ValorTasaEncontrada;
+				new buscatasaimpuestopredial(context ).execute(  A1CveFteMT, ref  A501SolicitudAvaluoEjercicioAvaluoActual, ref  A574SolicitudAvaluoTipoPredio, ref  A502SolicitudAvaluoCatastroPoblacionId, ref  A575SolicitudAvaluoEstadoFisicoId, out  GXt_boolean29) ;
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A1CveFteMT", A1CveFteMT);
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A501SolicitudAvaluoEjercicioAvaluoActual", StringUtil.LTrim( StringUtil.Str( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), 4, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A574SolicitudAvaluoTipoPredio", A574SolicitudAvaluoTipoPredio);
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A502SolicitudAvaluoCatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A575SolicitudAvaluoEstadoFisicoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A575SolicitudAvaluoEstadoFisicoId), 8, 0)));
+				AV63ValorTasaEncontrada = GXt_boolean29;
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV63ValorTasaEncontrada", StringUtil.BoolToStr( AV63ValorTasaEncontrada));
+			}
+			else
+			{
+				if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(AV11743ACTSISMCOZ, "S") != 0 ) )
+				{
+					GXt_boolean29 = AV63ValorTasaEncontrada;
+					new buscatasaimpuestopredial(context ).execute(  A1CveFteMT, ref  A501SolicitudAvaluoEjercicioAvaluoActual, ref  A574SolicitudAvaluoTipoPredio, ref  A502SolicitudAvaluoCatastroPoblacionId, ref  A575SolicitudAvaluoEstadoFisicoId, out  GXt_boolean29) ;
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A1CveFteMT", A1CveFteMT);
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A501SolicitudAvaluoEjercicioAvaluoActual", StringUtil.LTrim( StringUtil.Str( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), 4, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A574SolicitudAvaluoTipoPredio", A574SolicitudAvaluoTipoPredio);
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A502SolicitudAvaluoCatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "A575SolicitudAvaluoEstadoFisicoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A575SolicitudAvaluoEstadoFisicoId), 8, 0)));
+					AV63ValorTasaEncontrada = GXt_boolean29;
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV63ValorTasaEncontrada", StringUtil.BoolToStr( AV63ValorTasaEncontrada));
 				}
 			}
 			/* Using cursor T006F12 */
@@ -16141,6 +16141,13 @@ namespace GeneXus.Programs
             CheckOptimisticConcurrency6F78( ) ;
             if ( AnyError == 0 )
             {
+               // As 023's AfterConfirm1R78, a new request takes the last number of its data source
+               // plus one (41 gives 42).
+               if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+               {
+                  new ultimosolicitudavaluo(context ).execute(  A1CveFteMT, out  GXt_int31) ;
+                  A529SolicitudAvaluoId = (int)(GXt_int31+1);
+               }
                AfterConfirm6F78( ) ;
                if ( (0==AnyError) )
                {
