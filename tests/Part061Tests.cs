@@ -146,7 +146,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral) VALUES ('MCANCUN', 8123, '101-001-0002')");
 
-         Assert.Contains("imprimirhojavaluatoriapredio.aspx?MCANCUN,8123", Button(TestRoot.Request(Page, ""), "E'DOHOJAVALUATORIA'.", "0002"));
+         Assert.Contains("areportehojavaluatoriapredio.aspx?MCANCUN,8123", Button(TestRoot.Request(Page, ""), "E'DOHOJAVALUATORIA'.", "0002"));
       }
 
       [Fact]

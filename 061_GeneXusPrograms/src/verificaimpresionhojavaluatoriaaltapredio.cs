@@ -10,9 +10,9 @@ namespace GeneXus.Programs {
    /// Checks, before the valuation sheet of the request selected in the Cancún list
    /// wwsolaltamimetro is printed (its Hoja Valuatoria button), that the request was applied ("A"):
    /// only then does a property stand under its cadastral key. The property of the request's
-   /// source with that key (P00KV2) is the one whose sheet opens in a window, the report
-   /// imprimirhojavaluatoriapredio with the source and the property's id, as the property list
-   /// (meltanor, 143) prints it. Otherwise the list shows why.
+   /// source with that key (P00KV2) is the one whose sheet the procedure imprimirhojavaluatoriapredio
+   /// opens with the source and the property's id, as the property list (meltanor, 143) prints it.
+   /// Otherwise the list shows why.
    /// </summary>
    public class verificaimpresionhojavaluatoriaaltapredio : GXProcedure
    {
@@ -83,12 +83,7 @@ namespace GeneXus.Programs {
          S111 ();
          if ( AV12ExistePredio )
          {
-            AV13VentanaHoja.Url = "imprimirhojavaluatoriapredio.aspx?" + GXUtil.UrlEncode(StringUtil.RTrim(AV8CveFteMT)) + "," + GXUtil.UrlEncode(StringUtil.LTrimStr( (decimal)(AV11PredioId), 16, 0));
-            AV13VentanaHoja.SetReturnParms(new Object[] {});
-            AV13VentanaHoja.Position = 0;
-            AV13VentanaHoja.Height = 600;
-            AV13VentanaHoja.Width = 800;
-            context.NewWindow(AV13VentanaHoja);
+            new imprimirhojavaluatoriapredio(context ).execute(  AV8CveFteMT,  AV11PredioId) ;
          }
          else
          {
@@ -135,7 +130,6 @@ namespace GeneXus.Programs {
       {
          A1CveFteMT = "";
          A254PredioCveCatastral = "";
-         AV13VentanaHoja = new GXWindow();
          P00KV2_A1CveFteMT = new string[] {""} ;
          P00KV2_A254PredioCveCatastral = new string[] {""} ;
          P00KV2_A259PredioId = new long[1] ;
@@ -157,7 +151,6 @@ namespace GeneXus.Programs {
       private string AV10SolAltaPredioStatus ;
       private string A1CveFteMT ;
       private string A254PredioCveCatastral ;
-      private GXWindow AV13VentanaHoja ;
       private IDataStoreProvider pr_default ;
       private string[] P00KV2_A1CveFteMT ;
       private string[] P00KV2_A254PredioCveCatastral ;

@@ -76,12 +76,7 @@ namespace GeneXus.Programs {
             cleanup();
             return;
          }
-         AV13VentanaHoja.Url = "imprimirhojavaluatoriapredio.aspx?" + GXUtil.UrlEncode(StringUtil.RTrim(AV8CveFteMT)) + "," + GXUtil.UrlEncode(StringUtil.LTrimStr( (decimal)(AV9SubtipoPredioModPropietarioId), 16, 0));
-         AV13VentanaHoja.SetReturnParms(new Object[] {});
-         AV13VentanaHoja.Position = 0;
-         AV13VentanaHoja.Height = 600;
-         AV13VentanaHoja.Width = 800;
-         context.NewWindow(AV13VentanaHoja);
+         new imprimirhojavaluatoriapredio(context ).execute(  AV8CveFteMT,  AV9SubtipoPredioModPropietarioId) ;
          cleanup();
       }
 
@@ -101,14 +96,12 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV13VentanaHoja = new GXWindow();
          context.Gx_err = 0;
       }
 
       private long AV9SubtipoPredioModPropietarioId ;
       private string AV8CveFteMT ;
       private string AV10SolicitudModificacionPropietarioStatus ;
-      private GXWindow AV13VentanaHoja ;
    }
 
 }
