@@ -53,6 +53,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd71270( )
 		{
+			pr_default.close(10);
 		}
 
 		protected void AfterConfirm71270( )
