@@ -33,7 +33,7 @@ namespace GeneXus.Programs.Tests
          TestRoot.Execute("DEFAULT", "INSERT INTO SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral) VALUES ('MCUN', @p0, @p1)", solAlta, clave);
       }
 
-      /// <summary>Merge 5 joins parcel 71 (the main one, 300 m²) and parcel 72 (the merge's land totals 750.5 m² on its last parcel).</summary>
+      /// <summary>Merge 5 joins parcel 71 (the main one, 300 m²) and parcel 72 (750.5 m²).</summary>
       static void MergeOfTwoParcels()
       {
          TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudFusionPredios SET PredioPrincipalFusionId = 71, SubtipoPredioId = 72 WHERE CveFteMT = 'MCUN' AND SolicitudFusionPrediosId = 5");
@@ -104,7 +104,7 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      // The built area on the request is whole square metres: the procedure sums it in a short.
+      // The new request's land is the sum of the merged parcels' land; its built area keeps the fractions.
       public void CreatingTheNewPropertysRequestCopiesTheMainParcelAndListsIt()
       {
          MergeOfTwoParcels();
@@ -114,13 +114,24 @@ namespace GeneXus.Programs.Tests
          string answer = Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
          Assert.Contains("solicitudaltaprediosfusionpanel.aspx?MCUN,1", answer);
-         Assert.Equal("901-002-0071|N|JUAN PEREZ|750.5|CATASTRO1|1|80.0|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioPropietario || '|' "
+         Assert.Equal("901-002-0071|N|JUAN PEREZ|1050.5|CATASTRO1|1|80.5|1", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioCveCatastral || '|' || SolAltaPredioStatus || '|' || SolAltaPredioPropietario || '|' "
             + "|| SolAltaPredioArea || '|' || SolAltaPredioUsuarioAlta || '|' || SolAltaPredioUltimoValorConstruccion || '|' || SolAltaPredioAreaConstruccion || '|' || EstadoFisicoId FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
          Assert.Equal("3|2|80.5", TestRoot.Scalar("DEFAULT", "SELECT TipoInmuebleId || '|' || EstructuraEdoConservacionId || '|' || SolAltaPredioConstruccionArea FROM SolAltaPredioConstruccion WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
          Assert.Equal(2L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredioServicios WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
          string list = TestRoot.Request(Page, "MCUN,5");
          Assert.Contains("name=\"W0001SOLICITUDFUSIONPREDIOSNUEVOSNUMEROSOLALTA_0001\" value=\"1\"", list);
          Assert.Contains("name=\"W0001SOLICITUDFUSIONPREDIOSNUEVOSCLAVECATASTRAL_0001\" value=\"901-002-0071\"", list);
+      }
+
+      [Fact]
+      public void TheNewRequestKeepsTheMainParcelsOutsideNumber()
+      {
+         MergeOfTwoParcels();
+         TestRoot.Execute("DEFAULT", "UPDATE Predio SET PredioNumInt = 'B' WHERE CveFteMT = 'MCUN' AND PredioId = 71");
+
+         Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
+
+         Assert.Equal("12", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioNumExt FROM SolAltaPredio WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 1"));
       }
 
       [Fact]

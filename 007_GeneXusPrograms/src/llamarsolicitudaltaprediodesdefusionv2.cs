@@ -114,14 +114,18 @@ A761PredioPrincipalFusionId = P00T72_A761PredioPrincipalFusionId[0];
 AV47PredioPrincipalFusionId = A761PredioPrincipalFusionId;
 /* Using cursor P00T73 */
 pr_default.execute(1, new Object[] {A1CveFteMT, A757SolicitudFusionPrediosId});
-// Only the first row of P00T73 is used, ordered by SubtipoPredioId descending. COALESCE turns a
+// Every row of P00T73 is added, ordered by SubtipoPredioId descending. COALESCE turns a
 // missing land total into 0, so the area can stay at 0.
+while ( (pr_default.getStatus(1) != 101) )
+{
 c752SubtipoPredioTerrenoTotal = P00T73_A752SubtipoPredioTerrenoTotal[0];
 n752SubtipoPredioTerrenoTotal = P00T73_n752SubtipoPredioTerrenoTotal[0];
-pr_default.close(1);
 // This becomes the land area of the new request, stored as both the total area and the private
 // area.
 AV49AreaTotalFusionar = (decimal)(AV49AreaTotalFusionar+c752SubtipoPredioTerrenoTotal);
+pr_default.readNext(1);
+}
+pr_default.close(1);
 /* Using cursor P00T74 */
 pr_default.execute(2, new Object[] {A1CveFteMT, A757SolicitudFusionPrediosId});
 // Any row in SolicitudFusionPrediosNuevos means the merge already has a resulting parcel. A second
@@ -296,7 +300,7 @@ break;
 }
 pr_default.close(3);
 // The counters are reset here because S1310 increments AV70Construcciones and S12221 adds to
-// AV83AreaConstruccion for each merged parcel.
+// AV78AreaConstruida for each merged parcel.
 AV70Construcciones = 0;
 AV78AreaConstruida = 0;
 AV83AreaConstruccion = 0;
@@ -337,7 +341,7 @@ n156EstadoFisicoId = P00T77_n156EstadoFisicoId[0];
 // area is stored as the construction area.
 A1077SolAltaPredioUltimoValorConstruccion = AV70Construcciones;
 n1077SolAltaPredioUltimoValorConstruccion = false;
-A3065SolAltaPredioAreaConstruccion = (decimal)(AV83AreaConstruccion);
+A3065SolAltaPredioAreaConstruccion = (decimal)(AV78AreaConstruida);
 n3065SolAltaPredioAreaConstruccion = false;
 // If any construction row was created, the physical state is set to 1. Otherwise it keeps the 2
 // written at insert time.
@@ -456,8 +460,6 @@ A1070SolAltaPredioTipoPredio = AV39PredioTipo;
 n1070SolAltaPredioTipoPredio = false;
 A717SolAltaPredioNumExt = AV34PredioNumExt;
 n717SolAltaPredioNumExt = false;
-A717SolAltaPredioNumExt = AV35PredioNumInt;
-n717SolAltaPredioNumExt = false;
 A719SolAltaPredioEntreCalle = AV12CatastroEntreCalle;
 n719SolAltaPredioEntreCalle = false;
 A720SolAltaPredioYCalle = AV14CatastroYCalle;
@@ -562,7 +564,7 @@ AV75PredioConstruccionEdadTranscurrida = A738PredioConstruccionEdadTranscurrida;
 AV76PredioConstruccionCoeficiente = A739PredioConstruccionCoeficiente;
 AV77PredioConstruccionClase = A2316PredioConstruccionClase;
 // Adds this construction's area to the running total that is stored on the request header.
-AV83AreaConstruccion = (short)(AV83AreaConstruccion+A474PredioConstruccionAreaMts);
+AV78AreaConstruida = (decimal)(AV78AreaConstruida+A474PredioConstruccionAreaMts);
 // Either merges this construction into an existing row or inserts a new one.
 S1310 ();
 if (returnInSub) 
