@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 					RcdFound154 = 1;
 				}
 			}
-			pr_telsalia.close(1);
+			pr_telsalia.close(6);
 		}
 
 		/// <summary>
@@ -201,7 +201,7 @@ namespace GeneXus.Programs
 					RcdFound154 = 1;
 				}
 			}
-			pr_telsalia.close(0);
+			pr_telsalia.close(7);
 		}
 
 		/// <summary>
