@@ -119,6 +119,21 @@ namespace GeneXus.Programs
          // and each has its own pair of arrays.
          T003N7_A1CveFteMT = new string[] {""} ;
          T003N7_A594CveFteIng = new long[1] ;
+         T003N2_A594CveFteIng = new long[1] ;
+         T003N2_A1346ClasFteIng = new short[1] ;
+         T003N2_A595DesFteIng = new string[] {""} ;
+         T003N2_A1347ImpFteIng = new decimal[1] ;
+         T003N2_n1347ImpFteIng = new bool[] {false} ;
+         T003N2_A1348PerModImpCto = new string[] {""} ;
+         T003N2_n1348PerModImpCto = new bool[] {false} ;
+         T003N2_A1215TpoFteIng = new string[] {""} ;
+         T003N2_n1215TpoFteIng = new bool[] {false} ;
+         T003N2_A1349PorcentajeImpBaseFteIng = new decimal[1] ;
+         T003N2_n1349PorcentajeImpBaseFteIng = new bool[] {false} ;
+         T003N2_A1350FteIngresoDescuento = new string[] {""} ;
+         T003N2_A1351FtoLFteIng = new string[] {""} ;
+         T003N2_A1500DiaVenCto = new short[1] ;
+         T003N2_A1CveFteMT = new string[] {""} ;
          // T003N3 has the same fifteen columns as T003N5 but its own arrays. A row read through
          // one statement therefore never overwrites what the other has returned.
          T003N3_A594CveFteIng = new long[1] ;
