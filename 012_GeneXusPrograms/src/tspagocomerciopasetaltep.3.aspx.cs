@@ -131,6 +131,17 @@ namespace GeneXus.Programs {
          T00518_A210RFCPersona = new string[] {""} ;
          T00519_A1CveFteMT = new string[] {""} ;
          T00519_A2062SPagoComercioId = new long[1] ;
+         T00512_A2062SPagoComercioId = new long[1] ;
+         T00512_A2061SPagoComercioFecha = new DateTime[] {DateTime.MinValue} ;
+         T00512_A2070SPagoComercioUsuario = new string[] {""} ;
+         T00512_A2068SPagoComercioStatus = new string[] {""} ;
+         T00512_A2056SPagoComercioInicialEjercicio = new short[1] ;
+         T00512_A2058SPagoComercioInicialPeriodo = new short[1] ;
+         T00512_A2057SPagoComercioFinalEjercicio = new short[1] ;
+         T00512_A2059SPagoComercioFinalPeriodo = new short[1] ;
+         T00512_A2069SPagoComercioTotalImporte = new decimal[1] ;
+         T00512_A1CveFteMT = new string[] {""} ;
+         T00512_A1993ComercioId = new long[1] ;
          T00513_A2062SPagoComercioId = new long[1] ;
          T00513_A2061SPagoComercioFecha = new DateTime[] {DateTime.MinValue} ;
          T00513_A2070SPagoComercioUsuario = new string[] {""} ;
