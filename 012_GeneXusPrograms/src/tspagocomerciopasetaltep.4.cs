@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 					RcdFound210 = 1;
 				}
 			}
-			pr_telsalia.close(1);
+			pr_telsalia.close(6);
 		}
 
 		protected void move_previous( )
@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
 					RcdFound210 = 1;
 				}
 			}
-			pr_telsalia.close(0);
+			pr_telsalia.close(7);
 		}
 
 		protected void btn_enter( )
