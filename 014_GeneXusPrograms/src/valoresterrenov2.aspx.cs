@@ -112,6 +112,13 @@ namespace GeneXus.Programs
 			T006Y15_A492PobSectorId = new string[] {""} ;
 			T006Y15_A498PobSectorZonaId = new string[] {""} ;
 			T006Y15_A2809PobSectorZonaLoteId = new string[] {""} ;
+			T006Y2_A2811PobSectorZonaLoteValorMetros = new decimal[1] ;
+			T006Y2_A1CveFteMT = new string[] {""} ;
+			T006Y2_A184CatastroPoblacionId = new int[1] ;
+			T006Y2_A39CveEjeMT = new short[1] ;
+			T006Y2_A492PobSectorId = new string[] {""} ;
+			T006Y2_A498PobSectorZonaId = new string[] {""} ;
+			T006Y2_A2809PobSectorZonaLoteId = new string[] {""} ;
 			T006Y3_A2811PobSectorZonaLoteValorMetros = new decimal[1] ;
 			T006Y3_A1CveFteMT = new string[] {""} ;
 			T006Y3_A184CatastroPoblacionId = new int[1] ;
