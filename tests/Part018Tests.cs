@@ -51,6 +51,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARejectedRowDoesNotKeepTheDeleteLinkOfTheNewRowBeforeIt()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolicitudModificacionDatosGenerales (CveFteMT, SolicitudModificacionDatosGeneralesId, SolicitudModificacionDatosGeneralesStatus, SolicitudModificacionDatosGeneralesFechaCreacion, SolicitudModificacionDatosGeneralesAltaFecha, SolicitudModificacionDatosGeneralesCalle, SolicitudModificacionDatosGeneralesNumero, SolicitudModificacionDatosGeneralesCodigoPostal, SubtipoPredioModificacionId) VALUES "
+            + "('MTULUM', 4, 'N', '2024-03-12 00:00:00', '2024-03-12 00:00:00', 'CALLE DIEZ', '3', 77780, 41), "
+            + "('MTULUM', 5, 'R', '2024-03-13 00:00:00', '2024-03-13 00:00:00', 'CALLE ONCE', '4', 77780, 42)");
+
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDMODIFICACIONDATOSGENERALESSTATUS", "");
+
+         Assert.Contains("solicitudmodificaciondatosgralesrechazo.aspx?UPD,MTULUM,5", html);
+         Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "aspx\\?DLT,MTULUM,4,"));
+      }
+
+      [Fact]
       public void ABadDateInTheFilterIsReportedAndIgnored()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDMODIFICACIONDATOSGENERALESFECHACREACION", "31/02/2024");

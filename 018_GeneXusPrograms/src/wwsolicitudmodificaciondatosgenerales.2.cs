@@ -194,11 +194,11 @@ namespace GeneXus.Programs {
          /* Grid_Load Routine */
          if ( StringUtil.StrCmp(A806SolicitudModificacionDatosGeneralesStatus, "R") == 0 )
          {
-            // In the "R" branch the delete link is never assigned, so it keeps whatever value an
-            // earlier row left. These rejection-page links also take one parameter fewer than the
-            // entity-manager links.
+            // In the "R" branch the delete link is blanked, so delete cannot be clicked. These
+            // rejection-page links also take one parameter fewer than the entity-manager links.
             edtavDisplay_Link = formatLink("solicitudmodificaciondatosgralesrechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A805SolicitudModificacionDatosGeneralesId);
             edtavUpdate_Link = formatLink("solicitudmodificaciondatosgralesrechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A805SolicitudModificacionDatosGeneralesId);
+            edtavDelete_Link = "";
          }
          else
          {
