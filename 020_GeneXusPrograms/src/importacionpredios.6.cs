@@ -272,7 +272,7 @@ namespace GeneXus.Programs
                RcdFound114 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(4);
       }
 
       /// <summary>
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
                RcdFound114 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(5);
       }
 
       /// <summary>
