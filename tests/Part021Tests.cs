@@ -89,13 +89,13 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
-      public void AnOwnerCategoryDiscountWithinItsMonthLimitReturnsTheDiscountAlone()
+      public void AnOwnerCategoryDiscountWithinItsMonthLimitIsTakenOffTheSummedBalances()
       {
          Discount(10, Today, Today);
          TestRoot.Execute("DEFAULT", "INSERT INTO AlCalificativoPropietario VALUES ('MVALLE', 'JUBILADO', 12, 50, 'S')");
 
-         // Half of 6 x 1000.40, kept as a negative amount, plus the early-payment discount (rounded to units).
-         Assert.Equal(-3001.20m - 600m, Tax((short)Year, 1, (short)Year, 6, "JUBILADO"));
+         // 6 x 1000 (rounded to units), less half of 6 x 1000.40 and the early-payment discount (rounded to units).
+         Assert.Equal(6000m - 3001.20m - 600m, Tax((short)Year, 1, (short)Year, 6, "JUBILADO"));
       }
    }
 }

@@ -306,9 +306,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // When the owner-category discount was applied, the result is the accumulated discount
-            // amount alone, and no floor is checked.
-            AV14Importe = AV29DescuentoImporte;
+            // When the owner-category discount was applied, the accumulated discount is added to
+            // the summed balances, and no floor is checked.
+            AV14Importe = (decimal)(AV14Importe+AV29DescuentoImporte);
          }
          // Runs only after a normal finish. An exception skips it.
          this.cleanup();
