@@ -201,7 +201,7 @@ namespace GeneXus.Programs {
                RcdFound161 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(6);
       }
 
       /// <summary>
@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
                RcdFound161 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(7);
       }
 
       /// <summary>
