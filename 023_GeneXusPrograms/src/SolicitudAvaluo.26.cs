@@ -191,9 +191,9 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			// The negated check copies cursor columns only when no error flag is set, i.e. only
+			// The check copies cursor columns only when no error flag is set, i.e. only
 			// when the parcel row was found.
-			if ( ! ( (0==AnyError1)&&(0==AnyError259) ) )
+			if ( (0==AnyError1)&&(0==AnyError259) )
 			{
 				A254PredioCveCatastral = T001R57_A254PredioCveCatastral[0];
 				A284PredioUltimoEjericicioPagado = T001R57_A284PredioUltimoEjericicioPagado[0];
