@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
             AssignAttri(sPrefix, false, "A529SolicitudAvaluoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A529SolicitudAvaluoId), 8, 0)));
             RcdFound78 = 1;
          }
-         pr_default.close(6);
+         pr_default.close(35);
       }
 
       /// <summary>
@@ -240,7 +240,7 @@ namespace GeneXus.Programs {
             AssignAttri(sPrefix, false, "A529SolicitudAvaluoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A529SolicitudAvaluoId), 8, 0)));
             RcdFound78 = 1;
          }
-         pr_default.close(5);
+         pr_default.close(36);
       }
    }
 }
