@@ -291,7 +291,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1R81( )
 		{
-			pr_default.close(1);
+			pr_default.close(70);
 		}
 
 		protected void AfterConfirm1R81( )
