@@ -137,6 +137,8 @@ namespace GeneXus.Programs {
 			// example 120 * 5000 * 0.9 * 0.8 = 432000. A zero in any factor makes the result zero.
 			A554SolicitudAvaluoConstruccionValorCalculado = A552SolicitudAvaluoConstruccionArea*A553SolicitudAvaluoConstruccionValor*A644SolicitudAvaluoConstruccionCoeficienteConstruccion*A645SolicitudAvaluoConstruccionCoeficienteEdad;
 			n554SolicitudAvaluoConstruccionValorCalculado = false;
+			A568SolicitudAvaluoValorConstruccionCalculado = (decimal)(O568SolicitudAvaluoValorConstruccionCalculado+A554SolicitudAvaluoConstruccionValorCalculado-O554SolicitudAvaluoConstruccionValorCalculado);
+			n568SolicitudAvaluoValorConstruccionCalculado = false;
 			// Insert mode with a preset physical-state id skips the cascade, so the computed
 			// construction value and the other amount cannot override a state that was passed in.
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( 0 != AV583Insert_SolicitudAvaluoEstadoFisicoId ) )
@@ -223,8 +225,8 @@ namespace GeneXus.Programs {
 			// 0.00200 = 200.00.
 			A579SolicitudAvaluoImpuestoPredial = A535SolicitudAvaluoCatastralImporte*A647SolicitudAvaluoTasaImpuestoPredialCalculado;
 			// The calculated cadastral value is land plus construction, for example 80000 + 20000
-			// = 100000. It is built from A568, the stored construction value, so the value A554
-			// recomputed above has no effect on it.
+			// = 100000. It is built from A568, the stored construction total, which already
+			// includes the value A554 recomputed above.
 			AV12595ValorCatastralCal = (decimal)(AV12594ValorTerrenoCalculado+A568SolicitudAvaluoValorConstruccionCalculado);
 			// The automatic flag "S" or "N" and AV11743ACTSISMCOZ together choose how the
 			// displayed tax is computed. With "S" and AV11743ACTSISMCOZ also "S", none of the
