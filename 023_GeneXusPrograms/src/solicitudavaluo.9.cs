@@ -221,6 +221,10 @@ namespace GeneXus.Programs
             }
             else
             {
+               /* Using cursor T001R11 */
+               pr_default.execute(9, new Object[] {A1CveFteMT, A259PredioId});
+               A184CatastroPoblacionId = T001R11_A184CatastroPoblacionId[0];
+               pr_default.close(9);
                A502SolicitudAvaluoCatastroPoblacionId = A184CatastroPoblacionId;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A502SolicitudAvaluoCatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0)));
             }
