@@ -501,7 +501,7 @@ namespace GeneXus.Programs {
 					RcdFound176 = 1;
 				}
 			}
-			pr_telsalia.close(1);
+			pr_telsalia.close(12);
 		}
 	}
 }
