@@ -233,6 +233,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd45176( )
       {
+         pr_telsalia.close(25);
       }
 
       protected void AfterConfirm45176( )
