@@ -378,7 +378,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd6V98( )
       {
-         pr_default.close(9);
+         pr_default.close(96);
       }
 
       protected void AfterConfirm6V98( )
