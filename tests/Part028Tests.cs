@@ -339,6 +339,20 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AStaleSumOfAreasPostedWithTheFormIsRecomputedAndDoesNotBlockTheSave()
+      {
+         // The area was changed from 150 to 200; the sum field still holds the old 150.
+         string html = TestRoot.Submit(Page, "INS,MCUN,0", TestRoot.Request(Page, "INS,MCUN,0"), "W0001EENTER.", "W0001SOLALTAPREDIOCVECATASTRAL", "100200300400500600", "W0001CATASTROPOBLACIONID", "100",
+            "W0001REGIMENPROPIEDADID", "1", "W0001TENENCIAID", "1", "W0001CONDICIONFISICAID", "1", "W0001CVEPERSONA", "88", "W0001CVEEJEMT", "2024",
+            "W0001SOLALTAPREDIOTIPOPREDIO", "Urbano", "W0001SOLALTAPREDIOAREA", "200", "W0001SOLALTAPREDIOAREAPRIVATIVO", "200", "W0001SOLALTAPREDIOAREATERRENOCAL", "150",
+            "W0001SOLALTAPREDIOSTATUS", "N", "W0001SOLALTAPREDIOCALLE", "AV UNO", "W0001SOLALTAPREDIOPROPIETARIO", "PEREZ ANA",
+            "W0001SOLALTAPREDIONACIONALIDADPROPIETARIO", "M", "W0001SOLALTAPREDIOUBICACIONCOMERCIAL", "N");
+
+         Assert.Equal("", Messages(html));
+         Assert.Equal("1:200.0", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || ':' || SolAltaPredioArea FROM AL23SolAltaPredio"));
+      }
+
+      [Fact]
       public void ASecondRequestOfTheOfficeTakesTheNextNumber()
       {
          foreach (string clave in new[] { "100200300400500600", "100200300400500601" })
