@@ -62,7 +62,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(14);
+         pr_default.close(55);
       }
 
       protected void move_previous( )
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(13);
+         pr_default.close(56);
       }
 
    }
