@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6V124( )
       {
-         pr_default.close(4) ;
+         pr_default.close(108) ;
       }
 
       protected void AfterConfirm6V124( )
