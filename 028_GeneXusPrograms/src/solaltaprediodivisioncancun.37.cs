@@ -581,7 +581,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6V276( )
 		{
-			pr_default.close(1);
+			pr_default.close(116);
 		}
 
 		protected void AfterConfirm6V276( )
