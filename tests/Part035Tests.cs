@@ -146,6 +146,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARejectedRequestListedAfterANewOneOffersNoDelete()
+      {
+         Request(10, "R", 2024, "2024-02-01", 0, 0);
+
+         string html = System.Web.HttpUtility.UrlDecode(TestRoot.Request(Page, Query));
+
+         Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "DLT,MTULUM,7,"));
+         Assert.Contains("name=\"W0001SOLICITUDAVALUOID_0004\" value=\"10\"", html);
+      }
+
+      [Fact]
       public void TheStepFilterListsTheStepsOfTheProcedure()
       {
          string html = TestRoot.Request(Page, Query);

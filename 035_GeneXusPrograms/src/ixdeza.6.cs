@@ -25,10 +25,11 @@ namespace GeneXus.Programs {
             // status displays through the mod entity manager; both pass mode, CveFteMT and the
             // request id as comma-separated, URL-encoded parameters.
             edtavDisplay_Link = formatLink("solicitudavaluorechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" + A529SolicitudAvaluoId);
-            // Rejected requests can still be edited through the mod entity manager, but no delete
-            // link is assigned here, so the delete link keeps whatever value it held before this
-            // row.
+            // Rejected requests can still be edited through the mod entity manager, but delete is
+            // not offered, so the delete link and tooltip are cleared for this row.
             edtavUpdate_Link = formatLink("entitymanagersyralixmod.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" + A529SolicitudAvaluoId) + "," + UrlEncode(StringUtil.RTrim(""));
+            edtavDelete_Tooltiptext = "";
+            edtavDelete_Link = "";
          }
          else
          {
