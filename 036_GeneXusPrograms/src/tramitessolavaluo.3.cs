@@ -541,7 +541,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5O234( )
 		{
-			pr_default.close(1);
+			pr_default.close(17);
 		}
 
 		protected void AfterConfirm5O234( )
