@@ -323,6 +323,16 @@ namespace GeneXus.Programs
          T005O9_A1CveFteMT = new string[] {""} ;
          T005O10_A1CveFteMT = new string[] {""} ;
          T005O10_A2311TramitesSolAvaluoId = new int[1] ;
+         T005O5_A2311TramitesSolAvaluoId = new int[1] ;
+         T005O5_A2314TramitesSolAvaluoNivel = new int[1] ;
+         T005O5_n2314TramitesSolAvaluoNivel = new bool[] {false} ;
+         T005O5_A2312TramitesSolAvaluoDescripcion = new string[] {""} ;
+         T005O5_n2312TramitesSolAvaluoDescripcion = new bool[] {false} ;
+         T005O5_A2313TramitesSolAvaluoAutorizacion = new bool[] {false} ;
+         T005O5_n2313TramitesSolAvaluoAutorizacion = new bool[] {false} ;
+         T005O5_A2403TramitesSolAvaluoAutorizacionBaja = new bool[] {false} ;
+         T005O5_n2403TramitesSolAvaluoAutorizacionBaja = new bool[] {false} ;
+         T005O5_A1CveFteMT = new string[] {""} ;
          T005O6_A2311TramitesSolAvaluoId = new int[1] ;
          T005O6_A2314TramitesSolAvaluoNivel = new int[1] ;
          T005O6_n2314TramitesSolAvaluoNivel = new bool[] {false} ;
