@@ -91,6 +91,13 @@ namespace GeneXus.Programs {
 			T001A7_n39CveEjeMT = new bool[] {false} ;
 			T001A7_A419CoeficienteSuperficieId = new int[1] ;
 			T001A7_n419CoeficienteSuperficieId = new bool[] {false} ;
+			T001A2_A419CoeficienteSuperficieId = new int[1] ;
+			T001A2_A456CoeficienteSuperficieDescripcion = new string[] {""} ;
+			T001A2_A431CoeficienteSuperficie = new decimal[1] ;
+			T001A2_A457CoeficienteSuperficieEDC = new string[] {""} ;
+			T001A2_A458CoeficienteSuperficieIDO = new string[] {""} ;
+			T001A2_A1CveFteMT = new string[] {""} ;
+			T001A2_A39CveEjeMT = new short[1] ;
 			T001A3_A419CoeficienteSuperficieId = new int[1] ;
 			T001A3_n419CoeficienteSuperficieId = new bool[] {false} ;
 			T001A3_A456CoeficienteSuperficieDescripcion = new string[] {""} ;
