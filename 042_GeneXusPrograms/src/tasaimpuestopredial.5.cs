@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A156EstadoFisicoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A156EstadoFisicoId), 8, 0)));
             RcdFound82 = 1;
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       /// <summary>
@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A156EstadoFisicoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A156EstadoFisicoId), 8, 0)));
             RcdFound82 = 1;
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
       /// <summary>
