@@ -99,6 +99,16 @@ namespace GeneXus.Programs {
 			T001S9_A156EstadoFisicoId = new int[1] ;
 			// The full-record cursors return ten columns in the same order. Their buffers stay
 			// aligned with the arrays passed to the data store below.
+			T001S2_A571TasaImpuestoPredialEjericicio = new short[1] ;
+			T001S2_A573TasaImpuestoPredialTipoPredio = new string[] {""} ;
+			T001S2_A572TasaImpuestoPredialTasa = new decimal[1] ;
+			T001S2_A3027TasaImpuestoPredialTasaVD = new decimal[1] ;
+			T001S2_n3027TasaImpuestoPredialTasaVD = new bool[] {false} ;
+			T001S2_A570TasaImpuestoPredialBaseImp = new decimal[1] ;
+			T001S2_n570TasaImpuestoPredialBaseImp = new bool[] {false} ;
+			T001S2_A1CveFteMT = new string[] {""} ;
+			T001S2_A156EstadoFisicoId = new int[1] ;
+			T001S2_A184CatastroPoblacionId = new int[1] ;
 			T001S3_A571TasaImpuestoPredialEjericicio = new short[1] ;
 			T001S3_A573TasaImpuestoPredialTipoPredio = new string[] {""} ;
 			T001S3_A572TasaImpuestoPredialTasa = new decimal[1] ;
