@@ -378,7 +378,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd55215( )
 		{
-			pr_telsalia.close(1);
+			pr_telsalia.close(27);
 		}
 
 		protected void AfterConfirm55215( )
