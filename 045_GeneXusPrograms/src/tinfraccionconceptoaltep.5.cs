@@ -196,6 +196,11 @@ namespace GeneXus.Programs
 			T005514_A2099InfraccionConceptoTotNoSalMin = new decimal[1] ;
 			T005515_A1CveFteMT = new string[] {""} ;
 			T005515_A2096InfraccionConceptoId = new long[1] ;
+			T00555_A2096InfraccionConceptoId = new long[1] ;
+			T00555_A2090InfraccionConceptoDescripcion = new string[] {""} ;
+			T00555_A2095InfraccionConceptoFundamentoLegal = new string[] {""} ;
+			T00555_A2091InfraccionConceptoDescuentoProntoPago = new string[] {""} ;
+			T00555_A1CveFteMT = new string[] {""} ;
 			T00556_A2096InfraccionConceptoId = new long[1] ;
 			T00556_A2090InfraccionConceptoDescripcion = new string[] {""} ;
 			T00556_A2095InfraccionConceptoFundamentoLegal = new string[] {""} ;
