@@ -163,7 +163,7 @@ namespace GeneXus.Programs
 					RcdFound214 = 1;
 				}
 			}
-			pr_telsalia.close(4);
+			pr_telsalia.close(11);
 		}
 
 		protected void move_previous( )
@@ -188,7 +188,7 @@ namespace GeneXus.Programs
 					RcdFound214 = 1;
 				}
 			}
-			pr_telsalia.close(3);
+			pr_telsalia.close(12);
 		}
 
 		protected void btn_enter( )
