@@ -194,6 +194,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARefusedInsertStillShowsTheNamesOfTheCataloguesFound()
+      {
+         InsertPlaces();
+
+         string html = Insert("W0001SOLICITUDMODDATOSGRALESANTESSTATUSPREDIO", "X");
+
+         Assert.Contains("value=\"PRIVADA\"", html);
+         Assert.Contains("value=\"BENITO JUÁREZ\"", html);
+      }
+
+      [Fact]
       public void ANumberThatIsNotOneIsRefused()
       {
          InsertPlaces();

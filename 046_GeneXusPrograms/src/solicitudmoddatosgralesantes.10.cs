@@ -43,7 +43,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError812) ) )
+			if ( (0==AnyError1) && (0==AnyError812) )
 			{
 				A813SubtipoRegimenPropSolModPredioNombre = T002R9_A813SubtipoRegimenPropSolModPredioNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A813SubtipoRegimenPropSolModPredioNombre", A813SubtipoRegimenPropSolModPredioNombre);
@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError814) ) )
+			if ( (0==AnyError1) && (0==AnyError814) )
 			{
 				A815SubtipoTenenciaSolModPredioNombre = T002R10_A815SubtipoTenenciaSolModPredioNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A815SubtipoTenenciaSolModPredioNombre", A815SubtipoTenenciaSolModPredioNombre);
@@ -79,7 +79,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError816) ) )
+			if ( (0==AnyError1) && (0==AnyError816) )
 			{
 				A817SubtipoCondicionFisicaSolModPNombre = T002R11_A817SubtipoCondicionFisicaSolModPNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A817SubtipoCondicionFisicaSolModPNombre", A817SubtipoCondicionFisicaSolModPNombre);
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError818) ) )
+			if ( (0==AnyError1) && (0==AnyError818) )
 			{
 				A819SubtipoPoblacionSolModPredioNombre = T002R12_A819SubtipoPoblacionSolModPredioNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A819SubtipoPoblacionSolModPredioNombre", A819SubtipoPoblacionSolModPredioNombre);
@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 				}
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError1064) ) )
+			if ( (0==AnyError1) && (0==AnyError1064) )
 			{
 				A1065SubtipoPersonaSolModDatosNombre = T002R13_A1065SubtipoPersonaSolModDatosNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1065SubtipoPersonaSolModDatosNombre", A1065SubtipoPersonaSolModDatosNombre);
@@ -145,7 +145,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError961) ) )
+			if ( (0==AnyError1) && (0==AnyError961) )
 			{
 				A962PredioSubtipoClaveCatastral = T002R14_A962PredioSubtipoClaveCatastral[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A962PredioSubtipoClaveCatastral", A962PredioSubtipoClaveCatastral);
@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 				}
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError1331) ) )
+			if ( (0==AnyError1) && (0==AnyError1331) )
 			{
 				A1332SolicitudModDatosAntesCategoriaDescripcion = T002R18_A1332SolicitudModDatosAntesCategoriaDescripcion[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1332SolicitudModDatosAntesCategoriaDescripcion", A1332SolicitudModDatosAntesCategoriaDescripcion);
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtSubtipoPaisId_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError820) && (0==AnyError821) && (0==AnyError822) && (0==AnyError823) && (0==AnyError824) ) )
+			if ( (0==AnyError820) && (0==AnyError821) && (0==AnyError822) && (0==AnyError823) && (0==AnyError824) )
 			{
 				A827SubtipoMunicipioNombre = T002R15_A827SubtipoMunicipioNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A827SubtipoMunicipioNombre", A827SubtipoMunicipioNombre);
@@ -230,7 +230,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtSubtipoPaisId_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError820) && (0==AnyError821) && (0==AnyError822) && (0==AnyError823) && (0==AnyError824) && (0==AnyError825) ) )
+			if ( (0==AnyError820) && (0==AnyError821) && (0==AnyError822) && (0==AnyError823) && (0==AnyError824) && (0==AnyError825) )
 			{
 				A828SubtipoLocalidadNombre = T002R16_A828SubtipoLocalidadNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A828SubtipoLocalidadNombre", A828SubtipoLocalidadNombre);
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtSubtipoPaisId_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError820) && (0==AnyError821) && (0==AnyError822) && (0==AnyError823) && (0==AnyError824) && (0==AnyError825) && (0==AnyError826) ) )
+			if ( (0==AnyError820) && (0==AnyError821) && (0==AnyError822) && (0==AnyError823) && (0==AnyError824) && (0==AnyError825) && (0==AnyError826) )
 			{
 				A829SubtipoColoniaNombre = T002R17_A829SubtipoColoniaNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A829SubtipoColoniaNombre", A829SubtipoColoniaNombre);
@@ -320,7 +320,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError812) ) )
+			if ( (0==AnyError1) && (0==AnyError812) )
 			{
 				A813SubtipoRegimenPropSolModPredioNombre = T002R20_A813SubtipoRegimenPropSolModPredioNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A813SubtipoRegimenPropSolModPredioNombre", A813SubtipoRegimenPropSolModPredioNombre);
@@ -361,7 +361,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError814) ) )
+			if ( (0==AnyError1) && (0==AnyError814) )
 			{
 				A815SubtipoTenenciaSolModPredioNombre = T002R21_A815SubtipoTenenciaSolModPredioNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A815SubtipoTenenciaSolModPredioNombre", A815SubtipoTenenciaSolModPredioNombre);
@@ -395,7 +395,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError816) ) )
+			if ( (0==AnyError1) && (0==AnyError816) )
 			{
 				A817SubtipoCondicionFisicaSolModPNombre = T002R22_A817SubtipoCondicionFisicaSolModPNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A817SubtipoCondicionFisicaSolModPNombre", A817SubtipoCondicionFisicaSolModPNombre);
@@ -429,7 +429,7 @@ namespace GeneXus.Programs
 				GX_FocusControl = edtCveFteMT_Internalname;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError818) ) )
+			if ( (0==AnyError1) && (0==AnyError818) )
 			{
 				A819SubtipoPoblacionSolModPredioNombre = T002R23_A819SubtipoPoblacionSolModPredioNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A819SubtipoPoblacionSolModPredioNombre", A819SubtipoPoblacionSolModPredioNombre);
@@ -471,7 +471,7 @@ namespace GeneXus.Programs
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 				}
 			}
-			if ( ! ( (0==AnyError1) && (0==AnyError1064) ) )
+			if ( (0==AnyError1) && (0==AnyError1064) )
 			{
 				A1065SubtipoPersonaSolModDatosNombre = T002R24_A1065SubtipoPersonaSolModDatosNombre[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1065SubtipoPersonaSolModDatosNombre", A1065SubtipoPersonaSolModDatosNombre);
