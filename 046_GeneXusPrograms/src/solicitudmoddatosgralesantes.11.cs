@@ -417,7 +417,7 @@ namespace GeneXus.Programs {
                RcdFound118 = 1;
             }
          }
-         pr_default.close(6);
+         pr_default.close(23);
       }
 
       protected void move_previous( )
@@ -446,7 +446,7 @@ namespace GeneXus.Programs {
                RcdFound118 = 1;
             }
          }
-         pr_default.close(5);
+         pr_default.close(24);
       }
    }
 
