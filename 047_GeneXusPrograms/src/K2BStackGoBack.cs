@@ -90,8 +90,9 @@ namespace GeneXus.Programs {
 			new plocpreferencia(context ).execute(  ref GXt_char1,  ref GXt_int2,  ref GXt_char3,  ref AV21ValTexPref,  ref AV19ValNumPref,  ref AV20ValOpcPref,  ref AV10ExistePref) ;
 			AV8Context.gxTpr_Fuentedatos = GXt_char1;
 			AV8Context.gxTpr_Ejercicio = GXt_int2;
-			// Both preference lookups write to the same output variables. The tests below
-			// therefore see what this second lookup leaves, and AV9DirectorioTlania takes its text
+			string AV22OpcUtilTlania = AV20ValOpcPref;
+			// Both preference lookups write to the same output variables, so the first lookup's
+			// option is kept before this second lookup runs, and AV9DirectorioTlania takes its text
 			// for the fallback address.
 			GXt_char4 = "TELSALIA";
 			GXt_int5 = 0;
@@ -100,7 +101,7 @@ namespace GeneXus.Programs {
 			AV9DirectorioTlania = AV21ValTexPref;
 			// With option "N" the top entry is always popped, and the fallback address is never
 			// built on this path.
-			if ( StringUtil.StrCmp(AV20ValOpcPref, "N") == 0 )
+			if ( StringUtil.StrCmp(AV22OpcUtilTlania, "N") == 0 )
 			{
 				if ( AV16Stack.Count > 0 )
 				{
