@@ -101,6 +101,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AValidRecordAfterALineWithoutItsMarkersIsStoredOnItsOwnProperty()
+      {
+         WriteFile("ImportaDatosEscriturales.txt", "@501@E@ESCRITURA 1450@", "@502 SIN MARCAS", "@502@E@ESCRITURA 88@");
+
+         msglist messages = RunAs(c => new leearchivodatosescriturales(c).execute());
+
+         Assert.Equal(1, messages.ItemCount);
+         Assert.Equal("ESCRITURA 1450", Column("CatastroDatosEscriturales", 7));
+         Assert.Equal("ESCRITURA 88", Column("CatastroDatosEscriturales", 8));
+      }
+
+      [Fact]
       public void AFolioWithoutConversionWritesOnPropertyZeroAndAMissingFileChangesNothing()
       {
          WriteFile("ImportaDatosEscriturales.txt", "@999@E@SIN FOLIO@");

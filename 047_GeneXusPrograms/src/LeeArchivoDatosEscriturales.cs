@@ -166,9 +166,9 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						// The record counts as open from here even if the checks below reject the
-						// line. The next "@" line in column 1 is then taken as a close.
-						AV11Abierta = true;
+						// The record counts as open only if the line has its second and third "@".
+						// Otherwise the next "@" line in column 1 opens a new deed.
+						AV11Abierta = AV13SegundoArroba && AV14TercerArroba;
 						if ( ! AV13SegundoArroba )
 						{
 							GX_msglist.addItem("Error en la linea: "+context.localUtil.Format( (decimal)(AV21ContadorLineas), "ZZZZZ9")+", favor de verificar");
