@@ -113,6 +113,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AValidFormerDeedAfterALineWithoutItsMarkersIsStoredOnItsOwnProperty()
+      {
+         WriteFile("ImportaDatosEscrituralesAnterior.txt", "@501@A@ANTERIOR 12@", "@502 SIN MARCAS", "@502@A@ANTERIOR 40@");
+
+         RunAs(c => new leearchivodatosescrituralesanterior(c).execute());
+
+         Assert.Equal("ANTERIOR 12", Column("CatastroDatosEscrituralesAnteriores", 7));
+         Assert.Equal("ANTERIOR 40", Column("CatastroDatosEscrituralesAnteriores", 8));
+      }
+
+      [Fact]
       public void AFolioWithoutConversionWritesOnPropertyZeroAndAMissingFileChangesNothing()
       {
          WriteFile("ImportaDatosEscriturales.txt", "@999@E@SIN FOLIO@");

@@ -179,10 +179,11 @@ namespace GeneXus.Programs
 						if ( ! AV36SegundoArroba )
 						{
 							// A line starting with "@" that lacks a second or third marker is
-							// reported with its line number and skipped. The record is still
-							// marked open.
+							// reported with its line number and skipped. The record is not
+							// left open.
 							GX_msglist.addItem("Error en la linea: " + context.localUtil.Format( (decimal)(AV11ContadorLineas), "ZZZZZ9") + ", favor de verificar");
 							AV16Error = true;
+							AV8Abierta = false;
 						}
 						else
 						{
@@ -193,6 +194,7 @@ namespace GeneXus.Programs
 							{
 								GX_msglist.addItem("Error en la linea: " + context.localUtil.Format( (decimal)(AV11ContadorLineas), "ZZZZZ9") + ", favor de verificar");
 								AV16Error = true;
+								AV8Abierta = false;
 							}
 							else
 							{
