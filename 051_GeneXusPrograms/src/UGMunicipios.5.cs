@@ -142,6 +142,17 @@ namespace GeneXus.Programs {
          T000F13_A112CveRegion = new string[] {""} ;
          T000F13_A119CveDistrito = new string[] {""} ;
          T000F13_A126CveMunicipio = new string[] {""} ;
+         T000F2_A126CveMunicipio = new string[] {""} ;
+         T000F2_A128NombreOficialMunicipio = new string[] {""} ;
+         T000F2_A129NombrePopularMunicipio = new string[] {""} ;
+         T000F2_A127NombreMunicipio = new string[] {""} ;
+         T000F2_A130ReferenciaMunicipio01 = new string[] {""} ;
+         T000F2_A131ReferenciaMunicipio02 = new string[] {""} ;
+         T000F2_A132ReferenciaMunicipio03 = new string[] {""} ;
+         T000F2_A96CvePais = new string[] {""} ;
+         T000F2_A104CveEntidadFederativa = new string[] {""} ;
+         T000F2_A112CveRegion = new string[] {""} ;
+         T000F2_A119CveDistrito = new string[] {""} ;
          T000F3_A126CveMunicipio = new string[] {""} ;
          T000F3_A128NombreOficialMunicipio = new string[] {""} ;
          T000F3_A129NombrePopularMunicipio = new string[] {""} ;
