@@ -459,6 +459,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd0F15( )
 		{
+			pr_telsalia.close(26);
 		}
 
 		protected void AfterConfirm0F15( )
