@@ -628,11 +628,16 @@ namespace GeneXus.Programs
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1250SolicitudModificacionPropietarioRequisitosTipoArc", A1250SolicitudModificacionPropietarioRequisitosTipoArc);
 					A1249SolicitudModificacionPropietarioRequisitosNombreArc = edtSolicitudModificacionPropietarioRequisitosArchivo_Filename;
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1249SolicitudModificacionPropietarioRequisitosNombreArc", A1249SolicitudModificacionPropietarioRequisitosNombreArc);
-					// No new upload means the previously stored blob path, round-tripped in a
-					// hidden field, is kept. Without this an update would clear the file.
+					// No new upload means the previously stored blob path, read again from the
+					// stored row, is kept. Without this an update would clear the file.
 					if ( String.IsNullOrEmpty(StringUtil.RTrim( A1248SolicitudModificacionPropietarioRequisitosArchivo)) )
 					{
-						A1248SolicitudModificacionPropietarioRequisitosArchivo = cgiGet( sPrefix+"gxBlobSOLICITUDMODIFICACIONPROPIETARIOREQUISITOSARCHIVO");
+						pr_default.execute(1, new Object[] {A1CveFteMT, A935SolicitudModificacionPropietarioId, A1231RequisitosId});
+						if ( (pr_default.getStatus(1) != 101) )
+						{
+							A1248SolicitudModificacionPropietarioRequisitosArchivo = T00373_A1248SolicitudModificacionPropietarioRequisitosArchivo[0];
+						}
+						pr_default.close(1);
 					}
 					standaloneNotModal( ) ;
 				}
@@ -2074,7 +2079,7 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSNOMBREARC", StringUtil.RTrim( A1249SolicitudModificacionPropietarioRequisitosNombreArc));
 			GxWebStd.gx_hidden_field( context, sPrefix+"vPGMNAME", StringUtil.RTrim( AV880Pgmname));
 			GxWebStd.gx_hidden_field( context, sPrefix+"vMODE", StringUtil.RTrim( Gx_mode));
-			// Carries the stored blob path back so an update without a new upload keeps the file.
+			// Carries the stored blob path to the client.
 			GxWebStd.gx_hidden_field( context, sPrefix+"gxBlobSOLICITUDMODIFICACIONPROPIETARIOREQUISITOSARCHIVO", StringUtil.RTrim( A1248SolicitudModificacionPropietarioRequisitosArchivo));
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSARCHIVO_Filetype", StringUtil.RTrim( edtSolicitudModificacionPropietarioRequisitosArchivo_Filetype));
 			GxWebStd.gx_hidden_field( context, sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSARCHIVO_Filename", StringUtil.RTrim( edtSolicitudModificacionPropietarioRequisitosArchivo_Filename));
