@@ -470,7 +470,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd38145( )
       {
-         pr_default.close(9);
+         pr_default.close(41);
       }
 
       protected void AfterConfirm38145( )
