@@ -477,7 +477,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd38147( )
       {
-         pr_default.close(1);
+         pr_default.close(60);
       }
 
       protected void AfterConfirm38147( )
