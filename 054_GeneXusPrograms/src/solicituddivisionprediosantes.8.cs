@@ -360,7 +360,7 @@ namespace GeneXus.Programs {
                RcdFound144 = 1;
             }
          }
-         pr_default.close(11);
+         pr_default.close(24);
       }
 
       /// <summary>
@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
                RcdFound144 = 1;
             }
          }
-         pr_default.close(10);
+         pr_default.close(25);
       }
 
 		}
