@@ -484,6 +484,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd38144( )
       {
+         pr_default.close(35);
       }
 
       protected void AfterConfirm38144( )
