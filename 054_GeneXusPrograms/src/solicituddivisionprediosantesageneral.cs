@@ -449,8 +449,8 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd38146( )
       {
-         // Closes cursor 6, not the cursor 48 used by the scan.
-         pr_default.close(6);
+         // Closes the cursor 48 used by the scan.
+         pr_default.close(48);
       }
 
       protected void AfterConfirm38146( )
