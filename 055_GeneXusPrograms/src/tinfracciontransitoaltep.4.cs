@@ -178,7 +178,7 @@ namespace GeneXus.Programs
                RcdFound216 = 1;
             }
          }
-         pr_telsalia.close(7);
+         pr_telsalia.close(10);
       }
 
       protected void move_previous( )
@@ -207,7 +207,7 @@ namespace GeneXus.Programs
                RcdFound216 = 1;
             }
          }
-         pr_telsalia.close(6);
+         pr_telsalia.close(11);
       }
 
       /// <summary>
