@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd56217( )
 		{
-			pr_telsalia.close(4);
+			pr_telsalia.close(24);
 		}
 
 		protected void AfterConfirm56217( )
@@ -553,7 +553,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd56218( )
 		{
-			pr_telsalia.close(1);
+			pr_telsalia.close(32);
 		}
 
 		protected void AfterConfirm56218( )
