@@ -312,6 +312,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void ScanEnd6Q37( )
 		{
+			pr_default.close(94);
 		}
 
 		protected void AfterConfirm6Q37( )
