@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
                RcdFound37 = 1;
             }
          }
-         pr_default.close(13);
+         pr_default.close(48);
       }
 
       /// <summary>
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
                RcdFound37 = 1;
             }
          }
-         pr_default.close(12);
+         pr_default.close(49);
       }
 
       /// <summary>
