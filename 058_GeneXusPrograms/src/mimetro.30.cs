@@ -403,8 +403,8 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6Q70( )
       {
-         // This closes cursor 11, not the scan cursor 100 that ScanStart opened.
-         pr_default.close(11);
+         // This closes the scan cursor 100 that ScanStart opened.
+         pr_default.close(100);
       }
 
       protected void AfterConfirm6Q70( )
