@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6Q80( )
 		{
-			pr_default.close(1);
+			pr_default.close(125);
 		}
 
 		protected void AfterConfirm6Q80( )
