@@ -70,6 +70,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ATaxpayerNameSharingALaterWordWithTheOwnerIsSimilar()
+      {
+         int persona = 50;
+         string nombre = "LUIS ALBERTO PEREZ", clase;
+
+         new regresaclasepropietariopredio(new GeneXus.Application.GxContext()).execute("MTULUM", ref persona, ref nombre, out clase);
+
+         Assert.Equal("P", clase);
+      }
+
+      [Fact]
       public void DisplayShowsThePropertyWithItsDescriptionsBoundariesAndTaxOwed()
       {
          string html = TestRoot.Request(Page, "DSP,MTULUM,7");

@@ -176,7 +176,7 @@ namespace GeneXus.Programs
 					{
 						AV24PosicionSiguienteEspacio = (short)(StringUtil.StringSearch( AV16NombreContribuyenteSinEspaciosMayusculas, " ", AV26PosicionPrimerEspacio+1));
 						AV30PosicionInicial = (short)(AV26PosicionPrimerEspacio+1);
-						AV23GuardaPalabra = StringUtil.Substring( AV16NombreContribuyenteSinEspaciosMayusculas, AV30PosicionInicial, AV24PosicionSiguienteEspacio);
+						AV23GuardaPalabra = StringUtil.Substring( AV16NombreContribuyenteSinEspaciosMayusculas, AV30PosicionInicial, ((AV24PosicionSiguienteEspacio==0) ? AV21LongitudCadena-AV30PosicionInicial+1 : AV24PosicionSiguienteEspacio-AV30PosicionInicial));
 						AV26PosicionPrimerEspacio = AV24PosicionSiguienteEspacio;
 					}
 					if ( StringUtil.StrCmp(AV23GuardaPalabra, " ") != 0 )
