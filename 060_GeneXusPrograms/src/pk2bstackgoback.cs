@@ -85,6 +85,7 @@ namespace GeneXus.Programs
 			new plocpreferencia(context ).execute( ref  GXt_char1, ref  GXt_int2, ref  GXt_char3, ref  AV14ValTex, ref  AV17ValNum, ref  AV16ValOpc, ref  AV15Existe) ;
 			AV13Contex.gxTpr_Cveftemt = GXt_char1;
 			AV13Contex.gxTpr_Cveejemt = GXt_int2;
+			string modoOpc = AV16ValOpc;
 			GXt_char4 = "TELSALIA";
 			GXt_int5 = 0;
 			GXt_char6 = "DIRETLANIA";
@@ -94,7 +95,7 @@ namespace GeneXus.Programs
 			AV21Direct = AV14ValTex;
 			// With option "N" the top entry is always popped, and when the stack is empty the URL
 			// stays empty instead of falling back to the message page.
-			if ( StringUtil.StrCmp(AV16ValOpc, "N") == 0 )
+			if ( StringUtil.StrCmp(modoOpc, "N") == 0 )
 			{
 				if ( AV10Stack.Count > 0 )
 				{
