@@ -141,6 +141,23 @@ namespace GeneXus.Programs {
 			T006A13_A1CveFteMT = new string[] {""} ;
 			T006A13_A697SolAltaPredioId = new int[1] ;
 			T006A13_A1078SolAltaPredioConstruccionId = new int[1] ;
+			T006A2_A1078SolAltaPredioConstruccionId = new int[1] ;
+			T006A2_A1079SolAltaPredioConstruccionArea = new decimal[1] ;
+			T006A2_n1079SolAltaPredioConstruccionArea = new bool[] {false} ;
+			T006A2_A1081SolAltaPredioConstruccionEdadTotalInmueble = new short[1] ;
+			T006A2_n1081SolAltaPredioConstruccionEdadTotalInmueble = new bool[] {false} ;
+			T006A2_A1082SolAltaPredioConstruccionEdadTranscurrida = new short[1] ;
+			T006A2_n1082SolAltaPredioConstruccionEdadTranscurrida = new bool[] {false} ;
+			T006A2_A1083SolAltaPredioConstruccionCoeficiente = new decimal[1] ;
+			T006A2_n1083SolAltaPredioConstruccionCoeficiente = new bool[] {false} ;
+			T006A2_A2310SolAltaPredioClaseConstruccion = new string[] {""} ;
+			T006A2_n2310SolAltaPredioClaseConstruccion = new bool[] {false} ;
+			T006A2_A1CveFteMT = new string[] {""} ;
+			T006A2_A432EstructuraEdoConservacionId = new string[] {""} ;
+			T006A2_n432EstructuraEdoConservacionId = new bool[] {false} ;
+			T006A2_A422TipoInmuebleId = new int[1] ;
+			T006A2_n422TipoInmuebleId = new bool[] {false} ;
+			T006A2_A697SolAltaPredioId = new int[1] ;
 			// T006A3 and T006A16 share the full 17-column construction row layout with T006A2.
 			// Their buffers must stay in the same column order as that layout.
 			T006A3_A1078SolAltaPredioConstruccionId = new int[1] ;
