@@ -389,7 +389,7 @@ namespace GeneXus.Programs {
                RcdFound136 = 1;
             }
          }
-         pr_default.close(3);
+         pr_default.close(6);
       }
 
       protected void move_previous( )
@@ -418,7 +418,7 @@ namespace GeneXus.Programs {
                RcdFound136 = 1;
             }
          }
-         pr_default.close(2);
+         pr_default.close(7);
       }
 
       /// <summary>
