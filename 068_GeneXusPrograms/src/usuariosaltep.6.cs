@@ -448,7 +448,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd32137( )
       {
-         pr_default.close(1);
+         pr_default.close(18);
       }
 
       protected void AfterConfirm32137( )
