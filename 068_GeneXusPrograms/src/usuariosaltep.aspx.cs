@@ -142,6 +142,14 @@ namespace GeneXus.Programs {
          T003211_A1CveFteMT = new string[] {""} ;
          T003211_A39CveEjeMT = new short[1] ;
          T003211_A1216SubtipoUsuarioAltepCve = new string[] {""} ;
+         T00324_A1218UsuariosAltepStatus = new string[] {""} ;
+         T00324_A1219UsuariosAltepObservaciones = new string[] {""} ;
+         T00324_A1220UsuariosAltepTipo = new string[] {""} ;
+         T00324_A3171UsuariosAltepIniciales = new string[] {""} ;
+         T00324_n3171UsuariosAltepIniciales = new bool[] {false} ;
+         T00324_A1CveFteMT = new string[] {""} ;
+         T00324_A1216SubtipoUsuarioAltepCve = new string[] {""} ;
+         T00324_A39CveEjeMT = new short[1] ;
          T00325_A1218UsuariosAltepStatus = new string[] {""} ;
          T00325_A1219UsuariosAltepObservaciones = new string[] {""} ;
          T00325_A1220UsuariosAltepTipo = new string[] {""} ;
