@@ -151,7 +151,7 @@ namespace GeneXus.Programs
 				case 2 :
 					((string[]) buf[0])[0] = rslt.getString(1, 3);
 					((long[]) buf[1])[0] = rslt.getLong(2);
-					((string[]) buf[2])[0] = rslt.getString(3, 1);
+					((string[]) buf[2])[0] = rslt.getString(3, 2);
 					((bool[]) buf[3])[0] = rslt.wasNull(3);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(4);
 					((DateTime[]) buf[5])[0] = rslt.getGXDate(5);
