@@ -357,7 +357,7 @@ namespace GeneXus.Programs
 					RcdFound76 = 1;
 				}
 			}
-			pr_default.close(3);
+			pr_default.close(8);
 		}
 
 		protected void move_previous( )
@@ -388,7 +388,7 @@ namespace GeneXus.Programs
 					RcdFound76 = 1;
 				}
 			}
-			pr_default.close(2);
+			pr_default.close(9);
 		}
 
 		/// <summary>
