@@ -194,7 +194,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd6W267( )
       {
-         pr_default.close(1);
+         pr_default.close(23);
       }
 
       protected void AfterConfirm6W267( )
