@@ -99,6 +99,11 @@ namespace GeneXus.Programs
          T006W9_A184CatastroPoblacionId = new int[1] ;
          T006W9_A492PobSectorId = new string[] {""} ;
          T006W9_A498PobSectorZonaId = new string[] {""} ;
+         T006W4_A498PobSectorZonaId = new string[] {""} ;
+         T006W4_A499PobSectorZonaDefinicion = new string[] {""} ;
+         T006W4_A1CveFteMT = new string[] {""} ;
+         T006W4_A184CatastroPoblacionId = new int[1] ;
+         T006W4_A492PobSectorId = new string[] {""} ;
          T006W5_A498PobSectorZonaId = new string[] {""} ;
          T006W5_A499PobSectorZonaDefinicion = new string[] {""} ;
          T006W5_A1CveFteMT = new string[] {""} ;
