@@ -109,6 +109,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARequestWithoutNewParcelsIsNotAuthorized()
+      {
+         // The request's area alone equals the main parcel's (500), but no new parcel was entered for it.
+         TestRoot.Execute("DEFAULT", "UPDATE SolicitudDivisionPredios SET SolicitudDivisionPrediosArea = 500 WHERE SolicitudDivisionPrediosId = 1");
+         string html = HttpUtility.UrlDecode(Select("E'DOAPLICAR'.", "0001"));
+
+         Assert.Contains("no ha ingresado al menos un predio nuevo", html);
+         Assert.DoesNotContain("observacionesbitacoracancun.aspx", html);
+      }
+
+      [Fact]
       public void TheValuationSheetsTakeOneAppliedRequest()
       {
          Assert.Contains("Error : Debe seleccionar solo una l", Select("E'DOIMPRIMIRHOJASVALUATORIAS'.", "0001", "0002"));

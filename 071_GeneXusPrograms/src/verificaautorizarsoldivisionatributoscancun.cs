@@ -162,6 +162,7 @@ namespace GeneXus.Programs {
                // Reset per request so the original area of one request never carries into the next
                // when P00SK3 finds no parcel.
                AV11AreaTotal = 0;
+               AV42ErrorPredioResultante = true;
                AV8AcumulaAreaConstruccion.Clear();
                AV14CveFteMT = AV41WWSolicitudDivisionPrediosSDTLinea.gxTpr_Cveftemt;
                AV32SolicitudDivisionPrediosId = AV41WWSolicitudDivisionPrediosSDTLinea.gxTpr_Solicituddivisionprediosid;
@@ -357,11 +358,14 @@ namespace GeneXus.Programs {
          /* 'SUMA AREA SOLICITUD ALTA' Routine */
          /* Using cursor P00SK6 */
          pr_default.execute(4, new Object[] {AV14CveFteMT, AV33SolicitudDivisionPrediosNuevosNumeroSolAlta});
-         // The result buffer is read right after execute without checking the cursor status, so
-         // when no SolicitudAltaPredio row matches, the value left from the previous read is what
-         // gets added.
-         c1071SolAltaPredioArea = P00SK6_A1071SolAltaPredioArea[0];
-         n1071SolAltaPredioArea = P00SK6_n1071SolAltaPredioArea[0];
+         // When no SolicitudAltaPredio row matches, nothing is added.
+         c1071SolAltaPredioArea = 0;
+         n1071SolAltaPredioArea = false;
+         if ( pr_default.getStatus(4) != 101 )
+         {
+            c1071SolAltaPredioArea = P00SK6_A1071SolAltaPredioArea[0];
+            n1071SolAltaPredioArea = P00SK6_n1071SolAltaPredioArea[0];
+         }
          pr_default.close(4);
          // Adds the area of one registration request to the running total. Example: request area
          // 40, new parcels 100 and 60 give 200, which must equal the original parcel's
@@ -557,7 +561,7 @@ namespace GeneXus.Programs {
             // Cursor indexes 0 to 4 here match the order of the result buffers in initialize and
             // the cases in getResults; reordering one without the others mixes up columns.
             def= new CursorDef[] {
-                new CursorDef("P00SK2", "SELECT [SolicitudDivisionPrediosId], [CveFteMT], [SolicitudDivisionPrediosNuevosId] FROM [SolicitudDivisionPredios] WITH (NOLOCK) WHERE ([CveFteMT] = @AV14CveFteMT) AND ([SolicitudDivisionPrediosId] = @AV32SolicitudDivisionPrediosId) ORDER BY [CveFteMT], [SolicitudDivisionPrediosId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SK2,100, GxCacheFrequency.OFF ,true,false )
+                new CursorDef("P00SK2", "SELECT [SolicitudDivisionPrediosId], [CveFteMT], [SolicitudDivisionPrediosNuevosId] FROM [SolicitudDivisionPrediosNuevos] WITH (NOLOCK) WHERE ([CveFteMT] = @AV14CveFteMT) AND ([SolicitudDivisionPrediosId] = @AV32SolicitudDivisionPrediosId) ORDER BY [CveFteMT], [SolicitudDivisionPrediosId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SK2,100, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("P00SK3", "SELECT TOP 1 [PredioId], [CveFteMT], [PredioTotalTerreno] FROM [Predio] WITH (NOLOCK) WHERE ([CveFteMT] = @AV14CveFteMT) AND ([PredioId] = @AV27PredioPrincipalDivisionId) ORDER BY [CveFteMT], [PredioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SK3,1, GxCacheFrequency.OFF ,true,true )
                 ,new CursorDef("P00SK4", "SELECT [SolicitudDivisionPrediosId], [CveFteMT], [SolicitudDivisionPrediosArea] FROM [SolicitudDivisionPredios] WITH (NOLOCK) WHERE ([CveFteMT] = @AV14CveFteMT) AND ([SolicitudDivisionPrediosId] = @AV32SolicitudDivisionPrediosId) ORDER BY [CveFteMT], [SolicitudDivisionPrediosId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SK4,1, GxCacheFrequency.OFF ,true,true )
                 ,new CursorDef("P00SK5", "SELECT [CveFteMT], [SolicitudDivisionPrediosId], [SolicitudDivisionPrediosNuevosNumeroSolAlta], [SolicitudDivisionPrediosNuevosId] FROM [SolicitudDivisionPrediosNuevos] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT) AND ([SolicitudDivisionPrediosId] = @SolicitudDivisionPrediosId) ORDER BY [CveFteMT], [SolicitudDivisionPrediosId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SK5,100, GxCacheFrequency.OFF ,true,false )
