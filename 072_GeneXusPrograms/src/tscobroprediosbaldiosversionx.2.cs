@@ -405,7 +405,7 @@ namespace GeneXus.Programs {
          pr_telsalia.execute(12, new Object[] {A269PredioPaisId, A256PredioEntidadFederativaId, A273PredioRegionId, A255PredioDistritoId, A265PredioMunicipioId, A261PredioLocalidadId, n242PredioColoniaId, A242PredioColoniaId});
          if ( (pr_telsalia.getStatus(12) == 101) )
          {
-            if ( ! ( ( StringUtil.StrCmp(StringUtil.RTrim( A269PredioPaisId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A256PredioEntidadFederativaId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A273PredioRegionId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A255PredioDistritoId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A265PredioMunicipioId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A261PredioLocalidadId), "") != 0 ) ) || ( StringUtil.StrCmp(StringUtil.RTrim( A242PredioColoniaId), "") == 0 ) )
+            if ( ( StringUtil.StrCmp(StringUtil.RTrim( A269PredioPaisId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A256PredioEntidadFederativaId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A273PredioRegionId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A255PredioDistritoId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A265PredioMunicipioId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A261PredioLocalidadId), "") != 0 ) && ( StringUtil.StrCmp(StringUtil.RTrim( A242PredioColoniaId), "") != 0 ) )
             {
                // Every location component is flagged at once, so the copy step below is skipped if
                // any part of the geographic key failed.
