@@ -117,7 +117,7 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("", error);
          List<string> rows = Rows(file).ConvertAll(r => Regex.Replace(r, " +\\|", "|"));
          Assert.Equal("Reporte Consulta Predios Con Adeudo de Basura Casa Habitación|", rows[0]);
-         Assert.Equal("1|0901-001|Calle 5|77780|12|ANA PEREZ|A|Urbano|URBANO|100|3|0|103", rows[3]);
+         Assert.Equal("1|0901-001|Calle 5|77780|12|ANA PEREZ|A|Urbano|URBANO|100|3|0|103|6", rows[3]);
          Assert.Equal("Total:|103", rows[4]);
          Assert.Equal(5, rows.Count);
       }

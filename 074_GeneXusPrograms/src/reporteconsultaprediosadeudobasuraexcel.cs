@@ -379,6 +379,7 @@ namespace GeneXus.Programs {
                AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+10, 1, 1).Number = (double)(AV43RecargoBasura);
                AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+11, 1, 1).Number = (double)(AV44ActualizacionBasura);
                AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+12, 1, 1).Number = (double)(AV40TotalSumaImporteAdeudo);
+               AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+13, 1, 1).Number = (double)(AV51UltimoPeriodoPagado);
             }
             else
             {
@@ -485,6 +486,7 @@ namespace GeneXus.Programs {
       protected void S14205( )
       {
          /* 'MARCARCOMOPAGADO' Routine */
+         AV51UltimoPeriodoPagado = 0;
          /* Using cursor P00R64 */
          pr_default.execute(2, new Object[] {AV12CveFteMT, AV27PredioId, AV38Hoy});
          while ( (pr_default.getStatus(2) != 101) )
