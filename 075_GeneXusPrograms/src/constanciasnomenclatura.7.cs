@@ -199,9 +199,8 @@ namespace GeneXus.Programs {
             AssignAttri(sPrefix, false, "A2885ConstanciasNomenclaturaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A2885ConstanciasNomenclaturaId), 8, 0)));
             RcdFound271 = 1;
          }
-         // This closes cursor 1, not the cursor 6 opened above, so cursor 6 is left to whatever
-         // later close handles it.
-         pr_default.close(1);
+         // This closes the cursor 6 opened above.
+         pr_default.close(6);
       }
 
       protected void move_previous( )
@@ -227,8 +226,8 @@ namespace GeneXus.Programs {
             AssignAttri(sPrefix, false, "A2885ConstanciasNomenclaturaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A2885ConstanciasNomenclaturaId), 8, 0)));
             RcdFound271 = 1;
          }
-         // This closes cursor 0, while the cursor executed here was 7.
-         pr_default.close(0);
+         // This closes cursor 7, the cursor executed here.
+         pr_default.close(7);
       }
 
       protected void btn_enter( )
