@@ -251,6 +251,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5Q104( )
 		{
+			pr_default.close(42);
 		}
 
 		protected void AfterConfirm5Q104( )
