@@ -104,6 +104,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARequestIsDeletedWithItsServiceRow()
+      {
+         InsertPlaces();
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Servicios (CveFteMT, ServiciosPrediosId, ServiciosDescripcion, ServiciosFactorDemerito, ServiciosMpal) VALUES ('MTULUM', 4, 'Agua potable', 0.1, 'S'); "
+            + "INSERT INTO AL23SolicitudModificacionDatosGeneralesServicios (CveFteMT, SolicitudModificacionDatosGeneralesId, SubtipoServiciosSolModPredioId) VALUES ('MTULUM', 5, 4)");
+         string form = TestRoot.Request(Page, "DLT,MTULUM,5");
+         TestRoot.Submit(Page, "DLT,MTULUM,5", form, "W0001EENTER.");
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGenerales"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolicitudModificacionDatosGeneralesServicios"));
+      }
+
+      [Fact]
       public void TheEntityManagerPageHoldsTheScreenAndSavesThroughIt()
       {
          InsertPlaces();
