@@ -60,6 +60,16 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARejectedRequestAfterANewOneOffersNoDeleteLink()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudModificacionPropietario SET SolicitudModificacionPropietarioStatus = 'R' WHERE SolicitudModificacionPropietarioId = 2");
+         string html = TestRoot.Request(Page, "MTULUM,77");
+
+         Assert.Contains("solicitudmodificacionpropietariorechazo.aspx?UPD,MTULUM,2", html);
+         Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "entitymanagersolicitudmodificacionpropietario\\.aspx\\?DLT,MTULUM,1,"));
+      }
+
+      [Fact]
       public void SearchingByStatusKeepsOnlyTheMatchingRequests()
       {
          string html = Press("W0001EENTER.", "W0001vSOLICITUDMODIFICACIONPROPIETARIOSTATUS", "E");
