@@ -238,6 +238,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ReturningTwoDivisionRequestsNumbersEachPropertysLogFromItsOwnRows()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, PredioCveCatastral, PredioObservaciones) VALUES ('MTULUM', 42, 'A', '0401001000420000001234', '')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, PredioPrincipalDivisionId, SolicitudDivisionPrediosStatus, SolicitudDivisionPrediosFechaCreacion) VALUES ('MTULUM', 9, 41, 'E', '2024-03-01 00:00:00'), ('MTULUM', 10, 42, 'E', '2024-03-01 00:00:00')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud) VALUES ('MTULUM', 41, 5, 'SA')");
+
+         new regresarsolicituddivision(WithList("Guarda SDT regresar Solicitud division", "SolicitudDivisionPrediosId", 9, 10)).execute("regresada");
+
+         Assert.Equal("41:6,42:1", Q("SELECT group_concat(PredioId || ':' || SolicitudId) FROM (SELECT PredioId, SolicitudId FROM AL23Solicitud WHERE SolicitudTipoSolicitud = 'SDP' ORDER BY PredioId)"));
+      }
+
+      [Fact]
       public void AuthorizingSentRegistrationRequestsAppliesThem()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT) VALUES ('MTULUM', 51, '0102-003-0051', '2026-03-01 00:00:00', 'E', @p0), ('MTULUM', 52, '0102-003-0052', '2026-03-01 00:00:00', 'E', @p0)", DateTime.Today.Year);

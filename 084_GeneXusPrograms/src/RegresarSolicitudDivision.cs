@@ -174,6 +174,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S141( )
 		{
+			AV19SolicitudId = 0;
 			/* Using cursor P00B34 */
 			pr_default.execute(2, new Object[] {AV14CveFteMT, AV18PredioPrincipalDivisionId});
 			// Every matching row is read rather than only the first, so the last value kept is the
