@@ -130,8 +130,8 @@ namespace GeneXus.Programs {
 				// The exception is written to the event log first, because nothing else waits on a
 				// thread pool work item to observe the failure.
 				GXUtil.SaveToEventLog( "Design", e);
-				// Rethrowing keeps the original stack trace.
-				throw ;
+				// The exception is not rethrown, since an unhandled exception on a thread pool
+				// thread would end the process.
 			}
 		}
 
@@ -810,6 +810,7 @@ namespace GeneXus.Programs {
 			CloseOpenCursors();
 			if ( IsMain )
 			{
+				context.CommitDataStores("aplicasolaltaprediosolicituddivision");
 				context.CloseConnections();
 			}
 			exitApplication();
