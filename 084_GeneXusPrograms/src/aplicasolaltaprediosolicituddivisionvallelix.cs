@@ -681,6 +681,7 @@ namespace GeneXus.Programs {
 			{
 				context.Gx_err = 1;
 				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+				returnInSub = true;
 			}
 			else
 			{
