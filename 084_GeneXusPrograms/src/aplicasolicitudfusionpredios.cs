@@ -125,9 +125,13 @@ namespace GeneXus.Programs {
             // AV49PredioId is used only for the document-review rows in S254. The merge itself
             // uses the main parcel id read from the request row in S131.
             AV49PredioId = AV45WWSolicitudFusionPrediosSDTLinea.gxTpr_Predioprincipalfusionid;
-            // AV23..AV27 are zeroed once in executePrivate and never reset per request. A second
-            // request in the same session therefore adds the earlier requests' merged totals into
-            // its own main parcel.
+            // AV23..AV27 are zeroed per request, so each main parcel only receives the merged
+            // totals of its own request.
+            AV23TotalTerreno = 0;
+            AV24TotalConstruccion = 0;
+            AV25ImporteTerreno = 0;
+            AV26ImporteConstruccion = 0;
+            AV27ImporteCatastral = 0;
             AV50AreaConstruccionTotal = 0;
             // Per request the order is: apply the merge, stamp document reviews, create an
             // appraisal request, then apply it. S151 and S161 need AV8PredioPrincipalFusionId,
