@@ -171,6 +171,11 @@ namespace GeneXus.Programs {
             // Resets the combined construction area for this request. S242 recomputes it before
             // deciding the physical state.
             AV8AreaConstruccionTotal = 0;
+            AV46TotalTerreno = 0;
+            AV44TotalConstruccion = 0;
+            AV18ImporteTerreno = 0;
+            AV16ImporteConstruccion = 0;
+            AV14ImporteCatastral = 0;
             S131 ();
             if ( returnInSub )
             {
@@ -467,6 +472,14 @@ namespace GeneXus.Programs {
          c277PredioTerrenoImporte = P00KB10_A277PredioTerrenoImporte[0];
          c244PredioConstruccionImporte = P00KB10_A244PredioConstruccionImporte[0];
          c240PredioCatastralImporte = P00KB10_A240PredioCatastralImporte[0];
+         if ( (pr_default.getStatus(8) == 101) )
+         {
+            c281PredioTotalTerreno = 0;
+            c280PredioTotalConstruccion = 0;
+            c277PredioTerrenoImporte = 0;
+            c244PredioConstruccionImporte = 0;
+            c240PredioCatastralImporte = 0;
+         }
          pr_default.close(8);
          AV46TotalTerreno = (decimal)(AV46TotalTerreno+c281PredioTotalTerreno);
          AV44TotalConstruccion = (decimal)(AV44TotalConstruccion+c280PredioTotalConstruccion);
