@@ -118,6 +118,7 @@ namespace GeneXus.Programs {
          CloseOpenCursors();
          if ( IsMain )
          {
+            context.CommitDataStores("cambiarstatussolicitudavaluohistorico");
             context.CloseConnections() ;
          }
          exitApplication();
