@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
          // The queued copy runs independently. Its outcome is not reflected in the value returned
          // through aP1_PredioId.
          System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback( executePrivateCatch ), objcancelapasescajaanteriores);
-         aP1_PredioId=this.AV8PredioId;
+         aP1_PredioId=objcancelapasescajaanteriores.AV8PredioId;
       }
 
       private void executePrivateCatch( Object stateInfo )
