@@ -154,6 +154,7 @@ namespace GeneXus.Programs {
         protected void S131( )
         {
             /* Using cursor P009U2 */
+            AV30SolicitudEncontrada = false;
             pr_default.execute(0, new Object[] {AV12CveFteMT, AV13SolicitudDivisionPrediosId});
             // Cursor 0 is read at most once: the loop ends with a break after the first row, so
             // only the first request matching this source and id is cancelled, and readNext is
@@ -167,6 +168,7 @@ namespace GeneXus.Programs {
                 A1046SolicitudDivisionPrediosStatus = P009U2_A1046SolicitudDivisionPrediosStatus[0];
                 AV14SolicitudDivisionPrediosFechaCreacion = A1047SolicitudDivisionPrediosFechaCreacion;
                 AV15PredioPrincipalDivisionId = A1034PredioPrincipalDivisionId;
+                AV30SolicitudEncontrada = true;
                 S162 ();
                 if (returnInSub)
                 {
@@ -186,6 +188,10 @@ namespace GeneXus.Programs {
 
         protected void S141( )
         {
+            if ( ! AV30SolicitudEncontrada )
+            {
+                return;
+            }
             /* Using cursor P009U4 */
             pr_default.execute(2, new Object[] {AV12CveFteMT, AV15PredioPrincipalDivisionId});
             while ( (pr_default.getStatus(2) != 101) )
@@ -210,9 +216,8 @@ namespace GeneXus.Programs {
             A875SolicitudTipoSolicitud = "SDP";
             A876SolicitudNumeroSol = AV13SolicitudDivisionPrediosId;
             A877SolicitudEstadoSolicitud = "C";
-            // The entry reuses the creation date read by S131. If S131 found no row, this date and
-            // the parcel id in AV15 are left over from the previous request, or are at their
-            // initial values.
+            // The entry reuses the creation date read by S131. If S131 found no row, this
+            // routine has already returned and no entry is written.
             A878SolicitudFechaCreacion = AV14SolicitudDivisionPrediosFechaCreacion;
             A999SolicitudGalvelixUsuario = AV8Context.gxTpr_Usercode;
             A1000SolicitudGalvelixFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
@@ -406,6 +411,7 @@ namespace GeneXus.Programs {
         private DateTime A878SolicitudFechaCreacion ;
         private DateTime A1000SolicitudGalvelixFecha ;
         private bool returnInSub ;
+        private bool AV30SolicitudEncontrada ;
         private bool n914SolicitudGalvelixObservaciones ;
         private string AV17Observaciones ;
         private string A914SolicitudGalvelixObservaciones ;
