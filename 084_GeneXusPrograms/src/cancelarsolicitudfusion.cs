@@ -260,6 +260,7 @@ namespace GeneXus.Programs
       protected void S162( )
       {
          /* 'INO-FOLIO' Routine */
+         AV13SolicitudPrincipal = 0;
          /* Using cursor P005X7 */
          pr_default.execute(4, new Object[] {AV14CveFteMT, AV8ClavePredio});
          while ( (pr_default.getStatus(4) != 101) )
@@ -279,7 +280,7 @@ namespace GeneXus.Programs
          pr_default.close(4);
          // Next log id for this parcel is the highest existing SolicitudId plus one. The subquery
          // groups on CveFteMT and PredioId, so with no prior rows it returns no row and
-         // AV13SolicitudPrincipal keeps its last value, 0 on a fresh procedure, giving 1. With
+         // AV13SolicitudPrincipal stays at the 0 set above, giving 1. With
          // rows 1..4 it becomes 5.
          AV13SolicitudPrincipal = (int)(AV13SolicitudPrincipal+1);
          /*
