@@ -312,11 +312,14 @@ namespace GeneXus.Programs {
 			pr_default.execute(3, new Object[] {A1CveFteMT, A259PredioId, A874SolicitudId, A875SolicitudTipoSolicitud, A876SolicitudNumeroSol, A877SolicitudEstadoSolicitud, A878SolicitudFechaCreacion, n914SolicitudAltepObservaciones, A914SolicitudAltepObservaciones, A999SolicitudAltepUsuario, A1000SolicitudAltepFecha, A1001SolicitudAltepHora, A3271SolicitudAltepAddressIP});
 			pr_default.close(3);
 			// Status 1 after the insert means a duplicate key; the error is recorded in Gx_err and
-			// Gx_emsg, but the loop continues and the batch is still committed.
+			// Gx_emsg, the batch is rolled back and processing stops.
 			if ( (pr_default.getStatus(3) == 1) )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+				context.RollbackDataStores("CancelarSolicitudModificacionDomicilioFiscal");
+				returnInSub = true;
+				return;
 			}
 			else
 			{
