@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
 			objcreasolicitudpredio.AV15Observaciones = aP7_Observaciones;
 			objcreasolicitudpredio.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(executePrivateCatch), objcreasolicitudpredio);
-			aP4_SolicitudAvaluoId=this.AV16SolicitudAvaluoId;
+			aP4_SolicitudAvaluoId=objcreasolicitudpredio.AV16SolicitudAvaluoId;
 		}
 
 		/// <summary>
