@@ -74,7 +74,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 
@@ -92,6 +91,7 @@ namespace GeneXus.Programs {
          // Only the instance that created the context closes its connections.
          if ( IsMain )
          {
+            context.CommitDataStores("modificastatusclavecatastralgmx");
             context.CloseConnections();
          }
          exitApplication();
