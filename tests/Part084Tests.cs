@@ -250,6 +250,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ReturningADivisionRequestThatNoLongerExistsLogsNothingForTheParcelBefore()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudDivisionPredios (CveFteMT, SolicitudDivisionPrediosId, PredioPrincipalDivisionId, SolicitudDivisionPrediosStatus, SolicitudDivisionPrediosFechaCreacion) VALUES ('MTULUM', 9, 41, 'E', '2024-03-01 00:00:00')");
+
+         new regresarsolicituddivisionatributos(WithList("Altep_23", "Guarda SDT regresar SolDivision Atributos", "SolicitudDivisionPrediosId", 9, 99)).execute("regresada");
+
+         Assert.Equal("R", Q("SELECT SolicitudDivisionPrediosStatus FROM SolicitudDivisionPredios WHERE SolicitudDivisionPrediosId = 9"));
+         Assert.Equal("9", Q("SELECT group_concat(SolicitudNumeroSol) FROM AL23Solicitud WHERE SolicitudTipoSolicitud = 'SDP'"));
+      }
+
+      [Fact]
       public void AuthorizingSentRegistrationRequestsAppliesThem()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, CveEjeMT) VALUES ('MTULUM', 51, '0102-003-0051', '2026-03-01 00:00:00', 'E', @p0), ('MTULUM', 52, '0102-003-0052', '2026-03-01 00:00:00', 'E', @p0)", DateTime.Today.Year);

@@ -179,6 +179,7 @@ namespace GeneXus.Programs {
 
       protected void S131( )
       {
+         AV32SolicitudEncontrada = false;
          /* Using cursor P00D52 */
          pr_default.execute(0, new Object[] {AV13CveFteMT, AV14SolicitudDivisionPrediosId});
          // The select runs WITH (UPDLOCK) and stops after the first row. The key is CveFteMT plus
@@ -192,10 +193,10 @@ namespace GeneXus.Programs {
             A1034PredioPrincipalDivisionId = P00D52_A1034PredioPrincipalDivisionId[0];
             A1046SolicitudDivisionPrediosStatus = P00D52_A1046SolicitudDivisionPrediosStatus[0];
             // The creation date and the main parcel id are kept in AV fields for S141 to use. If
-            // no row matches, these fields keep the values from the previous item, and S141 then
-            // works on that parcel.
+            // no row matches, S141 inserts nothing for this item.
             AV15SolicitudDivisionPrediosFechaCreacion = A1047SolicitudDivisionPrediosFechaCreacion;
             AV16PredioPrincipalDivisionId = A1034PredioPrincipalDivisionId;
+            AV32SolicitudEncontrada = true;
             // "R" marks the division request as returned. The update uses the key values read from
             // the locked row.
             A1046SolicitudDivisionPrediosStatus = "R";
@@ -209,6 +210,10 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         if ( ! AV32SolicitudEncontrada )
+         {
+            return  ;
+         }
          /* Using cursor P00D54 */
          pr_default.execute(2, new Object[] {AV13CveFteMT, AV16PredioPrincipalDivisionId});
          // Every row is read only to keep the last one. The value comes from the GXC1 alias of
@@ -375,6 +380,7 @@ namespace GeneXus.Programs {
       private DateTime A878SolicitudFechaCreacion ;
       private DateTime A1000SolicitudAltepFecha ;
       private bool returnInSub ;
+      private bool AV32SolicitudEncontrada ;
       private bool n914SolicitudAltepObservaciones ;
       private string AV10Observaciones ;
       private string A914SolicitudAltepObservaciones ;
