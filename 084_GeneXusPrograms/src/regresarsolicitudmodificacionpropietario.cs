@@ -165,6 +165,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S141( )
 		{
+			AV15SolicitudId = 0;
 			/* Using cursor P008R4 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV13SubtipoPredioModPropietarioId});
 			// Loops over every AL23Solicitud row for this CveFteMT and predio, ordered by
