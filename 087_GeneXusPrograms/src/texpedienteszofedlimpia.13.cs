@@ -476,7 +476,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd4N194( )
 		{
-			pr_telsalia.close(1);
+			pr_telsalia.close(43);
 		}
 
 		protected void AfterConfirm4N194( )
