@@ -221,6 +221,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARequestWhoseOwnSubtypeParcelOwesTaxIsNotApplied()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudFusionPredios SET SubtipoPredioId = 42, SubtipoPredioCveCatastral = '902-007-0042' WHERE CveFteMT = 'MTULUM' AND SolicitudFusionPrediosId = 1");
+
+         Assert.Equal("", Session(Apply(1, "E"), "Guarda SDT Aplicar FusionPredios"));
+      }
+
+      [Fact]
       public void ARequestLackingAMandatoryDocumentIsListedWithItInsteadOfApplied()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredioRequisitosDoc (CveFteMT, SolicitudFusionPrediosId, RequisitosId, SolicitudFusionPredioRequisitosObligatorio, SolicitudFusionPredioRequisitosCubierto) VALUES ('MTULUM', 1, 7, 'S', 'N')");
