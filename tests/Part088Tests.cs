@@ -251,6 +251,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ACheckLeavesTheRestOfTheWebSessionAsItWas()
+      {
+         IGxContext context = CheckContext();
+         context.SessionValues["Guarda SDT Envia SolAvaluo"] = "<SolicitudAvaluoId>3</SolicitudAvaluoId>";
+         new verificastatuscancelarsolicitudfusion(context).execute(Selected(context, 2, "E"));
+         context.CloseConnections();
+
+         Assert.Equal("<SolicitudAvaluoId>3</SolicitudAvaluoId>", Session(context, "Guarda SDT Envia SolAvaluo"));
+      }
+
+      [Fact]
       public void ExportingWritesTheSpreadsheetOfTheListedRequests()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOEXPORTWWEXCEL'.", "vSOLICITUDFUSIONPREDIOSSTATUS", "N");
