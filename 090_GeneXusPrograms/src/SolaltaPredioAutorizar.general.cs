@@ -550,7 +550,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            if ( ! ( A2814SolAltaPredioPreferenciaCancun ) )
+            if ( A2814SolAltaPredioPreferenciaCancun )
             {
                A1112SolAltaPredioTerrenoImporteCalculado = A1101SolAltaPredioValorTerrenoBruto;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1112SolAltaPredioTerrenoImporteCalculado", StringUtil.LTrim( StringUtil.Str( A1112SolAltaPredioTerrenoImporteCalculado, 18, 2)));
