@@ -388,6 +388,7 @@ namespace GeneXus.Programs {
 
          protected void ScanEnd2496( )
          {
+            pr_default.close(74);
          }
 
          protected void AfterConfirm2496( )
