@@ -390,7 +390,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2497( )
       {
-         pr_default.close(9);
+         pr_default.close(80);
       }
 
       protected void AfterConfirm2497( )
