@@ -1339,7 +1339,7 @@ namespace GeneXus.Programs {
                RcdFound89 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(4);
       }
 
       protected void move_previous( )
@@ -1362,7 +1362,7 @@ namespace GeneXus.Programs {
                RcdFound89 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(5);
       }
 
       protected void btn_enter( )

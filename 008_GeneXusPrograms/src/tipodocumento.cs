@@ -1293,7 +1293,7 @@ namespace GeneXus.Programs {
                RcdFound22 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(6);
       }
 
       protected void move_previous( )
@@ -1318,7 +1318,7 @@ namespace GeneXus.Programs {
                RcdFound22 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(7);
       }
 
       protected void btn_enter( )

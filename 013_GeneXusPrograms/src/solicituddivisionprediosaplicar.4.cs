@@ -5990,7 +5990,7 @@ namespace GeneXus.Programs
                RcdFound122 = 1;
             }
          }
-         pr_default.close(11);
+         pr_default.close(24);
       }
 
       /// <summary>
@@ -6020,7 +6020,7 @@ namespace GeneXus.Programs
                RcdFound122 = 1;
             }
          }
-         pr_default.close(10);
+         pr_default.close(25);
       }
 
 		
@@ -8043,8 +8043,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2W127( )
       {
-         // Closes cursor 6, not the cursor 48 used by the scan.
-         pr_default.close(6);
+         pr_default.close(51);
       }
 
       protected void AfterConfirm2W127( )
@@ -9738,7 +9737,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2W126( )
       {
-         pr_default.close(9);
+         pr_default.close(44);
       }
 
       protected void AfterConfirm2W126( )
@@ -10235,7 +10234,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2W128( )
       {
-         pr_default.close(1);
+         pr_default.close(63);
       }
 
       protected void AfterConfirm2W128( )

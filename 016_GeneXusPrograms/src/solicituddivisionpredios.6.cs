@@ -5102,7 +5102,7 @@ namespace GeneXus.Programs
                RcdFound122 = 1;
             }
          }
-         pr_default.close(11);
+         pr_default.close(24);
       }
 
       /// <summary>
@@ -5132,7 +5132,7 @@ namespace GeneXus.Programs
                RcdFound122 = 1;
             }
          }
-         pr_default.close(10);
+         pr_default.close(25);
       }
 
 		
@@ -7136,8 +7136,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2T127( )
       {
-         // Closes cursor 6, not the cursor 48 used by the scan.
-         pr_default.close(6);
+         pr_default.close(48);
       }
 
       protected void AfterConfirm2T127( )
@@ -8836,7 +8835,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2T126( )
       {
-         pr_default.close(9);
+         pr_default.close(41);
       }
 
       protected void AfterConfirm2T126( )
@@ -9333,7 +9332,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2T128( )
       {
-         pr_default.close(1);
+         pr_default.close(60);
       }
 
       protected void AfterConfirm2T128( )

@@ -363,6 +363,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd3T161( )
       {
+         pr_telsalia.close(13);
       }
 
       protected void AfterConfirm3T161( )

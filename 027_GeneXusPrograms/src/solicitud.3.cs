@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
                RcdFound109 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(6);
       }
 
       /// <summary>
@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
                RcdFound109 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(7);
       }
 
       /// <summary>

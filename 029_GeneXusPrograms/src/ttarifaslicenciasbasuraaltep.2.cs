@@ -62,9 +62,7 @@ namespace GeneXus.Programs {
                RcdFound190 = 1;
             }
          }
-         // This closes cursor 1 while the cursor read here is 10; cursor 10 is closed again at the
-         // end of btn_Check.
-         pr_telsalia.close(1);
+         pr_telsalia.close(10);
       }
 
       protected void move_previous( )
@@ -95,7 +93,7 @@ namespace GeneXus.Programs {
                RcdFound190 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(11);
       }
 
       /// <summary>

@@ -1493,7 +1493,7 @@ namespace GeneXus.Programs {
                RcdFound142 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -1519,9 +1519,7 @@ namespace GeneXus.Programs {
                RcdFound142 = 1;
             }
          }
-         // This closes cursor 0, while the scan above used cursor 9, which is left open here.
-         // CloseOpenCursors does close cursor 9 later.
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
       protected void btn_enter( )

@@ -112,8 +112,7 @@ namespace GeneXus.Programs
                RcdFound233 = 1;
             }
          }
-         // The cursor opened here is 6, but the one closed is 3.
-         pr_default.close(3);
+         pr_default.close(6);
       }
 
       /// <summary>
@@ -140,8 +139,7 @@ namespace GeneXus.Programs
                RcdFound233 = 1;
             }
          }
-         // The cursor opened here is 7, but the one closed is 2.
-         pr_default.close(2);
+         pr_default.close(7);
       }
 
       /// <summary>

@@ -360,7 +360,7 @@ namespace GeneXus.Programs {
                RcdFound153 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       /// <summary>
@@ -389,7 +389,7 @@ namespace GeneXus.Programs {
                RcdFound153 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
    }

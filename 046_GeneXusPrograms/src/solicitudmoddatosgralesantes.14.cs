@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2R119( )
       {
-         pr_default.close(4);
+         pr_default.close(42);
       }
 
       protected void AfterConfirm2R119( )
@@ -639,7 +639,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2R120( )
       {
-         pr_default.close(1);
+         pr_default.close(49);
       }
 
       protected void AfterConfirm2R120( )

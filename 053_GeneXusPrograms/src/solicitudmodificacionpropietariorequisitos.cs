@@ -1507,7 +1507,7 @@ namespace GeneXus.Programs
 					RcdFound143 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(8);
 		}
 
 		protected void move_previous( )
@@ -1531,7 +1531,7 @@ namespace GeneXus.Programs
 					RcdFound143 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(9);
 		}
 
 		/// <summary>

@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6Q90( )
 		{
-			pr_default.close(8);
+			pr_default.close(107);
 		}
 
 		protected void AfterConfirm6Q90( )
@@ -608,7 +608,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6Q278( )
 		{
-			pr_default.close(5);
+			pr_default.close(115);
 		}
 
 		protected void AfterConfirm6Q278( )

@@ -205,7 +205,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5Q106()
 		{
-			pr_default.close(4);
+			pr_default.close(48);
 		}
 
 		protected void AfterConfirm5Q106()
@@ -655,7 +655,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5Q107()
 		{
-			pr_default.close(1);
+			pr_default.close(55);
 		}
 
 		protected void AfterConfirm5Q107()

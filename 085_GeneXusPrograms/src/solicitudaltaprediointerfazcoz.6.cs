@@ -387,8 +387,7 @@ public partial class solicitudaltaprediointerfazcoz : GXWebComponent, System.Web
 
 	protected void ScanEnd6L97( )
 	{
-		// This closes cursor 9, while the scan itself runs on cursor 83.
-		pr_default.close(9);
+		pr_default.close(83);
 	}
 
 	protected void AfterConfirm6L97( )

@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A935SolicitudModificacionPropietarioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A935SolicitudModificacionPropietarioId), 8, 0)));
             RcdFound115 = 1;
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A935SolicitudModificacionPropietarioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A935SolicitudModificacionPropietarioId), 8, 0)));
             RcdFound115 = 1;
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
       protected void btn_enter( )

@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd24124( )
       {
-         pr_default.close(1);
+         pr_default.close(99);
       }
 
       protected void AfterConfirm24124( )

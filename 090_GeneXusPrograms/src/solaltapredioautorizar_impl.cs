@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 					RcdFound96 = 1;
 				}
 			}
-			pr_default.close(11);
+			pr_default.close(48);
 		}
 
 		/// <summary>
@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
 					RcdFound96 = 1;
 				}
 			}
-			pr_default.close(10);
+			pr_default.close(49);
 		}
 	}
 }

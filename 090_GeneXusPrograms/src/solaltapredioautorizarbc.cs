@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2498( )
       {
-         pr_default.close(6);
+         pr_default.close(87);
       }
 
       protected void AfterConfirm2498( )

@@ -1556,7 +1556,7 @@ namespace GeneXus.Programs
                RcdFound50 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(4);
       }
 
       protected void move_previous( )
@@ -1585,7 +1585,7 @@ namespace GeneXus.Programs
                RcdFound50 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(5);
       }
 
       protected void btn_enter( )

@@ -483,7 +483,7 @@ namespace GeneXus.Programs {
                RcdFound16 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(14);
       }
    }
 

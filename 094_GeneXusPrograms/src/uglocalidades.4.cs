@@ -50,7 +50,7 @@ namespace GeneXus.Programs
             RcdFound16 = 1;
          }
          // The cursor is closed whether or not a row was found.
-         pr_telsalia.close(0);
+         pr_telsalia.close(15);
       }
 
       protected void btn_enter( )

@@ -47,8 +47,7 @@ namespace GeneXus.Programs {
                RcdFound104 = 1;
             }
          }
-         // The cursor closed here has a different index from the one executed above.
-         pr_default.close(8);
+         pr_default.close(25);
       }
 
       protected void move_previous( )
@@ -76,8 +75,7 @@ namespace GeneXus.Programs {
                RcdFound104 = 1;
             }
          }
-         // The cursor closed here has a different index from the one executed above.
-         pr_default.close(7);
+         pr_default.close(26);
       }
 
       protected void btn_enter( )

@@ -429,7 +429,7 @@ namespace GeneXus.Programs
 
         protected void ScanEnd2A283( )
         {
-            pr_default.close(6);
+            pr_default.close(46);
         }
 
         protected void AfterConfirm2A283( )

@@ -243,7 +243,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2A106( )
       {
-         pr_default.close(4);
+         pr_default.close(52);
       }
 
       protected void AfterConfirm2A106( )
@@ -754,7 +754,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2A107( )
       {
-         pr_default.close(1);
+         pr_default.close(59);
       }
 
       protected void AfterConfirm2A107( )

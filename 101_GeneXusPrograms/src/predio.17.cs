@@ -326,7 +326,7 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
 				RcdFound37 = 1;
 			}
-			pr_default.close(0);
+			pr_default.close(16);
 		}
 
 		protected void move_previous( )
@@ -357,7 +357,7 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
 				RcdFound37 = 1;
 			}
-			pr_default.close(0);
+			pr_default.close(17);
 		}
 
 	}

@@ -510,12 +510,9 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>
-      /// This closes cursor 10 rather than cursor 66, which the scan opened.
-      /// </summary>
       protected void ScanEnd1038( )
       {
-         pr_telsalia.close(10);
+         pr_telsalia.close(66);
       }
 
       protected void AfterConfirm1038( )
@@ -943,12 +940,9 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>
-      /// This closes cursor 8 rather than the scan cursor, 72.
-      /// </summary>
       protected void ScanEnd1039( )
       {
-         pr_telsalia.close(8);
+         pr_telsalia.close(72);
       }
 
       protected void AfterConfirm1039( )

@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1040( )
       {
-         pr_telsalia.close(6);
+         pr_telsalia.close(78);
       }
 
       protected void AfterConfirm1040( )
@@ -773,7 +773,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1041( )
       {
-         pr_telsalia.close(4);
+         pr_telsalia.close(84);
       }
 
       protected void AfterConfirm1041( )

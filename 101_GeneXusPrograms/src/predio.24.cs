@@ -364,8 +364,7 @@ namespace GeneXus.Programs {
 		}
 		protected void ScanEnd1042( )
 		{
-			// This closes cursor 1, not the scan cursor 92 opened by ScanStart1042.
-			pr_telsalia.close(1);
+			pr_telsalia.close(92);
 		}
 		protected void AfterConfirm1042( )
 		{

@@ -41,7 +41,7 @@ public partial class entidadesweb : GXHttpHandler, IRequiresSessionState
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A92CveNue", StringUtil.LTrim( StringUtil.Str( (decimal)(A92CveNue), 6, 0)));
          RcdFound45 = 1;
       }
-      pr_telsalia.close(1);
+      pr_telsalia.close(6);
    }
 
    protected void move_previous( )
@@ -69,7 +69,7 @@ public partial class entidadesweb : GXHttpHandler, IRequiresSessionState
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A92CveNue", StringUtil.LTrim( StringUtil.Str( (decimal)(A92CveNue), 6, 0)));
          RcdFound45 = 1;
       }
-      pr_telsalia.close(0);
+      pr_telsalia.close(7);
    }
 
    /// <summary>

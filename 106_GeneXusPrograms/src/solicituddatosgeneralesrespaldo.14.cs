@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5Z106( )
       {
-         pr_default.close(7);
+         pr_default.close(46);
       }
 
       protected void AfterConfirm5Z106( )
@@ -734,7 +734,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5Z107( )
       {
-         pr_default.close(4);
+         pr_default.close(53);
       }
 
       protected void AfterConfirm5Z107( )

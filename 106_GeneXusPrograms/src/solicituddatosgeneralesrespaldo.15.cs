@@ -340,7 +340,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5Z236( )
 		{
-			pr_default.close(1);
+			pr_default.close(60);
 		}
 
 		protected void AfterConfirm5Z236( )

@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
                RcdFound197 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(8);
       }
 
       protected void move_previous( )
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
                RcdFound197 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(9);
       }
 
    }

@@ -334,8 +334,7 @@ namespace GeneXus.Programs
                RcdFound201 = 1;
             }
          }
-         // Closes slot 1 although the cursor opened above is slot 22.
-         pr_telsalia.close(1);
+         pr_telsalia.close(22);
       }
 
       /// <summary>
@@ -365,8 +364,7 @@ namespace GeneXus.Programs
                RcdFound201 = 1;
             }
          }
-         // Closes slot 0 although the cursor opened above is slot 23.
-         pr_telsalia.close(0);
+         pr_telsalia.close(23);
       }
 
       /// <summary>

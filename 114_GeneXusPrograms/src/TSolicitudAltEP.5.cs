@@ -240,7 +240,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A874SolicitudId", StringUtil.LTrim( StringUtil.Str( (decimal)(A874SolicitudId), 16, 0)));
 				RcdFound134 = 1;
 			}
-			pr_telsalia.close(4);
+			pr_telsalia.close(13);
 		}
 
 		/// <summary>
@@ -271,7 +271,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A874SolicitudId", StringUtil.LTrim( StringUtil.Str( (decimal)(A874SolicitudId), 16, 0)));
 				RcdFound134 = 1;
 			}
-			pr_telsalia.close(3);
+			pr_telsalia.close(14);
 		}
 
 		/// <summary>

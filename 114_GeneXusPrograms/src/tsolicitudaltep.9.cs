@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd30135()
 		{
-			pr_telsalia.close(1);
+			pr_telsalia.close(31);
 		}
 
 		protected void AfterConfirm30135()

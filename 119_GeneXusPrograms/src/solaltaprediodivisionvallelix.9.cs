@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5T98( )
       {
-         pr_default.close(9);
+         pr_default.close(96);
       }
 
       protected void AfterConfirm5T98( )
@@ -7319,7 +7319,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(14);
+         pr_default.close(55);
       }
 
       protected void move_previous( )
@@ -7346,7 +7346,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(13);
+         pr_default.close(56);
       }
       /// <summary>
       /// Enter handler. RcdFound96 and Gx_mode together choose the action. A found record in "INS"
@@ -9801,6 +9801,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5T96( )
       {
+         pr_default.close(83);
       }
 
       /// <summary>
@@ -10232,7 +10233,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5T97( )
 		{
-			pr_default.close(12);
+			pr_default.close(89);
 		}
 
 		protected void AfterConfirm5T97( )
@@ -11536,7 +11537,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5T124( )
       {
-         pr_default.close(4) ;
+         pr_default.close(108) ;
       }
 
       protected void AfterConfirm5T124( )

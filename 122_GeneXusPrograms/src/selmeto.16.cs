@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
                RcdFound122 = 1;
             }
          }
-         pr_default.close(14);
+         pr_default.close(35);
       }
 
    }

@@ -419,7 +419,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5U240( )
       {
-         pr_default.close(11);
+         pr_default.close(60);
       }
 
       protected void AfterConfirm5U240( )

@@ -169,7 +169,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd5U126( )
       {
-         pr_default.close(9);
+         pr_default.close(66);
       }
 
       protected void AfterConfirm5U126( )
@@ -648,7 +648,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd5U127( )
       {
-         pr_default.close(6);
+         pr_default.close(73);
       }
 
       protected void AfterConfirm5U127( )

@@ -473,7 +473,7 @@ namespace GeneXus.Programs
 
 	protected void ScanEnd5U128( )
 	{
-		pr_default.close(1);
+		pr_default.close(85);
 	}
 
 	protected void AfterConfirm5U128( )

@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
                RcdFound122 = 1;
             }
          }
-         pr_default.close(13);
+         pr_default.close(36);
       }
 
       /// <summary>

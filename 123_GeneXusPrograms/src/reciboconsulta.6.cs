@@ -402,7 +402,7 @@ namespace GeneXus.Programs {
                RcdFound112 = 1;
             }
          }
-         pr_telsalia.close(4);
+         pr_telsalia.close(13);
       }
 
       /// <summary>
@@ -437,7 +437,7 @@ namespace GeneXus.Programs {
                RcdFound112 = 1;
             }
          }
-         pr_telsalia.close(3);
+         pr_telsalia.close(14);
       }
    }
 

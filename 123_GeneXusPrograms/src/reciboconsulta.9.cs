@@ -418,7 +418,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2H113( )
       {
-         pr_telsalia.close(1);
+         pr_telsalia.close(28);
       }
 
       protected void AfterConfirm2H113( )

@@ -1590,7 +1590,7 @@ namespace GeneXus.Programs {
 					RcdFound103 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		/// <summary>
@@ -1617,7 +1617,7 @@ namespace GeneXus.Programs {
 					RcdFound103 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
 					RcdFound37 = 1;
 				}
 			}
-			pr_default.close(10);
+			pr_default.close(39);
 		}
 
 		protected void move_previous( )
@@ -79,7 +79,7 @@ namespace GeneXus.Programs {
 					RcdFound37 = 1;
 				}
 			}
-			pr_default.close(9);
+			pr_default.close(40);
 		}
 
 		protected void btn_enter( )

@@ -600,7 +600,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1M80( )
       {
-         pr_default.close(1);
+         pr_default.close(105);
       }
 
       protected void AfterConfirm1M80( )

@@ -405,7 +405,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd1M70( )
 		{
-			pr_default.close(8);
+			pr_default.close(88);
 		}
 
 		protected void AfterConfirm1M70( )
@@ -839,7 +839,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd1M90( )
 		{
-			pr_default.close(5);
+			pr_default.close(95);
 		}
 
 		protected void AfterConfirm1M90( )

@@ -38,7 +38,7 @@ public
 
     protected void ScanEnd4Z208( )
     {
-       pr_telsalia.close(1);
+       pr_telsalia.close(24);
     }
 
     protected void AfterConfirm4Z208( )

@@ -37,7 +37,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
 				RcdFound96 = 1;
 			}
-			pr_default.close(11);
+			pr_default.close(50);
 		}
 
 		protected void move_previous( )
@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
 				RcdFound96 = 1;
 			}
-			pr_default.close(10);
+			pr_default.close(51);
 		}
 
 	}

@@ -396,7 +396,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2397( )
       {
-         pr_default.close(9);
+         pr_default.close(84);
       }
 
       protected void AfterConfirm2397( )

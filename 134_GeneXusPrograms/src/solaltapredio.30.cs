@@ -408,7 +408,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd23124( )
       {
-         pr_default.close(1);
+         pr_default.close(103);
       }
 
       protected void AfterConfirm23124( )

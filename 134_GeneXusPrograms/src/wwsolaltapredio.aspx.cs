@@ -209,12 +209,9 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>
-      /// Closes cursor 6 even though the scan runs on cursor 91.
-      /// </summary>
       protected void ScanEnd2398( )
       {
-         pr_default.close(6);
+         pr_default.close(91);
       }
 
       protected void AfterConfirm2398( )

@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6T98( )
       {
-         pr_default.close(9);
+         pr_default.close(96);
       }
 
       protected void AfterConfirm6T98( )
@@ -8896,7 +8896,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(14);
+         pr_default.close(55);
       }
 
       protected void move_previous( )
@@ -8923,7 +8923,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(13);
+         pr_default.close(56);
       }
       /// <summary>
       /// Enter handler. RcdFound96 and Gx_mode together choose the action. A found record in "INS"
@@ -12504,7 +12504,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6T97( )
 		{
-			pr_default.close(12);
+			pr_default.close(89);
 		}
 
 		protected void AfterConfirm6T97( )
@@ -13808,7 +13808,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6T124( )
       {
-         pr_default.close(4) ;
+         pr_default.close(108) ;
       }
 
       protected void AfterConfirm6T124( )
@@ -14377,7 +14377,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6T276( )
 		{
-			pr_default.close(1);
+			pr_default.close(116);
 		}
 
 		protected void AfterConfirm6T276( )

@@ -1426,9 +1426,7 @@ namespace GeneXus.Programs
                RcdFound263 = 1;
             }
          }
-         // This closes cursor 1 rather than 4, so cursor 4 stays open until EndLevel or cleanup
-         // closes it.
-         pr_default.close(1);
+         pr_default.close(4);
       }
 
       protected void move_previous( )
@@ -1460,8 +1458,7 @@ namespace GeneXus.Programs
                RcdFound263 = 1;
             }
          }
-         // This closes cursor 0 rather than 5, so cursor 5 is closed later by EndLevel or cleanup.
-         pr_default.close(0);
+         pr_default.close(5);
       }
 
       protected void btn_enter( )

@@ -1669,7 +1669,7 @@ namespace GeneXus.Programs {
 					RcdFound129 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -1696,7 +1696,7 @@ namespace GeneXus.Programs {
 					RcdFound129 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )

@@ -1298,7 +1298,7 @@ namespace GeneXus.Programs {
                RcdFound266 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(6);
       }
 
       protected void move_previous( )
@@ -1323,7 +1323,7 @@ namespace GeneXus.Programs {
                RcdFound266 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(7);
       }
 
       protected void btn_enter( )

@@ -514,6 +514,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd29104( )
 		{
+			pr_default.close(39);
 		}
 
 		/// <summary>

@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd29106( )
       {
-         pr_default.close(4);
+         pr_default.close(45);
       }
 
       protected void AfterConfirm29106( )
@@ -646,7 +646,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd29107( )
       {
-         pr_default.close(1);
+         pr_default.close(52);
       }
 
       protected void AfterConfirm29107( )

@@ -1637,8 +1637,7 @@ namespace GeneXus.Programs {
                RcdFound104 = 1;
             }
          }
-         // The cursor closed here has a different index from the one executed above.
-         pr_default.close(8);
+         pr_default.close(65);
       }
 
       protected void move_previous( )
@@ -1666,8 +1665,7 @@ namespace GeneXus.Programs {
                RcdFound104 = 1;
             }
          }
-         // The cursor closed here has a different index from the one executed above.
-         pr_default.close(7);
+         pr_default.close(66);
       }
 
       protected void btn_enter( )
@@ -2362,7 +2360,7 @@ namespace GeneXus.Programs {
 
         protected void ScanEnd29283( )
         {
-            pr_default.close(6);
+            pr_default.close(86);
         }
 
         protected void AfterConfirm29283( )

@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
                RcdFound99 = 1;
             }
          }
-         pr_default.close(6);
+         pr_default.close(13);
       }
 
       /// <summary>
@@ -295,7 +295,7 @@ namespace GeneXus.Programs {
                RcdFound99 = 1;
             }
          }
-         pr_default.close(5);
+         pr_default.close(14);
       }
 
       /// <summary>

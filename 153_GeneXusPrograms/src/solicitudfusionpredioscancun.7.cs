@@ -564,7 +564,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6R100( )
 		{
-			pr_default.close(1);
+			pr_default.close(31);
 		}
 
 		protected void AfterConfirm6R100( )

@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A39CveEjeMT", StringUtil.LTrim( StringUtil.Str( (decimal)(A39CveEjeMT), 4, 0)));
 				RcdFound73 = 1;
 			}
-			pr_default.close(1);
+			pr_default.close(8);
 		}
 
 		protected void move_previous( )
@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A39CveEjeMT", StringUtil.LTrim( StringUtil.Str( (decimal)(A39CveEjeMT), 4, 0)));
 				RcdFound73 = 1;
 			}
-			pr_default.close(0);
+			pr_default.close(9);
 		}
 
 		protected void btn_enter( )
@@ -520,6 +520,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1C73( )
 		{
+			pr_default.close(16);
 		}
 
 		protected void AfterConfirm1C73( )

@@ -1391,7 +1391,7 @@ public class consultadocumentospredio : GXWebComponent, System.Web.SessionState.
             RcdFound149 = 1;
          }
       }
-      pr_default.close(1);
+      pr_default.close(8);
    }
 
    protected void move_previous( )
@@ -1422,7 +1422,7 @@ public class consultadocumentospredio : GXWebComponent, System.Web.SessionState.
             RcdFound149 = 1;
          }
       }
-      pr_default.close(0);
+      pr_default.close(9);
    }
 
    /// <summary>

@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A1935ExpedientesZOFEDObligacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1935ExpedientesZOFEDObligacionId), 8, 0)));
             RcdFound196 = 1;
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(9);
       }
 
       /// <summary>

@@ -405,7 +405,7 @@ namespace GeneXus.Programs {
                RcdFound196 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(8);
       }
 
    }

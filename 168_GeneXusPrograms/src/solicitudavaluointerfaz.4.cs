@@ -3562,7 +3562,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6F81( )
 		{
-			pr_default.close(0);
+			pr_default.close(78);
 		}
 
 		protected void AfterConfirm6F81( )

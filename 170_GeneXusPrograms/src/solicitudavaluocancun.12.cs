@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
 				// RcdFound78 stays 0 and the key is left as it was.
 				RcdFound78 = 1;
 			}
-			pr_default.close(9);
+			pr_default.close(42);
 		}
 
 		/// <summary>
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
 				// left unchanged.
 				RcdFound78 = 1;
 			}
-			pr_default.close(8);
+			pr_default.close(43);
 		}
 
 	}

@@ -55,8 +55,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6P81( )
 		{
-			// Cursor 4 is closed here, while ScanStart and ScanNext read cursor 78.
-			pr_default.close(4);
+			pr_default.close(78);
 		}
 
 		protected void AfterConfirm6P81( )

@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6P277( )
       {
-         pr_default.close(1);
+         pr_default.close(86);
       }
 
       protected void AfterConfirm6P277( )

@@ -371,9 +371,7 @@ namespace GeneXus.Programs {
                RcdFound44 = 1;
             }
          }
-         // This closes cursor slot 1, not slot 4, which is the one executed above. Any change to
-         // cursor handling here must take into account which slot is left open.
-         pr_telsalia.close(1);
+         pr_telsalia.close(4);
       }
 
    }

@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A343PredioEdoCuentaPeriodo", StringUtil.LTrim( StringUtil.Str( (decimal)(A343PredioEdoCuentaPeriodo), 2, 0)));
             RcdFound44 = 1;
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(5);
       }
 
       protected void btn_enter( )

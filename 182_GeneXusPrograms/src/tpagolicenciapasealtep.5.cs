@@ -313,7 +313,7 @@ namespace GeneXus.Programs {
                RcdFound181 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(6);
       }
 
       protected void move_previous( )
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
                RcdFound181 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(7);
       }
 
    }

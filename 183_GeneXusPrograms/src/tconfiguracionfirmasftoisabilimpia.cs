@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
                RcdFound162 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(7);
       }
 
       /// <summary>

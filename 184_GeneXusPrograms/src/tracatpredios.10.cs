@@ -429,7 +429,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd64250( )
 		{
-			pr_transaccionescatastro.close(1);
+			pr_transaccionescatastro.close(42);
 		}
 
 		protected void AfterConfirm64250( )

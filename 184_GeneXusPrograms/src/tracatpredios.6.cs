@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
 					RcdFound246 = 1;
 				}
 			}
-			pr_transaccionescatastro.close(9);
+			pr_transaccionescatastro.close(12);
 		}
 	}
 }

@@ -241,7 +241,7 @@ public partial class tracatpredios : GeneXus.Http.GXWebComponent, System.Web.Ses
 
    protected void ScanEnd64247( )
    {
-      pr_transaccionescatastro.close(7);
+      pr_transaccionescatastro.close(26);
    }
 
    protected void AfterConfirm64247( )
@@ -622,7 +622,7 @@ public partial class tracatpredios : GeneXus.Http.GXWebComponent, System.Web.Ses
 
    protected void ScanEnd64248( )
    {
-      pr_transaccionescatastro.close(5);
+      pr_transaccionescatastro.close(31);
    }
 
    protected void AfterConfirm64248( )
@@ -967,7 +967,7 @@ public partial class tracatpredios : GeneXus.Http.GXWebComponent, System.Web.Ses
 
    protected void ScanEnd64249( )
    {
-      pr_transaccionescatastro.close(3);
+      pr_transaccionescatastro.close(36);
    }
 
    protected void AfterConfirm64249( )

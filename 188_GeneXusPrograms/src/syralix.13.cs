@@ -249,7 +249,7 @@ namespace GeneXus.Programs
                RcdFound78 = 1;
             }
          }
-         pr_default.close(9);
+         pr_default.close(38);
       }
 
       /// <summary>
@@ -284,7 +284,7 @@ namespace GeneXus.Programs
                RcdFound78 = 1;
             }
          }
-         pr_default.close(8);
+         pr_default.close(39);
       }
 
    }

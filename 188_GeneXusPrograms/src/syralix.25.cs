@@ -247,7 +247,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5L81( )
 		{
-			pr_default.close(1);
+			pr_default.close(79);
 		}
 
 		protected void AfterConfirm5L81( )

@@ -349,7 +349,7 @@ A2407TipoInmuebleSolAvaluoId = T005L81_A2407TipoInmuebleSolAvaluoId[0];
 }
 protected void ScanEnd5L242( )
 {
-pr_default.close(6);
+pr_default.close(67);
 }
 protected void AfterConfirm5L242( )
 {

@@ -374,7 +374,7 @@ namespace GeneXus.Programs {
                RcdFound153 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       /// <summary>
@@ -403,7 +403,7 @@ namespace GeneXus.Programs {
                RcdFound153 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
    }

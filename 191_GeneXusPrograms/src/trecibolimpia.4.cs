@@ -47,7 +47,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A895CveFolio", StringUtil.LTrim( StringUtil.Str( (decimal)(A895CveFolio), 10, 0)));
 				RcdFound112 = 1;
 			}
-			pr_telsalia.close(4);
+			pr_telsalia.close(13);
 		}
 
 		protected void move_previous( )
@@ -78,7 +78,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A895CveFolio", StringUtil.LTrim( StringUtil.Str( (decimal)(A895CveFolio), 10, 0)));
 				RcdFound112 = 1;
 			}
-			pr_telsalia.close(3);
+			pr_telsalia.close(14);
 		}
 
 		protected void btn_enter( )

@@ -366,12 +366,9 @@ namespace GeneXus.Programs{
          }
       }
 
-      /// <summary>
-      /// This closes cursor 1, not the scan cursor 28.
-      /// </summary>
       protected void ScanEnd47113( )
       {
-         pr_telsalia.close(1);
+         pr_telsalia.close(28);
       }
 
       protected void AfterConfirm47113( )

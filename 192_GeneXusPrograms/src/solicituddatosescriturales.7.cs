@@ -192,7 +192,7 @@ namespace GeneXus.Programs
                   RcdFound232 = 1;
                }
             }
-            pr_default.close(1);
+            pr_default.close(8);
         }
 
         protected void move_previous( )
@@ -221,7 +221,7 @@ namespace GeneXus.Programs
                   RcdFound232 = 1;
                }
             }
-            pr_default.close(0);
+            pr_default.close(9);
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
                   RcdFound192 = 1;
                }
             }
-            pr_telsalia.close(0);
+            pr_telsalia.close(7);
          }
 
          protected void btn_enter( )

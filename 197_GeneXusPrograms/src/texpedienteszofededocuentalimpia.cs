@@ -383,7 +383,7 @@ namespace GeneXus.Programs {
 					RcdFound192 = 1;
 				}
 			}
-			pr_telsalia.close(1);
+			pr_telsalia.close(6);
 		}
 
 	}

@@ -1465,7 +1465,7 @@ namespace GeneXus.Programs {
                RcdFound267 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(6);
       }
 
       /// <summary>
@@ -1498,7 +1498,7 @@ namespace GeneXus.Programs {
                RcdFound267 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(7);
       }
 
       /// <summary>

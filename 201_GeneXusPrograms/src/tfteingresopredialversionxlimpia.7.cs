@@ -259,7 +259,7 @@ namespace GeneXus.Programs {
                RcdFound155 = 1 ;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(80);
       }
 
    }

@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
                RcdFound155 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(81);
       }
 
       /// <summary>

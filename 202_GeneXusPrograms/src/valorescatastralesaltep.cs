@@ -1484,9 +1484,7 @@ namespace GeneXus.Programs
 					RcdFound262 = 1;
 				}
 			}
-			// This closes cursor 1, not cursor 4 which was used above; cursor 4 stays open until
-			// EndLevel6H262 or CloseOpenCursors closes it.
-			pr_default.close(1);
+			pr_default.close(4);
 		}
 
 		protected void move_previous( )
@@ -1513,9 +1511,7 @@ namespace GeneXus.Programs
 					RcdFound262 = 1;
 				}
 			}
-			// This closes cursor 0, not cursor 5 used above; cursor 5 stays open until
-			// EndLevel6H262 or CloseOpenCursors.
-			pr_default.close(0);
+			pr_default.close(5);
 		}
 
 		protected void btn_enter( )

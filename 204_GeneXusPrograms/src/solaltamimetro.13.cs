@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6O98( )
       {
-         pr_default.close(9);
+         pr_default.close(96);
       }
 
       protected void AfterConfirm6O98( )
@@ -7218,7 +7218,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(14);
+         pr_default.close(55);
       }
 
       protected void move_previous( )
@@ -7245,7 +7245,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(13);
+         pr_default.close(56);
       }
       /// <summary>
       /// Enter handler. RcdFound96 and Gx_mode together choose the action. A found record in "INS"
@@ -10819,7 +10819,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6O97( )
 		{
-			pr_default.close(12);
+			pr_default.close(89);
 		}
 
 		protected void AfterConfirm6O97( )
@@ -12123,7 +12123,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6O124( )
       {
-         pr_default.close(4) ;
+         pr_default.close(108) ;
       }
 
       protected void AfterConfirm6O124( )
@@ -12692,7 +12692,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6O276( )
 		{
-			pr_default.close(1);
+			pr_default.close(116);
 		}
 
 		protected void AfterConfirm6O276( )

@@ -11676,7 +11676,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5M97( )
 		{
-			pr_default.close(12);
+			pr_default.close(63);
 		}
 
       protected void AfterConfirm5M97( )
@@ -12826,7 +12826,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5M124( )
       {
-         pr_default.close(1) ;
+         pr_default.close(74) ;
       }
 
       protected void AfterConfirm5M124( )

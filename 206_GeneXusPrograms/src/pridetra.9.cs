@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
 
    protected void ScanEnd5M98( )
    {
-      pr_default.close(9);
+      pr_default.close(93);
    }
 
    protected void AfterConfirm5M98( )
@@ -642,7 +642,7 @@ namespace GeneXus.Programs {
 
    protected void ScanEnd5M235( )
    {
-      pr_default.close(6);
+      pr_default.close(100);
    }
 
    protected void AfterConfirm5M235( )

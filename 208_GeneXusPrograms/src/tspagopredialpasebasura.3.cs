@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
                RcdFound273 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
                RcdFound273 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
       protected void btn_enter( )

@@ -4702,7 +4702,7 @@ namespace GeneXus.Programs
                RcdFound122 = 1;
             }
          }
-         pr_default.close(11);
+         pr_default.close(24);
       }
 
       /// <summary>
@@ -4732,7 +4732,7 @@ namespace GeneXus.Programs
                RcdFound122 = 1;
             }
          }
-         pr_default.close(10);
+         pr_default.close(25);
       }
 
 		
@@ -6763,8 +6763,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd6U127( )
       {
-         // Closes cursor 6, not the cursor 48 used by the scan.
-         pr_default.close(6);
+         pr_default.close(51);
       }
 
       protected void AfterConfirm6U127( )
@@ -8566,7 +8565,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd6U126( )
       {
-         pr_default.close(9);
+         pr_default.close(44);
       }
 
       protected void AfterConfirm6U126( )
@@ -9063,7 +9062,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd6U128( )
       {
-         pr_default.close(1);
+         pr_default.close(63);
       }
 
       protected void AfterConfirm6U128( )

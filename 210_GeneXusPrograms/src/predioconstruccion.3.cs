@@ -354,7 +354,7 @@ namespace GeneXus.Programs {
                RcdFound80 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(10);
       }
 
       protected void move_previous( )
@@ -382,7 +382,7 @@ namespace GeneXus.Programs {
                RcdFound80 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(11);
       }
 
       /// <summary>

@@ -400,8 +400,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6697( )
 		{
-			// This closes cursor 12, while the scan reads through cursor 85.
-			pr_default.close(12);
+			pr_default.close(85);
 		}
 
 		protected void AfterConfirm6697( )

@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6698( )
       {
-         pr_default.close(9);
+         pr_default.close(92);
       }
 
       protected void AfterConfirm6698( )
@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd66235( )
       {
-         pr_default.close(6);
+         pr_default.close(99);
       }
 
       protected void AfterConfirm66235( )

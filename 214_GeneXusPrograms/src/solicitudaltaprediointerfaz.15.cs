@@ -2926,7 +2926,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd66124( )
       {
-         pr_default.close(1);
+         pr_default.close(111);
       }
 
       protected void ScanNext66124( )

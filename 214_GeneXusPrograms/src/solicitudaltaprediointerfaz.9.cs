@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 					RcdFound96 = 1;
 				}
 			}
-			pr_default.close(14);
+			pr_default.close(53);
 		}
 
 		protected void move_previous( )
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
 					RcdFound96 = 1;
 				}
 			}
-			pr_default.close(13);
+			pr_default.close(54);
 		}
 
 		protected void btn_enter( )

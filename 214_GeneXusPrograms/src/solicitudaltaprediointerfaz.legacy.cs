@@ -455,6 +455,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6696( )
       {
+         pr_default.close(79);
       }
 
       protected void AfterConfirm6696( )

@@ -52,9 +52,7 @@ namespace GeneXus.Programs
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A492PobSectorId", A492PobSectorId);
             RcdFound75 = 1;
          }
-         // The cursor closed here is 3, not the cursor 8 just executed; cursor 8 is closed later
-         // in EndLevel1O75.
-         pr_default.close(3);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -81,8 +79,7 @@ namespace GeneXus.Programs
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A492PobSectorId", A492PobSectorId);
             RcdFound75 = 1;
          }
-         // This closes cursor 2, not cursor 9; cursor 9 is closed in EndLevel1O75.
-         pr_default.close(2);
+         pr_default.close(9);
       }
 
       protected void btn_enter( )
@@ -620,6 +617,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd1O75( )
       {
+         pr_default.close(15);
       }
 
       protected void AfterConfirm1O75( )

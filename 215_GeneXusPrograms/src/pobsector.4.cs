@@ -427,7 +427,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1O76( )
       {
-         pr_default.close(1);
+         pr_default.close(23);
       }
 
       protected void AfterConfirm1O76( )

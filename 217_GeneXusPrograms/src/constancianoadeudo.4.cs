@@ -116,8 +116,7 @@ namespace GeneXus.Programs {
 					RcdFound243 = 1;
 				}
 			}
-			// This closes cursor 1, not cursor 6 used above.
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -145,8 +144,7 @@ namespace GeneXus.Programs {
 					RcdFound243 = 1;
 				}
 			}
-			// This closes cursor 0, not cursor 7 used above.
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )

@@ -1542,7 +1542,7 @@ namespace GeneXus.Programs {
                RcdFound275 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(4);
       }
 
       protected void move_previous( )
@@ -1570,7 +1570,7 @@ namespace GeneXus.Programs {
                RcdFound275 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(5);
       }
 
       protected void btn_enter( )

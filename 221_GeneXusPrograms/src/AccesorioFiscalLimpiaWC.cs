@@ -145,9 +145,7 @@ namespace GeneXus.Programs
 					RcdFound158 = 1;
 				}
 			}
-			// Only cursor 10 was opened here, yet cursor 3 is the one closed, so cursor 10 is left
-			// as it stands when the method returns.
-			pr_telsalia.close(3);
+			pr_telsalia.close(10);
 		}
 
 		protected void move_previous( )
@@ -180,9 +178,7 @@ namespace GeneXus.Programs
 					RcdFound158 = 1;
 				}
 			}
-			// Only cursor 11 was opened here, yet cursor 2 is the one closed, so cursor 11 is left
-			// as it stands when the method returns.
-			pr_telsalia.close(2);
+			pr_telsalia.close(11);
 		}
 
 		/// <summary>

@@ -534,7 +534,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd3R159( )
       {
-         pr_telsalia.close(1);
+         pr_telsalia.close(24);
       }
 
       protected void AfterConfirm3R159( )

@@ -257,7 +257,7 @@ namespace GeneXus.Programs
 					RcdFound109 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 					RcdFound109 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )

@@ -469,7 +469,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd63124( )
       {
-         pr_default.close(1);
+         pr_default.close(111);
       }
 
       protected void AfterConfirm63124( )

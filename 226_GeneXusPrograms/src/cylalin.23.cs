@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 					RcdFound96 = 1;
 				}
 			}
-			pr_default.close(14);
+			pr_default.close(53);
 		}
 
 		protected void move_previous( )
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 					RcdFound96 = 1;
 				}
 			}
-			pr_default.close(13);
+			pr_default.close(54);
 		}
 
 	}

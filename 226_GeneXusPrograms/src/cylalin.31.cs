@@ -429,7 +429,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6397( )
       {
-         pr_default.close(12);
+         pr_default.close(85);
       }
 
       protected void AfterConfirm6397( )

@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6398( )
       {
-         pr_default.close(9);
+         pr_default.close(92);
       }
 
       protected void AfterConfirm6398( )
@@ -637,7 +637,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd63235( )
       {
-         pr_default.close(6);
+         pr_default.close(99);
       }
 
       protected void AfterConfirm63235( )

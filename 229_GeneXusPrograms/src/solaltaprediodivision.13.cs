@@ -3314,7 +3314,7 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
 				RcdFound96 = 1;
 			}
-			pr_default.close(11);
+			pr_default.close(48);
 		}
 
 
@@ -3339,7 +3339,7 @@ namespace GeneXus.Programs {
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A697SolAltaPredioId", StringUtil.LTrim( StringUtil.Str( (decimal)(A697SolAltaPredioId), 8, 0)));
 				RcdFound96 = 1;
 			}
-			pr_default.close(47);
+			pr_default.close(49);
 		}
 
         /// <summary>
@@ -7183,7 +7183,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2Y124( )
       {
-         pr_default.close(1);
+         pr_default.close(100);
       }
 
 
@@ -19747,12 +19747,9 @@ namespace GeneXus.Programs {
       }
 
 
-      /// <summary>
-      /// Closes cursor 6 even though the scan runs on cursor 91.
-      /// </summary>
       protected void ScanEnd2Y98( )
       {
-         pr_default.close(6);
+         pr_default.close(88);
       }
 
 

@@ -406,8 +406,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2Y97( )
       {
-         // This closes cursor 9, not the scan cursor 81 opened by ScanStart2Y97.
-         pr_default.close(9);
+         pr_default.close(81);
       }
 
       protected void AfterConfirm2Y97( )

@@ -161,7 +161,7 @@ namespace GeneXus.Programs
 					RcdFound172 = 1;
 				}
 			}
-			pr_telsalia.close(3);
+			pr_telsalia.close(10);
 		}
 
 		protected void move_previous( )
@@ -196,7 +196,7 @@ namespace GeneXus.Programs
 					RcdFound172 = 1;
 				}
 			}
-			pr_telsalia.close(2);
+			pr_telsalia.close(11);
 		}
 
 		/// <summary>

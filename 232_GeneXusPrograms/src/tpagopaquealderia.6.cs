@@ -555,7 +555,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd42173( )
 		{
-			pr_telsalia.close(1);
+			pr_telsalia.close(24);
 		}
 
 		protected void AfterConfirm42173( )

@@ -368,7 +368,7 @@ namespace GeneXus.Programs
                RcdFound78 = 1;
             }
          }
-         pr_default.close(6);
+         pr_default.close(33);
       }
 
       /// <summary>
@@ -398,7 +398,7 @@ namespace GeneXus.Programs
                RcdFound78 = 1;
             }
          }
-         pr_default.close(5);
+         pr_default.close(34);
       }
    }
 }

@@ -474,7 +474,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2881( )
       {
-         pr_default.close(1);
+         pr_default.close(67);
       }
 
       /// <summary>

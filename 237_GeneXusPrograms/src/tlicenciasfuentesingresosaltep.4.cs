@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
                   RcdFound188 = 1;
                }
             }
-            pr_telsalia.close(1);
+            pr_telsalia.close(28);
          }
 
          protected void move_previous( )
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
                   RcdFound188 = 1;
                }
             }
-            pr_telsalia.close(0);
+            pr_telsalia.close(29);
          }
 
          protected void btn_enter( )

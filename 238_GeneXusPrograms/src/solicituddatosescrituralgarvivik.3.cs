@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2233SolicitudDatosEscrituralesID", StringUtil.LTrim( StringUtil.Str( (decimal)(A2233SolicitudDatosEscrituralesID), 8, 0)));
             RcdFound232 = 1;
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       /// <summary>
@@ -240,7 +240,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2233SolicitudDatosEscrituralesID", StringUtil.LTrim( StringUtil.Str( (decimal)(A2233SolicitudDatosEscrituralesID), 8, 0)));
             RcdFound232 = 1;
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
       /// <summary>

@@ -473,12 +473,9 @@ namespace GeneXus.Programs
 			}
 		}
 
-		/// <summary>
-		/// ScanEnd closes cursor 5, not the scan cursor 107.
-		/// </summary>
 		protected void ScanEnd5P237( )
 		{
-			pr_default.close(5);
+			pr_default.close(107);
 		}
 
 		protected void AfterConfirm5P237( )

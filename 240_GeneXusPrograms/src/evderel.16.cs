@@ -2561,7 +2561,7 @@ namespace GeneXus.Programs {
 					RcdFound37 = 1;
 				}
 			}
-			pr_pc23.close(10);
+			pr_pc23.close(39);
 		}
 
       // from evderel.16.cs
@@ -2588,7 +2588,7 @@ namespace GeneXus.Programs {
 					RcdFound37 = 1;
 				}
 			}
-			pr_pc23.close(9);
+			pr_pc23.close(40);
 		}
 
       // from evderel.16.cs
@@ -4504,7 +4504,7 @@ namespace GeneXus.Programs {
       // from evderel.21.cs
       protected void ScanEnd5P80( )
       {
-         pr_pc23.close(1);
+         pr_pc23.close(105);
       }
 
       // from evderel.21.cs
@@ -14818,7 +14818,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
       // from prediocatastro230.cs
 		protected void ScanEnd5P70( )
 		{
-			pr_pc23.close(8);
+			pr_pc23.close(88);
 		}
 
       // from prediocatastro230.cs
@@ -15280,7 +15280,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
       // from prediocatastro230.cs
 		protected void ScanEnd5P90( )
 		{
-			pr_pc23.close(5);
+			pr_pc23.close(95);
 		}
 
       // from prediocatastro230.cs

@@ -398,7 +398,7 @@ namespace GeneXus.Programs
 					RcdFound99 = 1;
 				}
 			}
-			pr_default.close(6);
+			pr_default.close(13);
 		}
 
 	}

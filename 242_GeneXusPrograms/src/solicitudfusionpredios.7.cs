@@ -35,8 +35,7 @@ namespace GeneXus.Programs {
                RcdFound99 = 1;
             }
          }
-         // This closes cursor 5, not the cursor 14 executed above.
-         pr_default.close(5);
+         pr_default.close(14);
       }
 
       /// <summary>

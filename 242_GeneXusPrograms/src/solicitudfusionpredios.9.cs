@@ -420,7 +420,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd25100( )
 		{
-			pr_default.close(1);
+			pr_default.close(31);
 		}
 
 		protected void AfterConfirm25100( )

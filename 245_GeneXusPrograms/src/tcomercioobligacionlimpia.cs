@@ -338,7 +338,7 @@ namespace GeneXus.Programs {
 					RcdFound205 = 1;
 				}
 			}
-			pr_telsalia.close(1);
+			pr_telsalia.close(8);
 		}
 
 		protected void move_previous( )
@@ -367,7 +367,7 @@ namespace GeneXus.Programs {
 					RcdFound205 = 1;
 				}
 			}
-			pr_telsalia.close(0);
+			pr_telsalia.close(9);
 		}
 
 		protected void btn_enter( )

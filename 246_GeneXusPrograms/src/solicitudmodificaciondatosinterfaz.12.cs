@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 				AssignAttri(sPrefix, false, "A805SolicitudModificacionDatosGeneralesId", StringUtil.LTrimStr( (decimal)(A805SolicitudModificacionDatosGeneralesId), 8, 0));
 				RcdFound104 = 1;
 			}
-			pr_default.close(6);
+			pr_default.close(25);
 		}
 
 		protected void move_previous( )
@@ -218,7 +218,7 @@ namespace GeneXus.Programs
 				AssignAttri(sPrefix, false, "A805SolicitudModificacionDatosGeneralesId", StringUtil.LTrimStr( (decimal)(A805SolicitudModificacionDatosGeneralesId), 8, 0));
 				RcdFound104 = 1;
 			}
-			pr_default.close(5);
+			pr_default.close(26);
 		}
 
 		/// <summary>

@@ -205,7 +205,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6B106()
 		{
-			pr_default.close(4);
+			pr_default.close(47);
 		}
 
 		protected void AfterConfirm6B106()
@@ -655,7 +655,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6B107()
 		{
-			pr_default.close(1);
+			pr_default.close(54);
 		}
 
 		protected void AfterConfirm6B107()

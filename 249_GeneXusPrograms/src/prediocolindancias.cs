@@ -1318,7 +1318,7 @@ namespace GeneXus.Programs
 					RcdFound70 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -1345,7 +1345,7 @@ namespace GeneXus.Programs
 					RcdFound70 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )

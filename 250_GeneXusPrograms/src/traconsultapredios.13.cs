@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd65255( )
 		{
-			pr_transaccionescatastro.close(7);
+			pr_transaccionescatastro.close(24);
 		}
 
 		protected void AfterConfirm65255( )
@@ -845,7 +845,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd65254( )
 		{
-			pr_transaccionescatastro.close(5);
+			pr_transaccionescatastro.close(30);
 		}
 
 		protected void AfterConfirm65254( )

@@ -183,8 +183,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd65252( )
       {
-         // Closes cursor 1, not cursor 42, which ScanStart65252 and ScanNext65252 open and read.
-         pr_transaccionescatastro.close(1);
+         pr_transaccionescatastro.close(42);
       }
 
       protected void AfterConfirm65252( )

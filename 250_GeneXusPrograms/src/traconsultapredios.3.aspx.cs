@@ -409,7 +409,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd65253( )
 		{
-			pr_transaccionescatastro.close(3);
+			pr_transaccionescatastro.close(36);
 		}
 
 		protected void AfterConfirm65253( )

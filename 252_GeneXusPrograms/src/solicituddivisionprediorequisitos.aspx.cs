@@ -1461,7 +1461,7 @@ namespace GeneXus.Programs {
                RcdFound141 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -1488,7 +1488,7 @@ namespace GeneXus.Programs {
                RcdFound141 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
       protected void btn_enter( )

@@ -501,7 +501,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd4A180( )
       {
-         pr_telsalia.close(1);
+         pr_telsalia.close(23);
       }
 
       protected void AfterConfirm4A180( )

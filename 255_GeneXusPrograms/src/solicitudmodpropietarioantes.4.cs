@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
                RcdFound116 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       /// <summary>
@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
                RcdFound116 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
    }

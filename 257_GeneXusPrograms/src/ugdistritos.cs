@@ -474,7 +474,7 @@ namespace GeneXus.Programs {
                RcdFound14 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(10);
       }
 
       /// <summary>
@@ -510,7 +510,7 @@ namespace GeneXus.Programs {
                RcdFound14 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(11);
       }
    }
 

@@ -1534,7 +1534,7 @@ namespace GeneXus.Programs
 					RcdFound67 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(4);
 		}
 
 		protected void move_previous( )

@@ -249,6 +249,7 @@ namespace GeneXus.Programs {
 		}
 		protected void ScanEnd1Z88( )
 		{
+			pr_default.close(13);
 		}
 		protected void AfterConfirm1Z88( )
 		{

@@ -1528,7 +1528,7 @@ namespace GeneXus.Programs
 					RcdFound108 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -1553,7 +1553,7 @@ namespace GeneXus.Programs
 					RcdFound108 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		/// <summary>

@@ -1381,7 +1381,7 @@ namespace GeneXus.Programs
 					RcdFound74 = 1;
 				}
 			}
-			pr_telsalia.close(1);
+			pr_telsalia.close(6);
 		}
 
 		/// <summary>
@@ -1410,7 +1410,7 @@ namespace GeneXus.Programs
 					RcdFound74 = 1;
 				}
 			}
-			pr_telsalia.close(0);
+			pr_telsalia.close(7);
 		}
 
 		/// <summary>

@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
 					RcdFound115 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(8);
 		}
 
 		protected void move_previous( )
@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
 					RcdFound115 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(9);
 		}
 
 		protected void btn_enter( )

@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
                RcdFound178 = 1;
             }
          }
-         pr_telsalia.close(1);
+         pr_telsalia.close(18);
       }
 
       protected void move_previous( )
@@ -296,7 +296,7 @@ namespace GeneXus.Programs {
                RcdFound178 = 1;
             }
          }
-         pr_telsalia.close(0);
+         pr_telsalia.close(19);
       }
 
    }

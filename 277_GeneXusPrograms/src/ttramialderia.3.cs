@@ -185,7 +185,7 @@ namespace GeneXus.Programs
 					RcdFound166 = 1;
 				}
 			}
-			pr_telsalia.close(5);
+			pr_telsalia.close(10);
 		}
 
 		protected void move_previous( )
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 					RcdFound166 = 1;
 				}
 			}
-			pr_telsalia.close(4);
+			pr_telsalia.close(11);
 		}
 
 		protected void btn_enter( )

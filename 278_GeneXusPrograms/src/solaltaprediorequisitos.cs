@@ -1590,9 +1590,7 @@ namespace GeneXus.Programs {
                RcdFound140 = 1;
             }
          }
-         // Closes cursor 1, not the cursor 8 opened above. Cursor 8 is closed later by
-         // EndLevel34140 and CloseOpenCursors.
-         pr_default.close(1);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -1622,9 +1620,7 @@ namespace GeneXus.Programs {
                RcdFound140 = 1;
             }
          }
-         // Closes cursor 0, not the cursor 9 opened above. Cursor 9 is closed by EndLevel34140 and
-         // CloseOpenCursors.
-         pr_default.close(0);
+         pr_default.close(9);
       }
 
       /// <summary>

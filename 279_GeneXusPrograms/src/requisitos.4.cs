@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
 					RcdFound138 = 1;
 				}
 			}
-			pr_default.close(3);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
 					RcdFound138 = 1;
 				}
 			}
-			pr_default.close(2);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )

@@ -700,7 +700,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd33139( )
       {
-         pr_default.close(1);
+         pr_default.close(23);
       }
 
       protected void AfterConfirm33139( )

@@ -1305,7 +1305,7 @@ namespace GeneXus.Programs {
                RcdFound125 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(6);
       }
 
       protected void move_previous( )
@@ -1327,7 +1327,7 @@ namespace GeneXus.Programs {
                RcdFound125 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(7);
       }
 
       protected void btn_enter( )

@@ -475,12 +475,9 @@ namespace GeneXus.Programs
 			}
 		}
 
-		/// <summary>
-		/// ScanEnd closes cursor 5, not the scan cursor 107.
-		/// </summary>
 		protected void ScanEnd5W237( )
 		{
-			pr_default.close(5);
+			pr_default.close(107);
 		}
 
 		protected void AfterConfirm5W237( )

@@ -2563,7 +2563,7 @@ namespace GeneXus.Programs {
 					RcdFound37 = 1;
 				}
 			}
-			pr_pc23.close(10);
+			pr_pc23.close(39);
 		}
 
       // from priverex.16.cs
@@ -2590,7 +2590,7 @@ namespace GeneXus.Programs {
 					RcdFound37 = 1;
 				}
 			}
-			pr_pc23.close(9);
+			pr_pc23.close(40);
 		}
 
       // from priverex.16.cs
@@ -4506,7 +4506,7 @@ namespace GeneXus.Programs {
       // from priverex.21.cs
       protected void ScanEnd5W80( )
       {
-         pr_pc23.close(1);
+         pr_pc23.close(105);
       }
 
       // from priverex.21.cs
@@ -14820,7 +14820,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
       // from prediocatastro230.cs
 		protected void ScanEnd5W70( )
 		{
-			pr_pc23.close(8);
+			pr_pc23.close(88);
 		}
 
       // from prediocatastro230.cs
@@ -15282,7 +15282,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
       // from prediocatastro230.cs
 		protected void ScanEnd5W90( )
 		{
-			pr_pc23.close(5);
+			pr_pc23.close(95);
 		}
 
       // from prediocatastro230.cs

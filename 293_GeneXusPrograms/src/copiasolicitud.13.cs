@@ -436,7 +436,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5F135( )
 		{
-			pr_telsalia.close(1);
+			pr_telsalia.close(31);
 		}
 
 		protected void AfterConfirm5F135( )

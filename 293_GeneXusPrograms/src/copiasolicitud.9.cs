@@ -230,7 +230,7 @@ namespace GeneXus.Programs
                RcdFound134 = 1;
             }
          }
-         pr_telsalia.close(4);
+         pr_telsalia.close(13);
       }
 
       /// <summary>
@@ -264,7 +264,7 @@ namespace GeneXus.Programs
                RcdFound134 = 1;
             }
          }
-         pr_telsalia.close(3);
+         pr_telsalia.close(14);
       }
 
       /// <summary>

@@ -722,7 +722,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0X60( )
       {
-         pr_telsalia.close(1);
+         pr_telsalia.close(19);
       }
 
       protected void AfterConfirm0X60( )

@@ -108,7 +108,7 @@ namespace GeneXus.Programs {
                RcdFound59 = 1;
             }
          }
-         pr_telsalia.close(3);
+         pr_telsalia.close(8);
       }
 
       protected void move_previous( )
@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
                RcdFound59 = 1;
             }
          }
-         pr_telsalia.close(2);
+         pr_telsalia.close(9);
       }
 
       protected void btn_enter( )

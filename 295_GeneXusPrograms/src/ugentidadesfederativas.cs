@@ -1639,7 +1639,7 @@ namespace GeneXus.Programs {
              RcdFound12 = 1;
           }
        }
-       pr_telsalia.close(1);
+       pr_telsalia.close(6);
     }
 
     /// <summary>
@@ -1665,7 +1665,7 @@ namespace GeneXus.Programs {
              RcdFound12 = 1;
           }
        }
-       pr_telsalia.close(0);
+       pr_telsalia.close(7);
     }
 
     /// <summary>

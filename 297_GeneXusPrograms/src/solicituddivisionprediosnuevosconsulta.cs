@@ -1287,7 +1287,7 @@ namespace GeneXus.Programs
 					RcdFound129 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -1313,7 +1313,7 @@ namespace GeneXus.Programs
 					RcdFound129 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )

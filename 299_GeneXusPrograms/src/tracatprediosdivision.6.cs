@@ -273,7 +273,7 @@ namespace GeneXus.Programs
 					RcdFound257 = 1;
 				}
 			}
-			pr_transaccionescatastro.close(9);
+			pr_transaccionescatastro.close(14);
 		}
 
 		protected void move_previous( )
@@ -300,7 +300,7 @@ namespace GeneXus.Programs
 					RcdFound257 = 1;
 				}
 			}
-			pr_transaccionescatastro.close(8);
+			pr_transaccionescatastro.close(15);
 		}
 
 		/// <summary>

@@ -241,8 +241,7 @@ public partial class tracatprediosdivision : GXWebComponent, IRequiresSessionSta
 
 		protected void ScanEnd6G260( )
 		{
-			// Closes cursor 3, not cursor 36 opened by ScanStart6G260.
-			pr_transaccionescatastro.close(3);
+			pr_transaccionescatastro.close(36);
 		}
 
 		protected void AfterConfirm6G260( )
@@ -671,8 +670,7 @@ public partial class tracatprediosdivision : GXWebComponent, IRequiresSessionSta
 
 		protected void ScanEnd6G261( )
 		{
-			// Closes cursor 1, not cursor 42 opened by ScanStart6G261.
-			pr_transaccionescatastro.close(1);
+			pr_transaccionescatastro.close(42);
 		}
 
 		protected void AfterConfirm6G261( )

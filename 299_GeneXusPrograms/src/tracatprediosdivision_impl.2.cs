@@ -361,8 +361,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6G258( )
 		{
-			// This closes cursor 7, not the scan cursor 26 that ScanStart opened.
-			pr_transaccionescatastro.close(7);
+			pr_transaccionescatastro.close(26);
 		}
 
 		protected void AfterConfirm6G258( )
@@ -735,8 +734,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6G259( )
 		{
-			// This closes cursor 5, not the scan cursor 31 opened by ScanStart.
-			pr_transaccionescatastro.close(5);
+			pr_transaccionescatastro.close(31);
 		}
 
 		protected void AfterConfirm6G259( )

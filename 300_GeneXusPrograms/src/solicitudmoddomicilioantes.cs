@@ -1446,7 +1446,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Steps to the next key in (CveFteMT, id) order. It skips rows at or before the current
-		/// key and takes the first row after it. Note that it closes cursor 1, not cursor 6.
+		/// key and takes the first row after it.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -1468,7 +1468,7 @@ namespace GeneXus.Programs
 					RcdFound117 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		/// <summary>
@@ -1494,7 +1494,7 @@ namespace GeneXus.Programs
 					RcdFound117 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		/// <summary>

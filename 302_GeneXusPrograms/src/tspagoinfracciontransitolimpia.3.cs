@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd58221( )
       {
-         pr_telsalia.close(1);
+         pr_telsalia.close(26);
       }
 
       protected void AfterConfirm58221( )
