@@ -294,7 +294,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502) ) )
+			if ( (0==AnyError1)&&(0==AnyError502) )
 			{
 				A503SolicitudAvaluoCatastroPoblacionNombre = T001R58_A503SolicitudAvaluoCatastroPoblacionNombre[0];
 				n503SolicitudAvaluoCatastroPoblacionNombre = T001R58_n503SolicitudAvaluoCatastroPoblacionNombre[0];
@@ -351,7 +351,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508) ) )
+			if ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508) )
 			{
 				A509SolicitudAvaluoPobSectorDefinicion = T001R59_A509SolicitudAvaluoPobSectorDefinicion[0];
 				n509SolicitudAvaluoPobSectorDefinicion = T001R59_n509SolicitudAvaluoPobSectorDefinicion[0];
@@ -425,7 +425,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) ) )
+			if ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) )
 			{
 				A511SolicitudAvaluoPobSectorZonaDefinicion = T001R60_A511SolicitudAvaluoPobSectorZonaDefinicion[0];
 				n511SolicitudAvaluoPobSectorZonaDefinicion = T001R60_n511SolicitudAvaluoPobSectorZonaDefinicion[0];
@@ -448,7 +448,7 @@ namespace GeneXus.Programs
 			}
 			// Because AnyError1 is already set by a failed zone lookup, the price is not copied in
 			// that case even if its row exists.
-			if ( ! ( (0==AnyError1)&&(0==AnyError501)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) ) )
+			if ( (0==AnyError1)&&(0==AnyError501)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) )
 			{
 				A528SolicitudAvaluoValorMetro = T001R61_A528SolicitudAvaluoValorMetro[0];
 				n528SolicitudAvaluoValorMetro = T001R61_n528SolicitudAvaluoValorMetro[0];
