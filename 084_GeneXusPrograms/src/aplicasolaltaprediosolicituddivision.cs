@@ -541,12 +541,13 @@ namespace GeneXus.Programs {
 			pr_default.execute(6, new Object[] {A1CveFteMT, A259PredioId, A254PredioCveCatastral, A232PredioAltaFecha, A276PredioStatus, A269PredioPaisId, A256PredioEntidadFederativaId, A273PredioRegionId, A255PredioDistritoId, A265PredioMunicipioId, A261PredioLocalidadId, n242PredioColoniaId, A242PredioColoniaId, A239PredioCalle, A267PredioNumExt, A268PredioNumInt, n241PredioCodigoPostal, A241PredioCodigoPostal, A203CvePersona, A149RegimenPropiedadId, A152TenenciaId, A165CondicionFisicaId, n284PredioUltimoEjericicioPagado, A284PredioUltimoEjericicioPagado, n285PredioUltimoPeriodoPagado, A285PredioUltimoPeriodoPagado, A184CatastroPoblacionId, n275PredioSeleccionado, A275PredioSeleccionado, A488EjercicioAvaluoActual, n613CatastroNombrePropietarioAnterior, A613CatastroNombrePropietarioAnterior, n614CatastroDatosEscriturales, A614CatastroDatosEscriturales, n615CatastroNacionalidadPropietario, A615CatastroNacionalidadPropietario, n619CatastroEntreCalle, A619CatastroEntreCalle, n620CatastroYCalle, A620CatastroYCalle, n250PredioContribuyenteNombre, A250PredioContribuyenteNombre, n235PredioAnteriorCveCatastral, A235PredioAnteriorCveCatastral, n621CatastroDatosEscrituralesAnteriores, A621CatastroDatosEscrituralesAnteriores, n623PredioObservaciones, A623PredioObservaciones, n651PredioDireccionPropietario, A651PredioDireccionPropietario, n652PredioRegimenCondominio, A652PredioRegimenCondominio, n653PredioNombreCondominio, A653PredioNombreCondominio, n744PredioPreFusion, A744PredioPreFusion, n1033PredioFechaUltimoPago, A1033PredioFechaUltimoPago, n1327CategoriaPredioId, A1327CategoriaPredioId});
 			pr_default.close(6);
 			// Status 1 means the insert did not take place, for example because of a duplicate
-			// key. The error is recorded in Gx_err and Gx_emsg, but returnInSub is not set, so the
-			// flow continues.
+			// key. The error is recorded in Gx_err and Gx_emsg, and returnInSub stops the flow, so
+			// nothing is written for a property that was not created.
 			if ( (pr_default.getStatus(6) == 1) )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				returnInSub = true;
 			}
 			else
 			{
