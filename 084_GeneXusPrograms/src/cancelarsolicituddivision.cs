@@ -192,6 +192,7 @@ namespace GeneXus.Programs {
             {
                 return;
             }
+            AV16SolicitudId = 0;
             /* Using cursor P009U4 */
             pr_default.execute(2, new Object[] {AV12CveFteMT, AV15PredioPrincipalDivisionId});
             while ( (pr_default.getStatus(2) != 101) )
@@ -207,8 +208,7 @@ namespace GeneXus.Programs {
             }
             pr_default.close(2);
             // The new entry id is one more than the last value read from cursor 2. If cursor 2
-            // returns no rows, AV16SolicitudId keeps its value from the previous request in this
-            // run, or 0 on the first, so the id becomes that value plus 1.
+            // returns no rows, AV16SolicitudId stays at the 0 set above, so the id becomes 1.
             AV16SolicitudId = (long)(AV16SolicitudId+1);
             A1CveFteMT = AV12CveFteMT;
             A259PredioId = AV15PredioPrincipalDivisionId;
