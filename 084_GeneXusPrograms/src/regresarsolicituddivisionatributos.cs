@@ -214,6 +214,7 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
+         AV17SolicitudId = 0;
          /* Using cursor P00D54 */
          pr_default.execute(2, new Object[] {AV13CveFteMT, AV16PredioPrincipalDivisionId});
          // Every row is read only to keep the last one. The value comes from the GXC1 alias of
@@ -230,8 +231,8 @@ namespace GeneXus.Programs {
          pr_default.close(2);
          // The next SolicitudId is the highest existing one plus one. The SELECT is ordered by
          // SolicitudId, so the last row read holds the maximum. For existing ids 3, 7 and 9, the
-         // new request gets 10. When the parcel has no rows, the loop leaves AV17SolicitudId at
-         // whatever value it held before, and that value is incremented.
+         // new request gets 10. When the parcel has no rows, AV17SolicitudId stays at the 0 set
+         // above, so the new request gets 1.
          AV17SolicitudId = (long)(AV17SolicitudId+1);
          A1CveFteMT = AV13CveFteMT;
          A259PredioId = AV16PredioPrincipalDivisionId;
