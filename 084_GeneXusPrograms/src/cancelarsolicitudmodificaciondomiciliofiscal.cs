@@ -271,6 +271,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV13SolicitudId = 0;
 			/* Using cursor P00794 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV12SubtipoPredioModDomFiscalId});
 			// The query is ordered by SolicitudId ascending, so after the loop AV13SolicitudId
@@ -286,9 +287,8 @@ namespace GeneXus.Programs {
 			}
 			pr_default.close(2);
 			// The next entry id is the highest found plus one, for example 41 when ids 1 to 40
-			// exist. With no rows it becomes previous value plus one, so the first request gives
-			// 1, but later items in the batch carry the last id forward. The read uses NOLOCK, so
-			// two runs at the same time can pick the same id.
+			// exist. With no rows it stays at the 0 set above and becomes 1. The read uses NOLOCK,
+			// so two runs at the same time can pick the same id.
 			AV13SolicitudId = (long)(AV13SolicitudId+1);
 			A1CveFteMT = AV9CveFteMT;
 			// The subtype id read from the request is stored as the entry's PredioId, and the same
