@@ -945,6 +945,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void S231( )
       {
+         AV64SolicitudId = 0;
          /* 'INSERTA INGRESO' Routine */
          /* Using cursor P00LA22 */
          pr_default.execute(14, new Object[] {AV14CveFteMT, AV32PredioId});
