@@ -738,6 +738,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S212( )
       {
+         AV103SolicitudId = 0;
          /* Using cursor P00D320 */
          pr_default.execute(18, new Object[] {AV24CveFteMT, AV39PredioPrincipalDivisionId});
          while ( (pr_default.getStatus(18) != 101) )
@@ -1081,6 +1082,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S151( )
       {
+         AV103SolicitudId = 0;
          /* Using cursor P00D333 */
          pr_default.execute(31, new Object[] {AV24CveFteMT, AV39PredioPrincipalDivisionId});
          while ( (pr_default.getStatus(31) != 101) )
