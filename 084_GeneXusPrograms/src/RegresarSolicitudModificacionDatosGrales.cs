@@ -166,6 +166,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV11SolicitudId = 0;
 			/* Using cursor P007P4 */
 			pr_default.execute(2, new Object[] {AV13CveFteMT, AV9SubtipoPredioModificacionId});
 			while ( (pr_default.getStatus(2) != 101) )
@@ -175,8 +176,7 @@ namespace GeneXus.Programs {
 				A874SolicitudId = P007P4_A874SolicitudId[0];
 				A40000GXC1 = P007P4_A40000GXC1[0];
 				// The cursor orders by SolicitudId ascending, so after the loop this holds the
-				// largest existing id; when no row matches it keeps the value from the previous
-				// item or from construction, which is zero.
+				// largest existing id; when no row matches it stays at the 0 set above.
 				AV11SolicitudId = A40000GXC1;
 				pr_default.readNext(2);
 			}
