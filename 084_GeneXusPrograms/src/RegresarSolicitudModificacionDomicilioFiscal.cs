@@ -186,6 +186,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S141( )
 		{
+			AV11SolicitudId = 0;
 			/* Using cursor P007Q4 */
 			pr_default.execute(2, new Object[] {AV17CveFteMT, AV12SubtipoPredioModDomFiscalId});
 			// Rows come back ordered ascending by SolicitudId, so the value from the last row read
