@@ -218,12 +218,12 @@ public partial class aplicarsolaltapredioatributosusuario : GXProcedure
    /// </summary>
    protected void S161( )
 {
+      AV80SolicitudId = 0;
       // Cursor 28 returns the highest request id already logged for this property, in the
       // aggregate column GXC2. It is scoped to CveFteMT plus the new folio. Status 101 marks the
       // end of the cursor.
       pr_default.execute(28, new Object[] {AV18CveFteMT, AV30SiguienteFolio});
-      // AV80SolicitudId is not reset before this loop. If the cursor returns no row, numbering
-      // continues from the value AV80SolicitudId already held.
+      // AV80SolicitudId is reset to 0 above, so with no row the numbering starts at 1.
       while ( (pr_default.getStatus(28) != 101) )
       {
          A259PredioId = P00CL33_A259PredioId[0];
