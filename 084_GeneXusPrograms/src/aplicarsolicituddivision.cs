@@ -718,6 +718,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S212( )
       {
+         AV21SolicitudId = 0;
          /* Using cursor P009W20 */
          pr_default.execute(18, new Object[] {AV13CveFteMT, AV16PredioPrincipalDivisionId});
          while ( (pr_default.getStatus(18) != 101) )
@@ -1065,6 +1066,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S151( )
       {
+         AV21SolicitudId = 0;
          /* Using cursor P009W33 */
          pr_default.execute(31, new Object[] {AV13CveFteMT, AV16PredioPrincipalDivisionId});
          while ( (pr_default.getStatus(31) != 101) )
