@@ -138,6 +138,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S212( )
       {
+         AV103SolicitudId = 0;
          /* Using cursor P00KO22 */
          pr_default.execute(19, new Object[] {AV24CveFteMT, AV39PredioPrincipalDivisionId});
          while ( (pr_default.getStatus(19) != 101) )
