@@ -185,6 +185,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void S151( )
       {
+         AV103SolicitudId = 0;
          /* Using cursor P00KO37 */
          pr_default.execute(34, new Object[] {AV24CveFteMT, AV39PredioPrincipalDivisionId});
          // Each row read overwrites AV103SolicitudId, so only the value from the last row counts.
@@ -199,7 +200,7 @@ namespace GeneXus.Programs
          }
          pr_default.close(34);
          // The new number is the last value read plus one, for example 4 becomes 5. If no row was
-         // read, AV103SolicitudId keeps whatever value it held before and is raised by one.
+         // read, AV103SolicitudId stays at the 0 set above and becomes 1.
          AV103SolicitudId = (int)(AV103SolicitudId+1);
          A1CveFteMT = AV24CveFteMT;
          A259PredioId = AV39PredioPrincipalDivisionId;
