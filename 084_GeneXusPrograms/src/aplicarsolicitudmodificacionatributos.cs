@@ -554,6 +554,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S141( )
 		{
+			AV39SolicitudId = 0;
 			pr_default.execute(7, new Object[] {AV74CveFteMT, AV66SubtipoPredioModificacionId});
 			while ( (pr_default.getStatus(7) != 101) )
 			{
@@ -565,8 +566,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(7);
 			}
 			pr_default.close(7);
-			// If cursor 7 returns nothing, AV39SolicitudId keeps the value from the previous
-			// request in this run. It is not reset per property.
+			// If cursor 7 returns nothing, AV39SolicitudId stays at the 0 set above.
 			AV39SolicitudId = (long)(AV39SolicitudId+1);
 			A1CveFteMT = AV74CveFteMT;
 			A259PredioId = AV66SubtipoPredioModificacionId;
