@@ -254,6 +254,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S141( )
 		{
+			AV20SolicitudId = 0;
 			/* Using cursor P00AH6 */
 			pr_default.execute(4, new Object[] {AV12CveFteMT, AV16SubtipoRestablecerPredioId});
 			// The aggregate cursor yields the value that the new request number is built from. The
@@ -264,8 +265,7 @@ namespace GeneXus.Programs
 				A1CveFteMT = P00AH6_A1CveFteMT[0];
 				A874SolicitudId = P00AH6_A874SolicitudId[0];
 				A40000GXC1 = P00AH6_A40000GXC1[0];
-				// If the cursor returns no row, AV20SolicitudId keeps whatever value it already
-				// holds, including one left from a previous item in this run.
+				// If the cursor returns no row, AV20SolicitudId stays at the 0 set above.
 				AV20SolicitudId = (long)(A40000GXC1);
 				pr_default.readNext(4);
 			}
