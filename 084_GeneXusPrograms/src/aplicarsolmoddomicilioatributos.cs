@@ -257,6 +257,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV13SolicitudId = 0;
 			/* Using cursor P00AD4 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV12SubtipoPredioModDomFiscalId});
 			while ( (pr_default.getStatus(2) != 101) )
