@@ -824,6 +824,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S151( )
 		{
+			AV51SolicitudId = 0;
 			/* 'GENERASOLICITUD' Routine */
 			/* Using cursor P004F13 */
 			pr_default.execute(11, new Object[] {AV8CveFteMT, AV10SiguienteFolio});
