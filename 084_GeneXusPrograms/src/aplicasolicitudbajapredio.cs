@@ -225,6 +225,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV14SolicitudId = 0;
 			/* Using cursor P00656 */
 			pr_default.execute(4, new Object[] {AV19CveFteMT, AV8PredioId});
 			while ( (pr_default.getStatus(4) != 101) )
