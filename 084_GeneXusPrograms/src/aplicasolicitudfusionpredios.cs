@@ -293,6 +293,7 @@ namespace GeneXus.Programs {
 
       protected void S172( )
       {
+         AV38SolicitudPrincipal = 0;
          pr_default.execute(4, new Object[] {AV41CveFteMT, AV8PredioPrincipalFusionId});
          while ( (pr_default.getStatus(4) != 101) )
          {
@@ -305,8 +306,8 @@ namespace GeneXus.Programs {
          }
          pr_default.close(4);
          // The next history number is the last aggregate the cursor returned plus one. If the
-         // cursor returns no row, AV38SolicitudPrincipal keeps its earlier value, which can come
-         // from a previous request, so numbering is not restarted per parcel here.
+         // cursor returns no row, AV38SolicitudPrincipal stays at the 0 set above, so numbering
+         // starts at 1 for that parcel.
          AV38SolicitudPrincipal = (int)(AV38SolicitudPrincipal+1);
          A1CveFteMT = AV41CveFteMT;
          A259PredioId = AV8PredioPrincipalFusionId;
@@ -342,6 +343,7 @@ namespace GeneXus.Programs {
 
       protected void S233( )
       {
+         AV40SolicitudSegundaria = 0;
          pr_default.execute(6, new Object[] {AV41CveFteMT, AV9SubtipoPredioId});
          while ( (pr_default.getStatus(6) != 101) )
          {
@@ -354,8 +356,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(6);
          // Next history number for the merged parcel. It follows the same rule as S172: last
-         // returned aggregate plus one, and the prior value is carried over when no row comes
-         // back.
+         // returned aggregate plus one, starting from 0 when no row comes back.
          AV40SolicitudSegundaria = (int)(AV40SolicitudSegundaria+1);
          A1CveFteMT = AV41CveFteMT;
          A259PredioId = AV9SubtipoPredioId;
