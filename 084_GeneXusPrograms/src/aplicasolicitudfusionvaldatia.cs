@@ -357,6 +357,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S172( )
       {
+         AV39SolicitudPrincipal = 0;
          /* 'SOLICITUD DE VALUACION' Routine */
          /* Using cursor P00KB6 */
          pr_default.execute(4, new Object[] {AV11CveFteMT, AV33PredioPrincipalFusionId});
@@ -412,6 +413,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S233( )
       {
+         AV40SolicitudSegundaria = 0;
          /* 'SOLICITUD DE VALUACION SUB' Routine */
          /* Using cursor P00KB8 */
          pr_default.execute(6, new Object[] {AV11CveFteMT, AV41SubtipoPredioId});
