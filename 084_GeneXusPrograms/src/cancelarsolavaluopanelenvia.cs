@@ -202,6 +202,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S141( )
       {
+         AV15SolicitudId = 0;
          /* Using cursor P00DE4 */
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV12PredioId});
          while ( (pr_default.getStatus(2) != 101) )
@@ -211,8 +212,7 @@ namespace GeneXus.Programs {
             A874SolicitudId = P00DE4_A874SolicitudId[0];
             A40000GXC1 = P00DE4_A40000GXC1[0];
             // This is overwritten on each row, so after the loop it holds the last, and therefore
-            // largest, SolicitudId. If the predio has no rows, the value left over from an earlier
-            // item or call stays in place.
+            // largest, SolicitudId. If the predio has no rows, the 0 set above stays in place.
             AV15SolicitudId = A40000GXC1;
             pr_default.readNext(2);
          }
