@@ -173,10 +173,11 @@ namespace GeneXus.Programs
 
 		protected void S141( )
 		{
+			AV18SolicitudId = 0;
 			/* Using cursor P006G4 */
 			pr_default.execute(2, new Object[] {AV10CveFteMT, AV14PredioId});
 			// The loop keeps the value from the last row read. If there are no rows,
-			// AV18SolicitudId keeps whatever value it already held.
+			// AV18SolicitudId stays at the 0 set above.
 			while ( (pr_default.getStatus(2) != 101) )
 			{
 				A259PredioId = P006G4_A259PredioId[0];
