@@ -153,6 +153,7 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         AV14SolicitudId = 0;
          /* 'INSERTCAJAAFIRMADALOG' Routine */
          /* Using cursor P006Q4 */
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV12SubtipoPredioModificacionId});
