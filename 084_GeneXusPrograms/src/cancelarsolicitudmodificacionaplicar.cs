@@ -173,6 +173,7 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         AV12SolicitudId = 0;
          /* Using cursor P009G4 */
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV15SubtipoPredioModificacionId});
          // P009G4 is ordered by SolicitudId ascending, so the last row read holds the largest id.
@@ -189,8 +190,8 @@ namespace GeneXus.Programs {
          pr_default.close(2);
          // The new request id is one more than the highest SolicitudId found for this CveFteMT and
          // property. For example, if rows 1, 2 and 7 exist, the loop above ends with 7 and the new
-         // row gets 8. If no row matches, AV12SolicitudId keeps its earlier value before the
-         // increment.
+         // row gets 8. If no row matches, AV12SolicitudId stays at the 0 set above and the new
+         // row gets 1.
          AV12SolicitudId = (long)(AV12SolicitudId+1);
          A1CveFteMT = AV9CveFteMT;
          A259PredioId = AV15SubtipoPredioModificacionId;
