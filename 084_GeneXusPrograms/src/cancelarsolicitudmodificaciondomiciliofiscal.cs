@@ -187,6 +187,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudAltepFecha ;
 		private bool returnInSub ;
+		private bool AV24SolicitudEncontrada ;
 		private bool n873SolicitudModificacionDomicilioFiscalFechaCreacion ;
 		private bool n914SolicitudAltepObservaciones ;
 		private string AV11Observaciones ;
@@ -231,8 +232,8 @@ namespace GeneXus.Programs {
 				AV9CveFteMT = AV17WWSolicitudModificacionDomicilioFiscalSDTLinea.gxTpr_Cveftemt;
 				AV10SolicitudModificacionDomicilioFiscalId = AV17WWSolicitudModificacionDomicilioFiscalSDTLinea.gxTpr_Solicitudmodificaciondomiciliofiscalid;
 				// S131 must run before S141: it sets the subtype id and creation date that S141
-				// uses for the predio lookup and the new entry. If no request matches, those
-				// fields keep the values from the previous item.
+				// uses for the predio lookup and the new entry. If no request matches, S141
+				// writes no entry for this item.
 				S131 ();
 				if (returnInSub) return;
 				S141 ();
@@ -244,6 +245,7 @@ namespace GeneXus.Programs {
 		protected void S131( )
 		{
 			/* 'UPDATE_SOLICITUD' Routine */
+			AV24SolicitudEncontrada = false;
 			/* Using cursor P00792 */
 			pr_default.execute(0, new Object[] {AV9CveFteMT, AV10SolicitudModificacionDomicilioFiscalId});
 			while ( (pr_default.getStatus(0) != 101) )
@@ -256,6 +258,7 @@ namespace GeneXus.Programs {
 				A861SolicitudModificacionDomicilioFiscalStatus = P00792_A861SolicitudModificacionDomicilioFiscalStatus[0];
 				AV12SubtipoPredioModDomFiscalId = A857SubtipoPredioModDomFiscalId;
 				AV14SolicitudModificacionDomicilioFiscalFechaCreacion = A873SolicitudModificacionDomicilioFiscalFechaCreacion;
+				AV24SolicitudEncontrada = true;
 				// "C" is the status written for a cancelled request; the same code goes into the
 				// entry's state in S141.
 				A861SolicitudModificacionDomicilioFiscalStatus = "C";
@@ -271,6 +274,10 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			if ( ! AV24SolicitudEncontrada )
+			{
+				return;
+			}
 			AV13SolicitudId = 0;
 			/* Using cursor P00794 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV12SubtipoPredioModDomFiscalId});
