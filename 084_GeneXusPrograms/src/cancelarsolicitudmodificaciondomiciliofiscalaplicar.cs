@@ -215,6 +215,7 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         AV12SolicitudId = 0;
          // Reads every request row for the property to find the highest SolicitudId; the loop
          // keeps overwriting AV12SolicitudId, so only the last row's value survives.
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV15SubtipoPredioModDomFiscalId});
@@ -224,9 +225,6 @@ namespace GeneXus.Programs {
             A1CveFteMT = P009F4_A1CveFteMT[0];
             A874SolicitudId = P009F4_A874SolicitudId[0];
             A40000GXC1 = P009F4_A40000GXC1[0];
-            // AV12SolicitudId is not reset between items, so if a property has no rows it keeps
-            // the previous item's value and the new id follows that value instead of starting at
-            // 1.
             AV12SolicitudId = A40000GXC1;
             pr_default.readNext(2);
          }
