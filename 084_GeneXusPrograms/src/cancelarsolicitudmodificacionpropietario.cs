@@ -170,6 +170,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S151( )
 		{
+			AV12SolicitudId = 0;
 			/* 'CALCULA Y ASIGNA ID' Routine */
 			/* Using cursor P008O4 */
 			pr_default.execute(2, new Object[] {AV10CveFteMT, AV14SubtipoPredioModPropietarioId});
@@ -185,8 +186,8 @@ namespace GeneXus.Programs {
 			pr_default.close(2);
 			// The next log id is one more than the last SolicitudId read for this CveFteMT and
 			// PredioId; P008O4 orders by SolicitudId, so the loop ends holding the highest, e.g.
-			// ids 1, 2, 5 give 6. With no rows, AV12SolicitudId keeps its previous value before
-			// the increment.
+			// ids 1, 2, 5 give 6. With no rows, AV12SolicitudId stays at the 0 set above and
+			// becomes 1.
 			AV12SolicitudId = (long)(AV12SolicitudId+1);
 		}
 
