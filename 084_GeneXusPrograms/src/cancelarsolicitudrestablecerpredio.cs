@@ -197,6 +197,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S141( )
 		{
+			AV17SolicitudId = 0;
 			/* Using cursor P00AF4 */
 			pr_default.execute(2, new Object[] {AV13CveFteMT, AV16SubtipoRestablecerPredioId});
 			// The cursor is ordered by SolicitudId ascending, so after the loop AV17 holds the
@@ -212,8 +213,7 @@ namespace GeneXus.Programs
 				pr_default.readNext(2);
 			}
 			pr_default.close(2);
-			// If no rows matched, AV17 keeps whatever value it held before, which is 0 on the
-			// first item.
+			// If no rows matched, AV17 stays at the 0 set above.
 			AV17SolicitudId = (long)(AV17SolicitudId+1);
 			A1CveFteMT = AV13CveFteMT;
 			// The record is filed under PredioId, which is set to the subtype id read in S131.
