@@ -173,13 +173,13 @@ public class cancelasolicitudbajapredio : GXProcedure
 
    protected void S141( )
    {
+      AV11SolicitudId = 0;
       /* 'AGREGA BITACORA' Routine */
       /* Using cursor P00674 */
       pr_default.execute(2, new Object[] {AV16CveFteMT, AV10SubtipoBajaPredioId});
       // The cursor is ordered by SolicitudId ascending, so after the loop AV11SolicitudId holds
       // the highest existing id for this CveFteMT and PredioId pair. With no matching rows it
-      // keeps its previous value: zero on the first request, or the id written for an earlier
-      // request in this run.
+      // stays at the 0 set above.
       while ( (pr_default.getStatus(2) != 101) )
       {
          A259PredioId = P00674_A259PredioId[0];
