@@ -207,6 +207,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S141( )
 		{
+			AV14SolicitudId = 0;
 			/* Using cursor P006L4 */
 			pr_default.execute(2, new Object[] {AV8CveFteMT, AV12SubtipoPredioModificacionId});
 			// Rows arrive ordered by SolicitudId ascending, so after the loop AV14 holds the
