@@ -163,6 +163,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV12SolicitudId = 0;
 			/* Using cursor P00764 */
 			pr_default.execute(2, new Object[] {AV10CveFteMT, AV13SubtipoPredioModDomFiscalId});
 			// Each row read overwrites AV12SolicitudId, so only the last row returned determines
@@ -178,9 +179,8 @@ namespace GeneXus.Programs {
 			}
 			pr_default.close(2);
 			// The new SolicitudId is one more than the last value read for this key and subtype.
-			// If no row is read, it starts from the previous value held in the field, which is 0
-			// on the first iteration. Two concurrent runs can read the same maximum and produce
-			// the same id.
+			// If no row is read, it starts from the 0 set above. Two concurrent runs can read the
+			// same maximum and produce the same id.
 			AV12SolicitudId = (long)(AV12SolicitudId+1);
 			/*
 				INSERT RECORD ON TABLE Solicitud
