@@ -163,6 +163,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV14SolicitudId = 0;
 			/* Using cursor P008J4 */
 			pr_default.execute(2, new Object[] {AV10CveFteMT, AV13SubtipoPredioModPropietarioId});
 			// Only the last row read matters, because each pass overwrites AV14SolicitudId. The
