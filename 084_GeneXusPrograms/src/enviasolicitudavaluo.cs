@@ -202,6 +202,7 @@ namespace GeneXus.Programs {
 
       protected void S151( )
       {
+         AV16SolicitudId = 0;
          /* Using cursor P006C4 */
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV17PredioId});
          // The loop keeps the aggregate from the last row read. A40000GXC1 is copied, not
@@ -217,9 +218,8 @@ namespace GeneXus.Programs {
          }
          pr_default.close(2);
          // The counter is one past the last SolicitudId that P006C4 returned for this fuente and
-         // predio. If the cursor returns no rows, AV16SolicitudId keeps the value left by the
-         // previous request in the batch. So the new entry's number can carry over between
-         // requests rather than starting from 1.
+         // predio. If the cursor returns no rows, AV16SolicitudId stays at the 0 set above, so
+         // the new entry's number starts from 1.
          AV16SolicitudId = (long)(AV16SolicitudId+1);
          A1CveFteMT = AV9CveFteMT;
          A259PredioId = AV17PredioId;
