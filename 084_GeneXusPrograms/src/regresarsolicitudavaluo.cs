@@ -193,6 +193,7 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         AV17SolicitudId = 0;
          /* Using cursor P006E4 */
          pr_default.execute(2, new Object[] {AV8CveFteMT, AV14PredioId});
          while ( (pr_default.getStatus(2) != 101) )
