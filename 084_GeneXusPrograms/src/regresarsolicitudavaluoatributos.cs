@@ -231,6 +231,7 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         AV15SolicitudId = 0;
          /* Using cursor P00D04 */
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV12PredioId});
          // Walks every AL23Solicitud row for this source and parcel in ascending SolicitudId
@@ -246,10 +247,8 @@ namespace GeneXus.Programs {
          }
          pr_default.close(2);
          // The new SolicitudId is that maximum plus one. With existing ids 4, 7 and 9, the insert
-         // uses 10. AV15SolicitudId is a field and is not reset between items. When a parcel has
-         // no rows, the value carried over from the previous item, or 0 on the first item, is
-         // incremented instead. P00D04 reads with NOLOCK, so two concurrent runs can compute the
-         // same id.
+         // uses 10. When a parcel has no rows, the 0 set above is incremented instead. P00D04
+         // reads with NOLOCK, so two concurrent runs can compute the same id.
          AV15SolicitudId = (long)(AV15SolicitudId+1);
          A1CveFteMT = AV9CveFteMT;
          A259PredioId = AV12PredioId;
