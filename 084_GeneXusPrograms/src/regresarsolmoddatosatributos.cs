@@ -167,6 +167,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV12SolicitudId = 0;
 			/* Using cursor P00CQ4 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV15SubtipoPredioModificacionId});
 			while ( (pr_default.getStatus(2) != 101) )
@@ -181,8 +182,8 @@ namespace GeneXus.Programs {
 			pr_default.close(2);
 			// The next number is one past the highest SolicitudId found for this CveFteMT and
 			// PredioId; the cursor is ordered by SolicitudId, so the last row read holds the
-			// maximum. With rows 1, 2 and 5 the new record gets 6; with no rows it keeps the value
-			// left from the previous item, or 0 on the first, giving 1.
+			// maximum. With rows 1, 2 and 5 the new record gets 6; with no rows it stays at the 0
+			// set above, giving 1.
 			AV12SolicitudId = (long)(AV12SolicitudId+1);
 			A1CveFteMT = AV9CveFteMT;
 			// PredioId is filled from the SubtipoPredioModificacionId read in S131, so S131 must
