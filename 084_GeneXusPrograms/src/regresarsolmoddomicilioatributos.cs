@@ -169,6 +169,7 @@ namespace GeneXus.Programs
 
 		protected void S141( )
 		{
+			AV12SolicitudId = 0;
 			/* 'INSERCIONATCAT' Routine */
 			/* Using cursor P00CU4 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV16SubtipoPredioModDomFiscalId});
@@ -186,8 +187,7 @@ namespace GeneXus.Programs
 			pr_default.close(2);
 			// The next number is the highest SolicitudId P00CU4 returned plus one; with ids 3, 4
 			// and 7 for this CveFteMT and PredioId, the new record gets 8. With no rows
-			// AV12SolicitudId keeps its value from the previous line, or 0 on the first line, so
-			// the first record gets 1.
+			// AV12SolicitudId stays at the 0 set above, so the first record gets 1.
 			AV12SolicitudId = (long)(AV12SolicitudId+1);
 			A1CveFteMT = AV9CveFteMT;
 			// PredioId takes the SubtipoPredioModDomFiscalId read by S131 for this same line. If
