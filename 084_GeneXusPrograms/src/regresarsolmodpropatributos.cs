@@ -172,6 +172,7 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			AV12SolicitudId = 0;
 			/* 'CREAR SOLICITUD' Routine */
 			/* Using cursor P00CY4 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV15SubtipoPredioModPropietarioId});
