@@ -136,6 +136,7 @@ namespace GeneXus.Programs {
 
 		protected void S131( )
 		{
+			AV22SolicitudEncontrada = false;
 			/* Using cursor P007P2 */
 			pr_default.execute(0, new Object[] {AV13CveFteMT, AV14SolicitudModificacionDatosGeneralesId});
 			while ( (pr_default.getStatus(0) != 101) )
@@ -147,10 +148,11 @@ namespace GeneXus.Programs {
 				n872SolicitudModificacionDatosGeneralesFechaCreacion = P007P2_n872SolicitudModificacionDatosGeneralesFechaCreacion[0];
 				A806SolicitudModificacionDatosGeneralesStatus = P007P2_A806SolicitudModificacionDatosGeneralesStatus[0];
 				// These two values carry over into S141: the subtype id becomes the PredioId of
-				// the new record and the creation date is copied onto it. If no row matched, the
-				// values of the previous item are reused.
+				// the new record and the creation date is copied onto it. If no row matched, S141
+				// writes no record for this item.
 				AV9SubtipoPredioModificacionId = A801SubtipoPredioModificacionId;
 				AV10SolicitudModificacionDatosGeneralesFechaCreacion = A872SolicitudModificacionDatosGeneralesFechaCreacion;
+				AV22SolicitudEncontrada = true;
 				// Status "R" marks the change request as returned; the UPDLOCK on the read keeps
 				// the row from changing between this read and the update.
 				A806SolicitudModificacionDatosGeneralesStatus = "R";
@@ -166,6 +168,10 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			if ( ! AV22SolicitudEncontrada )
+			{
+				return;
+			}
 			AV11SolicitudId = 0;
 			/* Using cursor P007P4 */
 			pr_default.execute(2, new Object[] {AV13CveFteMT, AV9SubtipoPredioModificacionId});
@@ -317,6 +323,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudAltepFecha ;
 		private bool returnInSub ;
+		private bool AV22SolicitudEncontrada ;
 		private bool n872SolicitudModificacionDatosGeneralesFechaCreacion ;
 		private bool n914SolicitudAltepObservaciones ;
 		private string AV8Observaciones ;
