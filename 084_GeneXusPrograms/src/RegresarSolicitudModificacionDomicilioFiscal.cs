@@ -153,10 +153,11 @@ namespace GeneXus.Programs {
 		/// Marks one request as returned ("R"). The SELECT takes UPDLOCK on the row so that it
 		/// stays locked from the read until the commit. Both key columns are filtered, so at most
 		/// one row matches and the loop leaves after the first one. If no row matches, nothing is
-		/// updated, and the subtype id and date keep their earlier values.
+		/// updated, and S141 writes no history row for this item.
 		/// </summary>
 		protected void S131( )
 		{
+			AV24SolicitudEncontrada = false;
 			/* Using cursor P007Q2 */
 			pr_default.execute(0, new Object[] {AV17CveFteMT, AV18SolicitudModificacionDomicilioFiscalId});
 			while ( (pr_default.getStatus(0) != 101) )
@@ -171,6 +172,7 @@ namespace GeneXus.Programs {
 				// S141 builds the new row.
 				AV12SubtipoPredioModDomFiscalId = A857SubtipoPredioModDomFiscalId;
 				AV13SolicitudModificacionDomicilioFiscalFechaCreacion = A873SolicitudModificacionDomicilioFiscalFechaCreacion;
+				AV24SolicitudEncontrada = true;
 				A861SolicitudModificacionDomicilioFiscalStatus = "R";
 				/* Using cursor P007Q3 */
 				pr_default.execute(1, new Object[] {A861SolicitudModificacionDomicilioFiscalStatus, A1CveFteMT, A860SolicitudModificacionDomicilioFiscalId});
@@ -186,6 +188,10 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S141( )
 		{
+			if ( ! AV24SolicitudEncontrada )
+			{
+				return;
+			}
 			AV11SolicitudId = 0;
 			/* Using cursor P007Q4 */
 			pr_default.execute(2, new Object[] {AV17CveFteMT, AV12SubtipoPredioModDomFiscalId});
@@ -332,6 +338,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudAltepFecha ;
 		private bool returnInSub ;
+		private bool AV24SolicitudEncontrada ;
 		private bool n873SolicitudModificacionDomicilioFiscalFechaCreacion ;
 		private bool n914SolicitudAltepObservaciones ;
 		private string AV8Observaciones ;
