@@ -205,11 +205,11 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Loads one request by source key and id, and applies it. If no row matches, nothing is
-		/// changed for it. Even so, S141 still runs afterwards with the property id and date left
-		/// over from the previous request, or the initial values for the first one.
+		/// changed for it, and S141 writes no audit row for it.
 		/// </summary>
 		protected void S131( )
 		{
+			AV167SolicitudEncontrada = false;
 			// Only the first matching row is processed, because of the break at the end of the
 			// loop body.
 			pr_default.execute(0, new Object[] {AV74CveFteMT, AV75SolicitudModificacionDatosGeneralesId});
@@ -325,6 +325,7 @@ namespace GeneXus.Programs {
 				n802SubtipoPredioModificacionCveCatastral = P00CO4_n802SubtipoPredioModificacionCveCatastral[0];
 				AV66SubtipoPredioModificacionId = A801SubtipoPredioModificacionId;
 				AV52SolicitudModificacionDatosGeneralesFechaCreacion = A872SolicitudModificacionDatosGeneralesFechaCreacion;
+				AV167SolicitudEncontrada = true;
 				AV40SolicitudModificacionDatosGeneralesAltaFecha = A811SolicitudModificacionDatosGeneralesAltaFecha;
 				AV67SubtipoRegimenPropSolModPredioId = A812SubtipoRegimenPropSolModPredioId;
 				AV70SubtipoTenenciaSolModPredioId = A814SubtipoTenenciaSolModPredioId;
@@ -554,6 +555,10 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S141( )
 		{
+			if ( ! AV167SolicitudEncontrada )
+			{
+				return;
+			}
 			AV39SolicitudId = 0;
 			pr_default.execute(7, new Object[] {AV74CveFteMT, AV66SubtipoPredioModificacionId});
 			while ( (pr_default.getStatus(7) != 101) )
@@ -1811,6 +1816,7 @@ namespace GeneXus.Programs {
 		private DateTime AV77PredioFechaUltimoPago ;
 		private DateTime A1032SolicitudModDatosGralesAntesFechaUltimoPago ;
 		private bool returnInSub ;
+		private bool AV167SolicitudEncontrada ;
 		private bool n872SolicitudModificacionDatosGeneralesFechaCreacion ;
 		private bool n831SolicitudModificacionDatosGeneralesCveCatastralAnt ;
 		private bool n996SolicitudModificacionDatosGeneralesCodigoPostal ;
