@@ -119,6 +119,7 @@ namespace GeneXus.Programs {
 				AV18WWSolicitudModificacionPropietarioSDTLinea = ((SdtWWSolicitudModificacionPropietarioSDT_WWSolicitudModificacionPropietarioSDTItem)AV17WWSolicitudModificacionPropietarioSDT.Item(AV22GXV1));
 				AV10CveFteMT = AV18WWSolicitudModificacionPropietarioSDTLinea.gxTpr_Cveftemt;
 				AV9SolicitudModificacionPropietarioId = AV18WWSolicitudModificacionPropietarioSDTLinea.gxTpr_Solicitudmodificacionpropietarioid;
+				AV23SolicitudEncontrada = false;
 				/* Using cursor P008O2 */
 				pr_default.execute(0, new Object[] {AV10CveFteMT, AV9SolicitudModificacionPropietarioId});
 				// Status 101 means the cursor has no more rows. The key filter limits P008O2 to
@@ -132,10 +133,11 @@ namespace GeneXus.Programs {
 					A937SolicitudModificacionPropietarioFechaCreacion = P008O2_A937SolicitudModificacionPropietarioFechaCreacion[0];
 					A936SolicitudModificacionPropietarioStatus = P008O2_A936SolicitudModificacionPropietarioStatus[0];
 					// These copies keep the predio and creation date after the cursor closes; S151
-					// and S161 use them to build the log entry. If no row matched, they keep the
-					// values from the previous item or from initialize.
+					// and S161 use them to build the log entry. If no row matched, S161 writes no
+					// entry for this item.
 					AV14SubtipoPredioModPropietarioId = A929SubtipoPredioModPropietarioId;
 					AV15SolicitudModificacionPropietarioFechaCreacion = A937SolicitudModificacionPropietarioFechaCreacion;
+					AV23SolicitudEncontrada = true;
 					// "C" marks the request cancelled; the log entry written in S161 also uses "C"
 					// as its state.
 					A936SolicitudModificacionPropietarioStatus = "C";
@@ -193,6 +195,10 @@ namespace GeneXus.Programs {
 
 		protected void S161( )
 		{
+			if ( ! AV23SolicitudEncontrada )
+			{
+				return;
+			}
 			/* 'NUEVO REGISTRO' Routine */
 			A1CveFteMT = AV10CveFteMT;
 			// The request's SubtipoPredioModPropietarioId is stored as PredioId; S151 filtered on
@@ -324,6 +330,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudAltepFecha ;
 		private bool returnInSub ;
+		private bool AV23SolicitudEncontrada ;
 		private bool n914SolicitudAltepObservaciones ;
 		private string AV11Observaciones ;
 		private string A914SolicitudAltepObservaciones ;
