@@ -134,6 +134,7 @@ namespace GeneXus.Programs {
 
 		protected void S131( )
 		{
+			AV24SolicitudEncontrada = false;
 			/* Using cursor P008J2 */
 			pr_default.execute(0, new Object[] {AV10CveFteMT, AV8SolicitudModificacionPropietarioId});
 			while ( (pr_default.getStatus(0) != 101) )
@@ -143,10 +144,11 @@ namespace GeneXus.Programs {
 				A929SubtipoPredioModPropietarioId = P008J2_A929SubtipoPredioModPropietarioId[0] ;
 				A937SolicitudModificacionPropietarioFechaCreacion = P008J2_A937SolicitudModificacionPropietarioFechaCreacion[0] ;
 				A936SolicitudModificacionPropietarioStatus = P008J2_A936SolicitudModificacionPropietarioStatus[0] ;
-				// These two values are carried into S141. If the request is not found, they keep
-				// what the previous item set.
+				// These two values are carried into S141. If the request is not found, S141
+				// writes no log entry for this item.
 				AV13SubtipoPredioModPropietarioId = A929SubtipoPredioModPropietarioId;
 				AV16SolicitudModificacionPropietarioFechaCreacion = A937SolicitudModificacionPropietarioFechaCreacion;
+				AV24SolicitudEncontrada = true;
 				// The status is set to E, the same code later written as SolicitudEstadoSolicitud,
 				// so the request and its log entry agree.
 				A936SolicitudModificacionPropietarioStatus = "E";
@@ -163,6 +165,10 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			if ( ! AV24SolicitudEncontrada )
+			{
+				return;
+			}
 			AV14SolicitudId = 0;
 			/* Using cursor P008J4 */
 			pr_default.execute(2, new Object[] {AV10CveFteMT, AV13SubtipoPredioModPropietarioId});
@@ -316,6 +322,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudAltepFecha ;
 		private bool returnInSub ;
+		private bool AV24SolicitudEncontrada ;
 		private bool n914SolicitudAltepObservaciones ;
 		private string AV9Observaciones ;
 		private string A914SolicitudAltepObservaciones ;
