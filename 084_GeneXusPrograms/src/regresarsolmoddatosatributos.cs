@@ -139,11 +139,12 @@ namespace GeneXus.Programs {
 
 		protected void S131( )
 		{
+			AV23SolicitudEncontrada = false;
 			/* Using cursor P00CQ2 */
 			pr_default.execute(0, new Object[] {AV9CveFteMT, AV14SolicitudModificacionDatosGeneralesId});
 			// The SELECT takes UPDLOCK so the row stays locked until the commit in executePrivate.
 			// At most one row is handled because of the break; if none matches, nothing is updated
-			// and the AV values keep their earlier contents.
+			// and S141 writes no record for this item.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A805SolicitudModificacionDatosGeneralesId = P00CQ2_A805SolicitudModificacionDatosGeneralesId[0];
@@ -154,6 +155,7 @@ namespace GeneXus.Programs {
 				A806SolicitudModificacionDatosGeneralesStatus = P00CQ2_A806SolicitudModificacionDatosGeneralesStatus[0];
 				AV15SubtipoPredioModificacionId = A801SubtipoPredioModificacionId;
 				AV13SolicitudModificacionDatosGeneralesFechaCreacion = A872SolicitudModificacionDatosGeneralesFechaCreacion;
+				AV23SolicitudEncontrada = true;
 				// "R" is the returned status; the same code is written into
 				// SolicitudEstadoSolicitud of the new request.
 				A806SolicitudModificacionDatosGeneralesStatus = "R";
@@ -167,6 +169,10 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			if ( ! AV23SolicitudEncontrada )
+			{
+				return;
+			}
 			AV12SolicitudId = 0;
 			/* Using cursor P00CQ4 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV15SubtipoPredioModificacionId});
@@ -187,8 +193,8 @@ namespace GeneXus.Programs {
 			AV12SolicitudId = (long)(AV12SolicitudId+1);
 			A1CveFteMT = AV9CveFteMT;
 			// PredioId is filled from the SubtipoPredioModificacionId read in S131, so S131 must
-			// run before this for the same item. If S131 found no row, the values from the
-			// previous item, or zero and DateTime.MinValue on the first, are used.
+			// run before this for the same item. If S131 found no row, this routine has already
+			// returned.
 			A259PredioId = AV15SubtipoPredioModificacionId;
 			A874SolicitudId = AV12SolicitudId;
 			A875SolicitudTipoSolicitud = "SMG";
@@ -312,6 +318,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudGalvelixFecha ;
 		private bool returnInSub ;
+		private bool AV23SolicitudEncontrada ;
 		private bool n872SolicitudModificacionDatosGeneralesFechaCreacion ;
 		private bool n914SolicitudGalvelixObservaciones ;
 		private String AV11Observaciones ;
