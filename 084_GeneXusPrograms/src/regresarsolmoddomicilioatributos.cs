@@ -140,10 +140,11 @@ namespace GeneXus.Programs
 		protected void S131( )
 		{
 			/* 'UPDATE' Routine */
+			AV26SolicitudEncontrada = false;
 			/* Using cursor P00CU2 */
 			pr_default.execute(0, new Object[] {AV9CveFteMT, AV15SolicitudModificacionDomicilioFiscalId});
-			// Status 101 means no row was found. In that case nothing is updated and the AV16 and
-			// AV14 values stay as they were from the previous line.
+			// Status 101 means no row was found. In that case nothing is updated and S141 writes
+			// no record for this line.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A860SolicitudModificacionDomicilioFiscalId = P00CU2_A860SolicitudModificacionDomicilioFiscalId[0];
@@ -154,6 +155,7 @@ namespace GeneXus.Programs
 				A861SolicitudModificacionDomicilioFiscalStatus = P00CU2_A861SolicitudModificacionDomicilioFiscalStatus[0];
 				AV16SubtipoPredioModDomFiscalId = A857SubtipoPredioModDomFiscalId;
 				AV14SolicitudModificacionDomicilioFiscalFechaCreacion = A873SolicitudModificacionDomicilioFiscalFechaCreacion;
+				AV26SolicitudEncontrada = true;
 				// "R" marks the request as returned; the same code is written to
 				// SolicitudEstadoSolicitud in the new record so both tables agree.
 				A861SolicitudModificacionDomicilioFiscalStatus = "R";
@@ -169,6 +171,10 @@ namespace GeneXus.Programs
 
 		protected void S141( )
 		{
+			if ( ! AV26SolicitudEncontrada )
+			{
+				return;
+			}
 			AV12SolicitudId = 0;
 			/* 'INSERCIONATCAT' Routine */
 			/* Using cursor P00CU4 */
@@ -190,9 +196,8 @@ namespace GeneXus.Programs
 			// AV12SolicitudId stays at the 0 set above, so the first record gets 1.
 			AV12SolicitudId = (long)(AV12SolicitudId+1);
 			A1CveFteMT = AV9CveFteMT;
-			// PredioId takes the SubtipoPredioModDomFiscalId read by S131 for this same line. If
-			// S131 found no row, the value is the one left from an earlier line (or 0), so S131
-			// must run before S141.
+			// PredioId takes the SubtipoPredioModDomFiscalId read by S131 for this same line, so
+			// S131 must run before S141. If S131 found no row, this routine has already returned.
 			A259PredioId = AV16SubtipoPredioModDomFiscalId;
 			A874SolicitudId = AV12SolicitudId;
 			A875SolicitudTipoSolicitud = "SMD";
@@ -321,6 +326,7 @@ namespace GeneXus.Programs
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudAltepFecha ;
 		private bool returnInSub ;
+		private bool AV26SolicitudEncontrada ;
 		private bool n873SolicitudModificacionDomicilioFiscalFechaCreacion ;
 		private bool n914SolicitudAltepObservaciones ;
 		private string AV11Observaciones ;
