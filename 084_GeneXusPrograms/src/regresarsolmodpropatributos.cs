@@ -142,6 +142,7 @@ namespace GeneXus.Programs {
 		protected void S131( )
 		{
 			/* 'CAMBIAR ESTATUS' Routine */
+			AV24SolicitudEncontrada = false;
 			/* Using cursor P00CY2 */
 			pr_default.execute(0, new Object[] {AV9CveFteMT, AV14SolicitudModificacionPropietarioId});
 			// Status 101 marks the end of the result set. The loop body runs at most once because
@@ -157,6 +158,7 @@ namespace GeneXus.Programs {
 				// the property and to stamp the new request, so S131 must run first for each item.
 				AV13SolicitudModificacionPropietarioFechaCreacion = A937SolicitudModificacionPropietarioFechaCreacion;
 				AV15SubtipoPredioModPropietarioId = A929SubtipoPredioModPropietarioId;
+				AV24SolicitudEncontrada = true;
 				// "R" is the status written back to the owner-change request. The same letter is
 				// used as the state of the new request in S141.
 				A936SolicitudModificacionPropietarioStatus = "R";
@@ -172,6 +174,10 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			if ( ! AV24SolicitudEncontrada )
+			{
+				return;
+			}
 			AV12SolicitudId = 0;
 			/* 'CREAR SOLICITUD' Routine */
 			/* Using cursor P00CY4 */
@@ -325,6 +331,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudGalvelixFecha ;
 		private bool returnInSub ;
+		private bool AV24SolicitudEncontrada ;
 		private bool n914SolicitudGalvelixObservaciones ;
 		private string AV11Observaciones ;
 		private string A914SolicitudGalvelixObservaciones ;
