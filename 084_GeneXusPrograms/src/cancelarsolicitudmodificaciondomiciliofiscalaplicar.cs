@@ -45,6 +45,7 @@ namespace GeneXus.Programs {
       DateTime A878SolicitudFechaCreacion ;
       DateTime A1000SolicitudAltepFecha ;
       bool returnInSub ;
+      bool AV24SolicitudEncontrada ;
       bool n873SolicitudModificacionDomicilioFiscalFechaCreacion ;
       bool n914SolicitudAltepObservaciones ;
       string AV11Observaciones ;
@@ -185,6 +186,7 @@ namespace GeneXus.Programs {
 
       protected void S131( )
       {
+         AV24SolicitudEncontrada = false;
          // P009F2 takes an update lock on the one row matching CveFteMT and id, so no other writer
          // can change its status before the update below.
          pr_default.execute(0, new Object[] {AV9CveFteMT, AV14SolicitudModificacionDomicilioFiscalId});
@@ -196,11 +198,11 @@ namespace GeneXus.Programs {
             A873SolicitudModificacionDomicilioFiscalFechaCreacion = P009F2_A873SolicitudModificacionDomicilioFiscalFechaCreacion[0];
             n873SolicitudModificacionDomicilioFiscalFechaCreacion = P009F2_n873SolicitudModificacionDomicilioFiscalFechaCreacion[0];
             A861SolicitudModificacionDomicilioFiscalStatus = P009F2_A861SolicitudModificacionDomicilioFiscalStatus[0];
-            // These two values are carried into S141; if no row matches, they keep the previous
-            // item's values and the cancellation record is written against that item's property
-            // and date.
+            // These two values are carried into S141; if no row matches, S141 writes no
+            // cancellation record for this item.
             AV15SubtipoPredioModDomFiscalId = A857SubtipoPredioModDomFiscalId;
             AV13SolicitudModificacionDomicilioFiscalFechaCreacion = A873SolicitudModificacionDomicilioFiscalFechaCreacion;
+            AV24SolicitudEncontrada = true;
             // "C" marks the request as cancelled; P009F3 writes it back by the same key.
             A861SolicitudModificacionDomicilioFiscalStatus = "C";
             /* Using cursor P009F3 */
@@ -215,6 +217,10 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         if ( ! AV24SolicitudEncontrada )
+         {
+            return;
+         }
          AV12SolicitudId = 0;
          // Reads every request row for the property to find the highest SolicitudId; the loop
          // keeps overwriting AV12SolicitudId, so only the last row's value survives.
