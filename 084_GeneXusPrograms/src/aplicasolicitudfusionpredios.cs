@@ -581,6 +581,7 @@ namespace GeneXus.Programs {
 
       protected void S2612( )
       {
+         AV13PredioColindanciasId = 0;
          pr_default.execute(16, new Object[] {AV41CveFteMT, AV8PredioPrincipalFusionId});
          while ( (pr_default.getStatus(16) != 101) )
          {
@@ -646,6 +647,7 @@ namespace GeneXus.Programs {
 
       protected void S2814( )
       {
+         AV22PredioConstruccionId = 0;
          pr_default.execute(19, new Object[] {AV41CveFteMT, AV8PredioPrincipalFusionId});
          while ( (pr_default.getStatus(19) != 101) )
          {
