@@ -710,6 +710,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S2612( )
       {
+         AV22PredioColindanciasId = 0;
          /* 'PASA COLINDANCIAS' Routine */
          /* Using cursor P00KB18 */
          pr_default.execute(16, new Object[] {AV11CveFteMT, AV33PredioPrincipalFusionId});
@@ -787,6 +788,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S2814( )
       {
+         AV29PredioConstruccionId = 0;
          /* 'PASA CONSTRUCCIONES' Routine */
          /* Using cursor P00KB21 */
          pr_default.execute(19, new Object[] {AV11CveFteMT, AV33PredioPrincipalFusionId});
