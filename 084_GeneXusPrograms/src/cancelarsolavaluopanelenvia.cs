@@ -171,6 +171,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S131( )
       {
+         AV30SolicitudEncontrada = false;
          /* Using cursor P00DE2 */
          pr_default.execute(0, new Object[] {AV9CveFteMT, AV14SolicitudAvaluoId});
          while ( (pr_default.getStatus(0) != 101) )
@@ -182,6 +183,7 @@ namespace GeneXus.Programs {
             A531SolicitudAvaluoStatus = P00DE2_A531SolicitudAvaluoStatus[0];
             AV12PredioId = A259PredioId;
             AV13SolicitudAvaluoAltaFecha = A530SolicitudAvaluoAltaFecha;
+            AV30SolicitudEncontrada = true;
             // Only the status is changed, to "C". The predio id and the creation date are kept in
             // AV fields because S141 needs them for the record it writes next.
             A531SolicitudAvaluoStatus = "C";
@@ -189,8 +191,7 @@ namespace GeneXus.Programs {
             pr_default.execute(1, new Object[] {A531SolicitudAvaluoStatus, A1CveFteMT, A529SolicitudAvaluoId});
             pr_default.close(1);
             // The key is the full primary key, so at most one row matches. If no row matches,
-            // AV12PredioId and AV13SolicitudAvaluoAltaFecha keep the values from the previous
-            // item, or their initial values on the first item.
+            // S141 writes no history row for this item.
             if (true) break;
          }
          pr_default.close(0);
@@ -202,6 +203,10 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S141( )
       {
+         if ( ! AV30SolicitudEncontrada )
+         {
+            return;
+         }
          AV15SolicitudId = 0;
          /* Using cursor P00DE4 */
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV12PredioId});
@@ -365,6 +370,7 @@ namespace GeneXus.Programs {
       private DateTime A878SolicitudFechaCreacion ;
       private DateTime A1000SolicitudGalvelixFecha ;
       private bool returnInSub ;
+      private bool AV30SolicitudEncontrada ;
       private bool n914SolicitudGalvelixObservaciones ;
       private string AV11Observaciones ;
       private string A914SolicitudGalvelixObservaciones ;
