@@ -187,12 +187,12 @@ namespace GeneXus.Programs {
 
       protected void S131( )
       {
+         AV32SolicitudEncontrada = false;
          /* Using cursor P00D02 */
          pr_default.execute(0, new Object[] {AV9CveFteMT, AV14SolicitudAvaluoId});
          // P00D02 selects by the full key with UPDLOCK, so at most one row comes back. The break
          // after the update means readNext is never needed. If no row matches, nothing is updated,
-         // and AV12PredioId and AV13SolicitudAvaluoAltaFecha keep the values from the previous
-         // item, or their initial values on the first item. S141 still runs with those values.
+         // and S141 writes no history row for this item.
          while ( (pr_default.getStatus(0) != 101) )
          {
             A529SolicitudAvaluoId = P00D02_A529SolicitudAvaluoId[0];
@@ -204,6 +204,7 @@ namespace GeneXus.Programs {
             n2315SolicitudAvaluoTramiteStatus = P00D02_n2315SolicitudAvaluoTramiteStatus[0];
             AV12PredioId = A259PredioId;
             AV13SolicitudAvaluoAltaFecha = A530SolicitudAvaluoAltaFecha;
+            AV32SolicitudEncontrada = true;
             // The status is set to "R" for every matched row, whether or not the preference is
             // "S". Only the stage change depends on the preference.
             A531SolicitudAvaluoStatus = "R";
@@ -231,6 +232,10 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         if ( ! AV32SolicitudEncontrada )
+         {
+            return;
+         }
          AV15SolicitudId = 0;
          /* Using cursor P00D04 */
          pr_default.execute(2, new Object[] {AV9CveFteMT, AV12PredioId});
@@ -390,6 +395,7 @@ namespace GeneXus.Programs {
       private DateTime A878SolicitudFechaCreacion ;
       private DateTime A1000SolicitudGalvelixFecha ;
       private bool returnInSub ;
+      private bool AV32SolicitudEncontrada ;
       private bool n2315SolicitudAvaluoTramiteStatus ;
       private bool n914SolicitudGalvelixObservaciones ;
       private String AV11Observaciones ;
