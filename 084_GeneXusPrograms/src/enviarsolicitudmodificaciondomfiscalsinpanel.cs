@@ -137,6 +137,7 @@ namespace GeneXus.Programs {
 		protected void S131( )
 		{
 			/* Using cursor P00762 */
+			AV23SolicitudEncontrada = false;
 			pr_default.execute(0, new Object[] {AV10CveFteMT, AV8SolicitudModificacionDomicilioFiscalId});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
@@ -147,10 +148,11 @@ namespace GeneXus.Programs {
 				n873SolicitudModificacionDomicilioFiscalFechaCreacion = P00762_n873SolicitudModificacionDomicilioFiscalFechaCreacion[0];
 				A861SolicitudModificacionDomicilioFiscalStatus = P00762_A861SolicitudModificacionDomicilioFiscalStatus[0];
 				// The subtype and creation date are kept for S141, which uses them as the PredioId
-				// and creation date of the new Solicitud. If no request row is found, they keep
-				// their values from the previous item or from initialization.
+				// and creation date of the new Solicitud. If no request row is found, S141 writes
+				// no Solicitud for this item.
 				AV13SubtipoPredioModDomFiscalId = A857SubtipoPredioModDomFiscalId;
 				AV14SolicitudModificacionDomicilioFiscalFechaCreacion = A873SolicitudModificacionDomicilioFiscalFechaCreacion;
+				AV23SolicitudEncontrada = true;
 				// The request status is set to "E" before the update, and only the first matching
 				// row is changed because the loop breaks after one update.
 				A861SolicitudModificacionDomicilioFiscalStatus = "E";
@@ -163,6 +165,10 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			if ( ! AV23SolicitudEncontrada )
+			{
+				return;
+			}
 			AV12SolicitudId = 0;
 			/* Using cursor P00764 */
 			pr_default.execute(2, new Object[] {AV10CveFteMT, AV13SubtipoPredioModDomFiscalId});
@@ -314,6 +320,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudGalvelixFecha ;
 		private bool returnInSub ;
+		private bool AV23SolicitudEncontrada ;
 		private bool n873SolicitudModificacionDomicilioFiscalFechaCreacion ;
 		private bool n914SolicitudGalvelixObservaciones ;
 		private string AV15Observaciones ;
