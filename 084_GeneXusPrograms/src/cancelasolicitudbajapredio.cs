@@ -144,11 +144,11 @@ public class cancelasolicitudbajapredio : GXProcedure
    protected void S131( )
    {
       /* 'CANCELA SOLICITUD' Routine */
+      AV26SolicitudEncontrada = false;
       /* Using cursor P00672 */
       pr_default.execute(0, new Object[] {AV16CveFteMT, AV17SolicitudBajaPredioId});
       // P00672 selects by full key with UPDLOCK, so at most one row matches and the lock lasts
-      // until the commit. If no row matches, nothing is updated and AV10 and AV12 keep the values
-      // from the previous request.
+      // until the commit. If no row matches, nothing is updated and S141 writes no log entry.
       while ( (pr_default.getStatus(0) != 101) )
       {
          A786SolicitudBajaPredioId = P00672_A786SolicitudBajaPredioId[0];
@@ -159,6 +159,7 @@ public class cancelasolicitudbajapredio : GXProcedure
          A787SolicitudBajaPredioStatus = P00672_A787SolicitudBajaPredioStatus[0];
          AV10SubtipoBajaPredioId = A784SubtipoBajaPredioId;
          AV12SolicitudBajaPredioFechaCreacion = A870SolicitudBajaPredioFechaCreacion;
+         AV26SolicitudEncontrada = true;
          // The status is set before P00673 runs because the update statement takes its new value
          // from this field.
          A787SolicitudBajaPredioStatus = "C";
@@ -173,6 +174,10 @@ public class cancelasolicitudbajapredio : GXProcedure
 
    protected void S141( )
    {
+      if ( ! AV26SolicitudEncontrada )
+      {
+         return;
+      }
       AV11SolicitudId = 0;
       /* 'AGREGA BITACORA' Routine */
       /* Using cursor P00674 */
@@ -360,6 +365,7 @@ public class cancelasolicitudbajapredio : GXProcedure
    private DateTime A878SolicitudFechaCreacion ;
    private DateTime A1000SolicitudGalvelixFecha ;
    private bool returnInSub ;
+   private bool AV26SolicitudEncontrada ;
    private bool n870SolicitudBajaPredioFechaCreacion ;
    private bool n914SolicitudGalvelixObservaciones ;
    private string AV9Observaciones ;
