@@ -158,11 +158,12 @@ namespace GeneXus.Programs {
 
 		protected void S131( )
 		{
+			AV104SolicitudEncontrada = false;
 			/* Using cursor P00CW2 */
 			pr_default.execute(0, new Object[] {AV12CveFteMT, AV24SolicitudModificacionPropietarioId});
 			// When the request row is not found (status 101) nothing is read, the AV request
-			// fields keep the values of the previous item or their initial defaults, and S141,
-			// S151 and S161 still run for this item.
+			// fields keep the values of the previous item or their initial defaults, and S141
+			// and S151 still run for this item; S161 writes no log entry for it.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A935SolicitudModificacionPropietarioId = P00CW2_A935SolicitudModificacionPropietarioId[0];
@@ -228,6 +229,7 @@ namespace GeneXus.Programs {
 				n930SubtipoPredioModPropietarioCveCatastral = P00CW2_n930SubtipoPredioModPropietarioCveCatastral[0];
 				AV23SolicitudModificacionPropietarioFechaCreacion = A937SolicitudModificacionPropietarioFechaCreacion;
 				AV28SubtipoPredioModPropietarioId = A929SubtipoPredioModPropietarioId;
+				AV104SolicitudEncontrada = true;
 				AV27SubtipoPersonaModPropietarioId = A931SubtipoPersonaModPropietarioId;
 				AV20SolicitudModificacionPropietarioActual = A939SolicitudModificacionPropietarioActual;
 				AV26SolicitudModificacionPropietarioNuevo = A941SolicitudModificacionPropietarioNuevo;
@@ -506,6 +508,10 @@ namespace GeneXus.Programs {
 
 		protected void S161( )
 		{
+			if ( ! AV104SolicitudEncontrada )
+			{
+				return;
+			}
 			/* Using cursor P00CW8 */
 			pr_default.execute(6, new Object[] {AV12CveFteMT, AV28SubtipoPredioModPropietarioId});
 			// P00CW8 is an aggregate query, so it returns exactly one row even when no Solicitud
@@ -980,6 +986,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudGalvelixFecha ;
 		private bool returnInSub ;
+		private bool AV104SolicitudEncontrada ;
 		private bool n991SolicitudModificacionPropietarioDatosEscriturales ;
 		private bool n992SolicitudModificacionPropietarioDatosEscrituralesAnt ;
 		private bool n1304SolicitudModificacionPropietarioNacionalidad ;
