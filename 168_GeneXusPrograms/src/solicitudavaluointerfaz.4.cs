@@ -309,9 +309,9 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			// The negated check copies cursor columns only when no error flag is set, i.e. only
+			// The check copies cursor columns only when no error flag is set, i.e. only
 			// when the parcel row was found.
-			if ( ! ( (0==AnyError1)&&(0==AnyError259) ) )
+			if ( (0==AnyError1)&&(0==AnyError259) )
 			{
 				A254PredioCveCatastral = T006F60_A254PredioCveCatastral[0];
 				A284PredioUltimoEjericicioPagado = T006F60_A284PredioUltimoEjericicioPagado[0];
@@ -412,7 +412,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502) ) )
+			if ( (0==AnyError1)&&(0==AnyError502) )
 			{
 				A503SolicitudAvaluoCatastroPoblacionNombre = T006F61_A503SolicitudAvaluoCatastroPoblacionNombre[0];
 				n503SolicitudAvaluoCatastroPoblacionNombre = T006F61_n503SolicitudAvaluoCatastroPoblacionNombre[0];
@@ -469,7 +469,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508) ) )
+			if ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508) )
 			{
 				A509SolicitudAvaluoPobSectorDefinicion = T006F62_A509SolicitudAvaluoPobSectorDefinicion[0];
 				n509SolicitudAvaluoPobSectorDefinicion = T006F62_n509SolicitudAvaluoPobSectorDefinicion[0];
@@ -543,7 +543,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) ) )
+			if ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) )
 			{
 				A511SolicitudAvaluoPobSectorZonaDefinicion = T006F63_A511SolicitudAvaluoPobSectorZonaDefinicion[0];
 				n511SolicitudAvaluoPobSectorZonaDefinicion = T006F63_n511SolicitudAvaluoPobSectorZonaDefinicion[0];
@@ -566,7 +566,7 @@ namespace GeneXus.Programs
 			}
 			// Because AnyError1 is already set by a failed zone lookup, the price is not copied in
 			// that case even if its row exists.
-			if ( ! ( (0==AnyError1)&&(0==AnyError501)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) ) )
+			if ( (0==AnyError1)&&(0==AnyError501)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) )
 			{
 				A528SolicitudAvaluoValorMetro = T006F64_A528SolicitudAvaluoValorMetro[0];
 				n528SolicitudAvaluoValorMetro = T006F64_n528SolicitudAvaluoValorMetro[0];
