@@ -174,6 +174,16 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AStaleSumOfAreasPostedWithTheFormIsRecomputedAndDoesNotBlockTheSave()
+      {
+         // The area was changed from 150 to 200; the sum field still holds the old 150.
+         string html = Enter(TestRoot.Request(Page, "INS,MCUN,0"), "W0001SOLALTAPREDIOAREATERRENOCAL", "150");
+
+         Assert.DoesNotContain("La suma de áreas", Messages(html));
+         Assert.Equal("1:200.0", TestRoot.Scalar("DEFAULT", "SELECT SolAltaPredioId || ':' || SolAltaPredioArea FROM SolAltaPredio"));
+      }
+
+      [Fact]
       public void ARequestThatDoesNotExistIsReported()
       {
          InsertRequest();
