@@ -87,6 +87,8 @@ namespace GeneXus.Programs {
          // 432000. A zero in any factor gives zero.
          A554SolicitudAvaluoConstruccionValorCalculado = (decimal)(A552SolicitudAvaluoConstruccionArea*A553SolicitudAvaluoConstruccionValor*A644SolicitudAvaluoConstruccionCoeficienteConstruccion*A645SolicitudAvaluoConstruccionCoeficienteEdad);
          n554SolicitudAvaluoConstruccionValorCalculado = false;
+         A568SolicitudAvaluoValorConstruccionCalculado = (decimal)(O568SolicitudAvaluoValorConstruccionCalculado+A554SolicitudAvaluoConstruccionValorCalculado-O554SolicitudAvaluoConstruccionValorCalculado);
+         n568SolicitudAvaluoValorConstruccionCalculado = false;
          // In insert mode, a non-zero condition carried in from the caller takes priority over the
          // value-based choice.
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 && 0 != AV17Insert_SolicitudAvaluoEstadoFisicoId )
@@ -133,9 +135,8 @@ namespace GeneXus.Programs {
          // therefore does not have to mean "not found".
          new buscatasaimpuestopredial(context ).execute(  A1CveFteMT, ref  A501SolicitudAvaluoEjercicioAvaluoActual, ref  A574SolicitudAvaluoTipoPredio, ref  A502SolicitudAvaluoCatastroPoblacionId, ref  A575SolicitudAvaluoEstadoFisicoId, out  GXt_boolean26) ;
          AV26ValorTasaEncontrada = GXt_boolean26;
-         // The cadastral total uses the construction value as received from the page, not the
-         // building value just recomputed on the line that multiplies area, value and both
-         // coefficients.
+         // The cadastral total uses the construction total, which already includes the building
+         // value just recomputed on the line that multiplies area, value and both coefficients.
          AV2124ValorCatastralCal = (decimal)(AV2123ValorTerrenoCalculado+A568SolicitudAvaluoValorConstruccionCalculado);
          dynload_actions( ) ;
          // The construction value is zeroed only after the cadastral total has been summed, so
