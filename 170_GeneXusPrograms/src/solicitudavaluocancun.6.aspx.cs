@@ -323,6 +323,8 @@ namespace GeneXus.Programs
          A3195SolicitudAvaluoConstruccionValorCalVelmelia = A552SolicitudAvaluoConstruccionArea * A553SolicitudAvaluoConstruccionValor * A644SolicitudAvaluoConstruccionCoeficienteConstruccion;
          A554SolicitudAvaluoConstruccionValorCalculado = (decimal)(A552SolicitudAvaluoConstruccionArea * A553SolicitudAvaluoConstruccionValor * A644SolicitudAvaluoConstruccionCoeficienteConstruccion * A645SolicitudAvaluoConstruccionCoeficienteEdad);
          n554SolicitudAvaluoConstruccionValorCalculado = false;
+         A568SolicitudAvaluoValorConstruccionCalculado = (decimal)(O568SolicitudAvaluoValorConstruccionCalculado+A554SolicitudAvaluoConstruccionValorCalculado-O554SolicitudAvaluoConstruccionValorCalculado);
+         n568SolicitudAvaluoValorConstruccionCalculado = false;
          // When inserting with a preset physical state, that preset wins. Otherwise the state is 2
          // when the calculated construction value is zero and 1 when it is not. The second test is
          // always true once the first has failed.
