@@ -242,9 +242,10 @@ namespace GeneXus.Programs
          // with no rounding. For example, 120 × 3500.00 × 0.9 × 0.8 gives 302400.00.
          A554SolicitudAvaluoConstruccionValorCalculado = (decimal)(A552SolicitudAvaluoConstruccionArea*A553SolicitudAvaluoConstruccionValor*A644SolicitudAvaluoConstruccionCoeficienteConstruccion*A645SolicitudAvaluoConstruccionCoeficienteEdad);
          n554SolicitudAvaluoConstruccionValorCalculado = false;
-         // The catastral total adds the land amount to the incoming construction total. That total
-         // is taken as passed in, not rebuilt from the line value computed just above, so it
-         // reflects the figure from before this recalculation.
+         A568SolicitudAvaluoValorConstruccionCalculado = (decimal)(O568SolicitudAvaluoValorConstruccionCalculado+A554SolicitudAvaluoConstruccionValorCalculado-O554SolicitudAvaluoConstruccionValorCalculado);
+         n568SolicitudAvaluoValorConstruccionCalculado = false;
+         // The catastral total adds the land amount to the construction total, which already
+         // includes the line value computed just above.
          A2447SolicitudAvaluoImporteCatastralCalculadoSol = (decimal)(A2446SolicitudAvaluoImporteTerrenoCalculadoSol+A568SolicitudAvaluoValorConstruccionCalculado);
          // On insert, an estado físico id passed in for insert wins over everything below. A zero
          // id means none was given, and the branches below decide instead.
