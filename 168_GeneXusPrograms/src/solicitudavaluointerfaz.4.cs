@@ -6324,6 +6324,8 @@ namespace GeneXus.Programs
 			// example 120 * 5000 * 0.9 * 0.8 = 432000. A zero in any factor makes the result zero.
 			A554SolicitudAvaluoConstruccionValorCalculado = A552SolicitudAvaluoConstruccionArea*A553SolicitudAvaluoConstruccionValor*A644SolicitudAvaluoConstruccionCoeficienteConstruccion*A645SolicitudAvaluoConstruccionCoeficienteEdad;
 			n554SolicitudAvaluoConstruccionValorCalculado = false;
+			A568SolicitudAvaluoValorConstruccionCalculado = (decimal)(O568SolicitudAvaluoValorConstruccionCalculado+A554SolicitudAvaluoConstruccionValorCalculado-O554SolicitudAvaluoConstruccionValorCalculado);
+			n568SolicitudAvaluoValorConstruccionCalculado = false;
 			// Insert mode with a preset physical-state id skips the cascade, so the computed
 			// construction value and the other amount cannot override a state that was passed in.
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( 0 != AV23Insert_SolicitudAvaluoEstadoFisicoId ) )
@@ -6336,8 +6338,8 @@ namespace GeneXus.Programs
 				// The first four branches together cover every zero/non-zero pairing of the
 				// construction value and AV11262VALBALEDOP, so the last branch is reached only in
 				// insert mode with a preset id, which the check above already handles. Note that
-				// the state is taken from A568, the stored construction value, not from A554,
-				// which was just recalculated.
+				// the state is taken from A568, the construction total, which already includes
+				// the A554 just recalculated.
 				if ( ( A568SolicitudAvaluoValorConstruccionCalculado == Convert.ToDecimal( 0 ) ) && ( AV11262VALBALEDOP == Convert.ToDecimal( 0 ) ) )
 				{
 					// Both amounts are zero, so the state is fixed at 1. When the other amount is
@@ -6410,8 +6412,8 @@ namespace GeneXus.Programs
 			// 0.00200 = 200.00.
 			A579SolicitudAvaluoImpuestoPredial = A535SolicitudAvaluoCatastralImporte*A647SolicitudAvaluoTasaImpuestoPredialCalculado;
 			// The calculated cadastral value is land plus construction, for example 80000 + 20000
-			// = 100000. It is built from A568, the stored construction value, so the value A554
-			// recomputed above has no effect on it.
+			// = 100000. It is built from A568, the stored construction total, which already
+			// includes the value A554 recomputed above.
 			AV12595ValorCatastralCal = (decimal)(AV12594ValorTerrenoCalculado+A568SolicitudAvaluoValorConstruccionCalculado);
 			// The automatic flag "S" or "N" and AV11743ACTSISMCOZ together choose how the
 			// displayed tax is computed. With "S" and AV11743ACTSISMCOZ also "S", none of the
