@@ -387,13 +387,19 @@ namespace GeneXus.Programs {
       protected void S183( )
       {
          pr_default.execute(8, new Object[] {AV41CveFteMT, AV9SubtipoPredioId});
-         // Reads the merged parcel's totals without checking whether a row was found. If none is
-         // found, the values left from the previous fetch are added again.
          c281PredioTotalTerreno = P006010_A281PredioTotalTerreno[0];
          c280PredioTotalConstruccion = P006010_A280PredioTotalConstruccion[0];
          c277PredioTerrenoImporte = P006010_A277PredioTerrenoImporte[0];
          c244PredioConstruccionImporte = P006010_A244PredioConstruccionImporte[0];
          c240PredioCatastralImporte = P006010_A240PredioCatastralImporte[0];
+         if ( (pr_default.getStatus(8) == 101) )
+         {
+            c281PredioTotalTerreno = 0;
+            c280PredioTotalConstruccion = 0;
+            c277PredioTerrenoImporte = 0;
+            c244PredioConstruccionImporte = 0;
+            c240PredioCatastralImporte = 0;
+         }
          pr_default.close(8);
          AV23TotalTerreno = (decimal)(AV23TotalTerreno+c281PredioTotalTerreno);
          AV24TotalConstruccion = (decimal)(AV24TotalConstruccion+c280PredioTotalConstruccion);
