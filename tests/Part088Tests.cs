@@ -256,6 +256,7 @@ namespace GeneXus.Programs.Tests
          IGxContext context = CheckContext();
          context.SessionValues["Guarda SDT Envia SolAvaluo"] = "<SolicitudAvaluoId>3</SolicitudAvaluoId>";
          new verificastatuscancelarsolicitudfusion(context).execute(Selected(context, 2, "E"));
+         new verificastatusaplicarsolicitudfusion(context).execute(Selected(context, 1, "E"));
          context.CloseConnections();
 
          Assert.Equal("<SolicitudAvaluoId>3</SolicitudAvaluoId>", Session(context, "Guarda SDT Envia SolAvaluo"));
