@@ -965,7 +965,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionCveCatastral_Internalname,(string)StringUtil.RTrim( A762PredioPrincipalFusionCveCatastral),(string)"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtPredioPrincipalFusionCveCatastral_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)25,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"left"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionCveCatastral_Internalname,(string)StringUtil.RTrim( A762PredioPrincipalFusionCveCatastral),(string)StringUtil.RTrim( A762PredioPrincipalFusionCveCatastral),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtPredioPrincipalFusionCveCatastral_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)25,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"left"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
