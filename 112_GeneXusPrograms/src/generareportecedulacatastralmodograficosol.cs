@@ -100,8 +100,8 @@ namespace GeneXus.Programs {
       {
          new k2bgetcontext(context ).execute( out  AV8Context) ;
          AV9CveEjeMT = AV8Context.gxTpr_Ejercicio ;
-         AV28WebSesionTipoInmueble.Clear();
-         AV27WebSesionEstructura.Clear();
+         AV28WebSesionTipoInmueble.Remove("GuardaInmueble");
+         AV27WebSesionEstructura.Remove("GuardaEstructura");
          AV32SolicitudPendiente = false;
          new verificavalorescontruccionvaldatia(context ).execute(  AV10CveFteMT,  AV19PredioId, out  AV14GuardaEstructuraEdoConservacion, out  AV29ContadorTipoInmueble) ;
          // A single structure with a single building type needs no user choice. The loop below
