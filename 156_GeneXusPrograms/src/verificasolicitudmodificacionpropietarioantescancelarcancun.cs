@@ -116,8 +116,8 @@ namespace GeneXus.Programs {
       {
          if ( ! AV8Error )
          {
-            // The session is cleared before the whole collection is stored as XML under this key.
-            AV9GuardaSDTCancelarSolModProp.Clear();
+            // Only this key's entry is removed before the collection is stored as XML under it.
+            AV9GuardaSDTCancelarSolModProp.Remove("Guarda SDT Cancelar SolModProp");
             AV9GuardaSDTCancelarSolModProp.Set("Guarda SDT Cancelar SolModProp", AV12WWSolicitudModificacionPropietarioSDT.ToXml(false, "WWSolicitudModificacionPropietarioVelmeliaSDT", "Altep_23"));
             // Parameters follow "?" separated by commas, each URL-encoded so that a comma inside a
             // value does not split it.
