@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
                      {
                         // The session key is cleared before the batch is stored, so only this
                         // batch is left under the key the notes page reads.
-                        AV23GuardaSDTAplicarSolAvaluo.Clear();
+                        AV23GuardaSDTAplicarSolAvaluo.Remove("Guarda SDT Aplica SolAvaluo");
                         // The whole collection is stored as XML under a fixed key. The page opened
                         // next depends on this key and this root element name.
                         AV23GuardaSDTAplicarSolAvaluo.Set("Guarda SDT Aplica SolAvaluo", AV12WWSolicitudAvaluoSDT.ToXml(false, "WWSyraLixSDT", "Galvelix_23"));
