@@ -86,11 +86,11 @@ namespace GeneXus.Programs {
          AV23VerificaDisminucion = "N";
          AV8Error = false;
          AV31SolicitudesAvaluoDisminucion.Clear();
-         AV35VariableSesion.Clear();
+         AV35VariableSesion.Remove("Solicitudes disminucion avaluo");
          // The session key "Guarda SDT Envia SolAvaluo" is written only on the success path, so
          // clearing it here keeps a value from an earlier call from reaching the observations
          // window after a failed check.
-         AV9GuardaSDTEnviarSolAvaluo.Clear();
+         AV9GuardaSDTEnviarSolAvaluo.Remove("Guarda SDT Envia SolAvaluo");
          AV39ErrorArea = false;
          S1117 ();
          if ( returnInSub )
