@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
             // empty list in session.
             if ( AV17RequisitosFaltantesEnSolAlta.Count == 0 )
             {
-               AV12GuardarSDTAutorizarSolicitudAtributos.Clear();
+               AV12GuardarSDTAutorizarSolicitudAtributos.Remove("SDT Autorizar SolAltaPredio Atributo");
                // The whole batch goes to session as XML so the observations page can act on it.
                // That page reads it by this exact key.
                AV12GuardarSDTAutorizarSolicitudAtributos.Set("SDT Autorizar SolAltaPredio Atributo", AV21WWSolAltaPredioSDT.ToXml(false, "WWSolicitudAltaPredioInterfazCalvatixSDT", "Galvelix_23"));
@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               AV13GuardaSolRequisitos.Clear();
+               AV13GuardaSolRequisitos.Remove("Muestra solicitudes faltantes requisitos");
                // The missing-requirements page reads this session key. The key has to match that
                // page.
                AV13GuardaSolRequisitos.Set("Muestra solicitudes faltantes requisitos", AV17RequisitosFaltantesEnSolAlta.ToXml(false, "RequisitosFaltantesEnSolAlta", "Galvelix_23"));
