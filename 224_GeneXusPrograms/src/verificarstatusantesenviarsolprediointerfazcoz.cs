@@ -189,7 +189,7 @@ namespace GeneXus.Programs
 					// The missing-requirements list travels to the popup page as XML in the web
 					// session under this key. The page that reads it must use the same key and the
 					// same collection name.
-					AV16GuardaSolRequisitos.Clear();
+					AV16GuardaSolRequisitos.Remove("Muestra solicitudes faltantes requisitos");
 					AV16GuardaSolRequisitos.Set("Muestra solicitudes faltantes requisitos", AV20RequisitosFaltantesEnSolAlta.ToXml(false, "RequisitosFaltantesEnSolAlta", "Altep_23"));
 					AV24VentanaMensaje.Url = "muestrasolaltafaltantesrequisitos.aspx";
 					AV24VentanaMensaje.SetReturnParms(new Object[] {});
