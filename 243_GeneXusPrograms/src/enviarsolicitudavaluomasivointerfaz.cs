@@ -135,8 +135,8 @@ namespace GeneXus.Programs {
          /* 'GUARDASDT' Routine */
          if ( ! AV13Error )
          {
-            // The session is cleared before the whole collection is stored as XML under this key.
-            AV14GuardaSDTEnviarSolAvaluo.Clear();
+            // Only this key's entry is removed before the collection is stored as XML under it.
+            AV14GuardaSDTEnviarSolAvaluo.Remove("Guarda SDT Envia SolAvaluo");
             AV14GuardaSDTEnviarSolAvaluo.Set("Guarda SDT Envia SolAvaluo", AV8WWSolicitudAvaluoSDT.ToXml(false, "WWSolicitudAvaluoInterfazSDT", "Galvelix_23"));
             // The window opens before the redirect so it appears over the list page.
             AV11VentanaMensaje.Url = "observacionesbitacora.aspx"+"?"+GXUtil.UrlEncode(StringUtil.RTrim("SA"))+","+GXUtil.UrlEncode(StringUtil.RTrim("E"))+","+GXUtil.UrlEncode(StringUtil.RTrim("E"));
