@@ -211,7 +211,7 @@ namespace GeneXus.Programs {
 				{
 					// The whole incoming list goes into the web session as XML under this key
 					// before the window opens. The key text has to match wherever it is read back.
-					AV11GuardaSDTAplicarSolDivision.Clear();
+					AV11GuardaSDTAplicarSolDivision.Remove("Guarda SDT Aplicar Solicitud division");
 					AV11GuardaSDTAplicarSolDivision.Set("Guarda SDT Aplicar Solicitud division", AV24WWSolicitudDivisionPrediosAplicarSDT.ToXml(false, "WWSolicitudDivisionPrediosAplicarSDT", "Galvelix_23"));
 					AV12VentanaMensaje.Url = "observacionesbitacora.aspx?" + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("SDP")) + "," + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("A")) + "," + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("A"));
 					AV12VentanaMensaje.SetReturnParms(new Object[] {});
@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
 						{
 							// The warning path stores the list under its own session key, separate
 							// from the one used on success.
-							AV49GuardarSDTAdvertenciaAplicar.Clear();
+							AV49GuardarSDTAdvertenciaAplicar.Remove("SDT Advertencia desde aplicar desde normal");
 							AV49GuardarSDTAdvertenciaAplicar.Set("SDT Advertencia desde aplicar desde normal", AV24WWSolicitudDivisionPrediosAplicarSDT.ToXml(false, "WWSolicitudDivisionPrediosAplicarSDT", "Galvelix_23"));
 							AV12VentanaMensaje.Url = "advertenciasumasdivision.aspx?" + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("Mensaje del sistema")) + "," + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("Continuar")) + "," + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("Advertencia.- Las sumas de las áreas en al menos una solicitud no es correcta.")) + "," + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("¿Desea continuar de todas formas?")) + "," + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("A")) + "," + GeneXus.Utils.GXUtil.UrlEncode(StringUtil.RTrim("A"));
 							// Three empty return slots are passed back from the warning window.
