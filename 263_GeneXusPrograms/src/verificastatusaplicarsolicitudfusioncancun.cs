@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
                // selected request is covered. Only then is the notes window opened.
                if ( AV19RequisitosFaltantesEnSolAlta.Count == 0 )
                {
-                  AV18GuardaSDTAplicarFusionPredios.Clear();
+                  AV18GuardaSDTAplicarFusionPredios.Remove("Guarda SDT Aplicar FusionPredios");
                   // The whole selection is serialized to XML and stored in the web session before
                   // the window opens. The session entry is the only thing carrying the selection
                   // beyond this call, because the URL passes just the fixed values "SFP", "A",
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  AV28GuardaSolRequisitos.Clear();
+                  AV28GuardaSolRequisitos.Remove("Muestra solicitudes faltantes requisitos");
                   // The missing-requirements list is handed over through the session as XML. The
                   // window URL carries no parameters.
                   AV28GuardaSolRequisitos.Set("Muestra solicitudes faltantes requisitos", AV19RequisitosFaltantesEnSolAlta.ToXml(false, "RequisitosFaltantesEnSolAlta", "Galvelix_23"));
