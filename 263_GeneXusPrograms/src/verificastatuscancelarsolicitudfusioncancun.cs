@@ -112,7 +112,7 @@ namespace GeneXus.Programs
 			{
 				// The session entry is cleared before it is set, so a later step reads only the
 				// current selection as XML under this key.
-				AV13GuardaSDTCancelarFusionPredios.Clear();
+				AV13GuardaSDTCancelarFusionPredios.Remove("Guarda SDT Cancelar FusionPredios");
 				AV13GuardaSDTCancelarFusionPredios.Set("Guarda SDT Cancelar FusionPredios", AV9WWSolicitudFusionPrediosSDT.ToXml(false, "WWSolicitudFusionPrediosSDT", "Galvelix_23"));
 				// The log-entry window gets three comma-separated, URL-encoded parameters: "SFP",
 				// "C" and "A".
