@@ -102,8 +102,8 @@ namespace GeneXus.Programs
          AV14CveEjeMT = AV13Context.gxTpr_Ejercicio;
          // The session entries are cleared first so the selection page does not read lists left
          // from an earlier call.
-         AV15WebSesionTipoInmueble.Clear();
-         AV16WebSesionEstructura.Clear();
+         AV15WebSesionTipoInmueble.Remove("GuardaInmueble");
+         AV16WebSesionEstructura.Remove("GuardaEstructura");
          new verificavaloresconstruccionpredios(context ).execute(  AV8CveFteMT,  AV9PredioId, out  AV17GuardaEstructuraEdoConservacion, out  AV18GuardaTipoInmueble) ;
          // With exactly one item in each list, the loops only pick up that item's id, and no
          // choice is needed from the user.
