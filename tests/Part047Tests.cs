@@ -113,6 +113,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AValidRemarkAfterALineWithoutItsMarkersIsStoredOnItsOwnProperty()
+      {
+         WriteFile("ImportaObservaciones.txt", "@501@O@BIEN@", "@502 SIN MARCAS", "@502@O@BARDA@");
+
+         RunAs(c => new leearchivoobservaciones(c).execute());
+
+         Assert.Equal("BIEN", Column("PredioObservaciones", 7));
+         Assert.Equal("BARDA", Column("PredioObservaciones", 8));
+      }
+
+      [Fact]
       public void AValidFormerDeedAfterALineWithoutItsMarkersIsStoredOnItsOwnProperty()
       {
          WriteFile("ImportaDatosEscrituralesAnterior.txt", "@501@A@ANTERIOR 12@", "@502 SIN MARCAS", "@502@A@ANTERIOR 40@");

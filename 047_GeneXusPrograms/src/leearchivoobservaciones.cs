@@ -171,7 +171,8 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  AV8Abierta = true;
+                  // The note counts as open only if the line has its second and third "@".
+                  AV8Abierta = AV36SegundoArroba && AV37TercerArroba;
                   if ( ! AV36SegundoArroba )
                   {
                      GX_msglist.addItem("Error en la linea: "+context.localUtil.Format( (decimal)(AV11ContadorLineas), "ZZZZZ9")+", favor de verificar");
