@@ -617,11 +617,16 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1246SolicitudFusionPredioRequisitosTipoArc", A1246SolicitudFusionPredioRequisitosTipoArc);
                A1245SolicitudFusionPredioRequisitosNombreArc = edtSolicitudFusionPredioRequisitosArchivo_Filename;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1245SolicitudFusionPredioRequisitosNombreArc", A1245SolicitudFusionPredioRequisitosNombreArc);
-               // When no new file was posted, the stored blob path kept in a hidden field is
+               // When no new file was posted, the stored blob, read again from the stored row, is
                // reused, so the existing file survives an update.
                if ( String.IsNullOrEmpty(StringUtil.RTrim( A1244SolicitudFusionPredioRequisitosArchivo)) )
                {
-                  A1244SolicitudFusionPredioRequisitosArchivo = cgiGet( sPrefix+"gxBlobSOLICITUDFUSIONPREDIOREQUISITOSARCHIVO");
+                  pr_default.execute(1, new Object[] {A1CveFteMT, A757SolicitudFusionPrediosId, A1231RequisitosId});
+                  if ( (pr_default.getStatus(1) != 101) )
+                  {
+                     A1244SolicitudFusionPredioRequisitosArchivo = T00363_A1244SolicitudFusionPredioRequisitosArchivo[0];
+                  }
+                  pr_default.close(1);
                }
                standaloneNotModal( ) ;
             }
