@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
          edtSubtipoServiciosSolModPredioDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_206_idx+"Enabled"), ".", ","));
          edtSubtipoServiciosSolModPredioFactor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_206_idx+"Enabled"), ".", ","));
          cmbSubtipoServiciosSolModPredioServMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_206_idx+"Enabled"), ".", ","));
-         imgprompt_825_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_206_idx+"Link");
+         imgprompt_845_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_206_idx+"Link");
          // The posted id must lie between 0 and 99999999, the range of its eight-digit field.
          // Outside it, an error is queued, focus moves to the field, the error flag is set and 0
          // is stored instead of the posted number.
