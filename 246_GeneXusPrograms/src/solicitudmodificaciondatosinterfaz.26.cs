@@ -298,7 +298,7 @@ namespace GeneXus.Programs
                   cmbSubtipoServiciosSolModPredioServMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_206_idx+"Enabled"), ".", ","));
                   // The row's prompt link is read back from a posted field in the same way as the
                   // enabled flags.
-                  imgprompt_825_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_206_idx+"Link");
+                  imgprompt_845_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_206_idx+"Link");
                   // This follows the same rule as the boundaries grid. A row with nRcdExists_107
                   // of 0 is drawn in INS mode, and the mode stays INS for the rest of the loop
                   // until sMode107 is restored.
