@@ -380,8 +380,8 @@ namespace GeneXus.Programs
 			// text fields.
 			context.GX_webresponse.AddString("\"" + GXUtil.EncodeJSConstant(StringUtil.RTrim(A846SubtipoServiciosSolModPredioDescripcion)) + "\",\"" + GXUtil.EncodeJSConstant(StringUtil.LTrim(StringUtil.NToC(A847SubtipoServiciosSolModPredioFactor, 4, 2, ".", ""))) + "\",\"" + GXUtil.EncodeJSConstant(StringUtil.RTrim(A848SubtipoServiciosSolModPredioServMpal)) + "\"");
 			context.GX_webresponse.AddString(")");
-			// A trailing 101 is added to the outer array only when status 50 is not 101.
-			if (!(pr_default.getStatus(49) == 101))
+			// A trailing 101 is added to the outer array only when status 49 is 101.
+			if ((pr_default.getStatus(49) == 101))
 			{
 				context.GX_webresponse.AddString(",");
 				context.GX_webresponse.AddString("101");
@@ -461,7 +461,7 @@ namespace GeneXus.Programs
 				}
 				else
 				{
-					if (!(pr_default.getStatus(0) == 101))
+					if ((pr_default.getStatus(0) == 101))
 					{
 						GX_msglist.addItem(context.GetMessage("GXM_waschg", new Object[] { "AL23SolicitudModificacionDatosGeneralesServicios"}), "RecordWasChanged", 1, "");
 						AnyError = 1;
