@@ -86,10 +86,10 @@ namespace GeneXus.Programs {
 				else
 				{
 					// A status of 101 means the row was not found. In that case no comparison is
-					// made, so a row deleted by someone else raises no error here. The length is
+					// made, and a row deleted by someone else is reported as changed. The length is
 					// compared as a number and the other two fields as strings; the key fields are
 					// not compared.
-					if ( (pr_default.getStatus(3) != 101) && ( ( StringUtil.StrCmp(Z850SolicitudModificacionDatosGeneralesColOrientacion, T006B5_A850SolicitudModificacionDatosGeneralesColOrientacion[0]) != 0 ) || ( Z851SolicitudModificacionDatosGeneralesColMedida != T006B5_A851SolicitudModificacionDatosGeneralesColMedida[0] ) || ( StringUtil.StrCmp(Z852SolicitudModificacionDatosGeneralesColDescripcion, T006B5_A852SolicitudModificacionDatosGeneralesColDescripcion[0]) != 0 ) ) )
+					if ( (pr_default.getStatus(3) == 101) || ( ( StringUtil.StrCmp(Z850SolicitudModificacionDatosGeneralesColOrientacion, T006B5_A850SolicitudModificacionDatosGeneralesColOrientacion[0]) != 0 ) || ( Z851SolicitudModificacionDatosGeneralesColMedida != T006B5_A851SolicitudModificacionDatosGeneralesColMedida[0] ) || ( StringUtil.StrCmp(Z852SolicitudModificacionDatosGeneralesColDescripcion, T006B5_A852SolicitudModificacionDatosGeneralesColDescripcion[0]) != 0 ) ) )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"AL23SolicitudModificacionDatosGeneralesColindancias"}), "RecordWasChanged", 1, "");
 						AnyError = 1;
