@@ -50,6 +50,16 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARejectedRequestAfterANewOneGetsNoDeleteLink()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudModificacionDatosGenerales SET SolicitudModificacionDatosGeneralesStatus = 'R' WHERE SolicitudModificacionDatosGeneralesId = 2");
+         string html = TestRoot.Request(Page, "MTULUM,77");
+
+         Assert.Contains("solicitudmodificaciondatosgralesrechazo.aspx?UPD,MTULUM,2", html);
+         Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "aspx\\?DLT,"));
+      }
+
+      [Fact]
       public void SearchingByStreetKeepsOnlyTheMatchingRequests()
       {
          string html = Press("W0001EENTER.", "W0001vSOLICITUDMODIFICACIONDATOSGENERALESCALLE", "avenida");

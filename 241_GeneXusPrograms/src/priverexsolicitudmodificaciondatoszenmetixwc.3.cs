@@ -27,6 +27,7 @@ namespace GeneXus.Programs
 				// and request id, with no trailing fourth argument.
 				edtavDisplay_Link = formatLink("solicitudmodificaciondatosgralesrechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A805SolicitudModificacionDatosGeneralesId);
 				edtavUpdate_Link = formatLink("solicitudmodificaciondatosgralesrechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A805SolicitudModificacionDatosGeneralesId);
+				edtavDelete_Link = "";
 			}
 			else
 			{
