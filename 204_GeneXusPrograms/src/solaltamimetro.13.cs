@@ -5126,14 +5126,6 @@ namespace GeneXus.Programs {
             GX_msglist.addItem("Campo Fechas de escrituras fuera de rango", "OutOfRange", 1, "");
             AnyError = 1;
          }
-         // This compares A3033SolAltaPredioAreaTerrenoCal as it stands on entry, before it is
-         // recomputed further down from the area parts. An exact mismatch raises the same message
-         // that the rounded check after the recomputation raises, so the message can appear twice.
-         if ( ( A3033SolAltaPredioAreaTerrenoCal != A1071SolAltaPredioArea ) )
-         {
-            GX_msglist.addItem("La suma de áreas no corresponde con el área total, favor de verificar", 1, "");
-            AnyError = 1;
-         }
          if ( ! ( ( DateTime.MinValue == A2303SolAltaPredioFechaReg ) || ( A2303SolAltaPredioFechaReg >= context.localUtil.YMDToD( 1753, 1, 1) ) ) )
          {
             GX_msglist.addItem("Campo Fecha de registro fuera de rango", "OutOfRange", 1, "");
