@@ -101,6 +101,40 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AValidRecordAfterALineWithoutItsMarkersIsStoredOnItsOwnProperty()
+      {
+         WriteFile("ImportaDatosEscriturales.txt", "@501@E@ESCRITURA 1450@", "@502 SIN MARCAS", "@502@E@ESCRITURA 88@");
+
+         msglist messages = RunAs(c => new leearchivodatosescriturales(c).execute());
+
+         Assert.Equal(1, messages.ItemCount);
+         Assert.Equal("ESCRITURA 1450", Column("CatastroDatosEscriturales", 7));
+         Assert.Equal("ESCRITURA 88", Column("CatastroDatosEscriturales", 8));
+      }
+
+      [Fact]
+      public void AValidRemarkAfterALineWithoutItsMarkersIsStoredOnItsOwnProperty()
+      {
+         WriteFile("ImportaObservaciones.txt", "@501@O@BIEN@", "@502 SIN MARCAS", "@502@O@BARDA@");
+
+         RunAs(c => new leearchivoobservaciones(c).execute());
+
+         Assert.Equal("BIEN", Column("PredioObservaciones", 7));
+         Assert.Equal("BARDA", Column("PredioObservaciones", 8));
+      }
+
+      [Fact]
+      public void AValidFormerDeedAfterALineWithoutItsMarkersIsStoredOnItsOwnProperty()
+      {
+         WriteFile("ImportaDatosEscrituralesAnterior.txt", "@501@A@ANTERIOR 12@", "@502 SIN MARCAS", "@502@A@ANTERIOR 40@");
+
+         RunAs(c => new leearchivodatosescrituralesanterior(c).execute());
+
+         Assert.Equal("ANTERIOR 12", Column("CatastroDatosEscrituralesAnteriores", 7));
+         Assert.Equal("ANTERIOR 40", Column("CatastroDatosEscrituralesAnteriores", 8));
+      }
+
+      [Fact]
       public void AFolioWithoutConversionWritesOnPropertyZeroAndAMissingFileChangesNothing()
       {
          WriteFile("ImportaDatosEscriturales.txt", "@999@E@SIN FOLIO@");

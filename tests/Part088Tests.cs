@@ -221,6 +221,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARequestWhoseOwnSubtypeParcelOwesTaxIsNotApplied()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudFusionPredios SET SubtipoPredioId = 42, SubtipoPredioCveCatastral = '902-007-0042' WHERE CveFteMT = 'MTULUM' AND SolicitudFusionPrediosId = 1");
+
+         Assert.Equal("", Session(Apply(1, "E"), "Guarda SDT Aplicar FusionPredios"));
+      }
+
+      [Fact]
       public void ARequestLackingAMandatoryDocumentIsListedWithItInsteadOfApplied()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudFusionPredioRequisitosDoc (CveFteMT, SolicitudFusionPrediosId, RequisitosId, SolicitudFusionPredioRequisitosObligatorio, SolicitudFusionPredioRequisitosCubierto) VALUES ('MTULUM', 1, 7, 'S', 'N')");
@@ -240,6 +248,18 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("<SolicitudFusionPrediosId>2</SolicitudFusionPrediosId>", Session(open, "Guarda SDT Cancelar FusionPredios"));
          Assert.Equal("", Session(applied, "Guarda SDT Cancelar FusionPredios"));
+      }
+
+      [Fact]
+      public void ACheckLeavesTheRestOfTheWebSessionAsItWas()
+      {
+         IGxContext context = CheckContext();
+         context.SessionValues["Guarda SDT Envia SolAvaluo"] = "<SolicitudAvaluoId>3</SolicitudAvaluoId>";
+         new verificastatuscancelarsolicitudfusion(context).execute(Selected(context, 2, "E"));
+         new verificastatusaplicarsolicitudfusion(context).execute(Selected(context, 1, "E"));
+         context.CloseConnections();
+
+         Assert.Equal("<SolicitudAvaluoId>3</SolicitudAvaluoId>", Session(context, "Guarda SDT Envia SolAvaluo"));
       }
 
       [Fact]

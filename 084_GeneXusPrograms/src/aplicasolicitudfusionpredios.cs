@@ -125,9 +125,13 @@ namespace GeneXus.Programs {
             // AV49PredioId is used only for the document-review rows in S254. The merge itself
             // uses the main parcel id read from the request row in S131.
             AV49PredioId = AV45WWSolicitudFusionPrediosSDTLinea.gxTpr_Predioprincipalfusionid;
-            // AV23..AV27 are zeroed once in executePrivate and never reset per request. A second
-            // request in the same session therefore adds the earlier requests' merged totals into
-            // its own main parcel.
+            // AV23..AV27 are zeroed per request, so each main parcel only receives the merged
+            // totals of its own request.
+            AV23TotalTerreno = 0;
+            AV24TotalConstruccion = 0;
+            AV25ImporteTerreno = 0;
+            AV26ImporteConstruccion = 0;
+            AV27ImporteCatastral = 0;
             AV50AreaConstruccionTotal = 0;
             // Per request the order is: apply the merge, stamp document reviews, create an
             // appraisal request, then apply it. S151 and S161 need AV8PredioPrincipalFusionId,
@@ -289,6 +293,7 @@ namespace GeneXus.Programs {
 
       protected void S172( )
       {
+         AV38SolicitudPrincipal = 0;
          pr_default.execute(4, new Object[] {AV41CveFteMT, AV8PredioPrincipalFusionId});
          while ( (pr_default.getStatus(4) != 101) )
          {
@@ -301,8 +306,8 @@ namespace GeneXus.Programs {
          }
          pr_default.close(4);
          // The next history number is the last aggregate the cursor returned plus one. If the
-         // cursor returns no row, AV38SolicitudPrincipal keeps its earlier value, which can come
-         // from a previous request, so numbering is not restarted per parcel here.
+         // cursor returns no row, AV38SolicitudPrincipal stays at the 0 set above, so numbering
+         // starts at 1 for that parcel.
          AV38SolicitudPrincipal = (int)(AV38SolicitudPrincipal+1);
          A1CveFteMT = AV41CveFteMT;
          A259PredioId = AV8PredioPrincipalFusionId;
@@ -338,6 +343,7 @@ namespace GeneXus.Programs {
 
       protected void S233( )
       {
+         AV40SolicitudSegundaria = 0;
          pr_default.execute(6, new Object[] {AV41CveFteMT, AV9SubtipoPredioId});
          while ( (pr_default.getStatus(6) != 101) )
          {
@@ -350,8 +356,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(6);
          // Next history number for the merged parcel. It follows the same rule as S172: last
-         // returned aggregate plus one, and the prior value is carried over when no row comes
-         // back.
+         // returned aggregate plus one, starting from 0 when no row comes back.
          AV40SolicitudSegundaria = (int)(AV40SolicitudSegundaria+1);
          A1CveFteMT = AV41CveFteMT;
          A259PredioId = AV9SubtipoPredioId;
@@ -382,13 +387,19 @@ namespace GeneXus.Programs {
       protected void S183( )
       {
          pr_default.execute(8, new Object[] {AV41CveFteMT, AV9SubtipoPredioId});
-         // Reads the merged parcel's totals without checking whether a row was found. If none is
-         // found, the values left from the previous fetch are added again.
          c281PredioTotalTerreno = P006010_A281PredioTotalTerreno[0];
          c280PredioTotalConstruccion = P006010_A280PredioTotalConstruccion[0];
          c277PredioTerrenoImporte = P006010_A277PredioTerrenoImporte[0];
          c244PredioConstruccionImporte = P006010_A244PredioConstruccionImporte[0];
          c240PredioCatastralImporte = P006010_A240PredioCatastralImporte[0];
+         if ( (pr_default.getStatus(8) == 101) )
+         {
+            c281PredioTotalTerreno = 0;
+            c280PredioTotalConstruccion = 0;
+            c277PredioTerrenoImporte = 0;
+            c244PredioConstruccionImporte = 0;
+            c240PredioCatastralImporte = 0;
+         }
          pr_default.close(8);
          AV23TotalTerreno = (decimal)(AV23TotalTerreno+c281PredioTotalTerreno);
          AV24TotalConstruccion = (decimal)(AV24TotalConstruccion+c280PredioTotalConstruccion);
@@ -576,6 +587,7 @@ namespace GeneXus.Programs {
 
       protected void S2612( )
       {
+         AV13PredioColindanciasId = 0;
          pr_default.execute(16, new Object[] {AV41CveFteMT, AV8PredioPrincipalFusionId});
          while ( (pr_default.getStatus(16) != 101) )
          {
@@ -641,6 +653,7 @@ namespace GeneXus.Programs {
 
       protected void S2814( )
       {
+         AV22PredioConstruccionId = 0;
          pr_default.execute(19, new Object[] {AV41CveFteMT, AV8PredioPrincipalFusionId});
          while ( (pr_default.getStatus(19) != 101) )
          {

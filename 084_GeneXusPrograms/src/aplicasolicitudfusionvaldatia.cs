@@ -171,6 +171,11 @@ namespace GeneXus.Programs {
             // Resets the combined construction area for this request. S242 recomputes it before
             // deciding the physical state.
             AV8AreaConstruccionTotal = 0;
+            AV46TotalTerreno = 0;
+            AV44TotalConstruccion = 0;
+            AV18ImporteTerreno = 0;
+            AV16ImporteConstruccion = 0;
+            AV14ImporteCatastral = 0;
             S131 ();
             if ( returnInSub )
             {
@@ -352,6 +357,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S172( )
       {
+         AV39SolicitudPrincipal = 0;
          /* 'SOLICITUD DE VALUACION' Routine */
          /* Using cursor P00KB6 */
          pr_default.execute(4, new Object[] {AV11CveFteMT, AV33PredioPrincipalFusionId});
@@ -407,6 +413,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S233( )
       {
+         AV40SolicitudSegundaria = 0;
          /* 'SOLICITUD DE VALUACION SUB' Routine */
          /* Using cursor P00KB8 */
          pr_default.execute(6, new Object[] {AV11CveFteMT, AV41SubtipoPredioId});
@@ -467,6 +474,14 @@ namespace GeneXus.Programs {
          c277PredioTerrenoImporte = P00KB10_A277PredioTerrenoImporte[0];
          c244PredioConstruccionImporte = P00KB10_A244PredioConstruccionImporte[0];
          c240PredioCatastralImporte = P00KB10_A240PredioCatastralImporte[0];
+         if ( (pr_default.getStatus(8) == 101) )
+         {
+            c281PredioTotalTerreno = 0;
+            c280PredioTotalConstruccion = 0;
+            c277PredioTerrenoImporte = 0;
+            c244PredioConstruccionImporte = 0;
+            c240PredioCatastralImporte = 0;
+         }
          pr_default.close(8);
          AV46TotalTerreno = (decimal)(AV46TotalTerreno+c281PredioTotalTerreno);
          AV44TotalConstruccion = (decimal)(AV44TotalConstruccion+c280PredioTotalConstruccion);
@@ -695,6 +710,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S2612( )
       {
+         AV22PredioColindanciasId = 0;
          /* 'PASA COLINDANCIAS' Routine */
          /* Using cursor P00KB18 */
          pr_default.execute(16, new Object[] {AV11CveFteMT, AV33PredioPrincipalFusionId});
@@ -772,6 +788,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S2814( )
       {
+         AV29PredioConstruccionId = 0;
          /* 'PASA CONSTRUCCIONES' Routine */
          /* Using cursor P00KB21 */
          pr_default.execute(19, new Object[] {AV11CveFteMT, AV33PredioPrincipalFusionId});

@@ -187,6 +187,7 @@ namespace GeneXus.Programs {
 		private DateTime A878SolicitudFechaCreacion ;
 		private DateTime A1000SolicitudAltepFecha ;
 		private bool returnInSub ;
+		private bool AV24SolicitudEncontrada ;
 		private bool n873SolicitudModificacionDomicilioFiscalFechaCreacion ;
 		private bool n914SolicitudAltepObservaciones ;
 		private string AV11Observaciones ;
@@ -231,8 +232,8 @@ namespace GeneXus.Programs {
 				AV9CveFteMT = AV17WWSolicitudModificacionDomicilioFiscalSDTLinea.gxTpr_Cveftemt;
 				AV10SolicitudModificacionDomicilioFiscalId = AV17WWSolicitudModificacionDomicilioFiscalSDTLinea.gxTpr_Solicitudmodificaciondomiciliofiscalid;
 				// S131 must run before S141: it sets the subtype id and creation date that S141
-				// uses for the predio lookup and the new entry. If no request matches, those
-				// fields keep the values from the previous item.
+				// uses for the predio lookup and the new entry. If no request matches, S141
+				// writes no entry for this item.
 				S131 ();
 				if (returnInSub) return;
 				S141 ();
@@ -244,6 +245,7 @@ namespace GeneXus.Programs {
 		protected void S131( )
 		{
 			/* 'UPDATE_SOLICITUD' Routine */
+			AV24SolicitudEncontrada = false;
 			/* Using cursor P00792 */
 			pr_default.execute(0, new Object[] {AV9CveFteMT, AV10SolicitudModificacionDomicilioFiscalId});
 			while ( (pr_default.getStatus(0) != 101) )
@@ -256,6 +258,7 @@ namespace GeneXus.Programs {
 				A861SolicitudModificacionDomicilioFiscalStatus = P00792_A861SolicitudModificacionDomicilioFiscalStatus[0];
 				AV12SubtipoPredioModDomFiscalId = A857SubtipoPredioModDomFiscalId;
 				AV14SolicitudModificacionDomicilioFiscalFechaCreacion = A873SolicitudModificacionDomicilioFiscalFechaCreacion;
+				AV24SolicitudEncontrada = true;
 				// "C" is the status written for a cancelled request; the same code goes into the
 				// entry's state in S141.
 				A861SolicitudModificacionDomicilioFiscalStatus = "C";
@@ -271,6 +274,11 @@ namespace GeneXus.Programs {
 
 		protected void S141( )
 		{
+			if ( ! AV24SolicitudEncontrada )
+			{
+				return;
+			}
+			AV13SolicitudId = 0;
 			/* Using cursor P00794 */
 			pr_default.execute(2, new Object[] {AV9CveFteMT, AV12SubtipoPredioModDomFiscalId});
 			// The query is ordered by SolicitudId ascending, so after the loop AV13SolicitudId
@@ -286,9 +294,8 @@ namespace GeneXus.Programs {
 			}
 			pr_default.close(2);
 			// The next entry id is the highest found plus one, for example 41 when ids 1 to 40
-			// exist. With no rows it becomes previous value plus one, so the first request gives
-			// 1, but later items in the batch carry the last id forward. The read uses NOLOCK, so
-			// two runs at the same time can pick the same id.
+			// exist. With no rows it stays at the 0 set above and becomes 1. The read uses NOLOCK,
+			// so two runs at the same time can pick the same id.
 			AV13SolicitudId = (long)(AV13SolicitudId+1);
 			A1CveFteMT = AV9CveFteMT;
 			// The subtype id read from the request is stored as the entry's PredioId, and the same
@@ -312,11 +319,14 @@ namespace GeneXus.Programs {
 			pr_default.execute(3, new Object[] {A1CveFteMT, A259PredioId, A874SolicitudId, A875SolicitudTipoSolicitud, A876SolicitudNumeroSol, A877SolicitudEstadoSolicitud, A878SolicitudFechaCreacion, n914SolicitudAltepObservaciones, A914SolicitudAltepObservaciones, A999SolicitudAltepUsuario, A1000SolicitudAltepFecha, A1001SolicitudAltepHora, A3271SolicitudAltepAddressIP});
 			pr_default.close(3);
 			// Status 1 after the insert means a duplicate key; the error is recorded in Gx_err and
-			// Gx_emsg, but the loop continues and the batch is still committed.
+			// Gx_emsg, the batch is rolled back and processing stops.
 			if ( (pr_default.getStatus(3) == 1) )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+				context.RollbackDataStores("CancelarSolicitudModificacionDomicilioFiscal");
+				returnInSub = true;
+				return;
 			}
 			else
 			{

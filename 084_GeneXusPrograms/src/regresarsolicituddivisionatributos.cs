@@ -179,6 +179,7 @@ namespace GeneXus.Programs {
 
       protected void S131( )
       {
+         AV32SolicitudEncontrada = false;
          /* Using cursor P00D52 */
          pr_default.execute(0, new Object[] {AV13CveFteMT, AV14SolicitudDivisionPrediosId});
          // The select runs WITH (UPDLOCK) and stops after the first row. The key is CveFteMT plus
@@ -192,10 +193,10 @@ namespace GeneXus.Programs {
             A1034PredioPrincipalDivisionId = P00D52_A1034PredioPrincipalDivisionId[0];
             A1046SolicitudDivisionPrediosStatus = P00D52_A1046SolicitudDivisionPrediosStatus[0];
             // The creation date and the main parcel id are kept in AV fields for S141 to use. If
-            // no row matches, these fields keep the values from the previous item, and S141 then
-            // works on that parcel.
+            // no row matches, S141 inserts nothing for this item.
             AV15SolicitudDivisionPrediosFechaCreacion = A1047SolicitudDivisionPrediosFechaCreacion;
             AV16PredioPrincipalDivisionId = A1034PredioPrincipalDivisionId;
+            AV32SolicitudEncontrada = true;
             // "R" marks the division request as returned. The update uses the key values read from
             // the locked row.
             A1046SolicitudDivisionPrediosStatus = "R";
@@ -209,6 +210,11 @@ namespace GeneXus.Programs {
 
       protected void S141( )
       {
+         if ( ! AV32SolicitudEncontrada )
+         {
+            return  ;
+         }
+         AV17SolicitudId = 0;
          /* Using cursor P00D54 */
          pr_default.execute(2, new Object[] {AV13CveFteMT, AV16PredioPrincipalDivisionId});
          // Every row is read only to keep the last one. The value comes from the GXC1 alias of
@@ -225,8 +231,8 @@ namespace GeneXus.Programs {
          pr_default.close(2);
          // The next SolicitudId is the highest existing one plus one. The SELECT is ordered by
          // SolicitudId, so the last row read holds the maximum. For existing ids 3, 7 and 9, the
-         // new request gets 10. When the parcel has no rows, the loop leaves AV17SolicitudId at
-         // whatever value it held before, and that value is incremented.
+         // new request gets 10. When the parcel has no rows, AV17SolicitudId stays at the 0 set
+         // above, so the new request gets 1.
          AV17SolicitudId = (long)(AV17SolicitudId+1);
          A1CveFteMT = AV13CveFteMT;
          A259PredioId = AV16PredioPrincipalDivisionId;
@@ -375,6 +381,7 @@ namespace GeneXus.Programs {
       private DateTime A878SolicitudFechaCreacion ;
       private DateTime A1000SolicitudAltepFecha ;
       private bool returnInSub ;
+      private bool AV32SolicitudEncontrada ;
       private bool n914SolicitudAltepObservaciones ;
       private string AV10Observaciones ;
       private string A914SolicitudAltepObservaciones ;

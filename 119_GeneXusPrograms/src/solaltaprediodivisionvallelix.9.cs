@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5T98( )
       {
-         pr_default.close(9);
+         pr_default.close(96);
       }
 
       protected void AfterConfirm5T98( )
@@ -5229,14 +5229,6 @@ namespace GeneXus.Programs {
             GX_msglist.addItem("Campo Fechas de escrituras fuera de rango", "OutOfRange", 1, "");
             AnyError = 1;
          }
-         // This compares A3033SolAltaPredioAreaTerrenoCal as it stands on entry, before it is
-         // recomputed further down from the area parts. An exact mismatch raises the same message
-         // that the rounded check after the recomputation raises, so the message can appear twice.
-         if ( ( A3033SolAltaPredioAreaTerrenoCal != A1071SolAltaPredioArea ) )
-         {
-            GX_msglist.addItem("La suma de áreas no corresponde con el área total, favor de verificar", 1, "");
-            AnyError = 1;
-         }
          if ( ! ( ( DateTime.MinValue == A2303SolAltaPredioFechaReg ) || ( A2303SolAltaPredioFechaReg >= context.localUtil.YMDToD( 1753, 1, 1) ) ) )
          {
             GX_msglist.addItem("Campo Fecha de registro fuera de rango", "OutOfRange", 1, "");
@@ -7319,7 +7311,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(14);
+         pr_default.close(55);
       }
 
       protected void move_previous( )
@@ -7346,7 +7338,7 @@ namespace GeneXus.Programs {
                RcdFound96 = 1 ;
             }
          }
-         pr_default.close(13);
+         pr_default.close(56);
       }
       /// <summary>
       /// Enter handler. RcdFound96 and Gx_mode together choose the action. A found record in "INS"
@@ -9801,6 +9793,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5T96( )
       {
+         pr_default.close(83);
       }
 
       /// <summary>
@@ -10232,7 +10225,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5T97( )
 		{
-			pr_default.close(12);
+			pr_default.close(89);
 		}
 
 		protected void AfterConfirm5T97( )
@@ -11536,7 +11529,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5T124( )
       {
-         pr_default.close(4) ;
+         pr_default.close(108) ;
       }
 
       protected void AfterConfirm5T124( )

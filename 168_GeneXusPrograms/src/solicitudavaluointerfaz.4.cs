@@ -309,9 +309,9 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			// The negated check copies cursor columns only when no error flag is set, i.e. only
+			// The check copies cursor columns only when no error flag is set, i.e. only
 			// when the parcel row was found.
-			if ( ! ( (0==AnyError1)&&(0==AnyError259) ) )
+			if ( (0==AnyError1)&&(0==AnyError259) )
 			{
 				A254PredioCveCatastral = T006F60_A254PredioCveCatastral[0];
 				A284PredioUltimoEjericicioPagado = T006F60_A284PredioUltimoEjericicioPagado[0];
@@ -412,7 +412,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502) ) )
+			if ( (0==AnyError1)&&(0==AnyError502) )
 			{
 				A503SolicitudAvaluoCatastroPoblacionNombre = T006F61_A503SolicitudAvaluoCatastroPoblacionNombre[0];
 				n503SolicitudAvaluoCatastroPoblacionNombre = T006F61_n503SolicitudAvaluoCatastroPoblacionNombre[0];
@@ -469,7 +469,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508) ) )
+			if ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508) )
 			{
 				A509SolicitudAvaluoPobSectorDefinicion = T006F62_A509SolicitudAvaluoPobSectorDefinicion[0];
 				n509SolicitudAvaluoPobSectorDefinicion = T006F62_n509SolicitudAvaluoPobSectorDefinicion[0];
@@ -543,7 +543,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtCveFteMT_Internalname;
 			}
-			if ( ! ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) ) )
+			if ( (0==AnyError1)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) )
 			{
 				A511SolicitudAvaluoPobSectorZonaDefinicion = T006F63_A511SolicitudAvaluoPobSectorZonaDefinicion[0];
 				n511SolicitudAvaluoPobSectorZonaDefinicion = T006F63_n511SolicitudAvaluoPobSectorZonaDefinicion[0];
@@ -566,7 +566,7 @@ namespace GeneXus.Programs
 			}
 			// Because AnyError1 is already set by a failed zone lookup, the price is not copied in
 			// that case even if its row exists.
-			if ( ! ( (0==AnyError1)&&(0==AnyError501)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) ) )
+			if ( (0==AnyError1)&&(0==AnyError501)&&(0==AnyError502)&&(0==AnyError508)&&(0==AnyError510) )
 			{
 				A528SolicitudAvaluoValorMetro = T006F64_A528SolicitudAvaluoValorMetro[0];
 				n528SolicitudAvaluoValorMetro = T006F64_n528SolicitudAvaluoValorMetro[0];
@@ -3562,7 +3562,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6F81( )
 		{
-			pr_default.close(0);
+			pr_default.close(78);
 		}
 
 		protected void AfterConfirm6F81( )
@@ -6324,6 +6324,8 @@ namespace GeneXus.Programs
 			// example 120 * 5000 * 0.9 * 0.8 = 432000. A zero in any factor makes the result zero.
 			A554SolicitudAvaluoConstruccionValorCalculado = A552SolicitudAvaluoConstruccionArea*A553SolicitudAvaluoConstruccionValor*A644SolicitudAvaluoConstruccionCoeficienteConstruccion*A645SolicitudAvaluoConstruccionCoeficienteEdad;
 			n554SolicitudAvaluoConstruccionValorCalculado = false;
+			A568SolicitudAvaluoValorConstruccionCalculado = (decimal)(O568SolicitudAvaluoValorConstruccionCalculado+A554SolicitudAvaluoConstruccionValorCalculado-O554SolicitudAvaluoConstruccionValorCalculado);
+			n568SolicitudAvaluoValorConstruccionCalculado = false;
 			// Insert mode with a preset physical-state id skips the cascade, so the computed
 			// construction value and the other amount cannot override a state that was passed in.
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( 0 != AV23Insert_SolicitudAvaluoEstadoFisicoId ) )
@@ -6336,8 +6338,8 @@ namespace GeneXus.Programs
 				// The first four branches together cover every zero/non-zero pairing of the
 				// construction value and AV11262VALBALEDOP, so the last branch is reached only in
 				// insert mode with a preset id, which the check above already handles. Note that
-				// the state is taken from A568, the stored construction value, not from A554,
-				// which was just recalculated.
+				// the state is taken from A568, the construction total, which already includes
+				// the A554 just recalculated.
 				if ( ( A568SolicitudAvaluoValorConstruccionCalculado == Convert.ToDecimal( 0 ) ) && ( AV11262VALBALEDOP == Convert.ToDecimal( 0 ) ) )
 				{
 					// Both amounts are zero, so the state is fixed at 1. When the other amount is
@@ -6410,8 +6412,8 @@ namespace GeneXus.Programs
 			// 0.00200 = 200.00.
 			A579SolicitudAvaluoImpuestoPredial = A535SolicitudAvaluoCatastralImporte*A647SolicitudAvaluoTasaImpuestoPredialCalculado;
 			// The calculated cadastral value is land plus construction, for example 80000 + 20000
-			// = 100000. It is built from A568, the stored construction value, so the value A554
-			// recomputed above has no effect on it.
+			// = 100000. It is built from A568, the stored construction total, which already
+			// includes the value A554 recomputed above.
 			AV12595ValorCatastralCal = (decimal)(AV12594ValorTerrenoCalculado+A568SolicitudAvaluoValorConstruccionCalculado);
 			// The automatic flag "S" or "N" and AV11743ACTSISMCOZ together choose how the
 			// displayed tax is computed. With "S" and AV11743ACTSISMCOZ also "S", none of the

@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
                // selected request is covered. Only then is the notes window opened.
                if ( AV19RequisitosFaltantesEnSolAlta.Count == 0 )
                {
-                  AV18GuardaSDTAplicarFusionPredios.Clear();
+                  AV18GuardaSDTAplicarFusionPredios.Remove("Guarda SDT Aplicar FusionPredios");
                   // The whole selection is serialized to XML and stored in the web session before
                   // the window opens. The session entry is the only thing carrying the selection
                   // beyond this call, because the URL passes just the fixed values "SFP", "A",
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  AV28GuardaSolRequisitos.Clear();
+                  AV28GuardaSolRequisitos.Remove("Muestra solicitudes faltantes requisitos");
                   // The missing-requirements list is handed over through the session as XML. The
                   // window URL carries no parameters.
                   AV28GuardaSolRequisitos.Set("Muestra solicitudes faltantes requisitos", AV19RequisitosFaltantesEnSolAlta.ToXml(false, "RequisitosFaltantesEnSolAlta", "Galvelix_23"));
@@ -571,7 +571,7 @@ namespace GeneXus.Programs {
           // comparison.
           def= new CursorDef[] {
               new CursorDef("P005Y2", "SELECT [SolicitudFusionPrediosId], [CveFteMT], [PredioPrincipalFusionId], [PredioPrincipalFusionCveCatastral] FROM [AL23SolicitudFusionPredios] WITH (NOLOCK) WHERE [CveFteMT] = rtrim(@AV16CveFteMT) and [SolicitudFusionPrediosId] = @AV17SolicitudFusionPrediosId ORDER BY [CveFteMT], [SolicitudFusionPrediosId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP005Y2,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P005Y3", "SELECT TOP 1 [CveFteMT], [SolicitudFusionPrediosId], [SubtipoPredioCveCatastral], [SubtipoPredioId] FROM [AL23SolicitudFusionPredios] WITH (NOLOCK) WHERE ([CveFteMT] = rtrim(@A1CveFteMT)) AND ([SolicitudFusionPrediosId] < @A757SolicitudFusionPrediosId) AND ([SubtipoPredioId] > convert(int, 0)) ORDER BY [CveFteMT], [SolicitudFusionPrediosId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP005Y3,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P005Y3", "SELECT TOP 1 [CveFteMT], [SolicitudFusionPrediosId], [SubtipoPredioCveCatastral], [SubtipoPredioId] FROM [AL23SolicitudFusionPredios] WITH (NOLOCK) WHERE ([CveFteMT] = rtrim(@A1CveFteMT)) AND ([SolicitudFusionPrediosId] = @A757SolicitudFusionPrediosId) AND ([SubtipoPredioId] > convert(int, 0)) ORDER BY [CveFteMT], [SolicitudFusionPrediosId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP005Y3,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P005Y4", "SELECT T1.[SolicitudFusionPrediosId], T2.[CveFteMT], T1.[SolicitudFusionPredioRequisitosObligatorio], T1.[SolicitudFusionPredioRequisitosCubierto], T3.[RequisitosNombre], T1.[RequisitosId] FROM (([SolicitudFusionPredioRequisitosDoc] T1 WITH (NOLOCK) INNER JOIN [AL23SolicitudFusionPredios] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[SolicitudFusionPrediosId] = T1.[SolicitudFusionPrediosId]) INNER JOIN [Requisitos] T3 WITH (NOLOCK) ON T3.[RequisitosId] = T1.[RequisitosId]) WHERE (((T1.[SolicitudFusionPredioRequisitosCubierto] = 'N') AND (T1.[SolicitudFusionPredioRequisitosObligatorio] = 'S')) AND (T2.[CveFteMT] = rtrim(@AV16CveFteMT))) AND (T1.[SolicitudFusionPrediosId] = @AV17SolicitudFusionPrediosId) ORDER BY T2.[CveFteMT], T1.[SolicitudFusionPrediosId], T3.[RequisitosNombre] ",true, GxErrorMask.GX_NOMASK, false, this,prmP005Y4,100, GxCacheFrequency.OFF ,true,false )
           };
        }
