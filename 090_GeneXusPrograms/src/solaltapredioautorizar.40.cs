@@ -270,6 +270,21 @@ namespace GeneXus.Programs {
          // Whether the lookup succeeded or not, the request's service demerit takes the catalog
          // factor. On failure that is the value passed in from the client.
          A1114SolAltaPredioServiciosFactorDemerito = A636ServiciosFactorDemerito;
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito);
+            n1111SolAltaPredioSumaFactorDemerito = false;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+         {
+            A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+            n1111SolAltaPredioSumaFactorDemerito = false;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+         {
+            A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+            n1111SolAltaPredioSumaFactorDemerito = false;
+         }
          // The service coefficient must be settled before the land value is recomputed below,
          // because it is passed into that calculation.
          if ( StringUtil.StrCmp(A1109SolAltaPredioAplicaServicios, "N") == 0 )
