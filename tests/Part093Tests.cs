@@ -103,6 +103,20 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARequestWithoutAppraisalShowsNoOwnerNorRemarksOfThePreviousOne()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud, "
+            + "SolicitudAltepObservaciones, SolicitudAltepUsuario, SolicitudAltepFecha, SolicitudAltepHora) VALUES "
+            + "('MTULUM', 1, 5, 'SA', 13, 'A', 'Sin avaluo', 'CATASTR1', '2024-03-20 00:00:00', '08:00:00')");
+
+         var rows = Report("", "2024-03-01", "2024-03-31", "A", "", 0);
+
+         Assert.Equal(4, rows.Count);
+         Assert.StartsWith("0901-001||0|0|0|0|2024-03-20", rows[2]);
+         Assert.EndsWith("|08:00:00|CATASTR1|No|", rows[2]);
+      }
+
+      [Fact]
       public void NoMatchingRequestWritesOnlyAZeroTotal()
       {
          Assert.Equal(new[] { "Total de registros: |0" }, Report("", "2025-01-01", "2025-01-31", "A", "", 0));

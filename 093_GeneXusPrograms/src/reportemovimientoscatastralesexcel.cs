@@ -403,6 +403,8 @@ namespace GeneXus.Programs {
             AV75SolicitudAvaluoValorCatAnt = 0;
             AV76SolicitudAvaluoEjercicioAnt = 0;
             AV80SolicitudAvaluoSolAnterior = 0;
+            AV35PredioContribuyenteNombre = "";
+            AV79SolicitudAvaluoObservacionesBitacora = "";
             pr_default.readNext(0);
          }
          pr_default.close(0);
