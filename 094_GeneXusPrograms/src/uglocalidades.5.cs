@@ -245,6 +245,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0G16( )
 		{
+			pr_telsalia.close(29);
 		}
 
 		protected void AfterConfirm0G16( )
