@@ -168,6 +168,18 @@ namespace GeneXus.Programs {
          T000G17_A133CveLocalidad = new string[] {""} ;
          // T000G3 and T000G18 use the same twelve-column layout as T000G2: the locality code,
          // three names and three references, then the five parent keys.
+         T000G2_A133CveLocalidad = new string[] {""} ;
+         T000G2_A135NombreOficialLocalidad = new string[] {""} ;
+         T000G2_A136NombrePopularLocalidad = new string[] {""} ;
+         T000G2_A134NombreLocalidad = new string[] {""} ;
+         T000G2_A137ReferenciaLocalidad01 = new string[] {""} ;
+         T000G2_A138ReferenciaLocalidad02 = new string[] {""} ;
+         T000G2_A139ReferenciaLocalidad03 = new string[] {""} ;
+         T000G2_A96CvePais = new string[] {""} ;
+         T000G2_A104CveEntidadFederativa = new string[] {""} ;
+         T000G2_A112CveRegion = new string[] {""} ;
+         T000G2_A119CveDistrito = new string[] {""} ;
+         T000G2_A126CveMunicipio = new string[] {""} ;
          T000G3_A133CveLocalidad = new string[] {""} ;
          T000G3_A135NombreOficialLocalidad = new string[] {""} ;
          T000G3_A136NombrePopularLocalidad = new string[] {""} ;
