@@ -161,6 +161,15 @@ namespace GeneXus.Programs
 			T005S5_A39CveEjeMT = new short[1] ;
 			T005S5_n39CveEjeMT = new bool[] {false} ;
 			T005S4_A1CveFteMT = new String[] {""} ;
+			T005S2_A2336CoeficienteUrbanizacionId = new int[1] ;
+			T005S2_A2337CoeficienteUrbanizacionDescripcion = new String[] {""} ;
+			T005S2_A2338CoeficienteUrbanizacion = new decimal[1] ;
+			T005S2_A2339CoeficienteUrbanizacionEDC = new String[] {""} ;
+			T005S2_n2339CoeficienteUrbanizacionEDC = new bool[] {false} ;
+			T005S2_A2340CoeficienteUrbanizacionIDO = new String[] {""} ;
+			T005S2_n2340CoeficienteUrbanizacionIDO = new bool[] {false} ;
+			T005S2_A1CveFteMT = new String[] {""} ;
+			T005S2_A39CveEjeMT = new short[1] ;
 			T005S6_A1CveFteMT = new String[] {""} ;
 			T005S7_A1CveFteMT = new String[] {""} ;
 			T005S7_A39CveEjeMT = new short[1] ;
