@@ -246,6 +246,29 @@ namespace GeneXus.Programs
 			T002S3_n1561SPagoPredialRealDescuentosImporte = new bool[] {false} ;
 			T002S3_A1CveFteMT = new string[] {""} ;
 			T002S3_A259PredioId = new long[1] ;
+			T002S2_A1016SPagoPredialId = new long[1] ;
+			T002S2_A1013SPagoPredialFecha = new DateTime[] {DateTime.MinValue} ;
+			T002S2_A1010SPagoPredialCveCatastral = new string[] {""} ;
+			T002S2_A1003SPagoPredialInicialEjercicio = new short[1] ;
+			T002S2_A1004SPagoPredialFinalEjercicio = new short[1] ;
+			T002S2_A1005SPagoPredialInicialPeriodo = new short[1] ;
+			T002S2_A1006SPagoPredialFinalPeriodo = new short[1] ;
+			T002S2_A1028SPagoPredialTotal = new decimal[1] ;
+			T002S2_A1009SPagoPredialCaja = new short[1] ;
+			T002S2_n1009SPagoPredialCaja = new bool[] {false} ;
+			T002S2_A1014SPagoPredialFolio = new long[1] ;
+			T002S2_n1014SPagoPredialFolio = new bool[] {false} ;
+			T002S2_A1027SPagoPredialSerie = new string[] {""} ;
+			T002S2_n1027SPagoPredialSerie = new bool[] {false} ;
+			T002S2_A1012SPagoPredialEstatus = new string[] {""} ;
+			T002S2_n1012SPagoPredialEstatus = new bool[] {false} ;
+			T002S2_A1023SPagoPredialPagoFecha = new DateTime[] {DateTime.MinValue} ;
+			T002S2_n1023SPagoPredialPagoFecha = new bool[] {false} ;
+			T002S2_A1029SPagoPredialDescuentoFteIngId = new long[1] ;
+			T002S2_A1561SPagoPredialRealDescuentosImporte = new decimal[1] ;
+			T002S2_n1561SPagoPredialRealDescuentosImporte = new bool[] {false} ;
+			T002S2_A1CveFteMT = new string[] {""} ;
+			T002S2_A259PredioId = new long[1] ;
 			// Holds a saved copy of the screen mode. It starts empty so no mode carries over into
 			// a new request.
 			sMode121 = "";
