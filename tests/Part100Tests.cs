@@ -45,6 +45,13 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(250m, Amount());
       }
 
+      /// <summary>Both 2026 periods due for update, in a year that the EJEAPSINAC option exempts from it.</summary>
+      static void UpdateDueButExempt()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE PredioEdoCuentaBasura SET PredioEdoCuentaBasuraFechaAct = '2000-01-01 00:00:00' WHERE PredioEdoCuentaBasuraEjercicio = 2026");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MTULUM', @p0, 'ALTEP', 'EJEAPSINAC', '', 2026, 'S')", System.DateTime.Today.Year);
+      }
+
       [Fact]
       public void ADiscountInForceOnItsPeriodsLowersTheAmount()
       {
@@ -70,6 +77,20 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1:2026:1:100:0,2:2026:1:-10:1,3:2026:2:150:0,4:2026:2:-15:3", TestRoot.Scalar("TELSALIA",
             "SELECT group_concat(SolicitudDetalleId || ':' || SolicitudDetalleEjericicio || ':' || SolicitudDetallePeriodo || ':' || CAST(SolicitudDetalleImporteFijo AS INTEGER) || ':' || SolicitudDetallePrincipalClave) "
             + "FROM (SELECT * FROM TLSOLICITUDFUENTESINGRESO WHERE SolicitudId = 31 ORDER BY SolicitudDetalleId)"));
+      }
+
+      [Fact]
+      public void TheCashierRequestWritesNoUpdateLineForAnExemptYear()
+      {
+         WasteAccount();
+         UpdateDueButExempt();
+         TestRoot.Execute("DEFAULT", "INSERT INTO SPagoPredialPaseBasura (CveFteMT, SPagoPredialPaseBasuraId, PredioId, CvePersona, SPagoPredialPaseBasuraIniEjercicio, SPagoPredialPaseBasuraIniPeriodo, SPagoPredialPaseBasuraFinEjercicio, SPagoPredialPaseBasuraFinPeriodo) "
+            + "VALUES ('MTULUM', 31, 501, 40, 2026, 1, 2026, 2)");
+
+         new pguardasolicitudtlaniapagopredialbasurapase().execute("MTULUM", 31, 5, 9);
+
+         Assert.Equal("1:100,2:150", TestRoot.Scalar("TELSALIA",
+            "SELECT group_concat(SolicitudDetalleId || ':' || CAST(SolicitudDetalleImporteFijo AS INTEGER)) FROM (SELECT * FROM TLSOLICITUDFUENTESINGRESO WHERE SolicitudId = 31 ORDER BY SolicitudDetalleId)"));
       }
 
       [Fact]

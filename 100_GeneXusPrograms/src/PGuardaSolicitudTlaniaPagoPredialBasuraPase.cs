@@ -479,6 +479,7 @@ namespace GeneXus.Programs {
                      // year, no update factor is applied here.
                      if ( ( StringUtil.StrCmp(AV135EJEAPSINAC_Opc, "S") == 0 ) && ( A2779PredioEdoCuentaBasuraEjercicio >= AV129EJEAPSINAC ) )
                      {
+                        AV67Importe = 0;
                      }
                      else
                      {
