@@ -53,6 +53,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AnExemptYearAddsNoUpdateToTheAmount()
+      {
+         WasteAccount();
+         UpdateDueButExempt();
+
+         Assert.Equal(250m, Amount());
+      }
+
+      [Fact]
       public void ADiscountInForceOnItsPeriodsLowersTheAmount()
       {
          WasteAccount();

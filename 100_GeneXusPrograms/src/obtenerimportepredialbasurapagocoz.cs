@@ -460,6 +460,7 @@ namespace GeneXus.Programs {
                      // factor is not recomputed.
                      if ( StringUtil.StrCmp(AV109EJEAPSINAC_Opc, "S") == 0 && ( Convert.ToDecimal(A2779PredioEdoCuentaBasuraEjercicio) >= AV110EJEAPSINAC ) )
                      {
+                        AV68Importe = 0;
                      }
                      else
                      {
