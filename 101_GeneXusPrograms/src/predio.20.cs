@@ -301,11 +301,11 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The scan cursor is not closed here; it is closed together with the other cursors when the
-      /// transaction ends.
+      /// Closes the scan cursor opened by ScanStart1037.
       /// </summary>
       protected void ScanEnd1037( )
       {
+         pr_default.close(55);
       }
 
       protected void AfterConfirm1037( )
