@@ -211,6 +211,7 @@ namespace GeneXus.Programs {
       protected void ScanEnd1245( )
       {
          /* Scan end routine */
+         pr_telsalia.close(13);
       }
 
       protected void AfterConfirm1245( )
