@@ -91,6 +91,22 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void NoSurchargeWhileTheDueDateIsWithinItsGraceDay()
+      {
+         // Last year's period of the current month fell due yesterday: the grace day still holds.
+         DateTime hoy = DateTime.Today;
+         short ejercicio = (short)(hoy.Year - 1);
+         TestRoot.Execute("TELSALIA", "INSERT INTO TEEXPEDIENTESZOFEDEDOCUENTA (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo, ExpedientesZOFEDEdoCuentaEstatus, ExpedientesZOFEDEdoCuentaVencimientoFecha, ExpedientesZOFEDEdoCuentaSaldo) VALUES ('MTULUM', 7, "
+            + ejercicio + ", " + (hoy.Month + 1) / 2 + ", 'NVO', '" + hoy.AddDays(-1).ToString("yyyy-MM-dd") + " 00:00:00', 1000000)");
+         TestRoot.Execute("TELSALIA", "INSERT INTO COQTASAS1 (CveFteMT, CveEjeTasa, CveMesTasa, INPCMes, TasaRecMes) VALUES ('MTULUM', " + hoy.Year + ", 1, 100, 0.0147)");
+         decimal importe;
+
+         new rcalcularecargosexpedienteszofedporperiodo().execute("MTULUM", 7, ejercicio, ejercicio, 1, 6, out importe);
+
+         Assert.Equal(0m, importe);
+      }
+
+      [Fact]
       public void AHolidayDueDateIsMarked()
       {
          TestRoot.Execute("TELSALIA", "INSERT INTO TECALENDARIOSDIASNODISP VALUES ('MTULUM', 'ZOFEMAT', '2024-03-18 00:00:00', 'H')");

@@ -210,9 +210,9 @@ namespace GeneXus.Programs {
 							{
 								AV22FechaAumenta = DateTimeUtil.DAdd( A1856ExpedientesZOFEDEdoCuentaVencimientoFecha, (int)(1));
 							}
-							// The shifted date is always later than the due date, so the charge
-							// below always applies.
-							if ( AV22FechaAumenta <= A1856ExpedientesZOFEDEdoCuentaVencimientoFecha )
+							// No charge applies while today's server date is on or before the
+							// shifted date.
+							if ( DateTimeUtil.ServerDate( context, "DEFAULT") <= AV22FechaAumenta )
 							{
 							}
 							else
