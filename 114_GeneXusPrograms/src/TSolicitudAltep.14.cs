@@ -178,6 +178,26 @@ namespace GeneXus.Programs {
 			T003019_A1185TramiteId = new int[1] ;
 			T003019_A1186GrupoTramiteId = new int[1] ;
 			T003019_A874SolicitudId = new long[1] ;
+			T00305_A874SolicitudId = new long[1] ;
+			T00305_A1187SolicitudDescripcion = new string[] {""} ;
+			T00305_A1188SolicitudEstado = new string[] {""} ;
+			T00305_A1189SolicitudIP = new string[] {""} ;
+			T00305_A1190SolicitudVencimientoFecha = new DateTime[] {DateTime.MinValue} ;
+			T00305_A1193SolicitudCantidad = new decimal[1] ;
+			T00305_A1194SolicitudRedondear = new string[] {""} ;
+			T00305_A1195SolicitudTipoIngreso = new String[] {""} ;
+			T00305_n1195SolicitudTipoIngreso = new bool[] {false} ;
+			T00305_A1196SolicitudPadronId = new long[1] ;
+			T00305_n1196SolicitudPadronId = new bool[] {false} ;
+			T00305_A1512SolicitudFecha = new DateTime[] {DateTime.MinValue} ;
+			T00305_A1513SolicitudUsuario = new string[] {""} ;
+			T00305_A1514SolicitudObservaciones = new string[] {""} ;
+			T00305_A1214SolicitudArticulo = new string[] {""} ;
+			T00305_n1214SolicitudArticulo = new bool[] {false} ;
+			T00305_A1CveFteMT = new string[] {""} ;
+			T00305_A203CvePersona = new int[1] ;
+			T00305_A1186GrupoTramiteId = new int[1] ;
+			T00305_A1185TramiteId = new int[1] ;
 			// T00306 and T003022 read the same 20 request columns in the same order. Their store
 			// entries must stay column-for-column identical to those of the other request reads.
 			T00306_A874SolicitudId = new long[1] ;
