@@ -303,6 +303,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd30134( )
 		{
+			pr_telsalia.close(23);
 		}
 
 		protected void AfterConfirm30134( )
