@@ -140,6 +140,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ApplyingARequestLogsEachBimesterOfEachYearUnderItsOwnYear()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MTULUM', 2024, 'CATASTRO1', 'AUTMODPAGO', 'S')");
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudModificacionAvaluoPag SET SolicitudModificacionAvaluoPagStatus = 'E' WHERE SolicitudModificacionAvaluoPagId = 5");
+
+         Task("0001", "4");
+
+         Assert.Equal(0L, TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALPREDIOEDOCUENTA e WHERE e.PredioId = 501 AND NOT EXISTS (SELECT 1 FROM ALPREDIOEDOCUENTAMOV m WHERE m.CveFteMT = e.CveFteMT AND m.PredioId = e.PredioId AND m.PredioEdoCuentaEjercicio = e.PredioEdoCuentaEjercicio AND m.PredioEdoCuentaPeriodo = e.PredioEdoCuentaPeriodo)"));
+         Assert.Equal(TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALPREDIOEDOCUENTA WHERE PredioId = 501"), TestRoot.Scalar("TELSALIA", "SELECT COUNT(*) FROM ALPREDIOEDOCUENTAMOV WHERE PredioId = 501"));
+      }
+
+      [Fact]
       public void ARequestOnALoweredPropertyIsNotApplied()
       {
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez')");

@@ -450,10 +450,9 @@ namespace GeneXus.Programs {
                W341PredioEdoCuentaEjercicio = A341PredioEdoCuentaEjercicio;
                W343PredioEdoCuentaPeriodo = A343PredioEdoCuentaPeriodo;
                A259PredioId = AV11PredioId;
-               // The movement row's year comes from AV22Ejercicio, while the account row's year
-               // comes from AV17. AV22 is not advanced by the year loop, so in later years the two
-               // can differ.
-               A341PredioEdoCuentaEjercicio = AV22Ejercicio;
+               // The movement row's year comes from AV17, the same year as the account row, so
+               // each year's movements are stored under that year.
+               A341PredioEdoCuentaEjercicio = AV17SolicitudAvaluoEjercicioAvaluoActual;
                A586PredioEdoCuentaMovFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
                // The first movement of a bimester always gets id 1. Adjustments to an existing row
                // take the next id from rsiiguientemovimientoestadocuentapredio instead.
@@ -537,7 +536,7 @@ namespace GeneXus.Programs {
                            W343PredioEdoCuentaPeriodo = A343PredioEdoCuentaPeriodo;
                            A259PredioId = AV11PredioId;
                            A587PredioEdoCuentaMovId = AV25PredioEdoCuentaMovId;
-                           A341PredioEdoCuentaEjercicio = AV22Ejercicio;
+                           A341PredioEdoCuentaEjercicio = AV17SolicitudAvaluoEjercicioAvaluoActual;
                            A586PredioEdoCuentaMovFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
                            A591PredioEdoCuentaMovTasa = AV24Tasa;
                            A592PredioEdoCuentaMovUsuario = AV26Usuario;
@@ -584,7 +583,7 @@ namespace GeneXus.Programs {
                            W343PredioEdoCuentaPeriodo = A343PredioEdoCuentaPeriodo;
                            A259PredioId = AV11PredioId;
                            A587PredioEdoCuentaMovId = AV25PredioEdoCuentaMovId;
-                           A341PredioEdoCuentaEjercicio = AV22Ejercicio;
+                           A341PredioEdoCuentaEjercicio = AV17SolicitudAvaluoEjercicioAvaluoActual;
                            A586PredioEdoCuentaMovFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
                            A591PredioEdoCuentaMovTasa = AV24Tasa;
                            A592PredioEdoCuentaMovUsuario = AV26Usuario;
@@ -622,7 +621,7 @@ namespace GeneXus.Programs {
                            W343PredioEdoCuentaPeriodo = A343PredioEdoCuentaPeriodo;
                            A259PredioId = AV11PredioId;
                            A587PredioEdoCuentaMovId = AV25PredioEdoCuentaMovId;
-                           A341PredioEdoCuentaEjercicio = AV22Ejercicio;
+                           A341PredioEdoCuentaEjercicio = AV17SolicitudAvaluoEjercicioAvaluoActual;
                            A586PredioEdoCuentaMovFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
                            A591PredioEdoCuentaMovTasa = AV24Tasa;
                            A592PredioEdoCuentaMovUsuario = AV26Usuario;
