@@ -269,6 +269,7 @@ namespace GeneXus.Programs
 		protected void S202( )
 		{
 			/* 'GETSELECTEDROWS' Routine */
+			AV22SelectedRows.Clear();
 			nRC_Grid = (short)(context.localUtil.CToN( cgiGet( "nRC_Grid"), ".", ","));
 			nGXsfl_69_fel_idx = 0;
 			while ( nGXsfl_69_fel_idx < nRC_Grid )
@@ -388,8 +389,8 @@ namespace GeneXus.Programs
 					context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV23SelectedRow", AV23SelectedRow);
 					AV23SelectedRow.gxTpr_Solicitudmodificacionavaluopagimptotal = A1546SolicitudModificacionAvaluoPagImpTotal;
 					context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV23SelectedRow", AV23SelectedRow);
-					// The row is appended to the selection list. The list is not emptied in this
-					// routine, so callers read the rows it holds once the loop ends.
+					// The row is appended to the selection list. The list is emptied at the start
+					// of this routine, so callers read only the rows checked in this post.
 					AV22SelectedRows.Add(AV23SelectedRow, 0);
 				}
 			}
