@@ -112,9 +112,10 @@ namespace GeneXus.Programs
 			// for example 100 × 500 × 1.2 × 0.9 = 54000. A zero in any factor gives zero.
 			A1107SolAltaPredioConstruccionValorCalculado = A1079SolAltaPredioConstruccionArea*A426TiposContruccionValor*A1083SolAltaPredioConstruccionCoeficiente*A1106SolAltaPredioConstruccionCoeficienteEdad;
 			n1107SolAltaPredioConstruccionValorCalculado = false;
-			// Both cadastral totals add the construction value received from the page, not the one
-			// just computed on the line above, so a coefficient change alone leaves these totals
-			// unchanged.
+			A1102SolAltaPredioValorConstruccionCalculado = (decimal)(O1102SolAltaPredioValorConstruccionCalculado+A1107SolAltaPredioConstruccionValorCalculado-O1107SolAltaPredioConstruccionValorCalculado);
+			n1102SolAltaPredioValorConstruccionCalculado = false;
+			// Both cadastral totals add the construction value total, updated above from the old
+			// and new line values.
 			A1103SolAltaPredioValorCatastralCalculado = A1112SolAltaPredioTerrenoImporteCalculado + A1102SolAltaPredioValorConstruccionCalculado;
 			A2345SolAltaPredioValorCatastralCalVallelix = A2344SolAltaPredioTerrenoImporteCalVallelix + A1102SolAltaPredioValorConstruccionCalculado;
 			// On insert, a preset physical state wins over the derived one. The value 0 means no
