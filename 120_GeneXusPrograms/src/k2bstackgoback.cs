@@ -100,16 +100,17 @@ namespace GeneXus.Programs {
 			new plocpreferencia(context ).execute( ref  GXt_char1,  ref  GXt_int2,  ref  GXt_char3,  ref  AV21ValTexPref,  ref  AV19ValNumPref,  ref  AV20ValOpcPref,  ref  AV10ExistePref) ;
 			AV8Context.gxTpr_Fuentedatos = GXt_char1;
 			AV8Context.gxTpr_Ejercicio = GXt_int2;
+			AV22UtilTlania = AV20ValOpcPref;
 			GXt_char4 = "TELSALIA";
 			GXt_int5 = 0;
 			GXt_char6 = "DIRETLANIA";
-			// This lookup overwrites the same result variables, so the option tested below comes
-			// from the DIRETLANIA preference, not from UTILTLANIA.
+			// This lookup overwrites the same result variables, so the UTILTLANIA option is kept
+			// aside beforehand and tested below.
 			new plocpreferencia(context ).execute( ref  GXt_char4,  ref  GXt_int5,  ref  GXt_char6,  ref  AV21ValTexPref,  ref  AV19ValNumPref,  ref  AV20ValOpcPref,  ref  AV10ExistePref) ;
 			AV9DirectorioTlania = AV21ValTexPref;
 			// With option "N", an empty stack leaves the URL empty. Any other option falls back to
 			// the message page.
-			if ( StringUtil.StrCmp(AV20ValOpcPref, "N") == 0 )
+			if ( StringUtil.StrCmp(AV22UtilTlania, "N") == 0 )
 			{
 				if ( AV16Stack.Count > 0 )
 				{
@@ -237,6 +238,7 @@ namespace GeneXus.Programs {
 			GXt_char3 = "";
 			AV21ValTexPref = "";
 			AV20ValOpcPref = "";
+			AV22UtilTlania = "";
 			AV10ExistePref = "";
 			AV9DirectorioTlania = "";
 			AV17StackItem = new SdtK2BStack_K2BStackItem(context);
@@ -257,6 +259,7 @@ namespace GeneXus.Programs {
 		private String GXt_char3 ;
 		private String AV21ValTexPref ;
 		private String AV20ValOpcPref ;
+		private String AV22UtilTlania ;
 		private String AV10ExistePref ;
 		private String AV9DirectorioTlania ;
 		private String AV11NombreServidorWebSMod ;
