@@ -72,8 +72,8 @@ namespace GeneXus.Programs
 			objobtienenombrecompletopersona.AV8NombreCompleto = "" ;
 			objobtienenombrecompletopersona.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback(executePrivateCatch), objobtienenombrecompletopersona);
-			aP1_ApellidoMaternoPersona=this.AV10ApellidoMaternoPersona;
-			aP2_NombrePersona=this.AV11NombrePersona;
+			aP1_ApellidoMaternoPersona=objobtienenombrecompletopersona.AV10ApellidoMaternoPersona;
+			aP2_NombrePersona=objobtienenombrecompletopersona.AV11NombrePersona;
 			aP3_NombreCompleto=this.AV8NombreCompleto;
 		}
 
