@@ -146,6 +146,7 @@ namespace GeneXus.Programs {
 			AV10strChars = "" ;
 			AV12strCh = "" ;
 			AV17strDV = "" ;
+			AV15intSumas = 0 ;
 			context.Gx_err = 0 ;
 		}
 
