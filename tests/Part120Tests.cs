@@ -96,6 +96,15 @@ namespace GeneXus.Programs.Tests
          Assert.Matches("name=\"W0001RFCPERSONA\"[^>]*value=\"CAPR[0-9]{6}[A-Z0-9]{3}\"", html);
          Assert.Equal(1L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM XiPersonas"));
       }
+
+      [Fact]
+      public void GenerateRfcWithOneSurnameTakesTwoLettersOfTheSurnameAndOfTheName()
+      {
+         string html = TestRoot.Submit(Page, "INS,MTULUM,0,", TestRoot.Request(Page, "INS,MTULUM,0,"), "W0001E'PRRFCGENERADO'.", "W0001TIPOPERSONA", "F",
+            "W0001APELLIDOPATERNOPERSONA", "Canul", "W0001NOMBREPERSONA", "Rosa", "W0001FECHANACIMIENTOPERSONA", "15/03/1980");
+
+         Assert.Matches("name=\"W0001RFCPERSONA\"[^>]*value=\"CARO[0-9]{6}[A-Z0-9]{3}\"", html);
+      }
    }
 
    public class Part121Tests

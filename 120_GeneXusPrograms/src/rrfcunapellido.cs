@@ -102,10 +102,14 @@ namespace GeneXus.Programs
 			{
 				AV13strApellido = StringUtil.Substring( AV8ApeMaternoCN, 1, 2);
 			}
-			AV13strApellido = StringUtil.Substring( AV11NombreCN, 1, 2);
+			if ( StringUtil.Len( AV13strApellido) == 0 )
+			{
+				AV13strApellido = StringUtil.Substring( AV11NombreCN, 1, 2);
+			}
 			// The date text is joined without any change, so its format has to be correct before
 			// the call.
 			AV14RFC = AV13strApellido + StringUtil.Substring( AV11NombreCN, 1, 2) + AV10FechaFormateada;
+			AV12strRFC = AV14RFC;
 			cleanup();
 		}
 
