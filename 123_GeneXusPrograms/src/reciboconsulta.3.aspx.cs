@@ -173,8 +173,7 @@ namespace GeneXus.Programs {
 		protected void ConfirmValues2H0( )
 		{
 			// Control names are first set for row "0000". The loop then covers rows 0001 through
-			// nRC_Gridconceptos. When the count is 0 the loop does nothing and only the T903 move
-			// below runs.
+			// nRC_Gridconceptos. When the count is 0 the loop does nothing.
 			nGXsfl_102_idx = 0;
 			sGXsfl_102_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_102_idx), 4, 0), 4, "0");
 			edtCveDetFolio_Internalname = sPrefix+"CVEDETFOLIO_"+sGXsfl_102_idx;
@@ -209,10 +208,10 @@ namespace GeneXus.Programs {
 				DeletePostValue( sPrefix+"ZT_Z1636ReciboDetallePrincipal_"+sGXsfl_102_idx);
 				ChangePostValue( sPrefix+"Z594CveFteIng_"+sGXsfl_102_idx, cgiGet( sPrefix+"ZT_Z594CveFteIng_"+sGXsfl_102_idx)) ;
 				DeletePostValue( sPrefix+"ZT_Z594CveFteIng_"+sGXsfl_102_idx);
+				// This is a per-row value, so it is moved for each row inside the loop.
+				ChangePostValue( sPrefix+"O903ReciboDetImpAntesDev_"+sGXsfl_102_idx, cgiGet( sPrefix+"T903ReciboDetImpAntesDev_"+sGXsfl_102_idx)) ;
+				DeletePostValue( sPrefix+"T903ReciboDetImpAntesDev_"+sGXsfl_102_idx);
 			}
-			// This is a header-level value, not per row, so it is moved once after the loop.
-			ChangePostValue( sPrefix+"O903ReciboDetImpAntesDev", cgiGet( sPrefix+"T903ReciboDetImpAntesDev")) ;
-			DeletePostValue( sPrefix+"T903ReciboDetImpAntesDev");
 		}
 
 		protected void RenderHtmlHeaders( )
