@@ -50,15 +50,15 @@ namespace GeneXus.Programs {
 				GxWebStd.gx_label_ctrl( context, lblTextblockcvecaja_Internalname, "Caja", "", "", lblTextblockcvecaja_Jsonclick, "", StyleString, ClassString, 0, "", 1, 1, 0, "HLP_ReciboConsulta.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td colspan=\"1\" >") ;
-				// A891CveCaja is sent as a plain 4-digit string with leading blanks trimmed, while
-				// the edit below shows it through picture "ZZ9". For 7 both give "7", but a value
-				// above 999 would overflow the display picture though it fits the 4-wide transport
+				// A891CveCaja is sent as a plain 4-digit string with leading blanks trimmed, and
+				// the edit below shows it through picture "ZZZ9". For 7 both give "7", and any
+				// 4-digit value fits both the display picture and the 4-wide transport
 				// string.
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A891CveCaja", StringUtil.LTrim( StringUtil.Str( (decimal)(A891CveCaja), 4, 0)));
 				TempTags = "  onfocus=\"gx.evt.onfocus(this, 23,'"+sPrefix+"',false,'',0)\"";
 				ClassString = "Attribute_Trn";
 				StyleString = "";
-				GxWebStd.gx_single_line_edit( context, edtCveCaja_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A891CveCaja), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A891CveCaja), "ZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(23);\"", "", "", "", "", edtCveCaja_Jsonclick, 0, ClassString, StyleString, "", 1, edtCveCaja_Enabled, 1, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_ReciboConsulta.htm");
+				GxWebStd.gx_single_line_edit( context, edtCveCaja_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A891CveCaja), 4, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A891CveCaja), "ZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(23);\"", "", "", "", "", edtCveCaja_Jsonclick, 0, ClassString, StyleString, "", 1, edtCveCaja_Enabled, 1, 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, true, "right", "HLP_ReciboConsulta.htm");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				ClassString = "TextBlock_TrnAttDesc";
