@@ -267,6 +267,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2H112( )
       {
+         pr_telsalia.close(20);
       }
 
       protected void AfterConfirm2H112( )
