@@ -38,6 +38,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ADeletedPropertyGetsNoChargesAndTheProcessedCountKeepsToTheTotal()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO Predios (CveFteMT, PredioId, PredioStatus, CatastroPoblacionId, PobSectorId, PobSectorZonaId, PredioGeneraBasura) VALUES ('MTULUM', 4, 'DEL', 10, 'S1', 'Z1', 1)");
+
+         Assert.Equal(0, Run());
+
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM PrediosEdoCtaBasura WHERE PredioId = 4"));
+         Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT PorcentajeAvanceProcesosTotalRegistros || '|' || PorcentajeAvanceProcesosNoRegistros FROM AL23ProcesosSistema WHERE PorcentajeAvanceProcesosId = 'CREAADEUDOSBASURAMAS'"));
+      }
+
+      [Fact]
       public void EachChargeFallsDueInTheNextMonthAndDecemberInJanuaryOfTheNextYear()
       {
          Run();
