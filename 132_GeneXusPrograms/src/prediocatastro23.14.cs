@@ -499,9 +499,9 @@ public partial class prediocatastro23 : GXWebComponent , System.Web.SessionState
          GX_msglist.addItem("Campo Ubicación comercial fuera de rango", "OutOfRange", 1, "");
          AnyError = 1;
       }
-      // This gives the trimmed year, a dash and a one-digit period; year 2023 with period 4 gives
-      // "2023-4". The period width of 1 only fits periods 0 to 9.
-      A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+      // This gives the trimmed year, a dash and the trimmed period; year 2023 with period 4 gives
+      // "2023-4". The period width of 2 fits periods 0 to 99.
+      A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
       context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
       // This one is not trimmed and has a fixed width of six characters. Year 2023 with period 4
       // gives "2023 4", with a space pad, and period 12 gives "202312".
