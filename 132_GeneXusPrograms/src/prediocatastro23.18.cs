@@ -175,8 +175,8 @@ namespace GeneXus.Programs {
             pr_default.close(55);
             // Builds the display form of the last paid fiscal year and period. Year 2023 with
             // period 4 gives "2023-4". Both parts are trimmed, and the period is formatted with a
-            // width of 1.
-            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+            // width of 2.
+            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
             // Builds the fixed-width form with no separator and no trimming. The period is padded
             // to 2 characters, so 2023 with period 4 gives "2023 4", and 2023 with period 12 gives
