@@ -280,9 +280,10 @@ namespace GeneXus.Programs
 			// the page.
 			A1107SolAltaPredioConstruccionValorCalculado = (decimal)(A1079SolAltaPredioConstruccionArea*A426TiposContruccionValor*A1083SolAltaPredioConstruccionCoeficiente*A1106SolAltaPredioConstruccionCoeficienteEdad);
 			n1107SolAltaPredioConstruccionValorCalculado = false;
-			// The cadastral value adds the land amount to the building value the page sent, not to
-			// the value just computed above, so a change in this row's value is not yet reflected
-			// in the total.
+			A1102SolAltaPredioValorConstruccionCalculado = (decimal)(O1102SolAltaPredioValorConstruccionCalculado+A1107SolAltaPredioConstruccionValorCalculado-O1107SolAltaPredioConstruccionValorCalculado);
+			n1102SolAltaPredioValorConstruccionCalculado = false;
+			// The cadastral value adds the land amount to the building value total, which now
+			// reflects the change in this row's value.
 			A1103SolAltaPredioValorCatastralCalculado = (decimal)(A1112SolAltaPredioTerrenoImporteCalculado+A1102SolAltaPredioValorConstruccionCalculado);
 			// Only when automatic calculation is "S" does the computed cadastral value overwrite
 			// the amount the user typed; under "N" the typed amount stays and drives the tax
