@@ -175,9 +175,9 @@ namespace GeneXus.Programs {
 				if (true) break;
 			}
 			pr_default.close(0);
-			// A nonzero id means S1151 ran and numbered a new record; only then is the unit of
-			// work committed under this procedure's name.
-			if ( AV17ConstanciasNomenclaturaId != 0 )
+			// A nonzero id with no error means S1151 ran and stored a new record; only then is the
+			// unit of work committed under this procedure's name.
+			if ( ( AV17ConstanciasNomenclaturaId != 0 ) && ( context.Gx_err == 0 ) )
 			{
 				context.CommitDataStores("GeneraConstanciaNomenclatura");
 				// The panel receives three comma-separated, URL-encoded parameters in this order:
