@@ -89,6 +89,25 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ExportTakesTheValuesOfTheOfficesOwnPropertyNotAnotherOfficesWithTheSameNumber()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000063 (CveUsr, NomUsr) VALUES ('CATASTRO1', 'Ana Perez'); "
+            + "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES ('MTULUM', 2026, 'ALTEP', 'LIMPREDREP', '', 100, '')");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23UsuariosAltepAtributos (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId, UsuariosAltepAtributosValor) VALUES ('MTULUM', 2026, 'CATASTRO1', 'IMPREPCOPR', 'S'); "
+            + "DELETE FROM AlPredio WHERE CveFteMT = 'MTULUM' AND PredioId = 502; "
+            + "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioCatastralImporte, EstadoFisicoId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) VALUES ('MCANCUN', 502, '04-502', 'A', 777777, 1, 2026, 1); "
+            + "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioAltaFecha, PredioStatus, PredioCalle, PredioNumExt, PredioContribuyenteNombre, PredioCatastralImporte, EstadoFisicoId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioTipo) VALUES "
+            + "('MTULUM', 502, '09-002-0502', '2025-05-10', 'A', 'HIDALGO', '7', 'JUAN POOT', 98000, 1, 2026, 1, 'Urbano')");
+
+         string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "E'DOEXPORT'.");
+
+         string file = System.Text.RegularExpressions.Regex.Match(html, "ConsultaPredios-[0-9]+\\.xls").Value;
+         string sheet = System.IO.File.ReadAllText(System.IO.Path.Combine(TestRoot.Path, "ArchivoExcel", file));
+         Assert.Contains("98000", sheet);
+         Assert.DoesNotContain("777777", sheet);
+      }
+
+      [Fact]
       public void WithDebtKeepsOnlyThePropertiesPaidBeforeTheCurrentPeriod()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO Predio (CveFteMT, PredioId, PredioCveCatastral, PredioStatus, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado) "
