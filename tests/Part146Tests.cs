@@ -78,5 +78,20 @@ namespace GeneXus.Programs.Tests
          // 400 x 1.10 x 0.02 = 8.80 rounded to 9, plus 1000 x 1.10 x 0.02 = 22; not-due periods add nothing.
          Assert.Equal(31m, recargos);
       }
+
+      [Fact]
+      public void TheStartIsThePeriodAfterTheLastPaidOneWhenThatComesAfterTheEarliestPendingOne()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus) "
+            + "VALUES ('MTULUM', 502, 2025, 5, 100, 'S')");
+         string fuente = "MTULUM";
+         long predio = 502;
+         short ultimoEjercicio = 2025, ultimoPeriodo = 6, ejercicio, periodo;
+
+         new robtieneejercicioperiodoinicialpredial().execute(ref fuente, ref predio, ref ultimoEjercicio, ref ultimoPeriodo, out ejercicio, out periodo);
+
+         Assert.Equal(2026, ejercicio);
+         Assert.Equal(1, periodo);
+      }
    }
 }

@@ -152,16 +152,16 @@ namespace GeneXus.Programs
 				AV12ComparacionEjercicio = AV11InicialEjercicio ;
 				AV13ComparacionPeriodo = (short)(AV10InicialPeriodo+1) ;
 			}
-			// When the comparison year is not earlier than the stored year it replaces it, and the
-			// period only ever moves up; for example a stored 2022-3 and a given 2023-2 give
-			// 2023-3.
+			// When the comparison year is not earlier than the stored year it replaces it; within the
+			// same year the period only moves up, and a later year brings its own period; for example
+			// a stored 2022-3 and a given 2023-2 give 2023-3.
 			if ( ! ( (AV12ComparacionEjercicio < AV8Ejercicio) ) )
 			{
-				AV8Ejercicio = AV12ComparacionEjercicio ;
-				if ( AV13ComparacionPeriodo > AV9Periodo )
+				if ( ( AV12ComparacionEjercicio > AV8Ejercicio ) || ( AV13ComparacionPeriodo > AV9Periodo ) )
 				{
 					AV9Periodo = AV13ComparacionPeriodo ;
 				}
+				AV8Ejercicio = AV12ComparacionEjercicio ;
 			}
 			cleanup();
 		}
