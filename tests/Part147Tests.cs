@@ -51,5 +51,20 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal(900m, total);
       }
+
+      [Fact]
+      public void ADiscountInForceTodayLowersTheAmountOfACaseFile()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO ExpedientesZOFED (CveFteMT, ExpedientesZOFEDId) VALUES ('MTULUM', 12); "
+            + "INSERT INTO ExpedientesZOFEDEdoCuenta (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo, ExpedientesZOFEDEdoCuentaEstatus, ExpedientesZOFEDEdoCuentaSaldo, ExpedientesZOFEDEdoCuentaVencimientoFecha) VALUES "
+            + "('MTULUM', 12, 2099, 1, 'N', 900, '2099-02-28 00:00:00'); "
+            + "INSERT INTO ExpedientesZOFEDDescuento (CveFteMT, ExpedientesZOFEDDescuentoTipoId, ExpedientesZOFEDDescuentoInicialFecha, ExpedientesZOFEDDescuentoFinalFecha, ExpedientesZOFEDDescuentoTasa) VALUES "
+            + "('MTULUM', 'PAG', '2000-01-01 00:00:00', '2099-12-31 00:00:00', 0.10)");
+         decimal total;
+
+         new obtenerimportezofematpago().execute("MTULUM", 12, 2099, 2099, 1, 2, out total);
+
+         Assert.Equal(810m, total);
+      }
    }
 }

@@ -309,10 +309,10 @@ namespace GeneXus.Programs {
             A1850ExpedientesZOFEDDescuentoTasa = P00HV5_A1850ExpedientesZOFEDDescuentoTasa[0] ;
             A1847ExpedientesZOFEDDescuentoTipoId = P00HV5_A1847ExpedientesZOFEDDescuentoTipoId[0] ;
             // Both date checks use the server date. A discount counts only when its start date is
-            // on or after today and its end date is on or before today.
-            if ( A1848ExpedientesZOFEDDescuentoInicialFecha >= DateTimeUtil.ServerDate( context, "DEFAULT") )
+            // on or before today and its end date is on or after today.
+            if ( A1848ExpedientesZOFEDDescuentoInicialFecha <= DateTimeUtil.ServerDate( context, "DEFAULT") )
             {
-               if ( A1849ExpedientesZOFEDDescuentoFinalFecha <= DateTimeUtil.ServerDate( context, "DEFAULT") )
+               if ( A1849ExpedientesZOFEDDescuentoFinalFecha >= DateTimeUtil.ServerDate( context, "DEFAULT") )
                {
                   // The discount is computed from the total gathered so far. That includes
                   // statements, adjustments, surcharges and obligations, plus any discounts added
@@ -327,9 +327,8 @@ namespace GeneXus.Programs {
                   {
                      AV40Importe = NumberUtil.Round( AV40Importe, 0) ;
                   }
-                  // Only positive amounts are added. A discount comes out positive only when the
-                  // total or the rate is negative.
-                  if ( AV40Importe > Convert.ToDecimal( 0) )
+                  // Only negative amounts are added, so a discount can only lower the total.
+                  if ( AV40Importe < Convert.ToDecimal( 0) )
                   {
                      /* Execute user subroutine: 'DESCARGA.SOLICITUDDETALLE' */
                      S1199 ();
