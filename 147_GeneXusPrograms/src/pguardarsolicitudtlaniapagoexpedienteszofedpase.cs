@@ -469,9 +469,9 @@ namespace GeneXus.Programs {
             A1847ExpedientesZOFEDDescuentoTipoId = P00GV7_A1847ExpedientesZOFEDDescuentoTipoId[0];
             // Reads each discount row for the fiscal key and compares its start and end dates with
             // today's server date.
-            if ( ( A1848ExpedientesZOFEDDescuentoInicialFecha >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
+            if ( ( A1848ExpedientesZOFEDDescuentoInicialFecha <= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
             {
-               if ( ( A1849ExpedientesZOFEDDescuentoFinalFecha <= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
+               if ( ( A1849ExpedientesZOFEDDescuentoFinalFecha >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
                {
                   // Any discount amount is based on AV44TotalImporte, which is the sum of every
                   // line inserted so far. For that reason this loop must stay after the balance
@@ -486,7 +486,7 @@ namespace GeneXus.Programs {
                      AV33Importe = NumberUtil.Round( AV33Importe, 0);
                   }
                   AV43SolicitudDetalleFteIngId = A1851ExpedientesZOFEDDescuentosFuenteIngreso;
-                  if ( AV33Importe > Convert.ToDecimal( 0 ) )
+                  if ( AV33Importe < Convert.ToDecimal( 0 ) )
                   {
                      /* Execute user subroutine: 'INSERTASolicitudDetalle' */
                      S11135 ();
