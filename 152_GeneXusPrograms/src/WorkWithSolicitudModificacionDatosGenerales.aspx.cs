@@ -288,7 +288,7 @@ namespace GeneXus.Programs
 						edtSubtipoServiciosSolModPredioDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_182_idx+"Enabled"), ".", ","));
 						edtSubtipoServiciosSolModPredioFactor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_182_idx+"Enabled"), ".", ","));
 						cmbSubtipoServiciosSolModPredioServMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_182_idx+"Enabled"), ".", ","));
-						imgprompt_812_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_182_idx+"Link");
+						imgprompt_845_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_182_idx+"Link");
 						// A posted service row with no stored record is replayed as an insert,
 						// with standaloneModal29107 rerun for that mode.
 						if ( ( nRcdExists_107 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
