@@ -208,6 +208,14 @@ public partial class solicitudfusionpredioscancun : GXWebComponent, System.Web.S
       // the request id) and no data columns.
       T006R22_A1CveFteMT = new string[] {""} ;
       T006R22_A757SolicitudFusionPrediosId = new int[1] ;
+      T006R11_A757SolicitudFusionPrediosId = new int[1] ;
+      T006R11_A758SolicitudFusionPrediosStatus = new string[] {""} ;
+      T006R11_A871SolicitudFusionPrediosFechaCreacion = new DateTime[] {DateTime.MinValue} ;
+      T006R11_n871SolicitudFusionPrediosFechaCreacion = new bool[] {false} ;
+      T006R11_A2421SolicitudFusionPrediosusuarioAlta = new string[] {""} ;
+      T006R11_n2421SolicitudFusionPrediosusuarioAlta = new bool[] {false} ;
+      T006R11_A1CveFteMT = new string[] {""} ;
+      T006R11_A761PredioPrincipalFusionId = new long[1] ;
       T006R12_A757SolicitudFusionPrediosId = new int[1] ;
       T006R12_A758SolicitudFusionPrediosStatus = new string[] {""} ;
       T006R12_A871SolicitudFusionPrediosFechaCreacion = new DateTime[] {DateTime.MinValue} ;
