@@ -92,6 +92,13 @@ namespace GeneXus.Programs {
          T001C11_A39CveEjeMT = new short[1] ;
          T001C11_A422TipoInmuebleId = new int[1] ;
          T001C11_A432EstructuraEdoConservacionId = new string[] {""} ;
+         T001C2_A426TiposContruccionValor = new decimal[1] ;
+         T001C2_A3073ValoresTiposTasaTerreno = new decimal[1] ;
+         T001C2_n3073ValoresTiposTasaTerreno = new bool[] {false} ;
+         T001C2_A1CveFteMT = new string[] {""} ;
+         T001C2_A432EstructuraEdoConservacionId = new string[] {""} ;
+         T001C2_A422TipoInmuebleId = new int[1] ;
+         T001C2_A39CveEjeMT = new short[1] ;
          T001C3_A426TiposContruccionValor = new decimal[1] ;
          T001C3_A3073ValoresTiposTasaTerreno = new decimal[1] ;
          T001C3_n3073ValoresTiposTasaTerreno = new bool[] {false} ;
