@@ -344,6 +344,7 @@ namespace GeneXus.Programs
 			{
 				edtavDisplay_Link = formatLink("solicitudmodificacionpropietariorechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A935SolicitudModificacionPropietarioId);
 				edtavUpdate_Link = formatLink("solicitudmodificacionpropietariorechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A935SolicitudModificacionPropietarioId);
+				edtavDelete_Link = "";
 			}
 			else
 			{
