@@ -146,6 +146,8 @@ namespace GeneXus.Programs
          {
             edtavDisplay_Link = formatLink("solicitudavaluorechazo.aspx") + "?" + UrlEncode(StringUtil.RTrim("DSP")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A529SolicitudAvaluoId);
             edtavUpdate_Link = formatLink("entitymanagersyralixmod.aspx") + "?" + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A529SolicitudAvaluoId) + "," + UrlEncode(StringUtil.RTrim(""));
+            edtavDelete_Tooltiptext = "";
+            edtavDelete_Link = "";
          }
          else
          {
