@@ -156,6 +156,24 @@ namespace GeneXus.Programs {
 			// the modification id, so each needs just those two buffers.
 			T003L9_A1CveFteMT = new string[] {""} ;
 			T003L9_A1335SolicitudModificacionAvaluoPagId = new int[1] ;
+			T003L2_A1335SolicitudModificacionAvaluoPagId = new int[1] ;
+			T003L2_A1336SolicitudModificacionAvaluoPagStatus = new string[] {""} ;
+			T003L2_A1345SolicitudModificacionAvaluoPagFecha = new DateTime[] {DateTime.MinValue} ;
+			T003L2_n1345SolicitudModificacionAvaluoPagFecha = new bool[] {false} ;
+			T003L2_A1337SolicitudModificacionAvaluoPagArea = new decimal[1] ;
+			T003L2_n1337SolicitudModificacionAvaluoPagArea = new bool[] {false} ;
+			T003L2_A1342SolicitudModificacionAvaluoPagImpTerreno = new decimal[1] ;
+			T003L2_n1342SolicitudModificacionAvaluoPagImpTerreno = new bool[] {false} ;
+			T003L2_A1343SolicitudModificacionAvaluoPagImpConstruccion = new decimal[1] ;
+			T003L2_n1343SolicitudModificacionAvaluoPagImpConstruccion = new bool[] {false} ;
+			T003L2_A1339SolicitudModificacionAvaluoPagImpCat = new decimal[1] ;
+			T003L2_n1339SolicitudModificacionAvaluoPagImpCat = new bool[] {false} ;
+			T003L2_A1340SolicitudModificacionAvaluoPagImpPredial = new decimal[1] ;
+			T003L2_n1340SolicitudModificacionAvaluoPagImpPredial = new bool[] {false} ;
+			T003L2_A1341SolicitudModificacionAvaluoPagDiferencia = new decimal[1] ;
+			T003L2_n1341SolicitudModificacionAvaluoPagDiferencia = new bool[] {false} ;
+			T003L2_A1CveFteMT = new string[] {""} ;
+			T003L2_A529SolicitudAvaluoId = new int[1] ;
 			// T003L3 and T003L12 fetch the same 18 modification columns as T003L2, in the same
 			// order and with the same null-flag pairing.
 			T003L3_A1335SolicitudModificacionAvaluoPagId = new int[1] ;
