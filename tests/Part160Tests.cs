@@ -123,6 +123,23 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARowOfThisYearNotYetDueWhoseBalanceDiffersFromItsAmountIsChargedAsAppraisalDifference()
+      {
+         // Bimester 6 of this year falls due at the year's end; its balance (60) differs from its amount (100).
+         TestRoot.Execute("DEFAULT", "UPDATE PredioEdoCuenta SET PredioEdoCuentaEstatus = 'A'; "
+            + "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha) "
+            + "VALUES ('TALLAREN', 77, strftime('%Y', 'now'), 6, 100, 60, 'A', strftime('%Y', 'now') || '-12-31')");
+         foreach (string store in new[] { "DEFAULT", "TELSALIA" })
+            TestRoot.Execute(store, "UPDATE FteIngresoPredial SET FteIngresoPredialDiferenciaAvaluoId = 104");
+         TestRoot.Execute("TELSALIA", "INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng) VALUES ('TALLAREN', 101, 'IMPUESTO PREDIAL'), ('TALLAREN', 104, 'DIFERENCIA DE AVALUO')");
+
+         string html = Run("E'OBTENERDATOS'.", Year, "6", "0");
+
+         Assert.Contains("name=\"CTLCONCEPTOPAGOLINEADESFTEING_0002\" value=\"DIFERENCIA DE AVALUO\"", html);
+         Assert.Contains("name=\"CTLCONCEPTOPAGOLINEAIMPORTE_0002\" value=\"60.00\"", html);
+      }
+
+      [Fact]
       public void PrintingTheSlipStoresItAndItsRequestAndOpensItOnTheCadastreServer()
       {
          string answer = Run("E'PASECAJA'.", "2025", "6", "200.00");

@@ -763,15 +763,11 @@ namespace GeneXus.Programs
                      {
                         AV86SolicitudDetalleFteIngId = AV52FteIngresoPredialImpuestoId;
                      }
-                     // Years after the current one are booked under the advance-payment source.
-                     // This assignment replaces the choice made just above.
-                     if ( ( A341PredioEdoCuentaEjercicio > AV8ActualEjercicio ) )
+                     // Years after the current one are booked under the advance-payment source,
+                     // unless the appraisal-difference source was chosen just above.
+                     if ( ( A341PredioEdoCuentaEjercicio > AV8ActualEjercicio ) && ( A346PredioEdoCuentaImporte == A349PredioEdoCuentaSaldo ) )
                      {
                         AV86SolicitudDetalleFteIngId = AV56FteIngresoPredialPagoAnticipadoId;
-                     }
-                     else
-                     {
-                        AV86SolicitudDetalleFteIngId = AV52FteIngresoPredialImpuestoId;
                      }
                      S11592( ) ;
                      if ( returnInSub )
