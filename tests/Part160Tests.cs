@@ -162,6 +162,20 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void PayingOnlineARowOfThisYearNotYetDueWhoseBalanceDiffersFromItsAmountStoresItAsAppraisalDifference()
+      {
+         // Bimester 6 of this year falls due at the year's end; its balance (60) differs from its amount (100).
+         foreach (string store in new[] { "DEFAULT", "TELSALIA" })
+            TestRoot.Execute(store, "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha) "
+               + "VALUES ('TALLAREN', 77, strftime('%Y', 'now'), 6, 100, 60, 'S', strftime('%Y', 'now') || '-12-31'); "
+               + "INSERT INTO FteIngresoPredial (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId, FteIngresoPredialDiferenciaAvaluoId) VALUES ('TALLAREN', strftime('%Y', 'now'), 'DP', '0', -1, 104)");
+
+         Run("E'PAGO'.", Year, "6", "260.00");
+
+         Assert.Equal("104|60.0|" + Year + "|6", TestRoot.Scalar("TELSALIA", "SELECT SolicitudDetalleFteIngId || '|' || SolicitudDetalleImporteFijo || '|' || SolicitudDetalleEjericicio || '|' || SolicitudDetallePeriodo FROM TLSOLICITUDFUENTESINGRESO WHERE SolicitudDetalleEjericicio = " + Year));
+      }
+
+      [Fact]
       public void TheSlipIsPrintedFromThePageThatCalculatingDrew()
       {
          // The key's validation finds the first period owed in status 'S'; the calculation charges 'A'.

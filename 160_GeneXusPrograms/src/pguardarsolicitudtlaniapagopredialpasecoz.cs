@@ -680,9 +680,9 @@ namespace GeneXus.Programs {
                {
                   if ( ( A354PredioEdoCuentaVencimientoFecha < DateTimeUtil.ServerDate( context, "DEFAULT") ) )
                   {
-                     // In this branch, days up to and including the 18th map to the 17th of the
-                     // current month. The sibling branches use 17 as the cutoff.
-                     if ( ( AV24DiaFecha <= 18 ) )
+                     // In this branch, days up to and including the 17th map to the 17th of the
+                     // current month, as in the sibling branches.
+                     if ( ( AV24DiaFecha <= 17 ) )
                      {
                         AV89SolicitudVencimientoTentativaFecha = context.localUtil.YMDToD( AV32FechaEjercicio, AV33FechaPeriodo, 17);
                      }
@@ -932,13 +932,14 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // Rows that are not yet due become the ordinary tax line for the current
-                     // year. For a future year they become an advance payment.
+                     // Rows that are not yet due go to the appraisal-difference source when the
+                     // balance differs from the original amount, and otherwise become the ordinary
+                     // tax line for the current year. For a future year they become an advance payment.
                      if ( NumberUtil.Round( A346PredioEdoCuentaImporte, 2) != NumberUtil.Round( A349PredioEdoCuentaSaldo, 2) )
                      {
                         AV82SolicitudDetalleFteIngId = AV48FteIngresoPredialDiferenciaAvaluoId;
                      }
-                     if ( ( A341PredioEdoCuentaEjercicio > AV8ActualEjercicio ) )
+                     else if ( ( A341PredioEdoCuentaEjercicio > AV8ActualEjercicio ) )
                      {
                         AV82SolicitudDetalleFteIngId = AV55FteIngresoPredialPagoAnticipadoId;
                      }
