@@ -100,6 +100,25 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void APropertyTaxPaymentSettlesTheEarlierYearsLaterPeriodsAndCountsOnlyWhatWasOwed()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO TLSOLICITUD (CveFteMT, SolicitudId, SolicitudEstado, SolicitudTipoIngreso, SolicitudPadronId, GrupoTramiteId, TramiteId, SolicitudDescripcion, CvePersona, SolicitudObservaciones) "
+            + "VALUES ('MTULUM', 910, 'PP', 'PRE', 77, 1, 2, 'Pago predial 2025-2026', 40, ''); "
+            + "INSERT INTO TLSOLICITUDFUENTESINGRESO (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudDetalleId, SolicitudDetalleFteIngId, SolicitudDetalleImporteFijo, SolicitudDetalleCantidad, SolicitudDetalleEjericicio, SolicitudDetallePeriodo, SolicitudDetallePrincipalClave) "
+            + "VALUES ('MTULUM', 1, 2, 910, 1, 101, 400, 1, 2026, 2, 1)");
+         // Bimester 6 of 2025 was partly paid (100 of 300); the slip pays up to bimester 2 of 2026.
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioUltimoEjericicioPagado, PredioUltimoPeriodoPagado, PredioRequerido) VALUES ('MTULUM', 77, 2025, 5, 'S'); "
+            + "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaPagado, PredioEdoCuentaEstatus) VALUES "
+            + "('MTULUM', 77, 2025, 6, 300, 200, 100, 'NVO'), ('MTULUM', 77, 2026, 2, 300, 300, 0, 'NVO'), ('MTULUM', 77, 2026, 3, 300, 300, 0, 'NVO'); "
+            + "INSERT INTO S_Pago_Predial (CveFteMT, SPagoPredialId, SolicitudId, PredioId, SPagoPredialEstatus, SPagoPredialFinalEjercicio, SPagoPredialFinalPeriodo) VALUES ('MTULUM', 55, 910, 77, 'NVO', 2026, 2)");
+
+         Assert.Equal(0, Pay(910).ItemCount);
+
+         Assert.Equal("2025-6|PAG|300.00|0.00,2026-2|PAG|300.00|0.00,2026-3|NVO|0.00|300.00", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(PredioEdoCuentaEjercicio || '-' || PredioEdoCuentaPeriodo || '|' || PredioEdoCuentaEstatus || '|' || printf('%.2f', PredioEdoCuentaPagado) || '|' || printf('%.2f', PredioEdoCuentaSaldo)) "
+            + "FROM (SELECT * FROM PredioEdoCuenta ORDER BY PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo)"));
+      }
+
+      [Fact]
       public void ARequestWithoutIncomeSourcesIsRefused()
       {
          msglist messages = Pay(901);

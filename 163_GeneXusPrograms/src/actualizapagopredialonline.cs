@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
 				AV17EjercicioFinal = A1004SPagoPredialFinalEjercicio;
 				AV18PeriodoFinal = A1006SPagoPredialFinalPeriodo;
 				/* Using cursor P00G34 */
-				pr_telsalia.execute(1, new Object[] {A1CveFteMT, A259PredioId, AV18PeriodoFinal, AV17EjercicioFinal});
+				pr_telsalia.execute(1, new Object[] {A1CveFteMT, A259PredioId, AV18PeriodoFinal, AV17EjercicioFinal, AV17EjercicioFinal});
 				while ( (pr_telsalia.getStatus(1) != 101) )
 				{
 					A343PredioEdoCuentaPeriodo = P00G34_A343PredioEdoCuentaPeriodo[0];
@@ -248,16 +248,16 @@ namespace GeneXus.Programs {
 					n1637PredioEdoCuentaPagado = P00G34_n1637PredioEdoCuentaPagado[0];
 					// The balance is kept before it is zeroed, because the receipt amount is the
 					// balance that was still owed. For example, balance 150.00, amount 200.00 and
-					// paid 50.00 become paid 250.00, balance 0 and a receipt of 150.00.
+					// paid 50.00 become paid 200.00, balance 0 and a receipt of 150.00.
 					AV16PredioEdoCuentaSaldo = A349PredioEdoCuentaSaldo;
 					A344PredioEdoCuentaEstatus = "PAG";
 					A345PredioEdoCuentaFolio = AV12CveFolio;
 					n345PredioEdoCuentaFolio = false;
 					A351PredioEdoCuentaSerie = AV15CveSerie;
 					n351PredioEdoCuentaSerie = false;
-					// Paid grows by the full period amount, not by the outstanding balance, so a
-					// partly paid period ends up with paid greater than amount.
-					A1637PredioEdoCuentaPagado = (decimal)(A1637PredioEdoCuentaPagado+A346PredioEdoCuentaImporte);
+					// Paid grows by the outstanding balance, so a partly paid period ends up with
+					// paid equal to its amount.
+					A1637PredioEdoCuentaPagado = (decimal)(A1637PredioEdoCuentaPagado+A349PredioEdoCuentaSaldo);
 					n1637PredioEdoCuentaPagado = false;
 					A349PredioEdoCuentaSaldo = 0;
 					// Each period gets a receipt row tagged with receipt id 1, the series, the
@@ -647,7 +647,8 @@ namespace GeneXus.Programs {
 			 new Object[] {"CveFteMT",System.Data.DbType.String,20,0} ,
 			 new Object[] {"PredioId",System.Data.DbType.Int64,10,0} ,
 			 new Object[] {"AV18PeriodoFinal",System.Data.DbType.Int16,4,0} ,
-			 new Object[] {"AV17EjercicioFinal",System.Data.DbType.Int16,4,0}
+			 new Object[] {"AV17EjercicioFinal",System.Data.DbType.Int16,4,0} ,
+			 new Object[] {"AV17EjercicioFinal1",System.Data.DbType.Int16,4,0}
 			 } ;
 			 Object[] prmP00G35 ;
 			 prmP00G35 = new Object[] {
@@ -701,7 +702,7 @@ namespace GeneXus.Programs {
 			 // inserts have identical columns. Cursor 7 likewise reuses the list of P00G39.
 			 def = new CursorDef[] {
 		        new ForEachCursorDef("P00G32", "SELECT \"CveFteMT\", \"SPagoPredialFinalEjercicio\", \"PredioId\", \"SPagoPredialId\", \"SPagoPredialFecha\", \"SPagoPredialFinalPeriodo\", \"SPagoPredialEstatus\", \"SPagoPredialCaja\", \"SPagoPredialFolio\", \"SPagoPredialSerie\", \"SPagoPredialPagoFecha\" FROM \"SPagoPredial\" WHERE \"CveFteMT\" = ? AND \"SolicitudId\" = ? ORDER BY \"CveFteMT\", \"SPagoPredialId\" ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPTRP, false, this,prmP00G32,1, 0, false, true )
-			,new ForEachCursorDef("P00G34", "SELECT \"CveFteMT\", \"PredioId\", \"PredioEdoCuentaPeriodo\", \"PredioEdoCuentaEjercicio\", \"PredioEdoCuentaEstatus\", \"PredioEdoCuentaSaldo\", \"PredioEdoCuentaFolio\", \"PredioEdoCuentaSerie\", \"PredioEdoCuentaImporte\", \"PredioEdoCuentaPagado\" FROM \"PredioEdoCuenta\" WHERE \"CveFteMT\" = ? AND \"PredioId\" = ? AND \"PredioEdoCuentaPeriodo\" <= ? AND \"PredioEdoCuentaEjercicio\" <= ? ORDER BY \"CveFteMT\", \"PredioId\", \"PredioEdoCuentaEjercicio\", \"PredioEdoCuentaPeriodo\" FOR UPDATE ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPTRP, false, this,prmP00G34,1, 0, false, false )
+			,new ForEachCursorDef("P00G34", "SELECT \"CveFteMT\", \"PredioId\", \"PredioEdoCuentaPeriodo\", \"PredioEdoCuentaEjercicio\", \"PredioEdoCuentaEstatus\", \"PredioEdoCuentaSaldo\", \"PredioEdoCuentaFolio\", \"PredioEdoCuentaSerie\", \"PredioEdoCuentaImporte\", \"PredioEdoCuentaPagado\" FROM \"PredioEdoCuenta\" WHERE \"CveFteMT\" = ? AND \"PredioId\" = ? AND (\"PredioEdoCuentaPeriodo\" <= ? OR \"PredioEdoCuentaEjercicio\" < ?) AND \"PredioEdoCuentaEjercicio\" <= ? ORDER BY \"CveFteMT\", \"PredioId\", \"PredioEdoCuentaEjercicio\", \"PredioEdoCuentaPeriodo\" FOR UPDATE ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPTRP, false, this,prmP00G34,1, 0, false, false )
 			,new UpdateCursorDef("P00G35", "INSERT INTO \"PredioEdoCuenta\" (\"CveFteMT\", \"PredioId\", \"PredioEdoCuentaEjercicio\", \"PredioEdoCuentaPeriodo\", \"PredioEdoCuentaReciboId\", \"PredioEdoCuentaReciboSerie\", \"PredioEdoCuentaReciboFolio\", \"PredioEdoCuentaReciboImporte\", \"PredioEdoCuentaSerieFolio\") VALUES (?, ?, ?, ?, ?, ?, ?, ?, '')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY,prmP00G35)
 			,new UpdateCursorDef("P00G36", "INSERT INTO \"PredioEdoCuenta\" (\"CveFteMT\", \"PredioId\", \"PredioEdoCuentaEjercicio\", \"PredioEdoCuentaPeriodo\", \"PredioEdoCuentaReciboId\", \"PredioEdoCuentaReciboSerie\", \"PredioEdoCuentaReciboFolio\", \"PredioEdoCuentaReciboImporte\", \"PredioEdoCuentaSerieFolio\") VALUES (?, ?, ?, ?, ?, ?, ?, ?, '')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY,prmP00G35)
 			,new UpdateCursorDef("P00G37", "INSERT INTO \"PredioEdoCuenta\" (\"CveFteMT\", \"PredioId\", \"PredioEdoCuentaEjercicio\", \"PredioEdoCuentaPeriodo\", \"PredioEdoCuentaReciboId\", \"PredioEdoCuentaReciboSerie\", \"PredioEdoCuentaReciboFolio\", \"PredioEdoCuentaReciboImporte\", \"PredioEdoCuentaSerieFolio\") VALUES (?, ?, ?, ?, ?, ?, ?, ?, '')", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY,prmP00G35)
@@ -780,6 +781,7 @@ namespace GeneXus.Programs {
 				stmt.SetParameter(2, (long)parms[1]);
 				stmt.SetParameter(3, (short)parms[2]);
 				stmt.SetParameter(4, (short)parms[3]);
+				stmt.SetParameter(5, (short)parms[4]);
 				return;
 			case 2 :
 				stmt.SetParameter(1, (string)parms[0]);
