@@ -109,6 +109,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd4P196( )
 		{
+			pr_telsalia.close(15);
 		}
 
 		protected void AfterConfirm4P196( )
