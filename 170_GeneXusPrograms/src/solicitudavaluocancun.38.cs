@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
          n578SolicitudAvaluoEstadoFisicoNombre = false;
          /* Using cursor T006P73 */
          pr_default.execute(59, new Object[] {A1CveFteMT, n575SolicitudAvaluoEstadoFisicoId, A575SolicitudAvaluoEstadoFisicoId});
-         if ( (pr_default.getStatus(59) != 101) )
+         if ( (pr_default.getStatus(59) == 101) )
          {
             // A blank key or a zero state id counts as not yet chosen, so no message is raised for
             // it.
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
          n549SolicitudAvaluoConstruccionTipoInmuebleDescripcion = false;
          /* Using cursor T006P89 */
          pr_default.execute(75, new Object[] {A1CveFteMT, n548SolicitudAvaluoConstruccionTipoInmuebleId, A548SolicitudAvaluoConstruccionTipoInmuebleId});
-         if ( (pr_default.getStatus(75) != 101) )
+         if ( (pr_default.getStatus(75) == 101) )
          {
             // A blank key or a zero type id counts as not yet entered, so no message is raised.
             if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) || (0==A548SolicitudAvaluoConstruccionTipoInmuebleId) ) )
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
          n3083SolicitudAvaluoTipoTasaTerr = false;
          /* Using cursor T006P90 */
          pr_default.execute(76, new Object[] {A1CveFteMT, n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId, A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId});
-         if ( (pr_default.getStatus(76) != 101) )
+         if ( (pr_default.getStatus(76) == 101) )
          {
             if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) || String.IsNullOrEmpty(StringUtil.RTrim( A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId)) ) )
             {
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
          pr_default.close(76);
          /* Using cursor T006P91 */
          pr_default.execute(77, new Object[] {A1CveFteMT, A501SolicitudAvaluoEjercicioAvaluoActual, n548SolicitudAvaluoConstruccionTipoInmuebleId, A548SolicitudAvaluoConstruccionTipoInmuebleId, n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId, A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId});
-         if ( (pr_default.getStatus(77) != 101) )
+         if ( (pr_default.getStatus(77) == 101) )
          {
             // A blank key, zero year, zero building type or blank conservation state counts as not
             // yet entered, so no message is raised.
