@@ -349,6 +349,7 @@ namespace GeneXus.Programs {
             AV96TotalActualizacionImporte = 0 ;
             AV98TotalRecargosImporte = 0 ;
             AV99TotalRequerimientoImporte = 0 ;
+            AV129ImporteGastos = 0 ;
             AV12CvePersona = A203CvePersona;
             AV79PredioTipo = A278PredioTipo;
             AV29EstadoFisicoId = A156EstadoFisicoId;
