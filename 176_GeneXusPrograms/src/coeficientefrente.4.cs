@@ -88,6 +88,13 @@ namespace GeneXus.Programs {
          T00197_n39CveEjeMT = new bool[] {false} ;
          T00197_A416CoeficienteFrenteId = new int[1] ;
          T00197_n416CoeficienteFrenteId = new bool[] {false} ;
+         T00192_A416CoeficienteFrenteId = new int[1] ;
+         T00192_A453CoeficienteFrenteDescripcion = new string[] {""} ;
+         T00192_A430CoeficienteFrente = new decimal[1] ;
+         T00192_A454CoeficienteFrenteEDC = new string[] {""} ;
+         T00192_A455CoeficienteFrenteIDO = new string[] {""} ;
+         T00192_A1CveFteMT = new string[] {""} ;
+         T00192_A39CveEjeMT = new short[1] ;
          T00193_A416CoeficienteFrenteId = new int[1] ;
          T00193_n416CoeficienteFrenteId = new bool[] {false} ;
          T00193_A453CoeficienteFrenteDescripcion = new string[] {""} ;
