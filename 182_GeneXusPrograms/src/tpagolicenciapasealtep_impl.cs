@@ -125,10 +125,11 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Empty on purpose. Cursor 13 is not closed here.
+      /// Closes cursor 13 once the scan is finished.
       /// </summary>
       protected void ScanEnd4B181( )
       {
+         pr_telsalia.close(13);
       }
 
       protected void AfterConfirm4B181( )
