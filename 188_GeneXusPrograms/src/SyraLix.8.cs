@@ -241,9 +241,12 @@ namespace GeneXus.Programs
             else
             {
                // When no population id was passed in, the request inherits the population of the
-               // loaded property. A184CatastroPoblacionId is only refreshed from the property
-               // cursor further down, so this line uses whatever value it held before that read.
-               // Moving the property read above this line would change which population gets used.
+               // loaded property. A184CatastroPoblacionId is read from the property cursor here,
+               // so this line uses the population of the current property.
+               /* Using cursor T005L14 */
+               pr_default.execute(12, new Object[] {A1CveFteMT, A259PredioId});
+               A184CatastroPoblacionId = T005L14_A184CatastroPoblacionId[0];
+               pr_default.close(12);
                A502SolicitudAvaluoCatastroPoblacionId = A184CatastroPoblacionId;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A502SolicitudAvaluoCatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0)));
             }
