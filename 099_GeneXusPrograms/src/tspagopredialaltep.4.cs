@@ -262,6 +262,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2S121( )
 		{
+			pr_telsalia.close(13);
 		}
 
 		protected void AfterConfirm2S121( )
