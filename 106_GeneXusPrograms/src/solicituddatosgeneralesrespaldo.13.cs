@@ -44,6 +44,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5Z104( )
 		{
+			pr_default.close(40);
 		}
 
 		protected void AfterConfirm5Z104( )
