@@ -73,6 +73,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd4T201( )
       {
+         pr_telsalia.close(36);
       }
 
       protected void AfterConfirm4T201( )
