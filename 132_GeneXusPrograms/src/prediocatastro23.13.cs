@@ -117,9 +117,9 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A282PredioUbicacion", A282PredioUbicacion);
             }
          }
-         // Display form: trimmed four-digit year, a dash, then the period in a one-character
-         // field. Example: year 2023, period 3 gives "2023-3".
-         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+         // Display form: trimmed four-digit year, a dash, then the trimmed two-digit period.
+         // Example: year 2023, period 3 gives "2023-3".
+         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
          // Untrimmed form: four columns for the year and two right-aligned columns for the period,
          // with no separator. Example: 2023 and 3 give "2023 3", so it differs from the dashed
