@@ -234,6 +234,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd4W204( )
       {
+         pr_telsalia.close(25);
       }
 
       protected void AfterConfirm4W204( )
