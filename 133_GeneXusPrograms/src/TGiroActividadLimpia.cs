@@ -223,6 +223,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd4Z207( )
 		{
+			pr_telsalia.close(16);
 		}
 
 		protected void AfterConfirm4Z207( )
