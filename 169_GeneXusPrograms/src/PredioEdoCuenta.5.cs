@@ -337,6 +337,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1144( )
       {
+         pr_telsalia.close(12);
       }
 
       protected void AfterConfirm1144( )
