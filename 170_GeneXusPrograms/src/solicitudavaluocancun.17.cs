@@ -39,6 +39,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6P78( )
 		{
+			pr_default.close(66);
 		}
 
 		protected void AfterConfirm6P78( )
