@@ -115,6 +115,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd3F44( )
 		{
+			pr_telsalia.close(12);
 		}
 
 		protected void AfterConfirm3F44( )
