@@ -623,6 +623,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd3U162( )
       {
+         pr_telsalia.close(12);
       }
 
       protected void AfterConfirm3U162( )
