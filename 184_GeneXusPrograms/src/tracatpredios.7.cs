@@ -250,6 +250,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd64246( )
       {
+         pr_transaccionescatastro.close(20);
       }
 
       protected void AfterConfirm64246( )
