@@ -213,6 +213,7 @@ using System;
 
 		protected void ScanEnd5L78( )
 		{
+			pr_default.close(60);
 		}
 
 		/// <summary>
