@@ -90,9 +90,10 @@ namespace GeneXus.Programs {
          // result zero.
          A1107SolAltaPredioConstruccionValorCalculado = (decimal)(A1079SolAltaPredioConstruccionArea*A426TiposContruccionValor*A1083SolAltaPredioConstruccionCoeficiente*A1106SolAltaPredioConstruccionCoeficienteEdad);
          n1107SolAltaPredioConstruccionValorCalculado = false;
-         // The catastral value adds the land amount to the building value received from the page.
-         // It does not use the construction value just computed on the line above. So a
-         // coefficient change shows up here only after the page sends an updated building value.
+         A1102SolAltaPredioValorConstruccionCalculado = (decimal)(O1102SolAltaPredioValorConstruccionCalculado+A1107SolAltaPredioConstruccionValorCalculado-O1107SolAltaPredioConstruccionValorCalculado);
+         n1102SolAltaPredioValorConstruccionCalculado = false;
+         // The catastral value adds the land amount to the building value total, updated above
+         // from the old and new line values.
          A1103SolAltaPredioValorCatastralCalculado = (decimal)(A1112SolAltaPredioTerrenoImporteCalculado+A1102SolAltaPredioValorConstruccionCalculado);
          if ( StringUtil.StrCmp(A1076SolAltaPredioCalculoAutomatico, "S") == 0 )
          {
