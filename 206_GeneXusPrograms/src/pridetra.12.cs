@@ -181,9 +181,10 @@ namespace GeneXus.Programs
 			// gives zero.
 			A1107SolAltaPredioConstruccionValorCalculado = A1079SolAltaPredioConstruccionArea * A426TiposContruccionValor * A1083SolAltaPredioConstruccionCoeficiente * A1106SolAltaPredioConstruccionCoeficienteEdad;
 			n1107SolAltaPredioConstruccionValorCalculado = false;
-			// Both registry values add the incoming construction value from the form. They do not
-			// add the construction value just computed above, so a coefficient change does not
-			// reach these totals in this call.
+			A1102SolAltaPredioValorConstruccionCalculado = O1102SolAltaPredioValorConstruccionCalculado + A1107SolAltaPredioConstruccionValorCalculado - O1107SolAltaPredioConstruccionValorCalculado;
+			n1102SolAltaPredioValorConstruccionCalculado = false;
+			// Both registry values add the construction value total, updated above from the old
+			// and new line values.
 			A1103SolAltaPredioValorCatastralCalculado = A1112SolAltaPredioTerrenoImporteCalculado + A1102SolAltaPredioValorConstruccionCalculado;
 			A2345SolAltaPredioValorCatastralCalVallelix = A2344SolAltaPredioTerrenoImporteCalVallelix + A1102SolAltaPredioValorConstruccionCalculado;
 			// In insert mode, a physical state passed in as the insert default takes priority.
