@@ -16828,6 +16828,21 @@ namespace GeneXus.Programs {
          // The predio's service factor always mirrors the services record's factor. After a failed
          // lookup it keeps whatever the page sent.
          A1114SolAltaPredioServiciosFactorDemerito = A636ServiciosFactorDemerito;
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito);
+            n1111SolAltaPredioSumaFactorDemerito = false;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+         {
+            A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+            n1111SolAltaPredioSumaFactorDemerito = false;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+         {
+            A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+            n1111SolAltaPredioSumaFactorDemerito = false;
+         }
          // A value of "N" means services do not apply, so the coefficient is 1. Any value other
          // than "S" or "N" sets it to 0.
          if ( StringUtil.StrCmp(A1109SolAltaPredioAplicaServicios, "N") == 0 )
