@@ -17434,6 +17434,21 @@ namespace GeneXus.Programs {
 			// This copy happens even when the lookup failed, so it then carries the posted factor.
 			// It is not cleared later, unlike the factor it was copied from.
 			A1114SolAltaPredioServiciosFactorDemerito = A636ServiciosFactorDemerito;
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
 			// "N" means services are not applied, so the coefficient is neutral (1). "S" derives
 			// it from the demerit value. Any other value, including empty, gives 0, which zeroes
 			// the land value that obtienevalorterreno computes from it.
@@ -17448,8 +17463,7 @@ namespace GeneXus.Programs {
 					GXt_decimal34 = A1110SolAltaPredioCoeficienteServicio;
 					new calculavalordemeritosolalta(context ).execute(  A1CveFteMT, out  GXt_decimal34) ;
 					// Worked example: if the procedure returns 0.30 and the summed demerit factor
-					// is 0.10, the coefficient is 1 - 0.30 + 0.10 = 0.80. The summed factor is
-					// posted by the page and is never recomputed here.
+					// is 0.10, the coefficient is 1 - 0.30 + 0.10 = 0.80.
 					A1110SolAltaPredioCoeficienteServicio = (decimal)(1-GXt_decimal34+A1111SolAltaPredioSumaFactorDemerito);
 				}
 				else
