@@ -97,6 +97,21 @@ namespace GeneXus.Programs {
 			// This runs whether or not the lookup succeeded. After a miss it copies the factor the
 			// browser sent in.
 			A1114SolAltaPredioServiciosFactorDemerito = A636ServiciosFactorDemerito;
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
 			// "N" gives a neutral coefficient of 1, and "S" derives it from the source's demerit.
 			// Any other value, including empty, gives 0. For example, with "S", a result of 0.30
 			// and a sum of 0.10, the coefficient is 1 - 0.30 + 0.10 = 0.80.
