@@ -43,6 +43,18 @@ namespace GeneXus.Programs {
          A1190SolicitudVencimientoFecha = GX_Parm11;
          A1542SolicitudTotalFijo = GX_Parm12;
          A1543SolicitudReferenciaBancariaDoce = GX_Parm13;
+         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+         {
+            A1540SolicitudSubTotalFjo = O1540SolicitudSubTotalFjo + A1207SolicitudDetalleImporteFijo;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+         {
+            A1540SolicitudSubTotalFjo = O1540SolicitudSubTotalFjo + A1207SolicitudDetalleImporteFijo - O1207SolicitudDetalleImporteFijo;
+         }
+         else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+         {
+            A1540SolicitudSubTotalFjo = O1540SolicitudSubTotalFjo - O1207SolicitudDetalleImporteFijo;
+         }
          if ( StringUtil.StrCmp(A1194SolicitudRedondear, "S") == 0 )
          {
             // Rounds the subtotal to a whole unit and keeps only the difference. For example,
