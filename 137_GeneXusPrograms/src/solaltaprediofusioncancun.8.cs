@@ -22375,8 +22375,10 @@ namespace GeneXus.Programs {
          // * 5000 * 1.0 * 0.9 = 450000.
          A1107SolAltaPredioConstruccionValorCalculado = (decimal)(A1079SolAltaPredioConstruccionArea*A426TiposContruccionValor*A1083SolAltaPredioConstruccionCoeficiente*A1106SolAltaPredioConstruccionCoeficienteEdad);
          n1107SolAltaPredioConstruccionValorCalculado = false;
-         // The cadastral value uses ValorConstruccionCalculado as it was received from the client,
-         // not the construction value computed on the line above.
+         A1102SolAltaPredioValorConstruccionCalculado = (decimal)(O1102SolAltaPredioValorConstruccionCalculado+A1107SolAltaPredioConstruccionValorCalculado-O1107SolAltaPredioConstruccionValorCalculado);
+         n1102SolAltaPredioValorConstruccionCalculado = false;
+         // The cadastral value adds the construction value total, which now reflects the change in
+         // this row's value.
          A1103SolAltaPredioValorCatastralCalculado = (decimal)(A1112SolAltaPredioTerrenoImporteCalculado+A1102SolAltaPredioValorConstruccionCalculado);
          if ( StringUtil.StrCmp(A1076SolAltaPredioCalculoAutomatico, "S") == 0 )
          {
