@@ -204,7 +204,7 @@ namespace GeneXus.Programs {
          edtSubtipoServiciosSolModPredioDescripcion_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIODESCRIPCION_"+sGXsfl_299_idx+"Enabled"), ".", ","));
          edtSubtipoServiciosSolModPredioFactor_Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOFACTOR_"+sGXsfl_299_idx+"Enabled"), ".", ","));
          cmbSubtipoServiciosSolModPredioServMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx+"Enabled"), ".", ","));
-         imgprompt_1_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_299_idx+"Link");
+         imgprompt_845_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_299_idx+"Link");
          // Out-of-range input is rejected here rather than cast. The id is rendered with 8 integer
          // digits, so anything outside 0..99999999 cannot be shown back. The posted text is parsed
          // twice, once for each bound.
