@@ -465,7 +465,7 @@ namespace GeneXus.Programs {
                   cmbSubtipoServiciosSolModPredioServMpal.Enabled = (int)(context.localUtil.CToN( cgiGet( sPrefix+"SUBTIPOSERVICIOSSOLMODPREDIOSERVMPAL_"+sGXsfl_299_idx+"Enabled"), ".", ","));
                   // The services grid also carries a per-row prompt link back from the post,
                   // besides the Enabled flags, so the prompt beside the Id keeps its target.
-                  imgprompt_1_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_299_idx+"Link");
+                  imgprompt_845_Link = cgiGet( sPrefix+"PROMPT_845_"+sGXsfl_299_idx+"Link");
                   // A posted service row with no stored record is switched to insert, until the
                   // mode is restored.
                   if ( ( nRcdExists_107 == 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
