@@ -266,8 +266,8 @@ namespace GeneXus.Programs {
          }
          // Display form of the last-paid period. Unlike the key below, both parts are trimmed and
          // joined with a dash, so year 2023 and period 3 give "2023-3". The period is formatted
-         // with a width of one digit here but two in the key below.
-         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+         // with a width of two digits, as in the key below.
+         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
          AssignAttri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
          // Two fixed-width, untrimmed fields give a sortable key, with the year in 4 characters
          // and the period right-aligned in 2. For example, year 2023 and period 3 give "2023 3",
