@@ -723,9 +723,9 @@ namespace GeneXus.Programs {
             AnyError = 1 ;
          }
          // Builds "<year>-<period>" from the last paid year and period. For example, year 2023 and
-         // period 4 give "2023-4". The period is formatted with a width of 1, so a period of 10 or
-         // more does not fit.
-         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0))+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+         // period 4 give "2023-4". The period is formatted with a width of 2, so periods up to 99
+         // fit.
+         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0))+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
          // The combined year-period key is built without trimming: the year takes 4 characters and
          // the period is right-aligned in 2. For example, year 2023 and period 4 give "2023 4".
