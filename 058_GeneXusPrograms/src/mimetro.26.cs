@@ -296,8 +296,8 @@ namespace GeneXus.Programs
                 pr_default.close(66);
                 // Builds the last-paid year and period with both parts trimmed. For example, year
                 // 2023 and period 3 give "2023-3". The year is formatted to 4 digits and the
-                // period to 1, so a period of 10 or more does not fit the width of 1.
-                A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+                // period to 2, so periods up to 99 fit.
+                A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
                 context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
                 // Unlike the line above, this value is neither trimmed nor separated. The year
                 // takes width 4 and the period takes width 2, so 2023 and 3 give "2023 3" with a
