@@ -314,7 +314,7 @@ namespace GeneXus.Programs {
 				// The last paid year and period are rendered as "YYYY-P"; for example, year 2023
 				// and period 4 give "2023-4". The same format is used for
 				// AV50ConcatenaEjerPeriodo, so the two strings are comparable.
-				A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+				A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
 				AV10ContadorElementos = (long)(AV10ContadorElementos+1);
 				AV27PredioId = A259PredioId;
 				// AV33ValorNumero comes from the LIMPREDREP preference read in S13214. Once the
