@@ -412,7 +412,7 @@ namespace GeneXus.Programs {
             n284PredioUltimoEjericicioPagado = P00EH2_n284PredioUltimoEjericicioPagado[0];
             A157EstadoFisicoNombre = P00EH2_A157EstadoFisicoNombre[0];
             // Last paid period in year-period form. Year 2023 with period 6 gives "2023-6".
-            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
             AV33ContadorElementos = (long)(AV33ContadorElementos+1);
             // The counter goes up before the test, so a limit of N writes exactly N parcels and
             // the loop stops when it reads parcel N+1. If the limit comes back as 0, the first
