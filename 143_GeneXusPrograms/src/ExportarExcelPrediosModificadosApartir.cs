@@ -500,7 +500,7 @@ namespace GeneXus.Programs
             A157EstadoFisicoNombre = P00EI2_A157EstadoFisicoNombre[0];
             // Builds the last paid year and period as "year-period". For example, year 2023 and
             // period 4 give "2023-4". A null value reads as 0, which gives "0-0".
-            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
             // The counter goes up before the check, so at most AV33ValorNumero parcels are
             // written. With a limit of 0 or less, no parcel row is written. Breaking out still
             // reaches close(0) below.
