@@ -272,9 +272,9 @@ namespace GeneXus.Programs
 					n284PredioUltimoEjericicioPagado = H00K92_n284PredioUltimoEjericicioPagado[0];
 					A157EstadoFisicoNombre = H00K92_A157EstadoFisicoNombre[0];
 					// Builds "year-period" from the last paid fiscal year and period, e.g. 2023
-					// and 4 give "2023-4". The period is formatted at width 1, so a two-digit
-					// period does not fit that width.
-					A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+					// and 4 give "2023-4". The period is formatted at width 2, so a two-digit
+					// period fits.
+					A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
 					// E24K92 handles each loaded row and is expected to advance
 					// GRID_nCurrentRecord; the page limit above depends on it.
 					E24K92 ();
