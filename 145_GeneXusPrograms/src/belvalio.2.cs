@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
                A157EstadoFisicoNombre = H00GZ2_A157EstadoFisicoNombre[0];
                // Builds the displayed "year-period" text from the last paid fiscal year and
                // period. For example, 2023 and 4 give "2023-4".
-               A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0))+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+               A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0))+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
                /* Execute user event: Grid.Load */
                E20GZ2 ();
                pr_default.readNext(0);
