@@ -431,9 +431,9 @@ namespace GeneXus.Programs {
 				n285PredioUltimoPeriodoPagado = P003U2_n285PredioUltimoPeriodoPagado[0];
 				A284PredioUltimoEjericicioPagado = P003U2_A284PredioUltimoEjericicioPagado[0];
 				n284PredioUltimoEjericicioPagado = P003U2_n284PredioUltimoEjericicioPagado[0];
-				// Builds "year-period" from the last paid year, up to 4 digits, and period, 1
-				// digit, each trimmed. For example, year 5 and period 3 give "5-3".
-				A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0))+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+				// Builds "year-period" from the last paid year, up to 4 digits, and period, up to 2
+				// digits, each trimmed. For example, year 5 and period 3 give "5-3".
+				A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0))+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
 				// Rows past the preference limit stop the loop with a break instead of being
 				// skipped, so later records are never read.
 				if ( ( AV56ContadorElementos <= AV52ValNumPref ) )
