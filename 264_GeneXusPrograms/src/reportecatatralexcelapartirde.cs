@@ -318,8 +318,8 @@ public class reportecatatralexcelapartirde : GXProcedure
          A284PredioUltimoEjericicioPagado = P008Y2_A284PredioUltimoEjericicioPagado[0];
          n284PredioUltimoEjericicioPagado = P008Y2_n284PredioUltimoEjericicioPagado[0];
          // Builds "year-period" from the last paid year and period, for example 2023 and 4 give
-         // "2023-4"; the period is formatted with width 1, so only single-digit periods fit.
-         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+         // "2023-4"; the period is formatted with width 2, so two-digit periods fit.
+         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
          // The header step already set the counter to 1, so a limit of 3 admits counters 1, 2 and
          // 3 and writes exactly three property rows; a limit of zero writes no property rows, and
          // the totals row then shows zeros.
