@@ -220,7 +220,7 @@ namespace GeneXus.Programs
                A284PredioUltimoEjericicioPagado = H008R2_A284PredioUltimoEjericicioPagado[0];
                n284PredioUltimoEjericicioPagado = H008R2_n284PredioUltimoEjericicioPagado[0];
                // "year-period" of the last paid fiscal year and period, e.g. 2023 and 4 give "2023-4".
-               A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+               A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
                E228R2 ();
                pr_default.readNext(0);
             }
