@@ -1651,9 +1651,9 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A282PredioUbicacion", A282PredioUbicacion);
             }
          }
-         // Display form: trimmed four-digit year, a dash, then the period in a one-character
-         // field. Example: year 2023, period 3 gives "2023-3".
-         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+         // Display form: trimmed four-digit year, a dash, then the trimmed two-digit period.
+         // Example: year 2023, period 3 gives "2023-3".
+         A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
          // Untrimmed form: four columns for the year and two right-aligned columns for the period,
          // with no separator. Example: 2023 and 3 give "2023 3", so it differs from the dashed
@@ -2161,9 +2161,9 @@ namespace GeneXus.Programs {
          GX_msglist.addItem("Campo Ubicación comercial fuera de rango", "OutOfRange", 1, "");
          AnyError = 1;
       }
-      // This gives the trimmed year, a dash and a one-digit period; year 2023 with period 4 gives
-      // "2023-4". The period width of 1 only fits periods 0 to 9.
-      A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+      // This gives the trimmed year, a dash and the trimmed period; year 2023 with period 4 gives
+      // "2023-4". The period width of 2 fits periods 0 to 99.
+      A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
       context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
       // This one is not trimmed and has a fixed width of six characters. Year 2023 with period 4
       // gives "2023 4", with a space pad, and period 12 gives "202312".
@@ -3230,8 +3230,8 @@ namespace GeneXus.Programs {
             pr_pc23.close(55);
             // Builds the display form of the last paid fiscal year and period. Year 2023 with
             // period 4 gives "2023-4". Both parts are trimmed, and the period is formatted with a
-            // width of 1.
-            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 1, 0));
+            // width of 2.
+            A2218PredioCatastroConcatenaEjerPer = StringUtil.Trim( StringUtil.Str( (decimal)(A284PredioUltimoEjericicioPagado), 4, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(A285PredioUltimoPeriodoPagado), 2, 0));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2218PredioCatastroConcatenaEjerPer", A2218PredioCatastroConcatenaEjerPer);
             // Builds the fixed-width form with no separator and no trimming. The period is padded
             // to 2 characters, so 2023 with period 4 gives "2023 4", and 2023 with period 12 gives
