@@ -952,9 +952,8 @@ public partial class pguardarsolicitudtlaniapagopredialpase : GXProcedure {
 					}
 					else
 					{
-						// Periods not yet due: base tax line only; the second test always
-						// overrides the first, so the difference source set just before is never
-						// used.
+						// Periods not yet due: the difference source when the balance differs from
+						// the amount, else the base tax line.
 						if ( A346PredioEdoCuentaImporte != A349PredioEdoCuentaSaldo )
 						{
 							AV29SolicitudDetalleFteIngId = AV56FteIngresoPredialDiferenciaAvaluoId;
@@ -963,14 +962,11 @@ public partial class pguardarsolicitudtlaniapagopredialpase : GXProcedure {
 						{
 							AV29SolicitudDetalleFteIngId = AV46FteIngresoPredialImpuestoId;
 						}
-						// Years after the current one go to the advance-payment source.
-						if ( A341PredioEdoCuentaEjercicio > AV17ActualEjercicio )
+						// Years after the current one go to the advance-payment source, unless the
+						// difference source was chosen just above.
+						if ( ( A341PredioEdoCuentaEjercicio > AV17ActualEjercicio ) && ( A346PredioEdoCuentaImporte == A349PredioEdoCuentaSaldo ) )
 						{
 							AV29SolicitudDetalleFteIngId = AV57FteIngresoPredialPagoAnticipadoId;
-						}
-						else
-						{
-							AV29SolicitudDetalleFteIngId = AV46FteIngresoPredialImpuestoId;
 						}
 						S11657 ();
 						if ( returnInSub )
