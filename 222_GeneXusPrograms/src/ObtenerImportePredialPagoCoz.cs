@@ -762,16 +762,11 @@ namespace GeneXus.Programs {
 							{
 								AV86SolicitudDetalleFteIngId = AV52FteIngresoPredialImpuestoId;
 							}
-							// An exercise after the current one is posted as advance payment.
-							// Otherwise the plain tax item is used, whichever difference item was
-							// picked just above.
-							if ( A341PredioEdoCuentaEjercicio > AV8ActualEjercicio )
+							// An exercise after the current one is posted as advance payment,
+							// unless the difference item was picked just above.
+							if ( ( A341PredioEdoCuentaEjercicio > AV8ActualEjercicio ) && ( A346PredioEdoCuentaImporte == A349PredioEdoCuentaSaldo ) )
 							{
 								AV86SolicitudDetalleFteIngId = AV56FteIngresoPredialPagoAnticipadoId;
-							}
-							else
-							{
-								AV86SolicitudDetalleFteIngId = AV52FteIngresoPredialImpuestoId;
 							}
 							S11592 ();
 							if ( returnInSub )
