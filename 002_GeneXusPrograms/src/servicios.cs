@@ -1795,6 +1795,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2089( )
       {
+         pr_default.close(16);
       }
 
       protected void AfterConfirm2089( )
