@@ -1778,6 +1778,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0M22( )
       {
+         pr_telsalia.close(12);
       }
 
       protected void AfterConfirm0M22( )
