@@ -54,6 +54,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd74115( )
 		{
+			pr_default.close(17);
 		}
 
 		protected void AfterConfirm74115( )
