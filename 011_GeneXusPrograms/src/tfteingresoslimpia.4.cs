@@ -106,6 +106,7 @@ using GeneXus.Web.Security;
 
       protected void ScanEnd3N154( )
       {
+         pr_telsalia.close(88);
       }
 
       protected void AfterConfirm3N154( )
