@@ -311,6 +311,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void ScanEnd51210( )
       {
+         pr_telsalia.close(13);
       }
 
       protected void AfterConfirm51210( )
