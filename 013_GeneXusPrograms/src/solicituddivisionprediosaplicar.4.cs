@@ -6998,6 +6998,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2W122( )
       {
+         pr_default.close(38);
       }
 
       protected void AfterConfirm2W122( )
