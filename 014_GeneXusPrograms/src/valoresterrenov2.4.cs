@@ -253,6 +253,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6Y268( )
       {
+         pr_default.close(24);
       }
 
       protected void AfterConfirm6Y268( )
