@@ -6091,6 +6091,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd2T122( )
       {
+         pr_default.close(35);
       }
 
       protected void AfterConfirm2T122( )
