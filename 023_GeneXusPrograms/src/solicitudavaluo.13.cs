@@ -192,6 +192,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1R78( )
       {
+         pr_default.close(58);
       }
 
       /// <summary>
