@@ -58,6 +58,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2E109( )
       {
+         pr_default.close(13);
       }
 
       protected void AfterConfirm2E109( )
