@@ -407,6 +407,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6V96( )
       {
+         pr_default.close(83);
       }
 
       /// <summary>
