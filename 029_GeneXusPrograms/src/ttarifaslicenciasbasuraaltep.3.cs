@@ -218,6 +218,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd4J190( )
 		{
+			pr_telsalia.close(19);
 		}
 
 		protected void AfterConfirm4J190( )
