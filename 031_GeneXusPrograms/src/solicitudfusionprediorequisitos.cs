@@ -1956,6 +1956,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd36142( )
       {
+         pr_default.close(16);
       }
 
       protected void AfterConfirm36142( )
