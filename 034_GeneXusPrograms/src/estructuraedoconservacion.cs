@@ -2012,6 +2012,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd1D66( )
 		{
+			pr_default.close(16);
 		}
 
 		protected void AfterConfirm1D66( )
