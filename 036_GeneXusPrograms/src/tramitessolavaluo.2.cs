@@ -716,6 +716,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd5O233( )
       {
+         pr_default.close(12);
       }
    }
 }
