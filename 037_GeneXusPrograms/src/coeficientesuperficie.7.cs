@@ -367,6 +367,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1A53( )
       {
+         pr_default.close(15);
       }
 
       /// <summary>
