@@ -136,6 +136,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1S82( )
 		{
+			pr_default.close(16);
 		}
 
 		protected void AfterConfirm1S82( )
