@@ -488,6 +488,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd3K153( )
       {
+         pr_default.close(16);
       }
 
       protected void AfterConfirm3K153( )
