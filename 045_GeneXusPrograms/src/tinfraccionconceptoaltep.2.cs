@@ -366,6 +366,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd55214( )
 		{
+			pr_telsalia.close(19);
 		}
 
 		protected void AfterConfirm55214( )
