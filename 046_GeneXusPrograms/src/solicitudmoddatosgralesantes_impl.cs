@@ -436,6 +436,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2R118( )
 		{
+			pr_default.close(36);
 		}
 
 		protected void AfterConfirm2R118( )
