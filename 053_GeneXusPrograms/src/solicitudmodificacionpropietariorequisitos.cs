@@ -1951,6 +1951,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd37143( )
 		{
+			pr_default.close(16);
 		}
 
 		protected void AfterConfirm37143( )
