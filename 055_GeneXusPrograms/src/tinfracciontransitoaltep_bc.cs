@@ -142,6 +142,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd56216( )
       {
+         pr_telsalia.close(17);
       }
 
       protected void AfterConfirm56216( )
