@@ -444,6 +444,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6A124( )
       {
+         pr_default.close(22);
       }
 
       protected void AfterConfirm6A124( )
