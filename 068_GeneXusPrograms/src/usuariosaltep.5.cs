@@ -512,6 +512,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd32136( )
       {
+         pr_default.close(12);
       }
 
       protected void AfterConfirm32136( )
