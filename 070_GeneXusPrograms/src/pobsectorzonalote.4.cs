@@ -509,6 +509,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6W76( )
 		{
+			pr_default.close(16);
 		}
 
 		protected void AfterConfirm6W76( )
