@@ -269,6 +269,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd3V163( )
       {
+         pr_telsalia.close(13);
       }
 
       protected void AfterConfirm3V163( )
