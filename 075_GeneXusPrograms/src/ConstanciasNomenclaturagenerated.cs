@@ -402,6 +402,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd72271( )
 		{
+			pr_default.close(13);
 		}
 
 		protected void AfterConfirm72271( )
