@@ -548,6 +548,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2K115( )
       {
+         pr_default.close(17);
       }
 
       protected void AfterConfirm2K115( )
