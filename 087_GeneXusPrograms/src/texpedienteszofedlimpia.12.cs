@@ -361,6 +361,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd4N193( )
       {
+         pr_telsalia.close(37);
       }
 
       protected void AfterConfirm4N193( )
