@@ -2079,6 +2079,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd1750( )
       {
+         pr_default.close(15);
       }
 
       protected void AfterConfirm1750( )
