@@ -351,6 +351,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2A104( )
 		{
+			pr_default.close(40);
 		}
 
 		protected void AfterConfirm2A104( )
