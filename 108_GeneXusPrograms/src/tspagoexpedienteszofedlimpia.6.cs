@@ -256,6 +256,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd4Q197( )
 		{
+			pr_telsalia.close(16);
 		}
 
 		protected void AfterConfirm4Q197( )
