@@ -289,6 +289,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0Z36( )
       {
+         pr_default.close(18);
       }
 
       /// <summary>
