@@ -192,6 +192,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5U122( )
 		{
+			pr_default.close(53);
 		}
 
 		protected void AfterConfirm5U122( )
