@@ -253,6 +253,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1Q77( )
       {
+         pr_default.close(24);
       }
 
       protected void AfterConfirm1Q77( )
