@@ -2054,6 +2054,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd27103( )
 		{
+			pr_default.close(13);
 		}
 
 		protected void AfterConfirm27103( )
