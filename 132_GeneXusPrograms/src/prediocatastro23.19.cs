@@ -522,6 +522,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void ScanEnd1M37( )
       {
+         pr_default.close(82);
       }
 
       protected void AfterConfirm1M37( )
