@@ -217,6 +217,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2396( )
 		{
+			pr_default.close(78);
 		}
 
 		/// <summary>
