@@ -12065,6 +12065,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6T96( )
       {
+         pr_default.close(83);
       }
 
       /// <summary>
