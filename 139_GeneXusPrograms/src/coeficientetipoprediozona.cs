@@ -1899,6 +1899,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd6I263( )
       {
+         pr_default.close(12);
       }
 
       protected void AfterConfirm6I263( )
