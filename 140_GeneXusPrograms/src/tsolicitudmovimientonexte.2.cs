@@ -155,6 +155,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd3W164( )
       {
+         pr_telsalia.close(19);
       }
 
       protected void AfterConfirm3W164( )
