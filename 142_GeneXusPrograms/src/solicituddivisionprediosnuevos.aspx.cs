@@ -2130,6 +2130,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2V129( )
 		{
+			pr_default.close(12);
 		}
 
 		protected void AfterConfirm2V129( )
