@@ -486,6 +486,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0H17( )
       {
+         pr_telsalia.close(28);
       }
 
       /// <summary>
