@@ -1704,6 +1704,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6S266( )
       {
+         pr_default.close(12);
       }
 
       protected void AfterConfirm6S266( )
