@@ -532,6 +532,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd6R99( )
 		{
+			pr_default.close(24);
 		}
 
 		protected void AfterConfirm6R99( )
