@@ -469,6 +469,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6K264( )
       {
+         pr_default.close(12);
       }
 
       protected void AfterConfirm6K264( )
