@@ -1860,6 +1860,7 @@ public class consultadocumentospredio : GXWebComponent, System.Web.SessionState.
 
    protected void ScanEnd3B149( )
    {
+      pr_default.close(15);
    }
 
    protected void AfterConfirm3B149( )
