@@ -548,6 +548,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2O115( )
       {
+         pr_default.close(17);
       }
 
       protected void AfterConfirm2O115( )
