@@ -63,10 +63,11 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Nothing is released here, so no cleanup runs for cursor 59 at the end of the scan.
+      /// Releases cursor 59 at the end of the scan.
       /// </summary>
       protected void ScanEnd6F78( )
       {
+         pr_default.close(59);
       }
 
       protected void AfterConfirm6F78( )
