@@ -710,6 +710,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1952( )
       {
+         pr_default.close(15);
       }
 
       protected void AfterConfirm1952( )
