@@ -494,6 +494,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd3L153( )
 		{
+			pr_default.close(16);
 		}
 
 		protected void AfterConfirm3L153( )
