@@ -306,6 +306,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd47112( )
 		{
+			pr_telsalia.close(20);
 		}
 
 		protected void AfterConfirm47112( )
