@@ -383,6 +383,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5K232( )
 		{
+			pr_default.close(16);
 		}
 
 		/// <summary>
