@@ -439,6 +439,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd39148( )
 		{
+			pr_default.close(10);
 		}
 
 		protected void AfterConfirm39148( )
