@@ -194,6 +194,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd4M192( )
       {
+         pr_telsalia.close(12);
       }
 
       protected void AfterConfirm4M192( )
