@@ -1941,6 +1941,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6Z267( )
       {
+         pr_default.close(13);
       }
 
       protected void AfterConfirm6Z267( )
