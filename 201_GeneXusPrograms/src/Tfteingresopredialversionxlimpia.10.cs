@@ -43,6 +43,7 @@ namespace GeneXus.Programs {
 		}
 		protected void ScanEnd3O155( )
 		{
+			pr_telsalia.close(117);
 		}
 		protected void AfterConfirm3O155( )
 		{
