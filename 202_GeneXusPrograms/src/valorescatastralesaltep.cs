@@ -1934,6 +1934,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6H262( )
 		{
+			pr_default.close(10);
 		}
 
 		protected void AfterConfirm6H262( )
