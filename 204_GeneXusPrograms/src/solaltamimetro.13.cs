@@ -10372,6 +10372,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6O96( )
       {
+         pr_default.close(83);
       }
 
       /// <summary>
