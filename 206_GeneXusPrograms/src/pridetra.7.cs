@@ -253,6 +253,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5M96( )
 		{
+			pr_default.close(80);
 		}
 
 		/// <summary>
