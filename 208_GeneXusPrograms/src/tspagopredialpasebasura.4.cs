@@ -534,6 +534,7 @@ namespace GeneXus.Programs {
 
         protected void ScanEnd76273( )
         {
+           pr_default.close(16);
         }
 
         protected void AfterConfirm76273( )
