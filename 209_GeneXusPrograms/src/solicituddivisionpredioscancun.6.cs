@@ -5718,6 +5718,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd6U122( )
       {
+         pr_default.close(38);
       }
 
       protected void AfterConfirm6U122( )
