@@ -147,6 +147,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd60243( )
       {
+         pr_default.close(13);
       }
 
       protected void AfterConfirm60243( )
