@@ -1995,6 +1995,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd78275( )
       {
+         pr_default.close(10);
       }
 
       protected void AfterConfirm78275( )
