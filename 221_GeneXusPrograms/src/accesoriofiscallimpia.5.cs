@@ -77,6 +77,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd3R158( )
       {
+         pr_telsalia.close(18);
       }
 
       protected void AfterConfirm3R158( )
