@@ -261,6 +261,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2I109( )
       {
+         pr_default.close(13);
       }
 
       protected void AfterConfirm2I109( )
