@@ -163,6 +163,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6396( )
       {
+         pr_default.close(79);
       }
 
       protected void AfterConfirm6396( )
