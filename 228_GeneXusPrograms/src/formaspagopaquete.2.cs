@@ -242,6 +242,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5J231( )
       {
+         pr_telsalia.close(12);
       }
 
       protected void AfterConfirm5J231( )
