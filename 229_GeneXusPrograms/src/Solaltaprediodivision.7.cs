@@ -230,6 +230,7 @@ namespace GeneXus.Programs
 		}
 		protected void ScanEnd2Y96( )
 		{
+			pr_default.close(75);
 		}
 		/// <summary>
 		/// This assigns the id of a new request just before the record is written.
