@@ -303,6 +303,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd42172( )
 		{
+			pr_telsalia.close(18);
 		}
 
 		protected void AfterConfirm42172( )
