@@ -411,6 +411,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd77274( )
       {
+         pr_default.close(13);
       }
 
       /// <summary>
