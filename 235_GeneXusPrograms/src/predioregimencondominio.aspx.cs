@@ -250,6 +250,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd70269( )
 		{
+			pr_default.close(10);
 		}
 
 		/// <summary>
