@@ -200,6 +200,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2878( )
       {
+         pr_default.close(55);
       }
 
       protected void AfterConfirm2878( )
