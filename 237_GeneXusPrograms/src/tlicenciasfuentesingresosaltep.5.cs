@@ -330,6 +330,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd4H188( )
       {
+         pr_telsalia.close(45);
       }
 
       protected void AfterConfirm4H188( )
