@@ -107,6 +107,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd5X232( )
       {
+         pr_default.close(16);
       }
 
       protected void AfterConfirm5X232( )
