@@ -164,6 +164,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5P37( )
 		{
+			pr_default.close(87);
 		}
 
 		protected void AfterConfirm5P37( )
