@@ -237,6 +237,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2599( )
 		{
+			pr_default.close(24);
 		}
 
 		protected void AfterConfirm2599( )
