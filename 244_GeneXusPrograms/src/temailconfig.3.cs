@@ -356,6 +356,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd79279( )
       {
+         pr_default.close(10);
       }
 
       /// <summary>
