@@ -589,6 +589,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd4X205( )
 		{
+			pr_telsalia.close(15);
 		}
 
 		protected void AfterConfirm4X205( )
