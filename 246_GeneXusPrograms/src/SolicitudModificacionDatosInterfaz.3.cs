@@ -149,6 +149,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd6B104( )
 		{
+			pr_default.close(41);
 		}
 
 		protected void AfterConfirm6B104( )
