@@ -1746,6 +1746,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1K70( )
 		{
+			pr_default.close(12);
 		}
 
 		protected void AfterConfirm1K70( )
