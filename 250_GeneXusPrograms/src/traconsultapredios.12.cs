@@ -114,6 +114,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd65251( )
 		{
+			pr_transaccionescatastro.close(18);
 		}
 
 		protected void AfterConfirm65251( )
