@@ -1921,6 +1921,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd35141( )
       {
+         pr_default.close(16);
       }
 
       protected void AfterConfirm35141( )
