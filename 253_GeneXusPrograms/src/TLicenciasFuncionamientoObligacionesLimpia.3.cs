@@ -266,6 +266,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd4A178( )
 		{
+			pr_telsalia.close(15);
 		}
 
 		protected void AfterConfirm4A178( )
