@@ -292,6 +292,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd3P156( )
       {
+         pr_telsalia.close(22);
       }
 
       protected void AfterConfirm3P156( )
