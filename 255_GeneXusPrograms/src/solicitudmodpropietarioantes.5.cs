@@ -492,6 +492,7 @@ public partial class solicitudmodpropietarioantes : GXWebComponent, System.Web.S
 
    protected void ScanEnd2N116( )
    {
+      pr_default.close(16);
    }
 
    protected void AfterConfirm2N116( )
