@@ -2094,6 +2094,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1B67( )
 		{
+			pr_default.close(24);
 		}
 
 		protected void AfterConfirm1B67( )
