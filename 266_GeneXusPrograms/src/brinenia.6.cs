@@ -418,6 +418,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd5N114( )
       {
+         pr_default.close(15);
       }
 
       protected void AfterConfirm5N114( )
