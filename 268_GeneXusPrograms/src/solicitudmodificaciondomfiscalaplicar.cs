@@ -1963,6 +1963,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd2D108( )
 		{
+			pr_default.close(13);
 		}
 
 		protected void AfterConfirm2D108( )
