@@ -330,6 +330,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2192( )
 		{
+			pr_default.close(14);
 		}
 
 		protected void AfterConfirm2192( )
