@@ -105,6 +105,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd3E37( )
       {
+         pr_default.close(40);
       }
 
       protected void AfterConfirm3E37( )
