@@ -2063,6 +2063,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1N74( )
 		{
+			pr_telsalia.close(20);
 		}
 
 		protected void AfterConfirm1N74( )
