@@ -162,6 +162,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd2L115( )
 		{
+			pr_default.close(17);
 		}
 
 		protected void AfterConfirm2L115( )
