@@ -361,6 +361,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd48178( )
 		{
+			pr_telsalia.close(29);
 		}
 
 		protected void AfterConfirm48178( )
