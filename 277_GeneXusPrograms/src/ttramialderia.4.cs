@@ -517,6 +517,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd3Y166( )
       {
+         pr_telsalia.close(19);
       }
 
       protected void AfterConfirm3Y166( )
