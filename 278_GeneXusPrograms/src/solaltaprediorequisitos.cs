@@ -2097,6 +2097,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd34140( )
       {
+         pr_default.close(16);
       }
 
       protected void AfterConfirm34140( )
