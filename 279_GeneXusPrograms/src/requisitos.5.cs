@@ -266,6 +266,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd33138( )
       {
+         pr_default.close(17);
       }
 
       protected void AfterConfirm33138( )
