@@ -1694,6 +1694,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd2U125( )
       {
+         pr_default.close(13);
       }
 
       protected void AfterConfirm2U125( )
