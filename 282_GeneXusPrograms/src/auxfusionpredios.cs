@@ -461,6 +461,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd26101( )
       {
+         pr_default.close(12);
       }
 
       protected void AfterConfirm26101( )
