@@ -166,6 +166,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd5W37( )
 		{
+			pr_default.close(87);
 		}
 
 		protected void AfterConfirm5W37( )
