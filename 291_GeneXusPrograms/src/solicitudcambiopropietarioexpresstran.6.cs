@@ -326,6 +326,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd2Z130( )
 		{
+			pr_default.close(10);
 		}
 
 		protected void AfterConfirm2Z130( )
