@@ -289,6 +289,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd2F110( )
 		{
+			pr_telsalia.close(12);
       }
 
 		protected void AfterConfirm2F110( )
