@@ -323,6 +323,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd5F134( )
 		{
+			pr_telsalia.close(23);
 		}
 
 		protected void AfterConfirm5F134( )
