@@ -314,6 +314,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd0X59( )
       {
+         pr_telsalia.close(13);
       }
 
       protected void AfterConfirm0X59( )
