@@ -2207,6 +2207,7 @@ namespace GeneXus.Programs {
 
     protected void ScanEnd0C12( )
     {
+       pr_telsalia.close(17);
     }
 
     protected void AfterConfirm0C12( )
