@@ -454,6 +454,7 @@ namespace GeneXus.Programs {
 
         protected void ScanEnd1L71()
         {
+           pr_default.close(15);
         }
 
         /// <summary>
