@@ -1719,6 +1719,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd31129( )
 		{
+			pr_default.close(12);
 		}
 
 		protected void AfterConfirm31129( )
