@@ -1929,6 +1929,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd2P117( )
 		{
+			pr_default.close(13);
 		}
 
 		protected void AfterConfirm2P117( )
