@@ -253,6 +253,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd58220( )
       {
+         pr_telsalia.close(18);
       }
 
       protected void AfterConfirm58220( )
