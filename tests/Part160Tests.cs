@@ -123,6 +123,23 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARowOfThisYearNotYetDueWhoseBalanceDiffersFromItsAmountIsChargedAsAppraisalDifference()
+      {
+         // Bimester 6 of this year falls due at the year's end; its balance (60) differs from its amount (100).
+         TestRoot.Execute("DEFAULT", "UPDATE PredioEdoCuenta SET PredioEdoCuentaEstatus = 'A'; "
+            + "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha) "
+            + "VALUES ('TALLAREN', 77, strftime('%Y', 'now'), 6, 100, 60, 'A', strftime('%Y', 'now') || '-12-31')");
+         foreach (string store in new[] { "DEFAULT", "TELSALIA" })
+            TestRoot.Execute(store, "UPDATE FteIngresoPredial SET FteIngresoPredialDiferenciaAvaluoId = 104");
+         TestRoot.Execute("TELSALIA", "INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng) VALUES ('TALLAREN', 101, 'IMPUESTO PREDIAL'), ('TALLAREN', 104, 'DIFERENCIA DE AVALUO')");
+
+         string html = Run("E'OBTENERDATOS'.", Year, "6", "0");
+
+         Assert.Contains("name=\"CTLCONCEPTOPAGOLINEADESFTEING_0002\" value=\"DIFERENCIA DE AVALUO\"", html);
+         Assert.Contains("name=\"CTLCONCEPTOPAGOLINEAIMPORTE_0002\" value=\"60.00\"", html);
+      }
+
+      [Fact]
       public void PrintingTheSlipStoresItAndItsRequestAndOpensItOnTheCadastreServer()
       {
          string answer = Run("E'PASECAJA'.", "2025", "6", "200.00");
@@ -142,6 +159,20 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1|102|100.0|2025|5;2|102|100.0|2025|6", TestRoot.Scalar("TELSALIA", "SELECT group_concat(SolicitudDetalleId || '|' || SolicitudDetalleFteIngId || '|' || SolicitudDetalleImporteFijo || '|' || SolicitudDetalleEjericicio || '|' || SolicitudDetallePeriodo, ';') FROM TLSOLICITUDFUENTESINGRESO"));
          Assert.Equal("PRED77|2025520256|200.0|5|12|1|P", TestRoot.Scalar("DEFAULT", "SELECT PagoEnLineaOrdenId || '|' || PagoEnLineaReferencia || '|' || PagoEnLineaImporte || '|' || PagoEnLineaGrupoTramiteId || '|' || PagoEnLineaTramiteId || '|' || PagoEnLineaPase || '|' || PagoEnLineaEstadoPago FROM PagoEnLinea"));
          Assert.Matches("Object moved to <a href=\"enviaformulariopostcoz\\.aspx\\?77,2025520256,\\+*200\\.00,[0-9a-f]{64},2,REV,6,ANA\\+PEREZ,ana%40correo\\.mx,9871234567,\">", answer);
+      }
+
+      [Fact]
+      public void PayingOnlineARowOfThisYearNotYetDueWhoseBalanceDiffersFromItsAmountStoresItAsAppraisalDifference()
+      {
+         // Bimester 6 of this year falls due at the year's end; its balance (60) differs from its amount (100).
+         foreach (string store in new[] { "DEFAULT", "TELSALIA" })
+            TestRoot.Execute(store, "INSERT INTO PredioEdoCuenta (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaImporte, PredioEdoCuentaSaldo, PredioEdoCuentaEstatus, PredioEdoCuentaVencimientoFecha) "
+               + "VALUES ('TALLAREN', 77, strftime('%Y', 'now'), 6, 100, 60, 'S', strftime('%Y', 'now') || '-12-31'); "
+               + "INSERT INTO FteIngresoPredial (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId, FteIngresoPredialDiferenciaAvaluoId) VALUES ('TALLAREN', strftime('%Y', 'now'), 'DP', '0', -1, 104)");
+
+         Run("E'PAGO'.", Year, "6", "260.00");
+
+         Assert.Equal("104|60.0|" + Year + "|6", TestRoot.Scalar("TELSALIA", "SELECT SolicitudDetalleFteIngId || '|' || SolicitudDetalleImporteFijo || '|' || SolicitudDetalleEjericicio || '|' || SolicitudDetallePeriodo FROM TLSOLICITUDFUENTESINGRESO WHERE SolicitudDetalleEjericicio = " + Year));
       }
 
       [Fact]

@@ -10372,6 +10372,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd6O96( )
       {
+         pr_default.close(83);
       }
 
       /// <summary>
@@ -20140,6 +20141,21 @@ namespace GeneXus.Programs {
 			// This copy happens even when the lookup failed, so it then carries the posted factor.
 			// It is not cleared later, unlike the factor it was copied from.
 			A1114SolAltaPredioServiciosFactorDemerito = A636ServiciosFactorDemerito;
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito+A1114SolAltaPredioServiciosFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+			{
+				A1111SolAltaPredioSumaFactorDemerito = (decimal)(O1111SolAltaPredioSumaFactorDemerito-O1114SolAltaPredioServiciosFactorDemerito);
+				n1111SolAltaPredioSumaFactorDemerito = false;
+			}
 			// "N" means services are not applied, so the coefficient is neutral (1). "S" derives
 			// it from the demerit value. Any other value, including empty, gives 0, which zeroes
 			// the land value that obtienevalorterreno computes from it.
@@ -20154,8 +20170,7 @@ namespace GeneXus.Programs {
 					GXt_decimal34 = A1110SolAltaPredioCoeficienteServicio;
 					new calculavalordemeritosolalta(context ).execute(  A1CveFteMT, out  GXt_decimal34) ;
 					// Worked example: if the procedure returns 0.30 and the summed demerit factor
-					// is 0.10, the coefficient is 1 - 0.30 + 0.10 = 0.80. The summed factor is
-					// posted by the page and is never recomputed here.
+					// is 0.10, the coefficient is 1 - 0.30 + 0.10 = 0.80.
 					A1110SolAltaPredioCoeficienteServicio = (decimal)(1-GXt_decimal34+A1111SolAltaPredioSumaFactorDemerito);
 				}
 				else
@@ -20676,8 +20691,10 @@ namespace GeneXus.Programs {
          // * 5000 * 1.0 * 0.9 = 450000.
          A1107SolAltaPredioConstruccionValorCalculado = (decimal)(A1079SolAltaPredioConstruccionArea*A426TiposContruccionValor*A1083SolAltaPredioConstruccionCoeficiente*A1106SolAltaPredioConstruccionCoeficienteEdad);
          n1107SolAltaPredioConstruccionValorCalculado = false;
-         // The cadastral value uses ValorConstruccionCalculado as it was received from the client,
-         // not the construction value computed on the line above.
+         A1102SolAltaPredioValorConstruccionCalculado = (decimal)(O1102SolAltaPredioValorConstruccionCalculado+A1107SolAltaPredioConstruccionValorCalculado-O1107SolAltaPredioConstruccionValorCalculado);
+         n1102SolAltaPredioValorConstruccionCalculado = false;
+         // The cadastral value uses the construction total, updated above from the old and new
+         // line values.
          A1103SolAltaPredioValorCatastralCalculado = (decimal)(A1112SolAltaPredioTerrenoImporteCalculado+A1102SolAltaPredioValorConstruccionCalculado);
          if ( StringUtil.StrCmp(A1076SolAltaPredioCalculoAutomatico, "S") == 0 )
          {
