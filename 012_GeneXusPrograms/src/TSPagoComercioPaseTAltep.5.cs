@@ -306,14 +306,14 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>
-      /// These hooks are empty, so the calls to them in the flow above have no effect.
-      /// </summary>
       protected void ScanEnd51210( )
       {
          pr_telsalia.close(13);
       }
 
+      /// <summary>
+      /// These hooks are empty, so the calls to them in the flow above have no effect.
+      /// </summary>
       protected void AfterConfirm51210( )
       {
       }

@@ -516,15 +516,15 @@ namespace GeneXus.Programs
          }
       }
 
-      /// <summary>
-      /// These empty methods are the points where extra steps can run during the save. EndLevel1M37
-      /// calls BeforeComplete1M37 just before the commit.
-      /// </summary>
       protected void ScanEnd1M37( )
       {
          pr_default.close(82);
       }
 
+      /// <summary>
+      /// These empty methods are the points where extra steps can run during the save. EndLevel1M37
+      /// calls BeforeComplete1M37 just before the commit.
+      /// </summary>
       protected void AfterConfirm1M37( )
       {
       }
