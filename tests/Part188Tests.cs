@@ -102,6 +102,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AZeroAreaIsRefusedAndTheStoredAreaKept()
+      {
+         Post("UPD,MVALLE,7", "W0001SOLICITUDAVALUOAREA", "0", "W0001SOLICITUDAVALUOREGIMENCONDOMINIOFISICO", "N");
+
+         Assert.Equal("7:120.0:N", Requests());
+      }
+
+      [Fact]
       public void DeletingARequestRemovesIt()
       {
          Post("DLT,MVALLE,7");

@@ -67,6 +67,13 @@ using System;
 		protected void EndLevel5L78( )
 		{
 			pr_default.close(40);
+			// The zero-area check runs before commit, so a rejected record is rolled back. A delete
+			// is not checked.
+			if ( ( AnyError == 0 ) && ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 ) && ( Convert.ToDecimal(0) == A532SolicitudAvaluoArea ) )
+			{
+				GX_msglist.addItem("El área del terreno no puede ser 0, favor de verificar", 1, "");
+				AnyError = 1;
+			}
 			if ( AnyError == 0 )
 			{
 				// The automatic calculation rule runs before commit, so its saved amounts belong
@@ -110,15 +117,6 @@ using System;
 					new procedimientoverificacreacionsolmodpago(context ).execute(  A1CveFteMT,  A529SolicitudAvaluoId) ;
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1CveFteMT", A1CveFteMT);
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A529SolicitudAvaluoId", StringUtil.LTrim( StringUtil.Str( (decimal)(A529SolicitudAvaluoId), 8, 0)));
-				}
-				// The zero-area check runs after CommitDataStores, so the record is already
-				// committed when this rejects it; returning here also skips the property tax save,
-				// the payment update and setting trnEnded.
-				if ( Convert.ToDecimal(0) == A532SolicitudAvaluoArea )
-				{
-					GX_msglist.addItem("El área del terreno no puede ser 0, favor de verificar", 1, "");
-					AnyError = 1;
-					return  ;
 				}
 				// The property tax is saved on both insert and update, after the commit, with the
 				// amount in AV90ImpuestoPredial.
