@@ -143,7 +143,7 @@ namespace GeneXus.Programs
          }
          // The loaded name is copied only when this condition holds. Otherwise the name keeps the
          // value the client sent.
-         if ( ! ( (AnyError1+AnyError575==0) ) )
+         if ( (AnyError1+AnyError575==0) )
          {
             A578SolicitudAvaluoEstadoFisicoNombre = T005L70_A578SolicitudAvaluoEstadoFisicoNombre[0];
             n578SolicitudAvaluoEstadoFisicoNombre = T005L70_n578SolicitudAvaluoEstadoFisicoNombre[0];
@@ -445,7 +445,7 @@ namespace GeneXus.Programs
             AnyError = 1;
             GX_FocusControl = edtTipoInmuebleSolAvaluoId_Internalname;
          }
-         if ( ! ( ( AnyError1 == 0 ) && ( AnyError2407 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError2407 == 0 ) )
          {
             A2408TipoInmuebleSolAvaluoDesc = T005L80_A2408TipoInmuebleSolAvaluoDesc[0];
             n2408TipoInmuebleSolAvaluoDesc = T005L80_n2408TipoInmuebleSolAvaluoDesc[0];
