@@ -475,8 +475,8 @@ namespace GeneXus.Programs {
                            if (true) return;
                         }
                      }
-                     // S24464 leaves the request id in AV124SolicitudAvaluoId. It is stored on the
-                     // transaction and used by the line inserts below.
+                     // S24464 leaves the request id in AV124SolicitudAvaluoId. When the request was
+                     // written, it is stored on the transaction and used by the line inserts below.
                      S24464 ();
                      if ( returnInSub )
                      {
@@ -484,8 +484,12 @@ namespace GeneXus.Programs {
                         cleanup();
                         if (true) return;
                      }
-                     A2537TraPreSolicitudId = AV124SolicitudAvaluoId;
-                     n2537TraPreSolicitudId = false;
+                     solicitudNoInsertada = (StringUtil.StrCmp(AV47TraPreEstado, "E") == 0);
+                     if ( ! solicitudNoInsertada )
+                     {
+                        A2537TraPreSolicitudId = AV124SolicitudAvaluoId;
+                        n2537TraPreSolicitudId = false;
+                     }
                      /* Using cursor P00PO3 */
                      pr_transaccionescatastro.execute(1, new Object[] {A2468TraPredioId});
                      while ( (pr_transaccionescatastro.getStatus(1) != 101) )
@@ -512,7 +516,7 @@ namespace GeneXus.Programs {
                            n2538TraPreCodigoError = false;
                            AV47TraPreEstado = "E";
                         }
-                        else
+                        else if ( ! solicitudNoInsertada )
                         {
                            S25560 ();
                            if ( returnInSub )
@@ -599,7 +603,7 @@ namespace GeneXus.Programs {
                               AV112ClaseConstruccion = "P";
                            }
                         }
-                        if ( StringUtil.StrCmp(AV30ExisteDato, "S") == 0 )
+                        if ( StringUtil.StrCmp(AV30ExisteDato, "S") == 0 && ! solicitudNoInsertada )
                         {
                            S26568 ();
                            if ( returnInSub )
@@ -1168,9 +1172,10 @@ namespace GeneXus.Programs {
             pr_default.execute(14, new Object[] {A1CveFteMT, A529SolicitudAvaluoId, A259PredioId, A530SolicitudAvaluoAltaFecha, A531SolicitudAvaluoStatus, A532SolicitudAvaluoArea, A533SolicitudAvaluoTerrenoImporte, A534SolicitudAvaluoConstruccionImporte, A535SolicitudAvaluoCatastralImporte, n540SolicitudAvaluoPredioUbicacionComercial, A540SolicitudAvaluoPredioUbicacionComercial, A501SolicitudAvaluoEjercicioAvaluoActual, A502SolicitudAvaluoCatastroPoblacionId, A508SolicitudAvaluoPobSectorId, A510SolicitudAvaluoPobSectorZonaId, A515SolicitudAvaluoCoeficienteZonaId, A518SolicitudAvaluoCoeficienteUbicacionId, A522SolicitudAvaluoCoeficienteFrenteId, A525SolicitudAvaluoCoeficienteSuperficieId, n566SolicitudAvaluoCalculoAutomatico, A566SolicitudAvaluoCalculoAutomatico, n574SolicitudAvaluoTipoPredio, A574SolicitudAvaluoTipoPredio, n575SolicitudAvaluoEstadoFisicoId, A575SolicitudAvaluoEstadoFisicoId, n576SolicitudAvaluoTasaImpuestoPredial, A576SolicitudAvaluoTasaImpuestoPredial, n643SolicitudAvaluoAplicaServicios, A643SolicitudAvaluoAplicaServicios, n650SolicitudAvaluoImpuestoPredialFisico, A650SolicitudAvaluoImpuestoPredialFisico, n915SolicitudAvaluoSolAnterior, A915SolicitudAvaluoSolAnterior, n916SolicitudAvaluoSolVigente, A916SolicitudAvaluoSolVigente, n1344SolicitudAvaluoSolModPago, A1344SolicitudAvaluoSolModPago, n1547SolicitudAvaluoAplicaTodoAnio, A1547SolicitudAvaluoAplicaTodoAnio, n2272SyraLixPorInd, A2272SyraLixPorInd, n2273SolicitudAvaluoAreaPrivativo, A2273SolicitudAvaluoAreaPrivativo, n2274SolicitudAvaluoAreaComun, A2274SolicitudAvaluoAreaComun, n2275SolicitudAvaluoCoeficienteUrbComun, A2275SolicitudAvaluoCoeficienteUrbComun, n2315SolicitudAvaluoTramiteStatus, A2315SolicitudAvaluoTramiteStatus, n2341SolicitudAvaluoCoeficienteUrbanizacionId, A2341SolicitudAvaluoCoeficienteUrbanizacionId, n2400SolicitudAvaluoDisminucion, A2400SolicitudAvaluoDisminucion, n2401SolicitudAvaluoValorCatAnt, A2401SolicitudAvaluoValorCatAnt, n2402SolicitudAvaluoEjercicioAnt, A2402SolicitudAvaluoEjercicioAnt, n2406SolicitudAvaluoRegimenCondominioFisico, A2406SolicitudAvaluoRegimenCondominioFisico, n2417SolicitudAvaluoUsuarioAlta, A2417SolicitudAvaluoUsuarioAlta, n2425SolicitudAvaluoCondominio, A2425SolicitudAvaluoCondominio});
             pr_default.close(14);
             // The status is read after close. Status 1 is treated as a failed insert: the error is
-            // kept in context.Gx_err, and the run carries on.
+            // kept in context.Gx_err, and the transaction is marked as an error.
             if ( pr_default.getStatus(14) == 1 )
             {
+               AV47TraPreEstado = "E";
                context.Gx_err = 1;
                Gx_emsg = (String)(context.GetMessage("GXM_noupdate", ""));
             }
@@ -1730,6 +1735,7 @@ namespace GeneXus.Programs {
       private bool n2534TraPreCoefUrbaId ;
       private bool n2535TraPreUbiComercial ;
       private bool returnInSub ;
+      private bool solicitudNoInsertada ;
       private bool n2545TraPreTipoInmCons ;
       private bool n2546TraPreEstructuraEdoCons ;
       private bool n2547TraPreAreaCons ;
