@@ -189,6 +189,17 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AKeyWhosePopulationIsNotInTheCatalogueKeepsTheStoredPopulation()
+      {
+         InsertRequest();
+         TestRoot.Execute("DEFAULT", "UPDATE SolAltaPredio SET SolAltaPredioCveCatastral = '900200300400500605'");
+
+         string html = TestRoot.Request(Page, "UPD,MCUN,5");
+
+         Assert.Matches("id=\"W0001CATASTROPOBLACIONID\"[^>]*value=\"100\"", html);
+      }
+
+      [Fact]
       public void ASecondRequestOfTheOfficeTakesTheNextNumber()
       {
          Enter(TestRoot.Request(Page, "INS,MCUN,0"));

@@ -229,9 +229,11 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // This reads the error flag from the previous pass, because the flag is recomputed
-            // only after this block. A key whose population was invalid last time keeps its old id
-            // until the next round trip.
+            // The error flag is recomputed for the current registry key before it is read, so
+            // the id always follows the key of this round trip.
+            GXt_boolean29 = AV1359ErrorCatastroPoblacion;
+            new GeneXus.Programs.verificapoblacionactivavallelix(context ).execute(  A698SolAltaPredioCveCatastral, out  GXt_boolean29) ;
+            AV1359ErrorCatastroPoblacion = GXt_boolean29;
             if ( ! AV1359ErrorCatastroPoblacion )
             {
                // The id is narrowed to short for the out parameter, so a population id above the
@@ -243,8 +245,8 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A184CatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A184CatastroPoblacionId), 8, 0)));
             }
          }
-         // Recomputes whether the population encoded in the registry key is active. The next pass
-         // reads the result at the check above.
+         // Recomputes whether the population encoded in the registry key is active and sends the
+         // result to the client.
          GXt_boolean29 = AV1359ErrorCatastroPoblacion;
          new GeneXus.Programs.verificapoblacionactivavallelix(context ).execute(  A698SolAltaPredioCveCatastral, out  GXt_boolean29) ;
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A698SolAltaPredioCveCatastral", A698SolAltaPredioCveCatastral);
