@@ -28,9 +28,9 @@ namespace GeneXus.Programs
          while ( nGXsfl_249_idx < nRC_Gridcolindancias )
          {
             ReadRow6U126( ) ;
-            // A row goes through the checks only when it is new and untouched, or when it is an
-            // existing record. New rows the user has edited are skipped and only echoed back.
-            if ( ( nRcdExists_126 == 0 ) && ( nIsMod_126 == 0 ) )
+            // A row goes through the checks only when it is an existing record, or when the user
+            // has edited it. New rows left untouched are skipped and only echoed back.
+            if ( ( nRcdExists_126 != 0 ) || ( nIsMod_126 != 0 ) )
             {
                GetKey6U126( ) ;
                // The row is neither a stored record nor marked for deletion, so it is treated as
