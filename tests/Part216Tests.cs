@@ -117,5 +117,28 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("1:010100100000002 2:010100100000003", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolAltaPredioId || ':' || SolAltaPredioCveCatastral, ' ') FROM (SELECT * FROM AL23SolAltaPredio ORDER BY SolAltaPredioId)"));
          Assert.Equal("1:1 2:2", TestRoot.Scalar("DEFAULT", "SELECT group_concat(SolicitudDivisionPrediosNuevosId || ':' || SolicitudDivisionPrediosNuevosNumeroSolAlta, ' ') FROM (SELECT * FROM SolicitudDivisionPrediosNuevos ORDER BY SolicitudDivisionPrediosNuevosId)"));
       }
+
+      [Fact]
+      public void ALotWithAnEmptyKeyRejectsTheDivisionAndNoLotIsCreated()
+      {
+         AddCatalogues();
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlCatastroPoblacion (CveFteMT, CatastroPoblacionId) VALUES (@p0, 3)", Fte);
+         TestRoot.Execute("DEFAULT", "INSERT INTO PobSectorZona (CveFteMT, CatastroPoblacionId, PobSectorId, PobSectorZonaId) VALUES (@p0, 3, 'S1', 'Z1')", Fte);
+         TestRoot.Execute("DEFAULT", "INSERT INTO PobSector (CveFteMT, CatastroPoblacionId, PobSectorId) VALUES (@p0, 3, 'S1')", Fte);
+         TestRoot.Execute("TELSALIA", "INSERT INTO XILOCALIDADES (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad) VALUES ('', '', '', '', '', 'L1')");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XICOLONIAS (CvePais, CveEntidadFederativa, CveRegion, CveDistrito, CveMunicipio, CveLocalidad, CveColonia) VALUES ('', '', '', '', '', 'L1', 'C1')");
+         // The second lot has no key (046), a check that rejects the request without stopping the lookups.
+         foreach (var lot in new[] { "1|010100100000002", "2|" })
+            TestRoot.Execute("TRANSACCIONESCATASTRO", "INSERT INTO TRACATPREDIOSDIVISION (TraPredioId, TraCatPrediosDivisionId, TraCatPrediosDivCveCatastral, TraCatPrediosDivEjercicio, TraCatPrediosDivTipoPredio, "
+               + "TraCatPrediosDivCatastroPob, TraCatPrediosDivAreaTotal, TraCatPrediosDivTerrenoImp, TraCatPrediosDivConstruccionImp, TraCatPrediosDivCatastralImp, TraCatPrediosDivCoefZonaId, TraCatPrediosDivCoefUbicacionId, "
+               + "TraCatPrediosDivCoefFrenteId, TraCatPrediosDivCoefSupId, TraCatPrediosDivCoefUrbaId, TraCatPrediosDivCoefTipoZonaId, TraCatPrediosDivUbiComercial, TraCatPrediosDivLocalidadId, TraCatPrediosDivisionColoniaId, TraCatPrediosDivPobSectorId, TraCatPrediosDivPobZonaId) "
+               + "VALUES (1, @p0, @p1, @p2, 'U', 3, 150, 50000, 75000, 125000, 11, 12, 13, 14, 15, 16, 'S', 'L1', 'C1', 'S1', 'Z1')", int.Parse(lot.Split('|')[0]), lot.Split('|')[1], Eje);
+
+         Assert.Equal(0, Run());
+
+         Assert.Equal("E", Tra("TraPreEstado"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredio"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM SolicitudDivisionPrediosNuevos"));
+      }
    }
 }

@@ -1220,8 +1220,8 @@ namespace GeneXus.Programs
                      // The apply pass runs only if AV30ExisteDato is still "S" after the lot
                      // checks. Because of the break above, a failed lot lookup skips this whole
                      // pass. Errors that only set AV47TraPreEstado to "E" without touching
-                     // AV30ExisteDato do not skip it.
-                     if ( (GeneXus.Utils.StringUtil.StrCmp(AV30ExisteDato, "S")==0) )
+                     // AV30ExisteDato skip it as well.
+                     if ( (GeneXus.Utils.StringUtil.StrCmp(AV30ExisteDato, "S")==0) && ( StringUtil.StrCmp(AV47TraPreEstado, "A") == 0 ) )
                      {
                         AV150PrediosDividir = 0;
                         /* Using cursor P00R112 */
