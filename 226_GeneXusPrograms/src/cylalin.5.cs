@@ -112,7 +112,7 @@ namespace GeneXus.Programs
                TempTags = "  onfocus=\"gx.evt.onfocus(this, 120,'"+sPrefix+"',false,'',0)\"";
                ClassString = "Attribute_Trn";
                StyleString = "";
-               GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoColonia_Internalname, StringUtil.RTrim( A709SolAltaPredioSubtipoColonia), StringUtil.RTrim( context.localUtil.Format( A709SolAltaPredioSubtipoColonia, "ZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\""+" "+"onblur=\";gx.evt.onblur(120);\"", "", "", "", "", edtSolAltaPredioSubtipoColonia_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolAltaPredioSubtipoColonia_Enabled, 1, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_CylaLin.htm");
+               GxWebStd.gx_single_line_edit( context, edtSolAltaPredioSubtipoColonia_Internalname, StringUtil.RTrim( A709SolAltaPredioSubtipoColonia), StringUtil.RTrim( context.localUtil.Format( A709SolAltaPredioSubtipoColonia, "")), TempTags+" onchange=\"gx.evt.onchange(this)\""+" "+"onblur=\";gx.evt.onblur(120);\"", "", "", "", "", edtSolAltaPredioSubtipoColonia_Jsonclick, 0, ClassString, StyleString, "", 1, edtSolAltaPredioSubtipoColonia_Enabled, 1, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "left", "HLP_CylaLin.htm");
                // Like the locality name, the neighbourhood name is drawn in the code's cell with
                // no client event handlers.
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A712SolAltaPredioSubtipoColoniaNombre", A712SolAltaPredioSubtipoColoniaNombre);
