@@ -112,5 +112,17 @@ namespace GeneXus.Programs.Tests
 
          Assert.Equal("A|S", TestRoot.Scalar("DEFAULT", "SELECT SolicitudAvaluoStatus || '|' || SolicitudAvaluoSolVigente FROM AL23SolicitudAvaluo WHERE CveFteMT = 'MTULUM' AND SolicitudAvaluoId = 5"));
       }
+
+      [Fact]
+      public void ApplyingARequestOfTheYearLastPaidUpToBimester2ChargesWasteFromTheFollowingPeriod()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AlPredio SET PredioUltimoEjericicioPagado = 2024, PredioUltimoPeriodoPagado = 2 WHERE PredioId = 41");
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolicitudAvaluo SET SolicitudAvaluoAplicaTodoAnio = 'S' WHERE SolicitudAvaluoId = 5");
+         TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValOpcPref) VALUES ('MTULUM', 2024, 'ALTEP', 'ACTSISMCOZ', 'S')");
+         string list = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDAVALUOSTATUS", "E");
+         TestRoot.Submit(Page, "", list, "EBUTTONDISPARETAREAS.CLICK.", "vSELECTED_0001", "true", "vTAREAS", "2");
+
+         Assert.Equal("3|12", TestRoot.Scalar("DEFAULT", "SELECT min(PredioEdoCuentaBasuraPeriodo) || '|' || max(PredioEdoCuentaBasuraPeriodo) FROM PredioEdoCuentaBasura WHERE CveFteMT = 'MTULUM' AND PredioId = 41"));
+      }
    }
 }

@@ -368,10 +368,10 @@ public class creaedocuentaprediointerfaztallaren : GXProcedure
 						if ( ( AV17EjercicioInicial == AV15Ejercicio ) && ( AV30PeriodoInicial != 6 ) )
 						{
 							AV30PeriodoInicial = (short)(AV30PeriodoInicial+1);
-							// Waste charges start at the value the caller passed in plus 1, not at
-							// AV30PeriodoInicial plus 1. Both are overwritten below when the
-							// request does not apply to the whole year.
-							AV75PeriodoInicialBasura = (short)(AV75PeriodoInicialBasura+1);
+							// Waste charges start at the same value as AV30PeriodoInicial. Both
+							// are overwritten below when the request does not apply to the whole
+							// year.
+							AV75PeriodoInicialBasura = AV30PeriodoInicial;
 							S11157( ) ;
 							if (returnInSub) { cleanup(); return; }
 							if ( AV16EjercicioAvaluoActual <= AV15Ejercicio )
