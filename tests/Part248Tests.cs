@@ -69,6 +69,14 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AnAppliedRequestAfterANewOneGetsNoUpdateLink()
+      {
+         string html = TestRoot.Request(Page, "");
+
+         Assert.Single(System.Text.RegularExpressions.Regex.Matches(html, "aspx\\?UPD,MTULUM,2,"));
+      }
+
+      [Fact]
       public void SearchingByStatusNarrowsTheList()
       {
          string applied = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSOLICITUDDATOSESCRITURALESSTATUS", "A");

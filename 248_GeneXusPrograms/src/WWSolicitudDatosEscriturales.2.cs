@@ -356,6 +356,8 @@ namespace GeneXus.Programs
 				// and delete columns.
 				AV18Delete = context.GetImagePath( "42dfc8ec-ea59-4179-afb7-36913ba8641f", "", "K2B3");
 				AV17Update = context.GetImagePath( "42dfc8ec-ea59-4179-afb7-36913ba8641f", "", "K2B3");
+				edtavUpdate_Link = "";
+				edtavDelete_Link = "";
 			}
 			if ( ( wbStart != -1 ) )
 			{
