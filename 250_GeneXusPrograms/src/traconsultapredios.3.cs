@@ -32,6 +32,10 @@ namespace GeneXus.Programs
 				context.WriteHtmlText( "<td style=\""+((context.GetCssProperty( "Align", "left") == "")||(context.GetCssProperty( "Align", "left") == "px")||(context.GetCssProperty( "Align", "left") == "em")||(context.GetCssProperty( "Align", "left") == "char") ? "text-align:"+context.GetCssProperty( "Align", "left") : ((context.GetCssProperty( "Align", "left") == "start")||(context.GetCssProperty( "Align", "left") == "end")||(context.GetCssProperty( "Align", "left") == "center")||(context.GetCssProperty( "Align", "left") == "right")||(context.GetCssProperty( "Align", "left") == "justify") ? "text-align:"+context.GetCssProperty( "Align", "left") : "text-align:"+context.GetCssProperty( "Align", "left")))+"\">") ;
 				wb_table4_15_65251( true) ;
 			}
+			else
+			{
+				wb_table4_15_65251( false) ;
+			}
 		}
 
 		/// <summary>
