@@ -54,6 +54,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheCurrentValuationOfTheYearWinsOverASupersededOne()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO SolicitudAvaluos (CveFteMT, SolicitudAvaluoId, PredioId, SolicitudAvaluoSolVigente, SolicitudAvaluoEjercicioAvaluoActual, SolicitudAvaluoPredioUbicacionComercial, "
+            + "SolicitudAvaluoCoeficienteZonaId, SolicitudAvaluoCoeficienteUbicacionId, SolicitudAvaluoCoeficienteFrenteId, SolicitudAvaluoCoeficienteSuperficieId, SolicitudAvaluoAplicaServicios) "
+            + "VALUES ('MVAL', 5, 41, 'S', 2024, 'N', 9, 9, 9, 9, 'N')");
+
+         string saved = Session(Run(12));
+
+         Assert.Contains("<CoeficienteZona>9</CoeficienteZona>", saved);
+         Assert.Contains("<AplicaServicios>N</AplicaServicios>", saved);
+      }
+
+      [Fact]
       public void AnOpenPeriodLooksUpTheValuationOfTheLastPaidYear()
       {
          TestRoot.Execute("DEFAULT", "UPDATE Predio SET PredioUltimoPeriodoPagado = 3");

@@ -645,7 +645,7 @@ namespace GeneXus.Programs
 				 def = new CursorDef[] {
 					 new CursorDef("P00AV2", "SELECT [SolicitudDivisionPrediosId], [CveFteMT], [PredioPrincipalDivisionId] FROM [SolicitudDivisionPredios] WITH (NOLOCK) WHERE [CveFteMT] = @AV10CveFteMT and [SolicitudDivisionPrediosId] = @AV9SolicitudDivisionPrediosId ORDER BY [CveFteMT], [SolicitudDivisionPrediosId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, true )
 					,new CursorDef("P00AV3", "SELECT TOP 1 [PredioId], [CveFteMT], [PredioCveCatastral], [RegimenPropiedadId], [TenenciaId], [CondicionFisicaId], [PredioUltimoEjericicioPagado], [PredioUltimoPeriodoPagado], [PredioFechaUltimoPago], [PobSectorId], [PobSectorZonaId], [PredioLocalidadId], [PredioColoniaId], [PredioCodigoPostal], [CatastroNombrePropietarioAnterior], [PredioTipo], [PredioCalle], [PredioNumExt], [PredioNumInt], [CatastroEntreCalle], [CatastroYCalle], [PredioRegimenCondominio], [PredioNombreCondominio], [CatastroDatosEscriturales], [CatastroDatosEscrituralesAnteriores], [PredioObservaciones] FROM [Predio] WITH (NOLOCK) WHERE ([PredioActivo] = 1) AND ([CveFteMT] = @AV10CveFteMT) AND ([PredioId] = @AV12PredioPrincipalDivisionId) ORDER BY [CveFteMT], [PredioId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,0,true,false )
-					,new CursorDef("P00AV4", "SELECT TOP 1 [SolicitudAvaluoSolVigente], [SolicitudAvaluoEjercicioAvaluoActual], [PredioId], [CveFteMT], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoId] FROM [SolicitudAvaluos] WITH (NOLOCK) WHERE ([CveFteMT] = @AV10CveFteMT) AND ([PredioId] = @AV12PredioPrincipalDivisionId) AND ([SolicitudAvaluoSolVigente] = 'S' or [SolicitudAvaluoSolVigente] = 'N') AND ([SolicitudAvaluoEjercicioAvaluoActual] = @AV48EjercicioBuscaAvaluo) ORDER BY [CveFteMT], [PredioId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,0,true,false )
+					,new CursorDef("P00AV4", "SELECT TOP 1 [SolicitudAvaluoSolVigente], [SolicitudAvaluoEjercicioAvaluoActual], [PredioId], [CveFteMT], [SolicitudAvaluoPredioUbicacionComercial], [SolicitudAvaluoCoeficienteZonaId], [SolicitudAvaluoCoeficienteUbicacionId], [SolicitudAvaluoCoeficienteFrenteId], [SolicitudAvaluoCoeficienteSuperficieId], [SolicitudAvaluoAplicaServicios], [SolicitudAvaluoId] FROM [SolicitudAvaluos] WITH (NOLOCK) WHERE ([CveFteMT] = @AV10CveFteMT) AND ([PredioId] = @AV12PredioPrincipalDivisionId) AND ([SolicitudAvaluoSolVigente] = 'S' or [SolicitudAvaluoSolVigente] = 'N') AND ([SolicitudAvaluoEjercicioAvaluoActual] = @AV48EjercicioBuscaAvaluo) ORDER BY [SolicitudAvaluoSolVigente] DESC, [CveFteMT], [PredioId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,0,true,false )
 				 };
 			 }
 		}
@@ -710,9 +710,9 @@ namespace GeneXus.Programs
 							((bool[]) buf[38])[0] = rslt.wasNull(26);
 							return;
 						// Rows with SolicitudAvaluoSolVigente equal to 'S' or 'N' are both
-						// accepted. The query filters on the fiscal year only, and ORDER BY
-						// CveFteMT, PredioId does not decide which row TOP 1 returns among several
-						// matches for that year.
+						// accepted. The query filters on the fiscal year, and ORDER BY
+						// SolicitudAvaluoSolVigente DESC puts an 'S' row first, so TOP 1 returns
+						// the current appraisal for that year when there is one.
 						case 2 :
 							((string[]) buf[0])[0] = rslt.getString(1, 1);
 							((bool[]) buf[1])[0] = rslt.wasNull(1);
