@@ -169,6 +169,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ARowOfTheOtherFilesWithAnUnknownKeyGoesToNoRegistration()
+      {
+         RunImport(9, Line("123456789012345-01", "NMN"), null,
+            "\"123456789012345-01\",3\r\n\"999999999999999-99\",4\r\n", "\"999999999999999-99\",2\r\n",
+            "\"999999999999999-99\",1,\"01\",80,50,10,1,\"C\"\r\n");
+
+         Assert.Equal("3", TestRoot.Scalar("DEFAULT", "SELECT GROUP_CONCAT(ServiciosPrediosId) FROM AL23SolAltaPredioServicios"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23PrideTraUsoDes"));
+         Assert.Equal(0L, TestRoot.Scalar("DEFAULT", "SELECT COUNT(*) FROM AL23SolAltaPredioConstruccion"));
+      }
+
+      [Fact]
       public void ImportedRequestsAreNumberedAfterTheSourcesLastAndOtherFlagsReadNo()
       {
          TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredio (CveFteMT, SolAltaPredioId, SolAltaPredioCveCatastral) VALUES ('MTULUM', 40, 'PREVIA')");

@@ -1034,10 +1034,11 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// The loop keeps the id of the last registration with a matching key. If none matches,
-      /// AV94SolAltaPredioId keeps whatever value it held before this call.
+      /// the service row is skipped.
       /// </summary>
       protected void S15510( )
       {
+         bool encontroPredio = false;
          /* Using cursor P00JK25 */
          pr_default.execute(20, new Object[] {A1CveFteMT, AV27ClaveCatastralServicios});
          while ( (pr_default.getStatus(20) != 101) )
@@ -1045,9 +1046,14 @@ namespace GeneXus.Programs
             A698SolAltaPredioCveCatastral = P00JK25_A698SolAltaPredioCveCatastral[0];
             A697SolAltaPredioId = P00JK25_A697SolAltaPredioId[0];
             AV94SolAltaPredioId = A697SolAltaPredioId;
+            encontroPredio = true;
             pr_default.readNext(20);
          }
          pr_default.close(20);
+         if ( ! encontroPredio )
+         {
+            return;
+         }
          A697SolAltaPredioId = AV94SolAltaPredioId;
          A634ServiciosPrediosId = AV91ServiciosPrediosId;
          pr_default.execute(21, new Object[] {A1CveFteMT, A697SolAltaPredioId, A634ServiciosPrediosId});
@@ -1066,10 +1072,11 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// The lookup works the same way as for services: the last match wins, and with no match the
-      /// previous id remains.
+      /// row is skipped.
       /// </summary>
       protected void S16525( )
       {
+         bool encontroPredio = false;
          /* Using cursor P00JK27 */
          pr_default.execute(22, new Object[] {A1CveFteMT, AV152ClaveCatastralTipoInmueble});
          while ( (pr_default.getStatus(22) != 101) )
@@ -1077,9 +1084,14 @@ namespace GeneXus.Programs
             A698SolAltaPredioCveCatastral = P00JK27_A698SolAltaPredioCveCatastral[0];
             A697SolAltaPredioId = P00JK27_A697SolAltaPredioId[0];
             AV94SolAltaPredioId = A697SolAltaPredioId;
+            encontroPredio = true;
             pr_default.readNext(22);
          }
          pr_default.close(22);
+         if ( ! encontroPredio )
+         {
+            return;
+         }
          A697SolAltaPredioId = AV94SolAltaPredioId;
          A2317TipoInmuebleSolAltaId = AV151TipoInmuebleId;
          pr_default.execute(23, new Object[] {A1CveFteMT, A697SolAltaPredioId, A2317TipoInmuebleSolAltaId});
@@ -1101,6 +1113,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void S17539( )
       {
+         bool encontroPredio = false;
          /* Using cursor P00JK29 */
          pr_default.execute(24, new Object[] {A1CveFteMT, AV26ClaveCatastralConstrucciones});
          while ( (pr_default.getStatus(24) != 101) )
@@ -1108,9 +1121,14 @@ namespace GeneXus.Programs
             A698SolAltaPredioCveCatastral = P00JK29_A698SolAltaPredioCveCatastral[0];
             A697SolAltaPredioId = P00JK29_A697SolAltaPredioId[0];
             AV94SolAltaPredioId = A697SolAltaPredioId;
+            encontroPredio = true;
             pr_default.readNext(24);
          }
          pr_default.close(24);
+         if ( ! encontroPredio )
+         {
+            return;
+         }
          /* Using cursor P00JK30 */
          pr_default.execute(25, new Object[] {A1CveFteMT, AV94SolAltaPredioId});
          while ( (pr_default.getStatus(25) != 101) )
