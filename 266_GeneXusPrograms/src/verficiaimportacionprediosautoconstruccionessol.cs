@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 			this.A1CveFteMT = aP0_CveFteMT;
 			this.A917ImportacionPrediosId = aP1_ImportacionPrediosId;
 			this.AV10ClavesCatastralesSDT = aP2_ClavesCatastralesSDT;
-			this.AV27SDTError = aP3_SDTError;
+			this.AV27SDTError = new GxObjectCollection( context, "MuestraErroresImportacionPredios.MuestraErroresImportacionPrediosItem", "Galvelix_23", "SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem", "GeneXus.Programs") ;
 			initialize();
 			executePrivate();
 			aP3_SDTError=this.AV27SDTError;
