@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 			this.A1CveFteMT = aP0_CveFteMT;
 			this.A917ImportacionPrediosId = aP1_ImportacionPrediosId;
 			this.AV14ClavesCatastralesSDT = aP2_ClavesCatastralesSDT;
-			this.AV10SDTError = aP3_SDTError;
+			this.AV10SDTError = new GxObjectCollection( context, "MuestraErroresImportacionPredios.MuestraErroresImportacionPrediosItem", "Galvelix_23", "SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem", "GeneXus.Programs") ;
 			initialize();
 			executePrivate();
 			aP3_SDTError=this.AV10SDTError;
