@@ -211,7 +211,7 @@ namespace GeneXus.Programs
 			chkavMultirowitemselected_gridprediocatastro23.Title.Text = "<input name=\"allbox\" type=\"checkbox\" onClick=\"checkallgrid(event,'MultiRowItemSelected_GridPredioCatastro23');\" class=\"\" >";
 			/* Object Property */
 			chkavSelectedgridmultirowitemselected_multipleselection_Titleformat = 1;
-			chkavSelectedgridmultirowitemselected_multipleselection.Title.Text = "<input name=\"allbox\" type=\"checkbox\" onClick=\"checkallgrid(Event,'SelectedGridMultiRowItemSelected_MultipleSelection');\" class=\"\" >";
+			chkavSelectedgridmultirowitemselected_multipleselection.Title.Text = "<input name=\"allbox\" type=\"checkbox\" onClick=\"checkallgrid(event,'SelectedGridMultiRowItemSelected_MultipleSelection');\" class=\"\" >";
 			// Rebuilds the selection collection from the posted XML. On a first GET the field has
 			// not been read yet.
 			AV400MultipleSelectionItems.FromXml(AV402XMLItems_MultipleSelection, "");
