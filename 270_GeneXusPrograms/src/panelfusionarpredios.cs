@@ -31,7 +31,7 @@ namespace GeneXus.Programs
             entryPointCalled = false ;
             gxfirstwebparm = GetNextPar( ) ;
             // The raw first parameter is kept so it can be put back at the end of the block. The
-            // event and normal-request paths then continue with the value exactly as it arrived,
+            // normal-request path then continues with the value exactly as it arrived,
             // not the decrypted one.
             gxfirstwebparm_bkp = gxfirstwebparm;
             // Ajax requests arrive with the first parameter encrypted. The decrypted value is used
@@ -58,8 +58,8 @@ namespace GeneXus.Programs
                   GxWebError = 1 ;
                   return  ;
                }
-               // The next parameter overwrites the branch selector. Control then falls through to
-               // the restore below, which replaces it again with the backed-up raw value.
+               // The next parameter overwrites the branch selector and is kept for later
+               // processing; the restore below applies only to normal requests.
                gxfirstwebparm = GetNextPar( ) ;
             }
             else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Gridprediocatastro23") == 0 )
@@ -427,14 +427,17 @@ namespace GeneXus.Programs
                gxgrSelectedgrid_multipleselection_refresh( AV400MultipleSelectionItems, AV403Reload_MultipleSelection) ;
                return  ;
             }
-            else if ( ! IsValidAjaxCall( false) )
+            else
             {
-               GxWebError = 1 ;
-               return  ;
+               if ( ! IsValidAjaxCall( false) )
+               {
+                  GxWebError = 1 ;
+                  return  ;
+               }
+               // Restores the raw first parameter, undoing the decryption, before later
+               // processing reads it.
+               gxfirstwebparm = gxfirstwebparm_bkp;
             }
-            // Restores the raw first parameter, undoing both the decryption and the overwrite in
-            // the event branch, before later processing reads it.
-            gxfirstwebparm = gxfirstwebparm_bkp;
          }
          // The theme is applied on every path that reaches here, including when parameters were
          // already parsed.
