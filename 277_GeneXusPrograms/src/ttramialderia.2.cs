@@ -178,6 +178,10 @@ namespace GeneXus.Programs {
             // chains into wb_table6_111_3Y166e.
             wb_table6_111_3Y166( true) ;
          }
+         else
+         {
+            wb_table6_111_3Y166( false) ;
+         }
       }
 
       /// <summary>
