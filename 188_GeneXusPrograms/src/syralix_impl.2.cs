@@ -43,7 +43,7 @@ namespace GeneXus.Programs
          // Status 101 means no row was found. A missing row counts as an error only when both the
          // key and the type id are filled in, so a blank or zero type passes without a lookup
          // error.
-         if ( (pr_default.getStatus(76) != 101) )
+         if ( (pr_default.getStatus(76) == 101) )
          {
             if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) ) && ! (0==A548SolicitudAvaluoConstruccionTipoInmuebleId) )
             {
@@ -101,7 +101,7 @@ namespace GeneXus.Programs
          n553SolicitudAvaluoConstruccionValor = false;
          /* Using cursor T005L91 */
          pr_default.execute(77, new Object[] {A1CveFteMT, n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId, A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId});
-         if ( (pr_default.getStatus(77) != 101) )
+         if ( (pr_default.getStatus(77) == 101) )
          {
             if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) ) && ! String.IsNullOrEmpty(StringUtil.RTrim( A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId)) )
             {
@@ -124,7 +124,7 @@ namespace GeneXus.Programs
          pr_default.execute(78, new Object[] {A1CveFteMT, A501SolicitudAvaluoEjercicioAvaluoActual, n548SolicitudAvaluoConstruccionTipoInmuebleId, A548SolicitudAvaluoConstruccionTipoInmuebleId, n550SolicitudAvaluoConstruccionEstructuraEdoConservacionId, A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId});
          // The value lookup needs all four parts of the key. Any blank or zero part skips the "not
          // found" error.
-         if ( (pr_default.getStatus(78) != 101) )
+         if ( (pr_default.getStatus(78) == 101) )
          {
             if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT)) ) && ! (0==A501SolicitudAvaluoEjercicioAvaluoActual) && ! (0==A548SolicitudAvaluoConstruccionTipoInmuebleId) && ! String.IsNullOrEmpty(StringUtil.RTrim( A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId)) )
             {
