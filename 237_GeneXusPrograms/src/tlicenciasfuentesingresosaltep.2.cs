@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1780 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1780 == 0 ) )
          {
             A1781CveFteIngActualizacionDescripcion = T004H18_A1781CveFteIngActualizacionDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1781CveFteIngActualizacionDescripcion", A1781CveFteIngActualizacionDescripcion);
@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1796 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1796 == 0 ) )
          {
             A1797CveFteIngRecargosDescripcion = T004H19_A1797CveFteIngRecargosDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1797CveFteIngRecargosDescripcion", A1797CveFteIngRecargosDescripcion);
@@ -470,7 +470,7 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri("", false, "GX_FocusControl", GX_FocusControl);
             }
          }
-         if ( ! ( ( AnyError1 == 0 ) || ( AnyError1792 == 0 ) ) )
+         if ( ( AnyError1 == 0 ) && ( AnyError1792 == 0 ) )
          {
             A1793CveFteIngImpuestoDescripcion = T004H20_A1793CveFteIngImpuestoDescripcion[0];
             context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1793CveFteIngImpuestoDescripcion", A1793CveFteIngImpuestoDescripcion);
