@@ -1068,7 +1068,7 @@ namespace GeneXus.Programs {
                   {
                      if ( ( A596PredialDescuentoFinalFecha >= DateTimeUtil.ServerDate( context, "DEFAULT")) )
                      {
-                        AV68Importe = (decimal)(AV68Importe*A602PredialDescuentoTasa*-1/ (decimal)(100));
+                        AV68Importe = (decimal)(NumberUtil.Round( A1504SCobroPrediosBaldiosImporte, ((StringUtil.StrCmp(AV102ValOpcPref, "N") == 0) ? 2 : 0))*A602PredialDescuentoTasa*-1/ (decimal)(100));
                         if ( ( StringUtil.StrCmp(AV102ValOpcPref, "N") == 0 ) )
                         {
                            AV68Importe = NumberUtil.Round( AV68Importe, 2);
