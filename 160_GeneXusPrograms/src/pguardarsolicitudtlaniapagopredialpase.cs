@@ -1110,7 +1110,7 @@ public partial class pguardarsolicitudtlaniapagopredialpase : GXProcedure {
 					A597PredialDescuentoId = P00FL16_A597PredialDescuentoId[0];
 					if ( ( A598PredialDescuentoInicialFecha <= DateTimeUtil.ServerDate( context, "DEFAULT") ) && ( A596PredialDescuentoFinalFecha >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
 					{
-						AV19Importe = AV19Importe*A602PredialDescuentoTasa*-1/100;
+						AV19Importe = NumberUtil.Round( A1504SCobroPrediosBaldiosImporte, ((StringUtil.StrCmp(AV93ValOpcPref, "N") == 0) ? 2 : 0))*A602PredialDescuentoTasa*-1/100;
 						if ( StringUtil.StrCmp(AV93ValOpcPref, "N") == 0 )
 						{
 							AV19Importe = NumberUtil.Round( AV19Importe, 2);
