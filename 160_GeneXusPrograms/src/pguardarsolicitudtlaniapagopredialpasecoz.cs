@@ -1096,7 +1096,7 @@ namespace GeneXus.Programs {
                   {
                      if ( ( A596PredialDescuentoFinalFecha >= DateTimeUtil.ServerDate( context, "DEFAULT") ) )
                      {
-                        AV67Importe = AV67Importe*A602PredialDescuentoTasa*-1/100;
+                        AV67Importe = NumberUtil.Round( A1504SCobroPrediosBaldiosImporte, ((StringUtil.StrCmp(AV98ValOpcPref, "N") == 0) ? 2 : 0))*A602PredialDescuentoTasa*-1/100;
                         if ( StringUtil.StrCmp(AV98ValOpcPref, "N") == 0 )
                         {
                            AV67Importe = NumberUtil.Round( AV67Importe, 2);
