@@ -123,6 +123,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AnAppliedRequestAfterANewOneGetsNoUpdateOrDeleteLink()
+      {
+         string html = TestRoot.Request(Page, "");
+
+         Assert.Single(Regex.Matches(html, "aspx\\?UPD,MTULUM,1,"));
+         Assert.Single(Regex.Matches(html, "aspx\\?DLT,MTULUM,1,"));
+      }
+
+      [Fact]
       public void SearchingByCadastralKeyNarrowsTheList()
       {
          string html = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EENTER.", "vSUBTIPOPREDIODATOSESCCVECATASTRAL", "09-002");

@@ -335,6 +335,8 @@ namespace GeneXus.Programs {
          {
             AV17Delete = (String)(context.GetImagePath( "42dfc8ec-ea59-4179-afb7-36913ba8641f", "", "K2B3"));
             AV16Update = (String)(context.GetImagePath( "42dfc8ec-ea59-4179-afb7-36913ba8641f", "", "K2B3"));
+            edtavUpdate_Link = "";
+            edtavDelete_Link = "";
          }
          if ( ( wbStart != -1 ) )
          {
