@@ -64,8 +64,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This behaves like execute, but it starts from the aP3_SDTError field rather than a
-      /// caller-supplied list, and it returns the resulting collection.
+      /// This behaves like execute, but it starts from a new empty list rather than a
+      /// caller-supplied one, and it returns the resulting collection.
       /// </summary>
       public IGxCollection executeUdp( string aP0_CveFteMT ,
                                        int aP1_ImportacionPrediosId ,
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
          this.A1CveFteMT = aP0_CveFteMT;
          this.A917ImportacionPrediosId = aP1_ImportacionPrediosId;
          this.AV9ClavesCatastralesSDT = aP2_ClavesCatastralesSDT;
-         this.AV20SDTError = aP3_SDTError;
+         this.AV20SDTError = new GxObjectCollection( context, "MuestraErroresImportacionPredios.MuestraErroresImportacionPrediosItem", "Galvelix_23", "SdtMuestraErroresImportacionPredios_MuestraErroresImportacionPrediosItem", "GeneXus.Programs") ;
          initialize();
          executePrivate();
          aP3_SDTError=this.AV20SDTError;
