@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
 			{
 				oWriter.WriteStartElement(sName) ;
 			}
-			if ( ( StringUtil.StrCmp(sNameSpace, "") != 0 ) && ( StringUtil.StrCmp(sNameSpace, "Tonal05") != 0 ) )
+			if ( StringUtil.StrCmp(sNameSpace, "Tonal05") != 0 )
 			{
 				oWriter.WriteAttribute("xmlns", "Tonal05");
 			}
