@@ -58,9 +58,8 @@ namespace GeneXus.Programs {
             {
                gxTv_SdtSDTCuentasContablesVerificacion_SDTCuentasContablesVerificacionItem_Cveftemt = oReader.Value;
                // GXSoapError was set before this child was read and the loop only runs while it is
-               // positive, so this branch is never taken and readOk stays 0 after every child,
-               // matched or not.
-               if ( GXSoapError <= 0 )
+               // positive, so a matched child sets readOk; an unmatched child leaves it 0.
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -70,7 +69,7 @@ namespace GeneXus.Programs {
                // Non-numeric or empty text yields 0 from Val; the cast to short truncates, so the
                // year must fit in 16 bits.
                gxTv_SdtSDTCuentasContablesVerificacion_SDTCuentasContablesVerificacionItem_Cveejemt = (short)(NumberUtil.Val( oReader.Value, true));
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -78,7 +77,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(oReader.LocalName, "CveCta01") == 0 )  && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
             {
                gxTv_SdtSDTCuentasContablesVerificacion_SDTCuentasContablesVerificacionItem_Cvecta01 = oReader.Value;
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -86,7 +85,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(oReader.LocalName, "CveCta02") == 0 )  && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
             {
                gxTv_SdtSDTCuentasContablesVerificacion_SDTCuentasContablesVerificacionItem_Cvecta02 = oReader.Value;
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -94,7 +93,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(oReader.LocalName, "CveCta03") == 0 )  && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
             {
                gxTv_SdtSDTCuentasContablesVerificacion_SDTCuentasContablesVerificacionItem_Cvecta03 = oReader.Value;
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -102,7 +101,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(oReader.LocalName, "CveCta04") == 0 )  && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
             {
                gxTv_SdtSDTCuentasContablesVerificacion_SDTCuentasContablesVerificacionItem_Cvecta04 = oReader.Value;
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -110,7 +109,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(oReader.LocalName, "CveCta05") == 0 )  && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
             {
                gxTv_SdtSDTCuentasContablesVerificacion_SDTCuentasContablesVerificacionItem_Cvecta05 = oReader.Value;
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -369,9 +368,9 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(oReader.LocalName, "ObservacionesPrePol") == 0 )  && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
             {
                gxTv_SdtSDTErroresPrepolizas_SDTErroresPrepolizasItem_Observacionesprepol = oReader.Value;
-               // Unreachable for the same reason as in the other item: the loop only runs while
+               // Always taken for a matched child, as in the other item: the loop only runs while
                // GXSoapError is positive.
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
@@ -379,7 +378,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(oReader.LocalName, "FoliosPrepolizas") == 0 )  && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
             {
                gxTv_SdtSDTErroresPrepolizas_SDTErroresPrepolizasItem_Foliosprepolizas = oReader.Value;
-               if ( GXSoapError <= 0 )
+               if ( GXSoapError > 0 )
                {
                   readOk = 1;
                }
