@@ -790,12 +790,14 @@ namespace GeneXus.Programs {
              wcpOAV8CveEntidadFederativa = cgiGet( sPrefix+"wcpOAV8CveEntidadFederativa");
              IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
              IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+             string sStartMode = Gx_mode;
              Gx_mode = cgiGet( sPrefix+"Mode");
              AV7CvePais = cgiGet( sPrefix+"vCVEPAIS");
              AV8CveEntidadFederativa = cgiGet( sPrefix+"vCVEENTIDADFEDERATIVA");
              AV1599Pgmname = cgiGet( sPrefix+"vPGMNAME");
-             // vMODE is read after Mode and wins when both are present.
+             // The posted Mode and vMODE values do not replace the mode checked by Start.
              Gx_mode = cgiGet( sPrefix+"vMODE");
+             Gx_mode = sStartMode;
              /* Read variables values. */
              standaloneNotModal( ) ;
           }
