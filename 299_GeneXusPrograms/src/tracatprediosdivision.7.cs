@@ -344,6 +344,7 @@ namespace GeneXus.Programs
 		protected void ScanEnd6G257( )
 		{
 			/* Scan end routine */
+			pr_transaccionescatastro.close(20);
 		}
 
 		protected void AfterConfirm6G257( )
