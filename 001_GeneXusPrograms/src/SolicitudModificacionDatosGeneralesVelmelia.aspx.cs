@@ -663,8 +663,7 @@ namespace GeneXus.Programs {
 					// the change tracking carry over between posts.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// The mode is read here from "Mode" and read again from "vMODE" further down.
-					// The later read wins.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					// These are the row counts of the three grids on the previous render.
 					nRC_Gridconstruccion = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridconstruccion"), ".", ","));
@@ -742,9 +741,9 @@ namespace GeneXus.Programs {
 					A1330SolicitudModDatosCategoriaDescripcion = cgiGet( sPrefix+"SOLICITUDMODDATOSCATEGORIADESCRIPCION");
 					n1330SolicitudModDatosCategoriaDescripcion = false;
 					AV1280Pgmname = cgiGet( sPrefix+"vPGMNAME");
-					// This is the last assignment of Gx_mode on the POST path, and it decides the
-					// mode used from here on.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					// Mode-independent defaults run last, after every posted value is in place.
 					standaloneNotModal( ) ;
 				}

@@ -599,12 +599,15 @@ namespace GeneXus.Programs {
                wcpOAV8ServiciosPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8ServiciosPrediosId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV19InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
                AV8ServiciosPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSERVICIOSPREDIOSID"), ".", ","));
                AV1690Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

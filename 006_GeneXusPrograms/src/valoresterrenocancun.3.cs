@@ -186,14 +186,15 @@ namespace GeneXus.Programs
                wcpOAV9ValorTerrenoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9ValorTerrenoId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8CveEjeMT = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vCVEEJEMT"), ".", ","));
                AV9ValorTerrenoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vVALORTERRENOID"), ".", ","));
                AV200Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // The mode is read twice, first from "Mode" and then from "vMODE". The second read
-               // wins, so vMODE decides the mode from here on.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

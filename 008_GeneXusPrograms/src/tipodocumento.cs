@@ -514,13 +514,15 @@ namespace GeneXus.Programs {
                wcpOAV8TipoDocumentoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8TipoDocumentoId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV19Insert_CveFteMT = cgiGet( sPrefix+"vINSERT_CVEFTEMT");
                AV8TipoDocumentoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vTIPODOCUMENTOID"), ".", ","));
                AV660Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // vMODE is read after Mode, so its value is the one that counts.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

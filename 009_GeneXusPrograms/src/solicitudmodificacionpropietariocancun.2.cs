@@ -361,8 +361,7 @@ public partial class solicitudmodificacionpropietariocancun : GeneXus.Http.GXWeb
             // parses as 0, which means not confirmed and not modified.
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
             IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-            // Mode is read here from the "Mode" hidden field, but it is read again from "vMODE"
-            // just before standaloneNotModal. The later read is the one that takes effect.
+            string sStartMode = Gx_mode;
             Gx_mode = cgiGet( sPrefix+"Mode");
             // The N values carry the foreign keys as they were before this edit. They are read
             // separately from the A values so a change of reference can be detected.
@@ -392,9 +391,9 @@ public partial class solicitudmodificacionpropietariocancun : GeneXus.Http.GXWeb
             A2918SubtipoTipoDocumentoModificacionPropNombre = cgiGet( sPrefix+"SUBTIPOTIPODOCUMENTOMODIFICACIONPROPNOMBRE");
             n2918SubtipoTipoDocumentoModificacionPropNombre = false;
             AV758Pgmname = cgiGet( sPrefix+"vPGMNAME");
-            // This overwrites the mode read from "Mode", so the "vMODE" hidden value decides the
-            // mode used for the rest of the request.
+            // The posted Mode and vMODE values do not replace the mode checked by Start.
             Gx_mode = cgiGet( sPrefix+"vMODE");
+            Gx_mode = sStartMode;
             standaloneNotModal( ) ;
          }
          else

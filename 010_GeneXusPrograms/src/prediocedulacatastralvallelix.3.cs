@@ -418,12 +418,15 @@ namespace GeneXus.Programs {
                wcpOAV8PredioCedulaCatastralId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8PredioCedulaCatastralId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8PredioCedulaCatastralId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOCEDULACATASTRALID"), ".", ","));
                AV13Insert_PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_PREDIOID"), ".", ","));
                AV680Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -328,6 +328,7 @@ namespace GeneXus.Programs
 					// fields. The server keeps none of them between posts.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					// These are the row counts the client sent for each grid. They tell how many
 					// posted rows to read back.
@@ -359,9 +360,9 @@ namespace GeneXus.Programs
 					AV378Insert_CoeficienteSuperficieSolDivisionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_COEFICIENTESUPERFICIESOLDIVISIONID"), ".", ","));
 					AV2406Pgmname = cgiGet( sPrefix+"vPGMNAME");
 					Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
-					// Gx_mode is read a second time here, from vMODE, so this value replaces the
-					// "Mode" value read above.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

@@ -219,6 +219,7 @@ namespace GeneXus.Programs {
                wcpOAV7ImportacionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV7ImportacionPrediosId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N1CveFteMT = cgiGet( sPrefix+"N1CveFteMT");
                // The key passed to the component comes back from a hidden field, independent of
@@ -238,9 +239,9 @@ namespace GeneXus.Programs {
                n1087ImportacionPrediosNombreConstrucciones = false;
                n1087ImportacionPrediosNombreConstrucciones = (String.IsNullOrEmpty(StringUtil.RTrim( A1087ImportacionPrediosNombreConstrucciones)) ? true : false);
                AV3376Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // This second read of the mode wins over the one from the "Mode" field above, so
-               // the value posted under vMODE decides between insert, update, delete and display.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Hidden fields posted with the page carry each file's last known type and name.
                // They stand unless a new upload replaces them below.
                edtImportacionPrediosArchivo_Filetype = cgiGet( sPrefix+"IMPORTACIONPREDIOSARCHIVO_Filetype");

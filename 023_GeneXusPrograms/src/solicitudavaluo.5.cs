@@ -650,6 +650,7 @@ namespace GeneXus.Programs {
                 // next step of the request can read them.
                 IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                 IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+                string sStartMode = Gx_mode;
                 Gx_mode = cgiGet( sPrefix+"Mode");
                 nRC_Gridconstruccion = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridconstruccion"), ".", ","));
                 N259PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N259PredioId"), ".", ","));
@@ -746,10 +747,9 @@ namespace GeneXus.Programs {
                 A3096SolicitudAvaluoAreaConstruible = context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDAVALUOAREACONSTRUIBLE"), ".", ",");
                 // The context structure is read from its hidden field into AV12603Context.
                 ajax_req_read_hidden_sdt(cgiGet( sPrefix+"vCONTEXT"), AV12603Context);
-                // Gx_mode has already been read from the "Mode" hidden field further up. This read
-                // from "vMODE" comes later, so its value is the one in effect when
-                // standaloneNotModal runs.
+                // The posted Mode and vMODE values do not replace the mode checked by Start.
                 Gx_mode = cgiGet( sPrefix+"vMODE");
+                Gx_mode = sStartMode;
                 // This replaces the value restored from the Z field above. 0.00 is flagged null,
                 // the same as before.
                 A650SolicitudAvaluoImpuestoPredialFisico = context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDAVALUOIMPUESTOPREDIALFISICO"), ".", ",");

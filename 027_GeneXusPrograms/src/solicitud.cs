@@ -176,6 +176,7 @@ namespace GeneXus.Programs
                // IsConfirmed and IsModified come back as numbers. An empty field converts to 0.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOID"), ".", ","));
@@ -187,9 +188,9 @@ namespace GeneXus.Programs
                n2796SolicitudAltepConcepto = (String.IsNullOrEmpty(StringUtil.RTrim( A2796SolicitudAltepConcepto)) ? true : false);
                A3271SolicitudAltepAddressIP = cgiGet( sPrefix+"SOLICITUDALTEPADDRESSIP");
                AV2300Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // This read of "vMODE" overwrites the "Mode" value read a few lines earlier, so the
-               // hidden "vMODE" field decides the mode for the rest of the request.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

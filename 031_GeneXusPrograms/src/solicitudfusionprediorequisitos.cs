@@ -592,6 +592,7 @@ namespace GeneXus.Programs {
                /* Read variables values. */
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8SolicitudFusionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDFUSIONPREDIOSID"), ".", ","));
@@ -601,7 +602,9 @@ namespace GeneXus.Programs {
                A1246SolicitudFusionPredioRequisitosTipoArc = cgiGet( sPrefix+"SOLICITUDFUSIONPREDIOREQUISITOSTIPOARC");
                A1245SolicitudFusionPredioRequisitosNombreArc = cgiGet( sPrefix+"SOLICITUDFUSIONPREDIOREQUISITOSNOMBREARC");
                AV870Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                edtSolicitudFusionPredioRequisitosArchivo_Filetype = cgiGet( sPrefix+"SOLICITUDFUSIONPREDIOREQUISITOSARCHIVO_Filetype");
                edtSolicitudFusionPredioRequisitosArchivo_Filename = cgiGet( sPrefix+"SOLICITUDFUSIONPREDIOREQUISITOSARCHIVO_Filename");
                edtSolicitudFusionPredioRequisitosArchivo_Filename = cgiGet( sPrefix+"SOLICITUDFUSIONPREDIOREQUISITOSARCHIVO_Filename");

@@ -587,7 +587,7 @@ namespace GeneXus.Programs {
 					wcpOAV8EstructuraEdoConservacionId = cgiGet( sPrefix+"wcpOAV8EstructuraEdoConservacionId");
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read from two hidden fields. The later vMODE read wins.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV19InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -595,7 +595,9 @@ namespace GeneXus.Programs {
 					AV201DatoDuplicado = StringUtil.StrToBool( cgiGet( sPrefix+"vDATODUPLICADO"));
 					Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
 					AV1893Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

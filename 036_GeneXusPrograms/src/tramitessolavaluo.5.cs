@@ -91,6 +91,7 @@ namespace GeneXus.Programs
                wcpOAV8TramitesSolAvaluoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8TramitesSolAvaluoId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The number of rows of the users grid that the form held.
                nRC_Gridusuarios = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridusuarios"), ".", ","));
@@ -98,7 +99,9 @@ namespace GeneXus.Programs
                AV8TramitesSolAvaluoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vTRAMITESSOLAVALUOID"), ".", ","));
                AV39Insert_CveFteMT = cgiGet( sPrefix+"vINSERT_CVEFTEMT");
                AV791Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

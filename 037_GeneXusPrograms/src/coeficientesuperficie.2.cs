@@ -271,6 +271,7 @@ namespace GeneXus.Programs {
                wcpOAV9CoeficienteSuperficieId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9CoeficienteSuperficieId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV40InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -279,9 +280,9 @@ namespace GeneXus.Programs {
                AV193DatoDuplicado = StringUtil.StrToBool( cgiGet( sPrefix+"vDATODUPLICADO"));
                Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
                AV1925Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // Gx_mode is read twice, first from "Mode" and then from "vMODE"; the second read
-               // is the one that stays.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -172,8 +172,7 @@ namespace GeneXus.Programs {
                wcpOAV12EstadoFisicoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV12EstadoFisicoId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Mode is read twice from the post; the later vMODE read wins, so "Mode" only
-               // matters if vMODE is absent.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV8CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV23InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -184,7 +183,9 @@ namespace GeneXus.Programs {
                AV11CatastroPoblacionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vCATASTROPOBLACIONID"), ".", ","));
                AV12EstadoFisicoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vESTADOFISICOID"), ".", ","));
                AV1867Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

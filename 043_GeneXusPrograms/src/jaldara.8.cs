@@ -379,7 +379,10 @@ namespace GeneXus.Programs {
                wcpOAV8SolicitudAvaluoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudAvaluoId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
+               // The posted Mode value does not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"Mode");
+               Gx_mode = sStartMode;
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8SolicitudAvaluoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDAVALUOID"), ".", ","));
                AV586Pgmname = cgiGet( sPrefix+"vPGMNAME");

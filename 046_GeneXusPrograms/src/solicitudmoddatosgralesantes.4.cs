@@ -396,8 +396,7 @@ namespace GeneXus.Programs {
                wcpOAV8SolicitudModDatosGralesAntesId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudModDatosGralesAntesId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read from the "Mode" field and then read again from "vMODE" below. The
-               // later read wins.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The row counts of the two grids come back with the post so their rows can be read
                // in the same order they were rendered.
@@ -439,7 +438,9 @@ namespace GeneXus.Programs {
                AV125Insert_SubtipoPersonaSolModDatosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SUBTIPOPERSONASOLMODDATOSID"), ".", ","));
                AV506Insert_SolicitudModDatosAntesCategoriaID = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SOLICITUDMODDATOSANTESCATEGORIAID"), ".", ","));
                AV1243Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Mode-independent defaults are applied only after every posted value is in place,
                // so they can depend on those values.
                standaloneNotModal( ) ;

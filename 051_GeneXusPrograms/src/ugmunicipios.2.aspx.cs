@@ -103,8 +103,7 @@ namespace GeneXus.Programs {
                   // thousands mark, whatever the user's locale is.
                   IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                   IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-                  // The mode is read from "Mode" and then overwritten by "vMODE", so when the two
-                  // differ the value from vMODE wins.
+                  string sStartMode = Gx_mode;
                   Gx_mode = cgiGet( sPrefix+"Mode");
                   AV7CvePais = cgiGet( sPrefix+"vCVEPAIS");
                   AV8CveEntidadFederativa = cgiGet( sPrefix+"vCVEENTIDADFEDERATIVA");
@@ -112,7 +111,9 @@ namespace GeneXus.Programs {
                   AV10CveDistrito = cgiGet( sPrefix+"vCVEDISTRITO");
                   AV11CveMunicipio = cgiGet( sPrefix+"vCVEMUNICIPIO");
                   AV1592Pgmname = cgiGet( sPrefix+"vPGMNAME");
+                  // The posted Mode and vMODE values do not replace the mode checked by Start.
                   Gx_mode = cgiGet( sPrefix+"vMODE");
+                  Gx_mode = sStartMode;
                   standaloneNotModal( ) ;
             }
             else

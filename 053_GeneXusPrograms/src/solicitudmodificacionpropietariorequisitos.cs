@@ -601,8 +601,7 @@ namespace GeneXus.Programs
 					n1297SolicitudModificacionPropietarioRequisitosObligatorio = (String.IsNullOrEmpty(StringUtil.RTrim( A1297SolicitudModificacionPropietarioRequisitosObligatorio)) ? true : false);
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read twice ("Mode", then "vMODE"). The vMODE hidden field decides
-					// the final mode.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8SolicitudModificacionPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDMODIFICACIONPROPIETARIOID"), ".", ","));
@@ -612,7 +611,9 @@ namespace GeneXus.Programs
 					A1250SolicitudModificacionPropietarioRequisitosTipoArc = cgiGet( sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSTIPOARC");
 					A1249SolicitudModificacionPropietarioRequisitosNombreArc = cgiGet( sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSNOMBREARC");
 					AV880Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					edtSolicitudModificacionPropietarioRequisitosArchivo_Filetype = cgiGet( sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSARCHIVO_Filetype");
 					edtSolicitudModificacionPropietarioRequisitosArchivo_Filename = cgiGet( sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSARCHIVO_Filename");
 					edtSolicitudModificacionPropietarioRequisitosArchivo_Filename = cgiGet( sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOREQUISITOSARCHIVO_Filename");

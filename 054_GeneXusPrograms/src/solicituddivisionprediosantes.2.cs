@@ -320,8 +320,7 @@ namespace GeneXus.Programs {
                // between round trips.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read here from "Mode" and read again from "vMODE" below. The vMODE
-               // value is the one that remains.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The nRC values are the row counts posted for the three grids. They are cast to
                // short.
@@ -349,7 +348,9 @@ namespace GeneXus.Programs {
                AV18Insert_CoeficienteSuperficieSolDivisionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_COEFICIENTESUPERFICIESOLDIVISIONID"), ".", ","));
                // AV845Pgmname is read from the hidden vPGMNAME field.
                AV845Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                /* Read variables values. */
                standaloneNotModal( ) ;
             }

@@ -1356,8 +1356,7 @@ namespace GeneXus.Programs
 					/* Read variables values. */
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// The mode read here is overwritten at the end of this block by the "vMODE"
-					// hidden value.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					// Row counts of the four grids, taken from the posted page.
 					nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
@@ -1479,8 +1478,9 @@ namespace GeneXus.Programs
 					A3007UsoSueloDescripcion = cgiGet( sPrefix+"USOSUELODESCRIPCION");
 					A3008UsoSueloCoeficiente = context.localUtil.CToN( cgiGet( sPrefix+"USOSUELOCOEFICIENTE"), ".", ",");
 					AV2147Pgmname = cgiGet( sPrefix+"vPGMNAME");
-					// The last word on the mode; any later mode check sees this value.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					// Runs only after every field and saved value has been read, because it works
 					// on the values read above.
 					standaloneNotModal( ) ;

@@ -265,12 +265,13 @@ namespace GeneXus.Programs {
                wcpOAV8CveUsr = cgiGet( sPrefix+"wcpOAV8CveUsr");
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read twice, first from "Mode" and then from "vMODE". The second read
-               // is the value that is kept.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV8CveUsr = cgiGet( sPrefix+"vCVEUSR");
                AV899Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

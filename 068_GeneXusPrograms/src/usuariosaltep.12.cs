@@ -69,6 +69,7 @@ namespace GeneXus.Programs {
                Z3171UsuariosAltepIniciales = cgiGet( sPrefix+"Z3171UsuariosGalvelixIniciales");
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                nRC_Gridatributos = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridatributos"), ".", ","));
                A1229UsuariosAltepNombre = cgiGet( sPrefix+"USUARIOSALTEPNOMBRE");
@@ -78,7 +79,9 @@ namespace GeneXus.Programs {
                AV333InsertCveEjeMT = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERTCVEEJEMT"), ".", ","));
                AV9SubtipoUsuarioAltepCve = cgiGet( sPrefix+"vSUBTIPOUSUARIOALTEPCVE");
                AV220Usuario = cgiGet( sPrefix+"vUSUARIO");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // A form posted without a mode (a hand-made request) starts as an insert.
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
                {

@@ -86,6 +86,7 @@ namespace GeneXus.Programs {
                wcpOAV10PobSectorZonaId = cgiGet( sPrefix+"wcpOAV10PobSectorZonaId");
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The rows of the lots' grid that the page drew, which the level's processing reads.
                nRC_Gridlote = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridlote"), ".", ","));
@@ -94,7 +95,9 @@ namespace GeneXus.Programs {
                AV9PobSectorId = cgiGet( sPrefix+"vPOBSECTORID");
                AV10PobSectorZonaId = cgiGet( sPrefix+"vPOBSECTORZONAID");
                AV221Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -146,7 +146,10 @@ namespace GeneXus.Programs {
          {
             A1CveFteMT = cgiGet( edtCveFteMT_Internalname);
             A529SolicitudAvaluoId = (int)(context.localUtil.CToN( cgiGet( edtSolicitudAvaluoId_Internalname), ".", ","));
+            string sStartMode = Gx_mode;
+            // The posted Mode value does not replace the mode checked by Start.
             Gx_mode = cgiGet( sPrefix+"Mode");
+            Gx_mode = sStartMode;
             if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
             {
                Load3A78( ) ;

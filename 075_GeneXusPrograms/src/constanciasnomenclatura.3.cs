@@ -308,8 +308,7 @@ namespace GeneXus.Programs {
                /* Read saved values. */
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // The mode is read here from "Mode" and again later from "vMODE". The later read is
-               // the one that takes effect.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The N values are the foreign keys as they were before editing. They are kept so
                // that a change of parcel or subtype can be detected.
@@ -335,7 +334,9 @@ namespace GeneXus.Programs {
                // The subtype name is always marked non-null, even when the posted text is empty.
                n2883SubtipoTipoDocumentoConstanciaNombre = false;
                AV526Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Non-modal standalone logic runs only after every posted value, including the
                // mode, has been restored.
                standaloneNotModal( ) ;

@@ -320,6 +320,7 @@ namespace GeneXus.Programs {
 				/* Read variables values. */
 				IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 				IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+				string sStartMode = Gx_mode;
 				Gx_mode = cgiGet( sPrefix+"Mode");
 				nRC_Gridconcesiones = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridconcesiones"), ".", ","));
 				// The N-prefixed values are read from their own hidden fields. Each null flag next
@@ -431,10 +432,9 @@ namespace GeneXus.Programs {
 				A1898ExpedientesZOFEDColoniaNombre = cgiGet( sPrefix+"EXPEDIENTESZOFEDCOLONIANOMBRE");
 				n1898ExpedientesZOFEDColoniaNombre = false;
 				AV682Pgmname = cgiGet( sPrefix+"vPGMNAME");
-				// Gx_mode was already read from the "Mode" field at 279. This read of "vMODE"
-				// replaces it, so vMODE decides the mode used by standaloneNotModal and by every
-				// later phase.
+				// The posted Mode and vMODE values do not replace the mode checked by Start.
 				Gx_mode = cgiGet( sPrefix+"vMODE");
+				Gx_mode = sStartMode;
 				// Runs only after every attribute and the mode have been restored, so it works on
 				// the posted state.
 				standaloneNotModal( ) ;

@@ -903,8 +903,7 @@ namespace GeneXus.Programs {
                // IsConfirmed and IsModified come back as numbers and are truncated to short.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read here from "Mode" and again from "vMODE" near the end of the
-               // block. The later read decides the mode standaloneNotModal works with.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // Row counts for the three grids come back from hidden fields as shorts.
                nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
@@ -1012,8 +1011,9 @@ namespace GeneXus.Programs {
                n1077SolAltaPredioUltimoValorConstruccion = ((0==A1077SolAltaPredioUltimoValorConstruccion) ? true : false);
                // The program name is also carried in a hidden field and read back on each post.
                AV2401Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // This second read replaces the mode taken from the "Mode" field.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // This is called only after every posted value has been read, so whatever it reads
                // from the attributes sees the posted values.
                standaloneNotModal( ) ;

@@ -100,6 +100,7 @@ namespace GeneXus.Programs
 					wcpOAV12CveLocalidad = cgiGet( sPrefix+"wcpOAV12CveLocalidad");
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					AV7CvePais = cgiGet( sPrefix+"vCVEPAIS");
 					AV8CveEntidadFederativa = cgiGet( sPrefix+"vCVEENTIDADFEDERATIVA");
@@ -107,10 +108,10 @@ namespace GeneXus.Programs
 					AV10CveDistrito = cgiGet( sPrefix+"vCVEDISTRITO");
 					AV11CveMunicipio = cgiGet( sPrefix+"vCVEMUNICIPIO");
 					AV12CveLocalidad = cgiGet( sPrefix+"vCVELOCALIDAD");
-					// Gx_mode is read again from vMODE after being read from Mode. The later read
-					// wins.
 					AV1623Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

@@ -315,8 +315,7 @@ namespace GeneXus.Programs
 					wcpOAV11PobSectorZonaId = cgiGet( sPrefix+"wcpOAV11PobSectorZonaId");
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read twice; the vMODE value read last wins and overwrites the one
-					// from "Mode".
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8CveEjeMT = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vCVEEJEMT"), ".", ","));
@@ -324,7 +323,9 @@ namespace GeneXus.Programs
 					AV10PobSectorId = cgiGet( sPrefix+"vPOBSECTORID");
 					AV11PobSectorZonaId = cgiGet( sPrefix+"vPOBSECTORZONAID");
 					AV322Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

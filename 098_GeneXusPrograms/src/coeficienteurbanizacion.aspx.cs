@@ -289,6 +289,7 @@ namespace GeneXus.Programs {
                // field is parsed like any other posted value.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV40InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -299,9 +300,9 @@ namespace GeneXus.Programs {
                AV41DatoDuplicado = StringUtil.StrToBool( cgiGet( sPrefix+"vDATODUPLICADO"));
                Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
                AV583Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // Gx_mode was already read from "Mode". This later read of "vMODE" overwrites it,
-               // so "vMODE" decides the mode used from here on.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

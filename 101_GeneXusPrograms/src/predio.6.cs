@@ -1233,8 +1233,7 @@ namespace GeneXus.Programs {
                wcpOAV9PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9PredioId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read here from "Mode" and then read again from "vMODE" below, so the
-               // vMODE value is the one that stays.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The row counts of the grids on the page are restored so the grid rows can be read
                // back with their posted count.
@@ -1319,7 +1318,9 @@ namespace GeneXus.Programs {
                A126CveMunicipio = cgiGet( sPrefix+"CVEMUNICIPIO");
                A133CveLocalidad = cgiGet( sPrefix+"CVELOCALIDAD");
                AV829Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // This runs only after every field and hidden value is loaded, because it works on
                // the restored state.
                standaloneNotModal( ) ;

@@ -210,8 +210,7 @@ namespace GeneXus.Programs
                O1540SolicitudSubTotalFjo = context.localUtil.CToN( cgiGet( sPrefix+"O1540SolicitudSubTotalFjo"), ".", ",");
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read here from "Mode" and then overwritten by "vMODE", so the hidden
-               // vMODE field decides the mode.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                nRC_Gridfuentesingreso = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridfuentesingreso"), ".", ","));
                N203CvePersona = (int)(context.localUtil.CToN( cgiGet( sPrefix+"N203CvePersona"), ".", ","));
@@ -236,7 +235,9 @@ namespace GeneXus.Programs
                A1191GrupoTramiteNombre = cgiGet( sPrefix+"GRUPOTRAMITENOMBRE");
                A1192TramiteNombre = cgiGet( sPrefix+"TRAMITENOMBRE");
                AV673Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                /* Read hidden variables. */
                A1201SolicitudDetalleProtege = cgiGet( sPrefix+"SOLICITUDDETALLEPROTEGE");
                A1202SolicitudDetallePermiteEliminar = cgiGet( sPrefix+"SOLICITUDDETALLEPERMITEELIMINAR");

@@ -296,8 +296,7 @@ namespace GeneXus.Programs {
                // parses as 0.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Mode is read here and then read again from vMODE further down. The later value is
-               // the one that stays in effect.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N96CvePais = cgiGet( sPrefix+"N96CvePais");
                n96CvePais = ((string.IsNullOrEmpty(StringUtil.RTrim( A96CvePais)) ? 1 : 0) != 0);
@@ -342,8 +341,9 @@ namespace GeneXus.Programs {
                A134NombreLocalidad = cgiGet( sPrefix+"NOMBRELOCALIDAD");
                A141NombreColonia = cgiGet( sPrefix+"NOMBRECOLONIA");
                AV2070Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // This read of vMODE overrides the value taken from "Mode" above.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -806,6 +806,7 @@ namespace GeneXus.Programs {
                // postback continue from the step where the previous one stopped.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // nRC_ gives the row count posted for each grid, which sizes how many grid rows are
                // read back.
@@ -855,9 +856,9 @@ namespace GeneXus.Programs {
                n2348SubtipoTipoDocumentoSolDivNombre = false;
                AV1754Pgmname = cgiGet( sPrefix+"vPGMNAME");
                Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
-               // Mode is read a second time from vMODE, and this value replaces the one taken from
-               // "Mode" above.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // After the posted values are loaded, the rules that do not depend on mode are
                // applied to them.
                standaloneNotModal( ) ;

@@ -263,8 +263,7 @@ namespace GeneXus.Programs {
                O913TotCtoRec = context.localUtil.CToN( cgiGet( sPrefix+"O913TotCtoRec"), ".", ",");
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read from "Mode" and then overwritten from "vMODE" below, so the vMODE
-               // value is the one that takes effect.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                nRC_Gridconceptos = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridconceptos"), ".", ","));
                N892CveCajero = cgiGet( sPrefix+"N892CveCajero");
@@ -275,7 +274,9 @@ namespace GeneXus.Programs {
                AV11CveFolio = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vCVEFOLIO"), ".", ","));
                AV616Insert_CveCajero = cgiGet( sPrefix+"vINSERT_CVECAJERO");
                AV1293Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // These attributes are not input fields; they travel only as hidden values and are
                // restored here so they survive the round trip.
                A1634ImpIniRec = context.localUtil.CToN( cgiGet( sPrefix+"IMPINIREC"), ".", ",");

@@ -684,14 +684,16 @@ namespace GeneXus.Programs {
 					wcpOAV8SolicitudBajaPredioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudBajaPredioId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read twice, from "Mode" and then from "vMODE". The second read wins.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					N784SubtipoBajaPredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N784SubtipoBajaPredioId"), ".", ","));
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8SolicitudBajaPredioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDBAJAPREDIOID"), ".", ","));
 					AV13Insert_SubtipoBajaPredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SUBTIPOBAJAPREDIOID"), ".", ","));
 					AV1640Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					/* Read variables values. */
 					standaloneNotModal( ) ;
 				}

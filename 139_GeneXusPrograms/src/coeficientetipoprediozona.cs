@@ -579,7 +579,7 @@ namespace GeneXus.Programs
                wcpOAV10CoeficienteTipoPredioZonaId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV10CoeficienteTipoPredioZonaId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Mode is read twice, and the later "vMODE" field wins over "Mode".
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV31InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -587,7 +587,9 @@ namespace GeneXus.Programs
                AV9CoeficienteTipoPredio = cgiGet( sPrefix+"vCOEFICIENTETIPOPREDIO");
                AV10CoeficienteTipoPredioZonaId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vCOEFICIENTETIPOPREDIOZONAID"), ".", ","));
                AV352Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -915,14 +915,16 @@ namespace GeneXus.Programs {
 					wcpOAV9SolicitudDivisionPrediosNuevosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9SolicitudDivisionPrediosNuevosId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					A2915SolicitudDivisionPrediosNuevosClaveCatastral = cgiGet( sPrefix+"SOLICITUDDIVISIONPREDIOSNUEVOSCLAVECATASTRAL");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8SolicitudDivisionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDDIVISIONPREDIOSID"), ".", ","));
 					AV9SolicitudDivisionPrediosNuevosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDDIVISIONPREDIOSNUEVOSID"), ".", ","));
 					AV1090Pgmname = cgiGet( sPrefix+"vPGMNAME");
-					// The vMODE field is read after Mode, so vMODE wins when both are present.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

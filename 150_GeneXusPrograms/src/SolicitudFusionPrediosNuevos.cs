@@ -584,13 +584,16 @@ namespace GeneXus.Programs {
                wcpOAV9SolicitudFusionPrediosNuevosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9SolicitudFusionPrediosNuevosId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                A2912SolicitudFusionPrediosNuevosClaveCatastral = cgiGet( sPrefix+"SOLICITUDFUSIONPREDIOSNUEVOSCLAVECATASTRAL");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8SolicitudFusionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDFUSIONPREDIOSID"), ".", ","));
                AV9SolicitudFusionPrediosNuevosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDFUSIONPREDIOSNUEVOSID"), ".", ","));
                AV300Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -293,6 +293,7 @@ namespace GeneXus.Programs {
                // parses as 0.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV41InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -304,9 +305,9 @@ namespace GeneXus.Programs {
                A465EstructuraEdoConservacionDescripcion = cgiGet( sPrefix+"ESTRUCTURAEDOCONSERVACIONDESCRIPCION");
                A471TipoInmuebleDescripcion = cgiGet( sPrefix+"TIPOINMUEBLEDESCRIPCION");
                AV1865Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // The "vMODE" field is read after "Mode", so its value is the one Gx_mode keeps
-               // when both are posted.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

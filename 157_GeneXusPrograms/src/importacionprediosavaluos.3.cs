@@ -199,6 +199,7 @@ namespace GeneXus.Programs {
 					wcpOAV7ImportacionPrediosAvaluosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV7ImportacionPrediosAvaluosId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					N1CveFteMT = cgiGet( sPrefix+"N1CveFteMT");
 					AV7ImportacionPrediosAvaluosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vIMPORTACIONPREDIOSAVALUOSID"), ".", ","));
@@ -217,7 +218,9 @@ namespace GeneXus.Programs {
 					n2411ImportacionPrediosAvaluosUsosNombre = false;
 					n2411ImportacionPrediosAvaluosUsosNombre = (String.IsNullOrEmpty(StringUtil.RTrim( A2411ImportacionPrediosAvaluosUsosNombre)) ? true : false);
 					AV1056Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					/* Read variables values. */
 					edtImportacionPrediosAvaluosArchivo_Filetype = cgiGet( sPrefix+"IMPORTACIONPREDIOSAVALUOSARCHIVO_Filetype");
 					edtImportacionPrediosAvaluosConsArch_Filetype = cgiGet( sPrefix+"IMPORTACIONPREDIOSAVALUOSCONSARCH_Filetype");

@@ -207,8 +207,7 @@ namespace GeneXus.Programs
 					n2789PredioEdoCuentaBasuraFechaRec = ((DateTime.MinValue==A2789PredioEdoCuentaBasuraFechaRec) ? true : false);
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Gx_mode is read twice. The vMODE value read at line 191 is the one that
-					// remains.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					A2983PredioEdoCuentaBasuraEjerPerCoz = cgiGet( sPrefix+"PREDIOEDOCUENTABASURAEJERPERCOZ");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
@@ -220,7 +219,9 @@ namespace GeneXus.Programs
 					A2789PredioEdoCuentaBasuraFechaRec = context.localUtil.CToD( cgiGet( sPrefix+"PREDIOEDOCUENTABASURAFECHAREC"), 0);
 					n2789PredioEdoCuentaBasuraFechaRec = ((DateTime.MinValue==A2789PredioEdoCuentaBasuraFechaRec) ? true : false);
 					AV371Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

@@ -454,7 +454,7 @@ public class consultadocumentospredio : GXWebComponent, System.Web.SessionState.
             wcpOAV11RequisitosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV11RequisitosId"), ".", ","));
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
             IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-            // Mode is read twice. The vMODE value, read last, is the one that takes effect.
+            string sStartMode = Gx_mode;
             Gx_mode = cgiGet( sPrefix+"Mode");
             AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
             AV8PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOID"), ".", ","));
@@ -462,7 +462,9 @@ public class consultadocumentospredio : GXWebComponent, System.Web.SessionState.
             AV10SolReqNumeroSol = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLREQNUMEROSOL"), ".", ","));
             AV11RequisitosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vREQUISITOSID"), ".", ","));
             AV792Pgmname = cgiGet( sPrefix+"vPGMNAME");
+            // The posted Mode and vMODE values do not replace the mode checked by Start.
             Gx_mode = cgiGet( sPrefix+"vMODE");
+            Gx_mode = sStartMode;
             standaloneNotModal( ) ;
          }
          else

@@ -379,6 +379,7 @@ namespace GeneXus.Programs {
                wcpOAV8SolicitudModificacionPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudModificacionPropietarioId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N929SubtipoPredioModPropietarioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N929SubtipoPredioModPropietarioId"), ".", ","));
                N931SubtipoPersonaModPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"N931SubtipoPersonaModPropietarioId"), ".", ","));
@@ -390,7 +391,9 @@ namespace GeneXus.Programs {
                A2419SolicitudModificacionPropietarioUsuarioAlta = cgiGet( sPrefix+"SOLICITUDMODIFICACIONPROPIETARIOUSUARIOALTA");
                n2419SolicitudModificacionPropietarioUsuarioAlta = (String.IsNullOrEmpty(StringUtil.RTrim( A2419SolicitudModificacionPropietarioUsuarioAlta)) ? true : false);
                AV1171Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

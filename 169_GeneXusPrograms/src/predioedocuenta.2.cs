@@ -266,8 +266,7 @@ namespace GeneXus.Programs {
                // they must survive each round trip.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // The mode is read twice, first from "Mode" and then from "vMODE" at line 248. The
-               // later read is the one that holds.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                A1507PredioConcatenaEjercicioPeriodo = cgiGet( sPrefix+"PREDIOCONCATENAEJERCICIOPERIODO");
                AV8CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
@@ -294,7 +293,9 @@ namespace GeneXus.Programs {
                A1637PredioEdoCuentaPagado = context.localUtil.CToN( cgiGet( sPrefix+"PREDIOEDOCUENTAPAGADO"), ".", ",");
                n1637PredioEdoCuentaPagado = ((Convert.ToDecimal(0)==A1637PredioEdoCuentaPagado) ? true : false);
                AV1422Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Mode-independent defaults run after all posted values are in place, so they can
                // depend on them.
                standaloneNotModal( ) ;

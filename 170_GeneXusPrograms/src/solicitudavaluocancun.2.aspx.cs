@@ -832,8 +832,7 @@ namespace GeneXus.Programs
 					// hidden state.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Gx_mode is read here and again from vMODE at line 811. The vMODE value is
-					// the one kept.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					// Posted row counts for the two grids. Each grid's rows are read according to
 					// its count.
@@ -912,7 +911,9 @@ namespace GeneXus.Programs
 					AV59FechaTrabajo = context.localUtil.CToD( cgiGet( sPrefix+"vFECHATRABAJO"), 0);
 					// The context structure is filled from its hidden serialized form.
 					ajax_req_read_hidden_sdt(cgiGet( sPrefix+"vCONTEXT"), AV3423Context);
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					A2417SolicitudAvaluoUsuarioAlta = cgiGet( sPrefix+"SOLICITUDAVALUOUSUARIOALTA");
 					n2417SolicitudAvaluoUsuarioAlta = (String.IsNullOrEmpty(StringUtil.RTrim( A2417SolicitudAvaluoUsuarioAlta)) ? true : false);
 					A3164SolicitudAvaluoFechaValorDec = context.localUtil.CToD( cgiGet( sPrefix+"SOLICITUDAVALUOFECHAVALORDEC"), 0);

@@ -985,8 +985,7 @@ namespace GeneXus.Programs {
                // trips. They drive the two-step confirm flow for save and delete.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read from the "Mode" hidden field and then replaced by "vMODE" further
-               // down. The value that stays in effect is therefore the one read last.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The nRC values are the row counts the four grids were rendered with. They are
                // needed to read back the posted grid rows.
@@ -1000,7 +999,9 @@ namespace GeneXus.Programs {
                A2673TraCatTipoSolicitud = cgiGet( sPrefix+"TRACATTIPOSOLICITUD");
                n2673TraCatTipoSolicitud = (String.IsNullOrEmpty(StringUtil.RTrim( A2673TraCatTipoSolicitud)) ? true : false);
                AV658Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Non-modal standalone rules run only after every field has been read, so they see
                // the posted values, not the defaults.
                standaloneNotModal();

@@ -246,15 +246,16 @@ namespace GeneXus.Programs
 					wcpOAV8SolicitudModificacionAvaluoPagId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudModificacionAvaluoPagId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Gx_mode is read twice. The value from vMODE on line 240 is the one that
-					// stays.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					N529SolicitudAvaluoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"N529SolicitudAvaluoId"), ".", ","));
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8SolicitudModificacionAvaluoPagId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDMODIFICACIONAVALUOPAGID"), ".", ","));
 					AV13Insert_SolicitudAvaluoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SOLICITUDAVALUOID"), ".", ","));
 					AV780Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					// Runs after all posted and hidden values are restored, so it works on the
 					// state of this request.
 					standaloneNotModal( ) ;

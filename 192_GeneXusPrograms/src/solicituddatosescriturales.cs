@@ -366,6 +366,7 @@ namespace GeneXus.Programs
 					// short.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					N2225SubtipoPredioDatosEscId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N2225SubtipoPredioDatosEscId"), ".", ","));
 					n2225SubtipoPredioDatosEscId = ((0==A2225SubtipoPredioDatosEscId) ? true : false);
@@ -389,7 +390,9 @@ namespace GeneXus.Programs
 					A2231SubtipoTipoDocumentoNombre = cgiGet( sPrefix+"SUBTIPOTIPODOCUMENTONOMBRE");
 					n2231SubtipoTipoDocumentoNombre = false;
 					AV1124Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					// Runs only after every posted and hidden value is assigned, so it sees this
 					// request's values.
 					standaloneNotModal( ) ;

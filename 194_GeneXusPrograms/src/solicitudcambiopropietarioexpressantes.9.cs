@@ -116,11 +116,14 @@ namespace GeneXus.Programs {
                wcpOAV8SolicitudCambioPropietarioExpressAntesId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudCambioPropietarioExpressAntesId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8SolicitudCambioPropietarioExpressAntesId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDCAMBIOPROPIETARIOEXPRESSANTESID"), ".", ","));
                AV859Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -595,6 +595,7 @@ namespace GeneXus.Programs {
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
                /* Read variables values. */
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8CatastroPoblacionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vCATASTROPOBLACIONID"), ".", ","));
@@ -603,7 +604,9 @@ namespace GeneXus.Programs {
                AV11PobSectorZonaLoteId = cgiGet( sPrefix+"vPOBSECTORZONALOTEID");
                AV242Pgmname = cgiGet( sPrefix+"vPGMNAME");
                /* Read hidden variables. */
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

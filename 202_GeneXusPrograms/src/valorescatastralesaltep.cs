@@ -652,14 +652,16 @@ namespace GeneXus.Programs
 					wcpOAV9ValoresCatastralesAltepId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9ValoresCatastralesAltepId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV30InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
 					AV8CveEjeMT = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vCVEEJEMT"), ".", ","));
 					AV9ValoresCatastralesAltepId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vVALORESCATASTRALESALTEPID"), ".", ","));
 					AV371Pgmname = cgiGet( sPrefix+"vPGMNAME");
-					// Gx_mode is read twice (Mode, then vMODE); the second one wins.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

@@ -528,8 +528,7 @@ namespace GeneXus.Programs {
 					// drive the confirm step of the transaction.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read here and read again from vMODE further down. The later read is
-					// the one that holds.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					// The row counts of the three grids must be known before the grids are read
 					// back.
@@ -575,7 +574,9 @@ namespace GeneXus.Programs {
 					// runs.
 					AV997Pgmname = cgiGet( sPrefix+"vPGMNAME");
 					Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					// Runs only after every field is read, because it works on the values posted
 					// by the user.
 					standaloneNotModal( ) ;

@@ -151,6 +151,7 @@ namespace GeneXus.Programs {
                wcpOAV9PredioConstruccionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9PredioConstruccionId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // N-prefixed values are the previous foreign key values, also carried in hidden
                // fields between requests.
@@ -162,9 +163,9 @@ namespace GeneXus.Programs {
                AV14Insert_TipoInmuebleId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_TIPOINMUEBLEID"), ".", ","));
                AV15Insert_EstructuraEdoConservacionId = cgiGet( sPrefix+"vINSERT_ESTRUCTURAEDOCONSERVACIONID");
                AV1564Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // This second read of Gx_mode overwrites the value just read from "Mode", so the
-               // hidden "vMODE" field decides the mode for the rest of the request.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

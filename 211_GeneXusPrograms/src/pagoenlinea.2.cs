@@ -234,12 +234,14 @@ namespace GeneXus.Programs {
                wcpOAV8PagoEnLineaReferencia = cgiGet( sPrefix+"wcpOAV8PagoEnLineaReferencia");
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read twice; the later "vMODE" value overwrites the "Mode" value.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7PagoEnLineaOrdenId = cgiGet( sPrefix+"vPAGOENLINEAORDENID");
                AV8PagoEnLineaReferencia = cgiGet( sPrefix+"vPAGOENLINEAREFERENCIA");
                AV729Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -5366,8 +5366,7 @@ namespace GeneXus.Programs {
                // Confirmation and modification state are posted back as numbers and read here.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // The mode is read here from "Mode" and later again from "vMODE". The later value
-               // is the one kept.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // Posted row counts of the four grids, used when their rows are read back.
                nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
@@ -5476,7 +5475,9 @@ namespace GeneXus.Programs {
                n2286SubtipoTipoDocumentoAltaPredioNombre = false;
                AV941Pgmname = cgiGet( sPrefix+"vPGMNAME");
                Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Non-modal standalone logic runs only after every posted value is in place,
                // because it works from those values.
                standaloneNotModal( ) ;

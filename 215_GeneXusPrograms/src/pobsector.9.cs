@@ -89,6 +89,7 @@ namespace GeneXus.Programs {
                wcpOAV9PobSectorId = cgiGet( sPrefix+"wcpOAV9PobSectorId");
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The rows of the zones' grid that the page drew, which the level's processing reads.
                nRC_Gridzona = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridzona"), ".", ","));
@@ -96,7 +97,9 @@ namespace GeneXus.Programs {
                AV8CatastroPoblacionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vCATASTROPOBLACIONID"), ".", ","));
                AV9PobSectorId = cgiGet( sPrefix+"vPOBSECTORID");
                AV1761Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

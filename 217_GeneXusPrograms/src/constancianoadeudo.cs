@@ -178,8 +178,7 @@ namespace GeneXus.Programs {
 					// IsConfirmed and IsModified come back from the page on each post.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read here and read again from vMODE below; the later value is the
-					// one that stays.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					N259PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N259PredioId"), ".", ","));
 					n259PredioId = ((0==A259PredioId) ? true : false);
@@ -191,7 +190,9 @@ namespace GeneXus.Programs {
 					AV71ISABIAdeudo = cgiGet( sPrefix+"vISABIADEUDO");
 					Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
 					AV684Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal();
 				}
 				else

@@ -679,15 +679,16 @@ namespace GeneXus.Programs {
                // IsConfirmed and IsModified round-trip through hidden fields between requests.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // The mode is read twice, first from "Mode" and then from "vMODE". The later hidden
-               // field wins.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV30InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
                AV8CveEjeMT = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vCVEEJEMT"), ".", ","));
                AV9CoeficienteDemeritoId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vCOEFICIENTEDEMERITOID"), ".", ","));
                AV111Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

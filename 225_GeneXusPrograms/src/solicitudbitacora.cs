@@ -200,15 +200,15 @@ namespace GeneXus.Programs
                wcpOAV9SolicitudId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9SolicitudId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Mode is read here and then overwritten from "vMODE" a few lines below, so the
-               // value posted under "vMODE" is the one that stays in force for the rest of the
-               // request.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOID"), ".", ","));
                AV9SolicitudId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDID"), ".", ","));
                AV170Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

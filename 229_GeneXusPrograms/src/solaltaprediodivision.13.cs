@@ -18124,8 +18124,7 @@ namespace GeneXus.Programs {
                // parse to the library's result for empty text.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // The mode is read here but overwritten by the vMODE key further down, so vMODE
-               // decides the mode.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // Row counts for the three grids, used when their rows are read later.
                nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
@@ -18241,8 +18240,9 @@ namespace GeneXus.Programs {
                n3032SolAltaPredioAreaGolfBajo = (Convert.ToDecimal(0)==A3032SolAltaPredioAreaGolfBajo) ? true : false;
                A3036SolAltaPredioValorM2GBajo = context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOVALORM2GBAJO"), ".", ",");
                A3093SolAltaPredioAreaConstruible = context.localUtil.CToN( cgiGet( sPrefix+"SOLALTAPREDIOAREACONSTRUIBLE"), ".", ",");
-               // This read overrides the mode read earlier from the "Mode" key.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                A735SolAltaPredioUsuarioEnviaSol = cgiGet( sPrefix+"SOLALTAPREDIOUSUARIOENVIASOL");
                n735SolAltaPredioUsuarioEnviaSol = (String.IsNullOrEmpty(StringUtil.RTrim( A735SolAltaPredioUsuarioEnviaSol)) ? true : false);
                A740SolAltaPredioFechaEnviaSol = context.localUtil.CToD( cgiGet( sPrefix+"SOLALTAPREDIOFECHAENVIASOL"), 0);

@@ -265,6 +265,7 @@ namespace GeneXus.Programs {
                wcpOAV9UsoSueloId = (int)(Math.Round(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9UsoSueloId"), ".", ","), 18, MidpointRounding.ToEven));
                IsConfirmed = (short)(Math.Round(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","), 18, MidpointRounding.ToEven));
                IsModified = (short)(Math.Round(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","), 18, MidpointRounding.ToEven));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV40InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -273,9 +274,9 @@ namespace GeneXus.Programs {
                AV41DatoDuplicado = StringUtil.StrToBool( cgiGet( sPrefix+"vDATODUPLICADO"));
                Gx_BScreen = (short)(Math.Round(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","), 18, MidpointRounding.ToEven));
                AV173Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // "vMODE" is read after "Mode". When both are present, the last one read sets
-               // Gx_mode.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -717,13 +717,14 @@ namespace GeneXus.Programs
 					// missing field parses to whatever CToN returns for empty text.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Gx_mode is read twice, first from "Mode" and then from "vMODE". The later
-					// read always wins, so vMODE sets the mode that standaloneNotModal sees.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8PredioRegimenCondominioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOREGIMENCONDOMINIOID"), ".", ","));
 					AV199Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					// This runs after all posted values are in place, so it works on the user's
 					// data rather than on a freshly loaded record.
 					standaloneNotModal( ) ;

@@ -12708,8 +12708,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
                /* Read variables values. */
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // This value does not survive, because Gx_mode is read again from vMODE before
-               // anything in this method uses it.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The posted row counts of the three grids.
                nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
@@ -12791,11 +12790,11 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
                n275PredioSeleccionado = (String.IsNullOrEmpty(StringUtil.RTrim( A275PredioSeleccionado)) ? true : false);
                A159TipoDocumentoNombre = cgiGet( sPrefix+"TIPODOCUMENTONOMBRE");
                AV1473Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // This replaces the value read from the "Mode" field above, so vMODE alone decides
-               // the mode that standaloneNotModal sees.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // This runs only after every posted and hidden value has been read, so it sees the
-               // posted A values and the mode taken from vMODE.
+               // posted A values and the mode checked by Start.
                standaloneNotModal( ) ;
             }
             else

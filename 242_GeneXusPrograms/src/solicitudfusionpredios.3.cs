@@ -159,8 +159,7 @@ namespace GeneXus.Programs
 					n2421SolicitudFusionPrediosusuarioAlta = (String.IsNullOrEmpty(StringUtil.RTrim( A2421SolicitudFusionPrediosusuarioAlta)) ? true : false);
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Gx_mode is read again from vMODE further down. That later value is the one
-					// that stays in effect.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					nRC_Griddetalle = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Griddetalle"), ".", ","));
 					N761PredioPrincipalFusionId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N761PredioPrincipalFusionId"), ".", ","));
@@ -174,7 +173,9 @@ namespace GeneXus.Programs
 					A2432SolicitudFusionPrediosAreaTotal = context.localUtil.CToN( cgiGet( sPrefix+"SOLICITUDFUSIONPREDIOSAREATOTAL"), ".", ",");
 					n2432SolicitudFusionPrediosAreaTotal = false;
 					AV1670Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					// Mode-independent defaults are set only after every posted value has been
 					// read.
 					standaloneNotModal( ) ;

@@ -377,8 +377,7 @@ namespace GeneXus.Programs {
                n853SolicitudModificacionDatosGeneralesUltReg = ((0==A853SolicitudModificacionDatosGeneralesUltReg) ? true : false);
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Mode is read twice. The vMODE value read further down overwrites this one, so
-               // vMODE decides the final mode.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // Row counts of the two grids on the page, needed to read their posted rows.
                nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
@@ -436,7 +435,9 @@ namespace GeneXus.Programs {
                A1067SubtipoPersonaSolModDatosDireccion = cgiGet( sPrefix+"SUBTIPOPERSONASOLMODDATOSDIRECCION");
                n1067SubtipoPersonaSolModDatosDireccion = false;
                AV603Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Mode-independent defaults are applied only after all posted values are in place,
                // so the defaults can depend on them.
                standaloneNotModal( ) ;

@@ -549,12 +549,15 @@ namespace GeneXus.Programs
 					wcpOAV9PredioColindanciasId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9PredioColindanciasId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOID"), ".", ","));
 					AV9PredioColindanciasId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOCOLINDANCIASID"), ".", ","));
 					AV1702Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

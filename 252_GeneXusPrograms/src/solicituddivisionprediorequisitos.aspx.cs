@@ -588,6 +588,7 @@ namespace GeneXus.Programs {
                n1295SolicitudDivisionPredioRequisitosObligatorio = (String.IsNullOrEmpty(StringUtil.RTrim( A1295SolicitudDivisionPredioRequisitosObligatorio)) ? true : false);
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8SolicitudDivisionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDDIVISIONPREDIOSID"), ".", ","));
@@ -597,7 +598,9 @@ namespace GeneXus.Programs {
                A1242SolicitudDivisionPredioRequisitosTipoArc = cgiGet( sPrefix+"SOLICITUDDIVISIONPREDIOREQUISITOSTIPOARC");
                A1241SolicitudDivisionPredioRequisitosNombreArc = cgiGet( sPrefix+"SOLICITUDDIVISIONPREDIOREQUISITOSNOMBREARC");
                AV870Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                edtSolicitudDivisionPredioRequisitosArchivo_Filetype = cgiGet( sPrefix+"SOLICITUDDIVISIONPREDIOREQUISITOSARCHIVO_Filetype");
                edtSolicitudDivisionPredioRequisitosArchivo_Filename = cgiGet( sPrefix+"SOLICITUDDIVISIONPREDIOREQUISITOSARCHIVO_Filename");
                edtSolicitudDivisionPredioRequisitosArchivo_Filename = cgiGet( sPrefix+"SOLICITUDDIVISIONPREDIOREQUISITOSARCHIVO_Filename");

@@ -143,6 +143,7 @@ namespace GeneXus.Programs
                // handling depend on it surviving the round trip.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N961PredioSubtipoId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N961PredioSubtipoId"), ".", ","));
                N952SubtipoPersonaId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"N952SubtipoPersonaId"), ".", ","));
@@ -151,9 +152,9 @@ namespace GeneXus.Programs
                AV13Insert_PredioSubtipoId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_PREDIOSUBTIPOID"), ".", ","));
                AV14Insert_SubtipoPersonaId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SUBTIPOPERSONAID"), ".", ","));
                AV1211Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // Gx_mode is read twice. The vMODE value overwrites the "Mode" value, so vMODE
-               // decides the mode used for this request.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal();
             }
             else

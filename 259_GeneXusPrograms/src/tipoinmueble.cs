@@ -604,6 +604,7 @@ namespace GeneXus.Programs
 					wcpOAV8TipoInmuebleId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8TipoInmuebleId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode ;
 					Gx_mode = cgiGet( sPrefix+"Mode") ;
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT") ;
 					AV29InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT") ;
@@ -611,7 +612,9 @@ namespace GeneXus.Programs
 					AV191DatoDuplicado = StringUtil.StrToBool( cgiGet( sPrefix+"vDATODUPLICADO")) ;
 					Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
 					AV1977Pgmname = cgiGet( sPrefix+"vPGMNAME") ;
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE") ;
+					Gx_mode = sStartMode ;
 					standaloneNotModal( ) ;
 				}
 				else

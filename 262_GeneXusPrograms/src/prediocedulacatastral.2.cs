@@ -185,8 +185,7 @@ namespace GeneXus.Programs
                /* Read hidden variables. */
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read here and again from vMODE below. The vMODE value is the one that
-               // holds after this block.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N259PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N259PredioId"), ".", ","));
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
@@ -207,7 +206,9 @@ namespace GeneXus.Programs
                A3173PredioCedulaCatastralFechaCan = context.localUtil.CToD( cgiGet( sPrefix+"PREDIOCEDULACATASTRALFECHACAN"), 0);
                n3173PredioCedulaCatastralFechaCan = (DateTime.MinValue==A3173PredioCedulaCatastralFechaCan) ? true : false;
                AV1860Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

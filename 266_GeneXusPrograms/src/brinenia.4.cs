@@ -190,8 +190,7 @@ namespace GeneXus.Programs {
                // "," as the thousands separator. That result is then cast to short.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // Gx_mode is read here from "Mode" and read again later from "vMODE". The later
-               // read is the one that holds from then on.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N1CveFteMT = cgiGet( sPrefix+"N1CveFteMT");
                AV7ImportacionPrediosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vIMPORTACIONPREDIOSID"), ".", ","));
@@ -218,9 +217,9 @@ namespace GeneXus.Programs {
                n1087ImportacionPrediosNombreConstrucciones = false;
                n1087ImportacionPrediosNombreConstrucciones = (String.IsNullOrEmpty(StringUtil.RTrim( A1087ImportacionPrediosNombreConstrucciones)) ? true : false);
                AV2496Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // This overrides the mode read from "Mode" above. Every branch below uses the
-               // "vMODE" value.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // File types and names start from hidden fields. They describe the file already
                // stored when nothing new is uploaded in this request.
                edtImportacionPrediosArchivo_Filetype = cgiGet( sPrefix+"IMPORTACIONPREDIOSARCHIVO_Filetype");

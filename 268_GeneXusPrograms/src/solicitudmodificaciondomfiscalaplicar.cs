@@ -615,15 +615,16 @@ namespace GeneXus.Programs
 					wcpOAV9SolicitudModificacionDomicilioFiscalId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9SolicitudModificacionDomicilioFiscalId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Gx_mode is read twice, from "Mode" and then from "vMODE". The second value
-					// is the one that stays.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					N857SubtipoPredioModDomFiscalId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N857SubtipoPredioModDomFiscalId"), ".", ","));
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV9SolicitudModificacionDomicilioFiscalId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDMODIFICACIONDOMICILIOFISCALID"), ".", ","));
 					AV8Insert_SubtipoPredioModDomFiscalId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SUBTIPOPREDIOMODDOMFISCALID"), ".", ","));
 					AV1531Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

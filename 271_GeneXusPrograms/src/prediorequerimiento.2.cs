@@ -280,6 +280,7 @@ namespace GeneXus.Programs {
                // IsConfirmed and IsModified come back from the page and drive the confirm step.
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N488EjercicioAvaluoActual = (short)(context.localUtil.CToN( cgiGet( sPrefix+"N488EjercicioAvaluoActual"), ".", ","));
                N269PredioPaisId = cgiGet( sPrefix+"N269PredioPaisId");
@@ -345,10 +346,9 @@ namespace GeneXus.Programs {
                A208NombreCompletoPersona = cgiGet( sPrefix+"NOMBRECOMPLETOPERSONA");
                A221DireccionPersona = cgiGet( sPrefix+"DIRECCIONPERSONA");
                AV782Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // Gx_mode was already read from the "Mode" field at line 242. This later read of
-               // "vMODE" replaces it, so vMODE decides the mode that standaloneNotModal and the
-               // rest of the request see.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Non-modal defaults are applied only after every posted value has been read, so
                // they see the request's own values.
                standaloneNotModal();

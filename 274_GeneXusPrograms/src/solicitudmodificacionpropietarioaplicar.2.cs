@@ -216,8 +216,7 @@ namespace GeneXus.Programs
                wcpOAV8SolicitudModificacionPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudModificacionPropietarioId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // The mode is read twice. The value from the "vMODE" field is read last and
-               // overrides "Mode".
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N929SubtipoPredioModPropietarioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N929SubtipoPredioModPropietarioId"), ".", ","));
                N931SubtipoPersonaModPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"N931SubtipoPersonaModPropietarioId"), ".", ","));
@@ -226,7 +225,9 @@ namespace GeneXus.Programs
                AV13Insert_SubtipoPredioModPropietarioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SUBTIPOPREDIOMODPROPIETARIOID"), ".", ","));
                AV14Insert_SubtipoPersonaModPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_SUBTIPOPERSONAMODPROPIETARIOID"), ".", ","));
                AV1411Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                // Runs only after all posted and saved values are in place, because it depends on
                // the restored mode and attributes.
                standaloneNotModal( ) ;

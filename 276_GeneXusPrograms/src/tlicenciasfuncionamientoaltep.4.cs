@@ -312,6 +312,7 @@ namespace GeneXus.Programs
 					// delete only goes ahead after a confirmed round trip.
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					// The N values hold the foreign keys as they were, separately from the A
 					// values, so that a change in the related keys can be detected on save.
@@ -410,9 +411,9 @@ namespace GeneXus.Programs
 					A1718LicenciasFuncionamientoObservaciones = cgiGet( sPrefix+"LICENCIASFUNCIONAMIENTOOBSERVACIONES");
 					A254PredioCveCatastral = cgiGet( sPrefix+"PREDIOCVECATASTRAL");
 					AV744Pgmname = cgiGet( sPrefix+"vPGMNAME");
-					// Mode is read twice, from "Mode" and then from "vMODE". The vMODE value is
-					// the one that survives.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

@@ -623,8 +623,7 @@ namespace GeneXus.Programs {
                /* Read variables values. */
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-               // The mode is read from two hidden fields, "Mode" and then "vMODE". The one read
-               // last wins.
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8SolAltaPredioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLALTAPREDIOID"), ".", ","));
@@ -634,7 +633,9 @@ namespace GeneXus.Programs {
                A1238SolAltaPredioRequisitosTipoArc = cgiGet( sPrefix+"SOLALTAPREDIOREQUISITOSTIPOARC");
                A1237SolAltaPredioRequisitosNombreArc = cgiGet( sPrefix+"SOLALTAPREDIOREQUISITOSNOMBREARC");
                AV950Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                edtSolAltaPredioRequisitosArchivo_Filetype = cgiGet( sPrefix+"SOLALTAPREDIOREQUISITOSARCHIVO_Filetype");
                edtSolAltaPredioRequisitosArchivo_Filename = cgiGet( sPrefix+"SOLALTAPREDIOREQUISITOSARCHIVO_Filename");
                /* Read hidden variables. */

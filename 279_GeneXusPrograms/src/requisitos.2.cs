@@ -398,14 +398,16 @@ namespace GeneXus.Programs {
 					wcpOAV8RequisitosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8RequisitosId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read twice; the value from vMODE overrides the one from Mode.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					nRC_Gridtramite = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridtramite"), ".", ","));
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV59InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
 					AV8RequisitosId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vREQUISITOSID"), ".", ","));
 					AV1090Pgmname = cgiGet( sPrefix+"vPGMNAME");
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

@@ -548,6 +548,7 @@ namespace GeneXus.Programs {
                n2424SolicitudRestablecerPredioUsuarioAlta = (String.IsNullOrEmpty(StringUtil.RTrim( A2424SolicitudRestablecerPredioUsuarioAlta)) ? true : false);
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                N1088SubtipoRestablecerPredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N1088SubtipoRestablecerPredioId"), ".", ","));
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
@@ -556,7 +557,9 @@ namespace GeneXus.Programs {
                A2424SolicitudRestablecerPredioUsuarioAlta = cgiGet( sPrefix+"SOLICITUDRESTABLECERPREDIOUSUARIOALTA");
                n2424SolicitudRestablecerPredioUsuarioAlta = (String.IsNullOrEmpty(StringUtil.RTrim( A2424SolicitudRestablecerPredioUsuarioAlta)) ? true : false);
                AV1280Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

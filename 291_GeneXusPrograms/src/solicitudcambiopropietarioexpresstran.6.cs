@@ -583,11 +583,14 @@ namespace GeneXus.Programs {
                wcpOAV8SolicitudPropietarioExpressId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudPropietarioExpressId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV8SolicitudPropietarioExpressId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDPROPIETARIOEXPRESSID"), ".", ","));
                AV1009Pgmname = cgiGet( sPrefix+"vPGMNAME");
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

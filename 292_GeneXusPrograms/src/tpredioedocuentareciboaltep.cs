@@ -173,6 +173,7 @@ namespace GeneXus.Programs
             // over between posts.
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
             IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+            string sStartMode = Gx_mode;
             Gx_mode = cgiGet( sPrefix+"Mode");
             AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
             AV8PredioId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOID"), ".", ","));
@@ -180,8 +181,9 @@ namespace GeneXus.Programs
             AV10PredioEdoCuentaPeriodo = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOEDOCUENTAPERIODO"), ".", ","));
             AV11PredioEdoCuentaReciboId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOEDOCUENTARECIBOID"), ".", ","));
             AV1262Pgmname = cgiGet( sPrefix+"vPGMNAME");
-            // vMODE is read after Mode, so when both are posted vMODE decides Gx_mode.
+            // The posted Mode and vMODE values do not replace the mode checked by Start.
             Gx_mode = cgiGet( sPrefix+"vMODE");
+            Gx_mode = sStartMode;
             standaloneNotModal( ) ;
          }
          else

@@ -280,8 +280,7 @@ namespace GeneXus.Programs
 					O1540SolicitudSubTotalFjo = context.localUtil.CToN( cgiGet( sPrefix+"O1540SolicitudSubTotalFjo"), ".", ",");
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
-					// Mode is read twice. The vMODE value read further down overwrites this one,
-					// so vMODE decides the mode used afterwards.
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					nRC_Gridfuentesingreso = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridfuentesingreso"), ".", ","));
 					N203CvePersona = (int)(context.localUtil.CToN( cgiGet( sPrefix+"N203CvePersona"), ".", ","));
@@ -291,9 +290,9 @@ namespace GeneXus.Programs
 					AV45SolicitudId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDID"), ".", ","));
 					AV50Insert_CvePersona = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_CVEPERSONA"), ".", ","));
 					AV687Pgmname = cgiGet( sPrefix+"vPGMNAME");
-					// This final assignment sets the mode that standaloneNotModal and the rest of
-					// the request use.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

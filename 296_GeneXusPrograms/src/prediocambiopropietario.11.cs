@@ -127,6 +127,7 @@ namespace GeneXus.Programs {
                O476PredioCambioPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"O476PredioCambioPropietarioId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                // The rows of the owners' grid that the page drew, which the level's processing reads.
                nRC_Grids = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Grids"), ".", ","));
@@ -135,7 +136,9 @@ namespace GeneXus.Programs {
                AV9PredioCambioPropietarioId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vPREDIOCAMBIOPROPIETARIOID"), ".", ","));
                AV1662Pgmname = cgiGet( sPrefix+"vPGMNAME");
                Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                standaloneNotModal( ) ;
             }
             else

@@ -517,6 +517,7 @@ namespace GeneXus.Programs
             // missing field parses the same way as any other empty numeric field.
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
             IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+            string sStartMode = Gx_mode;
             Gx_mode = cgiGet( sPrefix+"Mode");
             // The posted row counts of the four grids are read here, before any grid is processed.
             nRC_Gridcolindancias = (short)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_Gridcolindancias"), ".", ","));
@@ -531,9 +532,9 @@ namespace GeneXus.Programs
             n2791TraCatPrediosDivCoefTipoZonaId = ((0==A2791TraCatPrediosDivCoefTipoZonaId) ? true : false);
             // The program name is read back from a hidden field on each postback.
             AV349Pgmname = cgiGet( sPrefix+"vPGMNAME");
-            // Gx_mode is already read from the "Mode" hidden field at 447. This read of "vMODE"
-            // comes later and overwrites it, so "vMODE" decides the mode used from here on.
+            // The posted Mode and vMODE values do not replace the mode checked by Start.
             Gx_mode = cgiGet( sPrefix+"vMODE");
+            Gx_mode = sStartMode;
             // On postback the non-modal setup runs only after every posted and saved value has
             // been read. On first display, at 462, it runs before the key is loaded.
             standaloneNotModal( ) ;

@@ -565,15 +565,16 @@ namespace GeneXus.Programs
 					wcpOAV8SolicitudModDomicilioAntesId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV8SolicitudModDomicilioAntesId"), ".", ","));
 					IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
 					IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+					string sStartMode = Gx_mode;
 					Gx_mode = cgiGet( sPrefix+"Mode");
 					N961PredioSubtipoId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"N961PredioSubtipoId"), ".", ","));
 					AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
 					AV8SolicitudModDomicilioAntesId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vSOLICITUDMODDOMICILIOANTESID"), ".", ","));
 					AV13Insert_PredioSubtipoId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"vINSERT_PREDIOSUBTIPOID"), ".", ","));
 					AV1110Pgmname = cgiGet( sPrefix+"vPGMNAME");
-					// vMODE is read after Mode and overwrites it. Both are written with the same
-					// value.
+					// The posted Mode and vMODE values do not replace the mode checked by Start.
 					Gx_mode = cgiGet( sPrefix+"vMODE");
+					Gx_mode = sStartMode;
 					standaloneNotModal( ) ;
 				}
 				else

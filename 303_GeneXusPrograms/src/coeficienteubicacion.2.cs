@@ -142,6 +142,7 @@ namespace GeneXus.Programs {
                wcpOAV9CoeficienteUbicacionId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9CoeficienteUbicacionId"), ".", ","));
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
                IsModified = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsModified"), ".", ","));
+               string sStartMode = Gx_mode;
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV7CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV30InsertCveFteMT = cgiGet( sPrefix+"vINSERTCVEFTEMT");
@@ -150,9 +151,9 @@ namespace GeneXus.Programs {
                AV183DatoDuplicado = StringUtil.StrToBool( cgiGet( sPrefix+"vDATODUPLICADO"));
                Gx_BScreen = (short)(context.localUtil.CToN( cgiGet( sPrefix+"vGXBSCREEN"), ".", ","));
                AV1895Pgmname = cgiGet( sPrefix+"vPGMNAME");
-               // Mode is read twice; the value posted as vMODE overwrites the one read from Mode,
-               // so vMODE decides the mode.
+               // The posted Mode and vMODE values do not replace the mode checked by Start.
                Gx_mode = cgiGet( sPrefix+"vMODE");
+               Gx_mode = sStartMode;
                /* Read variables values. */
                standaloneNotModal( ) ;
             }
