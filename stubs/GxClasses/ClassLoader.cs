@@ -9,12 +9,12 @@ namespace GeneXus.Metadata
    {
       static Type Find(string assemblyName, string typeName)
       {
-         Type t = Type.GetType(typeName + ", GeneXus.Programs", false, true)
-                  ?? Assembly.Load("GeneXus.Programs").GetType(typeName, false, true)
-                  ?? Assembly.Load("GeneXus.Programs").GetType(assemblyName + "." + typeName, false, true);
-         if (t == null)
+         Type type = Type.GetType(typeName + ", GeneXus.Programs", false, true)
+                     ?? Assembly.Load("GeneXus.Programs").GetType(typeName, false, true)
+                     ?? Assembly.Load("GeneXus.Programs").GetType(assemblyName + "." + typeName, false, true);
+         if (type == null)
             throw new TypeLoadException("No class " + typeName);
-         return t;
+         return type;
       }
 
       public static object GetInstance(string assemblyName, string typeName, object[] constructorArgs)
@@ -25,11 +25,11 @@ namespace GeneXus.Metadata
       /// <summary>Calls method on a new instance; values passed by reference come back in args.</summary>
       public static object Execute(string assemblyName, string typeName, object[] constructorArgs, string method, object[] args)
       {
-         object o = GetInstance(assemblyName, typeName, constructorArgs);
-         MethodInfo m = o.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null,
-                                              Array.ConvertAll(args ?? new object[0], a => a?.GetType() ?? typeof(object)), null)
-                        ?? o.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-         return m.Invoke(o, args);
+         object instance = GetInstance(assemblyName, typeName, constructorArgs);
+         MethodInfo methodInfo = instance.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase, null,
+                                                              Array.ConvertAll(args ?? new object[0], arg => arg?.GetType() ?? typeof(object)), null)
+                                 ?? instance.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+         return methodInfo.Invoke(instance, args);
       }
    }
 }

@@ -24,9 +24,9 @@ namespace GeneXus.Configuration
             if (System.Web.HttpRuntime.AppDomainAppPath != null)
                return System.Web.HttpRuntime.AppDomainAppPath;
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            for (string d = dir; d != null; d = Path.GetDirectoryName(d.TrimEnd('/', '\\')))
-               if (File.Exists(Path.Combine(d, "Web.config")))
-                  return d;
+            for (string folder = dir; folder != null; folder = Path.GetDirectoryName(folder.TrimEnd('/', '\\')))
+               if (File.Exists(Path.Combine(folder, "Web.config")))
+                  return folder;
             return dir;
          }
       }
@@ -35,16 +35,16 @@ namespace GeneXus.Configuration
       {
          if (settings == null)
          {
-            var s = new NameValueCollection();
+            var values = new NameValueCollection();
             string file = ConfigFileName ?? Path.Combine(RootPath, "Web.config");
             if (File.Exists(file))
             {
                var doc = new XmlDocument();
                doc.Load(file);
                foreach (XmlElement add in doc.SelectNodes("/configuration/appSettings/add"))
-                  s[add.GetAttribute("key")] = add.GetAttribute("value");
+                  values[add.GetAttribute("key")] = add.GetAttribute("value");
             }
-            settings = s;
+            settings = values;
          }
          return settings[key];
       }

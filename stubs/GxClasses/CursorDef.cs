@@ -91,9 +91,9 @@ namespace GeneXus.Data.NTier
       {
          var names = new System.Collections.Generic.List<object>();
          var seen = new System.Collections.Generic.HashSet<string>(System.StringComparer.OrdinalIgnoreCase);
-         foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql ?? "", @"@\w+"))
-            if (seen.Add(m.Value))
-               names.Add(new object[] { m.Value });
+         foreach (System.Text.RegularExpressions.Match match in System.Text.RegularExpressions.Regex.Matches(sql ?? "", @"@\w+"))
+            if (seen.Add(match.Value))
+               names.Add(new object[] { match.Value });
          return names.ToArray();
       }
 
@@ -101,19 +101,19 @@ namespace GeneXus.Data.NTier
       public string ParameterName(int position)
       {
          object def = position - 1 < ParameterDefinitions.Length ? ParameterDefinitions[position - 1] : null;
-         if (def is object[] d)
-            return ((string)d[0]).StartsWith("@") ? (string)d[0] : "@" + (string)d[0];
-         if (def is ParDef p)
-            return p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
+         if (def is object[] parts)
+            return ((string)parts[0]).StartsWith("@") ? (string)parts[0] : "@" + (string)parts[0];
+         if (def is ParDef parDef)
+            return parDef.Name.StartsWith("@") ? parDef.Name : "@" + parDef.Name;
          return "@p" + position;
       }
 
       public System.Data.SqlDbType ParameterType(int position)
       {
-         if (position - 1 < ParameterDefinitions.Length && ParameterDefinitions[position - 1] is object[] d && d.Length > 1)
-            return (System.Data.SqlDbType)d[1];
-         if (position - 1 < ParameterDefinitions.Length && ParameterDefinitions[position - 1] is Parameter p)
-            return p.SqlType;
+         if (position - 1 < ParameterDefinitions.Length && ParameterDefinitions[position - 1] is object[] parts && parts.Length > 1)
+            return (System.Data.SqlDbType)parts[1];
+         if (position - 1 < ParameterDefinitions.Length && ParameterDefinitions[position - 1] is Parameter parameter)
+            return parameter.SqlType;
          return System.Data.SqlDbType.VarChar;
       }
    }

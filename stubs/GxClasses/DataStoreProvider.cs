@@ -51,16 +51,16 @@ namespace GeneXus.Data.NTier
 
       public void execute(int cursor, object[] parms)
       {
-         Cursor c = At(cursor);
+         Cursor current = At(cursor);
          IGxDataStore ds = context.GetDataStore(helper.getDataStoreName());
-         string sql = c.Definition.Sql;
+         string sql = current.Definition.Sql;
          System.Collections.Generic.List<string> names = null;
          parms = parms ?? new object[0];
          // A cursor defined as "scmdbuf" takes its statement from the helper at each execute, with the
          // constraints of dynParam or, when the program gives none, with no constraints.
-         bool given = dynConstraints.TryGetValue(cursor, out object[] dc);
-         object[] dynamic = (given || sql == "scmdbuf") && helper is DataStoreHelperBase b
-            ? b.getDynamicStatement(cursor, context, given ? (object[])dc[0] : new object[0]) : null;
+         bool given = dynConstraints.TryGetValue(cursor, out object[] constraints);
+         object[] dynamic = (given || sql == "scmdbuf") && helper is DataStoreHelperBase baseHelper
+            ? baseHelper.getDynamicStatement(cursor, context, given ? (object[])constraints[0] : new object[0]) : null;
          if (dynamic != null)
          {
             sql = (string)dynamic[0];
@@ -71,14 +71,14 @@ namespace GeneXus.Data.NTier
             {
                all[i] = flags.GetValue(i);
                if (Convert.ToInt32(all[i]) == 0)
-                  names.Add(c.Definition.ParameterName(i + 1));
+                  names.Add(current.Definition.ParameterName(i + 1));
             }
             Array.Copy(parms, 0, all, flags.Length, parms.Length);
             parms = all;
          }
          // A statement in the PostgreSQL form whose definition lists no parameters binds its ":name"s in
          // the order they first appear; of a dynamic one, the values whose flags keep them.
-         if (c.Definition.ParameterDefinitions.Length == 0 && sql.IndexOf('?') < 0)
+         if (current.Definition.ParameterDefinitions.Length == 0 && sql.IndexOf('?') < 0)
          {
             var colon = SqlDialect.ColonParameterNames(sql);
             if (colon.Count > 0)
@@ -96,15 +96,15 @@ namespace GeneXus.Data.NTier
             }
          }
          if (names == null)
-            sql = SqlDialect.NamePositional(sql, c.Definition.ParameterName);
+            sql = SqlDialect.NamePositional(sql, current.Definition.ParameterName);
          var command = new SqliteCommand(SqlDialect.Translate(sql), ds.Connection, ds.Transaction);
-         helper.setParameters(cursor, new FieldSetter(command, c.Definition, names), parms);
-         c.Execute(command);
-         if (c is ForEachCursor)
+         helper.setParameters(cursor, new FieldSetter(command, current.Definition, names), parms);
+         current.Execute(command);
+         if (current is ForEachCursor)
          {
             readNext(cursor);
             // A lookup that finds no row leaves its fields empty, not as the row read before left them.
-            if (c.Status == 101 && buffers != null && cursor < buffers.Length && buffers[cursor] != null)
+            if (current.Status == 101 && buffers != null && cursor < buffers.Length && buffers[cursor] != null)
                foreach (object field in buffers[cursor])
                   if (field is Array values)
                   {
@@ -114,14 +114,14 @@ namespace GeneXus.Data.NTier
                            texts[i] = "";
                   }
          }
-         context.Gx_err = (short)(c.Status == 101 ? 0 : c.Status);
+         context.Gx_err = (short)(current.Status == 101 ? 0 : current.Status);
       }
 
       public void readNext(int cursor)
       {
-         Cursor c = At(cursor);
-         if (c.Fetch() && buffers != null && cursor < buffers.Length)
-            helper.getResults(cursor, new FieldGetter(c.Record), buffers[cursor]);
+         Cursor current = At(cursor);
+         if (current.Fetch() && buffers != null && cursor < buffers.Length)
+            helper.getResults(cursor, new FieldGetter(current.Record), buffers[cursor]);
       }
 
       public void close(int cursor)
@@ -167,10 +167,10 @@ namespace GeneXus.Data.NTier
          for (int i = 1; i <= def.ParameterDefinitions.Length; i++)
             if (string.Equals(def.ParameterName(i), name, StringComparison.OrdinalIgnoreCase))
             {
-               object d = def.ParameterDefinitions[i - 1];
-               if (d is object[] a && a.Length > 3 && a[1] is SqlDbType t && t == SqlDbType.Decimal)
-                  return Convert.ToInt32(a[3]);
-               return d is ParDef p && p.Type == GXType.Decimal ? p.Decimals : 0;
+               object definition = def.ParameterDefinitions[i - 1];
+               if (definition is object[] parts && parts.Length > 3 && parts[1] is SqlDbType sqlType && sqlType == SqlDbType.Decimal)
+                  return Convert.ToInt32(parts[3]);
+               return definition is ParDef parDef && parDef.Type == GXType.Decimal ? parDef.Decimals : 0;
             }
          return 0;
       }
@@ -222,10 +222,10 @@ namespace GeneXus.Data.NTier
       {
          switch (value)
          {
-            case string s: SetParameter(id, s); break;
-            case DateTime d: SetParameter(id, d); break;
-            case decimal m: SetParameter(id, m); break;
-            case bool b: SetParameter(id, b); break;
+            case string text: SetParameter(id, text); break;
+            case DateTime date: SetParameter(id, date); break;
+            case decimal number: SetParameter(id, number); break;
+            case bool flag: SetParameter(id, flag); break;
             case null: Set(id, DBNull.Value); break;
             default: Set(id, value); break;
          }
@@ -253,12 +253,12 @@ namespace GeneXus.Data.NTier
       object Value(int id)
       {
          lastRead = id;
-         object v = record.GetValue(id - 1);
+         object value = record.GetValue(id - 1);
          // A REAL column comes back from Mono.Data.Sqlite as a float, which keeps seven digits
          // (1234567.25 would read 1234567); it is read again as the double SQLite holds.
-         if (v is float)
+         if (value is float)
             return record.GetDouble(id - 1);
-         return v is DBNull ? null : v;
+         return value is DBNull ? null : value;
       }
 
       public string getVarchar(int id) { return Convert.ToString(Value(id) ?? "", CultureInfo.InvariantCulture); }
@@ -272,22 +272,22 @@ namespace GeneXus.Data.NTier
 
       public decimal getDecimal(int id)
       {
-         object v = Value(id);
-         if (v == null) return 0;
-         if (v is string s)
-            return decimal.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
-         return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+         object value = Value(id);
+         if (value == null) return 0;
+         if (value is string text)
+            return decimal.TryParse(text.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal number) ? number : 0;
+         return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
       }
 
       public DateTime getDateTime(int id)
       {
-         object v = Value(id);
-         DateTime d;
-         if (v == null) return DateTime.MinValue;
-         if (v is DateTime dt) d = dt;
-         else if (!DateTime.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+         object value = Value(id);
+         DateTime date;
+         if (value == null) return DateTime.MinValue;
+         if (value is DateTime stored) date = stored;
+         else if (!DateTime.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
             return DateTime.MinValue;
-         return d.Year <= 1753 ? DateTime.MinValue : d;
+         return date.Year <= 1753 ? DateTime.MinValue : date;
       }
 
       public DateTime getGXDateTime(int id) { return getDateTime(id); }
@@ -296,9 +296,9 @@ namespace GeneXus.Data.NTier
       /// name.extension; the file's path, or "" when the column is null.</summary>
       public string getBLOBFile(int id, string extension, string name)
       {
-         object v = Value(id);
-         if (v == null) return "";
-         byte[] bytes = v as byte[] ?? System.Text.Encoding.UTF8.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
+         object value = Value(id);
+         if (value == null) return "";
+         byte[] bytes = value as byte[] ?? System.Text.Encoding.UTF8.GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
          string dir = Path.Combine(GeneXus.Configuration.Config.RootPath, "PublicTempStorage", Guid.NewGuid().ToString("N"));
          Directory.CreateDirectory(dir);
          string file = (string.IsNullOrWhiteSpace(name) ? "archivo" : Path.GetFileName(name.Trim()));

@@ -50,12 +50,12 @@ namespace GeneXus.Office
       public ExcelCells get_Cells(int row, int column, int height, int width)
       {
          long key = (long)row * 100000 + column;
-         if (!cells.TryGetValue(key, out ExcelCells c))
+         if (!cells.TryGetValue(key, out ExcelCells cell))
          {
-            c = new ExcelCells(row, column);
-            cells[key] = c;
+            cell = new ExcelCells(row, column);
+            cells[key] = cell;
          }
-         return c;
+         return cell;
       }
 
       public short Save()
@@ -93,10 +93,10 @@ namespace GeneXus.Office
          sb.Append("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">\n");
          var styles = new SortedSet<string>();
          var columns = new SortedSet<int>();
-         foreach (ExcelCells c in cells.Values)
+         foreach (ExcelCells cell in cells.Values)
          {
-            if (c.StyleId.Length > 0) styles.Add(c.StyleId);
-            columns.Add(c.Column);
+            if (cell.StyleId.Length > 0) styles.Add(cell.StyleId);
+            columns.Add(cell.Column);
          }
          sb.Append("<Styles>");
          foreach (string id in styles)
@@ -107,16 +107,16 @@ namespace GeneXus.Office
             foreach (int column in columns)
                sb.Append("<Column ss:Index=\"").Append(column).Append("\" ss:AutoFitWidth=\"1\"/>\n");
          int row = 0;
-         foreach (ExcelCells c in cells.Values)
+         foreach (ExcelCells cell in cells.Values)
          {
-            if (c.Row != row)
+            if (cell.Row != row)
             {
                if (row != 0)
                   sb.Append("</Row>\n");
-               row = c.Row;
+               row = cell.Row;
                sb.Append("<Row ss:Index=\"").Append(row).Append("\">");
             }
-            sb.Append(c.ToXml());
+            sb.Append(cell.ToXml());
          }
          if (row != 0)
             sb.Append("</Row>\n");
@@ -147,13 +147,13 @@ namespace GeneXus.Office
 
       public double Number
       {
-         get { return value is double d ? d : 0; }
+         get { return value is double number ? number : 0; }
          set { this.value = value; }
       }
 
       public DateTime Date
       {
-         get { return value is DateTime d ? d : DateTime.MinValue; }
+         get { return value is DateTime date ? date : DateTime.MinValue; }
          set { this.value = value; }
       }
 
@@ -187,15 +187,15 @@ namespace GeneXus.Office
       {
          string style = StyleId.Length > 0 ? " ss:StyleID=\"" + StyleId + "\"" : "";
          string type, text;
-         if (value is double d)
+         if (value is double number)
          {
             type = "Number";
-            text = d.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
+            text = number.ToString("R", System.Globalization.CultureInfo.InvariantCulture);
          }
-         else if (value is DateTime t)
+         else if (value is DateTime date)
          {
-            type = t == DateTime.MinValue ? "String" : "DateTime";
-            text = t == DateTime.MinValue ? "" : t.ToString("yyyy-MM-dd'T'HH:mm:ss.fff");
+            type = date == DateTime.MinValue ? "String" : "DateTime";
+            text = date == DateTime.MinValue ? "" : date.ToString("yyyy-MM-dd'T'HH:mm:ss.fff");
          }
          else
          {

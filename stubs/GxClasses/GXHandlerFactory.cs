@@ -15,16 +15,16 @@ namespace GeneXus.Http
          if (programs == null)
             programs = Assembly.Load("GeneXus.Programs");
          string name = Path.GetFileNameWithoutExtension(url ?? "");
-         Type t = programs.GetType("GeneXus.Programs." + name, false, true);
-         return t != null && typeof(IHttpHandler).IsAssignableFrom(t) && !t.IsAbstract ? t : null;
+         Type type = programs.GetType("GeneXus.Programs." + name, false, true);
+         return type != null && typeof(IHttpHandler).IsAssignableFrom(type) && !type.IsAbstract ? type : null;
       }
 
       public IHttpHandler GetHandler(HttpContext context, string requestType, string url, string pathTranslated)
       {
-         Type t = Resolve(url);
-         if (t == null || t.GetConstructor(Type.EmptyTypes) == null)
+         Type type = Resolve(url);
+         if (type == null || type.GetConstructor(Type.EmptyTypes) == null)
             throw new HttpException(404, "Not found: " + url);
-         return (IHttpHandler)Activator.CreateInstance(t);
+         return (IHttpHandler)Activator.CreateInstance(type);
       }
 
       public void ReleaseHandler(IHttpHandler handler)

@@ -103,8 +103,8 @@ namespace GeneXus.Http
             query = query.TrimStart('?');
             var list = new List<string>();
             if (query.Length > 0)
-               foreach (string p in query.Split(','))
-                  list.Add(HttpUtility.UrlDecode(p));
+               foreach (string encoded in query.Split(','))
+                  list.Add(HttpUtility.UrlDecode(encoded));
             parms = list.ToArray();
          }
          return nextParm < parms.Length ? parms[nextParm++] : "";
@@ -237,10 +237,10 @@ namespace GeneXus.Http
       /// </summary>
       protected GXWebComponent getWebComponent(Type caller, string nameSpace, string name, object[] ctorArgs)
       {
-         Type t = caller.Assembly.GetType(nameSpace + "." + (name ?? "").Trim(), false, true);
-         if (t == null || t.IsAbstract || !typeof(GXWebComponent).IsAssignableFrom(t))
+         Type type = caller.Assembly.GetType(nameSpace + "." + (name ?? "").Trim(), false, true);
+         if (type == null || type.IsAbstract || !typeof(GXWebComponent).IsAssignableFrom(type))
             return new GXNullWebComponent(context);
-         return (GXWebComponent)Activator.CreateInstance(t, ctorArgs);
+         return (GXWebComponent)Activator.CreateInstance(type, ctorArgs);
       }
 
       protected string DecryptAjaxCall(string value, string level = "") { return value; }

@@ -76,7 +76,7 @@ namespace GeneXus.Utils
       /// </summary>
       public static short SetUserId(string user, IGxContext context, string dataStore)
       {
-         userIds.GetValue(context, c => new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase))[dataStore ?? ""] = StringUtil.RTrim(user);
+         userIds.GetValue(context, ctx => new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase))[dataStore ?? ""] = StringUtil.RTrim(user);
          return 0;
       }
 
@@ -97,9 +97,9 @@ namespace GeneXus.Utils
       public static string EncodeJSConstant(string s)
       {
          var sb = new StringBuilder();
-         foreach (char c in s ?? "")
+         foreach (char ch in s ?? "")
          {
-            switch (c)
+            switch (ch)
             {
                case '"': sb.Append("\\\""); break;
                case '\\': sb.Append("\\\\"); break;
@@ -108,8 +108,8 @@ namespace GeneXus.Utils
                case '\t': sb.Append("\\t"); break;
                case '<': sb.Append("\\u003c"); break;
                default:
-                  if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
-                  else sb.Append(c);
+                  if (ch < ' ') sb.Append("\\u").Append(((int)ch).ToString("x4"));
+                  else sb.Append(ch);
                   break;
             }
          }

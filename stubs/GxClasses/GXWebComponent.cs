@@ -57,8 +57,8 @@ namespace GeneXus.Http
          var parms = new System.Collections.Generic.List<object> { "", "" };
          string query = context.HttpContext.Request.Url.Query.TrimStart('?');
          if (query.Length > 0)
-            foreach (string p in query.Split(','))
-               parms.Add(UrlParm(System.Web.HttpUtility.UrlDecode(p)));
+            foreach (string encoded in query.Split(','))
+               parms.Add(UrlParm(System.Web.HttpUtility.UrlDecode(encoded)));
          ComponentInit();
          componentprepare(parms.ToArray());
          componentstart();
@@ -101,12 +101,12 @@ namespace GeneXus.Http
 
       /// <summary>A URL parameter as componentprepare takes it: a date written as a link writes one
       /// (yyyy-MM-dd) is a DateTime, which the component casts; any other is the text.</summary>
-      static object UrlParm(string p)
+      static object UrlParm(string parm)
       {
-         if (System.Text.RegularExpressions.Regex.IsMatch(p, @"^\d{4}-\d{2}-\d{2}$")
-            && System.DateTime.TryParseExact(p, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out System.DateTime d))
-            return d;
-         return p;
+         if (System.Text.RegularExpressions.Regex.IsMatch(parm, @"^\d{4}-\d{2}-\d{2}$")
+            && System.DateTime.TryParseExact(parm, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out System.DateTime date))
+            return date;
+         return parm;
       }
 
       static string PlaceParametersInForm(string html)
@@ -132,16 +132,16 @@ namespace GeneXus.Http
       {
          var request = context.HttpContext.Request;
          string query = request.Url.Query.TrimStart('?');
-         var obj = new System.Collections.Generic.List<object> { OwnPrefix, "" };
+         var parms = new System.Collections.Generic.List<object> { OwnPrefix, "" };
          if (query.Length > 0)
-            foreach (string p in query.Split(','))
-               obj.Add(UrlParm(System.Web.HttpUtility.UrlDecode(p)));
+            foreach (string encoded in query.Split(','))
+               parms.Add(UrlParm(System.Web.HttpUtility.UrlDecode(encoded)));
          bool post = request.HttpMethod == "POST";
          string evt = post ? cgiGet("_EventName") : "";
          if (!post)
             setjustcreated();
          ComponentInit();
-         componentprepare(obj.ToArray());
+         componentprepare(parms.ToArray());
          if (post && evt.StartsWith(OwnPrefix, System.StringComparison.Ordinal))
             componentprocess(OwnPrefix, "", evt.Substring(OwnPrefix.Length));
          else

@@ -35,18 +35,18 @@ namespace GeneXus.WebControls
       public void SetWrapped(int value) { wrapped = value; }
       public string GridValuesHidden() { return ""; }
 
-      string Name => properties.TryGetValue("GridName", out object n) ? Convert.ToString(n) : "";
+      string Name => properties.TryGetValue("GridName", out object name) ? Convert.ToString(name) : "";
 
       /// <summary>The grid as JSON (its rows' values); the grid is also kept to be drawn where its data goes.</summary>
       public string ToJavascriptSource()
       {
          context.PendingGrids[Name] = this;
          var sb = new StringBuilder("{\"Count\":").Append(rows.Count).Append(",\"Rows\":[");
-         for (int r = 0; r < rows.Count; r++)
+         for (int rowIndex = 0; rowIndex < rows.Count; rowIndex++)
          {
-            sb.Append(r > 0 ? "," : "").Append('[');
-            for (int c = 0; c < rows[r].Cells.Count; c++)
-               sb.Append(c > 0 ? "," : "").Append(GXUtil.QuoteJSConstant(rows[r].Cells[c].Value));
+            sb.Append(rowIndex > 0 ? "," : "").Append('[');
+            for (int column = 0; column < rows[rowIndex].Cells.Count; column++)
+               sb.Append(column > 0 ? "," : "").Append(GXUtil.QuoteJSConstant(rows[rowIndex].Cells[column].Value));
             sb.Append(']');
          }
          return sb.Append("]}").ToString();
@@ -62,14 +62,14 @@ namespace GeneXus.WebControls
          foreach (GXWebRow row in rows)
          {
             sb.Append("<tr>");
-            for (int c = 0; c < row.Cells.Count; c++)
+            for (int column = 0; column < row.Cells.Count; column++)
             {
-               if (c < columns.Count && !columns[c].Visible)
+               if (column < columns.Count && !columns[column].Visible)
                {
-                  sb.Append(row.Cells[c].Hidden());
+                  sb.Append(row.Cells[column].Hidden());
                   continue;
                }
-               sb.Append("<td>").Append(row.Cells[c].ToHtml()).Append("</td>");
+               sb.Append("<td>").Append(row.Cells[column].ToHtml()).Append("</td>");
             }
             sb.Append("</tr>");
          }
@@ -85,8 +85,8 @@ namespace GeneXus.WebControls
 
       public void AddObjectProperty(string name, object value) { properties[name] = value; }
 
-      public string Title => properties.TryGetValue("Title", out object t) ? Convert.ToString(t) : "";
-      public bool Visible => !properties.TryGetValue("Visible", out object v) || Convert.ToString(v).Trim() != "0";
+      public string Title => properties.TryGetValue("Title", out object title) ? Convert.ToString(title) : "";
+      public bool Visible => !properties.TryGetValue("Visible", out object visible) || Convert.ToString(visible).Trim() != "0";
    }
 
    public class GXWebRow
@@ -108,17 +108,17 @@ namespace GeneXus.WebControls
    public class GridCell
    {
       readonly string type;
-      readonly object[] p;
+      readonly object[] props;
 
       public GridCell(string type, object[] props)
       {
          this.type = type;
-         p = props;
+         this.props = props;
       }
 
-      object At(int i) { return i < p.Length ? p[i] : null; }
-      static string H(object s) { return HttpUtility.HtmlAttributeEncode(Convert.ToString(s) ?? ""); }
-      static bool On(object o) { return o == null || Convert.ToString(o).Trim() != "0"; }
+      object At(int i) { return i < props.Length ? props[i] : null; }
+      static string H(object value) { return HttpUtility.HtmlAttributeEncode(Convert.ToString(value) ?? ""); }
+      static bool On(object flag) { return flag == null || Convert.ToString(flag).Trim() != "0"; }
 
       public string Value
       {
@@ -142,11 +142,11 @@ namespace GeneXus.WebControls
 
       string ChangeFlag(string drawn)
       {
-         foreach (object o in p)
+         foreach (object prop in props)
          {
-            var m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(o) ?? "", @"gxoch1=""gx\.fn\.setControlValue\('([^']+)',1\);");
-            if (m.Success)
-               return "<input type=\"hidden\" name=\"" + H(ChangeFlagPrefix + Name) + "\" value=\"" + H(m.Groups[1].Value + " " + drawn) + "\"/>";
+            var match = System.Text.RegularExpressions.Regex.Match(Convert.ToString(prop) ?? "", @"gxoch1=""gx\.fn\.setControlValue\('([^']+)',1\);");
+            if (match.Success)
+               return "<input type=\"hidden\" name=\"" + H(ChangeFlagPrefix + Name) + "\" value=\"" + H(match.Groups[1].Value + " " + drawn) + "\"/>";
          }
          return "";
       }
@@ -154,16 +154,16 @@ namespace GeneXus.WebControls
       /// <summary>The row event a cell's script raises ('E….0003' in its jsonclick), or "".</summary>
       string RowEvent()
       {
-         foreach (object o in p)
+         foreach (object prop in props)
          {
-            var m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(o) ?? "", "'(E[^']*\\.[0-9]{4})'");
-            if (m.Success)
-               return m.Groups[1].Value;
+            var match = System.Text.RegularExpressions.Regex.Match(Convert.ToString(prop) ?? "", "'(E[^']*\\.[0-9]{4})'");
+            if (match.Success)
+               return match.Groups[1].Value;
             // The event itself as the jsonclick, its quotes escaped for the script
             // (E\'E_MODIFICAR\'.0003): the same event, unescaped.
-            m = System.Text.RegularExpressions.Regex.Match(Convert.ToString(o) ?? "", "^E\\\\'[^']*\\\\'\\.[0-9]{4}$");
-            if (m.Success)
-               return m.Value.Replace("\\'", "'");
+            match = System.Text.RegularExpressions.Regex.Match(Convert.ToString(prop) ?? "", "^E\\\\'[^']*\\\\'\\.[0-9]{4}$");
+            if (match.Success)
+               return match.Value.Replace("\\'", "'");
          }
          return "";
       }

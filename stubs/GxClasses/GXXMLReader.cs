@@ -71,8 +71,8 @@ namespace GeneXus.XML
          var doc = new XmlDocument();
          try
          {
-            using (XmlReader r = XmlReader.Create(new StringReader(s ?? ""), settings))
-               doc.Load(r);
+            using (XmlReader reader = XmlReader.Create(new StringReader(s ?? ""), settings))
+               doc.Load(reader);
          }
          catch (XmlException e)
          {
@@ -83,22 +83,22 @@ namespace GeneXus.XML
          Flatten(doc.DocumentElement);
       }
 
-      void Flatten(XmlElement e)
+      void Flatten(XmlElement element)
       {
          bool simple = true;
-         foreach (XmlNode child in e.ChildNodes)
+         foreach (XmlNode child in element.ChildNodes)
             if (child.NodeType == XmlNodeType.Element)
             {
                simple = false;
                break;
             }
-         nodes.Add(new Node { Type = ElementType, Simple = simple, AttrCount = e.Attributes.Count, Name = e.Name, LocalName = e.LocalName, NamespaceURI = e.NamespaceURI, Value = simple ? e.InnerText : "" });
+         nodes.Add(new Node { Type = ElementType, Simple = simple, AttrCount = element.Attributes.Count, Name = element.Name, LocalName = element.LocalName, NamespaceURI = element.NamespaceURI, Value = simple ? element.InnerText : "" });
          if (simple)
             return;
-         foreach (XmlNode child in e.ChildNodes)
-            if (child is XmlElement ce)
-               Flatten(ce);
-         nodes.Add(new Node { Type = EndTagType, Name = e.Name, LocalName = e.LocalName, NamespaceURI = e.NamespaceURI, Value = "" });
+         foreach (XmlNode child in element.ChildNodes)
+            if (child is XmlElement childElement)
+               Flatten(childElement);
+         nodes.Add(new Node { Type = EndTagType, Name = element.Name, LocalName = element.LocalName, NamespaceURI = element.NamespaceURI, Value = "" });
       }
 
       /// <summary>Moves to the next node: 1 when there is one, 0 past the end of the document, -1 when the text was no XML.</summary>

@@ -45,8 +45,8 @@ namespace GeneXus.XML
          if (pendingName == null)
             return;
          writer.WriteStartElement(pendingName);
-         foreach (string[] a in pendingAttributes)
-            writer.WriteAttributeString(a[0], a[1]);
+         foreach (string[] attribute in pendingAttributes)
+            writer.WriteAttributeString(attribute[0], attribute[1]);
          writer.WriteString(pendingValue);
          writer.WriteFullEndElement();
          pendingName = null;

@@ -34,8 +34,8 @@ namespace GeneXus.Utils
             ErrCode = 2; ErrDescription = "Directory does not exist";
             return files;
          }
-         foreach (string f in Directory.GetFiles(FullPath, string.IsNullOrEmpty(filter) ? "*" : filter))
-            files.Add(new GxFile { Source = f });
+         foreach (string path in Directory.GetFiles(FullPath, string.IsNullOrEmpty(filter) ? "*" : filter))
+            files.Add(new GxFile { Source = path });
          return files;
       }
    }

@@ -33,8 +33,8 @@ namespace GeneXus.Http.Server
          if (request == null)
             return "";
          request.InputStream.Position = 0;
-         using (var r = new System.IO.StreamReader(request.InputStream, request.ContentEncoding ?? System.Text.Encoding.UTF8, true, 4096, true))
-            return r.ReadToEnd();
+         using (var reader = new System.IO.StreamReader(request.InputStream, request.ContentEncoding ?? System.Text.Encoding.UTF8, true, 4096, true))
+            return reader.ReadToEnd();
       }
 
       public string GetHeader(string name) { return request?.Headers[name] ?? ""; }

@@ -31,7 +31,7 @@ namespace GeneXus.Resources
 
       public static string Get(string id, params object[] args)
       {
-         string text = texts.TryGetValue(id, out string t) ? t : id;
+         string text = texts.TryGetValue(id, out string message) ? message : id;
          return args != null && args.Length > 0 ? string.Format(text, args) : text;
       }
    }

@@ -43,14 +43,14 @@ namespace GeneXus.Utils
          if (itemTypeName.Length == 0)
             return null;
          string fullName = itemTypeNameSpace.Length > 0 ? itemTypeNameSpace + "." + itemTypeName : itemTypeName;
-         Type t = Type.GetType(fullName + ", " + itemTypeNameSpace, false);
-         if (t != null)
-            return t;
-         foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+         Type type = Type.GetType(fullName + ", " + itemTypeNameSpace, false);
+         if (type != null)
+            return type;
+         foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
          {
-            t = a.GetType(fullName, false);
-            if (t != null)
-               return t;
+            type = assembly.GetType(fullName, false);
+            if (type != null)
+               return type;
          }
          return null;
       }
@@ -58,13 +58,13 @@ namespace GeneXus.Utils
       /// <summary>A new item of the collection's type, made with the collection's context when the type takes one.</summary>
       protected override object NewItem(GXXMLReader oReader)
       {
-         Type t = ItemType();
-         if (t == null)
+         Type type = ItemType();
+         if (type == null)
             throw new InvalidOperationException("Collection item type not found: " + itemTypeNameSpace + "." + itemTypeName);
-         ConstructorInfo withContext = t.GetConstructor(new[] { typeof(IGxContext) });
+         ConstructorInfo withContext = type.GetConstructor(new[] { typeof(IGxContext) });
          if (withContext != null)
             return withContext.Invoke(new object[] { context });
-         return Activator.CreateInstance(t);
+         return Activator.CreateInstance(type);
       }
    }
 }

@@ -23,7 +23,7 @@ namespace GeneXus.Utils
       {
          var sb = new System.Text.StringBuilder("[");
          for (int i = 0; i < Count; i++)
-            sb.Append(i > 0 ? "," : "").Append(this[i] is string s ? GXUtil.QuoteJSConstant(s) : Convert.ToString(this[i], System.Globalization.CultureInfo.InvariantCulture));
+            sb.Append(i > 0 ? "," : "").Append(this[i] is string text ? GXUtil.QuoteJSConstant(text) : Convert.ToString(this[i], System.Globalization.CultureInfo.InvariantCulture));
          return sb.Append(']').ToString();
       }
    }

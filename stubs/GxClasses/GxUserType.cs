@@ -68,19 +68,19 @@ namespace GeneXus.Utils
          return sb.Append('}').ToString();
       }
 
-      static string JsonValue(object v)
+      static string JsonValue(object value)
       {
-         if (v == null)
+         if (value == null)
             return "null";
-         if (v is string s)
-            return GXUtil.QuoteJSConstant(s);
-         if (v is bool b)
-            return b ? "true" : "false";
-         if (v is DateTime d)
-            return GXUtil.QuoteJSConstant(d.TimeOfDay == TimeSpan.Zero ? d.ToString("yyyy-MM-dd") : d.ToString("yyyy-MM-ddTHH:mm:ss"));
-         if (v is GxUserType u)
-            return u.ToJSonString();
-         return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
+         if (value is string text)
+            return GXUtil.QuoteJSConstant(text);
+         if (value is bool flag)
+            return flag ? "true" : "false";
+         if (value is DateTime date)
+            return GXUtil.QuoteJSConstant(date.TimeOfDay == TimeSpan.Zero ? date.ToString("yyyy-MM-dd") : date.ToString("yyyy-MM-ddTHH:mm:ss"));
+         if (value is GxUserType sdt)
+            return sdt.ToJSonString();
+         return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
       }
    }
 
@@ -88,10 +88,10 @@ namespace GeneXus.Utils
    internal static class XmlText
    {
       /// <summary>False when the text is no XML; else whether the object's own reading succeeded.</summary>
-      public static bool Read(string s, System.Func<GeneXus.XML.GXXMLReader, short> readxml)
+      public static bool Read(string xml, System.Func<GeneXus.XML.GXXMLReader, short> readxml)
       {
          var reader = new GeneXus.XML.GXXMLReader();
-         reader.OpenFromString(s);
+         reader.OpenFromString(xml);
          if (reader.Read() <= 0)
             return false;
          short rc = 1;
@@ -109,9 +109,9 @@ namespace GeneXus.Utils
          if (includeHeader)
             writer.WriteStartDocument("utf-8");
          writexml(writer);
-         string s = writer.ResultingString;
+         string xml = writer.ResultingString;
          writer.Close();
-         return s;
+         return xml;
       }
    }
 }

@@ -26,7 +26,7 @@ namespace GeneXus.Http
       {
          if (Http != null)
             return Http[key] as string ?? "";
-         return Local.TryGetValue(key, out string v) ? v : "";
+         return Local.TryGetValue(key, out string value) ? value : "";
       }
 
       public void Set(string key, string value)

@@ -11,8 +11,8 @@ namespace GeneXus.Http
 {
    public static class GxWebStd
    {
-      static string H(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
-      static string T(string s) { return HttpUtility.HtmlEncode(s ?? ""); }
+      static string H(string text) { return HttpUtility.HtmlAttributeEncode(text ?? ""); }
+      static string T(string text) { return HttpUtility.HtmlEncode(text ?? ""); }
       static bool On(object flag) { return flag == null || Convert.ToInt32(flag) != 0; }
       static object Arg(object[] rest, int i) { return rest != null && i < rest.Length ? rest[i] : null; }
 
@@ -136,8 +136,8 @@ namespace GeneXus.Http
          context.WriteHtmlText("<select name=\"" + H(id) + "\" id=\"" + H(id) + "\"" + (enabled ? "" : " disabled=\"disabled\"") + ">");
          for (int i = 1; i <= combo.ItemCount; i++)
          {
-            string v = combo.getItemValue(i);
-            context.WriteHtmlText("<option value=\"" + H(v) + "\"" + (StringUtil.StrCmp(v, value) == 0 ? " selected=\"selected\"" : "") + ">" + T(combo.getItemText(i)) + "</option>");
+            string itemValue = combo.getItemValue(i);
+            context.WriteHtmlText("<option value=\"" + H(itemValue) + "\"" + (StringUtil.StrCmp(itemValue, value) == 0 ? " selected=\"selected\"" : "") + ">" + T(combo.getItemText(i)) + "</option>");
          }
          context.WriteHtmlText("</select>");
          if (!enabled)
@@ -156,8 +156,8 @@ namespace GeneXus.Http
             if (!string.IsNullOrEmpty(posted))
                foreach (string item in posted.Split('&'))
                {
-                  string[] vt = item.Split(new[] { '=' }, 2);
-                  combo.addItem(Uri.UnescapeDataString(vt[0]), vt.Length > 1 ? Uri.UnescapeDataString(vt[1]) : "", 0);
+                  string[] pair = item.Split(new[] { '=' }, 2);
+                  combo.addItem(Uri.UnescapeDataString(pair[0]), pair.Length > 1 ? Uri.UnescapeDataString(pair[1]) : "", 0);
                }
          }
          if (combo.ItemCount == 0)
@@ -182,8 +182,8 @@ namespace GeneXus.Http
          context.WriteHtmlText("<span id=\"" + H(id) + "\">");
          for (int i = 1; i <= radio.ItemCount; i++)
          {
-            string v = radio.getItemValue(i);
-            context.WriteHtmlText("<label><input type=\"radio\" name=\"" + H(id) + "\" value=\"" + H(v) + "\"" + (StringUtil.StrCmp(v, value) == 0 ? " checked=\"checked\"" : "") + (enabled ? "" : " disabled=\"disabled\"") + "/>" + T(radio.getItemText(i)) + "</label>");
+            string itemValue = radio.getItemValue(i);
+            context.WriteHtmlText("<label><input type=\"radio\" name=\"" + H(id) + "\" value=\"" + H(itemValue) + "\"" + (StringUtil.StrCmp(itemValue, value) == 0 ? " checked=\"checked\"" : "") + (enabled ? "" : " disabled=\"disabled\"") + "/>" + T(radio.getItemText(i)) + "</label>");
          }
          context.WriteHtmlText("</span>");
          if (!enabled)
@@ -212,9 +212,9 @@ namespace GeneXus.Http
       {
          if (enabled == 0 || rest == null)
             return;
-         foreach (object o in rest)
+         foreach (object arg in rest)
          {
-            string evt = o as string;
+            string evt = arg as string;
             if (evt != null && System.Text.RegularExpressions.Regex.IsMatch(evt, @"^E(\\?'[^']+\\?'|[A-Z]+)\.$"))
             {
                string caption = Arg(rest, 2) as string;

@@ -44,7 +44,7 @@ namespace GeneXus.Http
       /// </summary>
       public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
       {
-         string xml = sdt is GxUserType u ? u.ToXml(false, "", "") : sdt is IGxCollection c ? c.ToXml(false, "Collection", "") : null;
+         string xml = sdt is GxUserType userType ? userType.ToXml(false, "", "") : sdt is IGxCollection collection ? collection.ToXml(false, "Collection", "") : null;
          string value = xml != null ? System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(xml)) : (sdt?.ToString() ?? "");
          attributes[name] = value;
          if (Owner != null)
@@ -91,12 +91,12 @@ namespace GeneXus.Http
          {
             if (!first) sb.Append(',');
             sb.Append(GXUtil.QuoteJSConstant(kv.Key)).Append(":{");
-            bool f2 = true;
-            foreach (var p in kv.Value)
+            bool firstProperty = true;
+            foreach (var property in kv.Value)
             {
-               if (!f2) sb.Append(',');
-               sb.Append(GXUtil.QuoteJSConstant(p.Key)).Append(':').Append(GXUtil.QuoteJSConstant(p.Value));
-               f2 = false;
+               if (!firstProperty) sb.Append(',');
+               sb.Append(GXUtil.QuoteJSConstant(property.Key)).Append(':').Append(GXUtil.QuoteJSConstant(property.Value));
+               firstProperty = false;
             }
             sb.Append('}');
             first = false;

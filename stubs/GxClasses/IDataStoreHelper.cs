@@ -48,8 +48,8 @@ namespace GeneXus.Data.NTier
          object[] defs = (stmt as FieldSetter)?.Definition?.ParameterDefinitions;
          int nullable = 0;
          if (defs != null)
-            foreach (object d in defs)
-               if (d is ParDef p && p.Nullable)
+            foreach (object def in defs)
+               if (def is ParDef parDef && parDef.Nullable)
                   nullable++;
          // A dynamic statement (dynParam): the flags, then the values; a value is bound only when its
          // parameter stays in the statement (flag 0), in order.
@@ -66,7 +66,7 @@ namespace GeneXus.Data.NTier
             int k = 0;
             for (int i = 0; i < defs.Length; i++)
             {
-               bool isNull = defs[i] is ParDef p && p.Nullable && Convert.ToBoolean(parms[k++]);
+               bool isNull = defs[i] is ParDef parDef && parDef.Nullable && Convert.ToBoolean(parms[k++]);
                stmt.SetParameterObject(i + 1, isNull ? null : parms[k]);
                k++;
             }

@@ -103,7 +103,7 @@ namespace GeneXus.Application
 
       public string GetMessage(string id, params object[] args)
       {
-         if (args != null && args.Length == 1 && args[0] is string s && s.Length == 0)
+         if (args != null && args.Length == 1 && args[0] is string text && text.Length == 0)
             args = null;
          return GxMessages.Get(id, args);
       }
@@ -386,8 +386,8 @@ namespace GeneXus.Application
       /// <summary>The browser's version as its user agent gives it ("" when unknown).</summary>
       public string GetBrowserVersion()
       {
-         var m = System.Text.RegularExpressions.Regex.Match(GetBrowserString(), @"(?:MSIE |rv:|Firefox/|OPR/|Version/|Chrome/)([\d.]+)");
-         return m.Success ? m.Groups[1].Value : "";
+         var match = System.Text.RegularExpressions.Regex.Match(GetBrowserString(), @"(?:MSIE |rv:|Firefox/|OPR/|Version/|Chrome/)([\d.]+)");
+         return match.Success ? match.Groups[1].Value : "";
       }
    }
 

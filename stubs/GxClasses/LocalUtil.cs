@@ -16,17 +16,17 @@ namespace GeneXus.Utils
             s = s.Replace(thousandsSeparator, "");
          if (decimalSeparator != ".")
             s = s.Replace(decimalSeparator, ".");
-         return decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
+         return decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal number) ? number : 0;
       }
 
       static string Pattern(int format, string sep, int yearDigits)
       {
-         string y = yearDigits == 2 ? "yy" : "yyyy";
+         string year = yearDigits == 2 ? "yy" : "yyyy";
          switch (format)
          {
-            case 1: return "MM" + sep + "dd" + sep + y;
-            case 3: return y + sep + "MM" + sep + "dd";
-            default: return "dd" + sep + "MM" + sep + y;
+            case 1: return "MM" + sep + "dd" + sep + year;
+            case 3: return year + sep + "MM" + sep + "dd";
+            default: return "dd" + sep + "MM" + sep + year;
          }
       }
 
@@ -48,18 +48,18 @@ namespace GeneXus.Utils
          if (s.Length == 0) return DateTime.MinValue;
          string[] parts = s.Split('/', '-', '.');
          if (parts.Length != 3) return DateTime.MinValue;
-         int[] n = new int[3];
+         int[] numbers = new int[3];
          for (int i = 0; i < 3; i++)
-            if (!int.TryParse(parts[i], out n[i])) return DateTime.MinValue;
-         int y, m, d;
+            if (!int.TryParse(parts[i], out numbers[i])) return DateTime.MinValue;
+         int year, month, day;
          switch (format)
          {
-            case 1: m = n[0]; d = n[1]; y = n[2]; break;
-            case 3: y = n[0]; m = n[1]; d = n[2]; break;
-            default: d = n[0]; m = n[1]; y = n[2]; break;
+            case 1: month = numbers[0]; day = numbers[1]; year = numbers[2]; break;
+            case 3: year = numbers[0]; month = numbers[1]; day = numbers[2]; break;
+            default: day = numbers[0]; month = numbers[1]; year = numbers[2]; break;
          }
-         if (y < 100) y += y < 40 ? 2000 : 1900;
-         return YMDToD(y, m, d);
+         if (year < 100) year += year < 40 ? 2000 : 1900;
+         return YMDToD(year, month, day);
       }
 
       public DateTime YMDHMSToT(int year, int month, int day, int hour, int minute, int second)
@@ -80,12 +80,12 @@ namespace GeneXus.Utils
          bool pm = time.EndsWith("PM", StringComparison.OrdinalIgnoreCase), am = time.EndsWith("AM", StringComparison.OrdinalIgnoreCase);
          if (pm || am) time = time.Substring(0, time.Length - 2).Trim();
          string[] parts = time.Split(':');
-         int[] n = new int[3];
+         int[] numbers = new int[3];
          for (int i = 0; i < parts.Length && i < 3; i++)
-            if (!int.TryParse(parts[i], out n[i])) return DateTime.MinValue;
-         if (pm && n[0] < 12) n[0] += 12;
-         if (am && n[0] == 12) n[0] = 0;
-         return YMDHMSToT(date.Year, date.Month, date.Day, n[0], n[1], n[2]);
+            if (!int.TryParse(parts[i], out numbers[i])) return DateTime.MinValue;
+         if (pm && numbers[0] < 12) numbers[0] += 12;
+         if (am && numbers[0] == 12) numbers[0] = 0;
+         return YMDHMSToT(date.Year, date.Month, date.Day, numbers[0], numbers[1], numbers[2]);
       }
 
       /// <summary>1 when the text is a date and time in the format (or empty), 0 when it isn't.</summary>
@@ -133,8 +133,8 @@ namespace GeneXus.Utils
       {
          s = (s ?? "").Trim();
          if (s.Length == 0) return DateTime.MinValue;
-         if (DateTime.TryParseExact(s, new[] { "yyyyMMdd", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d))
-            return d.Date;
+         if (DateTime.TryParseExact(s, new[] { "yyyyMMdd", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date))
+            return date.Date;
          return CToD(s, 2);
       }
 
@@ -154,8 +154,8 @@ namespace GeneXus.Utils
          if (timeLength > 0)
          {
             string hour = ampm == 1 ? "hh" : "HH";
-            string t = timeLength >= 8 ? hour + timeSep + "mm" + timeSep + "ss" : hour + timeSep + "mm";
-            string time = d.ToString(t, CultureInfo.InvariantCulture) + (ampm == 1 ? d.ToString(" tt", CultureInfo.InvariantCulture) : "");
+            string timePattern = timeLength >= 8 ? hour + timeSep + "mm" + timeSep + "ss" : hour + timeSep + "mm";
+            string time = d.ToString(timePattern, CultureInfo.InvariantCulture) + (ampm == 1 ? d.ToString(" tt", CultureInfo.InvariantCulture) : "");
             result = result.Length > 0 ? result + between + time : time;
          }
          return result;

@@ -16,7 +16,7 @@ namespace GeneXus.Data.NTier
 
       /// <summary>A definition given with the SQL Server type (see Parameter).</summary>
       public ParDef(string name, System.Data.SqlDbType type, int length, int decimals)
-         : this(name, Parameter.types.TryGetValue(type, out GXType t) ? t : GXType.VarChar, length, decimals)
+         : this(name, Parameter.types.TryGetValue(type, out GXType mapped) ? mapped : GXType.VarChar, length, decimals)
       {
       }
 

@@ -16,7 +16,7 @@ namespace GeneXus.Data.NTier
       };
 
       public Parameter(string name, SqlDbType type, int size, int scale)
-         : base(name, types.TryGetValue(type, out GXType t) ? t : GXType.VarChar, size, scale)
+         : base(name, types.TryGetValue(type, out GXType mapped) ? mapped : GXType.VarChar, size, scale)
       {
          SqlType = type;
       }

@@ -58,49 +58,49 @@ namespace GeneXus.Data.NTier
       {
          if (!Regex.IsMatch(sql, @"^\s*DECLARE\s+@\w+\s+AS\s", RegexOptions.IgnoreCase))
             return sql;
-         string s = BatchDeclare.Replace(sql, " ");
+         string batch = BatchDeclare.Replace(sql, " ");
          var counted = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
-         foreach (Match m in BatchSet.Matches(s))
-            if (m.Groups[2].Value.IndexOf("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase) >= 0)
-               counted.Add(m.Groups[1].Value);
+         foreach (Match match in BatchSet.Matches(batch))
+            if (match.Groups[2].Value.IndexOf("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase) >= 0)
+               counted.Add(match.Groups[1].Value);
          var values = new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-         s = BatchSet.Replace(s, m =>
+         batch = BatchSet.Replace(batch, match =>
          {
-            if (!counted.Contains(m.Groups[1].Value) && !values.ContainsKey(m.Groups[1].Value))
-               values[m.Groups[1].Value] = m.Groups[2].Value;
+            if (!counted.Contains(match.Groups[1].Value) && !values.ContainsKey(match.Groups[1].Value))
+               values[match.Groups[1].Value] = match.Groups[2].Value;
             return " ";
          });
-         s = BatchSelect.Replace(s, " ");
-         foreach (var v in values)
-            s = Regex.Replace(s, "@" + v.Key + @"\b", v.Value.Replace("$", "$$"), RegexOptions.IgnoreCase);
+         batch = BatchSelect.Replace(batch, " ");
+         foreach (var variable in values)
+            batch = Regex.Replace(batch, "@" + variable.Key + @"\b", variable.Value.Replace("$", "$$"), RegexOptions.IgnoreCase);
          var statements = new System.Collections.Generic.List<string>();
          int at = 0;
-         BatchBlock(s, ref at, s.Length, "", statements);
+         BatchBlock(batch, ref at, batch.Length, "", statements);
          return string.Join("; ", statements);
       }
 
-      static void BatchBlock(string s, ref int at, int end, string cond, System.Collections.Generic.List<string> statements)
+      static void BatchBlock(string sql, ref int at, int end, string cond, System.Collections.Generic.List<string> statements)
       {
          while (true)
          {
-            while (at < end && (char.IsWhiteSpace(s[at]) || s[at] == ';')) at++;
+            while (at < end && (char.IsWhiteSpace(sql[at]) || sql[at] == ';')) at++;
             if (at >= end) return;
-            if (BatchWord(s, at, "IF"))
+            if (BatchWord(sql, at, "IF"))
             {
                at += 2;
-               while (char.IsWhiteSpace(s[at])) at++;
+               while (char.IsWhiteSpace(sql[at])) at++;
                int open = at;
-               at = BatchClose(s, at) + 1;
-               string c = s.Substring(open, at - open);
-               string inner = cond.Length == 0 ? c : cond + " AND " + c;
-               BatchBranch(s, ref at, inner, statements);
+               at = BatchClose(sql, at) + 1;
+               string condition = sql.Substring(open, at - open);
+               string inner = cond.Length == 0 ? condition : cond + " AND " + condition;
+               BatchBranch(sql, ref at, inner, statements);
                int save = at;
-               while (at < end && char.IsWhiteSpace(s[at])) at++;
-               if (BatchWord(s, at, "ELSE"))
+               while (at < end && char.IsWhiteSpace(sql[at])) at++;
+               if (BatchWord(sql, at, "ELSE"))
                {
                   at += 4;
-                  string other = (cond.Length == 0 ? "" : cond + " AND ") + "NOT " + c;
-                  BatchBranch(s, ref at, other, statements);
+                  string other = (cond.Length == 0 ? "" : cond + " AND ") + "NOT " + condition;
+                  BatchBranch(sql, ref at, other, statements);
                }
                else
                   at = save;
@@ -111,59 +111,59 @@ namespace GeneXus.Data.NTier
             bool quoted = false;
             for (; at < end; at++)
             {
-               char ch = s[at];
+               char ch = sql[at];
                if (ch == '\'') quoted = !quoted;
                if (quoted) continue;
                if (ch == '(') depth++;
                if (ch == ')') depth--;
-               if (depth == 0 && (ch == ';' || BatchWord(s, at, "END") || BatchWord(s, at, "IF"))) break;
+               if (depth == 0 && (ch == ';' || BatchWord(sql, at, "END") || BatchWord(sql, at, "IF"))) break;
             }
-            string statement = s.Substring(start, at - start).Trim();
+            string statement = sql.Substring(start, at - start).Trim();
             if (statement.Length > 0)
                statements.Add(BatchWhere(statement, cond));
          }
       }
 
       /// <summary>A branch: BEGIN … END (its statements under cond), or one statement.</summary>
-      static void BatchBranch(string s, ref int at, string cond, System.Collections.Generic.List<string> statements)
+      static void BatchBranch(string sql, ref int at, string cond, System.Collections.Generic.List<string> statements)
       {
-         while (char.IsWhiteSpace(s[at])) at++;
-         if (!BatchWord(s, at, "BEGIN"))
+         while (char.IsWhiteSpace(sql[at])) at++;
+         if (!BatchWord(sql, at, "BEGIN"))
          {
-            int stop = s.IndexOf(';', at);
-            BatchBlock(s, ref at, stop < 0 ? s.Length : stop, cond, statements);
+            int stop = sql.IndexOf(';', at);
+            BatchBlock(sql, ref at, stop < 0 ? sql.Length : stop, cond, statements);
             return;
          }
          at += 5;
          int depth = 1, close = at;
          bool quoted = false;
-         for (; close < s.Length; close++)
+         for (; close < sql.Length; close++)
          {
-            if (s[close] == '\'') quoted = !quoted;
+            if (sql[close] == '\'') quoted = !quoted;
             if (quoted) continue;
-            if (BatchWord(s, close, "BEGIN")) depth++;
-            else if (BatchWord(s, close, "END") && --depth == 0) break;
+            if (BatchWord(sql, close, "BEGIN")) depth++;
+            else if (BatchWord(sql, close, "END") && --depth == 0) break;
          }
-         BatchBlock(s, ref at, close, cond, statements);
+         BatchBlock(sql, ref at, close, cond, statements);
          at = close + 3;
       }
 
-      static bool BatchWord(string s, int at, string word)
+      static bool BatchWord(string sql, int at, string word)
       {
-         return at + word.Length <= s.Length && string.Compare(s, at, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0
-            && (at == 0 || !char.IsLetterOrDigit(s[at - 1]) && s[at - 1] != '_' && s[at - 1] != '@')
-            && (at + word.Length == s.Length || !char.IsLetterOrDigit(s[at + word.Length]) && s[at + word.Length] != '_');
+         return at + word.Length <= sql.Length && string.Compare(sql, at, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0
+            && (at == 0 || !char.IsLetterOrDigit(sql[at - 1]) && sql[at - 1] != '_' && sql[at - 1] != '@')
+            && (at + word.Length == sql.Length || !char.IsLetterOrDigit(sql[at + word.Length]) && sql[at + word.Length] != '_');
       }
 
-      static int BatchClose(string s, int open)
+      static int BatchClose(string sql, int open)
       {
          int depth = 0;
-         for (int i = open; i < s.Length; i++)
+         for (int i = open; i < sql.Length; i++)
          {
-            if (s[i] == '(') depth++;
-            else if (s[i] == ')' && --depth == 0) return i;
+            if (sql[i] == '(') depth++;
+            else if (sql[i] == ')' && --depth == 0) return i;
          }
-         return s.Length - 1;
+         return sql.Length - 1;
       }
 
       /// <summary>An UPDATE or DELETE runs only where cond holds: cond joins its WHERE.</summary>
@@ -181,31 +181,31 @@ namespace GeneXus.Data.NTier
       {
          if (ContextInfo.IsMatch(sql))
             return ContextInfo.Replace(sql, "CREATE TEMP TABLE IF NOT EXISTS context_info (info BLOB); DELETE FROM context_info; INSERT INTO context_info (info) VALUES (CAST(substr($2 || printf('%128s', ''), 1, 128) AS BLOB));");
-         string s = ColonParameters(sql);
-         s = Batch(s);
-         s = Lateral(s);
-         s = TableHints.Replace(s, "");
-         s = OwnerPrefix.Replace(s, "");
-         s = QueryHints.Replace(s, "");
-         s = ForUpdate.Replace(s, "");
-         s = OptimizeFor.Replace(s, "");
-         s = DatabasePrefix.Replace(s, "");
-         s = Collate.Replace(s, "");
-         s = ScopeIdentity.Replace(s, "last_insert_rowid()");
-         s = ConvertDate.Replace(s, "'$1-$2-$3 00:00:00'");
-         s = ConvertCharDecimal.Replace(s, "printf('%$1d', $2)");
-         s = Year.Replace(s, "CAST(strftime('%Y', $1) AS INTEGER)");
-         s = ConvertInt.Replace(s, "CAST($2 AS INTEGER)");
-         s = ConvertDec.Replace(s, "CAST($4 AS REAL)");
-         s = ConvertChar.Replace(s, "CAST($3 AS TEXT)");
+         string translated = ColonParameters(sql);
+         translated = Batch(translated);
+         translated = Lateral(translated);
+         translated = TableHints.Replace(translated, "");
+         translated = OwnerPrefix.Replace(translated, "");
+         translated = QueryHints.Replace(translated, "");
+         translated = ForUpdate.Replace(translated, "");
+         translated = OptimizeFor.Replace(translated, "");
+         translated = DatabasePrefix.Replace(translated, "");
+         translated = Collate.Replace(translated, "");
+         translated = ScopeIdentity.Replace(translated, "last_insert_rowid()");
+         translated = ConvertDate.Replace(translated, "'$1-$2-$3 00:00:00'");
+         translated = ConvertCharDecimal.Replace(translated, "printf('%$1d', $2)");
+         translated = Year.Replace(translated, "CAST(strftime('%Y', $1) AS INTEGER)");
+         translated = ConvertInt.Replace(translated, "CAST($2 AS INTEGER)");
+         translated = ConvertDec.Replace(translated, "CAST($4 AS REAL)");
+         translated = ConvertChar.Replace(translated, "CAST($3 AS TEXT)");
          // STR(number, length, 0): the number right-aligned in length characters; "+" between two
          // of them joins the texts.
-         s = Str.Replace(s, "printf('%$2d', $1)");
-         s = StrConcat.Replace(s, "$1 || ");
-         s = TrimConcat.Replace(s, "$1 || $2 || ");
-         s = Functions.Replace(s, m =>
+         translated = Str.Replace(translated, "printf('%$2d', $1)");
+         translated = StrConcat.Replace(translated, "$1 || ");
+         translated = TrimConcat.Replace(translated, "$1 || $2 || ");
+         translated = Functions.Replace(translated, match =>
          {
-            switch (m.Groups[1].Value.ToUpperInvariant())
+            switch (match.Groups[1].Value.ToUpperInvariant())
             {
                case "ISNULL": return "IFNULL(";
                case "LEN": return "LENGTH(";
@@ -213,23 +213,23 @@ namespace GeneXus.Data.NTier
                default: return "datetime('now', 'localtime', ";
             }
          });
-         s = s.Replace("datetime('now', 'localtime', )", "datetime('now', 'localtime')");
+         translated = translated.Replace("datetime('now', 'localtime', )", "datetime('now', 'localtime')");
          Match inner;
-         while ((inner = InnerTop.Match(s)).Success)
+         while ((inner = InnerTop.Match(translated)).Success)
          {
-            int close = Matching(s, inner.Index);
+            int close = Matching(translated, inner.Index);
             if (close < 0)
                break;
-            s = s.Substring(0, inner.Index) + "(SELECT " + inner.Groups[1].Value + s.Substring(inner.Index + inner.Length, close - inner.Index - inner.Length).TrimEnd()
-               + " LIMIT " + inner.Groups[2].Value + s.Substring(close);
+            translated = translated.Substring(0, inner.Index) + "(SELECT " + inner.Groups[1].Value + translated.Substring(inner.Index + inner.Length, close - inner.Index - inner.Length).TrimEnd()
+               + " LIMIT " + inner.Groups[2].Value + translated.Substring(close);
          }
-         Match top = Top.Match(s);
+         Match top = Top.Match(translated);
          if (top.Success)
          {
-            s = "SELECT " + top.Groups[1].Value + s.Substring(top.Length);
-            s = s.TrimEnd() + " LIMIT " + top.Groups[2].Value;
+            translated = "SELECT " + top.Groups[1].Value + translated.Substring(top.Length);
+            translated = translated.TrimEnd() + " LIMIT " + top.Groups[2].Value;
          }
-         return s;
+         return translated;
       }
 
       /// <summary>
@@ -240,9 +240,9 @@ namespace GeneXus.Data.NTier
       public static System.Collections.Generic.List<string> ColonParameterNames(string sql)
       {
          var names = new System.Collections.Generic.List<string>();
-         foreach (Match m in Regex.Matches(ColonParameters(sql), @"@\w+"))
-            if (!names.Contains(m.Value))
-               names.Add(m.Value);
+         foreach (Match match in Regex.Matches(ColonParameters(sql), @"@\w+"))
+            if (!names.Contains(match.Value))
+               names.Add(match.Value);
          return names;
       }
 
@@ -293,17 +293,17 @@ namespace GeneXus.Data.NTier
                return sql;
             string alias = aliasOn.Groups[1].Value;
             var innerAliases = new System.Collections.Generic.HashSet<string>();
-            foreach (Match m in InnerAlias.Matches(inner))
-               innerAliases.Add(m.Groups[1].Value);
+            foreach (Match match in InnerAlias.Matches(inner))
+               innerAliases.Add(match.Groups[1].Value);
             int where = TopLevelIndex(inner, " WHERE ");
             string head = where < 0 ? inner : inner.Substring(0, where);
             string rest = where < 0 ? "" : inner.Substring(where + 7);
             int end = rest.Length;
             foreach (string tail in new[] { " GROUP BY ", " ORDER BY ", " LIMIT " })
             {
-               int t = TopLevelIndex(rest, tail);
-               if (t >= 0 && t < end)
-                  end = t;
+               int tailAt = TopLevelIndex(rest, tail);
+               if (tailAt >= 0 && tailAt < end)
+                  end = tailAt;
             }
             string predicates = rest.Substring(0, end);
             string after = rest.Substring(end);
@@ -314,22 +314,22 @@ namespace GeneXus.Data.NTier
                after = after.Substring(0, order);
             var own = new System.Collections.Generic.List<string>();
             var outer = new System.Collections.Generic.List<string>();
-            foreach (string p in SplitTopLevelAnd(predicates))
+            foreach (string predicate in SplitTopLevelAnd(predicates))
             {
                bool correlated = false;
-               foreach (Match m in AliasRef.Matches(p))
-                  if (!innerAliases.Contains(m.Groups[1].Value))
+               foreach (Match match in AliasRef.Matches(predicate))
+                  if (!innerAliases.Contains(match.Groups[1].Value))
                      correlated = true;
                if (!correlated)
                {
-                  own.Add(p);
+                  own.Add(predicate);
                   continue;
                }
-               string q = Regex.Replace(p, @"(?<![\w.])""(\w+)""", alias + ".\"$1\"");
-               foreach (string a in innerAliases)
-                  q = Regex.Replace(q, @"\b" + a + @"\.(?=""|\[)", "\u0001.");
-               q = q.Replace("\u0001", alias);
-               outer.Add(q);
+               string rewritten = Regex.Replace(predicate, @"(?<![\w.])""(\w+)""", alias + ".\"$1\"");
+               foreach (string innerAlias in innerAliases)
+                  rewritten = Regex.Replace(rewritten, @"\b" + innerAlias + @"\.(?=""|\[)", "\u0001.");
+               rewritten = rewritten.Replace("\u0001", alias);
+               outer.Add(rewritten);
             }
             string newInner = head + (own.Count > 0 ? " WHERE " + string.Join(" AND ", own) : "") + after;
             int onStart = close + 1 + aliasOn.Length;
@@ -341,65 +341,65 @@ namespace GeneXus.Data.NTier
          return sql;
       }
 
-      static int Matching(string s, int open)
+      static int Matching(string sql, int open)
       {
          int depth = 0;
          bool quoted = false;
-         for (int i = open; i < s.Length; i++)
+         for (int i = open; i < sql.Length; i++)
          {
-            if (s[i] == '\'') quoted = !quoted;
+            if (sql[i] == '\'') quoted = !quoted;
             if (quoted) continue;
-            if (s[i] == '(') depth++;
-            else if (s[i] == ')' && --depth == 0) return i;
+            if (sql[i] == '(') depth++;
+            else if (sql[i] == ')' && --depth == 0) return i;
          }
          return -1;
       }
 
-      static int TopLevelIndex(string s, string word)
+      static int TopLevelIndex(string sql, string word)
       {
          int depth = 0;
-         for (int i = 0; i + word.Length <= s.Length; i++)
+         for (int i = 0; i + word.Length <= sql.Length; i++)
          {
-            if (s[i] == '(') depth++;
-            else if (s[i] == ')') depth--;
-            else if (depth == 0 && string.Compare(s, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0)
+            if (sql[i] == '(') depth++;
+            else if (sql[i] == ')') depth--;
+            else if (depth == 0 && string.Compare(sql, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0)
                return i;
          }
          return -1;
       }
 
-      static System.Collections.Generic.List<string> SplitTopLevelAnd(string s)
+      static System.Collections.Generic.List<string> SplitTopLevelAnd(string predicates)
       {
          var parts = new System.Collections.Generic.List<string>();
          int at;
-         while ((at = TopLevelIndex(s, " AND ")) >= 0)
+         while ((at = TopLevelIndex(predicates, " AND ")) >= 0)
          {
-            parts.Add(s.Substring(0, at).Trim());
-            s = s.Substring(at + 5);
+            parts.Add(predicates.Substring(0, at).Trim());
+            predicates = predicates.Substring(at + 5);
          }
-         if (s.Trim().Length > 0)
-            parts.Add(s.Trim());
+         if (predicates.Trim().Length > 0)
+            parts.Add(predicates.Trim());
          return parts;
       }
 
       /// <summary>The end of a join's ON condition: the closing parenthesis of the join's group, or the next clause.</summary>
-      static int OnEnd(string s, int start)
+      static int OnEnd(string sql, int start)
       {
          int depth = 0;
-         for (int i = start; i < s.Length; i++)
+         for (int i = start; i < sql.Length; i++)
          {
-            if (s[i] == '(') depth++;
-            else if (s[i] == ')')
+            if (sql[i] == '(') depth++;
+            else if (sql[i] == ')')
             {
                if (depth == 0) return i;
                depth--;
             }
             else if (depth == 0)
-               foreach (string w in new[] { " WHERE ", " LEFT JOIN ", " INNER JOIN ", " ORDER BY ", " GROUP BY " })
-                  if (string.Compare(s, i, w, 0, w.Length, StringComparison.OrdinalIgnoreCase) == 0)
+               foreach (string clause in new[] { " WHERE ", " LEFT JOIN ", " INNER JOIN ", " ORDER BY ", " GROUP BY " })
+                  if (string.Compare(sql, i, clause, 0, clause.Length, StringComparison.OrdinalIgnoreCase) == 0)
                      return i;
          }
-         return s.Length;
+         return sql.Length;
       }
 
       /// <summary>

@@ -14,8 +14,8 @@ namespace GeneXus.Utils
       /// <summary>Compares as the database does: trailing blanks don't count.</summary>
       public static int StrCmp(string a, string b)
       {
-         int c = string.CompareOrdinal(RTrim(a), RTrim(b));
-         return c < 0 ? -1 : (c > 0 ? 1 : 0);
+         int comparison = string.CompareOrdinal(RTrim(a), RTrim(b));
+         return comparison < 0 ? -1 : (comparison > 0 ? 1 : 0);
       }
 
       public static string Left(string s, int n)
@@ -43,8 +43,8 @@ namespace GeneXus.Utils
       /// <summary>The number right-aligned in a field of the given length; asterisks when it doesn't fit.</summary>
       public static string Str(decimal value, int length, int decimals)
       {
-         string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, CultureInfo.InvariantCulture);
-         return s.Length > length ? new string('*', length) : s.PadLeft(length);
+         string formatted = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString("F" + decimals, CultureInfo.InvariantCulture);
+         return formatted.Length > length ? new string('*', length) : formatted.PadLeft(length);
       }
 
       public static string LTrimStr(decimal value, int length, int decimals) { return LTrim(Str(value, length, decimals)); }
@@ -62,22 +62,22 @@ namespace GeneXus.Utils
       public static string FormatLong(long n) { return n.ToString(CultureInfo.InvariantCulture); }
       public static string BoolToStr(bool b) { return b ? "true" : "false"; }
       public static bool StrToBool(string s) { s = Trim(s).ToLowerInvariant(); return s == "true" || s == "1" || s == "on"; }
-      public static int StringCompare(string a, string b) { int c = string.CompareOrdinal(a ?? "", b ?? ""); return c < 0 ? -1 : (c > 0 ? 1 : 0); }
+      public static int StringCompare(string a, string b) { int comparison = string.CompareOrdinal(a ?? "", b ?? ""); return comparison < 0 ? -1 : (comparison > 0 ? 1 : 0); }
       public static string StringReplace(string s, string what, string with) { return string.IsNullOrEmpty(what) ? (s ?? "") : (s ?? "").Replace(what, with ?? ""); }
 
       /// <summary>The text padded on the left (or cut from the left) to the length with the fill character.</summary>
       public static string PadL(string s, int length, string fill)
       {
          s = s ?? "";
-         char c = string.IsNullOrEmpty(fill) ? ' ' : fill[0];
-         return s.Length >= length ? s.Substring(s.Length - length) : s.PadLeft(length, c);
+         char fillChar = string.IsNullOrEmpty(fill) ? ' ' : fill[0];
+         return s.Length >= length ? s.Substring(s.Length - length) : s.PadLeft(length, fillChar);
       }
 
       public static string PadR(string s, int length, string fill)
       {
          s = s ?? "";
-         char c = string.IsNullOrEmpty(fill) ? ' ' : fill[0];
-         return s.Length >= length ? s.Substring(0, length) : s.PadRight(length, c);
+         char fillChar = string.IsNullOrEmpty(fill) ? ' ' : fill[0];
+         return s.Length >= length ? s.Substring(0, length) : s.PadRight(length, fillChar);
       }
 
       /// <summary>1-based position of what in s from the 1-based start; 0 when absent.</summary>
@@ -113,18 +113,18 @@ namespace GeneXus.Utils
          if (escape == ' ')
             return Like(s, pattern);
          var re = new System.Text.StringBuilder("^");
-         string p = RTrim(pattern);
-         for (int i = 0; i < p.Length; i++)
+         string trimmedPattern = RTrim(pattern);
+         for (int i = 0; i < trimmedPattern.Length; i++)
          {
-            char c = p[i];
-            if (c == escape && i + 1 < p.Length)
-               re.Append(System.Text.RegularExpressions.Regex.Escape(p[++i].ToString()));
-            else if (c == '%')
+            char ch = trimmedPattern[i];
+            if (ch == escape && i + 1 < trimmedPattern.Length)
+               re.Append(System.Text.RegularExpressions.Regex.Escape(trimmedPattern[++i].ToString()));
+            else if (ch == '%')
                re.Append(".*");
-            else if (c == '_')
+            else if (ch == '_')
                re.Append(".");
             else
-               re.Append(System.Text.RegularExpressions.Regex.Escape(c.ToString()));
+               re.Append(System.Text.RegularExpressions.Regex.Escape(ch.ToString()));
          }
          re.Append("$");
          return System.Text.RegularExpressions.Regex.IsMatch(RTrim(s), re.ToString(), System.Text.RegularExpressions.RegexOptions.Singleline);
@@ -168,8 +168,8 @@ namespace GeneXus.Utils
             NumberGroupSeparator = thousandsSeparator ?? ""
          };
          string fmt = (string.IsNullOrEmpty(thousandsSeparator) ? "F" : "N") + decimals;
-         string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString(fmt, nfi);
-         return s.Length > length ? new string('*', length) : s.PadLeft(length);
+         string formatted = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString(fmt, nfi);
+         return formatted.Length > length ? new string('*', length) : formatted.PadLeft(length);
       }
    }
 
@@ -199,7 +199,7 @@ namespace GeneXus.Utils
             if (s[end] == '.') dot = true;
             end++;
          }
-         return decimal.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal d) ? d : 0;
+         return decimal.TryParse(s.Substring(0, end), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal number) ? number : 0;
       }
    }
 }

@@ -46,9 +46,9 @@ namespace GeneXus.Application
       public string ToHtml()
       {
          var sb = new StringBuilder();
-         foreach (Item i in items)
-            sb.Append("<span class=\"").Append(i.Type == 1 ? "ErrorMessages" : "WarningMessages").Append("\">")
-              .Append(System.Web.HttpUtility.HtmlEncode(i.Text)).Append("</span><br/>");
+         foreach (Item message in items)
+            sb.Append("<span class=\"").Append(message.Type == 1 ? "ErrorMessages" : "WarningMessages").Append("\">")
+              .Append(System.Web.HttpUtility.HtmlEncode(message.Text)).Append("</span><br/>");
          return sb.ToString();
       }
 

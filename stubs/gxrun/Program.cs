@@ -14,8 +14,8 @@ namespace GeneXus.Run
             Console.Error.WriteLine("usage: gxrun <procedure> [args...]");
             return 2;
          }
-         Type t = Assembly.Load("GeneXus.Programs").GetType("GeneXus.Programs." + args[0], false, true);
-         MethodInfo main = t?.GetMethod("Main", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string[]) }, null);
+         Type procedure = Assembly.Load("GeneXus.Programs").GetType("GeneXus.Programs." + args[0], false, true);
+         MethodInfo main = procedure?.GetMethod("Main", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string[]) }, null);
          if (main == null)
          {
             Console.Error.WriteLine("gxrun: no batch procedure " + args[0]);
