@@ -85,8 +85,7 @@ namespace GeneXus.Utils
       {
          s = s ?? ""; what = what ?? "";
          if (what.Length == 0 || start > s.Length) return 0;
-         int i = s.IndexOf(what, Math.Max(start - 1, 0), StringComparison.Ordinal);
-         return i + 1;
+         return s.IndexOf(what, Math.Max(start - 1, 0), StringComparison.Ordinal) + 1;
       }
 
       /// <summary>1-based position of the last what in s, searching back from the 1-based start (-1: the end); 0 when absent.</summary>
@@ -140,8 +139,7 @@ namespace GeneXus.Utils
          foreach (char ch in dot < 0 ? picture : picture.Substring(0, dot)) if (ch == '9') nines++;
          string fmt = new string('0', Math.Max(Math.Min(nines, intDigits), 1)) + (decimals > 0 ? "." + new string('0', decimals) : "");
          if (picture.Contains(",")) fmt = "#,##" + fmt;
-         string r = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString(fmt, CultureInfo.InvariantCulture);
-         return r.PadLeft(picture.Length);
+         return Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString(fmt, CultureInfo.InvariantCulture).PadLeft(picture.Length);
       }
 
       /// <summary>Text by a picture, as LocalUtil.Format.</summary>
