@@ -31,19 +31,19 @@ namespace GeneXus.Data.NTier
 
       /// <summary>An update statement (INSERT/UPDATE/DELETE) with its parameter definitions.</summary>
       public CursorDef(string name, string sql, int errMask, bool hold, IDataStoreHelper helper, object[] parmDefs)
-         : this(name, sql, false, errMask, hold, helper, parmDefs, 0, 0, false, false)
+         : this(name, sql, false, errMask, hold, helper, parmDefs, 0, GxCacheFrequency.OFF, false, false)
       {
       }
 
       public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
                        object[] parmDefs)
-         : this(name, sql, currentOf, errMask, hold, helper, parmDefs, 0, 0, false, false)
+         : this(name, sql, currentOf, errMask, hold, helper, parmDefs, 0, GxCacheFrequency.OFF, false, false)
       {
       }
 
       public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, IDataStoreHelper helper,
                        object[] parmDefs, bool hasNested, bool isForFirst)
-         : this(name, sql, currentOf, errMask, hold, helper, parmDefs, 0, 0, hasNested, isForFirst)
+         : this(name, sql, currentOf, errMask, hold, helper, parmDefs, 0, GxCacheFrequency.OFF, hasNested, isForFirst)
       {
       }
 
@@ -71,7 +71,7 @@ namespace GeneXus.Data.NTier
 
       // Forms that leave out the helper (or the error mask): the parameters are the SQL's @names.
       public CursorDef(string name, string sql, bool currentOf, int errMask, bool hold, bool isForFirst)
-         : this(name, sql, currentOf, errMask, hold, null, NamesInSql(sql), 0, 0, false, isForFirst)
+         : this(name, sql, currentOf, errMask, hold, null, NamesInSql(sql), 0, GxCacheFrequency.OFF, false, isForFirst)
       {
       }
 
