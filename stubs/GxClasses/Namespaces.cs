@@ -3,7 +3,6 @@
 // empty marker.
 namespace GeneXus.Attributes { internal static class NamespaceMarker { } }
 namespace GeneXus.Cache { internal static class NamespaceMarker { } }
-namespace GeneXus.Common { internal static class NamespaceMarker { } }
 namespace GeneXus.Controls { internal static class NamespaceMarker { } }
 namespace GeneXus.Cryptography { internal static class NamespaceMarker { } }
 namespace GeneXus.Data.ADO { internal static class NamespaceMarker { } }
@@ -24,7 +23,6 @@ namespace GeneXus.Notifications { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
-namespace GeneXus.Security.Types { internal static class NamespaceMarker { } }
 namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Notifications { internal static class NamespaceMarker { } }
@@ -35,5 +33,4 @@ namespace GeneXus.Windows { internal static class NamespaceMarker { } }
 namespace GeneXus.XBase { internal static class NamespaceMarker { } }
 namespace GxClasses.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.WebServices { internal static class NamespaceMarker { } }
-namespace GeneXus.Preferences.Default { internal static class NamespaceMarker { } }
 namespace System.Web.UI.DataVisualization.Charting { internal static class NamespaceMarker { } }
