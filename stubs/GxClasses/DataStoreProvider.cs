@@ -143,10 +143,10 @@ namespace GeneXus.Data.NTier
 
       readonly System.Collections.Generic.List<string> names;
 
-      /// <summary>names: the statement's parameters in order, when a dynamic statement leaves some out.</summary>
       /// <summary>A dynamic statement: the values come after one flag per parameter (1: left out).</summary>
       public bool Dynamic => names != null;
 
+      /// <summary>names: the statement's parameters in order, when a dynamic statement leaves some out.</summary>
       public FieldSetter(SqliteCommand command, CursorDef def, System.Collections.Generic.List<string> names = null)
       {
          this.command = command;

@@ -232,10 +232,6 @@ namespace GeneXus.Data.NTier
          return translated;
       }
 
-      /// <summary>
-      /// Statements written in the PostgreSQL form name their parameters ":name"; outside quotes each
-      /// becomes "@name", the name the parameters are bound under.
-      /// </summary>
       /// <summary>The "@name"s that ColonParameters makes of a statement's ":name"s, each once, in the order they first appear.</summary>
       public static System.Collections.Generic.List<string> ColonParameterNames(string sql)
       {
@@ -246,6 +242,10 @@ namespace GeneXus.Data.NTier
          return names;
       }
 
+      /// <summary>
+      /// Statements written in the PostgreSQL form name their parameters ":name"; outside quotes each
+      /// becomes "@name", the name the parameters are bound under.
+      /// </summary>
       static string ColonParameters(string sql)
       {
          if (sql.IndexOf(':') < 0)

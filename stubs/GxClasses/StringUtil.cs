@@ -180,10 +180,10 @@ namespace GeneXus.Utils
       static readonly Random random = new Random();
       public static double Random() { lock (random) return random.NextDouble(); }
 
-      /// <summary>The number at the start of the text ("." or the given decimal point); 0 when there is none.</summary>
       /// <summary>The number at the start of the text, read with "." as decimal point (the form SDTs write in XML).</summary>
       public static decimal Val(string s, bool invariant) { return Val(s, "."); }
 
+      /// <summary>The number at the start of the text ("." or the given decimal point); 0 when there is none.</summary>
       public static decimal Val(string s, string decimalPoint = ".")
       {
          s = (s ?? "").Trim();
