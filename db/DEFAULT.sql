@@ -416,7 +416,7 @@ CREATE TABLE AlEstadoFisico (
    EstadoFisicoNombre TEXT,
    PRIMARY KEY (CveFteMT, EstadoFisicoId)
 );
--- Part 019: aplicasolaltaprediosolicituddivisioncancun (the approved registration request copied
+-- aplicasolaltaprediosolicituddivisioncancun (the approved registration request copied
 -- into a new property with its valuation request) and obtenervalorterrenocancun.
 CREATE TABLE SolicitudAvaluo (
    CveFteMT,
@@ -1179,7 +1179,7 @@ CREATE TABLE AL23SolAltaPredio (
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 
--- The same requests under the name that the given statements of 007, 028 and 260 use (007 and 028 write through it).
+-- The same requests under the name that the given statements of llamarsolicitudaltaprediodesdefusionv2, guardaavaluosterrenosolaltaprediodivision and resumensolicituddivisionprediosexcel use (the first two write through it).
 CREATE VIEW SolAltaPredio AS SELECT * FROM AL23SolAltaPredio;
 CREATE TRIGGER SolAltaPredio_Insert INSTEAD OF INSERT ON SolAltaPredio BEGIN
    INSERT INTO AL23SolAltaPredio (SolAltaPredioColonia, SolAltaPredioSeccionCUP, SolAltaPredioManzanaCUP, SolAltaPredioLoteCUP, SolAltaPredioNivel, SolAltaPredioCopropietarios, SolAltaPredioTodosServicios, UsoSueloId, SolAltaPredioFechaFolioEsc, SolAltaPredioTieneGolf, SolAltaPredioUbicacion, SolAltaPredioNotariaTxt, SolAltaPredioAreaGolfBajo, SolAltaPredioAreaGolfAlto, SolAltaPredioAreaMangle, SolAltaPredioAreaConstruccion, CveFteMT, SolAltaPredioId, SubtipoTipoDocumentoAltaPredioId, SolAltaPredioCveCatastral, SolAltaPredioAltaFecha, SolAltaPredioStatus, SolAltaPredioCalle, SolAltaPredioCodigoPostal, SolAltaPredioNumExt, SolAltaPredioPropietario, SolAltaPredioDireccionPropietario, SolAltaPredioUsuarioEnviaSol, SolAltaPredioFechaEnviaSol, SolAltaPredioHoraEnviaSol, SolAltaPredioLoteImportacion, SolAltaPredioOrigen, SolAltaPredioTerrenoImporte, SolAltaPredioConstruccionImporte, SolAltaPredioCatastralImporte, SolAltaPredioImpuestoPredial, SolAltaPredioTasaImpuestoPredial, SolAltaPredioArea, SolAltaPredioTipoPredio, SolAltaPredioCveCatastralAnterior, SolAltaPredioNumInt, SolAltaPredioEntreCalle, SolAltaPredioYCalle, SolAltaPredioRegimenCondominio, SolAltaPredioCondominio, SolAltaPredioNacionalidadPropietario, SolAltaPredioPropietarioAnterior, SolAltaPredioUltimoEjercicioPagado, SolAltaPredioUltimoPeriodoPagado, SolAltaPredioDatosEscriturales, SolAltaPredioDatosEscrituralesAnteriores, SolAltaPredioFechaUltimoPago, SolAltaPredioUltimoRegistro, SolAltaPredioFechaEsc, SolAltaPredioNotaria, SolAltaPredioNumDoc, SolAltaPredioVolDoc, SolAltaPredioTomoDoc, SolAltaPredioLibroDoc, SolAltaPredioFolioDoc, SolAltaPredioNoBoleta, SolAltaPredioFolioBol, SolAltaPredioPartidaBol, SolAltaPredioAFojasBol, SolAltaPredioTomoBol, SolAltaPredioSeccionBol, SolAltaPredioActoBol, SolAltaPredioLugarReg, SolAltaPredioFechaReg, SolAltaPredioEntidadCorett, SolAltaPredioPorcentajeIndiviso, SolAltaPredioAreaPrivativo, SolAltaPredioAreaComun, SolAltaPredioCoeficienteUrbComun, SolAltaPredioMovimiento, SolAltaPredioUbicacionComercial, SolAltaPredioCalculoAutomatico, SolAltaPredioAplicaServicios, SolAltaPredioUltimoValorConstruccion, SolAltaPredioUsuarioAlta, RegimenPropiedadId, TenenciaId, EstadoFisicoId, CondicionFisicaId, CatastroPoblacionId, CvePersona, CveEjeMT, CoeficienteZonaId, CoeficienteUbicacionId, CoeficienteFrenteId, CoeficienteSuperficieId, PobSectorId, PobSectorZonaId, CategoriaPredioId, CoeficienteUrbanizacionId, SolAltaPredioSubtipoPais, SolAltaPredioSubtipoEntidad, SolAltaPredioSubtipoRegion, SolaltaPredioSubtipoDistrito, SolAltaPredioSubtipoMunicipio, SolAltaPredioSubtipoLocalidad, SolAltaPredioSubtipoColonia, SolAltaPredioObservaciones, CoefTipoPredioZonaPredioId, SolAltaPredioTieneSascabera, SolAltaPredioAreaSasInu, SolAltaPredioAreaSasAgo, SolAltaPredioAreaSasProd, SolAltaPredioTerrProdAgricola, SolAltaPredioDelegacion, SolAltaPredioSumaMetrosConstruidos)
@@ -1359,7 +1359,7 @@ CREATE TABLE SolicitudDivisionPredios (
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId)
 );
 
--- Part 033: aactualizatablasconsultapredio reads every parcel (Predio, with the columns above from
+-- aactualizatablasconsultapredio reads every parcel (Predio, with the columns above from
 -- "PredioEstadoFisicoId" on) joined to its catalogs, and its boundaries, services, uses and buildings.
 CREATE TABLE Predio_EstadoFisico (
    CveFteMT,
@@ -1600,7 +1600,7 @@ CREATE TABLE Predio_Edo_Conservacion_Soporte (
    PRIMARY KEY (CveFteMT, PredioEdoConservacionSoporteId)
 );
 
--- Part 047: the deed, former-deed and remarks files (leearchivodatosescriturales and siblings) name
+-- The deed, former-deed and remarks files (leearchivodatosescriturales and siblings) name
 -- each property by its folio in the former system; this maps that folio to the property's id.
 CREATE TABLE AL23ConversionIDs (
    nFolioPredio INTEGER NOT NULL,
@@ -1608,7 +1608,7 @@ CREATE TABLE AL23ConversionIDs (
    PRIMARY KEY (nFolioPredio)
 );
 
--- solicitudmodificaciondatosgeneralescancun (001): the change request on a property's general data, its levels and the catalogues it names
+-- solicitudmodificaciondatosgeneralescancun: the change request on a property's general data, its levels and the catalogues it names
 CREATE TABLE AL23SolicitudModificacionDatosGeneralesServicios (
    SolicitudModificacionDatosGeneralesId,
    CveFteMT,
@@ -1692,7 +1692,7 @@ CREATE TABLE AL23UsuariosAltepAtributos (
    PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve, UsuariosAltepAtributosId)
 );
 
--- Part 068: usuariosaltep, a user of a tax office and year (the user key is CveUsr of TELSALIA XI000063).
+-- usuariosaltep: a user of a tax office and year (the user key is CveUsr of TELSALIA XI000063).
 CREATE TABLE AL23UsuariosAltep (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
@@ -1704,7 +1704,7 @@ CREATE TABLE AL23UsuariosAltep (
    PRIMARY KEY (CveFteMT, CveEjeMT, SubtipoUsuarioAltepCve)
 );
 
--- Part 049: creaedocuentapredioatributoscancun, the building types (habitational or not) and the land uses
+-- creaedocuentapredioatributoscancun: the building types (habitational or not) and the land uses
 -- of an appraisal request and of a property.
 CREATE TABLE AL23TipoInmueble (
    CveFteMT TEXT NOT NULL,
@@ -1749,7 +1749,7 @@ CREATE TABLE AL23PredioUsoTerreno (
    PRIMARY KEY (CveFteMT, PredioId, PredioUsoConId)
 );
 
--- Requirements of a registration request and the catalogue of requirements (export of part 050).
+-- Requirements of a registration request and the catalogue of requirements (the export exportpridetrasolaltaprediorequisitoswc).
 
 CREATE TABLE AL23SolAltaPredioRequisitos (
    CveFteMT TEXT NOT NULL,
@@ -1763,7 +1763,7 @@ CREATE TABLE AL23SolAltaPredioRequisitos (
    PRIMARY KEY (CveFteMT, SolAltaPredioId, RequisitosId)
 );
 
--- The same documents under the name that 082's viewer reads.
+-- The same documents under the name that the document viewer visordocumentoguardado reads.
 CREATE VIEW SolAltaPredioRequisitos AS SELECT * FROM AL23SolAltaPredioRequisitos;
 
 -- The data of a property before a change of general data, with its location (ugmunicipios' delete checks).
@@ -1872,7 +1872,7 @@ CREATE TABLE PagoEnLinea (
    PRIMARY KEY (PagoEnLineaOrdenId, PagoEnLineaReferencia)
 );
 
--- Part 054: the record screen solicituddivisionprediosantes (the parcel of a division request as it
+-- The record screen solicituddivisionprediosantes (the parcel of a division request as it
 -- was before: the columns of SolicitudDivisionPrediosAntes and …Construccion above, its boundaries
 -- here) and the coefficients of a year that it looks up.
 CREATE TABLE SolicitudDivisionPrediosAntesColindancias (
@@ -2040,7 +2040,7 @@ CREATE TABLE AL23SolicitudFusionPredios (
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId)
 );
 
--- The same merge requests under the name that the given statements of 007, 084 and 088 use (084 updates through it).
+-- The same merge requests under the name that the given statements of llamarsolicitudaltaprediodesdefusionv2, aplicasolicitudfusionvaldatia and verificastatusaplicarsolicitudfusion use (aplicasolicitudfusionvaldatia updates through it).
 CREATE VIEW SolicitudFusionPredios AS SELECT * FROM AL23SolicitudFusionPredios;
 CREATE TRIGGER SolicitudFusionPredios_Update INSTEAD OF UPDATE ON SolicitudFusionPredios BEGIN
    UPDATE AL23SolicitudFusionPredios SET CveFteMT = NEW.CveFteMT, SolicitudFusionPrediosId = NEW.SolicitudFusionPrediosId, SolicitudFusionPrediosStatus = NEW.SolicitudFusionPrediosStatus, SolicitudFusionPrediosFechaCreacion = NEW.SolicitudFusionPrediosFechaCreacion, PredioPrincipalFusionId = NEW.PredioPrincipalFusionId, SolicitudFusionPrediosusuarioAlta = NEW.SolicitudFusionPrediosusuarioAlta, PredioPrincipalFusionCveCatastral = NEW.PredioPrincipalFusionCveCatastral, SubtipoPredioId = NEW.SubtipoPredioId, SubtipoPredioCveCatastral = NEW.SubtipoPredioCveCatastral, PredioId = NEW.PredioId, RequisitosId = NEW.RequisitosId
@@ -2057,7 +2057,7 @@ CREATE TABLE AL23SolicitudFusionPrediosNuevos (
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SolicitudFusionPrediosNuevosId)
 );
 
--- The same rows under the name that llamarsolicitudaltaprediodesdefusionv2 (007) reads.
+-- The same rows under the name that llamarsolicitudaltaprediodesdefusionv2 reads.
 CREATE VIEW SolicitudFusionPrediosNuevos AS SELECT * FROM AL23SolicitudFusionPrediosNuevos;
 
 -- Messages of the users to each other (mensajes), keyed by user, date and hour.
@@ -2177,7 +2177,7 @@ CREATE TABLE SolicitudDivisionPrediosNuevos (
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, SolicitudDivisionPrediosNuevosId)
 );
 
--- Part 039 (cylalin_bc): the request to register a parcel, its levels and the catalogues it names.
+-- cylalin_bc: the request to register a parcel, its levels and the catalogues it names.
 CREATE TABLE AL23SolAltaPredioConstruccion (
    SolAltaPredioConstruccionCoeficiente REAL,
    SolAltaPredioClaseConstruccion TEXT,
@@ -2194,7 +2194,7 @@ CREATE TABLE AL23SolAltaPredioConstruccion (
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId)
 );
 
--- The same buildings under the name that the given statements of 007, 028 and 034 use (007 writes through it).
+-- The same buildings under the name that the given statements of llamarsolicitudaltaprediodesdefusionv2, guardaavaluosterrenosolaltaprediodivision and estructuraedoconservacion use (the first writes through it).
 CREATE VIEW SolAltaPredioConstruccion AS SELECT * FROM AL23SolAltaPredioConstruccion;
 CREATE TRIGGER SolAltaPredioConstruccion_Insert INSTEAD OF INSERT ON SolAltaPredioConstruccion BEGIN
    INSERT INTO AL23SolAltaPredioConstruccion (SolAltaPredioConstruccionCoeficiente, SolAltaPredioClaseConstruccion, SolAltaPredioConstruccionArea, SolAltaPredioConstruccionEdadTotalInmueble, SolAltaPredioConstruccionEdadTranscurrida, EstructuraEdoConservacionId, TipoInmuebleId, SolAltaPredioConstruccionId, SolAltaPredioId, CveFteMT, CalidadConstruccionId, CveEjeMT)
@@ -2291,13 +2291,13 @@ CREATE TABLE AL23CoeficienteDemerito (
 );
 
 -- The appraisal requests as ultimosolicitudavaluo reads them to number a new one (the last id of
--- the data source): the same rows as SolicitudAvaluo, and those that the import of part 190
+-- the data source): the same rows as SolicitudAvaluo, and those that the import
 -- (aaplicardatoscadcorpavaluopredio) writes to SolicitudAvaluo_CatAvaluos (below).
 CREATE VIEW TbSolicitudAvaluo AS SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo
    UNION ALL SELECT CveFteMT, SolicitudAvaluoId FROM SolicitudAvaluo_CatAvaluos
    UNION ALL SELECT CveFteMT, SolicitudAvaluoId FROM AL23SolicitudAvaluo;
 
--- Part 019: aplicarsolicituddivisionatributoscancun (an authorized division request applied: the
+-- aplicarsolicituddivisionatributoscancun (an authorized division request applied: the
 -- main parcel deregistered or kept with the request's data, its new parcels registered) and the
 -- land value per square metre of a zone of a year (obtenervalorterrenometros).
 CREATE TABLE SolicitudDivisionPrediosColindancias (
@@ -2321,7 +2321,7 @@ CREATE TABLE AL23SolicitudBajaPredio (
    PRIMARY KEY (CveFteMT, SolicitudBajaPredioId)
 );
 
--- Part 028 (solaltaprediodivisioncancun): the land uses of a new-property request, the land-use
+-- solaltaprediodivisioncancun: the land uses of a new-property request, the land-use
 -- catalogue of a fiscal year with its coefficient, and the coefficient of a property type in a
 -- zone of a fiscal year.
 CREATE TABLE AL23UsoSolAlta (
@@ -2353,7 +2353,7 @@ CREATE TABLE AL23CoefTipoPredioZonaPredio (
    PRIMARY KEY (CveFteMT, CveEjeMT, CoefTipoPredioZonaPredioTipoPredio, CoefTipoPredioZonaPredioId)
 );
 
--- Part 028: the catalogues that guardaavaluosterrenosolaltaprediodivision reads to value the land
+-- The catalogues that guardaavaluosterrenosolaltaprediodivision reads to value the land
 -- uses of a new-property request (coefficients of a fiscal year, building types and the
 -- homogeneous-zone rate of a building quality).
 CREATE TABLE CoeficienteUbicacion (
@@ -2430,8 +2430,8 @@ CREATE TABLE AL23ImportacionPredios (
    PRIMARY KEY (ImportacionPrediosId)
 );
 
--- Part 071 (verificaautorizarsoldivisionatributoscancun): the area of the registration request of
--- each new parcel of a division, added up to check the division's area. Part 107 (wwsolicitudaltapredio)
+-- verificaautorizarsoldivisionatributoscancun: the area of the registration request of
+-- each new parcel of a division, added up to check the division's area. The list wwsolicitudaltapredio
 -- lists the requests by their SolicitudAltaPredio… attributes.
 CREATE TABLE SolicitudAltaPredio (
    CveFteMT TEXT NOT NULL,
@@ -2470,7 +2470,7 @@ CREATE TABLE SolicitudAltaPredio (
    PRIMARY KEY (CveFteMT, SolAltaPredioId)
 );
 
--- Bank accounts of each fund (fuente) for the bank reconciliation (hrconciliacionbancaria, 060).
+-- Bank accounts of each fund (fuente) for the bank reconciliation (hrconciliacionbancaria).
 CREATE TABLE TNCATCUENTASBANCARIAS (
    CveFteMT TEXT NOT NULL,
    CveBanco INTEGER NOT NULL,
@@ -2543,7 +2543,7 @@ CREATE TABLE TNMOVIMIENTOSBANCOS (
    FecMovBco DATETIME,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveBanco, CveMovBco)
 );
--- Part 058: the property screen (mimetro): catalogues and the tables whose rows keep a property
+-- The property screen (mimetro): catalogues and the tables whose rows keep a property
 -- from being deleted, each with the columns the screen reads.
 CREATE TABLE AL23UsoPredio (
    UsoPredioDescripcion TEXT,
@@ -2841,9 +2841,8 @@ CREATE TABLE AL23CoeficienteTipoPredio (
    CoeficienteTipoPredioCoeficiente REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
--- part 080: the fiscal-address change requests (wwsolicitudmodificaciondomfiscalaplicar and its export).
+-- The fiscal-address change requests (wwsolicitudmodificaciondomfiscalaplicar and its export).
 
--- part 084
 -- Fiscal-address modification requests (AL23 tables): the request of a property
 -- (SubtipoPredioModDomFiscalId) with its status, date and the addresses before and after.
 CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
@@ -2856,7 +2855,7 @@ CREATE TABLE AL23SolicitudModificacionDomicilioFiscal (
    SolicitudModificacionDomicilioFiscalNuevoDomicilio TEXT,
    PRIMARY KEY (CveFteMT, SolicitudModificacionDomicilioFiscalId)
 );
--- part 081: the accounting vouchers whose concept robtenerconceptopoliza reads.
+-- The accounting vouchers whose concept robtenerconceptopoliza reads.
 CREATE TABLE TNCONTPOLIZAS (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
@@ -2867,7 +2866,6 @@ CREATE TABLE TNCONTPOLIZAS (
    PRIMARY KEY (CveFteMT, CveEjeMT, CveTpoPol, CvePerPol, CvePol)
 );
 
--- part 078
 -- The properties as the online-payment web service reads them (generaregistropagows).
 CREATE TABLE TLPredio (
    CveFteMT TEXT NOT NULL,
@@ -2888,7 +2886,7 @@ CREATE TABLE TLPredio (
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
--- part 088: the parcels that a merge request joins (its level in the merge request screen, counted
+-- The parcels that a merge request joins (its level in the merge request screen, counted
 -- by cuentaprediosfusionar), and the documents a merge request asks for with the catalogue of
 -- requirements they name (verificastatusaplicarsolicitudfusion).
 CREATE TABLE AL23SolicitudFusionPrediosDetalle (
@@ -2899,8 +2897,8 @@ CREATE TABLE AL23SolicitudFusionPrediosDetalle (
    PRIMARY KEY (CveFteMT, SolicitudFusionPrediosId, SubtipoPredioId)
 );
 
--- The same parcels, with their land, under the names that llamarsolicitudaltaprediodesdefusionv2 (007) and
--- aplicasolicitudfusionvaldatia (084) read.
+-- The same parcels, with their land, under the names that llamarsolicitudaltaprediodesdefusionv2 and
+-- aplicasolicitudfusionvaldatia read.
 CREATE VIEW SolicitudFusionPrediosSubtipoPredio AS SELECT * FROM AL23SolicitudFusionPrediosDetalle;
 CREATE VIEW SolicitudFusionPrediosPredios AS SELECT * FROM AL23SolicitudFusionPrediosDetalle;
 
@@ -2919,9 +2917,9 @@ CREATE TABLE Requisitos (
    PRIMARY KEY (RequisitosId)
 );
 
--- part 089: the structures and states of conservation of the buildings, whose descriptions the
+-- The structures and states of conservation of the buildings, whose descriptions the
 -- export of the unit values by building type (exportwwvalorestiposcontruccion) shows.
--- part 090: the building conservation states and the land-use rows of a registration request (solaltapredioautorizar).
+-- The building conservation states and the land-use rows of a registration request (solaltapredioautorizar).
 CREATE TABLE AL23EstructuraEdoConservacion (
    CveFteMT TEXT NOT NULL,
    EstructuraEdoConservacionId TEXT NOT NULL,
@@ -2946,7 +2944,7 @@ CREATE TABLE AL23SolAltaPredioUsoTerr (
    PRIMARY KEY (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId)
 );
 
--- The same land uses under the name that 028's land valuation uses (it inserts through it).
+-- The same land uses under the name that the land valuation guardaavaluosterrenosolaltaprediodivision uses (it inserts through it).
 CREATE VIEW SolAltaPredioUso AS SELECT * FROM AL23SolAltaPredioUsoTerr;
 CREATE TRIGGER SolAltaPredioUso_Insert INSTEAD OF INSERT ON SolAltaPredioUso BEGIN
    INSERT INTO AL23SolAltaPredioUsoTerr (CveFteMT, SolAltaPredioId, SolAltaPredioUsoConId, UsoSolAltaId, SolAltaPredioUsoM2, SolAltaPredioUsoValorTerreno, SolAltaPredioUsoFactor, SolAltaPredioUsoValor, SolAltaPredioUsoCoef, SolAltaPredioUsoDesc, SolAltaPredioUsoRT, SolAltaPredioUsoClase)
@@ -2960,7 +2958,6 @@ CREATE TABLE ConsultaDocumentosSolModProp (
 );
 
 
--- part 096
 -- The property-tax cashier slip by cadastral key (pcreapasecajapredialclavet): the property with its
 -- location and catalogues, its account by year-period, the income types and income sources of the
 -- tax, and the slip, its request, movement and detail lines that it writes (its helpers name no
@@ -3129,7 +3126,6 @@ CREATE TABLE Predio_obligaciones (
    PredioObligacionesFteIngId INTEGER,
    PRIMARY KEY (CveFteMT, PredioId, PredioObligacionesId)
 );
--- part 122
 -- The property types of a division request (selmeto's level of types).
 CREATE TABLE SolicitudDivisionPrediosTipoInmueble (
    CveFteMT TEXT NOT NULL,
@@ -3138,7 +3134,6 @@ CREATE TABLE SolicitudDivisionPrediosTipoInmueble (
    PRIMARY KEY (CveFteMT, SolicitudDivisionPrediosId, TipoInmuebleId)
 );
 
--- part 120
 -- The owners of a property's change of owner (the person screen personacatastro does not delete a person named here).
 CREATE TABLE PredioCambioPropietarioPropietarios (
    CveFteMT TEXT NOT NULL,
@@ -3156,7 +3151,6 @@ CREATE TABLE PredioCambioPropietarioPropietarios (
    PRIMARY KEY (CveFteMT, PredioId, PredioCambioPropietarioId, PredioCambioPropietarios)
 );
 
--- part 139
 -- Coefficient of a property type and zone (the record screen coeficientetipoprediozona).
 CREATE TABLE AL23CoeficienteTipoPredioZona (
    CveFteMT TEXT NOT NULL,
@@ -3167,7 +3161,7 @@ CREATE TABLE AL23CoeficienteTipoPredioZona (
    CoeficienteTipoPredioCoeficiente NUMERIC,
    PRIMARY KEY (CveFteMT, CveEjeMT, CoeficienteTipoPredio, CoeficienteTipoPredioZonaId)
 );
--- part 128 (acreaestadoscuentabasuramasivo): the parameter row of the mass waste-collection
+-- acreaestadoscuentabasuramasivo: the parameter row of the mass waste-collection
 -- charge run (process CREAADEUDOSBASURAMAS: progress id, data source, user), the properties it
 -- reads (those that generate waste, PredioGeneraBasura = 1) and the twelve monthly
 -- waste-collection charges it writes per property and year, named as its SQL names them.
@@ -3203,7 +3197,7 @@ CREATE TABLE PrediosEdoCtaBasura (
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaBasuraEjercicio, PredioEdoCuentaBasuraPeriodo)
 );
 
--- part 132
+-- Rows that the property screen prediocatastro23 looks for before deleting a property: its waste-charge passes and fiscal-address requests.
 CREATE TABLE TSPagoPredialPaseBasura (
    CveFteMT TEXT NOT NULL,
    PredioId INTEGER NOT NULL
@@ -3213,7 +3207,7 @@ CREATE TABLE SolicitudModDomFiscalAntes (
    PredioId INTEGER NOT NULL
 );
 
--- part 149 (solicitudcambiopropietarioexpress): the express owner-change requests and the values before each
+-- solicitudcambiopropietarioexpress: the express owner-change requests and the values before each
 CREATE TABLE AL23SolicitudCambioPropietarioExpressTran (
    CveFteMT TEXT NOT NULL,
    SolicitudPropietarioExpressId INTEGER NOT NULL,
@@ -3258,7 +3252,7 @@ CREATE TABLE AL23SolicitudCambioPropietarioExpressAntes (
    PRIMARY KEY (CveFteMT, SolicitudCambioPropietarioExpressAntesId)
 );
 
--- part 145 (belvalio): the physical states that the property list shows by name
+-- The physical states that the property list (belvalio) shows by name
 CREATE TABLE EstadoFisico (
    EstadoFisicoId INTEGER NOT NULL,
    EstadoFisicoNombre TEXT,
@@ -3268,7 +3262,7 @@ CREATE TABLE EstadoFisico (
    EstadoFisicoEjercicio INTEGER,
    PRIMARY KEY (EstadoFisicoId)
 );
--- part 157
+-- The valuation imports of the screen importacionprediosavaluos, and the sectors of a town (buscapobsector).
 CREATE TABLE AL23ImportacionPrediosAvaluos (
    ImportacionPrediosAvaluosId INTEGER NOT NULL,
    ImportacionPrediosAvaluosStatus TEXT,
@@ -3290,7 +3284,7 @@ CREATE TABLE AL182CatastroPoblacionSector (
    PobSectorId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, CatastroPoblacionId, PobSectorId)
 );
--- part 154
+-- The rows that the data source screen (fuentedatos) looks for before deleting a data source.
 CREATE TABLE AL23AuxiliarReporte (
    CveFteMT TEXT NOT NULL,
    AuxiliarReporteId INTEGER NOT NULL,
@@ -3350,7 +3344,7 @@ CREATE TABLE SolicitudPropietarioExpress (
    PRIMARY KEY (CveFteMT, SolicitudPropietarioExpressId)
 );
 
--- part 195
+-- The test transactions that the export exportwwtransaccionprueba lists.
 CREATE TABLE TransaccionPrueba (
    TransaccionPruebaId INTEGER NOT NULL PRIMARY KEY,
    TransaccionPruebaNombre TEXT,
@@ -3358,7 +3352,6 @@ CREATE TABLE TransaccionPrueba (
    CvePersona INTEGER
 );
 
--- part 170
 -- Land uses of an appraisal request's land-use grid (solicitudavaluocancun: UsoSolAvaluoId).
 CREATE TABLE AL23UsoSolAvaluo (
    CveFteMT TEXT NOT NULL,
@@ -3367,7 +3360,6 @@ CREATE TABLE AL23UsoSolAvaluo (
    PRIMARY KEY (CveFteMT, UsoSolAvaluoId)
 );
 
--- part 190
 -- The appraisal catalogues and requests that aaplicardatoscadcorpavaluopredio checks and writes
 -- (its own `_CatAvaluos` tables): properties, sectors and zones of a town, the coefficients of each
 -- year, property types and conservation states; the requests with their types and constructions.
@@ -3508,7 +3500,6 @@ CREATE TABLE SolicitudAvaluoConstruccion_CatAvaluos (
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId, SolicitudAvaluoConstruccionId)
 );
 
--- part 188
 -- Catalogues of the valuation-amount procedure guardaimportessolavaluocalculosi (its own short names).
 CREATE TABLE CoeficienteUrbanizacion (
    CveFteMT TEXT NOT NULL,
@@ -3564,7 +3555,7 @@ CREATE TABLE EstructuraGrupoSegmento (
    EdoConsId TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, EjercicioAnio, TipoInId, EdoConsId)
 );
--- part 208 (tspagopredialpasebasura): the waste-charge passes of a property, as the built procedures insert them
+-- The waste-charge passes of a property (tspagopredialpasebasura), as the built procedures insert them
 CREATE TABLE ALSPAGOPREDIALPASEBASURA (
    CveFteMT TEXT NOT NULL,
    SPagoPredialPaseBasuraId INTEGER NOT NULL,
@@ -3581,7 +3572,7 @@ CREATE TABLE ALSPAGOPREDIALPASEBASURA (
    SPagoPredialPaseBasuraImpuestoBasuraFisico NUMERIC,
    PRIMARY KEY (CveFteMT, SPagoPredialPaseBasuraId)
 );
--- part 202
+-- The cadastral values of a year (the record screen valorescatastralesaltep).
 CREATE TABLE AL23ValoresCatastralesAltep (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
@@ -3592,7 +3583,7 @@ CREATE TABLE AL23ValoresCatastralesAltep (
    ValoresCatastralesAltepFactor REAL,
    PRIMARY KEY (CveFteMT, CveEjeMT, ValoresCatastralesAltepId)
 );
--- part 160
+-- The property-tax discount types and the property processes that obtenerimportepredialpagocoz reads.
 CREATE TABLE PredialDescuentosCatalogoTipo (
    CveFteMT TEXT NOT NULL,
    PredialDescuentoTipoId TEXT NOT NULL,
@@ -3607,7 +3598,7 @@ CREATE TABLE PredioProceso (
    PredioProcTipoIngBaseId TEXT,
    PRIMARY KEY (CveFteMT, CveEjeMT, PredioProcTipoIngId, PredioProcTipoIngToId)
 );
--- part 220
+-- The demerit coefficients of a year (the record screen coeficientedemerito).
 CREATE TABLE Coeficientedemerito (
    Tft_Cod TEXT NOT NULL,
    Eje_Anio INTEGER NOT NULL,
@@ -3619,7 +3610,6 @@ CREATE TABLE Coeficientedemerito (
    PRIMARY KEY (Tft_Cod, Eje_Anio, Click_ID)
 );
 
--- part 222
 -- The Cozumel copies of the cadastre tables that reportecompletopadroncatastralcoz reads.
 CREATE TABLE PredioCatastro23 (
    CveFteMT TEXT NOT NULL,
@@ -3671,10 +3661,9 @@ CREATE TABLE TipoInmueble23 (
    PRIMARY KEY (CveFteMT, TipoInmuebleId)
 );
 
--- part 248
 -- The requests for a property's deed data as the list wwsolicituddatosescriturales reads them: the
--- requests of CTSolicitudDatosEscrituralesT2 (written by 192's screen) with the property's cadastral
--- key and the person subtype's name and address, as 192's join T005K9 reads them.
+-- requests of CTSolicitudDatosEscrituralesT2 (written by the screen solicituddatosescriturales) with the property's cadastral
+-- key and the person subtype's name and address, as that screen's join T005K9 reads them.
 CREATE VIEW SolicitudDatosEscrituralesSDT AS SELECT TM1.*, T2.PredioCveCatastral AS SubtipoPredioDatosEscCveCatastral,
    T3.SubtipoPersonaNombre AS SubtipoPersonaDatosEscNombre, T3.SubtipoPersonaDireccion AS SubtipoPersonaDatosEscDireccion
    FROM CTSolicitudDatosEscrituralesT2 TM1
@@ -3712,7 +3701,7 @@ CREATE TABLE CTPredios (
    PRIMARY KEY (CveFteMT, PredioId)
 );
 
--- part 260
+-- The contributors, delegations and division coefficients that resumensolicituddivisionprediosexcel reads.
 CREATE TABLE Contribuyente (
    CveFteMT TEXT NOT NULL,
    ContribuyenteId INTEGER NOT NULL,
@@ -3758,9 +3747,9 @@ CREATE TABLE CoeficienteUrbanizacionSolDivision (
    CoeficienteUrbanizacionSolDivision REAL,
    PRIMARY KEY (CoeficienteUrbanizacionSolDivId)
 );
--- part 284 (generatablasproximoanioconborrado): the special property-tax rates and the block
+-- generatablasproximoanioconborrado: the special property-tax rates and the block
 -- coefficients, tables of one fiscal year per data source that the yearly run moves to the next
--- year (named by the SQL written for 284: no part names them).
+-- year (named by the SQL written for generatablasproximoanioconborrado: nothing else in the project names them).
 CREATE TABLE AL23TasaImpuestoPredialEspecial (
    CveFteMT TEXT NOT NULL,
    TasaImpuestoPredialEspecialId INTEGER NOT NULL,
@@ -3775,7 +3764,7 @@ CREATE TABLE AL23CoeficienteManzana (
    CoeficienteManzana REAL,
    PRIMARY KEY (CveFteMT, CoeficienteManzanaId)
 );
--- part 261
+-- The valuation requests as llamarsolicitudaltaprediodesdedivision reads them.
 CREATE TABLE SolicitudAvaluos (
    CveFteMT TEXT NOT NULL,
    SolicitudAvaluoId INTEGER NOT NULL,
@@ -3790,7 +3779,7 @@ CREATE TABLE SolicitudAvaluos (
    SolicitudAvaluoAplicaServicios TEXT,
    PRIMARY KEY (CveFteMT, SolicitudAvaluoId)
 );
--- part 255 (solicitudmodpropietarioantes): the property subtype that the owner before the change
+-- solicitudmodpropietarioantes: the property subtype that the owner before the change
 -- is recorded against (named by the screen's given SQL).
 CREATE TABLE PREDIOSUBTIPO (
    CveFteMT TEXT NOT NULL,
@@ -3800,7 +3789,7 @@ CREATE TABLE PREDIOSUBTIPO (
    PRIMARY KEY (CveFteMT, PredioSubtipoId)
 );
 
--- part 279: the procedures that ask for each requirement of an office (the level of requisitos).
+-- The procedures that ask for each requirement of an office (the level of requisitos).
 CREATE TABLE AL23RequisitosTramite (
    CveFteMT TEXT NOT NULL,
    RequisitosId INTEGER NOT NULL,
@@ -3809,7 +3798,7 @@ CREATE TABLE AL23RequisitosTramite (
    TramiteRequisitoAltepObligatorio TEXT,
    PRIMARY KEY (CveFteMT, RequisitosId, Tramite)
 );
--- part 282
+-- The merge helper screen auxfusionpredios: its header and its levels.
 CREATE TABLE AL23AuxFusionPredios (
    CveFteMT TEXT NOT NULL,
    AuxFusionPrediosId INTEGER NOT NULL,
@@ -3837,14 +3826,14 @@ CREATE TABLE AL23AuxFusionPrediosSubtipo (
    PRIMARY KEY (CveFteMT, AuxFusionPrediosSubtipoId)
 );
 
--- part 216
+-- The property services that aaplicardatoscadcorpdivisionpredioscoz looks up.
 CREATE TABLE AL23ServiciosPredios (
    ServiciosPrediosId INTEGER,
    CveFteMT TEXT
 );
 
--- issue 30: rows that the given SQL reads under other names.
--- The valuation requests as the send procedures of 035 and 158 read and mark them
+-- Rows that the given SQL reads under other names.
+-- The valuation requests as the mass send procedures read and mark them
 -- (enviarsolicitudavaluomasivovallelix…): the rows of AL23SolicitudAvaluo with the property's key.
 CREATE VIEW SolicitudesAvaluo AS SELECT T1.*, T2.PredioCveCatastral FROM AL23SolicitudAvaluo T1
    LEFT JOIN AlPredio T2 ON T2.CveFteMT = T1.CveFteMT AND T2.PredioId = T1.PredioId;
@@ -3857,18 +3846,18 @@ END;
 CREATE VIEW TramitesSolAvaluo AS SELECT T1.CveFteMT, T1.TramitesSolAvaluoId, T1.CveUsr, T2.TramitesSolAvaluoNivel,
    T2.TramitesSolAvaluoAutorizacion, T2.TramitesSolAvaluoAutorizacionBaja
    FROM AL23TramitesSolAvaluoUsuarios T1 INNER JOIN AL23TramitesSolAvaluo T2 ON T2.CveFteMT = T1.CveFteMT AND T2.TramitesSolAvaluoId = T1.TramitesSolAvaluoId;
--- The division requests as the list of 251 and the send/return procedures of 084 read them: the
+-- The division requests as the list wwsolicituddivisionprediosaplicar and the send/return procedures read them: the
 -- rows of SolicitudDivisionPredios, whose status they change.
 CREATE VIEW AL23SolicitudDivisionPredios AS SELECT * FROM SolicitudDivisionPredios;
 CREATE TRIGGER AL23SolicitudDivisionPrediosUpdate INSTEAD OF UPDATE ON AL23SolicitudDivisionPredios BEGIN
    UPDATE SolicitudDivisionPredios SET SolicitudDivisionPrediosStatus = NEW.SolicitudDivisionPrediosStatus
    WHERE CveFteMT = OLD.CveFteMT AND SolicitudDivisionPrediosId = OLD.SolicitudDivisionPrediosId;
 END;
--- The request log of a property as the export of 113 reads it: the rows of AL23Solicitud, which its grid
+-- The request log of a property as the export exportprediocatastro23solicitudbitacorawc reads it: the rows of AL23Solicitud, which its grid
 -- shows (the data source of each row is its office).
 CREATE VIEW SolicitudBitacora AS SELECT *, CveFteMT AS Fuentedatos FROM AL23Solicitud;
--- The properties as the given SQL of the registration and division procedures (019, 084), the exports of
--- 113 and 145 and the property screen of 058 name them: the rows of AlPredio, which holds their columns too.
+-- The properties as the given SQL of the registration and division procedures, the exports of
+-- the request log (exportprediocatastro23solicitudbitacorawc) and of belvalio and the property screen mimetro name them: the rows of AlPredio, which holds their columns too.
 -- AlPredio holds the current row of each property (PredioEjercicio 0); no revaluation date is kept.
 ALTER TABLE AlPredio ADD COLUMN PredioImpuestoPredial;
 ALTER TABLE AlPredio ADD COLUMN PredioValorTerrenoM2;
@@ -4087,9 +4076,9 @@ END;
 CREATE TRIGGER PredioDelete INSTEAD OF DELETE ON Predio BEGIN
    DELETE FROM AlPredio WHERE CveFteMT = OLD.CveFteMT AND PredioId = OLD.PredioId;
 END;
--- A contributor's name as the export of 145 names it (PersonaNombreCompleto) and 260 (PredioContribuyenteNombre).
+-- A contributor's name as the export of belvalio names it (PersonaNombreCompleto) and resumensolicituddivisionprediosexcel (PredioContribuyenteNombre).
 ALTER TABLE Contribuyente ADD COLUMN PersonaNombreCompleto TEXT GENERATED ALWAYS AS (PredioContribuyenteNombre);
--- The building type of a structure, and the uses of a property, as the export of 145 reads them.
+-- The building type of a structure, and the uses of a property, as the export of belvalio reads them.
 ALTER TABLE EstructuraEdoConservacion ADD COLUMN TipoInmuebleId INTEGER;
 CREATE TABLE PredioPropietario (
    CveFteMT TEXT NOT NULL,
@@ -4102,7 +4091,7 @@ CREATE TABLE PredioTipoInmueble (
    TipoInmuebleId INTEGER,
    PRIMARY KEY (EstructuraEdoConservacionId)
 );
--- The valuation request of a merge (084's creasolicitudavaluodesdefusion) as its given SQL reads the property:
+-- The valuation request of a merge (creasolicitudavaluodesdefusion) as its given SQL reads the property:
 -- the property types of a year, the municipal areas of an office, year and type (the property's ArMuId),
 -- the physical states of a type, and the coefficients of a town, sector and zone.
 ALTER TABLE AlPredio ADD COLUMN ArMuId INTEGER;
@@ -4153,13 +4142,13 @@ CREATE TRIGGER SolicitudesInsert INSTEAD OF INSERT ON Solicitudes BEGIN
       NEW.SolicitudFechaCreacion, NEW.SolicitudAltepObservaciones, NEW.SolicitudAltepUsuario, NEW.SolicitudAltepFecha, NEW.SolicitudAltepHora, NEW.SolicitudAltepAddressIP);
 END;
 
--- 130 export: the cadastral certificates as the list's given spreadsheet export reads them
+-- The cadastral certificates as the given spreadsheet export of the list wwprediocedulacatastralvallelix reads them
 -- (exportwwprediocedulacatastralvallelix): the rows of PredioCedulaCatastral, which the list shows.
 CREATE VIEW TmpPredioCedulaCatastralVallelix AS SELECT * FROM PredioCedulaCatastral;
 
--- part 163 actualizapagopredialonline: the posting of an online property-tax payment (a request of type PRE
+-- actualizapagopredialonline: the posting of an online property-tax payment (a request of type PRE
 -- reconciled by verificaimportaconciliacion through generapagopaquete). Its helpers name no datastore, so it
--- runs on DEFAULT. The slip it marks paid is 096's S_Pago_Predial under the name SPagoPredial, with the
+-- runs on DEFAULT. The slip it marks paid is the S_Pago_Predial of pcreapasecajapredialclavet under the name SPagoPredial, with the
 -- request, box, folio, series and payment date that it stamps.
 ALTER TABLE S_Pago_Predial ADD COLUMN SolicitudId INTEGER;
 ALTER TABLE S_Pago_Predial ADD COLUMN SPagoPredialCaja INTEGER;
@@ -4187,8 +4176,8 @@ CREATE TABLE WRKLMensajes (
    PredioId INTEGER
 );
 
--- 241 (and 079, the owner-change apply): 084's given aplicarsolicitudmodpropatributos reads and marks the requests that 079's
--- list shows as SolicitudModificacionPropietario: the rows of AL23SolicitudModificacionPropietario, with the
+-- The general-data apply and the owner-change apply: the given aplicarsolicitudmodpropatributos reads and marks the requests that the
+-- list priverexsolicitudmodificacionpropietariowc shows as SolicitudModificacionPropietario: the rows of AL23SolicitudModificacionPropietario, with the
 -- request's property as PredioId and that property's cadastral key.
 DROP TABLE SolicitudModificacionPropietario;
 CREATE VIEW SolicitudModificacionPropietario AS SELECT T1.*, T1.SubtipoPredioModPropietarioId AS PredioId,

@@ -1,6 +1,6 @@
 -- Datastore DORRELOR: the linked municipal system's tables that the parts in the build read and write.
 
--- Part 019: insertarclavecatastralgmx, the keys registered in the linked municipal system.
+-- insertarclavecatastralgmx, the keys registered in the linked municipal system.
 CREATE TABLE CLAVESCATASTRALES (
    CVECATAS,
    CVEFTEMT,
@@ -11,14 +11,14 @@ CREATE TABLE CLAVESCATASTRALES (
    PRIMARY KEY (CVECATAS)
 );
 
--- Part 049: modificastatusclavecatastralgmx, the status of a cadastral key in the linked municipal padron.
+-- modificastatusclavecatastralgmx, the status of a cadastral key in the linked municipal padron.
 CREATE TABLE PADRON_CATASTRAL (
    CVECATAS TEXT NOT NULL,
    STATUSP TEXT,
    PRIMARY KEY (CVECATAS)
 );
 
--- 241 (general-data apply) and 079 (owner-change apply): 084's modificarubicaciongmx and modificarpersonagmx write
+-- The general-data apply and the owner-change apply: modificarubicaciongmx and modificarpersonagmx write
 -- the owner's name, owner type and location of a key in the linked padron, and its previous owners (one row per key and owner type).
 ALTER TABLE PADRON_CATASTRAL ADD COLUMN NOMCON TEXT;
 ALTER TABLE PADRON_CATASTRAL ADD COLUMN APE_PAT TEXT;

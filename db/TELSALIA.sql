@@ -474,7 +474,7 @@ CREATE TABLE TETARIFASLICENCIASBASURA (
    PRIMARY KEY (CveFteMT, TarifasLicenciasBasuraEjercicio, TarifasLicenciasBasuraGiroId)
 );
 
--- Part 029: ttarifaslicenciasbasuraaltep, the tariff of a business type (giro) in a year: the licence
+-- ttarifaslicenciasbasuraaltep, the tariff of a business type (giro) in a year: the licence
 -- and waste amounts (above, with the income sources Ing1 = licence, Ing2 = waste) and the giro it names.
 CREATE TABLE TEGIROSCOMERCIALES (
    CveFteMT TEXT NOT NULL,
@@ -750,7 +750,7 @@ CREATE TABLE Fuentedatosmt (
    CveFteMT TEXT NOT NULL PRIMARY KEY
 );
 
--- Part 033: aactualizatablasconsultapredio names the parcel's document type and place.
+-- aactualizatablasconsultapredio names the parcel's document type and place.
 CREATE TABLE TipoDocumento (
    CveFteMT,
    TipoDocumentoId,
@@ -1107,7 +1107,7 @@ CREATE TABLE MASOLICITUDNOTIFICACION (
    PRIMARY KEY (CveFteMT, TipoIngresoId, TipoIngresoPadronId, SolicitudNotificacionId)
 );
 
--- Part 039 (cylalin_bc): the request to register a parcel, its levels and the catalogues it names.
+-- cylalin_bc: the request to register a parcel, its levels and the catalogues it names.
 CREATE TABLE SubtipoTipoDocumentoAltaPredio (
    CveFteMT TEXT NOT NULL,
    SubtipoTipoDocumentoAltaPredioId INTEGER NOT NULL,
@@ -1115,7 +1115,7 @@ CREATE TABLE SubtipoTipoDocumentoAltaPredio (
    PRIMARY KEY (CveFteMT, SubtipoTipoDocumentoAltaPredioId)
 );
 
--- Part 069: the names of the state, municipality and locality the cadastral certificate
+-- The names of the state, municipality and locality the cadastral certificate
 -- (areportecedulacatastral) prints.
 CREATE TABLE b_Estado (
    b_Pai_Id TEXT NOT NULL,
@@ -1144,7 +1144,7 @@ CREATE TABLE b_Localidad (
    b_Lcl_Nombre TEXT,
    PRIMARY KEY (b_Pai_Id, b_Edo_Id, b_Rgn_Id, b_Dst_Id, b_Mun_Id, b_Lcl_Id)
 );
--- Part 058: the property screen (mimetro) reads one row of each of these to refuse deleting a
+-- The property screen (mimetro) reads one row of each of these to refuse deleting a
 -- property that has ownership transfers, vacant-lot charges, constructions, corners, streets,
 -- land or public-register entries.
 CREATE TABLE ALSTRASLADODOMINIO (
@@ -1231,7 +1231,7 @@ CREATE TABLE TLSOLICITUDMOVIMIENTO (
    SolicitudMovimientoDescripcion TEXT,
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, SolicitudId, SolicitudMovimientoId)
 );
--- Part 064: the request of a property-tax cashier slip (pguardarsolicitudtlaniapagopredialpase,
+-- The request of a property-tax cashier slip (pguardarsolicitudtlaniapagopredialpase,
 -- TELSALIA) turns the property's pending charges into its lines: it reads them in this store.
 CREATE TABLE PredioEdoCuenta (
    CveFteMT TEXT NOT NULL,
@@ -1354,7 +1354,7 @@ CREATE TABLE FteIngresoPredial (
    PRIMARY KEY (CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, EstadoFisicoId)
 );
 
--- Part 068: the tax offices and years a user may work in ('Ftes y Ejercicios del Usuario', usuariosaltep).
+-- The tax offices and years a user may work in ('Ftes y Ejercicios del Usuario', usuariosaltep).
 CREATE TABLE UsuariosFtesEjercicios (
    CveUsr TEXT NOT NULL,
    CveFteMT TEXT NOT NULL,
@@ -1362,7 +1362,6 @@ CREATE TABLE UsuariosFtesEjercicios (
    PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT)
 );
 
--- part 087
 -- The concessions of a ZOFEMAT (federal maritime zone) case file (texpedienteszofedlimpia), the
 -- catalogues of concession types and uses it names, and the rows that keep a file from being
 -- deleted: its payments, fines and statement (unpaid rows 'NVO', whose balances are its debt).
@@ -1432,7 +1431,6 @@ CREATE TABLE TEEXPEDIENTESZOFEDEDOCUENTA (
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDId, ExpedientesZOFEDEdoCuentaEjercicio, ExpedientesZOFEDEdoCuentaPeriodo)
 );
 
--- part 078
 -- The names of the municipality, locality and colony of a property (generaregistropagows).
 CREATE TABLE TLPredioMunicipio (
    PredioPaisId TEXT NOT NULL,
@@ -1466,7 +1464,7 @@ CREATE TABLE TLPredioColonia (
    PredioColoniaNombre TEXT,
    PRIMARY KEY (PredioPaisId, PredioEntidadFederativaId, PredioRegionId, PredioDistritoId, PredioMunicipioId, PredioLocalidadId, PredioColoniaId)
 );
--- part 100
+-- The property-tax accessory rates of a year, which obtienetasaaccesoriopredial reads.
 CREATE TABLE AlTasaAccesorioPredial (
    CveFteMT TEXT NOT NULL,
    TasaAccesorioPredialEjercicio INTEGER NOT NULL,
@@ -1475,7 +1473,7 @@ CREATE TABLE AlTasaAccesorioPredial (
    PRIMARY KEY (CveFteMT, TasaAccesorioPredialEjercicio, TasaAccesorioPredialTipo)
 );
 
--- part 101: the catalogues, regions and blocks that the property screen (predio) looks up.
+-- The catalogues, regions and blocks that the property screen (predio) looks up.
 CREATE TABLE ALCONDICIONTOPOGRAFICA (
    CveFteMT TEXT NOT NULL,
    CondicionTopograficaId INTEGER NOT NULL,
@@ -1553,7 +1551,6 @@ CREATE TABLE ALZONAREGISTRAL (
    PRIMARY KEY (CveFteMT, ZonaRegistralId)
 );
 
--- part 114
 -- Procedure groups and procedures of the office (names shown by the request screen tsolicitudaltep).
 CREATE TABLE TLGRUPOTRAMITE (
    CveFteMT TEXT NOT NULL,
@@ -1578,7 +1575,6 @@ CREATE TABLE TLTRAMITE (
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId)
 );
 
--- part 108
 -- Days of a calendar type that are not working days (rdiashabiles: TpoFecCal 'H' holiday).
 CREATE TABLE TECALENDARIOSDIASNODISP (
    CveFteMT TEXT NOT NULL,
@@ -1587,7 +1583,6 @@ CREATE TABLE TECALENDARIOSDIASNODISP (
    TpoFecCal TEXT,
    PRIMARY KEY (CveFteMT, CveTipoCalendario, CveFecCal)
 );
--- part 111
 -- The movements of a property's account, kept by the screen tpredioedocuentamov (its TELSALIA statements).
 CREATE TABLE PredioEdoCuentaMov (
    CveFteMT TEXT NOT NULL,
@@ -1604,7 +1599,6 @@ CREATE TABLE PredioEdoCuentaMov (
    PredioEdoCuentaMovObservaciones TEXT,
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaMovId)
 );
--- part 102
 -- Entities of a tax office and year (entidadesweb).
 CREATE TABLE TNCATENTIDADES (
    CveFteMT TEXT NOT NULL,
@@ -1656,7 +1650,7 @@ CREATE TABLE TNCATENTIDADES (
    EntidadTelefono TEXT NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT, CveNue)
 );
--- The entities assigned to a user of a tax office and year ('Usuarios Fte Eje Entidades', named by the SQL written for 102).
+-- The entities assigned to a user of a tax office and year ('Usuarios Fte Eje Entidades', named by the SQL written for entidadesweb).
 CREATE TABLE UsuariosFteEjeEntidades (
    CveUsr TEXT NOT NULL,
    CveFteMT TEXT NOT NULL,
@@ -1664,7 +1658,6 @@ CREATE TABLE UsuariosFteEjeEntidades (
    CveEntUsr INTEGER NOT NULL,
    PRIMARY KEY (CveUsr, CveFteMT, CveEjeMT, CveEntUsr)
 );
--- part 123
 -- Receipt folios of a series (reciboconsulta checks that a receipt's folio exists).
 CREATE TABLE COQFOLIOS (
    CveFteMT TEXT NOT NULL,
@@ -1677,7 +1670,6 @@ CREATE TABLE COQFOLIOS (
    PRIMARY KEY (CveFteMT, CveSerFol, CveFolio)
 );
 
--- part 125
 -- Catalogues of the business screen tcomerciolimpia and the account rows that keep a business
 -- from being deleted.
 CREATE TABLE TECOMERCIOTIPOESTABLECIMIENTO (
@@ -1711,7 +1703,6 @@ CREATE TABLE TECOMERCIOEDOCUENTA (
    PRIMARY KEY (CveFteMT, ComercioId, ComercioEdoCuentaTipoImpuesto, ComercioEdoCuentaEjercicio, ComercioEdoCuentaPeriodo)
 );
 
--- part 147
 -- ZOFEMAT case files, their account, other obligations and discounts under the names that
 -- obtenerimportezofematpago (pasecajazofematpago.cs) reads.
 CREATE TABLE ExpedientesZOFED (
@@ -1751,7 +1742,7 @@ CREATE TABLE ExpedientesZOFEDDescuento (
    PRIMARY KEY (CveFteMT, ExpedientesZOFEDDescuentoTipoId)
 );
 
--- part 163: the requests of a cashier's payment package, its forms of payment, and the licence
+-- The requests of a cashier's payment package, its forms of payment, and the licence
 -- payment slips with the licence account they pay (pgenerarecibospaquetesolicitudesaltep and the
 -- procedures it calls).
 CREATE TABLE COQPAGOPAQUETESOLICITUDES (
@@ -1786,7 +1777,7 @@ CREATE TABLE COQFORMASPAGOPAQUETE (
    FormaPagoPaqueteBanco TEXT,
    PRIMARY KEY (CveFteMT, CveCaja, CveFecAsi, CveCajero, PagoPaqueteId, FormaPagoPaqueteId)
 );
--- part 154
+-- The rows that the data source screen (fuentedatos) looks for in this store before deleting a data source.
 CREATE TABLE TECONFIGURACIONTRANSITO (
    CveFteMT TEXT NOT NULL,
    ConfiguracionTransitoId INTEGER NOT NULL,
@@ -1877,7 +1868,6 @@ CREATE TABLE ALZONA (
    ZonaId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, ZonaId)
 );
--- part 169
 -- Receipts of a property's account charge (predioedocuenta: a charge with receipts is not deleted).
 CREATE TABLE PredioEdoCuentaRecibo (
    CveFteMT TEXT NOT NULL,
@@ -1891,7 +1881,7 @@ CREATE TABLE PredioEdoCuentaRecibo (
    PRIMARY KEY (CveFteMT, PredioId, PredioEdoCuentaEjercicio, PredioEdoCuentaPeriodo, PredioEdoCuentaReciboId)
 );
 
--- part 183
+-- The signature settings of the ISABI declaration form (tconfiguracionfirmasftoisabilimpia).
 CREATE TABLE ALCONFIGURACIONFIRMASFTODECLARACIONISABI (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
@@ -1908,21 +1898,19 @@ CREATE TABLE ALCONFIGURACIONFIRMASFTODECLARACIONISABI (
    PRIMARY KEY (CveFteMT, CveEjeMT, ConfiguracionFirmasIsabiId)
 );
 
--- part 190
 -- The fiscal years of each tax office (aaplicardatoscadcorpavaluopredio__telsalia, P00PO7).
 CREATE TABLE Telsalia (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CveEjeMT)
 );
--- part 220
+-- The fiscal years of a data source that the record screen coeficientedemerito checks.
 CREATE TABLE Tfuenteejercicio (
    Tft_Cod TEXT NOT NULL,
    Eje_Anio INTEGER NOT NULL,
    PRIMARY KEY (Tft_Cod, Eje_Anio)
 );
 
--- part 222
 -- The Cozumel charges and online payments that reportecompletopadroncatastralcoz reads.
 CREATE TABLE PredioEdoCuenta23 (
    CveFteMT TEXT NOT NULL,
@@ -1947,7 +1935,6 @@ CREATE TABLE SPagoPredial23 (
    SPagoPredialFinalPeriodo INTEGER
 );
 
--- part 207
 -- obtenerimportelicenciapago (given SQL) names the licence, its establishment, its account and its
 -- obligations under these names.
 CREATE TABLE TTLIDCFUNCIONA (
@@ -1982,11 +1969,9 @@ CREATE TABLE TTLIDCFUNCIONAACTOBLI (
    PRIMARY KEY (CveFteMT, LicenciasFuncionamientoId, LicenciasFuncionamientoObligacionId)
 );
 
--- part 248
 -- The document types as the list wwsolicituddatosescriturales names them (its lookup H00FG3).
 CREATE VIEW SubtipoTipoDocumentoSDT AS SELECT CveFteMT, TipoDocumentoId AS SubtipoTipoDocumentoId,
    TipoDocumentoNombre AS SubtipoTipoDocumentoNombre FROM TipoDocumento;
--- part 254
 -- The budget years of a data source ('Ejercios presupuestales') and the fiscal processes of a year,
 -- that an obligation of a property (tobligacionesversionx) names.
 CREATE TABLE COQEJERCICIOS (
@@ -1996,8 +1981,7 @@ CREATE TABLE COQEJERCICIOS (
 );
 
 
--- part 272
--- Tables that name a fiscal year of a data source and that no part writes: the property-tax
+-- Tables that name a fiscal year of a data source and that nothing in the project writes: the property-tax
 -- surcharge rates ('Tasa Accesorios Predial') and the fiscal processes ('Proceso Fiscal') of a
 -- year. tfuenteejercicio only asks whether one row exists before deleting a year.
 CREATE TABLE TasaAccesoriosPredial (
@@ -2013,7 +1997,7 @@ CREATE TABLE TEPROCESOFISCAL (
    PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId)
 );
 
--- part 256
+-- The property-tax payments and the requests that the audit reports (reporteanexo1auditoria and its siblings) read.
 CREATE TABLE SPagoPredial (
    CveFteMT TEXT,
    SPagoPredialId INTEGER,
@@ -2047,13 +2031,12 @@ CREATE TABLE SolicitudDetalle (
    SolicitudDetalleImporteFijo REAL,
    PRIMARY KEY (CveFteMT, SolicitudId, SolicitudDetalleId)
 );
--- part 276
+-- The establishment categories that the licence screen tlicenciasfuncionamientoaltep checks.
 CREATE TABLE TECATEGORIAS (
    CveFteMT TEXT NOT NULL,
    CategoriasEstablecimientosId INTEGER NOT NULL,
    PRIMARY KEY (CveFteMT, CategoriasEstablecimientosId)
 );
--- part 277
 -- The requirements and parameters of a procedure (the two grid levels of ttramialderia; the code
 -- names no table for them, so the names are ours).
 CREATE TABLE TLTRAMITEREQUISITO (
@@ -2075,7 +2058,7 @@ CREATE TABLE TLTRAMITEPARAMETRO (
    ParametroTipo TEXT,
    PRIMARY KEY (CveFteMT, GrupoTramiteId, TramiteId, ParametroId)
 );
--- part 294
+-- The streets of a block (the screen manzana).
 CREATE TABLE ALMANZANACALLES (
    CveFteMT TEXT NOT NULL,
    CveMunicipio TEXT NOT NULL,
@@ -2088,7 +2071,7 @@ CREATE TABLE ALMANZANACALLES (
    PRIMARY KEY (CveFteMT, CveMunicipio, CveLocalidad, RegionId, ManzanaId, CalleId)
 );
 
--- part 221
+-- The tariff quotas of a fiscal accessory (the screen accesoriofiscallimpia).
 CREATE TABLE TEACCESORIOFISCALTARIFACUOTAS (
    CveFteMT TEXT NOT NULL,
    CveEjeMT INTEGER NOT NULL,
@@ -2101,7 +2084,7 @@ CREATE TABLE TEACCESORIOFISCALTARIFACUOTAS (
    PRIMARY KEY (CveFteMT, CveEjeMT, ProcesoFiscalId, TipoAccesorioId, AccesorioFiscalId, AccesorioFiscalCuotaId)
 );
 
--- issue 30: the municipalities, localities and neighbourhoods as the export of 145 (belvalio) names them:
+-- The municipalities, localities and neighbourhoods as the export of the property list belvalio names them:
 -- the rows of XIMUNICIPIOS, XILOCALIDADES and XICOLONIAS.
 CREATE VIEW Municipio AS SELECT CvePais AS PaisId, CveEntidadFederativa AS EntidadFederativaId, CveRegion AS RegionId,
    CveDistrito AS DistritoId, CveMunicipio AS MunicipioId, NombreMunicipio AS MunicipioNombre FROM XIMUNICIPIOS;

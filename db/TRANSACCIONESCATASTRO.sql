@@ -1,7 +1,7 @@
 -- Datastore TRANSACCIONESCATASTRO: the tables and columns that the SQL of the parts in the build reads and writes.
 -- Dates are TEXT 'yyyy-MM-dd HH:mm:ss' (1753-01-01 is the empty date).
 
--- Part 033: aactualizatablasconsultapredio writes one summary row per parcel and its boundary,
+-- aactualizatablasconsultapredio writes one summary row per parcel and its boundary,
 -- service, use and building rows.
 CREATE TABLE TransCatastroConsultaPredio (
    TraConsultaPreId,
@@ -144,7 +144,7 @@ CREATE TABLE Trans_Catastro_Consulta_Pred_Construccion (
    PRIMARY KEY (TraConsultaPreId, TraConsultaConstruccionID)
 );
 
--- Part 069: the cadastral certificate (areportecedulacatastral) reads the property with its owner,
+-- The cadastral certificate (areportecedulacatastral) reads the property with its owner,
 -- the owner's address and the catalogues it names, its boundaries, current appraisal requests,
 -- municipal services and buildings.
 CREATE TABLE Predio (
@@ -364,7 +364,6 @@ CREATE TABLE TRACATPREDIOSCONSTRUCCION (
    PRIMARY KEY (TraPredioId, TraPreConsId)
 );
 
--- part 104
 -- The cadastre queries listed by wwtraconsultapredios and its export (exportwwtraconsultapredios).
 CREATE TABLE TransaccionesCatastro (
   TraConsultaPreId INTEGER PRIMARY KEY,
@@ -469,7 +468,6 @@ CREATE TABLE TransaccionesCatastro (
   TraConsultaTasaImpuesto NUMERIC
 );
 
--- part 190
 -- Imported appraisal transactions (type SA, state P pending, A applied, E error with its code), their
 -- property types and constructions (aaplicardatoscadcorpavaluopredio__transaccionescatastro).
 CREATE TABLE TraPredio_CatAvaluos (
@@ -512,7 +510,6 @@ CREATE TABLE TraPredioConstruccion_CatAvaluos (
    PRIMARY KEY (TraPredioId, TraPreConsId)
 );
 
--- part 184
 -- The property types of a cadastral pre-request, and the division and merge rows that keep a
 -- pre-request from being deleted (tracatpredios).
 CREATE TABLE TRACATPREDIOSTIPOINMUEBLE (
@@ -559,7 +556,6 @@ CREATE TABLE TRACATPREDIOSFUSIONAR (
    PRIMARY KEY (TraPredioId, TraCatPrediosFusionarClave)
 );
 
--- part 299
 -- The boundaries, services, uses and buildings of one division of a cadastral pre-request
 -- (tracatprediosdivision).
 CREATE TABLE TRACATPREDIOSDIVISIONCOLINDANCIAS (
@@ -595,7 +591,7 @@ CREATE TABLE TRACATPREDIOSDIVISIONCONSTRUCCIONES (
    PRIMARY KEY (TraPredioId, TraCatPrediosDivisionId, TraCatPreDivConsId)
 );
 
--- D1 251's cancel of a division request (cancelarsolicituddivision, mode S): the remarks it saves
+-- The cancel of a division request (cancelarsolicituddivision, mode S): the remarks it saves
 -- in this store against the request id.
 CREATE TABLE SolicitudDivisionPredios (
    SolicitudDivisionPrediosId INTEGER NOT NULL PRIMARY KEY,

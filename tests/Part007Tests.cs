@@ -153,7 +153,7 @@ namespace GeneXus.Programs.Tests
 
          string answer = Press("MCUN,5", "W0001ECREARSOLICITUDALTA.CLICK.");
 
-         // Its message window (a page no part holds) is opened; the list's refresh after it does not replace it.
+         // Its message window (a page not in the project) is opened; the list's refresh after it does not replace it.
          Assert.Contains("mensajesolicitudfusionpredios.aspx?Mensaje del sistema,Continuar,Mensaje del sistema,No se puede agregar más de un predio resultante de la fusión.", System.Web.HttpUtility.UrlDecode(answer));
          Assert.Equal("1|1", TestRoot.Scalar("DEFAULT", "SELECT (SELECT COUNT(*) FROM AL23SolAltaPredio) || '|' || (SELECT COUNT(*) FROM AL23SolicitudFusionPrediosNuevos)"));
       }

@@ -5,7 +5,7 @@ namespace GeneXus.Programs.Tests
 {
    /// <summary>
    /// exportarsolmodpredios has no caller in the tree (its wizard, asistenteexportarsolmodpredios,
-   /// is linked from 286 but held by no part); it is run through its execute as the wizard would:
+   /// is linked from wwsolicitudmodificaciondatoszenmetix but not in the project); it is run through its execute as the wizard would:
    /// data source and range of cadastral keys; the name of the written spreadsheet (in the
    /// program's root) or an error message comes back.
    /// </summary>

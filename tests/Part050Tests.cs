@@ -5,7 +5,7 @@ namespace GeneXus.Programs.Tests
 {
    /// <summary>
    /// exportpridetrasolaltaprediorequisitoswc has no caller in the tree (the requirements panel of a
-   /// registration request that would call it is held by no part); it runs through its execute as
+   /// registration request that would call it is not in the project); it runs through its execute as
    /// that panel would: data source and request; the name of the written spreadsheet comes back.
    /// </summary>
    public class Part050Tests

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace GeneXus.Programs.Tests
 {
-   /// <summary>Part 060: the bank reconciliation report screen (hrconciliacionbancaria) with its
+   /// <summary>The bank reconciliation report screen (hrconciliacionbancaria) with its
    /// procedures (period balance read and saved, annex credit counts, report titles and preferences).</summary>
    public class Part060Tests : IDisposable
    {

@@ -8,8 +8,8 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The two spreadsheet exports of part 063 have no caller in the tree (the wizard that would
-   /// run them, asistenteexportarsolavaluo, is held by no part): they are run through their
+   /// The two spreadsheet exports of valuation requests (exportarsolicitudavaluousosdestino, exportasolicitudavaluocontrucciones) have no caller in the tree (the wizard that would
+   /// run them, asistenteexportarsolavaluo, is not in the project): they are run through their
    /// execute as such a wizard would, with the user's data source in the MT_* cookies; the name of
    /// the written spreadsheet (in the program's root) or an error message comes back.
    /// </summary>

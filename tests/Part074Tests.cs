@@ -8,7 +8,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The two debt reports of part 074 (properties owing property tax; properties owing the
+   /// The two debt reports (reporteconsultaprediosadeudoexcel: properties owing property tax; reporteconsultaprediosadeudobasuraexcel: properties owing the
    /// garbage-collection charge) have no caller in the tree: they run through their execute, as
    /// a screen would, with the user's data source and working date in the MT_* cookies; the name of
    /// the written spreadsheet (in the program's root) or an error message comes back.

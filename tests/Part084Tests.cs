@@ -8,7 +8,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// Part 084: the remarks window observacionesbitacora (/observacionesbitacora.aspx?TYPE,TASK,SOURCE)
+   /// The remarks window observacionesbitacora (/observacionesbitacora.aspx?TYPE,TASK,SOURCE)
    /// and the procedures its Enter runs. The lists leave the chosen requests in the web session;
    /// a request answered by the handler factory has a session of its own, so the procedures are run
    /// through execute, as the window calls them, on a context whose session holds the list.

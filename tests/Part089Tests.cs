@@ -8,8 +8,8 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The export of the unit values by building type and structure (exportwwvalorestiposcontruccion,
-   /// part 089) has no caller in the tree (its list, wwvalorestiposcontruccion, is held by no part): it
+   /// The export of the unit values by building type and structure (exportwwvalorestiposcontruccion)
+   /// has no caller in the tree (its list, wwvalorestiposcontruccion, is not in the project): it
    /// runs through its execute as that list would, with the user's data source in the MT_* cookies,
    /// and writes the spreadsheet in the program's root.
    /// </summary>

@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The online-payment and waste-collection procedures of part 100: the pending payment record
+   /// The online-payment and waste-collection procedures: the pending payment record
    /// (crearegistropagoenlineacoz), its detection and receipt lookup, the waste-collection amount of a
    /// property and the cashier request that charges it.
    /// </summary>

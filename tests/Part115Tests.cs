@@ -8,7 +8,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// Part 115: the remarks window observacionesbitacoravallelix (/observacionesbitacoravallelix.aspx?TYPE,TASK,SOURCE)
+   /// The remarks window observacionesbitacoravallelix (/observacionesbitacoravallelix.aspx?TYPE,TASK,SOURCE)
    /// and the administrator's procedures its Enter runs for source "E". The lists leave the chosen
    /// requests in the web session, so the procedures run through execute on a context whose session holds the list.
    /// </summary>

@@ -8,8 +8,8 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The land-values export of part 138 (exportwwvaloresterreno) has no caller in the tree (its
-   /// list, wwvaloresterreno, is held by no part): it is run through its execute as that list would,
+   /// The land-values export exportwwvaloresterreno has no caller in the tree (its
+   /// list, wwvaloresterreno, is not in the project): it is run through its execute as that list would,
    /// with the user's data source in the MT_* cookies; the name of the sheet written in the program's
    /// root, or an error message, comes back.
    /// </summary>

@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The record screen of the coefficient of a property type and zone (part 139), opened on its
+   /// The record screen of the coefficient of a property type and zone (coeficientetipoprediozona), opened on its
    /// own as /coeficientetipoprediozona.aspx?MODE,CveFteMT,CveEjeMT,CoeficienteTipoPredio,ZonaId, held as a page holds it (prefix W0001).
    /// </summary>
    public class Part139Tests

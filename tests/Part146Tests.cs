@@ -4,7 +4,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The property-tax amounts of part 146 over a range of years and periods: the early-payment
+   /// The property-tax amounts over a range of years and periods: the early-payment
    /// discount (calculaimpuestopredialporperiodoaltep), the amount left out of it
    /// (rcalculaimpuestopredialporperiodosindescuento) and the surcharges of overdue periods
    /// (rcalcularecargospredialporperiodo).

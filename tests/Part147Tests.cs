@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The ZOFEMAT payment slip of part 147 (guardaspagozofematpase): a new pending slip of a case
+   /// The ZOFEMAT payment slip (guardaspagozofematpase): a new pending slip of a case
    /// file over a range of years and periods, numbered after the office's last one.
    /// </summary>
    public class Part147Tests

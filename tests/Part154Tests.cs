@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The record screen of a data source (part 154; TELSALIA's XI000003), opened on its own as
+   /// The record screen of a data source (fuentedatos; TELSALIA's XI000003), opened on its own as
    /// /fuentedatos.aspx?MODE,CveFteMT, held as a page holds it (prefix W0001).
    /// </summary>
    public class Part154Tests

@@ -4,7 +4,7 @@ namespace GeneXus.Programs.Tests
 {
    /// <summary>
    /// The record screen of the unit value of a building type and structure/conservation state
-   /// (part 155), opened on its own as
+   /// (valorestiposcontruccion), opened on its own as
    /// /valorestiposcontruccion.aspx?MODE,CveFteMT,CveEjeMT,TipoInmuebleId,EstructuraEdoConservacionId,
    /// held as a page holds it (prefix W0001).
    /// </summary>

@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The waste-collection charge screen of a property (part 161), opened on its own as
+   /// The waste-collection charge screen of a property (predioedocuentabasura), opened on its own as
    /// /predioedocuentabasura.aspx?MODE,CveFteMT,PredioId,Ejercicio,Periodo, held as a page holds it (prefix W0001):
    /// a charge of DEFAULT's PredioEdoCuentaBasura of a property of AlPredio.
    /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The posting of a confirmed online payment (generapagopaquete, part 163): the request goes into
+   /// The posting of a confirmed online payment (generapagopaquete): the request goes into
    /// the open package of the online box and cashier, gets a folio of the box's series and its
    /// receipt, and the account it pays (here a ZOFEMAT slip) is marked paid.
    /// </summary>

@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The property-tax charge screen of a property (part 169), opened on its own as
+   /// The property-tax charge screen of a property (predioedocuenta), opened on its own as
    /// /predioedocuenta.aspx?MODE,CveFteMT,PredioId,Ejercicio,Periodo, held as a page holds it (prefix W0001):
    /// a charge of TELSALIA's PredioEdoCuenta of a property of DEFAULT's AlPredio.
    /// </summary>

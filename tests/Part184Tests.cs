@@ -3,10 +3,10 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The cadastral pre-request screen (part 184; TRANSACCIONESCATASTRO's TRACATPREDIOS with its
+   /// The cadastral pre-request screen (tracatpredios; TRANSACCIONESCATASTRO's TRACATPREDIOS with its
    /// boundaries, services, property types and constructions), opened on its own as
    /// /tracatpredios.aspx?MODE,TraPredioId and held as a page holds it (prefix W0001), and its
-   /// entity manager, which the list of part 151 links.
+   /// entity manager, which the list wwtracatpredios links.
    /// </summary>
    public class Part184Tests
    {

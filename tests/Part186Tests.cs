@@ -5,7 +5,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The screen menu of part 186 (k2blistprograms): each list screen's activity is checked in one
+   /// The screen menu (k2blistprograms): each list screen's activity is checked in one
    /// call and the authorized ones come back with their name, title and link, in the code's order.
    /// </summary>
    public class Part186Tests

@@ -7,7 +7,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The test-transaction export of part 195 (exportwwtransaccionprueba): no list calls it in the
+   /// The test-transaction export (exportwwtransaccionprueba): no list calls it in the
    /// tree, so it runs through its execute as its list would; it writes the sheet in the program's
    /// root and returns its name, with the rows whose name starts with the filter.
    /// </summary>

@@ -4,9 +4,9 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// Part 203's procedures, which no part calls but 114 (ralgoritmobancomer): the payment
+   /// ralgoritmobancomer and robtienedescripcionfteingreso, which nothing calls but tsolicitudaltep (ralgoritmobancomer): the payment
    /// reference line and the description of an income source (COQFTEINGRESOS of TELSALIA).
-   /// 218's copy of localizapreferenciasaltep is the one built (tested there).
+   /// The copy of localizapreferenciasaltep beside ageneraasignacioncajaautomatica is the one built (tested with it).
    /// </summary>
    public class Part203Tests
    {

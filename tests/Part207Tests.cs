@@ -4,7 +4,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The cashier's pass for a licence (part 207, pasecajalicencias, answered on its own as the page):
+   /// The cashier's pass for a licence (pasecajalicencias, answered on its own as the page):
    /// the licence number (its change event, posted as the stand-in posts it) loads the first owed
    /// period, the amount and the licence's data; "Pagar uso de suelo" records the payment order and
    /// its request and sends the browser to the bank's form.

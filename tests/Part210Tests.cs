@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The construction screen of a property (part 210), opened on its own as
+   /// The construction screen of a property (predioconstruccion), opened on its own as
    /// /predioconstruccion.aspx?MODE,CveFteMT,PredioId,PredioConstruccionId (held as a page holds it,
    /// prefix W0001) or in its entity manager: a construction of DEFAULT's AL23PredioConstruccion of a
    /// property of AlPredio, with its building type and conservation state.

@@ -7,7 +7,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The Altep users export of part 212 (exportwwusuariosaltep): no list in the tree calls it, so it
+   /// The Altep users export (exportwwusuariosaltep): no list in the tree calls it, so it
    /// runs through its execute as its list would; it writes the office and year's users of the
    /// context (MT_* cookies) to a sheet in the program's root and returns its name.
    /// </summary>

@@ -4,8 +4,8 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The no-debt certificate screen (part 217), /constancianoadeudo.aspx?MODE,CveFteMT,Ejercicio,Id
-   /// held as W0001 (and in entitymanagerconstancianoadeudo.aspx, which the list of part 129 opens),
+   /// The no-debt certificate screen (constancianoadeudo), /constancianoadeudo.aspx?MODE,CveFteMT,Ejercicio,Id
+   /// held as W0001 (and in entitymanagerconstancianoadeudo.aspx, which the list wwconstancianoadeudo opens),
    /// on DEFAULT's ConstanciaNoAdeudo of a property of AlPredio.
    /// </summary>
    public class Part217Tests : IDisposable

@@ -8,7 +8,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The Cozumel cadastral roll of part 222 (reportecompletopadroncatastralcoz): no screen in the tree
+   /// The Cozumel cadastral roll (reportecompletopadroncatastralcoz): no screen in the tree
    /// calls it, so it runs through its execute as a list would; it writes a sheet under ArchivoExcel
    /// with one row per property of the tax office (at most the LIMPREDREP preference), its debt from
    /// obtenerimportepredialpagocoz, its appraisals, use, payments of the year and, below, its boundaries.

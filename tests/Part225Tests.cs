@@ -99,7 +99,7 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("SAP SMG SMD SA SBP SFP BPF SMP ", codes);
       }
 
-      // Issue 41, point 1: a confirmed update or delete returns to the caller, with no false message.
+      // A confirmed update or delete returns to the caller, with no false message.
       [Fact]
       public void AConfirmedUpdateGoesBackToTheReferrerAndADeleteDrawsNoError()
       {

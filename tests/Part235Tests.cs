@@ -3,9 +3,9 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The condominium property screen (part 235), opened on its own as
+   /// The condominium property screen (predioregimencondominio), opened on its own as
    /// /predioregimencondominio.aspx?MODE,CveFteMT,PredioRegimenCondominioId (held as a page holds it,
-   /// prefix W0001) or in its entity manager, which 040's list links: a row of DEFAULT's
+   /// prefix W0001) or in its entity manager, which the list wwpredioregimencondominio links: a row of DEFAULT's
    /// PredioRegimenCondominio of a data source of TELSALIA's XI000003.
    /// </summary>
    public class Part235Tests

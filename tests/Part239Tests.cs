@@ -7,7 +7,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The account statement export of part 239 (exportevderelpredioedocuentawc): no panel in the tree
+   /// The account statement export (exportevderelpredioedocuentawc): no panel in the tree
    /// calls it, so it runs through its execute as its panel would (source, property, year, period); it
    /// writes the property's charges of the context's office (MT_Fuente cookie) to a sheet and returns its name.
    /// </summary>

@@ -4,8 +4,8 @@ namespace GeneXus.Programs.Tests
 {
    /// <summary>
    /// The merge request screen (solicitudfusionpredios.aspx, held as W0001,
-   /// ?MODE,CveFteMT,SolicitudFusionPrediosId; entitymanagersolicitudfusionpredios.aspx for 088's
-   /// list): a request of AL23SolicitudFusionPredios with its main property and the properties to
+   /// ?MODE,CveFteMT,SolicitudFusionPrediosId; entitymanagersolicitudfusionpredios.aspx for the
+   /// list wwsolicitudfusionpredios): a request of AL23SolicitudFusionPredios with its main property and the properties to
    /// merge (AL23SolicitudFusionPrediosDetalle), read from AlPredio.
    /// </summary>
    public class Part242Tests

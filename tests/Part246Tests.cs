@@ -6,7 +6,7 @@ namespace GeneXus.Programs.Tests
    /// <summary>
    /// The record screen of a change request on a property's general data, interface form
    /// (solicitudmodificaciondatosinterfaz), answered on its own with the prefix W0001 and inside
-   /// its entity manager, which the interface's list (131) links.
+   /// its entity manager, which the interface's list (wwsolicitudmodificaciondatosinterfaz) links.
    /// </summary>
    public class Part246Tests : IDisposable
    {

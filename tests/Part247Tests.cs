@@ -7,7 +7,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The land values export of part 247 (exportcatastropoblacionvaloresterrenowc): no panel in the tree
+   /// The land values export (exportcatastropoblacionvaloresterrenowc): no panel in the tree
    /// calls it, so it runs through its execute as its panel would (source, population, value filter,
    /// order); it writes the population's zone values of the context's office (MT_Fuente cookie) to a sheet.
    /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// Part 256: the audit report wizard (`asistentereporteauditoria.aspx?<grupo>,<tramite>`) and the
+   /// The audit report wizard (`asistentereporteauditoria.aspx?<grupo>,<tramite>`) and the
    /// four sheets it builds from the property-tax payments (SPagoPredial) of a year-period range:
    /// annex 1 (the cadastral structure of each paid property) and annex 2b (the amounts of the
    /// request tied to each payment).

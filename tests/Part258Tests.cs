@@ -9,7 +9,7 @@ namespace GeneXus.Programs.Tests
 {
    /// <summary>
    /// The export of the valuation ranges (exportwwvalorescatastralesaltep) has no caller in the tree
-   /// (its list, wwvalorescatastralesaltep, is held by no part): it is run through its execute as that
+   /// (its list, wwvalorescatastralesaltep, is not in the project): it is run through its execute as that
    /// list would run it, with the user's data source in the MT_* cookies; the name of the written
    /// spreadsheet (in the program's root) or an error message comes back.
    /// </summary>

@@ -4,7 +4,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The procedure of part 261 (llamarsolicitudaltaprediodesdedivision) has no caller in the tree: it
+   /// The procedure llamarsolicitudaltaprediodesdedivision has no caller in the tree: it
    /// runs through its execute on the caller's context, as a division screen would call it. It hands
    /// the division's parent parcel and its valuation to the registration panel through the session.
    /// </summary>

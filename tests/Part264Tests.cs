@@ -8,7 +8,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The two cadastral Excel reports of part 264 have no caller in the tree: they run through their
+   /// The two cadastral Excel reports (reportecatastralexcel, reportecatatralexcelapartirde) have no caller in the tree: they run through their
    /// execute, with the user's data source and year in the MT_* cookies, and write a sheet in the
    /// program's root (one row per active property of the source: areas, valuation, last payment and
    /// its tax, update, surcharges and other obligations up to the given year-period).

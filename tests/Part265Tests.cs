@@ -4,7 +4,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// buscaavaluos (part 265) has no caller in the tree: run through its execute, it returns the
+   /// buscaavaluos has no caller in the tree: run through its execute, it returns the
    /// property's current valuations (amount and date), newest fiscal year first, each with the
    /// latest valuation of the same year that is not current.
    /// </summary>

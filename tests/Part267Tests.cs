@@ -4,8 +4,8 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The two procedures of part 267 act on the valuation procedures ('trámites') of a data source and
-   /// have no caller in the tree (their list, wwtramitessolavaluo, is held by no part): they run
+   /// The two procedures activaautorizaciondefinitivadisminucion and disminuirniveltramitesolavaluo act on the valuation procedures ('trámites') of a data source and
+   /// have no caller in the tree (their list, wwtramitessolavaluo, is not in the project): they run
    /// through their execute on the caller's context, as that list would call them.
    /// </summary>
    public class Part267Tests

@@ -4,7 +4,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>The condominium-regime division panel (paneldivisionprediosregimencondominio, ported from
-   /// 135's paneldivisionpredios): the active properties of the user's tax office with their filters, and
+   /// paneldivisionpredios): the active properties of the user's tax office with their filters, and
    /// the choice of one property, which creates its division request when the valuation of the year it
    /// owes from is applied.</summary>
    public class Part273Tests : IDisposable

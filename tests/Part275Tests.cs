@@ -4,7 +4,7 @@ namespace GeneXus.Programs.Tests
 {
    /// <summary>
    /// pconvimptex (an amount in words for receipts) has no caller in the tree: it runs through its
-   /// execute. Part 162's tests write an amount of thousands; these write millions and whole hundreds.
+   /// execute. Its other tests write an amount of thousands; these write millions and whole hundreds.
    /// </summary>
    public class Part275Tests
    {

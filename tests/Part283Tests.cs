@@ -4,7 +4,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The procedure of part 283 (llamarsolicitudaltaprediodesdedivisioncancun) has no caller in the
+   /// The procedure llamarsolicitudaltaprediodesdedivisioncancun has no caller in the
    /// tree: it runs through its execute on the caller's context, as the division screens would call it.
    /// The first lot of a division takes the parent parcel's values through the session; each later
    /// lot is a new registration request copied from the division's last one.

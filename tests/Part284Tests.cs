@@ -6,7 +6,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// generatablasproximoanioconborrado (part 284) has no caller in the tree: run through its execute
+   /// generatablasproximoanioconborrado has no caller in the tree: run through its execute
    /// with one flag per catalogue, it registers next year's budget year, deletes next year's rows of
    /// each flagged catalogue and copies this year's into it, always copies the special location
    /// coefficients and cadastral brackets, and clears the process tables when the last flag is "S".

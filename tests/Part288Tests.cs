@@ -4,7 +4,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The property record screen priverex (its missing members ported from 240's evderel), opened on
+   /// The property record screen priverex (its missing members ported from the record screen evderel), opened on
    /// its own (as component W0001): /priverex.aspx?MODE,CveFteMT,PredioId.
    /// </summary>
    public class Part288Tests : IDisposable

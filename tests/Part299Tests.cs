@@ -3,7 +3,7 @@ using Xunit;
 namespace GeneXus.Programs.Tests
 {
    /// <summary>
-   /// The division-request screen (part 299; TRANSACCIONESCATASTRO's TRACATPREDIOSDIVISION with its
+   /// The division-request screen (tracatprediosdivision; TRANSACCIONESCATASTRO's TRACATPREDIOSDIVISION with its
    /// boundaries, services, uses and buildings), opened on its own as
    /// /tracatprediosdivision.aspx?MODE,TraPredioId,TraCatPrediosDivisionId.
    /// </summary>
@@ -126,7 +126,7 @@ namespace GeneXus.Programs.Tests
          Assert.Contains("new Array( new Array(),101)", TestRoot.Request(Page, "gxajaxExecAct_gxLoad_15,99"));
       }
 
-      // Issue 41, point 1: a confirmed update or delete returns to the caller, with no false message.
+      // A confirmed update or delete returns to the caller, with no false message.
       [Fact]
       public void AConfirmedUpdateOrDeleteDrawsNoError()
       {

@@ -73,7 +73,7 @@ namespace GeneXus.Programs.Tests
 
    /// <summary>
    /// Vallelix's list of deed-data requests (wwsolicituddatosescrituralgarvivik): the requests of the
-   /// user's data source with their filters, export and tasks (apply, cancel: 248's procedures).
+   /// user's data source with their filters, export and tasks (apply, cancel: the procedures of wwsolicituddatosescriturales).
    /// </summary>
    public class Part304PageTests : IDisposable
    {

@@ -9,7 +9,7 @@ namespace GeneXus.Programs.Tests
    /// <summary>
    /// The offline reconciliation of online payments (verificaimportaconciliacion and its TALLAREN
    /// sibling, run by the launcher with the bank's tab-delimited file): each order on record and not
-   /// yet paid is marked paid, posted in the payment package (generapagopaquete, part 163), its
+   /// yet paid is marked paid, posted in the payment package (generapagopaquete), its
    /// receipt is printed again on the server and mailed to the payer; orders paid before or unknown
    /// are skipped.
    /// </summary>
@@ -19,7 +19,7 @@ namespace GeneXus.Programs.Tests
       {
          TestRoot.ResetDatabases();
          int year = DateTime.Today.Year;
-         // The online box, cashier and folios of MTULUM and a ZOFEMAT payment request, as part 163's tests have them.
+         // The online box, cashier and folios of MTULUM and a ZOFEMAT payment request, as the tests of generapagopaquete have them.
          TestRoot.Execute("TELSALIA", "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ValTexPref, ValNumPref, ValOpcPref) VALUES "
             + "('MTULUM', @p0, 'ALTEP', 'CAJAPAGOON', '', 3, ''), ('MTULUM', @p0, 'ALTEP', 'CAJEROONLI', 'WEB', 0, ''), "
             + "('MTULUM', @p0, 'ALTEP', 'FECHAASIGP', '10/12/2026', 0, ''), ('MTULUM', @p0, 'ALTEP', 'RECIBOCBAN', '', 7, ''); "

@@ -6,8 +6,8 @@ namespace GeneXus.Programs
    /// <summary>
    /// One general-data change request as selected in the list wwsolicitudmodificaciondatosgenerales:
    /// its key (CveFteMT, SolicitudModificacionDatosGeneralesId), status, dates, parcel and address as
-   /// the row showed them, and the user, land area and log remarks that the rows of 131's and 241's
-   /// lists carry. The checks before sending, cancelling, applying or returning read the
+   /// the row showed them, and the user, land area and log remarks that the rows of the lists wwsolicitudmodificaciondatosinterfaz and priverexsolicitudmodificaciondatoszenmetixwc
+   /// carry. The checks before sending, cancelling, applying or returning read the
    /// status; enviarsolicitudmodificacion, cancelarsolicitudmodificacion and the others read the list
    /// back from the session as XML (collection "WWSolicitudModificacionDatosGeneralesSDT", namespace
    /// "Galvelix_23"). Dates travel as yyyy-mm-dd; the empty date as an empty element.

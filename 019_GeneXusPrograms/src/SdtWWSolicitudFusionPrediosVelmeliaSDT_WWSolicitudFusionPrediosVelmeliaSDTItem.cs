@@ -6,7 +6,7 @@ namespace GeneXus.Programs
    /// One property-merge request as selected in the Cancún merge list (wwsolicitudfusionpredioscancun):
    /// its key (CveFteMT, SolicitudFusionPrediosId), creation date, status, main parcel (id, cadastral
    /// key, registration date), the count of parcels it merges and the user who made it, as the row
-   /// showed them; the same fields as 088's SdtWWSolicitudFusionPrediosSDT item. The checks before
+   /// showed them; the same fields as the SdtWWSolicitudFusionPrediosSDT item. The checks before
    /// applying or cancelling read the status; the key travels in the web session as XML to the
    /// procedure that applies the selected requests (aplicasolicitudfusionpredioscancun).
    /// </summary>

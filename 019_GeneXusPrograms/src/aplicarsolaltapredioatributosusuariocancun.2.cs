@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The entry of the procedure, which the given piece (S151) lacks: it takes the observations
    /// of the run and hands back the folios of the new properties. The requests to apply come,
-   /// as in its sibling aplicarsolaltapredioatributosusuario (084), from the web session under
+   /// as in its sibling aplicarsolaltapredioatributosusuario, from the web session under
    /// "SDT Autorizar SolAltaPredio Atributo", where verificaautorizarsolaltadesdeatributosusuarios
    /// leaves the selected rows of the list. Each request becomes a property under the next folio
    /// of its source (S151 and the subroutines it calls), and the run is committed at the end.

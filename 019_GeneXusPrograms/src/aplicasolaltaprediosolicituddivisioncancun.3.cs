@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// The members of the procedure that the other pieces call and do not hold: the data provider
    /// set-up, cleanup, and the subroutines that write the new property, its valuation request,
    /// its boundaries, services, buildings and land uses, and the two log entries. They follow the
-   /// sibling aplicasolaltaprediosolicituddivision (084): the property takes the next folio, the
+   /// sibling aplicasolaltaprediosolicituddivision: the property takes the next folio, the
    /// valuation request the next id of its source, and each write reports a duplicate key in
    /// Gx_err/Gx_emsg without stopping the run.
    /// </summary>

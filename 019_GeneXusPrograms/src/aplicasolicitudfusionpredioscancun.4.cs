@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The subroutines of the procedure that the given pieces call and do not hold. S141 records
    /// the requirement documents of the merge request against the merged property (through
-   /// S2818), as the sibling aplicasolicitudfusionpredios (084) does. S195 gives the merged
+   /// S2818), as the sibling aplicasolicitudfusionpredios does. S195 gives the merged
    /// property the next folio of its source and writes it from the registration request of the
    /// merge (read in S152); S205 keeps its deed data; S226, S235, S248 and S279 write its
    /// boundaries, services, buildings and land uses, as aplicasolaltaprediosolicituddivisioncancun

@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// This procedure builds the order id, reference, concept, billing category and hash for one
    /// online payment, then writes it as a pending row in the default data store. Written from its
-   /// sibling crearegistropagoenlineacoz (part 100); its statements are the data helper of part 147.
+   /// sibling crearegistropagoenlineacoz; its statements are in its data helper crearegistropagoenlinea__default.
    /// </summary>
    public class crearegistropagoenlinea : GXProcedure
    {

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// The Cancún lists' delete confirmation (called by wwsolaltamimetro for registration requests,
    /// type SAP, and wwsolicitudmodificacionpropietariocancun for changes of owner, SMP): it opens
    /// the popup that asks whether to delete the request (mensajeborrar, with the request's source,
-   /// id and type), which deletes it on confirmation, as llamarventanaconfirmacionborraradmin (035)
+   /// id and type), which deletes it on confirmation, as llamarventanaconfirmacionborraradmin
    /// does for the administrators' list.
    /// </summary>
    public class llamarventanaconfirmacionborrarcancun : GXProcedure

@@ -9,9 +9,9 @@ namespace GeneXus.Programs {
    /// Checks, before the requests selected in the Cancún list wwsolaltamimetro are applied (its
    /// Aplicar button, shown only to users whose attribute AUTALTAPRE is "S"), that every one is
    /// new ("N"): the Cancún list has no sending step, as its sibling for division requests
-   /// (verificaautorizarsoldivisionatributoscancun, 071) also applies new requests. When all are,
+   /// (verificaautorizarsoldivisionatributoscancun) also applies new requests. When all are,
    /// the list is kept in the web session, with the element names of the rows of wwsolaltapredio,
-   /// under the key that aplicarsolaltapredioatributosusuariocancun (019) reads, and the Cancún
+   /// under the key that aplicarsolaltapredioatributosusuariocancun reads, and the Cancún
    /// remarks window opens, whose confirmation applies them; otherwise the list shows why.
    /// </summary>
    public class verificaautorizarsolaltadesdeatributosusuarioscancun : GeneXus.Procedure.GXProcedure

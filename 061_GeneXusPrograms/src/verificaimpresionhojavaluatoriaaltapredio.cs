@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// wwsolaltamimetro is printed (its Hoja Valuatoria button), that the request was applied ("A"):
    /// only then does a property stand under its cadastral key. The property of the request's
    /// source with that key (P00KV2) is the one whose sheet the procedure imprimirhojavaluatoriapredio
-   /// opens with the source and the property's id, as the property list (meltanor, 143) prints it.
+   /// opens with the source and the property's id, as the property list (meltanor) prints it.
    /// Otherwise the list shows why.
    /// </summary>
    public class verificaimpresionhojavaluatoriaaltapredio : GXProcedure

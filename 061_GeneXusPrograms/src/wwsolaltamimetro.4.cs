@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// entry (constructors, webExecute inside the master page k2bwwmasterpage3), the combos' items
    /// (PAK12), the event dispatch (EVTK12), the drawing of the actions, filters, grid, buttons and
    /// pager (WBK10, the wb_table… pieces, sendrow_842) and the fields the pieces share. Built as the
-   /// sibling list wwsolaltapredio (004), which reads the same requests. The master page runs, in order: ExecuteStartEvent (the start event
+   /// sibling list wwsolaltapredio, which reads the same requests. The master page runs, in order: ExecuteStartEvent (the start event
    /// and the posted filters, STRUPK10), DispatchEvents (the posted event), then the page's form
    /// around RenderHtmlContent, which refreshes and loads the grid (RFK12) and draws the page.
    /// </summary>

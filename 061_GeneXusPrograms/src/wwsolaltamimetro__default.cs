@@ -8,8 +8,8 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the list wwsolaltamimetro: the page of requests (H00K12) and their count (H00K13), with the same filters.
    /// The Cancún list reads the requests from [AL23SolAltaPredio], the table that the Cancún objects of the
-   /// same requests use (the apply procedure aplicarsolaltapredioatributosusuariocancun of 019 and the
-   /// screen of 028), not [AL23SolAltaPredio] of the list wwsolaltapredio (see the README's open questions).
+   /// same requests use (the apply procedure aplicarsolaltapredioatributosusuariocancun and the
+   /// screen solaltaprediodivisioncancun), not [AL23SolAltaPredio] of the list wwsolaltapredio (see the README's open questions).
    /// </summary>
    public class wwsolaltamimetro__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Property tax owed by a property for a range of years and bimesters (arrears, inflation update,
    /// surcharges, discounts, lot cleaning and other obligations). The calculation is the one the
-   /// tree holds for the Tulum tax office, obtenerimportepredialpagotul (part 174), which the screens
+   /// tree holds for the Tulum tax office, obtenerimportepredialpagotul, which the screens
    /// that call this procedure use (pasecajapredial opens on MTULUM); this procedure runs it with
    /// the caller's context and hands back its total.
    /// </summary>

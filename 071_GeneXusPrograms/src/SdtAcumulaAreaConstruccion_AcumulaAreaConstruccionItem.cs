@@ -5,7 +5,7 @@ namespace GeneXus.Programs
    /// <summary>
    /// One building area added up while the areas of a division request are checked
    /// (verificaautorizarsoldivisionatributoscancun keeps a list of them and clears it for each
-   /// request). The check of 251 (verificarsolicituddivisionantesaplicar) keeps in it the building
+   /// request). The check verificarsolicituddivisionantesaplicar keeps in it the building
    /// type and structure/state, with the area of the main property and the area added up from the
    /// request and its new parcels; the list is never sent, so it travels as an empty element.
    /// </summary>

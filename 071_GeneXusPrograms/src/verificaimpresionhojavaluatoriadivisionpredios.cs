@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// The check before printing the valuation sheets of the division request selected in the
    /// work-with list (wwsolicituddivisionpredioscancun): the sheets value the parcels that the
    /// division made, so the request must be applied ("A"); otherwise the message window (mensaje)
-   /// says so. The sheet itself is a report that no part of the project holds (its siblings for
+   /// says so. The sheet itself is a report that is not in the project (its siblings for
    /// registrations, owner changes and mergers, verificaimpresionhojavaluatoria…, are not held
    /// either), so an applied request passes the check and nothing more is opened.
    /// </summary>

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// The surcharges (recargos) on a property's overdue property tax: for each pending period of its
    /// statement (PredioEdoCuenta, status 'S', with a balance, due before today) the balance, brought
    /// up to date by the inflation factor (rfactoractualizacioninpc), times the surcharge rate from the
-   /// period to today (rtarifarecargos), as rcalcularecargospredialporperiodo (146) charges a range of
+   /// period to today (rtarifarecargos), as rcalcularecargospredialporperiodo charges a range of
    /// periods; each period rounded to cents, the total handed back.
    /// </summary>
    public class calcularecargopredial : GXProcedure

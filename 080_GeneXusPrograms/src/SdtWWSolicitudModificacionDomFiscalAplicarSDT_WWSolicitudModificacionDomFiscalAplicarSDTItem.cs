@@ -8,7 +8,7 @@ namespace GeneXus.Programs
    /// its key (CveFteMT, SolicitudModificacionDomicilioFiscalId), creation date, status, property and
    /// both addresses as the row showed them. The checks before applying, cancelling or returning read
    /// the status; cancelarsolicitudmodificaciondomiciliofiscalaplicar and
-   /// regresarsolicitudmodificaciondomiciliofiscal (084) read the list back from the session as XML
+   /// regresarsolicitudmodificaciondomiciliofiscal read the list back from the session as XML
    /// (collection "WWSolicitudModificacionDomFiscalAplicarSDT", namespace "Altep_23"). Dates travel as
    /// yyyy-mm-dd; the empty date as an empty element.
    /// </summary>

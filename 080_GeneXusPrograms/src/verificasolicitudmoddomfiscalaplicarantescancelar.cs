@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// Checks the fiscal-address change requests selected in wwsolicitudmodificaciondomfiscalaplicar
    /// before cancelling them. One request that is applied ("A") or already cancelled ("C") refuses the whole selection, with a message
    /// in the page's messages. Otherwise the selection goes to the session as XML under
-   /// "Guarda SDT Cancelar SolModDomAplicar" (where cancelarsolicitudmodificaciondomiciliofiscalaplicar (084) reads it back) and the remarks window
+   /// "Guarda SDT Cancelar SolModDomAplicar" (where cancelarsolicitudmodificaciondomiciliofiscalaplicar reads it back) and the remarks window
    /// observacionesbitacora.aspx?SMD,C,A opens, which runs the task with the remarks given.
    /// </summary>
    public class verificasolicitudmoddomfiscalaplicarantescancelar : GXProcedure

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// Checks the fiscal-address change requests selected in wwsolicitudmodificaciondomfiscalaplicar
    /// before applying them. One request that is not sent ("E") refuses the whole selection, with a message
    /// in the page's messages. Otherwise the selection goes to the session as XML under
-   /// "Guarda SDT Aplicar SolModDom" (where aplicarsolicitudmodificaciondomicilio (084) reads it back) and the remarks window
+   /// "Guarda SDT Aplicar SolModDom" (where aplicarsolicitudmodificaciondomicilio reads it back) and the remarks window
    /// observacionesbitacora.aspx?SMD,A,A opens, which runs the task with the remarks given.
    /// </summary>
    public class verificasolicitudmodificaciondomantesaplicar : GXProcedure

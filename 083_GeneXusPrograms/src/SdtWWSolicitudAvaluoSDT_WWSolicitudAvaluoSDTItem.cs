@@ -7,7 +7,7 @@ namespace GeneXus.Programs
    /// grid posted them, so the tasks (send, apply, return, cancel) work on them without reading them
    /// again; enviarsolicitudavaluomasivo keeps the list in the session as XML ("Guarda SDT Envia
    /// SolAvaluo"), where the sending procedure reads it back. It also reads the payment change,
-   /// decrease, step, tax, previous value and remarks that the rows of 227's and 243's lists carry.
+   /// decrease, step, tax, previous value and remarks that the rows of the lists evdavel and wwsolicitudavaluointerfaz carry.
    /// </summary>
    [Serializable]
    public class SdtWWSolicitudAvaluoSDT_WWSolicitudAvaluoSDTItem : GxUserType

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursors of creaedocuentaprediotulumsolicitudalta in the TELSALIA datastore, written from the buffers and parameters the
-	/// procedure passes (no part held them): a statement whose columns and parameters match one of the
+	/// procedure passes (no given piece held them): a statement whose columns and parameters match one of the
 	/// helpers of the project is that statement; otherwise a read takes its parameters as equalities
 	/// on the columns they are named after and an update sets the leading parameters and keys on the
 	/// trailing Ids, on the table whose columns the SQL and schema of the project show.

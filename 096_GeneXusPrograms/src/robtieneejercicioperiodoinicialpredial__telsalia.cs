@@ -6,9 +6,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Cursor helper of robtieneejercicioperiodoinicialpredial (part 146, which holds no helper): the
+   /// Cursor helper of robtieneejercicioperiodoinicialpredial (whose given code holds no helper): the
    /// pending periods of a property's account (PredioEdoCuenta, status 'S' as the recharge and
-   /// adjustment calculations of 074 read them), earliest year and period first.
+   /// adjustment calculations calcularecargopredial and calculaactualizacionpredial read them), earliest year and period first.
    /// </summary>
    public class robtieneejercicioperiodoinicialpredial__telsalia : DataStoreHelperBase, IDataStoreHelper
    {

@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// (prepare, process, start, draw, with its parameters kept in the form), the order combo (PA5Z2),
    /// the event dispatch (EVT5Z2), the drawing of the actions, filters, grid and pager (WB5Z0,
    /// wb_table2_6_5Z2, wb_table3_28_5Z2), one grid row (sendrow_482), initialize and the fields the
-   /// pieces share. Built as the sibling component of part 007; at its own URL it is held as a page
+   /// pieces share. Built as the sibling component solicitudfusionpredioscancunsolicitudfusionprediosnuevoswc; at its own URL it is held as a page
    /// holds it (prefix W0001).
    /// </summary>
    public partial class prediocatastro23prediocambiopropietariowc : GXWebComponent, System.Web.SessionState.IRequiresSessionState

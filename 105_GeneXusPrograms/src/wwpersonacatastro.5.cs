@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// do not hold: the request entry (constructors, webExecute inside the master page
    /// k2bwwmasterpage3), the combos (PA6Q2), the event dispatch (EVT6Q2), the drawing of the page
    /// (WB6Q0: the head, actions and filters once, then the grid and the pager when the rows are in)
-   /// and the fields the pieces share. Built as the sibling list wwsolicitudaltapredio (107).
+   /// and the fields the pieces share. Built as the sibling list wwsolicitudaltapredio.
    /// </summary>
    public partial class wwpersonacatastro : GXDataArea, IRequiresSessionState
    {

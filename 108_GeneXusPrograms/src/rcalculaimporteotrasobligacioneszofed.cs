@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The other obligations of a concession file due up to a year and period: the amounts of its
    /// unpaid (NVO) obligation rows (TEEXPEDIENTESZOFEDOBLIGACION) whose year and period do not
-   /// pass them (the rows that the payment procedure of 147 marks PAG up to the final year).
+   /// pass them (the rows that the payment posting actualizaestadocuentaexpedienteszofedpago marks PAG up to the final year).
    /// </summary>
    public class rcalculaimporteotrasobligacioneszofed : GXProcedure
    {

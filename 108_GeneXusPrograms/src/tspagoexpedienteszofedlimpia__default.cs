@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The holder of the case file on the DEFAULT store (a person of XiPersonas, as 087 reads it),
+   /// The holder of the case file on the DEFAULT store (a person of XiPersonas, as texpedienteszofedlimpia reads it),
    /// read when the slip is checked (T004Q5), loaded (T004Q10) and shown before a delete (T004Q19).
    /// </summary>
    public class tspagoexpedienteszofedlimpia__default : DataStoreHelperBase, IDataStoreHelper

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the ZOFEMAT payment-slip screen on the TELSALIA store: the slip
    /// (TESPAGOEXPEDIENTESZOFED), the address and last paid period of its case file
-   /// (TEEXPEDIENTESZOFED) and the name of the file's colony (XICOLONIAS, as 087 reads it). Places
+   /// (TEEXPEDIENTESZOFED) and the name of the file's colony (XICOLONIAS, as texpedienteszofedlimpia reads it). Places
    /// 11 to 13 are the insert, update and delete of the slip.
    /// </summary>
    public class tspagoexpedienteszofedlimpia__telsalia : DataStoreHelperBase, IDataStoreHelper

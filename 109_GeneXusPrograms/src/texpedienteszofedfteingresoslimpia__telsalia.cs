@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// The statements of the ZOFEMAT revenue-source screen on the TELSALIA store. Its record
    /// (TEEXPEDIENTESZOFEDFTEINGRESOS, one per tax office, year and type) keeps the eight income
    /// sources in the columns ExpedientesZOFEDFteIngresosCveFteIng1..8 that the delete probes of
-   /// tfteingresoslimpia (011) read, in the order of the screen: tax, adjustment, surcharges,
+   /// tfteingresoslimpia read, in the order of the screen: tax, adjustment, surcharges,
    /// fines, adjustment discount, surcharge discount, fine discount, incorporation. A source's
    /// description is DesFteIng of COQFTEINGRESOS; the year is a key of XI000004.
    /// </summary>

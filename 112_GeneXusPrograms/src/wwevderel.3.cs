@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// hold: the request entry (constructors, webExecute inside the master page k2bwwmasterpage3),
    /// the combos' items (PAFZ2), the event dispatch (EVTFZ2), the grid's refresh and query
    /// (RFFZ2, the pager's subgrid_* members), the row drawing (sendrow_972), the grid state and
-   /// controls' visibility routines (S112–S142, after the sibling list of part 280), the paging and
+   /// controls' visibility routines (S112–S142, after the sibling list wwprediocatastro23), the paging and
    /// task events, the drawing of the page around the given tables (WBFZ0, wb_table2_11_FZ2,
    /// wb_table14_18_FZ2, wb_table15_23_FZ2, wb_table16_30_FZ2, wb_table3_15_FZ2e,
    /// wb_table4_45_FZ2e, wb_table9_124_FZ2e) and the fields the pieces share.
@@ -552,7 +552,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// 'DoGridConfirmar': runs the task of the task combo on the ticked row. The certificates
       /// (4 text mode, 5 picture mode) and the documents query (6) take exactly one row; the cover
-      /// sheet (1) and the two summaries (2, 3) load reports that no part holds, so they run
+      /// sheet (1) and the two summaries (2, 3) load reports that are not in the project, so they run
       /// nothing here.
       /// </summary>
       protected void E17FZ2( )

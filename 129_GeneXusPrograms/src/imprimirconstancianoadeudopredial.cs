@@ -9,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Prints a certificate of no debt: opens the certificate's report (aconstancianoadeudopredial,
-   /// held by no part) in a new window with the data source, the year and the number of the
+   /// not in the project) in a new window with the data source, the year and the number of the
    /// certificate chosen in the list.
    /// </summary>
    public class imprimirconstancianoadeudopredial : GXProcedure

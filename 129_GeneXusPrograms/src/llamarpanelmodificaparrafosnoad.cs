@@ -9,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Opens the panel where the paragraphs of the certificate of no debt are edited
-   /// (panelmodificaparrafosnoad, held by no part) in a new window; the list offers it only to a
+   /// (panelmodificaparrafosnoad, not in the project) in a new window; the list offers it only to a
    /// user with the PERMODPARR attribute.
    /// </summary>
    public class llamarpanelmodificaparrafosnoad : GXProcedure

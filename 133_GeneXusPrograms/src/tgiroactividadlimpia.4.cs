@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    /// licence and waste amounts per year) that the other pieces call and do not hold: the request
    /// entry, the reading of the posted form and of the grid of yearly amounts, the event dispatch,
    /// the header's (level 207, TEGIROACTIVIDAD) load, check, insert, update and delete, the
-   /// drawing of the form and the grid, after 045's two-level screen tinfraccionconceptoaltep.
+   /// drawing of the form and the grid, after the two-level screen tinfraccionconceptoaltep.
    /// </summary>
    public partial class tgiroactividadlimpia : GXHttpHandler, IRequiresSessionState
    {

@@ -8,7 +8,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the registration-request screen that the other pieces call and that no piece
-   /// holds, written after its sibling, the authorizing screen of part 090 (same transaction, same
+   /// holds, written after its sibling, the authorizing screen solaltapredioautorizar (same transaction, same
    /// levels and lookups): the constructors, the entry, the combos, the event dispatch, the
    /// after-transaction step, the drawing frame and the groups of fields, the confirmation of the
    /// request level and the answers to the lookups of the page script that no piece held.

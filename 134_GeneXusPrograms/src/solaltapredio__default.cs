@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// the names of its catalogs and its totals, its three grids (constructions, services, boundaries:
    /// read, lock, insert, update, delete, list), the catalog lookups of its checks and of the page
    /// script's lookups, the key walk and the tables whose rows refuse a delete. Written after the
-   /// authorizing screen's helper (090), with the columns this screen reads and writes besides.
+   /// authorizing screen's helper (solaltapredioautorizar__default), with the columns this screen reads and writes besides.
    /// Position 10 (a second read of the request's key) is run by no piece of the screen.
    /// </summary>
    public class solaltapredio__default : DataStoreHelperBase, IDataStoreHelper

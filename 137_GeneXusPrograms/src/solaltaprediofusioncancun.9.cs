@@ -5,7 +5,7 @@ using GeneXus.Http;
 namespace GeneXus.Programs {
    /// <summary>
    /// Members of the merge screen that its pieces use and neither they nor the ported division screen
-   /// (028) hold: the merge request read from the session, the inherited areas, the postal code and
+   /// (solaltaprediodivisioncancun) hold: the merge request read from the session, the inherited areas, the postal code and
    /// location controls, and the closing of the ownership table.
    /// </summary>
    public partial class solaltaprediofusioncancun : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -6,7 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of the record screen coeficientetipoprediozona (part 139) in DEFAULT: the
+   /// The SQL of the record screen coeficientetipoprediozona in DEFAULT: the
    /// coefficient of a property type and zone (AL23CoeficienteTipoPredioZona, the table its own
    /// lock messages name), its navigation, and the requests whose rows keep it from being deleted.
    /// </summary>

@@ -6,7 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of the record screen coeficientetipoprediozona (part 139) in TELSALIA: the check that
+   /// The SQL of the record screen coeficientetipoprediozona in TELSALIA: the check that
    /// the data source and fiscal year exist ('Ejercios presupuestales', XI000004).
    /// </summary>
    public class coeficientetipoprediozona__telsalia : DataStoreHelperBase, IDataStoreHelper

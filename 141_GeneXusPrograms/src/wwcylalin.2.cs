@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// that the given piece, which holds only the drawing of its actions, filters and pager, calls
    /// and does not hold: entry in the master page k2bwwmasterpage3, the start event, the posted
    /// filters (STRUPI50), the event dispatch (EVTI52), the grid's refresh and load (RFI52), the
-   /// drawing around the given tables and the rows (sendrow_822), after 004's wwsolaltapredio,
+   /// drawing around the given tables and the rows (sendrow_822), after wwsolaltapredio,
    /// whose filters it shares.
    /// </summary>
    public partial class wwcylalin : GXDataArea, IRequiresSessionState
@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The statuses of a request, as 004's list of the same table names them.
+      /// The statuses of a request, as wwsolaltapredio, the list of the same table, names them.
       /// </summary>
       protected void AddStatusItems( GXCombobox cmbStatus )
       {
@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The export of the same requests with the same filters and order: 004's
+      /// The export of the same requests with the same filters and order:
       /// exportwwsolaltapredio; the browser goes to the sheet, or its message shows.
       /// </summary>
       protected void E14I52( )

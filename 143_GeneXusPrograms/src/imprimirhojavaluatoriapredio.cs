@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The valuation sheet of a property, asked for from the property list (meltanor) with the data
    /// source and the property's id: it opens the sheet's report (areportehojavaluatoriapredio,
-   /// held by no part) in a new window.
+   /// not in the project) in a new window.
    /// </summary>
    public class imprimirhojavaluatoriapredio : GXProcedure
    {

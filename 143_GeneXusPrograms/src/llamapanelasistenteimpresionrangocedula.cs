@@ -8,7 +8,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Opens, in a new window, the wizard that prints the cadastral certificates of a range of
-   /// properties (panelasistenteimpresionrangocedula, held by no part) for the data source; the
+   /// properties (panelasistenteimpresionrangocedula, not in the project) for the data source; the
    /// property list (meltanor) offers it only to a user with the IMPCEDCAT attribute.
    /// </summary>
    public class llamapanelasistenteimpresionrangocedula : GXProcedure

@@ -8,7 +8,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Opens, in a new window, the panel that blocks or unblocks the property chosen in the
-   /// property list (meltanor): bloqueadordesbloqueadorpredios, held by no part, with the data
+   /// property list (meltanor): bloqueadordesbloqueadorpredios, not in the project, with the data
    /// source and the property's id; the list offers it only to a user with the PERDESBPRE attribute.
    /// </summary>
    public class llamarbloqueadordesbloqueadorpredios : GXProcedure

@@ -5,7 +5,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the colonies screen that no piece held, written after 051's municipality
+   /// The members of the colonies screen that no piece held, written after ugmunicipios, the municipality
    /// screen: its start (UserMain: the start event, the posted form or the record of the key),
    /// the dispatch of posted events, the after-save step, the confirm checks, and the drawing of
    /// its attribute table (a label and a field per attribute; region, district, municipality and

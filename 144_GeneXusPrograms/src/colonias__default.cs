@@ -6,7 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The reference checks of the colonies screen (colonias) on the DEFAULT store, after 051's
+   /// The reference checks of the colonies screen (colonias) on the DEFAULT store, after ugmunicipios, the
    /// municipality screen: before a colony is deleted, each cursor looks for one row that still
    /// names it by country, state, region, district, municipality, locality and colony. 0: the data
    /// before a change of general data, 1: the change requests of general data, 2: the requests to

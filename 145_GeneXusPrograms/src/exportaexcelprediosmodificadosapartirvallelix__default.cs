@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// The data helpers of exportaexcelprediosmodificadosapartirvallelix, held by no part: those of
+	/// The data helpers of exportaexcelprediosmodificadosapartirvallelix, held by no given piece: those of
 	/// its sibling exportaexcelprediosmodificadosvallelix, with the cadastral key taken "a partir
 	/// de" (key &gt;= the filter) and bound first, as the procedure passes its values.
 	/// </summary>

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The income sources of the ZOFEMAT case files of an office and year (TEEXPEDIENTESZOFEDFTEINGRESOS,
-   /// columns 1, 2, 3, 5 and 6 as 109's screen stores them): tax, update, surcharges and the update and
+   /// columns 1, 2, 3, 5 and 6 as the screen texpedienteszofedfteingresoslimpia stores them): tax, update, surcharges and the update and
    /// surcharge discounts. The first type of the year is read; with no row the sources are zero.
    /// </summary>
    public class robtienefuentesingresoexpedienteszofed : GXProcedure

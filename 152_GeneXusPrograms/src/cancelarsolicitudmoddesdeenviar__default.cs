@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursors of cancelarsolicitudmoddesdeenviar in the DEFAULT datastore: the statements of its list sibling
-	/// cancelarsolicitudmodificacion (084), for the one request it is given.
+	/// cancelarsolicitudmodificacion, for the one request it is given.
 	/// </summary>
 	public class cancelarsolicitudmoddesdeenviar__default : DataStoreHelperBase, IDataStoreHelper
 	{

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The page that the list of general-data change requests (018) links to
+   /// The page that the list of general-data change requests (wwsolicitudmodificaciondatosgenerales) links to
    /// (?MODE,CveFteMT,SolicitudModificacionDatosGeneralesId,TabCode): it holds the record screen
    /// solicitudmodificaciondatosgenerales as W0001 in the master page, with the mode and key of the
    /// link. A post of one of the screen's events (W0001EENTER., W0001E'DOCANCEL'.) runs in it.

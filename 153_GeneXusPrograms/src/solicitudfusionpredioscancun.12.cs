@@ -14,7 +14,7 @@ namespace GeneXus.Programs
 	/// the Confirm/Cancel buttons), the reading of the posted fields (standaloneStartupServer), the
 	/// event dispatch (Process: Start, After Trn, 'DoCancel', Enter), the After Trn step, the header
 	/// confirmation (CONFIRM_6R0), the display-mode disabling and one row of the parcels grid
-	/// (SendRow6R100), after its sibling solicitudfusionpredios (242). The main property's fields
+	/// (SendRow6R100), after its sibling solicitudfusionpredios. The main property's fields
 	/// travel as hidden fields (RenderHtmlCloseForm6R99). Opened at its own URL, the component
 	/// answers 404 and is held as a page holds it (prefix W0001).
 	/// </summary>

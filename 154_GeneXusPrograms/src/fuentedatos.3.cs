@@ -6,10 +6,10 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The generated members that no part held for the data source record screen (XI000003 in
+   /// The generated members that no given piece held for the data source record screen (XI000003 in
    /// TELSALIA: key, name and three control fields): entry as a component, reading of the form,
    /// event dispatch, the insert/update/delete steps and the drawing of its fields, written after
-   /// the record screens of the same generator (valorestiposcontruccion, 155).
+   /// the record screens of the same generator (valorestiposcontruccion).
    /// </summary>
    public partial class fuentedatos : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

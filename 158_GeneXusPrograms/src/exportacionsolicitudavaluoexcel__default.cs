@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of exportacionsolicitudavaluoexcel (the export of the list wwsyralix), after its
-   /// administrator twin exportacionsolicitudavaluoexceladmin__default (035): the valuation requests
+   /// administrator twin exportacionsolicitudavaluoexceladmin__default: the valuation requests
    /// of the user's data source with the property's cadastral key, each filter of the list
    /// (property, cadastral key, request, decrease, status, year, date, type, procedure step) only
    /// when it is given, ordered by year or by request as the list is.

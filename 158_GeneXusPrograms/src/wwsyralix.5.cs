@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// The list of valuation requests (wwsyralix, "SyraLix"): entry, event dispatch, the posted
    /// filters, the Start event, grid loading and paging, one row, the tables the given drawing
    /// calls and does not hold, properties, initialization and fields. Written after its
-   /// administrator twin ixdeza (035), which is the same list as a component held by a property
+   /// administrator twin ixdeza, which is the same list as a component held by a property
    /// (its events E11..E23 are these), here as a page in the master page with the property and
    /// cadastral key as filters, over the requests of the user's data source.
    /// </summary>

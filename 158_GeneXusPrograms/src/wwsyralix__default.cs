@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the list of valuation requests (wwsyralix), after its administrator twin
-   /// ixdeza__default (035): the procedure steps for the row's step list (H00FJ2) and for the step
+   /// ixdeza__default: the procedure steps for the row's step list (H00FJ2) and for the step
    /// filter by level (H00FJ7), and the requests of the user's data source with the property's
    /// cadastral key and last paid period (H00FJ4), counted with the same filters for the pager
    /// (H00FJ6). An empty filter (0, "", the empty date) leaves its condition out; the property

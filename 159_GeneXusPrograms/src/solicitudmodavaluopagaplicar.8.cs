@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// wwsolicitudmodavaluopagaplicar's screen, AL23SolicitudModificacionAvaluoPag), keyed by CveFteMT
    /// and SolicitudModificacionAvaluoPagId, beside the amounts of the valuation request it refers
    /// to: its entry, drawing and start-up, written as its twin solicitudmodificacionavaluopagado
-   /// (044) has them (same fields, controls and cursors). It is served only as a component: opened
+   /// has them (same fields, controls and cursors). It is served only as a component: opened
    /// on its own it is held by a page under the prefix W0001.
    /// </summary>
    public partial class solicitudmodavaluopagaplicar : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -10,7 +10,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Stores the online property-tax slip (SPagoPredialOnline, DEFAULT) of the periods chosen on the
-   /// online payment panel (renvozo), as guardaspagopredialpase (064) stores the cashier slip: the next
+   /// online payment panel (renvozo), as guardaspagopredialpase stores the cashier slip: the next
    /// slip number of the tax office, today's date, the property and its cadastral key, first and last
    /// year and bimester, the amount to pay and status NVO (new). Returns the slip number, which the
    /// request of the payment (pguardarsolicitudtlaniapagopredialpasecoz) takes.

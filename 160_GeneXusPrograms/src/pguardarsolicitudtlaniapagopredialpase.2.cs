@@ -6,7 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The call form of the property-tax cashier screen (pasecajapredial, 064), which names where the
+   /// The call form of the property-tax cashier screen (pasecajapredial), which names where the
    /// request comes from as a seventh argument ("ONLINE"). The requests this version writes are the
    /// ones of the online payment already (user OPERGOB, the payment-in-line record that follows), so
    /// the origin takes no other path: the request is written as by the six-argument form and the

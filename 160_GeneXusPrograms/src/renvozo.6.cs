@@ -6,10 +6,10 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// The generated members of the online property-tax payment panel that no part held: its start and
+   /// The generated members of the online property-tax payment panel that no given piece held: its start and
    /// event dispatch, the combos it fills before each answer, the component members through which a
    /// page (or its own URL) holds it, the grid requests and the drawing of its tables, written after
-   /// its sibling pasecajapredial (064) from the controls and events the panel holds.
+   /// its sibling pasecajapredial from the controls and events the panel holds.
    /// Events: 'PAGO' (pay online), 'PASECAJA' (print the cashier slip), 'OBTENERDATOS' and
    /// VPREDIOID.ISVALID (the amount), VCLAVECATASTRAL.ISVALID (the property), VBIMFINAL.ISVALID and
    /// VEJERCICIOFINAL.ISVALID (the amount up to the chosen period) and VCONTADOR.ISVALID (the counter

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// SQL of the component consultadocumentospredio: the requirement documents checked for a
-   /// property under a request ([ConsultaDocumentosPredio], the table the request appliers of 084
+   /// property under a request ([ConsultaDocumentosPredio], the table the request appliers
    /// write), checked against the property ([AlPredio]) and the office's catalogue of requirements
    /// ([AL23Requisitos], keyed by data source as its lookups are). The index of each definition is
    /// the cursor number that the component gives pr_default.

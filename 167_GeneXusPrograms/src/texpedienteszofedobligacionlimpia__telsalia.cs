@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the screen of a ZOFEMAT case file's obligations on the TELSALIA store.
    /// The obligation (TEEXPEDIENTESZOFEDOBLIGACION, keyed by tax office, case file and number, as
-   /// 147's and 163's procedures read it) keeps its income source in CveFteIng; the source's
+   /// the ZOFEMAT payment procedures obtenerimportezofematpago and actualizaestadocuentaexpedienteszofedpago read it) keeps its income source in CveFteIng; the source's
    /// description, amount and whether the amount may be changed are DesFteIng, ImpFteIng and
    /// PerModImpCto of COQFTEINGRESOS; the case file is a key of TEEXPEDIENTESZOFED. The order of
    /// the statements is the one of the buffers in the screen's initialize.

@@ -62,7 +62,7 @@ namespace GeneXus.Programs
    /// <summary>
    /// The generated members of the valuation request screen that its given pieces lack: entry,
    /// event dispatch, the property and coefficient drawing, the construction level (81), the
-   /// header's load, checks and save. Ported by script from 023's sibling screen solicitudavaluo,
+   /// header's load, checks and save. Ported by script from the sibling screen solicitudavaluo,
    /// its variables and attributes matched by name, each statement number taken to the one of
    /// this screen's data helper that holds the same query; the members the given pieces hold,
    /// and the steps this screen does not reach, are left out.
@@ -16143,7 +16143,7 @@ namespace GeneXus.Programs
             CheckOptimisticConcurrency6F78( ) ;
             if ( AnyError == 0 )
             {
-               // As 023's AfterConfirm1R78, a new request takes the last number of its data source
+               // As solicitudavaluo's AfterConfirm1R78, a new request takes the last number of its data source
                // plus one (41 gives 42).
                if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
                {

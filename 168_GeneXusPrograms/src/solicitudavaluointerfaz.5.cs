@@ -20,7 +20,7 @@ using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The members of the screen that 023's sibling (ported in .4.cs) does not hold: the fields
+   /// The members of the screen that the sibling solicitudavaluo (ported in .4.cs) does not hold: the fields
    /// and controls of this screen only, the drawing of its property and valuation sections, and
    /// the level of the request's use destinations (AL23SyraLixUsoDestino, level 242).
    /// </summary>
@@ -79,7 +79,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Opens the property data table (the fields of the request's property, as 023 draws them in
+      /// Opens the property data table (the fields of the request's property, as solicitudavaluo draws them in
       /// wb_table12_16); its closing half, wb_table12_16_6F78e, hands over to wb_table11_16_6F78e.
       /// </summary>
       protected void wb_table11_16_6F78( bool wbgen )

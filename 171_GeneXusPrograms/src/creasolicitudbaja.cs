@@ -7,9 +7,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Creates the removal request (AL23SolicitudBajaPredio, status 'N', the table that 084's apply
-   /// and cancel read) of a property: the next number of the data source, today's date, the
-   /// remarks typed, the property as its subtype and the user who asks. After 124's
+   /// Creates the removal request (AL23SolicitudBajaPredio, status 'N', the table that aplicasolicitudbajapredio
+   /// and cancelasolicitudbajapredio read) of a property: the next number of the data source, today's date, the
+   /// remarks typed, the property as its subtype and the user who asks. After
    /// crearsolicitudrestablecerpredio. Answers the new request's number (0 when the property is
    /// not found or already removed).
    /// </summary>

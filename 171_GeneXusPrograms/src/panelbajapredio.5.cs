@@ -20,7 +20,7 @@ using System.Web.UI.WebControls;
 using System.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   // Members no part holds, after 124's panel panelrestablecerpredio (same shape and layout).
+   // Members no given piece holds, after the panel panelrestablecerpredio (same shape and layout).
    public partial class panelbajapredio : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>

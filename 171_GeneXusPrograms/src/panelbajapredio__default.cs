@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// The list of the removal panel: the properties (AlPredio) of the user's data source; each
    /// filter with a value adds its condition (the cadastral key, the street, the outdoor number and
    /// the taxpayer as prefixes, the registration date between the two dates, the status), ordered
-   /// by property. (After 124's helper; the status is a filter here, not fixed.)
+   /// by property. (After panelrestablecerpredio's helper; the status is a filter here, not fixed.)
    /// </summary>
    public class panelbajapredio__default : DataStoreHelperBase, IDataStoreHelper
    {

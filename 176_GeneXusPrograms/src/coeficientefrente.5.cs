@@ -17,7 +17,7 @@ using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class coeficientefrente : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      // Members no part holds, after 092's sibling record screen coeficientezona (same shape).
+      // Members no given piece holds, after the sibling record screen coeficientezona (same shape).
       protected void wb_table4_15_1952( bool wbgen )
       {
          if ( wbgen )

@@ -12,8 +12,8 @@ namespace GeneXus.Programs {
    /// The members of the account-charge screen with its demands (PredioEdoCuenta, in TELSALIA)
    /// that the other pieces call and do not hold: constructors, entry, the event dispatch (Enter,
    /// Delete, Get, First, Previous, Next, Last, Select, Cancel, LSCR), the snapshot of the read
-   /// row, the drawing of the toolbar, fields and buttons. After 140's tsolicitudmovimientonexte
-   /// and 169's predioedocuenta.
+   /// row, the drawing of the toolbar, fields and buttons. After tsolicitudmovimientonexte
+   /// and predioedocuenta.
    /// /predioedocuentarequerimientos.aspx opens empty in insert mode (held as W0001: the given
    /// entry refuses to be a page); ?viewer,CveFteMT,PredioId,Ejercicio,Periodo (read-only) is
    /// read only when it is the page itself.

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the account screen of a property with its demands
-   /// (predioedocuentarequerimientos) on DEFAULT, as 169's predioedocuenta: the property the charge
+   /// (predioedocuentarequerimientos) on DEFAULT, as predioedocuenta: the property the charge
    /// belongs to, in AlPredio (T003F4, T003F6, T003F17).
    /// </summary>
    public class predioedocuentarequerimientos__default : DataStoreHelperBase, IDataStoreHelper

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the account screen of a property with its demands
-   /// (predioedocuentarequerimientos) on TELSALIA, as 169's predioedocuenta less the paid amount
+   /// (predioedocuentarequerimientos) on TELSALIA, as predioedocuenta less the paid amount
    /// (its buffers have no PredioEdoCuentaPagado), in the order of its buffers: the charge by key (T003F2 locking, T003F3, T003F5, T003F10 locking),
    /// the key alone (T003F7), the next and previous key (T003F8, T003F9), insert, update and
    /// delete (T003F11-13), the receipts and movements that keep a charge from being deleted

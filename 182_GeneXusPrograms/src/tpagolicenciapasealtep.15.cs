@@ -10,8 +10,8 @@ namespace GeneXus.Programs {
    /// and waste charges for a span of years and periods, with its discounts and receipt) that the
    /// other pieces call and do not hold: the constructors, the entry, the event dispatch, the
    /// standard button states, the old image, the save steps (check, insert, update, delete), the
-   /// end of a transaction, the drawing of the form and the fields. Written after 108's sibling
-   /// tspagoexpedienteszofedlimpia and 181's tlicenciasfuncionamientoestadocuentalimpia.
+   /// end of a transaction, the drawing of the form and the fields. Written after the sibling
+   /// tspagoexpedienteszofedlimpia and tlicenciasfuncionamientoestadocuentalimpia.
    /// </summary>
    public partial class tpagolicenciapasealtep : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

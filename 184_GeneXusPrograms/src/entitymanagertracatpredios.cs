@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Entity manager of the cadastral pre-requests: the page that the list wwtracatpredios (151) links to,
+   /// Entity manager of the cadastral pre-requests: the page that the list wwtracatpredios links to,
    /// entitymanagertracatpredios.aspx?Mode,TraPredioId,TabCode. It holds the record screen
    /// tracatpredios as its component W0001 inside the master page k2bwwmasterpage3; the record screen's own
    /// events save, delete or cancel and return as its code says.

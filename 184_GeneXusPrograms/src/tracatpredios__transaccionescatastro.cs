@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// (10-13), its lock, insert, update and delete (14-17), the division and merge rows that keep it
    /// from being deleted (18, 19), its keys in order (20), and for each level its load, key, insert,
    /// update where it has data, delete and the keys of one pre-request (21-42). A boundary is keyed by
-   /// its orientation; its number (TraPreColindanciaId, which the batch of part 067 keeps) is the next
+   /// its orientation; its number (TraPreColindanciaId, which the batch aaplicardatoscadcorpaltaprediotallaren keeps) is the next
    /// of its pre-request.
    /// </summary>
    public class tracatpredios__transaccionescatastro : DataStoreHelperBase, IDataStoreHelper

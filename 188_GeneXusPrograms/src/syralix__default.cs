@@ -7,7 +7,7 @@ namespace GeneXus.Programs
    /// The statements of the valuation-request screen syralix (DEFAULT): the request
    /// (AL23SolicitudAvaluo), its constructions (AL23SolicitudAvaluoConstruccion), its destination uses
    /// (AL23SyraLixUsoDestino) and the catalogues it looks up. Slot N is the cursor the screen executes
-   /// as N; the statements are those of its twin solicitudavaluointerfaz__default (part 168), whose
+   /// as N; the statements are those of its twin solicitudavaluointerfaz__default, whose
    /// slots match up to 58 and one place further on after the screen's own update 59 (last record,
    /// physical state, rate); each select list follows the order of the buffers syralix registers.
    /// </summary>

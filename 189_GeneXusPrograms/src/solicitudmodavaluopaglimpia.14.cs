@@ -4,7 +4,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The controls of this plain screen that its twin (159) does not hold: the toolbar image buttons, the delete button,
+   /// The controls of this plain screen that its twin solicitudmodavaluopagaplicar does not hold: the toolbar image buttons, the delete button,
    /// the key's label and the two layout tables.
    /// </summary>
    public partial class solicitudmodavaluopaglimpia : GXWebComponent, System.Web.SessionState.IRequiresSessionState

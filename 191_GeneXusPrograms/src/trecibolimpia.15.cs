@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// The members of the receipt screen that the other pieces call and none holds: the main flow
    /// (form reading, then the event named in _EventName), the after-save reset, the button states,
    /// the toolbar and the receipt's fields (after
-   /// 133's two-level screen tgiroactividadlimpia).
+   /// the two-level screen tgiroactividadlimpia).
    /// </summary>
    public partial class trecibolimpia : GXHttpHandler, IRequiresSessionState
    {

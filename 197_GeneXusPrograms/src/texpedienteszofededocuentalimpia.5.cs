@@ -10,8 +10,8 @@ namespace GeneXus.Programs {
    /// period, posted to an income source, with its amount, remarks, user and status) that the
    /// other pieces call and do not hold: the fields, the entry, the reading of the form, the event
    /// dispatch, the standard button states, the old image, the confirmation, the end of a
-   /// transaction and the drawing of the form. Written after 109's sibling
-   /// texpedienteszofedfteingresoslimpia and 125's tcomerciolimpia (combos).
+   /// transaction and the drawing of the form. Written after the sibling
+   /// texpedienteszofedfteingresoslimpia and tcomerciolimpia (combos).
    /// </summary>
    public partial class texpedienteszofededocuentalimpia : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// The statements of the screen of a ZOFEMAT case file's account statement on the TELSALIA
    /// store: TEEXPEDIENTESZOFEDEDOCUENTA, keyed by tax office, case file, year and period; the case
    /// file is a key of TEEXPEDIENTESZOFED. The order of the statements is the one of the buffers in
-   /// the screen's initialize (ported from 167's texpedienteszofedobligacionlimpia__telsalia).
+   /// the screen's initialize (ported from texpedienteszofedobligacionlimpia__telsalia).
    /// </summary>
    public class texpedienteszofededocuentalimpia__telsalia : DataStoreHelperBase, IDataStoreHelper
    {

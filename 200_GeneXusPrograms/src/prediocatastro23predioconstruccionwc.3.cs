@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// (prepare, process, start, draw, with its parameters kept in the form), the order combo (PA792),
    /// the event dispatch (EVT792), the drawing of the actions, filters, grid and pager (WB790,
    /// wb_table1_3_792 and the tables it holds), one grid row (sendrow_522), the properties and the
-   /// fields the pieces share. Built after 103's sibling component; at its own URL it is held as a
+   /// fields the pieces share. Built after the sibling component prediocatastro23prediocambiopropietariowc; at its own URL it is held as a
    /// page holds it (prefix W0001).
    /// </summary>
    public partial class prediocatastro23predioconstruccionwc : GXWebComponent, System.Web.SessionState.IRequiresSessionState

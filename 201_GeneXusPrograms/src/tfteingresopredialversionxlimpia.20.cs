@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// The members of the property-tax income sources screen that the other pieces call and do not
    /// hold: constructors, the request entry and event dispatch, the key probe, the old image (Z),
    /// the modal settings of the buttons, the lookups gxLoad_4, _5 and _30 to _42, and the drawing
-   /// of the form, ported by name from 133's tgiroactividadlimpia.
+   /// of the form, ported by name from tgiroactividadlimpia.
    /// </summary>
    public partial class tfteingresopredialversionxlimpia : GXHttpHandler, IRequiresSessionState
    {

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// SQL of the cadastral value ranges (AL23ValoresCatastralesAltep, keyed by data source, fiscal
-	/// year and id, the table 258's export reads). Each index in def is the cursor number that
+	/// year and id, the table the export exportwwvalorescatastralesaltep reads). Each index in def is the cursor number that
 	/// valorescatastralesaltep's pr_default uses, in the order of its buffers.
 	/// </summary>
 	public class valorescatastralesaltep__default : DataStoreHelperBase, IDataStoreHelper

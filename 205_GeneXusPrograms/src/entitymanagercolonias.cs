@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Entity manager of Colonias: the page that the list's (wwcolonias) display, update, delete and
    /// insert links open, entitymanagercolonias.aspx?Mode,CvePais,CveEntidadFederativa,CveRegion,
-   /// CveDistrito,CveMunicipio,CveLocalidad,CveColonia,TabCode. It holds 144's record screen colonias
+   /// CveDistrito,CveMunicipio,CveLocalidad,CveColonia,TabCode. It holds the record screen colonias
    /// as its component W0001 inside the master page k2bwwmasterpage3; the record screen's own
    /// events save, delete or cancel and return as its code says.
    /// </summary>

@@ -13,8 +13,8 @@ namespace GeneXus.Programs {
    /// The members of the list of colonies (XICOLONIAS of TELSALIA) that the given piece calls and
    /// does not hold: entry in the master page k2bwwmasterpage3, the order combo (PACI2), the event
    /// dispatch (EVTCI2), the grid's refresh (RFCI2) and rows (sendrow_662), the pager, insert and
-   /// export events, the drawing (WBCI0) and the fields, after 105's wwpersonacatastro and 141's
-   /// wwcylalin. Its links open 144's record screen colonias in entitymanagercolonias.
+   /// export events, the drawing (WBCI0) and the fields, after wwpersonacatastro and
+   /// wwcylalin. Its links open the record screen colonias in entitymanagercolonias.
    /// </summary>
    public partial class wwcolonias : GXDataArea, IRequiresSessionState
    {

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
    /// charge for a range of years and periods, with its discounts and the rates of the day) that
    /// its other pieces call and none holds: the entry, the event dispatch, the modal rules, the
    /// record load and its saved values, the end of a transaction and the drawing of the form in the
-   /// master page (written in the way of its sibling screen tspagopredialaltep and of 181's page).
+   /// master page (written in the way of its sibling screen tspagopredialaltep and of tlicenciasfuncionamientoestadocuentalimpia).
    /// </summary>
    public partial class tspagopredialpasebasura : GXDataArea, IRequiresSessionState
    {

@@ -5,13 +5,13 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the Cancun record screen solicituddivisionpredioscancun (a division request), on
-   /// the DEFAULT store: the statements of 013's solicituddivisionprediosaplicar under the 6U
+   /// the DEFAULT store: the statements of solicituddivisionprediosaplicar under the 6U
    /// numbering (cursor N is statement T006U(N+2): the request SolicitudDivisionPredios
    /// (CveFteMT, SolicitudDivisionPrediosId), its grid levels SolicitudDivisionPrediosColindancias,
    /// …Servicios and …Construccion, and their lookups), plus cursor 64 (T006U66), which reads the
    /// deed, registry, area, regime and CUP data of the request, and cursor 65 (T006U67), which
    /// writes them after the request's insert or update. The document subtype is kept in
-   /// TipoDocumentoId, as the Cancun applying procedure (019) reads it. It fills the buffers given at
+   /// TipoDocumentoId, as the Cancun applying procedure reads it. It fills the buffers given at
    /// position N to the DataStoreProvider in initialize and binds the values that the screen passes
    /// at pr_default.execute(N, …), in the order of its ParDefs (a nullable one takes the null flag
    /// and then the value).

@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// The generated members of the construction screen that no part held: its entry as a
+   /// The generated members of the construction screen that no given piece held: its entry as a
    /// component, the drawing of its fields, the insert, update and delete steps with their
    /// hooks, and the hidden fields that carry its state between requests.
    /// </summary>

@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class pagoenlinea : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      // The members below were held by no part; written from the fields, controls and cursors the
+      // The members below were held by no given piece; written from the fields, controls and cursors the
       // given pieces declare (cursor 6 reads the row with an update lock, 7..9 insert, update and
       // delete it).
       protected void wb_table3_12_5A223( bool wbgen )

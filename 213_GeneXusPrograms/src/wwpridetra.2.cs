@@ -116,7 +116,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Runs the task chosen in the Tareas combo ("Ejecutar tarea" posts BUTTONDISPARETAREAS.CLICK),
-		/// as 004's list of the same requests runs its tasks; 0 (the caption) does nothing.
+		/// as wwsolaltapredio, the list of the same requests, runs its tasks; 0 (the caption) does nothing.
 		/// </summary>
 		protected void E19FM2( )
 		{

@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// entry (constructors, webExecute inside the master page k2bwwmasterpage3), the combos' items
    /// (PAFM2), the event dispatch (EVTFM2), the drawing of the actions, filters, grid, buttons and
    /// pager (WBFM0, the wb_table… pieces, sendrow_822) and the fields the pieces share. Built as the
-   /// sibling list wwsolaltapredio (004), which reads the same requests. The master page runs, in order: ExecuteStartEvent (the start event
+   /// sibling list wwsolaltapredio, which reads the same requests. The master page runs, in order: ExecuteStartEvent (the start event
    /// and the posted filters, STRUPFM0), DispatchEvents (the posted event), then the page's form
    /// around RenderHtmlContent, which refreshes and loads the grid (RFFM2) and draws the page.
    /// </summary>

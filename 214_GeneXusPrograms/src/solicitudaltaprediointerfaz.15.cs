@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Members of the registration request screen that its pieces call and that no piece holds,
-   /// ported by name from the same screen of part 226 (cylalin), renumbered: levels 6396..63235
+   /// ported by name from the same screen cylalin, renumbered: levels 6396..63235
    /// become 6696..66235, its statements T0063nn become T0066nn, its variables take this screen's
    /// numbers (AV187, AV597-599, AV931, AV933, AV934, AV941; the office of the deed-data remark is
    /// the request's, A1CveFteMT, as this screen's own call has it).

@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the registration request screen that its pieces call and that neither they
-   /// nor the screen of part 226 hold: the two constructors, the entry (webExecute), the combos,
+   /// nor the screen cylalin hold: the two constructors, the entry (webExecute), the combos,
    /// the start of a request (INITTRN: the page script's lookups gxLoad_197 ... gxLoad_203, then
    /// the combos), the event dispatch (Process: START, AFTER TRN, ENTER), the after-transaction
    /// step, the drawing of the form (Draw, the data-area table with its buttons and the field

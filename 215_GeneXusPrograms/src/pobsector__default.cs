@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the record screen pobsector (a sector of a population, with its zones as a grid
-   /// level), after 070's pobsectorzonalote__default one level up: the zone by its key, locked and
+   /// level), after pobsectorzonalote__default one level up: the zone by its key, locked and
    /// not (T001O2, T001O3), the sector by its key (T001O4, T001O5, T001O7, T001O12 locked), the
    /// population the sector belongs to (T001O6, T001O8, T001O26, AlCatastroPoblacion), the key
    /// alone, the next and the previous sector (T001O9 to T001O11), the sector's insert, update and

@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The members of the fiscal accessory screen (a surcharge of a fiscal process with its tariff
    /// grid) that the other pieces call and do not hold: the entry, the event dispatch, the drawing
-   /// of the form and of the tariff grid, after 133's tgiroactividadlimpia (a built *limpia screen
+   /// of the form and of the tariff grid, after tgiroactividadlimpia (a built *limpia screen
    /// with a grid).
    /// </summary>
    public partial class accesoriofiscallimpia : GXWebComponent, IRequiresSessionState

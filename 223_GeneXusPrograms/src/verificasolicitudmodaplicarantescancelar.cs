@@ -8,10 +8,10 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the general-data change requests selected in wwsolicitudmodificaciondatosaplicar (after 080's siblings)
+   /// Checks the general-data change requests selected in wwsolicitudmodificaciondatosaplicar (after the siblings for fiscal-address requests)
    /// before cancelling them. One request that is applied ("A") or already cancelled ("C") refuses the whole selection, with a message
    /// in the page's messages. Otherwise the selection goes to the session as XML under
-   /// "Guarda SDT Cancelar SolModDatosAplicar" (where cancelarsolicitudmodificacionaplicar (084) reads it back) and the remarks window
+   /// "Guarda SDT Cancelar SolModDatosAplicar" (where cancelarsolicitudmodificacionaplicar reads it back) and the remarks window
    /// observacionesbitacora.aspx?SMG,C,A opens, which runs the task with the remarks given.
    /// </summary>
    public class verificasolicitudmodaplicarantescancelar : GXProcedure

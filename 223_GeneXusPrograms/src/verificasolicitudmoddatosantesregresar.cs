@@ -8,10 +8,10 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the general-data change requests selected in wwsolicitudmodificaciondatosaplicar (after 080's siblings)
+   /// Checks the general-data change requests selected in wwsolicitudmodificaciondatosaplicar (after the siblings for fiscal-address requests)
    /// before returning them. One request that is not sent ("E") refuses the whole selection, with a message
    /// in the page's messages. Otherwise the selection goes to the session as XML under
-   /// "Guarda SDT Regresar SolModDatos" (where regresarsolicitudmodificaciondatosgrales (084) reads it back) and the remarks window
+   /// "Guarda SDT Regresar SolModDatos" (where regresarsolicitudmodificaciondatosgrales reads it back) and the remarks window
    /// observacionesbitacora.aspx?SMG,R,A opens, which runs the task with the remarks given.
    /// </summary>
    public class verificasolicitudmoddatosantesregresar : GXProcedure

@@ -10,7 +10,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the list of general-data change requests to apply (ported from 131's list) that the other
+   /// The members of the list of general-data change requests to apply (ported from the list wwsolicitudmodificaciondatosinterfaz) that the other
    /// pieces call and do not hold: the request entry (constructors, webExecute inside the master
    /// page k2bwwmasterpage3), the event dispatch (EVT9E2), the drawing of the page, the
    /// toolbar, the filters, the grid with its rows and the pager (WB9E0, wb_table3_15_9E2,

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    {
       /// <summary>
       /// 'GETSELECTEDROWS': the rows the browser posted back whose selection box is ticked, as
-      /// items of AV26SelectedRows (data source, request and its status), after 080's list.
+      /// items of AV26SelectedRows (data source, request and its status), after the list wwsolicitudmodificaciondomfiscalaplicar.
       /// </summary>
       protected void S182( )
       {

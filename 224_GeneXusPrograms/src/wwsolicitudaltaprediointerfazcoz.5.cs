@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the list of registration requests of the interface that the other pieces call
-   /// and do not hold, written as in the sibling list wwsolaltapredio (004): the request entry
+   /// and do not hold, written as in the sibling list wwsolaltapredio: the request entry
    /// (constructors, webExecute inside the master page k2bwwmasterpage3), the start (STARTJJ2,
    /// which runs STRUPJJ0), the event dispatch (EVTJJ2), the drawing of the actions, filters, grid,
    /// tasks and pager (WBJJ0, the wb_table… pieces, sendrow_792) and the fields the pieces share.

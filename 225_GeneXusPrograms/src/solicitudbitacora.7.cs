@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The piece of the request log screen that no part held: its constructors, the start of each
+   /// The piece of the request log screen that no given piece held: its constructors, the start of each
    /// request (INITENV, INITTRN, UserMain), the drawing of its controls and its fields.
    /// </summary>
    public partial class solicitudbitacora : GXWebComponent, System.Web.SessionState.IRequiresSessionState
@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
          initialize_properties( ) ;
          cmbSolicitudTipoSolicitud.Name = "SOLICITUDTIPOSOLICITUD";
          cmbSolicitudTipoSolicitud.WebTags = "";
-         // The eight types of 027's list that the check of the screen accepts.
+         // The eight types of the combo of the screen solicitud that the check of the screen accepts.
          cmbSolicitudTipoSolicitud.addItem("SAP", "Solicitud Alta Predio", 0);
          cmbSolicitudTipoSolicitud.addItem("SMG", "Solicitud Modificación Datos", 0);
          cmbSolicitudTipoSolicitud.addItem("SMD", "Solicitud Modificacion Dirección", 0);

@@ -8,7 +8,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the registration-request screen that its pieces call and that no piece holds,
-   /// written after its built siblings (134's solaltapredio, same transaction and levels): the
+   /// written after its built siblings (solaltapredio, same transaction and levels): the
    /// constructors, the entry, the combos, the event dispatch, the after-transaction step, the
    /// drawing frame, the owner group, the closing of the groups and of the summary tables, and the
    /// lookups of the page script (sector, zone, zone value, category, urbanization coefficient,

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// The statements of the registration-request screen (cylalin) on the DEFAULT data store, by cursor
    /// number as the screen's pieces call them: the reads of each level, the lookups of the names it
    /// shows, the sums of its levels, and the insert, update and delete of each level. Written after
-   /// the business-component form of the same transaction (039's cylalin_bc helpers).
+   /// the business-component form of the same transaction (the cylalin_bc helpers).
    /// </summary>
    public class cylalin__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// The statements of the registration-request screen (cylalin) on the TELSALIA data store, by cursor
    /// number as the screen's pieces call them: the lookups of the document subtype, the fiscal year
    /// and the levels of the place (country to colony), and the list of document types of its combo.
-   /// Written after the business-component form of the same transaction (039's cylalin_bc__telsalia).
+   /// Written after the business-component form of the same transaction (cylalin_bc__telsalia).
    /// </summary>
    public class cylalin__telsalia : DataStoreHelperBase, IDataStoreHelper
    {

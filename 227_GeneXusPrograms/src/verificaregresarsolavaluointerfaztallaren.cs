@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Before returning the selected valuation requests to their author: every one must have been
    /// sent (status E). Then the list goes to the session ("Guarda SDT Regresa SolAvaluo") as the
-   /// rows of 057's list (WWSolicitudAvaluoAplicarSDT) and the observations window opens for the
+   /// rows of the list wwsolicitudavaluoaplicar (WWSolicitudAvaluoAplicarSDT) and the observations window opens for the
    /// return (observacionesbitacoravallelix.aspx?SA,R,A), whose confirmation returns them
    /// (regresarsolicitudavaluo reads that key and that row type); else a message says why.
    /// </summary>

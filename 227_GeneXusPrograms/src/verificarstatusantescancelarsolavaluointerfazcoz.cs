@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Before cancelling the selected valuation requests: every one must still be new (N) or have
    /// been returned (R). Then the list goes to the session ("Guarda SDT Cancelar SolAvaluo") as the
-   /// rows of 057's list (WWSolicitudAvaluoAplicarSDT), the type cancelarsolicitudavaluo reads, and the
+   /// rows of the list wwsolicitudavaluoaplicar (WWSolicitudAvaluoAplicarSDT), the type cancelarsolicitudavaluo reads, and the
    /// observations window opens for the cancellation (observacionesbitacoravallelix.aspx?SA,C,A),
    /// whose confirmation cancels them; else a message says why.
    /// </summary>

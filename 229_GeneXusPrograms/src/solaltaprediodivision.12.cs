@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    public partial class solaltaprediodivision : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       // Fields, controls and statement buffers that the given pieces use and no piece declares (types as the
-      // siblings solaltaprediodivisionvallelix (119) and solaltaprediodivisioncancun (028) declare the same names).
+      // siblings solaltaprediodivisionvallelix and solaltaprediodivisioncancun declare the same names).
       private DateTime A1030SolAltaPredioFechaUltimoPago ;
       private decimal A1071SolAltaPredioArea ;
       private string A1075SolAltaPredioUbicacionComercial ;

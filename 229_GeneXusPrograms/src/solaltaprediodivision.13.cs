@@ -23,7 +23,7 @@ using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class solaltaprediodivision : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      // Ported by name from 134's solaltapredio (statements re-pointed at this object's own).
+      // Ported by name from solaltapredio (statements re-pointed at this object's own).
       /// <summary>
       /// Runs after the insert, update or delete has been done. It picks the navigation configured
       /// for the current mode (INS, UPD or DLT) and applies it through DOEXIT-aware routing.

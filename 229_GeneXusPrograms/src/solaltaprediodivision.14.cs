@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// After an insert (background call): the division's new property is created for the
-      /// request's division (as the division screens 028 and 119 do).
+      /// request's division (as the division screens solaltaprediodivisioncancun and solaltaprediodivisionvallelix do).
       /// </summary>
       protected void XC_178_2Y96( string Gx_mode ,
                                   string A1CveFteMT ,

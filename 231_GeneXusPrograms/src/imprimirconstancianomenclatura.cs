@@ -9,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Prints a certificate of nomenclature: opens the certificate's report (aconstancianomenclatura,
-   /// held by no part) in a new window with the data source, the year and the number of the
+   /// not in the project) in a new window with the data source, the year and the number of the
    /// certificate chosen in the list.
    /// </summary>
    public class imprimirconstancianomenclatura : GXProcedure

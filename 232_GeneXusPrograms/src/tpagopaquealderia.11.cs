@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// register assignment, with its received amount and how it was paid) that the other pieces
    /// call and do not hold: the constructors, the request entry and its two lookups
    /// (gxLoad_13, gxLoad_14), the drawing of the header's fields and of the grid of paid
-   /// requests, after 133's two-level screen tgiroactividadlimpia.
+   /// requests, after the two-level screen tgiroactividadlimpia.
    /// </summary>
    public partial class tpagopaquealderia : GXHttpHandler, IRequiresSessionState
    {

@@ -17,7 +17,7 @@ using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class usosuelo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      // Members no part holds, after 176's sibling record screen coeficientefrente (same shape).
+      // Members no given piece holds, after the sibling record screen coeficientefrente (same shape).
       protected void wb_table4_15_77274( bool wbgen )
       {
          if ( wbgen )

@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// The generated members of the condominium property screen that no part held: its entry
+   /// The generated members of the condominium property screen that no given piece held: its entry
    /// (INITENV, INITTRN with the Ajax lookups and the two combos), execute, webExecute, the
    /// frame of its drawing around the given attribute table (wb_table4_15_70269) with the
    /// Confirm and Cancel buttons, and the startup that reads the posted form and runs the event.

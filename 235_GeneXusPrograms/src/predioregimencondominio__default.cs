@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// SQL of the condominium properties (PredioRegimenCondominio, keyed by data source and id;
-   /// the table that 040's list and export read). Each index in def is the cursor number that
+   /// the table that the list wwpredioregimencondominio and its export read). Each index in def is the cursor number that
    /// predioregimencondominio's pr_default uses, in the order of its buffers: the full row
    /// (locked, by key, for the load and for the concurrency check), the key alone, the next
    /// and previous keys, insert, update, delete and the scan.

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the appraisal-request apply screen that none of its pieces held, after 023's
+   /// The members of the appraisal-request apply screen that none of its pieces held, after
    /// solicitudavaluo: construction, the entry (mode, data source, request id), the request flow
    /// (UserMain, standaloneStartup), the drawing around the tables the pieces draw (Draw,
    /// wb_table1_7, the "Datos Generales" table, the first coefficient column, the buttons).

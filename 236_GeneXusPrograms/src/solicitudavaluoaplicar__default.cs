@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// The statements of the appraisal-request apply screen (solicitudavaluoaplicar), in the order of
    /// the cursor buffers that its initialize registers: the request (AL23SolicitudAvaluo, the table
    /// its lock messages name), its building lines (AL23SolicitudAvaluoConstruccion) and the lookups
-   /// of the parcel, zone, coefficients and values. The reads are 023's solicitudavaluo statements
+   /// of the parcel, zone, coefficients and values. The reads are solicitudavaluo's statements
    /// (same attributes) with the columns this screen reads; the writes take the values the screen
    /// passes, in order.
    /// </summary>

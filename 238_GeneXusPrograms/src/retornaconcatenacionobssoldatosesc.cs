@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The observations logged for a deed-data request (AL23Solicitud: the log entries of its type, "SDE" from the
    /// screen, its number and the status it had), joined in the order they were logged, one per line; "" when none
-   /// was logged. Written after 076's retornaconcatenacionobssoldatosg.
+   /// was logged. Written after retornaconcatenacionobssoldatosg.
    /// </summary>
    public class retornaconcatenacionobssoldatosesc : GXProcedure
    {

@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// The deed-data request screen of Vallelix (CTSolicitudDatosEscrituralesT2, key CveFteMT,
    /// SolicitudDatosEscrituralesID): its constructors and entry, the reading of the request and its combos, the start
    /// of the component with the reading of the posted fields, and the drawing of its frame, its fields and the action
-   /// buttons. Written after 192's solicituddatosescriturales, matching the fields of this screen by name.
+   /// buttons. Written after solicituddatosescriturales, matching the fields of this screen by name.
    /// </summary>
    public partial class solicituddatosescrituralgarvivik : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
@@ -202,7 +202,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Runs the user Start event, then reads the posted fields and hidden values of a post aimed at this
-      /// component, or else settles the mode and loads the request by its key (as 192's screen does).
+      /// component, or else settles the mode and loads the request by its key (as the screen solicituddatosescriturales does).
       /// </summary>
       protected void standaloneStartupServer( )
       {

@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the deed-data request screen of Vallelix on the DEFAULT store: the request
-   /// (CTSolicitudDatosEscrituralesT2, key CveFteMT, SolicitudDatosEscrituralesID, the table of 192's screen with the
+   /// (CTSolicitudDatosEscrituralesT2, key CveFteMT, SolicitudDatosEscrituralesID, the table of the screen solicituddatosescriturales with the
    /// same attributes), its property (AlPredio) and its person (SUBTIPOPERSONA). Cursor N fills the buffers given at
    /// position N in initialize (a null flag after each nullable column) and binds the values passed to
    /// pr_default.execute(N, ...) in order, a null flag before each nullable value.

@@ -12,8 +12,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-// The members of the record screen evderel that no piece of part 240 holds, ported by name from its
-// sibling prediocatastro23 (part 132: the same property, AlPredio, with the same boundary, service and
+// The members of the record screen evderel that no given piece holds, ported by name from its
+// sibling prediocatastro23 (the same property, AlPredio, with the same boundary, service and
 // construction levels): constructors, entry, dispatch, the main level's load, checks and saves, the
 // boundary and service levels, the drawing of the grids and buttons, initialize. Their statements run
 // through prediocatastro23's data helpers (pr_pc23, pr_pc23telsalia); the statements that are this

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Entity manager of the merge request: the page that the display link of 088's list (wwsolicitudfusionpredios)
+   /// Entity manager of the merge request: the page that the display link of the list wwsolicitudfusionpredios
    /// opens, entitymanagersolicitudfusionpredios.aspx?Mode,CveFteMT,SolicitudFusionPrediosId,TabCode. It holds the record screen
    /// solicitudfusionpredios as its component W0001 inside the master page k2bwwmasterpage3; the record screen's own
    /// events save, delete or cancel and return as its code says.

@@ -12,7 +12,7 @@ namespace GeneXus.Programs
 	/// The members of the merge request screen that its pieces call and do not hold: constructors,
 	/// entry (INITENV, INITTRN, webExecute), the drawing of the form (Draw, the close of the data
 	/// area with the Confirm/Cancel buttons) and the grid row index, as in its Cancún sibling
-	/// solicitudfusionpredioscancun (153). Opened at its own URL, the component answers 404 and is
+	/// solicitudfusionpredioscancun. Opened at its own URL, the component answers 404 and is
 	/// held as a page holds it (prefix W0001).
 	/// </summary>
 	public partial class solicitudfusionpredios : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState

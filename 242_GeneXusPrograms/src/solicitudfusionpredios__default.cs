@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The statements of the merge request screen (solicitudfusionpredios), after its Cancún sibling (153), in the order
+   /// The statements of the merge request screen (solicitudfusionpredios), after its Cancún sibling (solicitudfusionpredioscancun), in the order
    /// of its buffers: the request (AL23SolicitudFusionPredios), its properties to merge
    /// (AL23SolicitudFusionPrediosDetalle), the main and merged properties (AlPredio), the two
    /// totals (land and built area of the main property plus the merged ones), the rows that keep a

@@ -15,7 +15,7 @@ using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Before sending the selected valuation requests of the list (wwsolicitudavaluointerfaz), after
-   /// 083's enviarsolicitudavaluomasivo: every one must be new (N) or returned (R) with no payment
+   /// enviarsolicitudavaluomasivo: every one must be new (N) or returned (R) with no payment
    /// change request. Then the list goes to the session ("Guarda SDT Envia SolAvaluo") and the
    /// observations window opens for the send (observacionesbitacora.aspx?SA,E,E); else a message.
    /// </summary>

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// Before cancelling the selected valuation requests: every one must still be new (N) or have
    /// been returned (R). Then the list goes to the session ("Guarda SDT cancela SolAvaluo Panel envia")
    /// and the observations window opens for the cancellation (observacionesbitacora.aspx?SA,C,E),
-   /// whose confirmation cancels them (cancelarsolavaluopanelenvia, 084); else a message says why.
+   /// whose confirmation cancels them (cancelarsolavaluopanelenvia); else a message says why.
    /// </summary>
    public class verificarstatusantescancelarsolavainterfaz : GXProcedure
    {

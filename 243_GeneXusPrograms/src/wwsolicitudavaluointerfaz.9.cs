@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the list of valuation requests (wwsolicitudavaluointerfaz) that the other
-   /// pieces call and do not hold, after its sibling evdavel (227): the start (STARTIK2), the
+   /// pieces call and do not hold, after its sibling evdavel: the start (STARTIK2), the
    /// hooks the master page k2bwwmasterpage3 runs (DispatchEvents: EVTIK2; RenderHtmlContent:
    /// WEIK2, which refreshes and loads the grid, RFIK2, and draws the page, WBIK0), the grid's rows
    /// (SubsflControlProps_912, sendrow_912) and the tables the drawing pieces open

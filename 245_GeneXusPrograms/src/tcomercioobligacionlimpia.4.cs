@@ -11,8 +11,8 @@ namespace GeneXus.Programs {
    /// year and period, posted to an income source of COQFTEINGRESOS, with its amount, remarks, user
    /// and status) that the other pieces call and do not hold: the fields, the entry in the master
    /// page, the reading of the form, the event dispatch, the standard button states, the old image,
-   /// the confirmation, the end of a transaction and the drawing of the form. Ported from 167's
-   /// sibling texpedienteszofedobligacionlimpia (same shape, names matched) and entered as 208's
+   /// the confirmation, the end of a transaction and the drawing of the form. Ported from its
+   /// sibling texpedienteszofedobligacionlimpia (same shape, names matched) and entered as
    /// tspagopredialpasebasura.
    /// </summary>
    public partial class tcomercioobligacionlimpia : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -6,8 +6,8 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the screen of a business's obligations on the TELSALIA store, ported from
-   /// 167's texpedienteszofedobligacionlimpia. The obligation (TECOMERCIOOBLIGACION, keyed by tax
-   /// office, business and number, as 125's robtieneaduedocomercio reads it) keeps its income source
+   /// texpedienteszofedobligacionlimpia. The obligation (TECOMERCIOOBLIGACION, keyed by tax
+   /// office, business and number, as robtieneaduedocomercio reads it) keeps its income source
    /// in CveFteIng; the source's description, amount and whether the amount may be changed are
    /// DesFteIng, ImpFteIng and PerModImpCto of COQFTEINGRESOS; the business is a key of TECOMERCIO.
    /// The order of the statements is the one of the buffers in the screen's initialize.

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The page that the list of the interface's general-data change requests (131's wwsolicitudmodificaciondatosinterfaz) links to
+   /// The page that the list of the interface's general-data change requests (wwsolicitudmodificaciondatosinterfaz) links to
    /// (?MODE,CveFteMT,SolicitudModificacionDatosGeneralesId,TabCode): it holds the record screen
    /// solicitudmodificaciondatosinterfaz as W0001 in the master page, with the mode and key of the
    /// link. A post of one of the screen's events (W0001EENTER., W0001E'DOCANCEL'.) runs in it.

@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the list of requests for a property's deed data that the other pieces call and
-   /// do not hold (written after 223's wwsolicitudmodificaciondatosaplicar): the request entry
+   /// do not hold (written after wwsolicitudmodificaciondatosaplicar): the request entry
    /// (constructors, webExecute inside the master page k2bwwmasterpage3), the combos (PAFG2), the
    /// event dispatch (EVTFG2), the drawing of the page, its toolbar, filters, grid rows, pager and
    /// task combo (WBFG0, wb_table3_15_FG2, wb_table4_44_FG2, sendrow_682) and the fields the pieces

@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Entity manager of TraConsultaPredios (the cadastral queries): the page that a list's display, update and delete links
-   /// (wwtraconsultapredios, part 104) open, entitymanagertraconsultapredios.aspx?Mode,TraConsultaPreId,TabCode. It holds the record screen
+   /// (wwtraconsultapredios) open, entitymanagertraconsultapredios.aspx?Mode,TraConsultaPreId,TabCode. It holds the record screen
    /// traconsultapredios as its component W0001 inside the master page k2bwwmasterpage3; the record screen's own
    /// events save, delete or cancel and return as its code says.
    /// </summary>

@@ -7,8 +7,8 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the cadastral query screen (traconsultapredios) on the TRANSACCIONESCATASTRO store, at
    /// the places its buffers take (T0065n at n-2). The query itself is kept in TransaccionesCatastro, the
-   /// table the list of part 104 reads; its boundaries, services, uses and buildings in the tables that
-   /// aactualizatablasconsultapredio (033) fills.
+   /// table the list wwtraconsultapredios reads; its boundaries, services, uses and buildings in the tables that
+   /// aactualizatablasconsultapredio fills.
    /// </summary>
    public class traconsultapredios__transaccionescatastro : DataStoreHelperBase, IDataStoreHelper
    {

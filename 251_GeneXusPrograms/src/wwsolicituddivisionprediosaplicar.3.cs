@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the list of division requests to apply that its pieces call and do not hold,
-   /// after the sibling list of 071 (wwsolicituddivisionpredioscancun): the request entry inside
+   /// after the sibling list wwsolicituddivisionpredioscancun: the request entry inside
    /// the master page k2bwwmasterpage3, the glue of its steps (PABR2, STRUPBR0, EVTBR2, WEBR2,
    /// RFBR2, WBBR0), the grid rows, the selected rows, the paging, task and export events and the
    /// fields the pieces share.

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// SQL of the requirement screen solicituddivisionprediorequisitos (after 031's
+   /// SQL of the requirement screen solicituddivisionprediorequisitos (after
    /// solicitudfusionprediorequisitos): the document of each requirement of a division request
    /// ([SolicitudDivisionPredioRequisitos]), checked against the request ([SolicitudDivisionPredios])
    /// and the catalogue of requirements ([AL23Requisitos]). The index of each definition is the

@@ -9,7 +9,7 @@ namespace GeneXus.Programs
    /// <summary>
    /// The members of the obligations screen of a business licence that no piece held: entry,
    /// event dispatch, the licence (header) steps, the buttons, the drawing of the form and of the
-   /// grid of obligations. Written after 133's tgiroactividadlimpia, of the same shape.
+   /// grid of obligations. Written after tgiroactividadlimpia, of the same shape.
    /// </summary>
    public partial class tlicenciasfuncionamientoobligacioneslimpia : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The licence holder's full name ('Licencias de funcionamiento persona'), read from the
-   /// people of the data source (XiPersonas, as 182's tpagolicenciapasealtep reads it) by the
+   /// people of the data source (XiPersonas, as tpagolicenciapasealtep reads it) by the
    /// licence's LicenciasFuncionamientoPersonaId. The three statements are T004A7, T004A9 and
    /// T004A17 of the screen.
    /// </summary>

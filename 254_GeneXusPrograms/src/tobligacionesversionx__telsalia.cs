@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the obligations screen on the TELSALIA store, at the places its given pieces
    /// call: the obligation in ALPREDIOOBLIGACIONES (its income source in CveFteIng, as the income
-   /// source screen of 011 reads it), and the year, income source, fiscal process, fiscal accessory
+   /// source screen tfteingresoslimpia reads it), and the year, income source, fiscal process, fiscal accessory
    /// and notification request that it names. Places 17 to 19 insert, update and delete.
    /// </summary>
    public class tobligacionesversionx__telsalia : DataStoreHelperBase, IDataStoreHelper

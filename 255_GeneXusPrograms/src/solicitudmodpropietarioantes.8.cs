@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// The members that no given piece holds: the component's cycle (prepare, start, process, draw),
    /// the drawing of its fields and buttons, the hidden fields that carry its state to the next
    /// post, the names of its controls and the clearing of its fields. Written after the sibling
-   /// record screens tipodocumento (008) and solicituddivisionprediosantes (054).
+   /// record screens tipodocumento and solicituddivisionprediosantes.
    /// </summary>
    public partial class solicitudmodpropietarioantes : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

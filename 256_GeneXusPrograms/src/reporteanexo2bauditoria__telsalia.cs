@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of reporteanexo2bauditoria on the TELSALIA datastore, held by no part: the columns of each cursor in the
+   /// The SQL of reporteanexo2bauditoria on the TELSALIA datastore, held by no given piece: the columns of each cursor in the
    /// order of the buffers its caller binds. The optional filters of the caller's dynParam are
    /// written as conditions that hold when the value is empty (an empty year-period, the empty
    /// date, person 0, an empty status, procedure 0), so every value is bound as a parameter.

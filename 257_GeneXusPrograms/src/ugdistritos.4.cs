@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// country, with its official, popular and short names and three references) that its given
    /// pieces call and do not hold: the entry, the reading of the posted form, the event dispatch of
    /// its toolbar (first, previous, next, last, select, confirm, cancel, delete), the save steps,
-   /// the delete checks, the region list and the drawing. Ported by name from 051's ugmunicipios
+   /// the delete checks, the region list and the drawing. Ported by name from ugmunicipios
    /// (the same family one level down), the municipality level dropped and the K2B navigation left
    /// out: this is a page of the classic toolbar, which stays on the record after a save.
    /// </summary>
@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Select reads the district of the key on the page (the selection list it opens with the
-      /// script library is held by no part).
+      /// script library is not in the project).
       /// </summary>
       protected void btn_select( )
       {
@@ -1009,7 +1009,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The regions of the country and state, by name, after the empty entry that 051's list of
+      /// The regions of the country and state, by name, after the empty entry that ugmunicipios' list of
       /// the same attribute has.
       /// </summary>
       protected void GXDLACVEREGION_data0E14( string A96CvePais ,
@@ -1031,7 +1031,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Answers the script's check of the country key with its name, as 051's does.
+      /// Answers the script's check of the country key with its name, as ugmunicipios' does.
       /// </summary>
       public void Valid_Cvepais( string GX_Parm1 ,
                                  string GX_Parm2 ,

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the district screen (ugdistritos) on the TELSALIA store: XIDISTRITOS, keyed by
    /// country, state, region and district, and its parents XIPAISES, XIENTIDADESFEDERATIVAS and
-   /// XIREGIONES; ported from 051's ugmunicipios__telsalia with the municipality level dropped. The
+   /// XIREGIONES; ported from ugmunicipios__telsalia with the municipality level dropped. The
    /// cursor numbers are the ones the screen executes and the buffers it gives the provider: 0 and 12
    /// read the row with UPDLOCK, 1 reads it for the form, 5 reads it with the parent names, 9 tells
    /// whether the key exists, 10 and 11 walk to the next and previous key, 13 to 15 write, 23 scans

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Entity manager of Predio Cedula Catastral: the page that 285's list
+   /// Entity manager of Predio Cedula Catastral: the page that the list
    /// (wwprediocedulacatastral) opens,
    /// entitymanagerprediocedulacatastral.aspx?Mode,CveFteMT,PredioCedulaCatastralId,TabCode.
    /// It holds the record screen prediocedulacatastral as its component W0001 inside the master page

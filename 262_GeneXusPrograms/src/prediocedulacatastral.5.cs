@@ -8,7 +8,7 @@ using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class prediocedulacatastral
 	{
-		// Generated members the given pieces lack, ported by name from 268's
+		// Generated members the given pieces lack, ported by name from solicitudmodificaciondomfiscalaplicar to
 		// prediocedulacatastral (same shape).
 		protected void wb_table3_12_1Z88( bool wbgen )
 		{

@@ -11,8 +11,8 @@ namespace GeneXus.Programs {
    /// The check before printing the valuation sheet of the merge request selected in the
    /// Cancún work-with list (wwsolicitudfusionpredioscancun), after its division sibling
    /// (verificaimpresionhojavaluatoriadivisionpredios): the request must be applied ("A");
-   /// otherwise the message window (mensaje) says so. The sheet itself is a report that no part
-   /// holds, so an applied request passes the check and nothing more is opened.
+   /// otherwise the message window (mensaje) says so. The sheet itself is a report that is not in the
+   /// project, so an applied request passes the check and nothing more is opened.
    /// </summary>
    public class verificaimpresionhojavaluatoriafusionpredios : GXProcedure
    {

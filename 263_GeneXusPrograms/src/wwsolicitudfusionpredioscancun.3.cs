@@ -13,7 +13,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the Cancún list of merge requests that the given pieces call and do not
-   /// hold, ported by name from 088's wwsolicitudfusionpredios: the entry (constructors,
+   /// hold, ported by name from wwsolicitudfusionpredios: the entry (constructors,
    /// webExecute in the master page k2bwwmasterpage3), the combos' items, the event dispatch,
    /// the refresh and load of the grid, the row drawing, the drawing of the toolbar, filters,
    /// grid, pager and task buttons, initialize, the fields and the data helper.

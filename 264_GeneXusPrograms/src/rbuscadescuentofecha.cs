@@ -6,9 +6,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Held by no part: the rate of the discount of a type ("ACT" update, "REC" surcharges) in force
+   /// Held by no given piece: the rate of the discount of a type ("ACT" update, "REC" surcharges) in force
    /// today for the data source, 0 when none is. It runs its sibling of the same name without the
-   /// "r" (100's buscadescuentofecha, PredialDescuentos of TELSALIA), which holds that lookup.
+   /// "r" (buscadescuentofecha, PredialDescuentos of TELSALIA), which holds that lookup.
    /// </summary>
    public class rbuscadescuentofecha : GXProcedure
    {

@@ -10,9 +10,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Held by no part: the inflation update ("actualización") of a property's unpaid bimesters
+	/// Held by no given piece: the inflation update ("actualización") of a property's unpaid bimesters
 	/// (ALPREDIOEDOCUENTA, status NVO) from a year-period to another that are past due, after its
-	/// sibling rcalcularecargospredialporperiodo (146) without the surcharge rate: balance times the
+	/// sibling rcalcularecargospredialporperiodo without the surcharge rate: balance times the
 	/// INPC factor increment, rounded per period by the REDONDEARP preference.
 	/// </summary>
 	public class rcalculaactualizacionpredialporperiodo : GXProcedure

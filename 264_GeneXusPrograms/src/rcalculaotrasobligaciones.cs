@@ -7,10 +7,10 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Held by no part: sums the pending obligations of one property (PredioObligaciones of
-   /// TELSALIA, state 'S' as 160's pass-to-cashier procedures read them) up to
+   /// Held by no given piece: sums the pending obligations of one property (PredioObligaciones of
+   /// TELSALIA, state 'S' as the pass-to-cashier procedures pguardarsolicitudtlaniapagopredialpase and pguardarsolicitudtlaniapagopredialpasecoz read them) up to
    /// FinalEjercicio/FinalPeriodo inclusive: the other obligations of the property, after its
-   /// sibling rcalculaotrasobligacionescomercio (012). Each amount is rounded to cents.
+   /// sibling rcalculaotrasobligacionescomercio. Each amount is rounded to cents.
    /// </summary>
    public class rcalculaotrasobligaciones : GXProcedure
    {

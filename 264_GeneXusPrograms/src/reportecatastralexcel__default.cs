@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of reportecatastralexcel on the DEFAULT datastore, held by no part: the active
+   /// The SQL of reportecatastralexcel on the DEFAULT datastore, held by no given piece: the active
    /// properties (AlPredio, status 'A') of the data source, with the report's optional filters:
    /// cadastral key and owner name as prefixes, and, when the debt filter is "S", only those whose
    /// last paid year-period ("YYYY-P") comes before the current one. The exact-value copies of the

@@ -6,9 +6,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of reportecatatralexcelapartirde on the DEFAULT datastore, held by no part: that of
+   /// The SQL of reportecatatralexcelapartirde on the DEFAULT datastore, held by no given piece: that of
    /// reportecatastralexcel with the cadastral key taken "a partir de" (key &gt;= the filter, as
-   /// 145's exportaexcelprediosmodificadosapartirvallelix) and bound first, as the procedure passes
+   /// exportaexcelprediosmodificadosapartirvallelix) and bound first, as the procedure passes
    /// its values; the owner name as a prefix (its exact copy is declared and never bound).
    /// </summary>
    public class reportecatatralexcelapartirde__default : DataStoreHelperBase, IDataStoreHelper

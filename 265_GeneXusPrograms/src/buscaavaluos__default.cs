@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of buscaavaluos on the DEFAULT datastore, held by no part: cursor 0 (P00412) reads
+   /// The SQL of buscaavaluos on the DEFAULT datastore, held by no given piece: cursor 0 (P00412) reads
    /// the current valuations of a property (AL23SolicitudAvaluo, SolVigente 'S'), newest fiscal
    /// year first; cursor 1 (P00413) the valuations of the same property and fiscal year that are
    /// not current, oldest first, so that the last one read is the latest earlier valuation.

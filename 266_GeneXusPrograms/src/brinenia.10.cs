@@ -9,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the record screen of automatic property imports (BrineNia) that its pieces call
-   /// and do not hold, ported by name from 020's importacionpredios, the screen of the same shape:
+   /// and do not hold, ported by name from importacionpredios, the screen of the same shape:
    /// the constructors, the start of the environment and of the transaction, the component cycle,
    /// the drawing of the screen (its tables in order, the buttons) and the fields its pieces use.
    /// </summary>

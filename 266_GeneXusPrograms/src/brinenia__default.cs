@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// The SQL of the automatic property import screen (BrineNia) on AL23ImportacionPredios: the
    /// import by its number (locked, plain, ordered), the next and previous number, its insert and
    /// update with the five files (main, boundaries, services, property types, buildings), the
-   /// update of each file on its own, its delete and the list of numbers. After 020's helper.
+   /// update of each file on its own, its delete and the list of numbers. After importacionpredios' helper.
    /// </summary>
    public class brinenia__default : DataStoreHelperBase, IDataStoreHelper
    {

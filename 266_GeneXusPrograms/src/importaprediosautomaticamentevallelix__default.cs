@@ -3,10 +3,10 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The SQL of importaprediosautomaticamentevallelix, written from its buffers and calls (no part
-   /// held it): the five files of the import (AL23ImportacionPredios: main, boundaries, services,
+   /// The SQL of importaprediosautomaticamentevallelix, written from its buffers and calls (no given
+   /// piece held it): the five files of the import (AL23ImportacionPredios: main, boundaries, services,
    /// property types, buildings); the requests of the import (AL23SolAltaPredio by lot) with their
-   /// built area and building value (as 134's solaltapredio sums them), the year's coefficients and
+   /// built area and building value (as solaltapredio sums them), the year's coefficients and
    /// land value, their first building and the update of their amounts; the source's last request
    /// and the insert of a request; the requests of a cadastral key and the inserts of a boundary,
    /// service, property type (AL23PrideTraUsoDes) and building, the request's buildings (the last

@@ -12,7 +12,7 @@ namespace GeneXus.Programs
    /// line (verificaimportaprediosautomaticamentesol), then its boundaries, services, property-type
    /// and buildings files (the boundaries' errors handed back apart and added) for the cadastral keys the main file gave. The errors are kept per
    /// cadastral key (MuestraErroresImportacionPredios) and left in the web session under that
-   /// name, as 020's procedimientoverificainsertapredios leaves them. When no file gave an error,
+   /// name, as procedimientoverificainsertapredios leaves them. When no file gave an error,
    /// the import is taken in (importaprediosautomaticamentevallelix: the registration requests of
    /// its lines, with their boundaries, services, property types and buildings); with any error,
    /// nothing of it is taken in.

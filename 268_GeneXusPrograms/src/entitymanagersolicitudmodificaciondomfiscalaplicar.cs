@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Entity manager of Solicitud Modificacion Domicilio Fiscal Aplicar: the page that 080's list
+   /// Entity manager of Solicitud Modificacion Domicilio Fiscal Aplicar: the page that the list
    /// (wwsolicitudmodificaciondomfiscalaplicar) opens,
    /// entitymanagersolicitudmodificaciondomfiscalaplicar.aspx?Mode,CveFteMT,SolicitudModificacionDomicilioFiscalId,TabCode.
    /// It holds the record screen solicitudmodificaciondomfiscalaplicar as its component W0001 inside the master page

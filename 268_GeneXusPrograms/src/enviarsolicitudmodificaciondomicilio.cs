@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Sends one fiscal-address change request (the screen solicitudmodificaciondomfiscalaplicar
 	/// calls it): marks the request as sent ("E") and records its Solicitud row of type "SMD", as
-	/// 084's enviarsolicitudmodificaciondomfiscalsinpanel does for the requests of its list.
+	/// enviarsolicitudmodificaciondomfiscalsinpanel does for the requests of its list.
 	/// </summary>
 	public class enviarsolicitudmodificaciondomicilio : GXProcedure
 	{

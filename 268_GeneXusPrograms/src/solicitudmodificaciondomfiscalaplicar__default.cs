@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// The statements of the fiscal-address change request screen: the request in
 	/// AL23SolicitudModificacionDomicilioFiscal (the table its lock messages name) and the
-	/// property's cadastral key, read from AlPredio as 080's list reads it.
+	/// property's cadastral key, read from AlPredio as the list wwsolicitudmodificaciondomfiscalaplicar reads it.
 	/// </summary>
 	public class solicitudmodificaciondomfiscalaplicar__default : DataStoreHelperBase, IDataStoreHelper
 	{

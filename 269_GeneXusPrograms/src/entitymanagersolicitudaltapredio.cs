@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Entity manager of Solicitud Alta Predio: the page that 107's list (wwsolicitudaltapredio)
+   /// Entity manager of Solicitud Alta Predio: the page that the list wwsolicitudaltapredio
    /// opens, entitymanagersolicitudaltapredio.aspx?Mode,CveFteMT,SolicitudAltaPredioId,TabCode.
    /// The record screen solicitudaltapredio is a page of its own (not a component that could be
    /// held as W0001), so this page answers with it: the record page reads the link's mode and key

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// The DEFAULT statements of the registration request screen (solicitudaltapredio) on
-	/// SolicitudAltaPredio (the table 107's list reads), keyed by CveFteMT and
+	/// SolicitudAltaPredio (the table the list wwsolicitudaltapredio reads), keyed by CveFteMT and
 	/// SolicitudAltaPredioId, in the order of the buffer groups of the screen's initialize;
 	/// AlRegimenPropiedad and XiPersonas are read to check the regime and the person.
 	/// SolAltaPredioId, the table's older key column, takes the same number on insert.

@@ -3,7 +3,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// A property row of the merge panel's property grid (panelfusionarpredios, 270): the rows
+   /// A property row of the merge panel's property grid (panelfusionarpredios): the rows
    /// ticked for the merge (its multiple selection) and the properties chosen to merge are
    /// collections of this item. Its fields are the ones the panel reads and sets.
    /// </summary>

@@ -10,10 +10,10 @@ using System;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Files the merge request of the properties chosen on the merge panel (panelfusionarpredios,
-	/// 270), which calls it with no parameters after putting the chosen rows, as the XML of its
+	/// Files the merge request of the properties chosen on the merge panel (panelfusionarpredios),
+	/// which calls it with no parameters after putting the chosen rows, as the XML of its
 	/// multiple selection, in the session under "Guarda XML". The request is a new row of
-	/// AL23SolicitudFusionPredios (the table that 263's Cancún list reads), numbered after the
+	/// AL23SolicitudFusionPredios (the table that the Cancún list wwsolicitudfusionpredioscancun reads), numbered after the
 	/// office's last one, status "N", dated today, its main property the first one chosen; each
 	/// chosen property is a row of AL23SolicitudFusionPrediosDetalle with its land area.
 	/// </summary>

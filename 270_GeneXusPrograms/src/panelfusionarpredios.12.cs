@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The members of the merge panel that its pieces call and do not hold, after 135's division
+   /// The members of the merge panel that its pieces call and do not hold, after the division
    /// panel (paneldivisionpredios): the request cycle (webExecute, the start event, the event
    /// dispatch, the form's head and close), the page drawing WB8U0 and the tables that the given
    /// chain opens and does not hold: the filters with the search button (table 3), the paging of

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// The statement of the merge panel (panelfusionarpredios): the office's properties in
    /// AlPredio for its grid, by the filters that are filled (cadastral key and owner by prefix,
    /// status exactly), in the order of the buffer group of the panel's initialize. The filters
-   /// left empty drop out of the statement (dynParam), as in 135's division panel.
+   /// left empty drop out of the statement (dynParam), as in the division panel paneldivisionpredios.
    /// </summary>
    public class panelfusionarpredios__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Generated members the given pieces lack: entry points, request parsing, the start of the
 	/// component cycle, the drawing of its fields and buttons, and the checks made before a
-	/// delete. Written after 262's prediocedulacatastral (same shape), with this screen's
+	/// delete. Written after prediocedulacatastral (same shape), with this screen's
 	/// fields, groups and cursors.
 	/// </summary>
 	public partial class prediorequerimiento

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The statements of prediorequerimiento on DEFAULT: the property (AlPredio) by its key, with
    /// its owner (XiPersonas), the next/previous key, insert, update, delete, the owner lookups and
-   /// the tables that keep a property from being deleted (as 132's prediocatastro23 checks them).
+   /// the tables that keep a property from being deleted (as prediocatastro23 checks them).
    /// Cursor numbers match the buffer lists the screen's initialize gives.
    /// </summary>
    public class prediorequerimiento__default : DataStoreHelperBase, IDataStoreHelper

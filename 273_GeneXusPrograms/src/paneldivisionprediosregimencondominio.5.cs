@@ -9,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the condominium-regime division panel that its piece calls and does not hold
-   /// (ported by name from the sibling panel 135's paneldivisionpredios): the form's close and hidden fields, the event
+   /// (ported by name from the sibling panel paneldivisionpredios): the form's close and hidden fields, the event
    /// dispatch, the start and the drawing of the page, the filters table, the grid's Ajax
    /// answers and the field set-up.
    /// </summary>

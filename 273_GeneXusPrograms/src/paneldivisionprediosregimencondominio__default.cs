@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The list of the condominium-regime division panel (as 135's paneldivisionpredios__default): the properties (AlPredio) of the user's data source with
+   /// The list of the condominium-regime division panel (as paneldivisionpredios__default): the properties (AlPredio) of the user's data source with
    /// status 'A' (alta); each filter with a value adds its condition (the cadastral key, the street,
    /// the outdoor number and the taxpayer as prefixes, the registration date between the two
    /// dates), ordered by property.

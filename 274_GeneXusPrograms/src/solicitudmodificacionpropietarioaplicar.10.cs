@@ -9,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the record screen that applies an owner-change request that no piece holds,
-   /// written after its sibling solicitudmodificacionpropietario (086): its making (constructors,
+   /// written after its sibling solicitudmodificacionpropietario: its making (constructors,
    /// webExecute), its entry (INITTRN: the status and nationality lists, the lookups gxLoad_21/22,
    /// and the 404 that makes it held as a page holds it), UserMain/standaloneStartup, and the
    /// drawing: the general data (Table2), the parcel and its owners in the group "Propietario

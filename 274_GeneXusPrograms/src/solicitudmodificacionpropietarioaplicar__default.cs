@@ -6,7 +6,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the record screen solicitudmodificacionpropietarioaplicar on the DEFAULT store,
-   /// written after its sibling's (086): cursor N for pr_default.execute(N, ...), read into the
+   /// written after its sibling's (solicitudmodificacionpropietario__default): cursor N for pr_default.execute(N, ...), read into the
    /// buffers given at position N in initialize (a null flag after each nullable value read,
    /// before each nullable value bound). The request (AL23SolicitudModificacionPropietario)
    /// names the parcel (AlPredio) and the new owner (SUBTIPOPERSONA); its requirement files

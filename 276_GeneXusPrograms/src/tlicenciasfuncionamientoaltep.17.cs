@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Generated members the given pieces lack: entry points, request parsing, the event
 	/// dispatch, confirmation, the drawing of the licence's fields and buttons around the
-	/// owner's table (wb_table5_90_48178), and the key lookup. Ported by name from 271's
+	/// owner's table (wb_table5_90_48178), and the key lookup. Ported by name from
 	/// prediorequerimiento (same shape).
 	/// </summary>
 	public partial class tlicenciasfuncionamientoaltep
@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// The items of the licence-type and person-type combos (as 234's muestradatoslicencia
+		/// The items of the licence-type and person-type combos (as muestradatoslicencia
 		/// lists them); a value outside the list reads as the first item.
 		/// </summary>
 		protected void init_web_controls( )

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The holder's type, RFC, CURP and full name (read from the people of the data source,
-   /// XiPersonas, by LicenciasFuncionamientoPersonaId, as 253's sibling reads the name) and the
+   /// XiPersonas, by LicenciasFuncionamientoPersonaId, as the sibling tlicenciasfuncionamientoobligacioneslimpia reads the name) and the
    /// property's cadastral key (AlPredio by PredioId). The six statements are T00484, T00485,
    /// T004814, T004815, T004830 and T004833 of the screen.
    /// </summary>

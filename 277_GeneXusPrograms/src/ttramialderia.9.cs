@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// requirements and parameters) that the given pieces call and do not hold: the constructors,
    /// the request entry, the reading of the posted header, the event dispatch, the end of a
    /// transaction, and the drawing of the form around the two grids that .2.cs draws (tables 1, 2
-   /// and 4), after 133's screen of the same generation. Every button raises its event as
+   /// and 4), after tgiroactividadlimpia, a screen of the same generation. Every button raises its event as
    /// "E" + name + "." (EENTER., EDELETE., EGET., EFIRST., ...).
    /// </summary>
    public partial class ttramialderia
@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Cancel leaves the record unsaved and opens the screen empty in insert mode, as 072's.
+      /// Cancel leaves the record unsaved and opens the screen empty in insert mode, as tscobroprediosbaldiosversionx's.
       /// </summary>
       protected void btn_cancel( )
       {

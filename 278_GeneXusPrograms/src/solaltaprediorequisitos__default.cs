@@ -7,9 +7,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// SQL of the requirement screen solaltaprediorequisitos: the document of each requirement of a
-   /// registration request ([AL23SolAltaPredioRequisitos], which 050's grid reads too), checked against
+   /// registration request ([AL23SolAltaPredioRequisitos], which the grid pridetrasolaltaprediorequisitoswc reads too), checked against
    /// the request ([AL23SolAltaPredio], the table named by the screen's lock messages) and the catalogue
-   /// of requirements ([AL23Requisitos]). Written after 053's sibling of the same shape; the index of each
+   /// of requirements ([AL23Requisitos]). Written after the sibling solicitudmodificacionpropietariorequisitos, of the same shape; the index of each
    /// definition is the cursor number that the screen gives pr_default.
    /// </summary>
    public class solaltaprediorequisitos__default : DataStoreHelperBase, IDataStoreHelper

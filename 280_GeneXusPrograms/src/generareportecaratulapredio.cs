@@ -11,7 +11,7 @@ namespace GeneXus.Programs
    /// <summary>
    /// Prints the cover sheet of the properties ticked in wwprediocatastro23: the rows go to the web
    /// session as XML (under "WWPredioCatastro23SDT") and the report page areportecaratulapredio
-   /// (held by no part) opens in the PDF host page.
+   /// (not in the project) opens in the PDF host page.
    /// </summary>
    public class generareportecaratulapredio : GXProcedure
    {

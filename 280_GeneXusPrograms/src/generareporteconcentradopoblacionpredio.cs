@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Prints the summary by population of the properties of the user's data source: the report page areporteconcentradopoblacionpredio
-   /// (held by no part) opens in the PDF host page with the source as its parameter.
+   /// (not in the project) opens in the PDF host page with the source as its parameter.
    /// </summary>
    public class generareporteconcentradopoblacionpredio : GXProcedure
    {

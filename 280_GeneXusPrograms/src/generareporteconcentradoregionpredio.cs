@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Prints the summary by region of the properties of the user's data source: the report page areporteconcentradoregionpredio
-   /// (held by no part) opens in the PDF host page with the source as its parameter.
+   /// (not in the project) opens in the PDF host page with the source as its parameter.
    /// </summary>
    public class generareporteconcentradoregionpredio : GXProcedure
    {

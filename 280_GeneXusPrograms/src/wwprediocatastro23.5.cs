@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the property list wwprediocatastro23 that its pieces call and do not hold
-   /// (after 143's list of the same shape, meltanor): the start of a request (START8R2, then the
+   /// (after meltanor, a list of the same shape): the start of a request (START8R2, then the
    /// start event and the posted filters in STRUP8R0), the event dispatch (EVT8R2), the form around
    /// the content (which refreshes and loads the grid, RF8R2, that draws the page with WB8R0 once
    /// the rows are in), the tables the given drawing calls, the grid's rows (sendrow_982).

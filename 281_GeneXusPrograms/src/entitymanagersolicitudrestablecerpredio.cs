@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Entity manager of Solicitud Restablecer Predio: the page that 025's list
+   /// Entity manager of Solicitud Restablecer Predio: the page that the list
    /// (wwsolicitudrestablecerpredio) opens,
    /// entitymanagersolicitudrestablecerpredio.aspx?Mode,CveFteMT,SolicitudRestablecerPredioId,TabCode.
    /// It holds the record screen solicitudrestablecerpredio as its component W0001 inside the master page

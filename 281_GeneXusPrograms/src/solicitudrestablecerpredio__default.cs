@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// SQL of the record screen solicitudrestablecerpredio: a request to restore a parcel taken off
    /// the register ([AL23SolicitudRestablecerPredio]), whose parcel (the "subtipo") is the
-   /// property of [AlPredio] with that number, as 025's list and 124's creation join them. The index
+   /// property of [AlPredio] with that number, as the list wwsolicitudrestablecerpredio and crearsolicitudrestablecerpredio join them. The index
    /// of each definition is the cursor number that the screen gives pr_default.
    /// </summary>
    public class solicitudrestablecerpredio__default : DataStoreHelperBase, IDataStoreHelper

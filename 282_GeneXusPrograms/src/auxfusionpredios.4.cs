@@ -8,8 +8,8 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The members of the merge helper screen that no piece held: the start (reading the posted
    /// form), the event dispatch, the header level's load, checks and browsing, the buttons, the
-   /// toolbar, the fields and the grid of the merged properties. Written after 136's procesossistema
-   /// (a page of the same kind) and 253's grid screen, from this screen's fields and controls.
+   /// toolbar, the fields and the grid of the merged properties. Written after procesossistema
+   /// (a page of the same kind) and the grid screen tlicenciasfuncionamientoobligacioneslimpia, from this screen's fields and controls.
    /// </summary>
    public partial class auxfusionpredios : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -6,7 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The data source checks of the merge helper screen (auxfusionpredios), written after 002's
+   /// The data source checks of the merge helper screen (auxfusionpredios), written after
    /// servicios__telsalia: each cursor reads the source from XI000003 ('Fuentes de datos'); 0 before
    /// a save, 1 for the source's load, 2 after the key is entered and for Valid_Cveftemt.
    /// </summary>

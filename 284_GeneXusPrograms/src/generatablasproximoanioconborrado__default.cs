@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// The SQL of generatablasproximoanioconborrado on the DEFAULT datastore, held by no part, written
+	/// The SQL of generatablasproximoanioconborrado on the DEFAULT datastore, held by no given piece, written
 	/// from the procedure's buffers and parameters. Cursors 0-5, 9, 10 and 7-8 per user ("con
 	/// borrado") delete the target year's rows of a catalogue before its copy: front, area, location,
 	/// zone and urbanization coefficients (AL23Coeficiente…), property-tax rates (AlTasaImpuestoPredial),

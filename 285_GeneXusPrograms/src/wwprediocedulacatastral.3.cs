@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the list of cadastral certificates that the other pieces call and do not
-   /// hold (after 130's sibling wwprediocedulacatastralvallelix): the request entry (constructors,
+   /// hold (after the sibling wwprediocedulacatastralvallelix): the request entry (constructors,
    /// webExecute inside the master page k2bwwmasterpage3), the combos, the event dispatch
    /// (EVT7S2), the Refresh and Load events, the order combo and grid state routines, the paging
    /// events, the cancel event, the drawing of the page, toolbar, filters and rows, and the fields
@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// 'CancelaCedula': the ticked rows (S152) are cancelled with the remarks typed in the
       /// cancel field: status C, the remarks (guardarestadocedulacatastral /
-      /// guardarobservacionescedulacatastral of 130). Only for a user with PERCANCELU = "S".
+      /// guardarobservacionescedulacatastral). Only for a user with PERCANCELU = "S".
       /// </summary>
       protected void E187S2( )
       {

@@ -5,7 +5,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// One general-data change request selected in the list wwsolicitudmodificaciondatoszenmetix (the
-   /// fuller copy, after 241's row SDT, with the land area the list shows): its key, dates and
+   /// fuller copy, after the row SDT of priverexsolicitudmodificaciondatoszenmetixwc, with the land area the list shows): its key, dates and
    /// status, the property, the street, postal code and number asked for, the user who made it, the
    /// land area and its remarks; the list hands the selected ones to its four task checks.
    /// </summary>

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after 241's verificarautorizarsolmoddatosatrsoladmin)
+   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after verificarautorizarsolmoddatosatrsoladmin)
    /// before applying (authorizing) them. One request that has not been sent ("E"): only a sent request is applied refuses the whole selection, with a message in
    /// the page's messages. Otherwise the selection goes to the session as XML under
    /// "SDT Autorizar SolModDatos Atributo" (where aplicarsolicitudmodificacionatributos reads it back) and the remarks window

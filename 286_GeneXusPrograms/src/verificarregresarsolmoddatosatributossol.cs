@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after 241's verificarregresarsolmoddatosatributossoladmin)
+   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after verificarregresarsolmoddatosatributossoladmin)
    /// before returning them. One request that has not been sent ("E"): only a sent request is returned refuses the whole selection, with a message in
    /// the page's messages. Otherwise the selection goes to the session as XML under
    /// "SDT Regresar SolModDatos Atributo" (where regresarsolmoddatosatributos reads it back) and the remarks window

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after 241's verificarsolicitudmodantescancelacionsoladmin)
+   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after verificarsolicitudmodantescancelacionsoladmin)
    /// before cancelling them. One request that is applied ("A") or already cancelled ("C") refuses the whole selection, with a message in
    /// the page's messages. Otherwise the selection goes to the session as XML under
    /// "Guarda SDT Cancelar SolModDatos" (where cancelarsolicitudmodificacion reads it back) and the remarks window

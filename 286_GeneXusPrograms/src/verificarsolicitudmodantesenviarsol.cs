@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after 241's verificarsolicitudmodantesenviarsoladmin)
+   /// Checks the general-data change requests selected in the list wwsolicitudmodificaciondatoszenmetix (after verificarsolicitudmodantesenviarsoladmin)
    /// before sending them. One request that is not new ("N"): only a new request is sent refuses the whole selection, with a message in
    /// the page's messages. Otherwise the selection goes to the session as XML under
    /// "Guarda SDT Enviar SolModDatos" (where enviarsolicitudmodificacion reads it back) and the remarks window

@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the list of a property's general-data change requests that the given pieces
-   /// call and do not hold, ported by name from 241's priverexsolicitudmodificaciondatoszenmetixwc
+   /// call and do not hold, ported by name from priverexsolicitudmodificaciondatoszenmetixwc
    /// (the same requests, there for one property; here for the user's data source, with the
    /// cadastral key filter): the entry (constructors, webExecute inside the master page
    /// k2bwwmasterpage3), the start event and posted values (STRUPG30, E25G32), refresh (E11G32),

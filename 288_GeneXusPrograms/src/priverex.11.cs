@@ -1,4 +1,4 @@
-// Part 288's priverex is 240's evderel under other numbers; this file is 240's evderel.8.cs ported by name
+// priverex is the record screen evderel under other numbers; this file is evderel.8.cs ported by name
 // (class and data helpers renamed, suffix 5P to 5W, the variables to this screen's numbers).
 using System.Web.UI.WebControls;
 using GeneXus;

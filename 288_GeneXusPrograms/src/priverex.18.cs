@@ -1,4 +1,4 @@
-// Part 288's priverex is 240's evderel under other numbers; this file is 240's evderel.16.cs ported by name
+// priverex is the record screen evderel under other numbers; this file is evderel.16.cs ported by name
 // (class and data helpers renamed, suffix 5P to 5W, the variables to this screen's numbers).
 using System;
 using System.Web.SessionState;
@@ -14,8 +14,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
-// The members of the record screen priverex that no piece of part 288 holds, ported by name from its
-// sibling prediocatastro23 (part 132: the same property, AlPredio, with the same boundary, service and
+// The members of the record screen priverex that no given piece holds, ported by name from its
+// sibling prediocatastro23 (the same property, AlPredio, with the same boundary, service and
 // construction levels): constructors, entry, dispatch, the main level's load, checks and saves, the
 // boundary and service levels, the drawing of the grids and buttons, initialize. Their statements run
 // through prediocatastro23's data helpers (pr_pc23, pr_pc23telsalia); the statements that are this

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    // The fields of the record screen that the given pieces use and do not declare, declared as in
-   // the sibling evderel (part 240) whose members this part's missing pieces are ported from.
+   // the sibling evderel whose members this screen's missing pieces are ported from.
    public partial class priverex : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       private short edtavReal_Fontbold ;

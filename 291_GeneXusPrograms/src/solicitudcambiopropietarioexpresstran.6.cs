@@ -14,7 +14,7 @@ using System.Web.SessionState;
 namespace GeneXus.Programs {
    /// <summary>
    /// The generated members this record screen's pieces call and no piece holds (its component cycle
-   /// UserMain/Process/AfterTrn, the save steps, the drawing of its fields), taken by name from 194's
+   /// UserMain/Process/AfterTrn, the save steps, the drawing of its fields), taken by name from
    /// solicitudcambiopropietarioexpressantes, which has the same fields and shape.
    /// </summary>
    public partial class solicitudcambiopropietarioexpresstran : GXWebComponent, IRequiresSessionState

@@ -13,7 +13,7 @@ namespace GeneXus.Programs
    /// The generated members of this record screen (a receipt of a property's account statement, key
    /// CveFteMT, PredioId, year, period and receipt id) that no given piece holds: constructors, entry,
    /// component cycle, the drawing of its eight fields and the declarations of its fields, written after
-   /// 291's solicitudcambiopropietarioexpresstran, which has the same K2B shape.
+   /// solicitudcambiopropietarioexpresstran, which has the same K2B shape.
    /// </summary>
    public partial class tpredioedocuentareciboaltep : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    /// region, with the grid of its streets and the price per street) that the other pieces call
    /// and do not hold: the request entry, the reading of the posted form and of the street grid,
    /// the event dispatch, the header's (level 59, ALMANZANA) load, check and key lookup, the
-   /// drawing of the form and the grid, after 133's two-level screen tgiroactividadlimpia.
+   /// drawing of the form and the grid, after the two-level screen tgiroactividadlimpia.
    /// </summary>
    public partial class manzana : GXHttpHandler, IRequiresSessionState
    {

@@ -7,7 +7,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The reference checks of the states screen (ugentidadesfederativas) on the DEFAULT store, after
-   /// 257's ugdistritos__default: before a state is deleted, each cursor looks for one row that still
+   /// ugdistritos__default: before a state is deleted, each cursor looks for one row that still
    /// names it by country and state. 0: the data before a change of general data,
    /// 1: the change requests of general data, 2: the requests to register a property, 3: the
    /// properties by their location, 4: the properties by their notification address.

@@ -7,7 +7,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the states screen (ugentidadesfederativas) on the TELSALIA store:
-   /// XIENTIDADESFEDERATIVAS, keyed by country and state, and its parent XIPAISES; after 257's
+   /// XIENTIDADESFEDERATIVAS, keyed by country and state, and its parent XIPAISES; after
    /// ugdistritos__telsalia with the region and district levels dropped. The cursor numbers are the
    /// ones the screen executes and the buffers it gives the provider: 0 and 8 read the row with
    /// UPDLOCK, 1 reads it for the form, 3 reads it with the country's name, 5 tells whether the key

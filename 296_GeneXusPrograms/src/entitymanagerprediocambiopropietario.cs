@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Entity manager of Predio Cambio Propietario: the page that 103's list of a property's
+   /// Entity manager of Predio Cambio Propietario: the page that the list of a property's
    /// changes of owner (prediocatastro23prediocambiopropietariowc) opens,
    /// entitymanagerprediocambiopropietario.aspx?Mode,CveFteMT,PredioId,PredioCambioPropietarioId,TabCode.
    /// It holds the record screen prediocambiopropietario as its component W0001 inside the master

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The statements of the consultation screen of a division's new parcels
-   /// (solicituddivisionprediosnuevosconsulta), as 142's solicituddivisionprediosnuevos__default,
+   /// (solicituddivisionprediosnuevosconsulta), as solicituddivisionprediosnuevos__default,
    /// in the order of its buffers: the parcel by key (T00312 locking, T00313), the division it
    /// belongs to (T00314, T00316, T003115: SolicitudDivisionPredios), the parcel (T00315), the key
    /// alone (T00317), the next and previous key (T00318, T00319), the locking read (T003110),

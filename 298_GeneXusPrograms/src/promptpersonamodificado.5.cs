@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    {
       /// <summary>
       /// Once per request: the items of the type filter (with an empty "all" entry) and of the grid's
-      /// type and gender combos, as 120's person screen names them, and the focus on the first filter.
+      /// type and gender combos, as the person screen personacatastro names them, and the focus on the first filter.
       /// </summary>
       protected void PAC02( )
       {

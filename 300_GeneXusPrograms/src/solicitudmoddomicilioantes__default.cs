@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The SQL of the record screen solicitudmoddomicilioantes on DEFAULT: the requests to change the
    /// previous tax address (SolicitudModDomicilioAntes, key CveFteMT and request id) and the property
-   /// subtype they name (PREDIOSUBTIPO, as 255's sibling reads it). Cursor N fills the buffers given at
+   /// subtype they name (PREDIOSUBTIPO, as the sibling solicitudmodpropietarioantes reads it). Cursor N fills the buffers given at
    /// position N in initialize and binds the values passed to pr_default.execute(N, ...) in order.
    /// </summary>
    public class solicitudmoddomicilioantes__default : DataStoreHelperBase, IDataStoreHelper

@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// the request entry, the reading of the posted form, the event dispatch, the header's (level
    /// 220, TESPAGOINFRACCIONTRANSITO) check, insert, update and delete, the navigation buttons,
    /// the drawing of the form and of the grid of income-source lines (level 221) and the fields,
-   /// after 045's two-level screen tinfraccionconceptoaltep.
+   /// after the two-level screen tinfraccionconceptoaltep.
    /// </summary>
    public partial class tspagoinfracciontransitolimpia : GXHttpHandler, IRequiresSessionState
    {

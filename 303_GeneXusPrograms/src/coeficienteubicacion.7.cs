@@ -10,7 +10,7 @@ using System.Web.SessionState;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the location-coefficient record screen that its other pieces call and do not
-   /// hold, ported by name from its built sibling coeficientezona (092): the delete with its
+   /// hold, ported by name from its built sibling coeficientezona: the delete with its
    /// checks of the tables that name a coefficient, the end of the transaction, the confirm and
    /// insert rules (a new coefficient takes the last id of its source and year plus one), the
    /// disabling of the fields, the hidden state, the field drawing (table 4) and the resets.

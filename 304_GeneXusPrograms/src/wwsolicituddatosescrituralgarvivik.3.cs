@@ -11,7 +11,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of Vallelix's list of requests for a property's deed data that the given pieces
-   /// call and do not hold (ported by name from 248's wwsolicituddatosescriturales, its events
+   /// call and do not hold (ported by name from wwsolicituddatosescriturales, its events
    /// numbered one higher, grid 65): the request entry
    /// (constructors, webExecute inside the master page k2bwwmasterpage3), the combos (PAHB2), the
    /// event dispatch (EVTHB2), the drawing of the page, its toolbar, filters, grid rows, pager and

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The server reprint of a receipt for the TALLAREN reconciliation (VerificaImportaConciliacionTallaren):
-   /// no part holds a layout of its own for it, so it prints the receipt as reeimprimereciboenserver
+   /// the project holds no layout of its own for it, so it prints the receipt as reeimprimereciboenserver
    /// does, to the file that enviarrecibocontribuyentecoz attaches.
    /// </summary>
    public class reeimprimereciboenservercoz : GXProcedure
