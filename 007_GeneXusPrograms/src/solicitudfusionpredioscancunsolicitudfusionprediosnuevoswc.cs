@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
             // than keeping the bad text.
             if ( context.localUtil.VCDate( cgiGet( edtavFromsolicitudfusionprediosnuevosfechacreacion_Internalname), 2) == 0 )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {(string)"From Solicitud Fusion Predios Nuevos Fecha Creacion"}), 1, "vFROMSOLICITUDFUSIONPREDIOSNUEVOSFECHACREACION");
+               GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"From Solicitud Fusion Predios Nuevos Fecha Creacion"}), 1, "vFROMSOLICITUDFUSIONPREDIOSNUEVOSFECHACREACION");
                GX_FocusControl = edtavFromsolicitudfusionprediosnuevosfechacreacion_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
@@ -311,7 +311,7 @@ namespace GeneXus.Programs {
             }
             if ( context.localUtil.VCDate( cgiGet( edtavTosolicitudfusionprediosnuevosfechacreacion_Internalname), 2) == 0 )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {(string)"To Solicitud Fusion Predios Nuevos Fecha Creacion"}), 1, "vTOSOLICITUDFUSIONPREDIOSNUEVOSFECHACREACION");
+               GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"To Solicitud Fusion Predios Nuevos Fecha Creacion"}), 1, "vTOSOLICITUDFUSIONPREDIOSNUEVOSFECHACREACION");
                GX_FocusControl = edtavTosolicitudfusionprediosnuevosfechacreacion_Internalname;
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;

@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
 			/* Subfile cell */
 			ClassString = "Image";
 			StyleString = "";
-			GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)imgprompt_1130_Internalname,(String)"prompt.gif",(String)imgprompt_1130_Link,"","","K2B3",(String)imgprompt_1130_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",(String)(StyleString),(String)(ClassString),"","",(String)"''",""});
+			GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)imgprompt_1130_Internalname,"prompt.gif",(String)imgprompt_1130_Link,"","","K2B3",(String)imgprompt_1130_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",(String)(StyleString),(String)(ClassString),"","","''",""});
 			ClassString = "Attribute_Grid";
 			StyleString = "";
 			ROClassString = ClassString;
@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
 			/* Subfile cell */
 			ClassString = "Image";
 			StyleString = "";
-			GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)imgprompt_1132_Internalname,(String)"prompt.gif",(String)imgprompt_1132_Link,"","","K2B3",(String)imgprompt_1132_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",(String)(StyleString),(String)(ClassString),"","",(String)"''",""});
+			GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)imgprompt_1132_Internalname,"prompt.gif",(String)imgprompt_1132_Link,"","","K2B3",(String)imgprompt_1132_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",(String)(StyleString),(String)(ClassString),"","","''",""});
 			ClassString = "Attribute_Grid";
 			StyleString = "";
 			ROClassString = ClassString;

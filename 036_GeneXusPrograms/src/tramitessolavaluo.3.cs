@@ -667,7 +667,7 @@ namespace GeneXus.Programs
 			GridusuariosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCveUsr_Internalname,StringUtil.RTrim( A16CveUsr),StringUtil.RTrim( context.localUtil.Format( A16CveUsr, "@!")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"this.value=this.value.toUpperCase();;gx.evt.onblur(31);\"",""+"","","","",edtCveUsr_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtCveUsr_Enabled,(short)1,(short)102,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)30,(short)1,(short)-1,(bool)true,"left"});
 			ClassString = "Image";
 			StyleString = "";
-			GridusuariosRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)imgprompt_16_Internalname,(String)"prompt.gif",(String)imgprompt_16_Link,"","","K2B3",imgprompt_16_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",StyleString,ClassString,"","","''",""});
+			GridusuariosRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)imgprompt_16_Internalname,"prompt.gif",(String)imgprompt_16_Link,"","","K2B3",imgprompt_16_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",StyleString,ClassString,"","","''",""});
 			ClassString = "Attribute_Grid";
 			StyleString = "";
 			ROClassString = ClassString;

@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
       protected void sendrow_602( )
       {
          GridRow = GXWebRow.GetNew(context,GridContainer);
-         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV16Display,edtavDisplay_Link,(String)"",(String)"",(String)"K2B3",edtavDisplay_Visible,(short)1,(String)"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,(String)"",(short)0,(String)"",(short)0,(short)0,(short)0,(String)"",(String)"",(String)"",(String)"Image_Action",(String)"",(String)"",(String)"",(String)"''",(String)""});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV16Display,edtavDisplay_Link,"","","K2B3",edtavDisplay_Visible,(short)1,"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","","","Image_Action","","","","''",""});
          AddTextCell( edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( A1CveFteMT), "left") ;
          AddTextCell( edtPredioRegimenCondominioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2819PredioRegimenCondominioId), 16, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2819PredioRegimenCondominioId), "ZZZZZZZZZZZZZZZ9")), "right") ;
          AddTextCell( edtPredioRegimenCondominioCatastral_Internalname, StringUtil.RTrim( A2820PredioRegimenCondominioCatastral), StringUtil.RTrim( A2820PredioRegimenCondominioCatastral), "left") ;
@@ -537,7 +537,7 @@ namespace GeneXus.Programs {
                                   string shown ,
                                   string align )
       {
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,value,shown,(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(String)"Attribute_Grid",(String)"",(String)"Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)25,(short)0,(short)0,(short)60,(short)1,(short)-1,(bool)true,(String)align});
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,value,shown,"","","","","","",(short)0,"Attribute_Grid","","Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,"px",(short)17,"px",(short)25,(short)0,(short)0,(short)60,(short)1,(short)-1,(bool)true,(String)align});
       }
 
       /// <summary>An amount of the row, with two decimals and thousands separators (1,234.50).</summary>

@@ -1081,7 +1081,7 @@ namespace GeneXus.Programs {
                // The panel receives fuel key, group, procedure and request ids as parameters. It
                // is bound to the matching client variables so later changes to the key fields
                // reach it.
-               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0033",(String)"",AV10CveFteMT,AV17GrupoTramiteId,AV35TramiteId,AV44SolicitudId});
+               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0033","",AV10CveFteMT,AV17GrupoTramiteId,AV35TramiteId,AV44SolicitudId});
                WebComp_Webcomp1.componentbind(new Object[] {(String)sPrefix+"vCVEFTEMT",(String)sPrefix+"vGRUPOTRAMITEID",(String)sPrefix+"vTRAMITEID",(String)sPrefix+"vSOLICITUDID"});
             }
             // Looks up the series and folio of the last receipt for this slip. Folio 0 means none
@@ -1150,7 +1150,7 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.Len(WebComp_Webcomp1_Component) != 0 )
                {
-                  WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0033",(String)""});
+                  WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0033",""});
                   WebComp_Webcomp1.componentbind(new Object[] {});
                }
             }
@@ -1174,7 +1174,7 @@ namespace GeneXus.Programs {
             }
             if ( StringUtil.Len(WebComp_Webcomp1_Component) != 0 )
             {
-               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0033",(String)""});
+               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0033",""});
                WebComp_Webcomp1.componentbind(new Object[] {});
             }
          }

@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
          {
             WebComp_W0001.setjustcreated();
          }
-         WebComp_W0001.componentprepare(new Object[] {(string)"W0001",(string)"",AV5Mode,AV10CveFteMT,AV11TasaImpuestoPredialEjericicio,AV12TasaImpuestoPredialTipoPredio,AV13CatastroPoblacionId,AV14EstadoFisicoId});
+         WebComp_W0001.componentprepare(new Object[] {"W0001","",AV5Mode,AV10CveFteMT,AV11TasaImpuestoPredialEjericicio,AV12TasaImpuestoPredialTipoPredio,AV13CatastroPoblacionId,AV14EstadoFisicoId});
          return 0 ;
       }
 

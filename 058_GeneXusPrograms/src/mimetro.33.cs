@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
             }
          }
          /* ComboBox */
-         GridcolindanciasRow.AddColumnProperties("combobox", 2, this.isAjaxCallMode(), new Object[] {(GXCombobox)cmbPredioColindanciasOrientacionGeografica,(String)cmbPredioColindanciasOrientacionGeografica_Internalname,A622PredioColindanciasOrientacionGeografica,(short)1,(String)cmbPredioColindanciasOrientacionGeografica_Jsonclick,(short)0,(String)"",(String)"char",(String)"",(short)-1,cmbPredioColindanciasOrientacionGeografica.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(535);\"",(String)"",(bool)true});
+         GridcolindanciasRow.AddColumnProperties("combobox", 2, this.isAjaxCallMode(), new Object[] {(GXCombobox)cmbPredioColindanciasOrientacionGeografica,(String)cmbPredioColindanciasOrientacionGeografica_Internalname,A622PredioColindanciasOrientacionGeografica,(short)1,(String)cmbPredioColindanciasOrientacionGeografica_Jsonclick,(short)0,"","char","",(short)-1,cmbPredioColindanciasOrientacionGeografica.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(535);\"","",(bool)true});
          // The selected value is set only after the combo cell is added, and then sent through
          // Ajax so the client shows this row's direction.
          cmbPredioColindanciasOrientacionGeografica.CurrentValue = A622PredioColindanciasOrientacionGeografica;
@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
-         GridcolindanciasRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(String)edtPredioColindanciasDescripcion_Internalname,StringUtil.RTrim( A452PredioColindanciasDescripcion),(String)"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(537);\"","","","","",edtPredioColindanciasDescripcion_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtPredioColindanciasDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)250,(short)0,(short)0,(short)533,(short)1,(short)-1,(bool)true,"left"});
+         GridcolindanciasRow.AddColumnProperties("edit", 1, this.isAjaxCallMode(), new Object[] {(String)edtPredioColindanciasDescripcion_Internalname,StringUtil.RTrim( A452PredioColindanciasDescripcion),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\";gx.evt.onblur(537);\"","","","","",edtPredioColindanciasDescripcion_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtPredioColindanciasDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)250,(short)0,(short)0,(short)533,(short)1,(short)-1,(bool)true,"left"});
          context.httpAjaxContext.ajax_sending_grid_row(GridcolindanciasRow);
          GXCCtl = "Z450PredioColindanciasId_" + sGXsfl_533_idx ;
          GxWebStd.gx_hidden_field( context, sPrefix+GXCCtl, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z450PredioColindanciasId), 8, 0, ".", "")));

@@ -1153,7 +1153,7 @@ namespace GeneXus.Programs {
             }
             if ( StringUtil.Len(WebComp_Webcomp1_Component) != 0 )
             {
-               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0029",(String)"",(String)AV13CveFteMT,(long)AV11PredioId});
+               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0029","",(String)AV13CveFteMT,(long)AV11PredioId});
                WebComp_Webcomp1.componentbind(new Object[] {(String)sPrefix+"vCVEFTEMT",(String)sPrefix+"vPREDIOID"});
             }
             new retornarecibooperpagoonline(context ).execute(  "PRE",  AV11PredioId, out  AV49Serie, out  AV50Folio) ;
@@ -1199,7 +1199,7 @@ namespace GeneXus.Programs {
             }
             if ( StringUtil.Len(WebComp_Webcomp1_Component) != 0 )
             {
-               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0029",(String)""});
+               WebComp_Webcomp1.componentprepare(new Object[] {(String)sPrefix+"W0029",""});
                WebComp_Webcomp1.componentbind(new Object[] {});
             }
          }

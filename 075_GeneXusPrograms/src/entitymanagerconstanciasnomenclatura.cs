@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
          {
             WebComp_Component.setjustcreated();
          }
-         WebComp_Component.componentprepare(new Object[] {(string)"W0001",(string)"",(string)AV6Mode,(string)AV7CveFteMT,(short)AV8CveEjeMT,(int)AV9ConstanciasNomenclaturaId});
+         WebComp_Component.componentprepare(new Object[] {"W0001","",(string)AV6Mode,(string)AV7CveFteMT,(short)AV8CveEjeMT,(int)AV9ConstanciasNomenclaturaId});
          return 0 ;
       }
 

@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
          {
             WebComp_Component.setjustcreated();
          }
-         WebComp_Component.componentprepare(new Object[] {(string)"W0001",(string)"",(string)AV6Mode,(string)AV7CveFteMT,(int)AV8SolicitudModificacionPropietarioId});
+         WebComp_Component.componentprepare(new Object[] {"W0001","",(string)AV6Mode,(string)AV7CveFteMT,(int)AV8SolicitudModificacionPropietarioId});
          return 0 ;
       }
 

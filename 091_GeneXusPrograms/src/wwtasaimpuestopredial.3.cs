@@ -631,7 +631,7 @@ namespace GeneXus.Programs {
                                     int visible ,
                                     string tooltip )
       {
-         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,image,link,(String)"",(String)"",(String)"K2B3",visible,(short)1,(String)"",tooltip,(short)0,(short)-1,(short)0,(String)"",(short)0,(String)"",(short)0,(short)0,(short)0,(String)"",(String)"",(String)"",(String)"Image_Action",(String)"",(String)"",(String)"",(String)"''",(String)""});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,image,link,"","","K2B3",visible,(short)1,"",tooltip,(short)0,(short)-1,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","","","Image_Action","","","","''",""});
       }
 
       /// <summary>A read-only cell of the row: its value, the text shown and its alignment.</summary>
@@ -640,7 +640,7 @@ namespace GeneXus.Programs {
                                   string shown ,
                                   string align )
       {
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,value,shown,(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(String)"Attribute_Grid",(String)"",(String)"Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)25,(short)0,(short)0,(short)70,(short)1,(short)-1,(bool)true,(String)align});
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,value,shown,"","","","","","",(short)0,"Attribute_Grid","","Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,"px",(short)17,"px",(short)25,(short)0,(short)0,(short)70,(short)1,(short)-1,(bool)true,(String)align});
       }
 
       /// <summary>A rate or amount of the row, with two decimals (0.35, 1,250.00).</summary>

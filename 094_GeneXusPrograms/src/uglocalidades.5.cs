@@ -68,63 +68,63 @@ namespace GeneXus.Programs
 				// pass.
 				if ( (pr_telsalia.getStatus(25) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"TEComercio"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"TEComercio"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_telsalia.close(25);
 				pr_telsalia.execute(26, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_telsalia.getStatus(26) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"ExpedientesZOFED"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"ExpedientesZOFED"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_telsalia.close(26);
 				pr_telsalia.execute(27, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_telsalia.getStatus(27) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"TELicenciasFuncionamiento"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"TELicenciasFuncionamiento"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_telsalia.close(27);
 				pr_default.execute(0, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_default.getStatus(0) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"Solicitud Modificación Datos Generalea Antes"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"Solicitud Modificación Datos Generalea Antes"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(0);
 				pr_default.execute(1, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_default.getStatus(1) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"Solicitud Modificacion Datos Generales"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"Solicitud Modificacion Datos Generales"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(1);
 				pr_default.execute(2, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_default.getStatus(2) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"Sol Alta Predio"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"Sol Alta Predio"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(2);
 				pr_default.execute(3, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_default.getStatus(3) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"AlPredio"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"AlPredio"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(3);
 				pr_default.execute(4, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_default.getStatus(4) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"AlPredio"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"AlPredio"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(4);
 				pr_telsalia.execute(28, new Object[] {A96CvePais, A104CveEntidadFederativa, A112CveRegion, A119CveDistrito, A126CveMunicipio, A133CveLocalidad});
 				if ( (pr_telsalia.getStatus(28) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {(string)"Colonias"}), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage("GXM_del", new   Object[] {"Colonias"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_telsalia.close(28);

@@ -104,7 +104,7 @@ namespace GeneXus.Programs {
 				n848SubtipoServiciosSolModPredioServMpal = false;
 			}
 			/* ComboBox */
-			Gridsolicituddatosgeneralesrespaldo_serviciosRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSubtipoServiciosSolModPredioServMpal,(String)cmbSubtipoServiciosSolModPredioServMpal_Internalname,(String)A848SubtipoServiciosSolModPredioServMpal,(short)1,(String)cmbSubtipoServiciosSolModPredioServMpal_Jsonclick,(short)0,(String)"",(String)"char",(String)"",(short)-1,cmbSubtipoServiciosSolModPredioServMpal.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,(String)"",(String)"",(bool)true});
+			Gridsolicituddatosgeneralesrespaldo_serviciosRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSubtipoServiciosSolModPredioServMpal,(String)cmbSubtipoServiciosSolModPredioServMpal_Internalname,(String)A848SubtipoServiciosSolModPredioServMpal,(short)1,(String)cmbSubtipoServiciosSolModPredioServMpal_Jsonclick,(short)0,"","char","",(short)-1,cmbSubtipoServiciosSolModPredioServMpal.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,"","",(bool)true});
 			cmbSubtipoServiciosSolModPredioServMpal.CurrentValue = A848SubtipoServiciosSolModPredioServMpal;
 			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, cmbSubtipoServiciosSolModPredioServMpal_Internalname, "Values", cmbSubtipoServiciosSolModPredioServMpal.ToJavascriptSource());
 			// Every hidden field emitted between this call and ajax_sending_grid_row(null) belongs

@@ -643,7 +643,7 @@ namespace GeneXus.Programs {
          if ( ( subGrid_Rows == 0 ) || ( nGXsfl_97_idx <= subGrid_Recordsperpage( ) ) )
          {
             GridRow = GXWebRow.GetNew(context,GridContainer);
-            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkavSelected_Internalname, StringUtil.BoolToStr( AV30Selected),(string)"",(short)-1,(short)1,(string)"true",(string)"",(string)"",(string)"CheckBoxInGrid", ""});
+            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkavSelected_Internalname, StringUtil.BoolToStr( AV30Selected),"",(short)-1,(short)1,"true","","","CheckBoxInGrid", ""});
             GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavDisplay_Internalname, AV39Display, edtavDisplay_Link, "", "", "K2B3", edtavDisplay_Visible, (short)1, "", edtavDisplay_Tooltiptext, (short)0, (short)1, (short)14, "px", (short)0, "px", (short)0, (short)0, (short)0, "", "", "", "Image", "", "", "", ""});
             GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( A1CveFteMT), "", "", "", "", "", "", (short)0, "Attribute_Grid", "", "Attribute_Grid", (short)0, (short)0, (short)0, (short)0, "px", (short)17, "px", (short)10, (short)0, (short)0, (short)97, (short)1, (short)1, true, "left"});
             GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")), context.localUtil.Format( (decimal)(A259PredioId), "ZZZZZZZZZZZZZZZ9"), "", "", "", "", "", "", (short)0, "Attribute_Grid", "", "Attribute_Grid", (short)-1, (short)0, (short)0, (short)0, "px", (short)17, "px", (short)16, (short)0, (short)0, (short)97, (short)1, (short)1, true, "right"});
@@ -655,7 +655,7 @@ namespace GeneXus.Programs {
             GXCCtl = "PREDIOSTATUS_" + sGXsfl_97_idx;
             cmbPredioStatus.Name = GXCCtl;
             cmbPredioStatus.WebTags = "";
-            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbPredioStatus,(string)cmbPredioStatus_Internalname,StringUtil.RTrim( A276PredioStatus),(short)1,(string)"",(short)0,(string)"",(string)"char",(string)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute_Grid",(string)"",(string)"",(bool)true});
+            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbPredioStatus,(string)cmbPredioStatus_Internalname,StringUtil.RTrim( A276PredioStatus),(short)1,"",(short)0,"","char","",(short)-1,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute_Grid","","",(bool)true});
             GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtavConcatenaejerper_Internalname, StringUtil.RTrim( AV18ConcatenaEjerPer), "", "", "", "", "", "", "", (short)0, "Attribute_Grid", "", "Attribute_Grid", (short)-1, edtavConcatenaejerper_Enabled, (short)0, (short)0, "px", (short)17, "px", (short)10, (short)0, (short)0, (short)97, (short)1, (short)1, true, "left"});
             GridContainer.AddRow(GridRow);
             nGXsfl_97_idx = (short)(nGXsfl_97_idx+1);

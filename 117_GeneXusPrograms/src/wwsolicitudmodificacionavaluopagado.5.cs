@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
       /// <summary>A read-only edit cell of the row: its field and value as drawn.</summary>
       void RowEdit( string name , string value , string shown )
       {
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {name,value,shown,(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(String)"Attribute_Grid",(String)"",(String)"Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)0,(short)0,(short)0,(short)69,(short)1,(short)-1,(bool)true,(String)"left"});
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {name,value,shown,"","","","","","",(short)0,"Attribute_Grid","","Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,"px",(short)17,"px",(short)0,(short)0,(short)0,(short)69,(short)1,(short)-1,(bool)true,"left"});
       }
 
       void RowAmount( string name , decimal value )
@@ -317,15 +317,15 @@ namespace GeneXus.Programs {
          SubsflControlProps_692( ) ;
          GridRow = GXWebRow.GetNew(context,GridContainer);
          GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkavSelected_Internalname, StringUtil.BoolToStr( AV24Selected), "", "", chkavSelected.Visible, chkavSelected.Enabled, "true", "", "", "", ""});
-         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV14Display,edtavDisplay_Link,(String)"",(String)"",(String)"K2B3",edtavDisplay_Visible,(short)1,(String)"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,(String)"",(short)0,(String)"",(short)0,(short)0,(short)0,(String)"",(String)"",(String)"",(String)"Image_Action",(String)"",(String)"",(String)"",(String)"''",(String)""});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV14Display,edtavDisplay_Link,"","","K2B3",edtavDisplay_Visible,(short)1,"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","","","Image_Action","","","","''",""});
          RowEdit( edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), "");
          RowEdit( edtSolicitudModificacionAvaluoPagId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1335SolicitudModificacionAvaluoPagId), 8, 0, ".", "")), "");
-         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {cmbSolicitudModificacionAvaluoPagStatus,cmbSolicitudModificacionAvaluoPagStatus_Internalname,StringUtil.RTrim( A1336SolicitudModificacionAvaluoPagStatus),(short)1,cmbSolicitudModificacionAvaluoPagStatus_Jsonclick,(short)0,(String)"",(String)"char",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute_Grid",(String)"",(String)"",(bool)true});
+         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {cmbSolicitudModificacionAvaluoPagStatus,cmbSolicitudModificacionAvaluoPagStatus_Internalname,StringUtil.RTrim( A1336SolicitudModificacionAvaluoPagStatus),(short)1,cmbSolicitudModificacionAvaluoPagStatus_Jsonclick,(short)0,"","char","",(short)-1,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute_Grid","","",(bool)true});
          RowEdit( edtSolicitudAvaluoId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A529SolicitudAvaluoId), 8, 0, ".", "")), "");
          RowEdit( edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")), "");
          RowEdit( edtPredioCveCatastral_Internalname, A254PredioCveCatastral, "");
          RowEdit( edtSolicitudAvaluoEjercicioAvaluoActual_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A501SolicitudAvaluoEjercicioAvaluoActual), 4, 0, ".", "")), "");
-         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {cmbSolicitudAvaluoTipoPredio,cmbSolicitudAvaluoTipoPredio_Internalname,StringUtil.RTrim( A574SolicitudAvaluoTipoPredio),(short)1,cmbSolicitudAvaluoTipoPredio_Jsonclick,(short)0,(String)"",(String)"char",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute_Grid",(String)"",(String)"",(bool)true});
+         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {cmbSolicitudAvaluoTipoPredio,cmbSolicitudAvaluoTipoPredio_Internalname,StringUtil.RTrim( A574SolicitudAvaluoTipoPredio),(short)1,cmbSolicitudAvaluoTipoPredio_Jsonclick,(short)0,"","char","",(short)-1,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute_Grid","","",(bool)true});
          RowAmount( edtSolicitudModificacionAvaluoPagArea_Internalname, A1337SolicitudModificacionAvaluoPagArea);
          RowAmount( edtSolicitudAvaluoArea_Internalname, A532SolicitudAvaluoArea);
          RowAmount( edtSolicitudModificacionAvaluoPagImpTerreno_Internalname, A1342SolicitudModificacionAvaluoPagImpTerreno);

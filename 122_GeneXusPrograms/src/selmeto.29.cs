@@ -133,7 +133,7 @@ namespace GeneXus.Programs
 			StyleString = "";
 			ROClassString = ClassString;
 			/* Subfile cell */
-			GridusodestinoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtTipoInmuebleSolDivId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A2375TipoInmuebleSolDivId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A2375TipoInmuebleSolDivId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(318);\"","","","","",edtTipoInmuebleSolDivId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtTipoInmuebleSolDivId_Enabled,(short)1,(short)86,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)317,(short)1,(short)-1,(bool)true,(string)"right"});
+			GridusodestinoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtTipoInmuebleSolDivId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A2375TipoInmuebleSolDivId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A2375TipoInmuebleSolDivId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(318);\"","","","","",edtTipoInmuebleSolDivId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtTipoInmuebleSolDivId_Enabled,(short)1,(short)86,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)317,(short)1,(short)-1,(bool)true,"right"});
 			ClassString = "Image";
 			StyleString = "";
 			/* Subfile cell */
@@ -142,7 +142,7 @@ namespace GeneXus.Programs
 			StyleString = "";
 			ROClassString = ClassString;
 			/* Subfile cell */
-			GridusodestinoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtTipoInmuebleSolDivDescripcion_Internalname,StringUtil.RTrim( A2376TipoInmuebleSolDivDescripcion),StringUtil.RTrim( context.localUtil.Format( A2376TipoInmuebleSolDivDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",edtTipoInmuebleSolDivDescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtTipoInmuebleSolDivDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)317,(short)1,(short)-1,(bool)true,(string)"left"});
+			GridusodestinoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtTipoInmuebleSolDivDescripcion_Internalname,StringUtil.RTrim( A2376TipoInmuebleSolDivDescripcion),StringUtil.RTrim( context.localUtil.Format( A2376TipoInmuebleSolDivDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",edtTipoInmuebleSolDivDescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtTipoInmuebleSolDivDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)317,(short)1,(short)-1,(bool)true,"left"});
 			context.httpAjaxContext.ajax_sending_grid_row(GridusodestinoRow);
 			// These hidden fields carry the old key and the deleted, exists and modified flags per
 			// row, so the state survives the round trip and ReadRow5U240 can rebuild it under the

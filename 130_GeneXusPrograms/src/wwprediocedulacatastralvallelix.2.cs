@@ -112,7 +112,7 @@ namespace GeneXus.Programs
             TempTags = " " + ((chkavSelected.Enabled!=0) && (chkavSelected.Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 74,'',false,'" + sGXsfl_73_idx + "',73)\"" : " ");
             ClassString = "CheckBoxInGrid";
             StyleString = "";
-            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkavSelected_Internalname, StringUtil.BoolToStr( AV30Selected),(string)"",(short)-1,(short)1,(string)"true",(string)"",(string)StyleString,(string)ClassString, TempTags+((chkavSelected.Enabled!=0) && (chkavSelected.Visible!=0) ? " onclick=\"gx.fn.checkboxClick(74, this, 'true', 'false');gx.evt.onchange(this);\" " : " ")+((chkavSelected.Enabled!=0) && (chkavSelected.Visible!=0) ? " onblur=\";gx.evt.onblur(74);\"" : " ")});
+            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkavSelected_Internalname, StringUtil.BoolToStr( AV30Selected),"",(short)-1,(short)1,"true","",(string)StyleString,(string)ClassString, TempTags+((chkavSelected.Enabled!=0) && (chkavSelected.Visible!=0) ? " onclick=\"gx.fn.checkboxClick(74, this, 'true', 'false');gx.evt.onchange(this);\" " : " ")+((chkavSelected.Enabled!=0) && (chkavSelected.Visible!=0) ? " onblur=\";gx.evt.onblur(74);\"" : " ")});
             if ( GridContainer.GetWrapped() == 1 )
             {
                // The image column's cell is hidden when edtavDisplay_Visible is 0, but its
@@ -290,7 +290,7 @@ namespace GeneXus.Programs
             {
                AV26CedulaStatus = cmbavCedulastatus.getItemValue(1);
             }
-            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbavCedulastatus,(string)cmbavCedulastatus_Internalname,AV26CedulaStatus,(short)1,(string)cmbavCedulastatus_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,cmbavCedulastatus.Enabled,(short)1,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)StyleString,(string)ClassString,TempTags+((cmbavCedulastatus.Enabled!=0) && (cmbavCedulastatus.Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((cmbavCedulastatus.Enabled!=0) && (cmbavCedulastatus.Visible!=0) ? " onblur=\";gx.evt.onblur(89);\"" : " "),(string)"",(bool)true});
+            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbavCedulastatus,(string)cmbavCedulastatus_Internalname,AV26CedulaStatus,(short)1,(string)cmbavCedulastatus_Jsonclick,(short)0,"","char","",(short)-1,cmbavCedulastatus.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+((cmbavCedulastatus.Enabled!=0) && (cmbavCedulastatus.Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((cmbavCedulastatus.Enabled!=0) && (cmbavCedulastatus.Visible!=0) ? " onblur=\";gx.evt.onblur(89);\"" : " "),"",(bool)true});
             // The current value is set after the column is added, and then the list of values is
             // sent in the Ajax response for this row's combo.
             cmbavCedulastatus.CurrentValue = AV26CedulaStatus;

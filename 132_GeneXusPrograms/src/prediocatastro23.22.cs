@@ -172,7 +172,7 @@ namespace GeneXus.Programs
 				}
 			}
 			/* ComboBox */
-			GridcolindanciasRow.AddColumnProperties("combobox", 2, this.isAjaxCallMode( ), new Object[] {(GXCombobox)cmbPredioColindanciasOrientacionGeografica,(string)cmbPredioColindanciasOrientacionGeografica_Internalname,A622PredioColindanciasOrientacionGeografica,(short)1,(string)cmbPredioColindanciasOrientacionGeografica_Jsonclick,(short)0,"",(string)"char",(string)"",(short)-1,cmbPredioColindanciasOrientacionGeografica.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(487);\"","",(bool)true});
+			GridcolindanciasRow.AddColumnProperties("combobox", 2, this.isAjaxCallMode( ), new Object[] {(GXCombobox)cmbPredioColindanciasOrientacionGeografica,(string)cmbPredioColindanciasOrientacionGeografica_Internalname,A622PredioColindanciasOrientacionGeografica,(short)1,(string)cmbPredioColindanciasOrientacionGeografica_Jsonclick,(short)0,"","char","",(short)-1,cmbPredioColindanciasOrientacionGeografica.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(487);\"","",(bool)true});
 			// The value is set after the column is added and then sent to the client with the item
 			// list, so the client's combo shows this row's orientation.
 			cmbPredioColindanciasOrientacionGeografica.CurrentValue = A622PredioColindanciasOrientacionGeografica;

@@ -91,19 +91,19 @@ namespace GeneXus.Programs
 			ClassString = "Attribute_Grid";
 			StyleString = "";
 			ROClassString = ClassString;
-			GridserviciosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtServiciosPrediosId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A634ServiciosPrediosId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A634ServiciosPrediosId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(492);\"","","","","",(string)edtServiciosPrediosId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtServiciosPrediosId_Enabled,(short)1,(short)86,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)491,(short)1,(short)-1,(bool)true,(string)"right"});
+			GridserviciosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtServiciosPrediosId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A634ServiciosPrediosId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A634ServiciosPrediosId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(492);\"","","","","",(string)edtServiciosPrediosId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtServiciosPrediosId_Enabled,(short)1,(short)86,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)491,(short)1,(short)-1,(bool)true,"right"});
 			/* Subfile cell */
 			
 			ClassString = "Attribute_Grid";
 			StyleString = "";
 			ROClassString = ClassString;
-			GridserviciosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtServiciosDescripcion_Internalname,StringUtil.RTrim( A635ServiciosDescripcion),StringUtil.RTrim( context.localUtil.Format( A635ServiciosDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",(string)edtServiciosDescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtServiciosDescripcion_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)491,(short)1,(short)-1,(bool)true,(string)"left"});
+			GridserviciosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtServiciosDescripcion_Internalname,StringUtil.RTrim( A635ServiciosDescripcion),StringUtil.RTrim( context.localUtil.Format( A635ServiciosDescripcion, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",(string)edtServiciosDescripcion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtServiciosDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)491,(short)1,(short)-1,(bool)true,"left"});
 			/* Subfile cell */
 			
 			ClassString = "Attribute_Grid";
 			StyleString = "";
 			ROClassString = ClassString;
-			GridserviciosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtServiciosFactorDemerito_Internalname,StringUtil.LTrim( StringUtil.NToC( A636ServiciosFactorDemerito, 4, 2, ".", "")),((edtServiciosFactorDemerito_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A636ServiciosFactorDemerito, "9.99")) : context.localUtil.Format( A636ServiciosFactorDemerito, "9.99")),"","","","","",(string)edtServiciosFactorDemerito_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtServiciosFactorDemerito_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)491,(short)1,(short)-1,(bool)true,(string)"right"});
+			GridserviciosRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(string)edtServiciosFactorDemerito_Internalname,StringUtil.LTrim( StringUtil.NToC( A636ServiciosFactorDemerito, 4, 2, ".", "")),((edtServiciosFactorDemerito_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A636ServiciosFactorDemerito, "9.99")) : context.localUtil.Format( A636ServiciosFactorDemerito, "9.99")),"","","","","",(string)edtServiciosFactorDemerito_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtServiciosFactorDemerito_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)491,(short)1,(short)-1,(bool)true,"right"});
 			/* Subfile cell */
 			ClassString = "Attribute_Grid";
 			StyleString = "";

@@ -193,7 +193,7 @@ public
           A2047GiroActividadTipoImpuesto = cmbGiroActividadTipoImpuesto.getItemValue(1);
        }
        /* ComboBox */
-       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbGiroActividadTipoImpuesto,(string)cmbGiroActividadTipoImpuesto_Internalname,A2047GiroActividadTipoImpuesto,(short)1,(string)cmbGiroActividadTipoImpuesto_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,cmbGiroActividadTipoImpuesto.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(53);\"","",(bool)true});
+       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbGiroActividadTipoImpuesto,(string)cmbGiroActividadTipoImpuesto_Internalname,A2047GiroActividadTipoImpuesto,(short)1,(string)cmbGiroActividadTipoImpuesto_Jsonclick,(short)0,"","char","",(short)-1,cmbGiroActividadTipoImpuesto.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(53);\"","",(bool)true});
        // The current value is set after the cell is added and is then pushed to the client,
        // together with the item list, under the row's control name.
        cmbGiroActividadTipoImpuesto.CurrentValue = A2047GiroActividadTipoImpuesto;

@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
          subGrid_Linesclass = ( ( ((int)((nGXsfl_97_idx) % (2))) == 0 ) ? "Grid_WorkWithEven" : "Grid_WorkWithOdd");
          GridRow.AddObjectProperty("GridName", "Grid");
          GridRow.AddObjectProperty("Class", subGrid_Linesclass);
-         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV35Display,edtavDisplay_Link,(String)"",(String)"",(String)"K2B3",edtavDisplay_Visible,(short)1,(String)"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,(String)"",(short)0});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV35Display,edtavDisplay_Link,"","","K2B3",edtavDisplay_Visible,(short)1,"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,"",(short)0});
          ROClassString = "Attribute_Grid";
          AddCell( edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), StringUtil.RTrim( A1CveFteMT), "", 0);
          AddCell( edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 10, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A259PredioId), "ZZZZZZZZZ9")), "", 1);

@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
          subGrid_Linesclass = ( ( ((int)((nGXsfl_69_idx) % (2))) == 0 ) ? "Grid_WorkWithEven" : "Grid_WorkWithOdd");
          GridRow.AddObjectProperty("GridName", "Grid");
          GridRow.AddObjectProperty("Class", subGrid_Linesclass);
-         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV15Display,edtavDisplay_Link,(String)"",(String)"",(String)"K2B3",edtavDisplay_Visible,(short)1,(String)"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,(String)"",(short)0});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDisplay_Internalname,AV15Display,edtavDisplay_Link,"","","K2B3",edtavDisplay_Visible,(short)1,"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,"",(short)0});
          ROClassString = "Attribute_Grid";
          AddCell( edtTraPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2468TraPredioId), 6, 0, ".", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(A2468TraPredioId), "ZZZZZ9")), "", 1);
          AddCell( edtTraPreCveCatastral_Internalname, StringUtil.RTrim( A2469TraPreCveCatastral), StringUtil.RTrim( A2469TraPreCveCatastral), "", 1);

@@ -707,20 +707,20 @@ namespace GeneXus.Programs
          // change its style.
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A746SubtipoPredioId), 16, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A746SubtipoPredioId), "ZZZZZZZZZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(80);\"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioId_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioId_Enabled,(short)1,(short)142,(String)"px",(short)17,(String)"px",(short)16,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"right"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A746SubtipoPredioId), 16, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A746SubtipoPredioId), "ZZZZZZZZZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(80);\"","","","","",(String)edtSubtipoPredioId_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioId_Enabled,(short)1,(short)142,"px",(short)17,"px",(short)16,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"right"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioCveCatastral_Internalname,StringUtil.RTrim( A747SubtipoPredioCveCatastral),(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioCveCatastral_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioCveCatastral_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)25,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"left"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioCveCatastral_Internalname,StringUtil.RTrim( A747SubtipoPredioCveCatastral),"","","","","","",(String)edtSubtipoPredioCveCatastral_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioCveCatastral_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)25,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"left"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
          // The date uses the same "99/99/9999" picture for both the value and the display text.
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioAltaFecha_Internalname,context.localUtil.Format(A748SubtipoPredioAltaFecha, "99/99/9999"),context.localUtil.Format( A748SubtipoPredioAltaFecha, "99/99/9999"),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioAltaFecha_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioAltaFecha_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)10,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"right"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioAltaFecha_Internalname,context.localUtil.Format(A748SubtipoPredioAltaFecha, "99/99/9999"),context.localUtil.Format( A748SubtipoPredioAltaFecha, "99/99/9999"),"","","","","",(String)edtSubtipoPredioAltaFecha_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioAltaFecha_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"right"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
@@ -728,7 +728,7 @@ namespace GeneXus.Programs
          // blanks removed.
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioCalle_Internalname,StringUtil.RTrim( A749SubtipoPredioCalle),StringUtil.RTrim( context.localUtil.Format( A749SubtipoPredioCalle, "@!")),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioCalle_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioCalle_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)50,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"left"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioCalle_Internalname,StringUtil.RTrim( A749SubtipoPredioCalle),StringUtil.RTrim( context.localUtil.Format( A749SubtipoPredioCalle, "@!")),"","","","","",(String)edtSubtipoPredioCalle_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioCalle_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"left"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
@@ -736,7 +736,7 @@ namespace GeneXus.Programs
          // and pass no separate display text.
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioNumExt_Internalname,StringUtil.RTrim( A750SubtipoPredioNumExt),(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioNumExt_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioNumExt_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)20,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"left"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioNumExt_Internalname,StringUtil.RTrim( A750SubtipoPredioNumExt),"","","","","","",(String)edtSubtipoPredioNumExt_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioNumExt_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)20,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"left"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
@@ -744,7 +744,7 @@ namespace GeneXus.Programs
          // right-trimmed.
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioPropietario_Internalname,StringUtil.RTrim( A751SubtipoPredioPropietario),StringUtil.RTrim( context.localUtil.Format( A751SubtipoPredioPropietario, "@!")),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioPropietario_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioPropietario_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)100,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"left"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioPropietario_Internalname,StringUtil.RTrim( A751SubtipoPredioPropietario),StringUtil.RTrim( context.localUtil.Format( A751SubtipoPredioPropietario, "@!")),"","","","","",(String)edtSubtipoPredioPropietario_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioPropietario_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)100,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"left"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
@@ -754,13 +754,13 @@ namespace GeneXus.Programs
          // whatever the display picture.
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioTerrenoTotal_Internalname,StringUtil.LTrim( StringUtil.NToC( A752SubtipoPredioTerrenoTotal, 19, 2, ".", "")),((edtSubtipoPredioTerrenoTotal_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A752SubtipoPredioTerrenoTotal, "ZZ,ZZZ,ZZZ,ZZ9.9999")) : context.localUtil.Format( A752SubtipoPredioTerrenoTotal, "ZZ,ZZZ,ZZZ,ZZ9.9999")),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioTerrenoTotal_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioTerrenoTotal_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)19,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"right"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioTerrenoTotal_Internalname,StringUtil.LTrim( StringUtil.NToC( A752SubtipoPredioTerrenoTotal, 19, 2, ".", "")),((edtSubtipoPredioTerrenoTotal_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A752SubtipoPredioTerrenoTotal, "ZZ,ZZZ,ZZZ,ZZ9.9999")) : context.localUtil.Format( A752SubtipoPredioTerrenoTotal, "ZZ,ZZZ,ZZZ,ZZ9.9999")),"","","","","",(String)edtSubtipoPredioTerrenoTotal_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioTerrenoTotal_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)19,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"right"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioTerrenoImporte_Internalname,StringUtil.LTrim( StringUtil.NToC( A753SubtipoPredioTerrenoImporte, 18, 2, ".", "")),((edtSubtipoPredioTerrenoImporte_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A753SubtipoPredioTerrenoImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A753SubtipoPredioTerrenoImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioTerrenoImporte_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioTerrenoImporte_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"right"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioTerrenoImporte_Internalname,StringUtil.LTrim( StringUtil.NToC( A753SubtipoPredioTerrenoImporte, 18, 2, ".", "")),((edtSubtipoPredioTerrenoImporte_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A753SubtipoPredioTerrenoImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A753SubtipoPredioTerrenoImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")),"","","","","",(String)edtSubtipoPredioTerrenoImporte_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioTerrenoImporte_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"right"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
@@ -768,19 +768,19 @@ namespace GeneXus.Programs
          // as "1234.50" inside an 18-character field.
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioConstruccionTotal_Internalname,StringUtil.LTrim( StringUtil.NToC( A754SubtipoPredioConstruccionTotal, 18, 2, ".", "")),((edtSubtipoPredioConstruccionTotal_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A754SubtipoPredioConstruccionTotal, "ZZZZZZZZZZZZZZ9.99")) : context.localUtil.Format( A754SubtipoPredioConstruccionTotal, "ZZZZZZZZZZZZZZ9.99")),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioConstruccionTotal_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioConstruccionTotal_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"right"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioConstruccionTotal_Internalname,StringUtil.LTrim( StringUtil.NToC( A754SubtipoPredioConstruccionTotal, 18, 2, ".", "")),((edtSubtipoPredioConstruccionTotal_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A754SubtipoPredioConstruccionTotal, "ZZZZZZZZZZZZZZ9.99")) : context.localUtil.Format( A754SubtipoPredioConstruccionTotal, "ZZZZZZZZZZZZZZ9.99")),"","","","","",(String)edtSubtipoPredioConstruccionTotal_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioConstruccionTotal_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"right"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioConstruccionImporte_Internalname,StringUtil.LTrim( StringUtil.NToC( A755SubtipoPredioConstruccionImporte, 18, 2, ".", "")),((edtSubtipoPredioConstruccionImporte_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A755SubtipoPredioConstruccionImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A755SubtipoPredioConstruccionImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioConstruccionImporte_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioConstruccionImporte_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"right"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioConstruccionImporte_Internalname,StringUtil.LTrim( StringUtil.NToC( A755SubtipoPredioConstruccionImporte, 18, 2, ".", "")),((edtSubtipoPredioConstruccionImporte_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A755SubtipoPredioConstruccionImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A755SubtipoPredioConstruccionImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")),"","","","","",(String)edtSubtipoPredioConstruccionImporte_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioConstruccionImporte_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"right"});
          /* Subfile cell */
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          /* Single line edit */
-         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioCatastralImporte_Internalname,StringUtil.LTrim( StringUtil.NToC( A756SubtipoPredioCatastralImporte, 18, 2, ".", "")),((edtSubtipoPredioCatastralImporte_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A756SubtipoPredioCatastralImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A756SubtipoPredioCatastralImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")),(String)"",(String)"",(String)"",(String)"",(String)"",(String)edtSubtipoPredioCatastralImporte_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioCatastralImporte_Enabled,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,(String)"right"});
+         GriddetalleRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtSubtipoPredioCatastralImporte_Internalname,StringUtil.LTrim( StringUtil.NToC( A756SubtipoPredioCatastralImporte, 18, 2, ".", "")),((edtSubtipoPredioCatastralImporte_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A756SubtipoPredioCatastralImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")) : context.localUtil.Format( A756SubtipoPredioCatastralImporte, "ZZ,ZZZ,ZZZ,ZZ9.99")),"","","","","",(String)edtSubtipoPredioCatastralImporte_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtSubtipoPredioCatastralImporte_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)79,(short)1,(short)-1,(bool)true,"right"});
          /* End of table */
          context.httpAjaxContext.ajax_sending_grid_row(GriddetalleRow);
          // Keeps the row's SubtipoPredioId as a per-row hidden field, separate from the editable

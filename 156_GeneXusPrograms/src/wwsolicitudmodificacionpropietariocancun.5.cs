@@ -328,17 +328,17 @@ namespace GeneXus.Programs {
 
       void RowEdit( string name , string value , string shown )
       {
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {name,value,shown,(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(String)"Attribute_Grid",(String)"",(String)"Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)0,(short)0,(short)0,(short)78,(short)1,(short)-1,(bool)true,(String)"left"});
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {name,value,shown,"","","","","","",(short)0,"Attribute_Grid","","Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,"px",(short)17,"px",(short)0,(short)0,(short)0,(short)78,(short)1,(short)-1,(bool)true,"left"});
       }
 
       void RowBitmap( string name , string image , string link , int visible , string tooltip , string jsonclick )
       {
-         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {name,image,link,(String)"",(String)"",(String)"K2B3",visible,(short)1,(String)"",tooltip,(short)0,(short)-1,(short)0,(String)"",(short)0,(String)"",(short)0,(short)0,(short)0,(String)"",(String)"",(String)"",(String)"Image_Action",(String)"",(String)"",(String)"",jsonclick,(String)""});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {name,image,link,"","","K2B3",visible,(short)1,"",tooltip,(short)0,(short)-1,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","","","Image_Action","","","",jsonclick,""});
       }
 
       void RowCombo( GXCombobox combo , string name , string value , string jsonclick )
       {
-         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {combo,name,StringUtil.RTrim( value),(short)1,jsonclick,(short)0,(String)"",(String)"char",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute_Grid",(String)"",(String)"",(bool)true});
+         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {combo,name,StringUtil.RTrim( value),(short)1,jsonclick,(short)0,"","char","",(short)-1,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute_Grid","","",(bool)true});
       }
 
       protected void sendrow_782( )

@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 				}
 				if ( StringUtil.Len( WebComp_Webcomp1_Component) != 0 )
 				{
-					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0046",(string)"",(string)AV10CveFteMT,(long)AV31PredioId});
+					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0046","",(string)AV10CveFteMT,(long)AV31PredioId});
 					WebComp_Webcomp1.componentbind(new Object[] {(string)sPrefix+"vCVEFTEMT",(string)sPrefix+"vPREDIOID"});
 				}
 				// The receipt lookup uses the property tax type "PRE". A folio of 0 means there is
@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 				}
 				if ( StringUtil.Len( WebComp_Webcomp1_Component) != 0 )
 				{
-					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0046",(string)""});
+					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0046",""});
 					WebComp_Webcomp1.componentbind(new Object[] {});
 				}
 			}

@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
          StyleString = "";
          // The lookup image has no fixed link. It uses the link built above, so in display mode it
          // is shown with an empty link.
-         GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)imgprompt_548_Internalname,(string)"prompt.gif",(string)imgprompt_548_Link,"","","K2B3",(short)imgprompt_548_Visible,(short)1,"",(string)"",(short)0,(short)0,(short)0,(string)"",(short)0,(string)"",(short)0,(short)0,(short)0,"","",StyleString,ClassString,"","","''",""});
+         GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)imgprompt_548_Internalname,"prompt.gif",(string)imgprompt_548_Link,"","","K2B3",(short)imgprompt_548_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",StyleString,ClassString,"","","''",""});
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
          GridconstruccionRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Internalname,StringUtil.RTrim( A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId),StringUtil.RTrim( context.localUtil.Format( A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId, "@!")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"this.value=this.value.toUpperCase();;gx.evt.onblur(233);\"","","","","",edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtSolicitudAvaluoConstruccionEstructuraEdoConservacionId_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)229,(short)1,(short)-1,(bool)true,"left"});
          ClassString = "Image";
          StyleString = "";
-         GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)imgprompt_550_Internalname,(string)"prompt.gif",(string)imgprompt_550_Link,"","","K2B3",(short)imgprompt_550_Visible,(short)1,"",(string)"",(short)0,(short)0,(short)0,(string)"",(short)0,(string)"",(short)0,(short)0,(short)0,"","",StyleString,ClassString,"","","''",""});
+         GridconstruccionRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)imgprompt_550_Internalname,"prompt.gif",(string)imgprompt_550_Link,"","","K2B3",(short)imgprompt_550_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",StyleString,ClassString,"","","''",""});
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;

@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
          {
             WebComp_W0001.setjustcreated();
          }
-         WebComp_W0001.componentprepare(new Object[] {(string)"W0001",(string)"",AV5Mode,AV11TraPredioId});
+         WebComp_W0001.componentprepare(new Object[] {"W0001","",AV5Mode,AV11TraPredioId});
          return 0 ;
       }
 

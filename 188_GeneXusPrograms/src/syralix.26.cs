@@ -97,17 +97,17 @@ namespace GeneXus.Programs {
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         GridusodestinoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(String)edtTipoInmuebleSolAvaluoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A2407TipoInmuebleSolAvaluoId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A2407TipoInmuebleSolAvaluoId), "ZZZZZZZ9")),(String)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(211);\"","","","","",(String)edtTipoInmuebleSolAvaluoId_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtTipoInmuebleSolAvaluoId_Enabled,(short)1,(short)86,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)210,(short)1,(short)-1,(bool)true,(String)"right"});
+         GridusodestinoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(String)edtTipoInmuebleSolAvaluoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A2407TipoInmuebleSolAvaluoId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A2407TipoInmuebleSolAvaluoId), "ZZZZZZZ9")),(String)TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(211);\"","","","","",(String)edtTipoInmuebleSolAvaluoId_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtTipoInmuebleSolAvaluoId_Enabled,(short)1,(short)86,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)210,(short)1,(short)-1,(bool)true,"right"});
          ClassString = "Image";
          StyleString = "";
          /* Subfile cell */
-         GridusodestinoRow.AddColumnProperties("bitmap", 1, this.isAjaxCallMode( ), new Object[] {(String)imgprompt_2407_Internalname,(String)"prompt.gif",(String)imgprompt_2407_Link,"","","K2B3",(int)imgprompt_2407_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",(String)StyleString,(String)ClassString,"","","'"+""+"'",(String)""});
+         GridusodestinoRow.AddColumnProperties("bitmap", 1, this.isAjaxCallMode( ), new Object[] {(String)imgprompt_2407_Internalname,"prompt.gif",(String)imgprompt_2407_Link,"","","K2B3",(int)imgprompt_2407_Visible,(short)1,"","",(short)0,(short)0,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","",(String)StyleString,(String)ClassString,"","","'"+""+"'",""});
          /* Subfile cell */
          /* Single line edit */
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
-         GridusodestinoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(String)edtTipoInmuebleSolAvaluoDesc_Internalname,StringUtil.RTrim( A2408TipoInmuebleSolAvaluoDesc),StringUtil.RTrim( context.localUtil.Format( A2408TipoInmuebleSolAvaluoDesc, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",(String)edtTipoInmuebleSolAvaluoDesc_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtTipoInmuebleSolAvaluoDesc_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)210,(short)1,(short)-1,(bool)true,(String)"left"});
+         GridusodestinoRow.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {(String)edtTipoInmuebleSolAvaluoDesc_Internalname,StringUtil.RTrim( A2408TipoInmuebleSolAvaluoDesc),StringUtil.RTrim( context.localUtil.Format( A2408TipoInmuebleSolAvaluoDesc, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",(String)edtTipoInmuebleSolAvaluoDesc_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtTipoInmuebleSolAvaluoDesc_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)210,(short)1,(short)-1,(bool)true,"left"});
          // Row drawing runs between this call and the matching call with null, so the hidden
          // fields below are emitted while the row is open.
          context.httpAjaxContext.ajax_sending_grid_row(GridusodestinoRow);

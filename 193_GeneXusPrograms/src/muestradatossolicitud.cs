@@ -2076,7 +2076,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
-				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1198SolicitudDetalleId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A1198SolicitudDetalleId), "ZZZZZZZ9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudDetalleId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(short)0,(short)0,(short)66,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)61,(short)1,(short)1,(bool)true,(string)"right"});
+				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1198SolicitudDetalleId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A1198SolicitudDetalleId), "ZZZZZZZ9"),"","","","","",(string)edtSolicitudDetalleId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(short)0,(short)0,(short)66,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)61,(short)1,(short)1,(bool)true,"right"});
 				if ( GridfuentesingresoContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\""+"right"+"\"" + " style=\""+""+"\""+">") ;
@@ -2084,7 +2084,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
-				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleEjericicio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1208SolicitudDetalleEjericicio), 4, 0, ".", "")),context.localUtil.Format( (decimal)(A1208SolicitudDetalleEjericicio), "ZZZ9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudDetalleEjericicio_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,(string)"right"});
+				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleEjericicio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1208SolicitudDetalleEjericicio), 4, 0, ".", "")),context.localUtil.Format( (decimal)(A1208SolicitudDetalleEjericicio), "ZZZ9"),"","","","","",(string)edtSolicitudDetalleEjericicio_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,"right"});
 				if ( GridfuentesingresoContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\""+"right"+"\"" + " style=\""+""+"\""+">") ;
@@ -2092,7 +2092,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
-				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetallePeriodo_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1209SolicitudDetallePeriodo), 2, 0, ".", "")),context.localUtil.Format( (decimal)(A1209SolicitudDetallePeriodo), "Z9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudDetallePeriodo_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)2,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,(string)"right"});
+				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetallePeriodo_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1209SolicitudDetallePeriodo), 2, 0, ".", "")),context.localUtil.Format( (decimal)(A1209SolicitudDetallePeriodo), "Z9"),"","","","","",(string)edtSolicitudDetallePeriodo_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,"right"});
 				if ( GridfuentesingresoContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\""+"right"+"\"" + " style=\""+""+"\""+">") ;
@@ -2100,7 +2100,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
-				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleFteIngId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1199SolicitudDetalleFteIngId), 10, 0, ".", "")),context.localUtil.Format( (decimal)(A1199SolicitudDetalleFteIngId), "ZZZZ9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudDetalleFteIngId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)10,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,(string)"right"});
+				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleFteIngId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1199SolicitudDetalleFteIngId), 10, 0, ".", "")),context.localUtil.Format( (decimal)(A1199SolicitudDetalleFteIngId), "ZZZZ9"),"","","","","",(string)edtSolicitudDetalleFteIngId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,"right"});
 				if ( GridfuentesingresoContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\""+"left"+"\"" + " style=\""+""+"\""+">") ;
@@ -2108,7 +2108,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
-				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleFteIngDes_Internalname,StringUtil.RTrim( A1200SolicitudDetalleFteIngDes),StringUtil.RTrim( context.localUtil.Format( A1200SolicitudDetalleFteIngDes, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudDetalleFteIngDes_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)80,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,(string)"left"});
+				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleFteIngDes_Internalname,StringUtil.RTrim( A1200SolicitudDetalleFteIngDes),StringUtil.RTrim( context.localUtil.Format( A1200SolicitudDetalleFteIngDes, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),"","","","","",(string)edtSolicitudDetalleFteIngDes_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)80,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,"left"});
 				if ( GridfuentesingresoContainer.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\""+"right"+"\"" + " style=\""+""+"\""+">") ;
@@ -2116,7 +2116,7 @@ namespace GeneXus.Programs {
 				ClassString = "Attribute_Grid";
 				StyleString = "";
 				ROClassString = ClassString;
-				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleImporteFijo_Internalname,StringUtil.LTrim( StringUtil.NToC( A1207SolicitudDetalleImporteFijo, 18, 2, ".", "")),context.localUtil.Format( A1207SolicitudDetalleImporteFijo, "ZZ,ZZZ,ZZZ,ZZ9.99"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudDetalleImporteFijo_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)18,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,(string)"right"});
+				GridfuentesingresoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudDetalleImporteFijo_Internalname,StringUtil.LTrim( StringUtil.NToC( A1207SolicitudDetalleImporteFijo, 18, 2, ".", "")),context.localUtil.Format( A1207SolicitudDetalleImporteFijo, "ZZ,ZZZ,ZZZ,ZZ9.99"),"","","","","",(string)edtSolicitudDetalleImporteFijo_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)61,(short)1,(short)-1,(bool)true,"right"});
 				GridfuentesingresoContainer.AddRow(GridfuentesingresoRow);
 				// After each row the slot advances. On the last page it wraps to 1 after the fifth
 				// row.

@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
          {
             WebComp_W0001.setjustcreated();
          }
-         WebComp_W0001.componentprepare(new Object[] {(string)"W0001",(string)"",AV5Mode,AV6Key[0],AV6Key[1],AV6Key[2],AV6Key[3],AV6Key[4],AV6Key[5],AV6Key[6]});
+         WebComp_W0001.componentprepare(new Object[] {"W0001","",AV5Mode,AV6Key[0],AV6Key[1],AV6Key[2],AV6Key[3],AV6Key[4],AV6Key[5],AV6Key[6]});
          return 0 ;
       }
 

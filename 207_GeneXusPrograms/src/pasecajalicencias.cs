@@ -1007,7 +1007,7 @@ namespace GeneXus.Programs
 				}
 				if ( StringUtil.Len(WebComp_Webcomp1_Component) != 0 )
 				{
-					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0028",(string)"",(string)AV10CveFteMT,(long)AV41LicenciasFuncionamientoId});
+					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0028","",(string)AV10CveFteMT,(long)AV41LicenciasFuncionamientoId});
 					WebComp_Webcomp1.componentbind(new Object[] {(string)sPrefix+"vCVEFTEMT",(string)sPrefix+"vLICENCIASFUNCIONAMIENTOID"});
 				}
 				new retornarecibooperpagoonline(context ).execute(  "LIC",  AV41LicenciasFuncionamientoId, out  AV38Serie, out  AV39Folio) ;
@@ -1049,7 +1049,7 @@ namespace GeneXus.Programs
 				}
 				if ( StringUtil.Len(WebComp_Webcomp1_Component) != 0 )
 				{
-					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0028",(string)""});
+					WebComp_Webcomp1.componentprepare(new Object[] {(string)sPrefix+"W0028",""});
 					WebComp_Webcomp1.componentbind(new Object[] {});
 				}
 			}

@@ -559,7 +559,7 @@ namespace GeneXus.Programs {
                                   string shown ,
                                   string align )
       {
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,value,shown,(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(String)"Attribute_Grid",(String)"",(String)"Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)25,(short)0,(short)0,(short)73,(short)1,(short)-1,(bool)true,(String)align});
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)ctrlName,value,shown,"","","","","","",(short)0,"Attribute_Grid","","Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,"px",(short)17,"px",(short)25,(short)0,(short)0,(short)73,(short)1,(short)-1,(bool)true,(String)align});
       }
 
       /// <summary>The text of a payment status as the status combo shows it ("P" is "Pendiente Pago").</summary>

@@ -118,7 +118,7 @@ public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequires
          }
       }
       /* ComboBox */
-      GridcolindanciasRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSolAltaPredioColindanciasOrientacionGeografica,(string)cmbSolAltaPredioColindanciasOrientacionGeografica_Internalname,A700SolAltaPredioColindanciasOrientacionGeografica,(short)1,(string)cmbSolAltaPredioColindanciasOrientacionGeografica_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,cmbSolAltaPredioColindanciasOrientacionGeografica.Enabled,(short)1,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(416);"+"\"","",(bool)true});
+      GridcolindanciasRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSolAltaPredioColindanciasOrientacionGeografica,(string)cmbSolAltaPredioColindanciasOrientacionGeografica_Internalname,A700SolAltaPredioColindanciasOrientacionGeografica,(short)1,(string)cmbSolAltaPredioColindanciasOrientacionGeografica_Jsonclick,(short)0,"","char","",(short)-1,cmbSolAltaPredioColindanciasOrientacionGeografica.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(416);"+"\"","",(bool)true});
       // The combo's current value and its item list go to the Ajax response, so the client list
       // stays the same as the eight items added above.
       cmbSolAltaPredioColindanciasOrientacionGeografica.CurrentValue = A700SolAltaPredioColindanciasOrientacionGeografica;
@@ -138,7 +138,7 @@ public partial class cylalin : GXWebComponent, System.Web.SessionState.IRequires
       ROClassString = ClassString;
       /* Subfile cell */
       /* Single line edit */
-      GridcolindanciasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolAltaPredioColindanciasDescripcion_Internalname,StringUtil.RTrim( A702SolAltaPredioColindanciasDescripcion),(String)"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(418);"+"\"","","","","",edtSolAltaPredioColindanciasDescripcion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtSolAltaPredioColindanciasDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)250,(short)0,(short)0,(short)414,(short)1,(short)-1,(bool)true,"left"});
+      GridcolindanciasRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolAltaPredioColindanciasDescripcion_Internalname,StringUtil.RTrim( A702SolAltaPredioColindanciasDescripcion),"",TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\""+";gx.evt.onblur(418);"+"\"","","","","",edtSolAltaPredioColindanciasDescripcion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,edtSolAltaPredioColindanciasDescripcion_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)250,(short)0,(short)0,(short)414,(short)1,(short)-1,(bool)true,"left"});
       // Properties assigned from here until ajax_sending_grid_row(null) belong to this row in an
       // Ajax response.
       context.httpAjaxContext.ajax_sending_grid_row(GridcolindanciasRow);

@@ -217,7 +217,7 @@ namespace GeneXus.Programs
 				}
 			}
 			/* Subfile cell */
-			GridserviciosRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ),new Object[] {(GXCombobox)cmbTraConsultaServMpal,(string)cmbTraConsultaServMpal_Internalname,A2667TraConsultaServMpal,(short)1,(string)cmbTraConsultaServMpal_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,cmbTraConsultaServMpal.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(527);\"","",(bool)true});
+			GridserviciosRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ),new Object[] {(GXCombobox)cmbTraConsultaServMpal,(string)cmbTraConsultaServMpal_Internalname,A2667TraConsultaServMpal,(short)1,(string)cmbTraConsultaServMpal_Jsonclick,(short)0,"","char","",(short)-1,cmbTraConsultaServMpal.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\";gx.evt.onblur(527);\"","",(bool)true});
 			// The combo's current value is set after the cell is added, and its value list is then
 			// pushed to the client through the Ajax response.
 			cmbTraConsultaServMpal.CurrentValue = A2667TraConsultaServMpal;

@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
          {
             WebComp_W0001.setjustcreated();
          }
-         WebComp_W0001.componentprepare(new Object[] {(string)"W0001",(string)"",AV5Mode,AV10CveFteMT,AV12PredioCedulaCatastralId});
+         WebComp_W0001.componentprepare(new Object[] {"W0001","",AV5Mode,AV10CveFteMT,AV12PredioCedulaCatastralId});
          return 0 ;
       }
 

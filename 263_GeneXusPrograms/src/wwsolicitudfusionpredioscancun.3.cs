@@ -863,7 +863,7 @@ namespace GeneXus.Programs {
             TempTags = " " + ((chkavSelected.Enabled!=0)&&(chkavSelected.Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 70,'',false,'"+sGXsfl_70_idx+"',69)\"" : " ");
             ClassString = "CheckBoxInGrid";
             StyleString = "";
-            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(string)chkavSelected_Internalname,StringUtil.BoolToStr( AV21Selected),(string)"",(short)-1,(short)1,(string)"true",(string)"",(string)StyleString,(string)ClassString,(string)TempTags+((chkavSelected.Enabled!=0)&&(chkavSelected.Visible!=0) ? " onclick=\"gx.fn.checkboxClick(70, this, 'true', 'false');gx.evt.onchange(this);\" " : " ")+((chkavSelected.Enabled!=0)&&(chkavSelected.Visible!=0) ? " onblur=\";gx.evt.onblur(70);\"" : " ")});
+            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(string)chkavSelected_Internalname,StringUtil.BoolToStr( AV21Selected),"",(short)-1,(short)1,"true","",(string)StyleString,(string)ClassString,(string)TempTags+((chkavSelected.Enabled!=0)&&(chkavSelected.Visible!=0) ? " onclick=\"gx.fn.checkboxClick(70, this, 'true', 'false');gx.evt.onchange(this);\" " : " ")+((chkavSelected.Enabled!=0)&&(chkavSelected.Visible!=0) ? " onblur=\";gx.evt.onblur(70);\"" : " ")});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -874,7 +874,7 @@ namespace GeneXus.Programs {
             /* Active images/pictures */
             ClassString = "Image";
             StyleString = "";
-            GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)edtavDisplay_Internalname,AV24Display,(string)edtavDisplay_Link,(string)"",(string)"",(string)"K2B3",(int)edtavDisplay_Visible,(short)1,(string)"",(string)edtavDisplay_Tooltiptext,(short)0,(short)1,(short)14,(string)"px",(short)0,(string)"px",(short)0,(short)0,(short)0,(string)"",(string)"",(string)StyleString,(string)ClassString,(string)"",(string)"",(string)"''",(string)""});
+            GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(string)edtavDisplay_Internalname,AV24Display,(string)edtavDisplay_Link,"","","K2B3",(int)edtavDisplay_Visible,(short)1,"",(string)edtavDisplay_Tooltiptext,(short)0,(short)1,(short)14,"px",(short)0,"px",(short)0,(short)0,(short)0,"","",(string)StyleString,(string)ClassString,"","","''",""});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -887,7 +887,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteMT_Internalname,(string)StringUtil.RTrim( A1CveFteMT),(string)StringUtil.RTrim( context.localUtil.Format( A1CveFteMT, "@!")),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtCveFteMT_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(short)0,(short)0,(short)60,(string)"px",(short)17,(string)"px",(short)10,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"left"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteMT_Internalname,(string)StringUtil.RTrim( A1CveFteMT),(string)StringUtil.RTrim( context.localUtil.Format( A1CveFteMT, "@!")),"","","","","",(string)edtCveFteMT_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(short)0,(short)0,(short)60,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"left"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -898,7 +898,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudFusionPrediosId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A757SolicitudFusionPrediosId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A757SolicitudFusionPrediosId), "ZZZZZZZ9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudFusionPrediosId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"right"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudFusionPrediosId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A757SolicitudFusionPrediosId), 8, 0, ".", "")),context.localUtil.Format( (decimal)(A757SolicitudFusionPrediosId), "ZZZZZZZ9"),"","","","","",(string)edtSolicitudFusionPrediosId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"right"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -909,7 +909,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudFusionPrediosFechaCreacion_Internalname,context.localUtil.Format(A871SolicitudFusionPrediosFechaCreacion, "99/99/9999"),context.localUtil.Format( A871SolicitudFusionPrediosFechaCreacion, "99/99/9999"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudFusionPrediosFechaCreacion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)10,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"right"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudFusionPrediosFechaCreacion_Internalname,context.localUtil.Format(A871SolicitudFusionPrediosFechaCreacion, "99/99/9999"),context.localUtil.Format( A871SolicitudFusionPrediosFechaCreacion, "99/99/9999"),"","","","","",(string)edtSolicitudFusionPrediosFechaCreacion_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"right"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -939,7 +939,7 @@ namespace GeneXus.Programs {
                }
             }
             /* ComboBox */
-            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSolicitudFusionPrediosStatus,(string)cmbSolicitudFusionPrediosStatus_Internalname,A758SolicitudFusionPrediosStatus,(short)1,(string)cmbSolicitudFusionPrediosStatus_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)StyleString,(string)ClassString,(string)"",(string)"",(bool)true});
+            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbSolicitudFusionPrediosStatus,(string)cmbSolicitudFusionPrediosStatus_Internalname,A758SolicitudFusionPrediosStatus,(short)1,(string)cmbSolicitudFusionPrediosStatus_Jsonclick,(short)0,"","char","",(short)-1,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,"","",(bool)true});
             // The combo's current value and its item list are pushed to the client after the
             // column is added. This keeps the client-side combo in step with the record's status.
             cmbSolicitudFusionPrediosStatus.CurrentValue = A758SolicitudFusionPrediosStatus;
@@ -954,7 +954,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A761PredioPrincipalFusionId), 16, 0, ".", "")),context.localUtil.Format( (decimal)(A761PredioPrincipalFusionId), "ZZZZZZZZZZZZZZZ9"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtPredioPrincipalFusionId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)16,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"right"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A761PredioPrincipalFusionId), 16, 0, ".", "")),context.localUtil.Format( (decimal)(A761PredioPrincipalFusionId), "ZZZZZZZZZZZZZZZ9"),"","","","","",(string)edtPredioPrincipalFusionId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)0,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)16,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"right"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -965,7 +965,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionCveCatastral_Internalname,(string)StringUtil.RTrim( A762PredioPrincipalFusionCveCatastral),(string)StringUtil.RTrim( A762PredioPrincipalFusionCveCatastral),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtPredioPrincipalFusionCveCatastral_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)25,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"left"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionCveCatastral_Internalname,(string)StringUtil.RTrim( A762PredioPrincipalFusionCveCatastral),(string)StringUtil.RTrim( A762PredioPrincipalFusionCveCatastral),"","","","","",(string)edtPredioPrincipalFusionCveCatastral_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)25,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"left"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -976,7 +976,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionAltaFecha_Internalname,context.localUtil.Format(A763PredioPrincipalFusionAltaFecha, "99/99/9999"),context.localUtil.Format( A763PredioPrincipalFusionAltaFecha, "99/99/9999"),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtPredioPrincipalFusionAltaFecha_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)10,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"right"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPredioPrincipalFusionAltaFecha_Internalname,context.localUtil.Format(A763PredioPrincipalFusionAltaFecha, "99/99/9999"),context.localUtil.Format( A763PredioPrincipalFusionAltaFecha, "99/99/9999"),"","","","","",(string)edtPredioPrincipalFusionAltaFecha_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"right"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -988,7 +988,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavElementosfusionar_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9ElementosFusionar), 2, 0, ".", "")),((edtavElementosfusionar_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV9ElementosFusionar), "Z9")) : context.localUtil.Format( (decimal)(AV9ElementosFusionar), "Z9")),TempTags+((edtavElementosfusionar_Enabled!=0)&&(edtavElementosfusionar_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavElementosfusionar_Enabled!=0)&&(edtavElementosfusionar_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(79);\"" : " "),(string)"",(string)"",(string)"",(string)"",(string)edtavElementosfusionar_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavElementosfusionar_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)2,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"right"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavElementosfusionar_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9ElementosFusionar), 2, 0, ".", "")),((edtavElementosfusionar_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(AV9ElementosFusionar), "Z9")) : context.localUtil.Format( (decimal)(AV9ElementosFusionar), "Z9")),TempTags+((edtavElementosfusionar_Enabled!=0)&&(edtavElementosfusionar_Visible!=0) ? " onchange=\"gx.evt.onchange(this)\" " : " ")+((edtavElementosfusionar_Enabled!=0)&&(edtavElementosfusionar_Visible!=0) ? " onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(79);\"" : " "),"","","","",(string)edtavElementosfusionar_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtavElementosfusionar_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"right"});
             if ( GridContainer.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td ") ;
@@ -999,7 +999,7 @@ namespace GeneXus.Programs {
             StyleString = "";
             ROClassString = ClassString;
             /* Single line edit */
-            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudFusionPrediosusuarioAlta_Internalname,StringUtil.RTrim( A2421SolicitudFusionPrediosusuarioAlta),StringUtil.RTrim( context.localUtil.Format( A2421SolicitudFusionPrediosusuarioAlta, "@!")),(string)"",(string)"",(string)"",(string)"",(string)"",(string)edtSolicitudFusionPrediosusuarioAlta_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,(string)"left"});
+            GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtSolicitudFusionPrediosusuarioAlta_Internalname,StringUtil.RTrim( A2421SolicitudFusionPrediosusuarioAlta),StringUtil.RTrim( context.localUtil.Format( A2421SolicitudFusionPrediosusuarioAlta, "@!")),"","","","","",(string)edtSolicitudFusionPrediosusuarioAlta_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(short)0,(short)0,(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)70,(short)1,(short)1,(bool)true,"left"});
             GridContainer.AddRow(GridRow);
             // Advance the row index. On the last page, once the index would pass the
             // records-per-page count it wraps back to 1; otherwise it just increments. With 10

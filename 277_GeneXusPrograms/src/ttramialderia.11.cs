@@ -160,13 +160,13 @@ namespace GeneXus.Programs {
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridttramialderia_level2itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtParametroId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1537ParametroId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A1537ParametroId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(106);\"","","","","",(string)(edtParametroId_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtParametroId_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)115,(short)1,(short)-1,(bool)true,(string)"right"});
+         Gridttramialderia_level2itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtParametroId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1537ParametroId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A1537ParametroId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(106);\"","","","","",(string)(edtParametroId_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtParametroId_Enabled,(short)1,(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)115,(short)1,(short)-1,(bool)true,"right"});
          TempTags = " " + "gxoch1=\"gx.fn.setControlValue('nIsMod_168_" + sGXsfl_115_idx + "',1);\"" + " " + " onfocus=\"gx.evt.onfocus(this, 107,'"+""+"',false,'"+sGXsfl_115_idx+"',115)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridttramialderia_level2itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtParametroNombre_Internalname,StringUtil.RTrim( A1538ParametroNombre),StringUtil.RTrim( context.localUtil.Format( A1538ParametroNombre, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(107);\"","","","","",(string)(edtParametroNombre_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtParametroNombre_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)115,(short)1,(short)-1,(bool)true,(string)"left"});
+         Gridttramialderia_level2itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtParametroNombre_Internalname,StringUtil.RTrim( A1538ParametroNombre),StringUtil.RTrim( context.localUtil.Format( A1538ParametroNombre, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(107);\"","","","","",(string)(edtParametroNombre_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtParametroNombre_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)115,(short)1,(short)-1,(bool)true,"left"});
          ClassString = "Attribute";
          StyleString = "";
          TempTags = " " + "gxoch1=\"gx.fn.setControlValue('nIsMod_168_" + sGXsfl_115_idx + "',1);\"" + " " + " onfocus=\"gx.evt.onfocus(this, 108,'"+""+"',false,'"+sGXsfl_115_idx+"',115)\"";
@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
             }
          }
          /* Subfile cell */
-         Gridttramialderia_level2itemRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbParametroTipo,(string)cmbParametroTipo_Internalname,(string)A1539ParametroTipo,(short)1,(string)cmbParametroTipo_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,cmbParametroTipo.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(108);\"","",(bool)true});
+         Gridttramialderia_level2itemRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbParametroTipo,(string)cmbParametroTipo_Internalname,(string)A1539ParametroTipo,(short)1,(string)cmbParametroTipo_Jsonclick,(short)0,"","char","",(short)-1,cmbParametroTipo.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(108);\"","",(bool)true});
          cmbParametroTipo.CurrentValue = A1539ParametroTipo;
          context.httpAjaxContext.ajax_rsp_assign_prop("", false, cmbParametroTipo_Internalname, "Values", (string)(cmbParametroTipo.ToJavascriptSource()));
          context.httpAjaxContext.ajax_sending_grid_row(Gridttramialderia_level2itemRow);

@@ -124,13 +124,13 @@ namespace GeneXus.Programs {
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridttramialderia_level1itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRequisitoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1535RequisitoId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A1535RequisitoId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(106);\"","","","","",(string)(edtRequisitoId_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRequisitoId_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)105,(short)1,(short)-1,(bool)true,(string)"right"});
+         Gridttramialderia_level1itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRequisitoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A1535RequisitoId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A1535RequisitoId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(106);\"","","","","",(string)(edtRequisitoId_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRequisitoId_Enabled,(short)1,(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)105,(short)1,(short)-1,(bool)true,"right"});
          TempTags = " " + "gxoch1=\"gx.fn.setControlValue('nIsMod_167_" + sGXsfl_105_idx + "',1);\"" + " " + " onfocus=\"gx.evt.onfocus(this, 107,'"+""+"',false,'"+sGXsfl_105_idx+"',105)\"";
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         Gridttramialderia_level1itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRegistroNombre_Internalname,StringUtil.RTrim( A1536RegistroNombre),StringUtil.RTrim( context.localUtil.Format( A1536RegistroNombre, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(107);\"","","","","",(string)(edtRegistroNombre_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRegistroNombre_Enabled,(short)0,(short)0,(string)"px",(short)17,(string)"px",(short)40,(short)0,(short)0,(short)105,(short)1,(short)-1,(bool)true,(string)"left"});
+         Gridttramialderia_level1itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtRegistroNombre_Internalname,StringUtil.RTrim( A1536RegistroNombre),StringUtil.RTrim( context.localUtil.Format( A1536RegistroNombre, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(107);\"","","","","",(string)(edtRegistroNombre_Jsonclick),(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtRegistroNombre_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)105,(short)1,(short)-1,(bool)true,"left"});
          ClassString = "Attribute";
          StyleString = "";
          TempTags = " " + "gxoch1=\"gx.fn.setControlValue('nIsMod_167_" + sGXsfl_105_idx + "',1);\"" + " " + " onfocus=\"gx.evt.onfocus(this, 108,'"+""+"',false,'"+sGXsfl_105_idx+"',105)\"";
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
             }
          }
          /* Subfile cell */
-         Gridttramialderia_level1itemRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbTramiteRequisitoObligatorio,(string)cmbTramiteRequisitoObligatorio_Internalname,(string)A1544TramiteRequisitoObligatorio,(short)1,(string)cmbTramiteRequisitoObligatorio_Jsonclick,(short)0,(string)"",(string)"char",(string)"",(short)-1,cmbTramiteRequisitoObligatorio.Enabled,(short)0,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(108);\"","",(bool)true});
+         Gridttramialderia_level1itemRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbTramiteRequisitoObligatorio,(string)cmbTramiteRequisitoObligatorio_Internalname,(string)A1544TramiteRequisitoObligatorio,(short)1,(string)cmbTramiteRequisitoObligatorio_Jsonclick,(short)0,"","char","",(short)-1,cmbTramiteRequisitoObligatorio.Enabled,(short)0,(short)0,(short)0,"px",(short)0,"px",(string)StyleString,(string)ClassString,TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\";gx.evt.onblur(108);\"","",(bool)true});
          // The current value is set after the cell is added, and the item list is then pushed to
          // the client as script.
          cmbTramiteRequisitoObligatorio.CurrentValue = A1544TramiteRequisitoObligatorio;

@@ -514,7 +514,7 @@ namespace GeneXus.Programs {
             GridRow = GXWebRow.GetNew(context,GridContainer);
             ClassString = "CheckBoxInGrid";
             StyleString = "";
-            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkavSelected_Internalname, StringUtil.BoolToStr( AV27Selected),(string)"",(short)-1,(short)1,(string)"true",(string)"",(string)StyleString,(string)ClassString, ""});
+            GridRow.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {chkavSelected_Internalname, StringUtil.BoolToStr( AV27Selected),"",(short)-1,(short)1,"true","",(string)StyleString,(string)ClassString, ""});
             ClassString = "Image";
             GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavDisplay_Internalname, AV15Display, edtavDisplay_Link, "", "", "K2B3", edtavDisplay_Visible, (short)1, "", edtavDisplay_Tooltiptext, (short)0, (short)1, (short)14, "px", (short)0, "px", (short)0, (short)0, (short)0, "", "", StyleString, ClassString, "", "", ""+"''"+"", ""});
             AddEditColumn( edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT)) ;
@@ -529,7 +529,7 @@ namespace GeneXus.Programs {
             GXCCtl = "PREDIOCEDULACATASTRALSTATUS_" + sGXsfl_68_idx;
             cmbPredioCedulaCatastralStatus.Name = GXCCtl;
             cmbPredioCedulaCatastralStatus.CurrentValue = A2414PredioCedulaCatastralStatus;
-            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbPredioCedulaCatastralStatus,(string)cmbPredioCedulaCatastralStatus_Internalname,StringUtil.RTrim( A2414PredioCedulaCatastralStatus),(short)1,(string)"",(short)0,(string)"",(string)"char",(string)"",(short)-1,(short)0,(short)1,(short)0,(short)0,(string)"px",(short)0,(string)"px",(string)"",(string)"Attribute_Grid",(string)"",(string)"",(bool)true});
+            GridRow.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbPredioCedulaCatastralStatus,(string)cmbPredioCedulaCatastralStatus_Internalname,StringUtil.RTrim( A2414PredioCedulaCatastralStatus),(short)1,"",(short)0,"","char","",(short)-1,(short)0,(short)1,(short)0,(short)0,"px",(short)0,"px","","Attribute_Grid","","",(bool)true});
             AddEditColumn( edtPredioCedulaCatastralHoraImpresion_Internalname, A633PredioCedulaCatastralHoraImpresion) ;
             AddEditColumn( edtPredioCedulaCatastralEstructuraEdoConserv_Internalname, A950PredioCedulaCatastralEstructuraEdoConserv) ;
             AddEditColumn( edtPredioCedulaCatastralTipoInmueble_Internalname, A951PredioCedulaCatastralTipoInmueble) ;

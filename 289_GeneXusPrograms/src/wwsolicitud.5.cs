@@ -317,19 +317,19 @@ namespace GeneXus.Programs {
 
       void RowEdit( string name , string value )
       {
-         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {name,value,(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(String)"",(short)0,(String)"Attribute_Grid",(String)"",(String)"Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,(String)"px",(short)17,(String)"px",(short)0,(short)0,(short)0,(short)89,(short)1,(short)-1,(bool)true,(String)"left"});
+         GridRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {name,value,"","","","","","","",(short)0,"Attribute_Grid","","Attribute_Grid",(short)-1,(int)0,(short)0,(short)0,"px",(short)17,"px",(short)0,(short)0,(short)0,(short)89,(short)1,(short)-1,(bool)true,"left"});
       }
 
       void RowCombo( GXCombobox combo , string name , string value , string jsonclick )
       {
-         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {combo,name,StringUtil.RTrim( value),(short)1,jsonclick,(short)0,(String)"",(String)"char",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute_Grid",(String)"",(String)"",(bool)true});
+         GridRow.AddColumnProperties("combobox", 1, isAjaxCallMode( ), new Object[] {combo,name,StringUtil.RTrim( value),(short)1,jsonclick,(short)0,"","char","",(short)-1,(short)0,(short)0,(short)0,(short)0,"px",(short)0,"px","","Attribute_Grid","","",(bool)true});
       }
 
       protected void sendrow_892( )
       {
          SubsflControlProps_892( ) ;
          GridRow = GXWebRow.GetNew(context,GridContainer);
-         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavDisplay_Internalname,AV19Display,edtavDisplay_Link,(String)"",(String)"",(String)"K2B3",edtavDisplay_Visible,(short)1,(String)"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,(String)"",(short)0,(String)"",(short)0,(short)0,(short)0,(String)"",(String)"",(String)"",(String)"Image_Action",(String)"",(String)"",(String)"",(String)"",(String)""});
+         GridRow.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {edtavDisplay_Internalname,AV19Display,edtavDisplay_Link,"","","K2B3",edtavDisplay_Visible,(short)1,"",edtavDisplay_Tooltiptext,(short)0,(short)-1,(short)0,"",(short)0,"",(short)0,(short)0,(short)0,"","","","Image_Action","","","","",""});
          RowEdit( edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT));
          RowEdit( edtPredioId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A259PredioId), 16, 0, ".", "")));
          RowEdit( edtPredioCveCatastral_Internalname, A254PredioCveCatastral);

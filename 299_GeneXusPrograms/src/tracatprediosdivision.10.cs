@@ -91,7 +91,7 @@ namespace GeneXus.Programs{
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
-         GridusosdestinoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtTraCatPreDivTipoInmuebleId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A2748TraCatPreDivTipoInmuebleId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A2748TraCatPreDivTipoInmuebleId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(168);\"",(string)"",(string)"",(string)"",(string)"",(string)edtTraCatPreDivTipoInmuebleId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtTraCatPreDivTipoInmuebleId_Enabled,(short)1,(short)0,(string)"px",(short)17,(string)"px",(short)8,(short)0,(short)0,(short)167,(short)1,(short)-1,(bool)true,(string)"right"});
+         GridusosdestinoRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtTraCatPreDivTipoInmuebleId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A2748TraCatPreDivTipoInmuebleId), 8, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A2748TraCatPreDivTipoInmuebleId), "ZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(168);\"","","","","",(string)edtTraCatPreDivTipoInmuebleId_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtTraCatPreDivTipoInmuebleId_Enabled,(short)1,(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)167,(short)1,(short)-1,(bool)true,"right"});
          // The hidden fields written between these two calls belong to this row; the null call
          // ends that row before it is added to the container.
          context.httpAjaxContext.ajax_sending_grid_row(GridusosdestinoRow);
@@ -128,7 +128,7 @@ namespace GeneXus.Programs{
          // bad-number message, moves focus to this cell and stores 0 instead of the typed value.
          if ( ( context.localUtil.CToN( cgiGet( edtTraCatPreDivTipoInmuebleId_Internalname), ".", ",") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtTraCatPreDivTipoInmuebleId_Internalname), ".", ",") > Convert.ToDecimal( 99999999 )) )
          {
-            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, (string)"TRACATPREDIVTIPOINMUEBLEID");
+            GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "TRACATPREDIVTIPOINMUEBLEID");
             AnyError = 1;
             GX_FocusControl = edtTraCatPreDivTipoInmuebleId_Internalname;
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
