@@ -99,12 +99,12 @@ namespace GeneXus.Programs {
 			}
 			// Focus, change and blur handlers are attached only when the control is both enabled
 			// and visible. A disabled or hidden cell gets plain spaces in their place.
-			TempTags = " " + ((((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23))).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23))).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 45,'',false,'"+sGXsfl_44_idx+"',44)\"" : " ");
+			TempTags = " " + ((((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23)).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23)).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 45,'',false,'"+sGXsfl_44_idx+"',44)\"" : " ");
 			ClassString = "";
 			StyleString = "";
 			// The checkbox is sent as a boolean string. The click handler flips it between the
 			// literal values 'true' and 'false'.
-			Gridprediocatastro23Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkavMultirowitemselected_gridprediocatastro23_Internalname,StringUtil.BoolToStr( AV154MultiRowItemSelected_GridPredioCatastro23),"",(short)-1,(short)1,"true","",(String)StyleString,(String)ClassString,(String)(((((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23))).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23))).Visible!=0) ? TempTags+" onclick=\"gx.fn.checkboxClick(45, this, 'true', 'false');gx.evt.onchange(this);\" " : " "+TempTags)+((((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23))).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23))).Visible!=0) ? " onblur=\";gx.evt.onblur(45);\"" : " ")),""});
+			Gridprediocatastro23Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkavMultirowitemselected_gridprediocatastro23_Internalname,StringUtil.BoolToStr( AV154MultiRowItemSelected_GridPredioCatastro23),"",(short)-1,(short)1,"true","",(String)StyleString,(String)ClassString,(String)(((((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23)).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23)).Visible!=0) ? TempTags+" onclick=\"gx.fn.checkboxClick(45, this, 'true', 'false');gx.evt.onchange(this);\" " : " "+TempTags)+((((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23)).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)(chkavMultirowitemselected_gridprediocatastro23)).Visible!=0) ? " onblur=\";gx.evt.onblur(45);\"" : " ")),""});
 			if ( Gridprediocatastro23Container.GetWrapped() == 1 )
 			{
 				// The CveFteMT and PredioId cells are written with display:none. Each row still
@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
 			}
 			ClassString = "Attribute_Grid";
 			StyleString = "";
-			TempTags = " " + ((((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus))).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus))).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 50,'',false,'"+sGXsfl_44_idx+"',44)\"" : " ");
+			TempTags = " " + ((((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus)).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus)).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 50,'',false,'"+sGXsfl_44_idx+"',44)\"" : " ");
 			// The one status combo object is shared by every row. Its items are loaded only for
 			// the first row of an ajax call, and its name is set to that row's id. Later rows
 			// reuse the list already built.
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
 					}
 				}
 			}
-			Gridprediocatastro23Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbavPrediostatus,(String)cmbavPrediostatus_Internalname,AV137PredioStatus,(short)1,(String)cmbavPrediostatus_Jsonclick,(short)0,"","char","",(short)-1,(((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus))).Enabled),(short)0,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,(String)(((((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus))).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus))).Visible!=0) ? TempTags+" onchange=\"gx.evt.onchange(this)\" " : " "+TempTags)+((((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus))).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus))).Visible!=0) ? " onblur=\";gx.evt.onblur(50);\"" : " ")),"",(bool)true});
+			Gridprediocatastro23Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {cmbavPrediostatus,(String)cmbavPrediostatus_Internalname,AV137PredioStatus,(short)1,(String)cmbavPrediostatus_Jsonclick,(short)0,"","char","",(short)-1,(((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus)).Enabled),(short)0,(short)0,(short)0,"px",(short)0,"px",(String)StyleString,(String)ClassString,(String)(((((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus)).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus)).Visible!=0) ? TempTags+" onchange=\"gx.evt.onchange(this)\" " : " "+TempTags)+((((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus)).Enabled!=0)&&(((GeneXus.WebControls.GXWebControl)(cmbavPrediostatus)).Visible!=0) ? " onblur=\";gx.evt.onblur(50);\"" : " ")),"",(bool)true});
 			// The selected value is set after the column is added. The full item list is then
 			// pushed to the client, so the browser rebuilds the options for this row's combo.
 			cmbavPrediostatus.CurrentValue = AV137PredioStatus;

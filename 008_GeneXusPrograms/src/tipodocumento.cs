@@ -1962,9 +1962,9 @@ namespace GeneXus.Programs {
          if ( IsUrlCreated( ) )
             return  ;
          // These hold the names of the controls that supply the component's parameters, if any.
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8TipoDocumentoId = (string)((string)getParm(obj,2));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8TipoDocumentoId = (string)(getParm(obj,2));
       }
 
       public override void componentrestorestate( String sPPrefix ,
@@ -1981,8 +1981,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix ;
          AddComponentObject(sPrefix, "tipodocumento");
          // A first, non-dynamic load runs the full setup. Later calls only rebuild the control
@@ -2004,9 +2004,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
             AV8TipoDocumentoId = Convert.ToInt32(getParm(obj,4));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8TipoDocumentoId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8TipoDocumentoId), 8, 0)));

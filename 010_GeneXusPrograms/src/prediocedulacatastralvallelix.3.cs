@@ -1221,9 +1221,9 @@ namespace GeneXus.Programs {
       {
          if ( IsUrlCreated( ) )
             return  ;
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8PredioCedulaCatastralId = (string)((string)getParm(obj,2));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8PredioCedulaCatastralId = (string)(getParm(obj,2));
       }
 
       public override void componentrestorestate( String sPPrefix ,
@@ -1245,8 +1245,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix ;
          AddComponentObject(sPrefix, "prediocedulacatastralvallelix");
          if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )
@@ -1264,8 +1264,8 @@ namespace GeneXus.Programs {
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            Gx_mode = (string)(getParm(obj,2));
+            AV7CveFteMT = (string)(getParm(obj,3));
             AV8PredioCedulaCatastralId = Convert.ToInt32(getParm(obj,4));
          }
          wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");

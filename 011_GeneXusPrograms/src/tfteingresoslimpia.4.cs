@@ -364,8 +364,8 @@ using GeneXus.Web.Security;
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix ;
          AddComponentObject(sPrefix, "tfteingresoslimpia");
          // The environment and transaction are set up in full only on a first, non-dynamic start;

@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
       {
          // The posted fields are keyed by the combined prefix, so it must be set before the
          // parameters are read.
-         sPrefix = (string)((string)(sPPrefix+sPSFPrefix));
+         sPrefix = (string)(sPPrefix+sPSFPrefix);
          WCParametersGet( ) ;
       }
 
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
          {
             sCtrlName = sGXControl;
          }
-         return (String)((String)(cgiGet( sPrefix+"v"+StringUtil.Upper( sCtrlName)))) ;
+         return (String)(cgiGet( sPrefix+"v"+StringUtil.Upper( sCtrlName))) ;
       }
 
       public override void componentjscripts( )

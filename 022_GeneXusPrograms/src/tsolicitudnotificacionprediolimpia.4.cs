@@ -825,8 +825,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix ;
          AddComponentObject(sPrefix, "tsolicitudnotificacionprediolimpia");
          if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )

@@ -2205,9 +2205,9 @@ namespace GeneXus.Programs {
 			{
 				return  ;
 			}
-			sCtrlGx_mode = (string)((string)getParm(obj,0));
-			sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-			sCtrlAV8EstructuraEdoConservacionId = (string)((string)getParm(obj,2));
+			sCtrlGx_mode = (string)(getParm(obj,0));
+			sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+			sCtrlAV8EstructuraEdoConservacionId = (string)(getParm(obj,2));
 		}
 
 		public override void componentrestorestate( String sPPrefix ,
@@ -2230,8 +2230,8 @@ namespace GeneXus.Programs {
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "estructuraedoconservacion");
 			if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )

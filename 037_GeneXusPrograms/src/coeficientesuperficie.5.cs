@@ -29,10 +29,10 @@ namespace GeneXus.Programs
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8CveEjeMT = (string)((string)getParm(obj,2));
-         sCtrlAV9CoeficienteSuperficieId = (string)((string)getParm(obj,3));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8CveEjeMT = (string)(getParm(obj,2));
+         sCtrlAV9CoeficienteSuperficieId = (string)(getParm(obj,3));
       }
 
       public override void componentrestorestate( string sPPrefix ,
@@ -49,8 +49,8 @@ namespace GeneXus.Programs
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "coeficientesuperficie");
          if ( ! (nDoneStart!=0 || (nDynComponent!=0)) )
@@ -71,9 +71,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
             // Convert.ToInt16 throws if the value is not numeric or falls outside the short range.
             AV8CveEjeMT = Convert.ToInt16(getParm(obj,4));

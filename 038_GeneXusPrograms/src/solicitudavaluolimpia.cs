@@ -206,8 +206,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (String)((String)getParm(obj,0));
-         sSFPrefix = (String)((String)getParm(obj,1));
+         sCompPrefix = (String)(getParm(obj,0));
+         sSFPrefix = (String)(getParm(obj,1));
          // The prefix must be assembled before AddComponentObject and init_default_properties,
          // because both use it to name controls.
          sPrefix = sCompPrefix + sSFPrefix;

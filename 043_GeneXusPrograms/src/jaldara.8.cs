@@ -92,9 +92,9 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8SolicitudAvaluoId = (string)((string)getParm(obj,2));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8SolicitudAvaluoId = (string)(getParm(obj,2));
       }
 
       public override void componentrestorestate( string sPPrefix ,

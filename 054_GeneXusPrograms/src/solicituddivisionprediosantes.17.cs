@@ -283,9 +283,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            sCtrlGx_mode = (string)((string)getParm(obj,0));
-            sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-            sCtrlAV8SolicitudDivisionPrediosAntesId = (string)((string)getParm(obj,2));
+            sCtrlGx_mode = (string)(getParm(obj,0));
+            sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+            sCtrlAV8SolicitudDivisionPrediosAntesId = (string)(getParm(obj,2));
          }
       }
 
@@ -307,8 +307,8 @@ namespace GeneXus.Programs
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          // Every hidden field name and every ajax assignment is keyed by sPrefix. Two instances of
          // this component on one page stay apart only because their component and subfile prefixes
          // differ.
@@ -335,9 +335,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
             // Convert.ToInt32 throws if the parameter cannot be converted to an Int32. Values that
             // do not fit in 32 bits, or text that is not a number, fail here instead of being

@@ -282,10 +282,10 @@ namespace GeneXus.Programs {
 					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+2, 1, 1).Text = A550SolicitudAvaluoConstruccionEstructuraEdoConservacionId;
 					// Decimal area and coefficient are converted to double for the cell, so very
 					// long decimal values can lose precision in the sheet.
-					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+3, 1, 1).Number = (double)((double)(A552SolicitudAvaluoConstruccionArea));
+					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+3, 1, 1).Number = (double)(A552SolicitudAvaluoConstruccionArea);
 					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+4, 1, 1).Number = (double)(A616SolicitudAvaluoConstruccionEdadTotalInmueble);
 					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+5, 1, 1).Number = (double)(A617SolicitudAvaluoConstruccionEdadTranscurridaInmueble);
-					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+6, 1, 1).Number = (double)((double)(A644SolicitudAvaluoConstruccionCoeficienteConstruccion));
+					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+6, 1, 1).Number = (double)(A644SolicitudAvaluoConstruccionCoeficienteConstruccion);
 					AV22ExcelDocument.get_Cells(AV23CellRow, AV24FirstColumn+7, 1, 1).Text = A2276SolicitudAvaluoConstruccionClase;
 				}
 				pr_default.readNext(0);

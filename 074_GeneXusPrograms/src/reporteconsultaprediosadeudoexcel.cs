@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
 					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+4, 1, 1).Text = A267PredioNumExt;
 					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+5, 1, 1).Text = A250PredioContribuyenteNombre;
 					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+6, 1, 1).Text = A276PredioStatus;
-					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+7, 1, 1).Number = (double)((double)(A649PredioImpuestoActual));
+					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+7, 1, 1).Number = (double)(A649PredioImpuestoActual);
 					// Codes not listed here leave AV31TipoPredioDesc unchanged, so such a row
 					// shows the previous row's description, or an empty string on the first row.
 					if ( StringUtil.StrCmp(A278PredioTipo, "Condominio") == 0 )
@@ -378,10 +378,10 @@ namespace GeneXus.Programs {
 					// for example, 1000 + 50 + 20 gives 1070. It is also accumulated into
 					// AV43SumaTotal for the final "Total:" row.
 					AV40TotalSumaImporteAdeudo = AV38SumaImporteAdeudo+AV41RecargoPredial+AV42ActualizacionPredial;
-					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+11, 1, 1).Number = (double)((double)(AV38SumaImporteAdeudo));
-					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+12, 1, 1).Number = (double)((double)(AV41RecargoPredial));
-					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+13, 1, 1).Number = (double)((double)(AV42ActualizacionPredial));
-					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+14, 1, 1).Number = (double)((double)(AV40TotalSumaImporteAdeudo));
+					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+11, 1, 1).Number = (double)(AV38SumaImporteAdeudo);
+					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+12, 1, 1).Number = (double)(AV41RecargoPredial);
+					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+13, 1, 1).Number = (double)(AV42ActualizacionPredial);
+					AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+14, 1, 1).Number = (double)(AV40TotalSumaImporteAdeudo);
 					AV43SumaTotal = (decimal)(AV43SumaTotal+AV40TotalSumaImporteAdeudo);
 				}
 				else
@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 			AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+13, 1, 1).Bold = 1;
 			AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+13, 1, 1).Text = "Total:";
 			AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+14, 1, 1).Bold = 1;
-			AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+14, 1, 1).Number = (double)((double)(AV43SumaTotal));
+			AV14ExcelDocument.get_Cells(AV8CellRow, AV17FirstColumn+14, 1, 1).Number = (double)(AV43SumaTotal);
 			// S11191 runs again after Save so that a save failure clears the filename and reports
 			// the error instead of returning a broken file.
 			AV14ExcelDocument.Save();

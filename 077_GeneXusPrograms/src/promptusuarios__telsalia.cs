@@ -288,22 +288,22 @@ namespace GeneXus.Programs
 					// flag is 0. These checks must follow the same order as the like clauses in
 					// conditional_H00CH2, or values land on the wrong placeholder. For example,
 					// with only name and e-mail given, name binds at 1 and e-mail at 2.
-					if ( (short)((short)parms[0]) == 0 )
+					if ( (short)(parms[0]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[4]);
 					}
-					if ( (short)((short)parms[1]) == 0 )
+					if ( (short)(parms[1]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[5]);
 					}
-					if ( (short)((short)parms[2]) == 0 )
+					if ( (short)(parms[2]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[6]);
 					}
-					if ( (short)((short)parms[3]) == 0 )
+					if ( (short)(parms[3]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[7]);
@@ -311,22 +311,22 @@ namespace GeneXus.Programs
 					break;
 					case 1 :
 					sIdx = 0;
-					if ( (short)((short)parms[0]) == 0 )
+					if ( (short)(parms[0]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[4]);
 					}
-					if ( (short)((short)parms[1]) == 0 )
+					if ( (short)(parms[1]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[5]);
 					}
-					if ( (short)((short)parms[2]) == 0 )
+					if ( (short)(parms[2]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[6]);
 					}
-					if ( (short)((short)parms[3]) == 0 )
+					if ( (short)(parms[3]) == 0 )
 					{
 						sIdx = (short)(sIdx+1);
 						stmt.SetParameter((int)(sIdx), (string)parms[7]);

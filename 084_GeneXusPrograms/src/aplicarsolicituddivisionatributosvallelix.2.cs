@@ -434,7 +434,7 @@ namespace GeneXus.Programs {
                   AV111ValorConstruccionCalculado = 0;
                   // The physical state starts from AV147VALBALEDOP. It changes to AV150VALEDIEDOP
                   // as soon as any construction has a positive area.
-                  AV27EstadoFisicoId = (int)((int)(AV147VALBALEDOP));
+                  AV27EstadoFisicoId = (int)(AV147VALBALEDOP);
                   // Iterates over the request's constructions for the request's exercise. Both
                   // accumulators and the physical-state id are reset first, so the totals cover
                   // this request only.
@@ -492,7 +492,7 @@ namespace GeneXus.Programs {
                      AV184SolicitudDivisionPrediosConstruccionClase = A2392SolicitudDivisionPrediosConstruccionClase;
                      if ( AV86SolicitudDivisionPrediosConstruccionArea > Convert.ToDecimal(0) )
                      {
-                        AV27EstadoFisicoId = (int)((int)(AV150VALEDIEDOP));
+                        AV27EstadoFisicoId = (int)(AV150VALEDIEDOP);
                      }
                      // Running totals across all constructions: the computed value and the built
                      // area. S306 sees the totals including the current row.

@@ -229,9 +229,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            sCtrlGx_mode = (string)((string)getParm(obj,0));
-            sCtrlAV8CveFteMT = (string)((string)getParm(obj,1));
-            sCtrlAV9ExpedientesZOFEDId = (string)((string)getParm(obj,2));
+            sCtrlGx_mode = (string)(getParm(obj,0));
+            sCtrlAV8CveFteMT = (string)(getParm(obj,1));
+            sCtrlAV9ExpedientesZOFEDId = (string)(getParm(obj,2));
          }
       }
 

@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
                // A total age of zero would divide by zero in the ratio above, so the age factor
                // falls back to 1 and the row keeps its full value; the final else is never reached
                // because the two conditions cover every value.
-               A1106SolAltaPredioConstruccionCoeficienteEdad = (decimal)((decimal)1);
+               A1106SolAltaPredioConstruccionCoeficienteEdad = (decimal)(1);
             }
             else
             {

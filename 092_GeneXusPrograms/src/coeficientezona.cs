@@ -2289,10 +2289,10 @@ namespace GeneXus.Programs
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8CveEjeMT = (string)((string)getParm(obj,2));
-         sCtrlAV9CoeficienteZonaId = (string)((string)getParm(obj,3));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8CveEjeMT = (string)(getParm(obj,2));
+         sCtrlAV9CoeficienteZonaId = (string)(getParm(obj,3));
       }
 
       public override void componentrestorestate( string sPPrefix ,
@@ -2311,8 +2311,8 @@ namespace GeneXus.Programs
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = (string)(sCompPrefix+sSFPrefix);
          AddComponentObject(sPrefix, "coeficientezona");
          // Full initialization happens only on the first static start. Dynamic or already-started

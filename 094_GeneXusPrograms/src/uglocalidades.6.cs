@@ -150,13 +150,13 @@ namespace GeneXus.Programs
 			}
 			// These are names of controls that supply the parameters, not the values themselves.
 			// WCParametersSet writes them out as the _CTRL fields.
-			sCtrlGx_mode = (string)((string)getParm(obj,0));
-			sCtrlAV7CvePais = (string)((string)getParm(obj,1));
-			sCtrlAV8CveEntidadFederativa = (string)((string)getParm(obj,2));
-			sCtrlAV9CveRegion = (string)((string)getParm(obj,3));
-			sCtrlAV10CveDistrito = (string)((string)getParm(obj,4));
-			sCtrlAV11CveMunicipio = (string)((string)getParm(obj,5));
-			sCtrlAV12CveLocalidad = (string)((string)getParm(obj,6));
+			sCtrlGx_mode = (string)(getParm(obj,0));
+			sCtrlAV7CvePais = (string)(getParm(obj,1));
+			sCtrlAV8CveEntidadFederativa = (string)(getParm(obj,2));
+			sCtrlAV9CveRegion = (string)(getParm(obj,3));
+			sCtrlAV10CveDistrito = (string)(getParm(obj,4));
+			sCtrlAV11CveMunicipio = (string)(getParm(obj,5));
+			sCtrlAV12CveLocalidad = (string)(getParm(obj,6));
 		}
 
 		public override void componentrestorestate( string sPPrefix ,
@@ -176,8 +176,8 @@ namespace GeneXus.Programs
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "uglocalidades");
 			// Environment and transaction setup runs only on the first start of a component that
@@ -204,19 +204,19 @@ namespace GeneXus.Programs
 				// Slots 0 and 1 hold the component and subfile prefixes. The mode and the six keys
 				// therefore start at slot 2, in the order Gx_mode, then country, state, region,
 				// district, municipality, locality.
-				Gx_mode = (string)((string)getParm(obj,2));
+				Gx_mode = (string)(getParm(obj,2));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-				AV7CvePais = (string)((string)getParm(obj,3));
+				AV7CvePais = (string)(getParm(obj,3));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CvePais", AV7CvePais);
-				AV8CveEntidadFederativa = (string)((string)getParm(obj,4));
+				AV8CveEntidadFederativa = (string)(getParm(obj,4));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8CveEntidadFederativa", AV8CveEntidadFederativa);
-				AV9CveRegion = (string)((string)getParm(obj,5));
+				AV9CveRegion = (string)(getParm(obj,5));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV9CveRegion", AV9CveRegion);
-				AV10CveDistrito = (string)((string)getParm(obj,6));
+				AV10CveDistrito = (string)(getParm(obj,6));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV10CveDistrito", AV10CveDistrito);
-				AV11CveMunicipio = (string)((string)getParm(obj,7));
+				AV11CveMunicipio = (string)(getParm(obj,7));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV11CveMunicipio", AV11CveMunicipio);
-				AV12CveLocalidad = (string)((string)getParm(obj,8));
+				AV12CveLocalidad = (string)(getParm(obj,8));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV12CveLocalidad", AV12CveLocalidad);
 			}
 			wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");

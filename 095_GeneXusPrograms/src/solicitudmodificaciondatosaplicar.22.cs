@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void ReadRow2A107( )
       {
-         nGXsfl_299_idx = (short)((short)(nGXsfl_299_idx+1));
+         nGXsfl_299_idx = (short)(nGXsfl_299_idx+1);
          // The row suffix is the counter zero-padded to four digits. For example, 7 becomes
          // "0007", giving control names such as SUBTIPOSERVICIOSSOLMODPREDIOID_0007. It has to
          // match the suffix used when the row was rendered, or cgiGet finds nothing.

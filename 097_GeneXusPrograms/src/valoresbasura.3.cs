@@ -835,12 +835,12 @@ namespace GeneXus.Programs
 		{
 			if ( IsUrlCreated( ) )
 				return  ;
-			sCtrlGx_mode = (string)((string)getParm(obj,0));
-			sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-			sCtrlAV8CveEjeMT = (string)((string)getParm(obj,2));
-			sCtrlAV9CatastroPoblacionId = (string)((string)getParm(obj,3));
-			sCtrlAV10PobSectorId = (string)((string)getParm(obj,4));
-			sCtrlAV11PobSectorZonaId = (string)((string)getParm(obj,5));
+			sCtrlGx_mode = (string)(getParm(obj,0));
+			sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+			sCtrlAV8CveEjeMT = (string)(getParm(obj,2));
+			sCtrlAV9CatastroPoblacionId = (string)(getParm(obj,3));
+			sCtrlAV10PobSectorId = (string)(getParm(obj,4));
+			sCtrlAV11PobSectorZonaId = (string)(getParm(obj,5));
 		}
 
 		public override void componentrestorestate( String sPPrefix ,
@@ -857,8 +857,8 @@ namespace GeneXus.Programs
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix ;
 			AddComponentObject(sPrefix, "valoresbasura");
 			if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )
@@ -876,12 +876,12 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				Gx_mode = (string)((string)getParm(obj,2));
-				AV7CveFteMT = (string)((string)getParm(obj,3));
+				Gx_mode = (string)(getParm(obj,2));
+				AV7CveFteMT = (string)(getParm(obj,3));
 				AV8CveEjeMT = Convert.ToInt16(getParm(obj,4));
 				AV9CatastroPoblacionId = Convert.ToInt32(getParm(obj,5));
-				AV10PobSectorId = (string)((string)getParm(obj,6));
-				AV11PobSectorZonaId = (string)((string)getParm(obj,7));
+				AV10PobSectorId = (string)(getParm(obj,6));
+				AV11PobSectorZonaId = (string)(getParm(obj,7));
 			}
 			wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");
 			wcpOAV7CveFteMT = cgiGet( sPrefix+"wcpOAV7CveFteMT");

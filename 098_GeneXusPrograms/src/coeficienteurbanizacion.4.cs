@@ -129,10 +129,10 @@ namespace GeneXus.Programs
       {
          if (IsUrlCreated())
             return  ;
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8CveEjeMT = (string)((string)getParm(obj,2));
-         sCtrlAV9CoeficienteUrbanizacionId = (string)((string)getParm(obj,3));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8CveEjeMT = (string)(getParm(obj,2));
+         sCtrlAV9CoeficienteUrbanizacionId = (string)(getParm(obj,3));
       }
 
       public override void componentrestorestate( string sPPrefix ,
@@ -153,8 +153,8 @@ namespace GeneXus.Programs
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix ;
          AddComponentObject(sPrefix, "coeficienteurbanizacion");
          // A full environment and transaction init runs only on the first start of a component
@@ -176,9 +176,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV7CveFteMT", AV7CveFteMT);
             AV8CveEjeMT = Convert.ToInt16(getParm(obj,4));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV8CveEjeMT", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8CveEjeMT), 4, 0)));

@@ -349,9 +349,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            sCtrlGx_mode = (string)((string)getParm(obj,0)) ;
-            sCtrlAV8CveFteMT = (string)((string)getParm(obj,1)) ;
-            sCtrlAV9CvePersona = (string)((string)getParm(obj,2)) ;
+            sCtrlGx_mode = (string)(getParm(obj,0)) ;
+            sCtrlAV8CveFteMT = (string)(getParm(obj,1)) ;
+            sCtrlAV9CvePersona = (string)(getParm(obj,2)) ;
          }
       }
 
@@ -373,8 +373,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0)) ;
-         sSFPrefix = (string)((string)getParm(obj,1)) ;
+         sCompPrefix = (string)(getParm(obj,0)) ;
+         sSFPrefix = (string)(getParm(obj,1)) ;
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "personacatastro");
          // Environment and transaction setup run only for a first, non-dynamic start. In every

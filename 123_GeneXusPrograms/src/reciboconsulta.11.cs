@@ -36,12 +36,12 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8CveCaja = (string)((string)getParm(obj,2));
-         sCtrlAV9CveFecAsi = (string)((string)getParm(obj,3));
-         sCtrlAV10CveSerFol = (string)((string)getParm(obj,4));
-         sCtrlAV11CveFolio = (string)((string)getParm(obj,5));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8CveCaja = (string)(getParm(obj,2));
+         sCtrlAV9CveFecAsi = (string)(getParm(obj,3));
+         sCtrlAV10CveSerFol = (string)(getParm(obj,4));
+         sCtrlAV11CveFolio = (string)(getParm(obj,5));
       }
 
       public override void componentrestorestate( String sPPrefix ,

@@ -2281,9 +2281,9 @@ namespace GeneXus.Programs {
 			{
 				return  ;
 			}
-			sCtrlGx_mode = (string)((string)getParm(obj,0));
-			sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-			sCtrlAV8SolicitudBajaPredioId = (string)((string)getParm(obj,2));
+			sCtrlGx_mode = (string)(getParm(obj,0));
+			sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+			sCtrlAV8SolicitudBajaPredioId = (string)(getParm(obj,2));
 		}
 
 		public override void componentrestorestate( string sPPrefix ,
@@ -2305,8 +2305,8 @@ namespace GeneXus.Programs {
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "solicitudbajapredio");
 			if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )

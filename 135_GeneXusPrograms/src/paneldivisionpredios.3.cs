@@ -288,12 +288,12 @@ namespace GeneXus.Programs {
                   // Paging is fixed at 10 rows per page and is counted over the accepted rows. On
                   // page 3, rows 21 to 30 are sent. Row 31 only proves that a next page exists, so
                   // the loop stops there without reading the remaining rows.
-                  if ( (long)((long)AV77I_LoadCount_GridPredioCatastro23) > (long)((long)10*(long)((int)(AV71CurrentPage_GridPredioCatastro23))) )
+                  if ( (long)(AV77I_LoadCount_GridPredioCatastro23) > (long)((long)10*(long)((int)(AV71CurrentPage_GridPredioCatastro23))) )
                   {
                      AV78HasNextPage_GridPredioCatastro23 = true;
                      if (true) break;
                   }
-                  else if ( (long)((long)AV77I_LoadCount_GridPredioCatastro23) > (long)((long)10*(long)((int)(AV71CurrentPage_GridPredioCatastro23-1))) && (long)((long)AV77I_LoadCount_GridPredioCatastro23) <= (long)((long)10*(long)((int)(AV71CurrentPage_GridPredioCatastro23))) )
+                  else if ( (long)(AV77I_LoadCount_GridPredioCatastro23) > (long)((long)10*(long)((int)(AV71CurrentPage_GridPredioCatastro23-1))) && (long)(AV77I_LoadCount_GridPredioCatastro23) <= (long)((long)10*(long)((int)(AV71CurrentPage_GridPredioCatastro23))) )
                   {
                      if ( wbStart != -1 )
                      {

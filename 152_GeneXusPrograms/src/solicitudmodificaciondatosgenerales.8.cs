@@ -3313,7 +3313,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void ReadRow29107( )
       {
-         nGXsfl_182_idx = (short)((short)(nGXsfl_182_idx+1));
+         nGXsfl_182_idx = (short)(nGXsfl_182_idx+1);
          // The row suffix is the counter zero-padded to four digits. For example, 7 becomes
          // "0007", giving control names such as SUBTIPOSERVICIOSSOLMODPREDIOID_0007. It has to
          // match the suffix used when the row was rendered, or cgiGet finds nothing.

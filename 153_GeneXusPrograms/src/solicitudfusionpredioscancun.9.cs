@@ -144,9 +144,9 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8SolicitudFusionPrediosId = (string)((string)getParm(obj,2));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8SolicitudFusionPrediosId = (string)(getParm(obj,2));
       }
 
       public override void componentrestorestate( string sPPrefix ,

@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    {
       protected void Process( )
       {
-         sXEvt = (string)((string)cgiGet( "_EventName"));
+         sXEvt = (string)(cgiGet( "_EventName"));
          // Events are handled only on a POST that is not the first creation of the component. When
          // the component has a prefix, the posted event name must contain that prefix, so an event
          // aimed at another component on the same page is ignored.
@@ -27,9 +27,9 @@ namespace GeneXus.Programs {
             {
                if ( StringUtil.Len( sPrefix) == 0 )
                {
-                  sEvt = (string)((string)cgiGet( "_EventName"));
-                  EvtGridId = (string)((string)cgiGet( "_EventGridId"));
-                  EvtRowId = (string)((string)cgiGet( "_EventRowId"));
+                  sEvt = (string)(cgiGet( "_EventName"));
+                  EvtGridId = (string)(cgiGet( "_EventGridId"));
+                  EvtRowId = (string)(cgiGet( "_EventRowId"));
                }
                if ( StringUtil.Len( sEvt) > 0 )
                {

@@ -193,11 +193,11 @@ namespace GeneXus.Programs {
          // The control names are taken from the argument array only when no URL has been created.
          if ( ! IsUrlCreated( ) )
          {
-            sCtrlGx_mode = (string)((string)getParm(obj,0));
-            sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-            sCtrlAV8CveEjeMT = (string)((string)getParm(obj,2));
-            sCtrlAV9TipoInmuebleId = (string)((string)getParm(obj,3));
-            sCtrlAV20EstructuraEdoConservacionId = (string)((string)getParm(obj,4));
+            sCtrlGx_mode = (string)(getParm(obj,0));
+            sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+            sCtrlAV8CveEjeMT = (string)(getParm(obj,2));
+            sCtrlAV9TipoInmuebleId = (string)(getParm(obj,3));
+            sCtrlAV20EstructuraEdoConservacionId = (string)(getParm(obj,4));
          }
       }
 
@@ -218,8 +218,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "valorestiposcontruccion");
          // The environment and transaction are initialized on the first start of a static
@@ -242,9 +242,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
             // Convert.ToInt16 throws on values outside -32768..32767, and Convert.ToInt32 throws
             // outside the Int32 range, so callers must pass values within those ranges.
@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8CveEjeMT", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8CveEjeMT), 4, 0)));
             AV9TipoInmuebleId = Convert.ToInt32(getParm(obj,5));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV9TipoInmuebleId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV9TipoInmuebleId), 8, 0)));
-            AV20EstructuraEdoConservacionId = (string)((string)getParm(obj,6));
+            AV20EstructuraEdoConservacionId = (string)(getParm(obj,6));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV20EstructuraEdoConservacionId", AV20EstructuraEdoConservacionId);
          }
          wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");

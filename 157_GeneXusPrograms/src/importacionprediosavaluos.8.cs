@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
       public override void componentrestorestate( string sPPrefix ,
                                                   string sPSFPrefix )
       {
-         sPrefix = (string)((string)(sPPrefix+sPSFPrefix));
+         sPrefix = (string)(sPPrefix+sPSFPrefix);
          WCParametersGet( ) ;
       }
 

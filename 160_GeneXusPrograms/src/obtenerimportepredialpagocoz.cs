@@ -1018,7 +1018,7 @@ namespace GeneXus.Programs
          // ever shared an id, both would receive the amount.
          while ( AV144GXV1 <= AV121SDTConceptoPagoLinea.Count )
          {
-            AV124SDTConceptoPagoLineaItem = (SdtConceptoPagoLinea_ConceptoPagoLineaItem)((SdtConceptoPagoLinea_ConceptoPagoLineaItem)AV121SDTConceptoPagoLinea.Item(AV144GXV1));
+            AV124SDTConceptoPagoLineaItem = (SdtConceptoPagoLinea_ConceptoPagoLineaItem)(AV121SDTConceptoPagoLinea.Item(AV144GXV1));
             if ( ( AV124SDTConceptoPagoLineaItem.gxTpr_Conceptopagolineacvefteing == AV86SolicitudDetalleFteIngId ) )
             {
                AV124SDTConceptoPagoLineaItem.gxTpr_Conceptopagolineacantidad = (short)(AV124SDTConceptoPagoLineaItem.gxTpr_Conceptopagolineacantidad+1);

@@ -306,7 +306,7 @@ namespace GeneXus.Programs
 			AV66GXV1 = 1;
 			while ( AV66GXV1 <= AV60SDTConceptoPagoLinea.Count )
 			{
-				AV60SDTConceptoPagoLinea.CurrentItem = (SdtConceptoPagoLinea_ConceptoPagoLineaItem)((SdtConceptoPagoLinea_ConceptoPagoLineaItem)AV60SDTConceptoPagoLinea.Item(AV66GXV1));
+				AV60SDTConceptoPagoLinea.CurrentItem = (SdtConceptoPagoLinea_ConceptoPagoLineaItem)(AV60SDTConceptoPagoLinea.Item(AV66GXV1));
 				context.httpAjaxContext.ajax_rsp_assign_sdt_attri(sPrefix, false, "AV60SDTConceptoPagoLinea", AV60SDTConceptoPagoLinea);
 				// The start mark is set to this grid's number unless it was already set to -1, in
 				// which case it stays -1.

@@ -189,11 +189,11 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8PredioId = (string)((string)getParm(obj,2));
-         sCtrlAV9PredioEdoCuentaBasuraEjercicio = (string)((string)getParm(obj,3));
-         sCtrlAV10PredioEdoCuentaBasuraPeriodo = (string)((string)getParm(obj,4));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8PredioId = (string)(getParm(obj,2));
+         sCtrlAV9PredioEdoCuentaBasuraEjercicio = (string)(getParm(obj,3));
+         sCtrlAV10PredioEdoCuentaBasuraPeriodo = (string)(getParm(obj,4));
       }
 
       public override void componentrestorestate( string sPPrefix ,
@@ -213,8 +213,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "predioedocuentabasura");
          // A dynamically created component, or one already started, only gets its default
@@ -240,9 +240,9 @@ namespace GeneXus.Programs {
             // Argument positions 0 and 1 hold the component and subfile prefixes, so the
             // parameters start at position 2 and must keep this order: mode, source key, property
             // id, year, period.
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
             // Convert.ToInt64 and Convert.ToInt16 throw if the argument is out of range; a year
             // over 32767 or a period over 32767 fails here rather than being truncated.

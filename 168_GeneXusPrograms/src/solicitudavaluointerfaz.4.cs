@@ -11402,9 +11402,9 @@ namespace GeneXus.Programs
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8SolicitudAvaluoId = (string)((string)getParm(obj,2));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8SolicitudAvaluoId = (string)(getParm(obj,2));
       }
 
       public override void componentrestorestate( String sPPrefix ,
@@ -11422,8 +11422,8 @@ namespace GeneXus.Programs
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "solicitudavaluointerfaz");
          // Full environment and transaction setup happens only on the first start of a component
@@ -11445,9 +11445,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix+"", false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix+"", false, "AV7CveFteMT", AV7CveFteMT);
             // Convert.ToInt32 throws on a string that is not numeric.
             AV8SolicitudAvaluoId = Convert.ToInt32(getParm(obj,4));

@@ -169,9 +169,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            sCtrlGx_mode = (string)((string)getParm(obj,0));
-            sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-            sCtrlAV8SolicitudAvaluoId = (string)((string)getParm(obj,2));
+            sCtrlGx_mode = (string)(getParm(obj,0));
+            sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+            sCtrlAV8SolicitudAvaluoId = (string)(getParm(obj,2));
          }
       }
 
@@ -193,8 +193,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "syralix");
          // A full environment and transaction reset happens on first start or for a non-dynamic

@@ -33,8 +33,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          // Every control name is built from this prefix, so two instances on one page do not
          // collide.
          sPrefix = sCompPrefix + sSFPrefix;
@@ -61,9 +61,9 @@ namespace GeneXus.Programs {
          {
             // Parameter positions are fixed: 0 is the component prefix, 1 is the subfile prefix, 2
             // is the mode, 3 is the source key and 4 is the request id.
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
             AV8SolicitudModificacionAvaluoPagId = Convert.ToInt32( getParm(obj,4));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SolicitudModificacionAvaluoPagId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8SolicitudModificacionAvaluoPagId), 8, 0)));

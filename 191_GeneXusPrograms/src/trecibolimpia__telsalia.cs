@@ -1100,7 +1100,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(5, (string)parms[4]);
 					stmt.SetParameter(6, (string)parms[5]);
 					// When the flag is true, a typed NULL is sent and parms[7] is ignored.
-					sIsNull = (bool)((bool)parms[6]);
+					sIsNull = (bool)(parms[6]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 7 , SqlDbType.Decimal );
@@ -1122,7 +1122,7 @@ namespace GeneXus.Programs {
 					// From this point, parameter N reads its flag from parms at index 2N-16 and
 					// its value from the next slot. Parameter 16 uses parms[16] and parms[17];
 					// parameter 17 uses parms[18] and parms[19].
-					sIsNull = (bool)((bool)parms[16]);
+					sIsNull = (bool)(parms[16]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 16 , SqlDbType.Char );
@@ -1131,7 +1131,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(16, (string)parms[17]);
 					}
-					sIsNull = (bool)((bool)parms[18]);
+					sIsNull = (bool)(parms[18]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 17 , SqlDbType.Char );
@@ -1140,7 +1140,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(17, (string)parms[19]);
 					}
-					sIsNull = (bool)((bool)parms[20]);
+					sIsNull = (bool)(parms[20]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 18 , SqlDbType.VarChar );
@@ -1149,7 +1149,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(18, (string)parms[21]);
 					}
-					sIsNull = (bool)((bool)parms[22]);
+					sIsNull = (bool)(parms[22]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 19 , SqlDbType.Char );
@@ -1158,7 +1158,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(19, (string)parms[23]);
 					}
-					sIsNull = (bool)((bool)parms[24]);
+					sIsNull = (bool)(parms[24]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 20 , SqlDbType.SmallInt );
@@ -1167,7 +1167,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(20, (short)parms[25]);
 					}
-					sIsNull = (bool)((bool)parms[26]);
+					sIsNull = (bool)(parms[26]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 21 , SqlDbType.Char );
@@ -1176,7 +1176,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(21, (string)parms[27]);
 					}
-					sIsNull = (bool)((bool)parms[28]);
+					sIsNull = (bool)(parms[28]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 22 , SqlDbType.DateTime );
@@ -1185,7 +1185,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(22, (DateTime)parms[29]);
 					}
-					sIsNull = (bool)((bool)parms[30]);
+					sIsNull = (bool)(parms[30]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 23 , SqlDbType.VarChar );
@@ -1197,7 +1197,7 @@ namespace GeneXus.Programs {
 					// UsuREC is not nullable, so it uses one slot. After it, the flag offset
 					// becomes 2N-17: parameter 25 uses parms[33] and parms[34].
 					stmt.SetParameter(24, (string)parms[32]);
-					sIsNull = (bool)((bool)parms[33]);
+					sIsNull = (bool)(parms[33]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 25 , SqlDbType.SmallInt );
@@ -1206,7 +1206,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(25, (short)parms[34]);
 					}
-					sIsNull = (bool)((bool)parms[35]);
+					sIsNull = (bool)(parms[35]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 26 , SqlDbType.Char );
@@ -1215,7 +1215,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(26, (string)parms[36]);
 					}
-					sIsNull = (bool)((bool)parms[37]);
+					sIsNull = (bool)(parms[37]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 27 , SqlDbType.DateTime );
@@ -1224,7 +1224,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(27, (DateTime)parms[38]);
 					}
-					sIsNull = (bool)((bool)parms[39]);
+					sIsNull = (bool)(parms[39]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 28 , SqlDbType.Char );
@@ -1233,7 +1233,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(28, (string)parms[40]);
 					}
-					sIsNull = (bool)((bool)parms[41]);
+					sIsNull = (bool)(parms[41]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 29 , SqlDbType.SmallInt );
@@ -1242,7 +1242,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(29, (short)parms[42]);
 					}
-					sIsNull = (bool)((bool)parms[43]);
+					sIsNull = (bool)(parms[43]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 30 , SqlDbType.SmallInt );
@@ -1251,7 +1251,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(30, (short)parms[44]);
 					}
-					sIsNull = (bool)((bool)parms[45]);
+					sIsNull = (bool)(parms[45]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 31 , SqlDbType.SmallInt );
@@ -1260,7 +1260,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(31, (short)parms[46]);
 					}
-					sIsNull = (bool)((bool)parms[47]);
+					sIsNull = (bool)(parms[47]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 32 , SqlDbType.SmallInt );
@@ -1269,7 +1269,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(32, (short)parms[48]);
 					}
-					sIsNull = (bool)((bool)parms[49]);
+					sIsNull = (bool)(parms[49]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 33 , SqlDbType.Int );
@@ -1278,7 +1278,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(33, (int)parms[50]);
 					}
-					sIsNull = (bool)((bool)parms[51]);
+					sIsNull = (bool)(parms[51]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 34 , SqlDbType.VarChar );
@@ -1305,7 +1305,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(4, (string)parms[3]);
 					stmt.SetParameter(5, (string)parms[4]);
 					stmt.SetParameter(6, (string)parms[5]);
-					sIsNull = (bool)((bool)parms[6]);
+					sIsNull = (bool)(parms[6]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 7 , SqlDbType.Decimal );
@@ -1322,7 +1322,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(13, (string)parms[13]);
 					stmt.SetParameter(14, (string)parms[14]);
 					stmt.SetParameter(15, (long)parms[15]);
-					sIsNull = (bool)((bool)parms[16]);
+					sIsNull = (bool)(parms[16]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 16 , SqlDbType.Char );
@@ -1331,7 +1331,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(16, (string)parms[17]);
 					}
-					sIsNull = (bool)((bool)parms[18]);
+					sIsNull = (bool)(parms[18]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 17 , SqlDbType.Char );
@@ -1340,7 +1340,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(17, (string)parms[19]);
 					}
-					sIsNull = (bool)((bool)parms[20]);
+					sIsNull = (bool)(parms[20]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 18 , SqlDbType.VarChar );
@@ -1349,7 +1349,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(18, (string)parms[21]);
 					}
-					sIsNull = (bool)((bool)parms[22]);
+					sIsNull = (bool)(parms[22]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 19 , SqlDbType.Char );
@@ -1358,7 +1358,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(19, (string)parms[23]);
 					}
-					sIsNull = (bool)((bool)parms[24]);
+					sIsNull = (bool)(parms[24]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 20 , SqlDbType.SmallInt );
@@ -1367,7 +1367,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(20, (short)parms[25]);
 					}
-					sIsNull = (bool)((bool)parms[26]);
+					sIsNull = (bool)(parms[26]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 21 , SqlDbType.Char );
@@ -1376,7 +1376,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(21, (string)parms[27]);
 					}
-					sIsNull = (bool)((bool)parms[28]);
+					sIsNull = (bool)(parms[28]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 22 , SqlDbType.DateTime );
@@ -1385,7 +1385,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(22, (DateTime)parms[29]);
 					}
-					sIsNull = (bool)((bool)parms[30]);
+					sIsNull = (bool)(parms[30]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 23 , SqlDbType.VarChar );
@@ -1395,7 +1395,7 @@ namespace GeneXus.Programs {
 						stmt.SetParameter(23, (string)parms[31]);
 					}
 					stmt.SetParameter(24, (string)parms[32]);
-					sIsNull = (bool)((bool)parms[33]);
+					sIsNull = (bool)(parms[33]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 25 , SqlDbType.SmallInt );
@@ -1404,7 +1404,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(25, (short)parms[34]);
 					}
-					sIsNull = (bool)((bool)parms[35]);
+					sIsNull = (bool)(parms[35]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 26 , SqlDbType.Char );
@@ -1413,7 +1413,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(26, (string)parms[36]);
 					}
-					sIsNull = (bool)((bool)parms[37]);
+					sIsNull = (bool)(parms[37]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 27 , SqlDbType.DateTime );
@@ -1422,7 +1422,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(27, (DateTime)parms[38]);
 					}
-					sIsNull = (bool)((bool)parms[39]);
+					sIsNull = (bool)(parms[39]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 28 , SqlDbType.Char );
@@ -1431,7 +1431,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(28, (string)parms[40]);
 					}
-					sIsNull = (bool)((bool)parms[41]);
+					sIsNull = (bool)(parms[41]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 29 , SqlDbType.SmallInt );
@@ -1440,7 +1440,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(29, (short)parms[42]);
 					}
-					sIsNull = (bool)((bool)parms[43]);
+					sIsNull = (bool)(parms[43]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 30 , SqlDbType.SmallInt );
@@ -1449,7 +1449,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(30, (short)parms[44]);
 					}
-					sIsNull = (bool)((bool)parms[45]);
+					sIsNull = (bool)(parms[45]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 31 , SqlDbType.SmallInt );
@@ -1458,7 +1458,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(31, (short)parms[46]);
 					}
-					sIsNull = (bool)((bool)parms[47]);
+					sIsNull = (bool)(parms[47]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 32 , SqlDbType.SmallInt );
@@ -1467,7 +1467,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(32, (short)parms[48]);
 					}
-					sIsNull = (bool)((bool)parms[49]);
+					sIsNull = (bool)(parms[49]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 33 , SqlDbType.Int );
@@ -1476,7 +1476,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(33, (int)parms[50]);
 					}
-					sIsNull = (bool)((bool)parms[51]);
+					sIsNull = (bool)(parms[51]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 34 , SqlDbType.VarChar );
@@ -1546,7 +1546,7 @@ namespace GeneXus.Programs {
 					// ReciboDetImpAntesDev is required, and it is the amount that the detail-total
 					// queries sum.
 					stmt.SetParameter(8, (decimal)parms[7]);
-					sIsNull = (bool)((bool)parms[8]);
+					sIsNull = (bool)(parms[8]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 9 , SqlDbType.Decimal );
@@ -1555,7 +1555,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(9, (decimal)parms[9]);
 					}
-					sIsNull = (bool)((bool)parms[10]);
+					sIsNull = (bool)(parms[10]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 10 , SqlDbType.Decimal );
@@ -1564,7 +1564,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(10, (decimal)parms[11]);
 					}
-					sIsNull = (bool)((bool)parms[12]);
+					sIsNull = (bool)(parms[12]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 11 , SqlDbType.Decimal );
@@ -1573,7 +1573,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(11, (decimal)parms[13]);
 					}
-					sIsNull = (bool)((bool)parms[14]);
+					sIsNull = (bool)(parms[14]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 12 , SqlDbType.Char );
@@ -1582,7 +1582,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(12, (string)parms[15]);
 					}
-					sIsNull = (bool)((bool)parms[16]);
+					sIsNull = (bool)(parms[16]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 13 , SqlDbType.SmallInt );
@@ -1591,7 +1591,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(13, (short)parms[17]);
 					}
-					sIsNull = (bool)((bool)parms[18]);
+					sIsNull = (bool)(parms[18]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 14 , SqlDbType.SmallInt );
@@ -1603,7 +1603,7 @@ namespace GeneXus.Programs {
 					// Parameter 15, ReciboDetallePrincipal, is bound directly from parms[20] with
 					// no flag slot. Flags resume at parms[21].
 					stmt.SetParameter(15, (int)parms[20]);
-					sIsNull = (bool)((bool)parms[21]);
+					sIsNull = (bool)(parms[21]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 16 , SqlDbType.Char );
@@ -1612,7 +1612,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(16, (string)parms[22]);
 					}
-					sIsNull = (bool)((bool)parms[23]);
+					sIsNull = (bool)(parms[23]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 17 , SqlDbType.Decimal );
@@ -1621,7 +1621,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(17, (decimal)parms[24]);
 					}
-					sIsNull = (bool)((bool)parms[25]);
+					sIsNull = (bool)(parms[25]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 18 , SqlDbType.Decimal );
@@ -1640,7 +1640,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
 					stmt.SetParameter(3, (decimal)parms[2]);
-					sIsNull = (bool)((bool)parms[3]);
+					sIsNull = (bool)(parms[3]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 4 , SqlDbType.Decimal );
@@ -1649,7 +1649,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(4, (decimal)parms[4]);
 					}
-					sIsNull = (bool)((bool)parms[5]);
+					sIsNull = (bool)(parms[5]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 5 , SqlDbType.Decimal );
@@ -1658,7 +1658,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(5, (decimal)parms[6]);
 					}
-					sIsNull = (bool)((bool)parms[7]);
+					sIsNull = (bool)(parms[7]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 6 , SqlDbType.Decimal );
@@ -1667,7 +1667,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(6, (decimal)parms[8]);
 					}
-					sIsNull = (bool)((bool)parms[9]);
+					sIsNull = (bool)(parms[9]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 7 , SqlDbType.Char );
@@ -1676,7 +1676,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(7, (string)parms[10]);
 					}
-					sIsNull = (bool)((bool)parms[11]);
+					sIsNull = (bool)(parms[11]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 8 , SqlDbType.SmallInt );
@@ -1685,7 +1685,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(8, (short)parms[12]);
 					}
-					sIsNull = (bool)((bool)parms[13]);
+					sIsNull = (bool)(parms[13]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 9 , SqlDbType.SmallInt );
@@ -1696,7 +1696,7 @@ namespace GeneXus.Programs {
 					}
 					// ReciboDetallePrincipal is bound without a flag slot, as in case 24.
 					stmt.SetParameter(10, (int)parms[15]);
-					sIsNull = (bool)((bool)parms[16]);
+					sIsNull = (bool)(parms[16]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 11 , SqlDbType.Char );
@@ -1705,7 +1705,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(11, (string)parms[17]);
 					}
-					sIsNull = (bool)((bool)parms[18]);
+					sIsNull = (bool)(parms[18]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 12 , SqlDbType.Decimal );
@@ -1714,7 +1714,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(12, (decimal)parms[19]);
 					}
-					sIsNull = (bool)((bool)parms[20]);
+					sIsNull = (bool)(parms[20]);
 					if ( sIsNull )
 					{
 						stmt.setNull( 13 , SqlDbType.Decimal );

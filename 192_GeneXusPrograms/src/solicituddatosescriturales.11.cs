@@ -213,9 +213,9 @@ namespace GeneXus.Programs
 			}
 			// These parameters are control names, not values. WCParametersGet reads the value from
 			// the named control whenever one is set.
-			sCtrlGx_mode = (string)((string)getParm(obj,0));
-			sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-			sCtrlAV8SolicitudDatosEscrituralesID = (string)((string)getParm(obj,2));
+			sCtrlGx_mode = (string)(getParm(obj,0));
+			sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+			sCtrlAV8SolicitudDatosEscrituralesID = (string)(getParm(obj,2));
 		}
 
 		public override void componentrestorestate( string sPPrefix ,
@@ -235,8 +235,8 @@ namespace GeneXus.Programs
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix ;
 			AddComponentObject(sPrefix, "solicituddatosescriturales") ;
 			// Environment and transaction setup runs only on the first start of a component that
@@ -259,9 +259,9 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				Gx_mode = (string)((string)getParm(obj,2));
+				Gx_mode = (string)(getParm(obj,2));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-				AV7CveFteMT = (string)((string)getParm(obj,3));
+				AV7CveFteMT = (string)(getParm(obj,3));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
 				AV8SolicitudDatosEscrituralesID = Convert.ToInt32(getParm(obj,4));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SolicitudDatosEscrituralesID", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8SolicitudDatosEscrituralesID), 8, 0)));

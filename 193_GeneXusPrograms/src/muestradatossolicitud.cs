@@ -1755,10 +1755,10 @@ namespace GeneXus.Programs {
 			{
 				return  ;
 			}
-			sCtrlA1CveFteMT = (string)((string)getParm(obj,0));
-			sCtrlA1186GrupoTramiteId = (string)((string)getParm(obj,1));
-			sCtrlA1185TramiteId = (string)((string)getParm(obj,2));
-			sCtrlA874SolicitudId = (string)((string)getParm(obj,3));
+			sCtrlA1CveFteMT = (string)(getParm(obj,0));
+			sCtrlA1186GrupoTramiteId = (string)(getParm(obj,1));
+			sCtrlA1185TramiteId = (string)(getParm(obj,2));
+			sCtrlA874SolicitudId = (string)(getParm(obj,3));
 		}
 
 		public override void componentrestorestate( string sPPrefix ,
@@ -1773,8 +1773,8 @@ namespace GeneXus.Programs {
 		public override void componentprepare( Object[] obj )
 		{
 			wbLoad = false;
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "muestradatossolicitud");
 			// Full INITWEB runs only for a first, non-dynamic preparation. Otherwise only control

@@ -2149,10 +2149,10 @@ namespace GeneXus.Programs
 			{
 				return  ;
 			}
-			sCtrlGx_mode = (string)((string)getParm(obj,0));
-			sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-			sCtrlAV8CveEjeMT = (string)((string)getParm(obj,2));
-			sCtrlAV9ValoresCatastralesAltepId = (string)((string)getParm(obj,3));
+			sCtrlGx_mode = (string)(getParm(obj,0));
+			sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+			sCtrlAV8CveEjeMT = (string)(getParm(obj,2));
+			sCtrlAV9ValoresCatastralesAltepId = (string)(getParm(obj,3));
 		}
 
 		public override void componentrestorestate( string sPPrefix ,
@@ -2171,8 +2171,8 @@ namespace GeneXus.Programs
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "valorescatastralesaltep");
 			if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )

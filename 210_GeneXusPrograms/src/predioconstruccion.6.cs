@@ -19,10 +19,10 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8PredioId = (string)((string)getParm(obj,2));
-         sCtrlAV9PredioConstruccionId = (string)((string)getParm(obj,3));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8PredioId = (string)(getParm(obj,2));
+         sCtrlAV9PredioConstruccionId = (string)(getParm(obj,3));
       }
 
       public override void componentrestorestate( string sPPrefix ,
@@ -39,8 +39,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = (string)(sCompPrefix+sSFPrefix);
          AddComponentObject(sPrefix, "predioconstruccion");
          if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )

@@ -165,9 +165,9 @@ namespace GeneXus.Programs
 			{
 				return  ;
 			}
-			sCtrlGx_mode = (string)((string)getParm(obj,0));
-			sCtrlAV7PagoEnLineaOrdenId = (string)((string)getParm(obj,1));
-			sCtrlAV8PagoEnLineaReferencia = (string)((string)getParm(obj,2));
+			sCtrlGx_mode = (string)(getParm(obj,0));
+			sCtrlAV7PagoEnLineaOrdenId = (string)(getParm(obj,1));
+			sCtrlAV8PagoEnLineaReferencia = (string)(getParm(obj,2));
 		}
 		public override void componentrestorestate( string sPPrefix ,
 		                                            string sPSFPrefix )
@@ -187,8 +187,8 @@ namespace GeneXus.Programs
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "pagoenlinea");
 			// Full environment and transaction setup runs only on the first start of a non-dynamic
@@ -210,11 +210,11 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				Gx_mode = (string)((string)getParm(obj,2));
+				Gx_mode = (string)(getParm(obj,2));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "Gx_mode", Gx_mode);
-				AV7PagoEnLineaOrdenId = (string)((string)getParm(obj,3));
+				AV7PagoEnLineaOrdenId = (string)(getParm(obj,3));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV7PagoEnLineaOrdenId", AV7PagoEnLineaOrdenId);
-				AV8PagoEnLineaReferencia = (string)((string)getParm(obj,4));
+				AV8PagoEnLineaReferencia = (string)(getParm(obj,4));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix,false, "AV8PagoEnLineaReferencia", AV8PagoEnLineaReferencia);
 			}
 			wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");

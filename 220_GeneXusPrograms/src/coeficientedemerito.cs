@@ -2221,10 +2221,10 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (String)((String)getParm(obj,0));
-         sCtrlAV7CveFteMT = (String)((String)getParm(obj,1));
-         sCtrlAV8CveEjeMT = (String)((String)getParm(obj,2));
-         sCtrlAV9CoeficienteDemeritoId = (String)((String)getParm(obj,3));
+         sCtrlGx_mode = (String)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (String)(getParm(obj,1));
+         sCtrlAV8CveEjeMT = (String)(getParm(obj,2));
+         sCtrlAV9CoeficienteDemeritoId = (String)(getParm(obj,3));
       }
 
       public override void componentrestorestate( String sPPrefix ,

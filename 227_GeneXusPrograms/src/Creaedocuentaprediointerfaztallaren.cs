@@ -515,12 +515,12 @@ public class creaedocuentaprediointerfaztallaren : GXProcedure
 			// bimesters are due on day 10 of their first month.
 			if ( AV30PeriodoInicial == 1 )
 			{
-				AV21FechaAuxiliar = context.localUtil.YMDToD( (int)((int)(AV18EjeVen)), 2, 1);
+				AV21FechaAuxiliar = context.localUtil.YMDToD( (int)(AV18EjeVen), 2, 1);
 				AV69VencimientoFecha = DateTimeUtil.DateEndOfMonth( AV21FechaAuxiliar);
 			}
 			else
 			{
-				AV69VencimientoFecha = context.localUtil.YMDToD( (int)((int)(AV18EjeVen)), (int)((int)(AV28MesVen)), 10);
+				AV69VencimientoFecha = context.localUtil.YMDToD( (int)(AV18EjeVen), (int)(AV28MesVen), 10);
 			}
 			A259PredioId = AV32PredioId;
 			A337PredioEdoCuentaActualizacionFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
@@ -686,12 +686,12 @@ public class creaedocuentaprediointerfaztallaren : GXProcedure
 			AV18EjeVen = AV15Ejercicio;
 			if ( AV30PeriodoInicial == 1 )
 			{
-				AV21FechaAuxiliar = context.localUtil.YMDToD( (int)((int)(AV18EjeVen)), 2, 1);
+				AV21FechaAuxiliar = context.localUtil.YMDToD( (int)(AV18EjeVen), 2, 1);
 				AV69VencimientoFecha = DateTimeUtil.DateEndOfMonth( AV21FechaAuxiliar);
 			}
 			else
 			{
-				AV69VencimientoFecha = context.localUtil.YMDToD( (int)((int)(AV18EjeVen)), (int)((int)(AV28MesVen)), 10);
+				AV69VencimientoFecha = context.localUtil.YMDToD( (int)(AV18EjeVen), (int)(AV28MesVen), 10);
 			}
 			A259PredioId = AV32PredioId;
 			A337PredioEdoCuentaActualizacionFecha = DateTimeUtil.ServerDate( context, "DEFAULT");
@@ -841,8 +841,8 @@ public class creaedocuentaprediointerfaztallaren : GXProcedure
 				AV18EjeVen = (short)(AV15Ejercicio+1);
 				AV28MesVen = 1;
 			}
-			AV82FechaVencimientoActualizacion = context.localUtil.YMDToD( (int)((int)(AV18EjeVen)), (int)((int)(AV28MesVen)), 10);
-			AV83FechaVencimientoRecargos = context.localUtil.YMDToD( (int)((int)(AV18EjeVen)), (int)((int)(AV28MesVen)), 17);
+			AV82FechaVencimientoActualizacion = context.localUtil.YMDToD( (int)(AV18EjeVen), (int)(AV28MesVen), 10);
+			AV83FechaVencimientoRecargos = context.localUtil.YMDToD( (int)(AV18EjeVen), (int)(AV28MesVen), 17);
 			A259PredioId = AV32PredioId;
 			A2779PredioEdoCuentaBasuraEjercicio = AV15Ejercicio;
 			A2780PredioEdoCuentaBasuraPeriodo = AV75PeriodoInicialBasura;

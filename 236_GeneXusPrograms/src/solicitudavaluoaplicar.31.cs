@@ -82,9 +82,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            sCtrlGx_mode = (string)((string)getParm(obj,0));
-            sCtrlAV8CveFteMT = (string)((string)getParm(obj,1));
-            sCtrlAV23SolicitudAvaluoId = (string)((string)getParm(obj,2));
+            sCtrlGx_mode = (string)(getParm(obj,0));
+            sCtrlAV8CveFteMT = (string)(getParm(obj,1));
+            sCtrlAV23SolicitudAvaluoId = (string)(getParm(obj,2));
          }
       }
 
@@ -106,8 +106,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "solicitudavaluoaplicar");
          // Full environment and transaction initialisation runs only for a first, non-dynamic
@@ -133,9 +133,9 @@ namespace GeneXus.Programs {
          {
             // On first creation or a GET, the caller's array supplies mode, CveFteMT and request
             // id at slots 2 to 4. Slots 0 and 1 hold the prefixes.
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV8CveFteMT = (string)((string)getParm(obj,3));
+            AV8CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8CveFteMT", AV8CveFteMT);
             // Convert.ToInt32 throws if slot 4 is null-free but not numeric. The value is then
             // echoed to the client as a trimmed 8-digit number.

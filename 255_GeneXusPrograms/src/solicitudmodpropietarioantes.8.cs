@@ -310,9 +310,9 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV8SolicitudModPropietarioAntesId = (string)((string)getParm(obj,2));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV8SolicitudModPropietarioAntesId = (string)(getParm(obj,2));
       }
 
       public override void componentrestorestate( String sPPrefix ,
@@ -329,8 +329,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix ;
          AddComponentObject(sPrefix, "solicitudmodpropietarioantes");
          if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )
@@ -348,9 +348,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            Gx_mode = (string)((string)getParm(obj,2));
+            Gx_mode = (string)(getParm(obj,2));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-            AV7CveFteMT = (string)((string)getParm(obj,3));
+            AV7CveFteMT = (string)(getParm(obj,3));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
             AV8SolicitudModPropietarioAntesId = Convert.ToInt32(getParm(obj,4));
             context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8SolicitudModPropietarioAntesId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8SolicitudModPropietarioAntesId), 8, 0)));

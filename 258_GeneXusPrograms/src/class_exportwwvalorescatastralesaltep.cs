@@ -187,14 +187,14 @@ namespace GeneXus.Programs
 			{
 				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn, 1, 1).Bold = (short)(1);
 				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn, 1, 1).Text = "Limite inferior";
-				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+1, 1, 1).Number = (double)((double)(AV10ValoresCatastralesAltepLimInferior));
+				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+1, 1, 1).Number = (double)(AV10ValoresCatastralesAltepLimInferior);
 				AV16CellRow = (int)(AV16CellRow+1);
 			}
 			if ( ! (Convert.ToDecimal(0)==AV11ValoresCatastralesAltepLimSuperior) )
 			{
 				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn, 1, 1).Bold = (short)(1);
 				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn, 1, 1).Text = "Limite superior";
-				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+1, 1, 1).Number = (double)((double)(AV11ValoresCatastralesAltepLimSuperior));
+				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+1, 1, 1).Number = (double)(AV11ValoresCatastralesAltepLimSuperior);
 				AV16CellRow = (int)(AV16CellRow+1);
 			}
 			// Leaves a gap of two blank rows before the column headers. With all three filters
@@ -251,10 +251,10 @@ namespace GeneXus.Programs
 				AV16CellRow = (int)(AV16CellRow+1);
 				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn, 1, 1).Number = (double)(A39CveEjeMT);
 				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+1, 1, 1).Number = (double)(A2757ValoresCatastralesAltepId);
-				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+2, 1, 1).Number = (double)((double)(A2758ValoresCatastralesAltepLimInferior));
-				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+3, 1, 1).Number = (double)((double)(A2759ValoresCatastralesAltepLimSuperior));
-				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+4, 1, 1).Number = (double)((double)(A2760ValoresCatastralesAltepCuotaFija));
-				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+5, 1, 1).Number = (double)((double)(A2761ValoresCatastralesAltepFactor));
+				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+2, 1, 1).Number = (double)(A2758ValoresCatastralesAltepLimInferior);
+				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+3, 1, 1).Number = (double)(A2759ValoresCatastralesAltepLimSuperior);
+				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+4, 1, 1).Number = (double)(A2760ValoresCatastralesAltepCuotaFija);
+				AV15ExcelDocument.get_Cells(AV16CellRow, AV17FirstColumn+5, 1, 1).Number = (double)(A2761ValoresCatastralesAltepFactor);
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);

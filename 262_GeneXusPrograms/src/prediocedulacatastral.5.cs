@@ -429,9 +429,9 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				sCtrlGx_mode = (string)((string)getParm(obj,0));
-				sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-				sCtrlAV8PredioCedulaCatastralId = (string)((string)getParm(obj,2));
+				sCtrlGx_mode = (string)(getParm(obj,0));
+				sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+				sCtrlAV8PredioCedulaCatastralId = (string)(getParm(obj,2));
 			}
 		}
 		public override void componentrestorestate( String sPPrefix ,
@@ -447,8 +447,8 @@ namespace GeneXus.Programs {
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "prediocedulacatastral");
 			// Full initialisation runs only the first time, when start has not run and this is not
@@ -469,9 +469,9 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				Gx_mode = (string)((string)getParm(obj,2));
+				Gx_mode = (string)(getParm(obj,2));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-				AV7CveFteMT = (string)((string)getParm(obj,3));
+				AV7CveFteMT = (string)(getParm(obj,3));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
 				AV8PredioCedulaCatastralId = (int)(Convert.ToInt32(getParm(obj,4)));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV8PredioCedulaCatastralId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV8PredioCedulaCatastralId), 8, 0)));

@@ -2160,9 +2160,9 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				sCtrlGx_mode = (string)((string)getParm(obj,0));
-				sCtrlAV7CveFteMT = (string)((string)getParm(obj,1));
-				sCtrlAV9SolicitudModificacionDomicilioFiscalId = (string)((string)getParm(obj,2));
+				sCtrlGx_mode = (string)(getParm(obj,0));
+				sCtrlAV7CveFteMT = (string)(getParm(obj,1));
+				sCtrlAV9SolicitudModificacionDomicilioFiscalId = (string)(getParm(obj,2));
 			}
 		}
 
@@ -2180,8 +2180,8 @@ namespace GeneXus.Programs
 				createObjects();
 				initialize();
 			}
-			sCompPrefix = (string)((string)getParm(obj,0));
-			sSFPrefix = (string)((string)getParm(obj,1));
+			sCompPrefix = (string)(getParm(obj,0));
+			sSFPrefix = (string)(getParm(obj,1));
 			sPrefix = sCompPrefix + sSFPrefix;
 			AddComponentObject(sPrefix, "solicitudmodificaciondomfiscalaplicar");
 			// Full initialisation runs only the first time, when start has not run and this is not
@@ -2202,9 +2202,9 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				Gx_mode = (string)((string)getParm(obj,2));
+				Gx_mode = (string)(getParm(obj,2));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
-				AV7CveFteMT = (string)((string)getParm(obj,3));
+				AV7CveFteMT = (string)(getParm(obj,3));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV7CveFteMT", AV7CveFteMT);
 				AV9SolicitudModificacionDomicilioFiscalId = (int)(Convert.ToInt32(getParm(obj,4)));
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV9SolicitudModificacionDomicilioFiscalId", StringUtil.LTrim( StringUtil.Str( (decimal)(AV9SolicitudModificacionDomicilioFiscalId), 8, 0)));

@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
             // Collection indexes here start at 1 and run up to Count inclusive.
             while ( (AV474GXV3 <= AV335SDTSeleccionPrediosFusion.Count) )
             {
-               AV338SDTSeleccionPrediosFusionElementos = (SdtGridPredioCatastro23SDT_GridPredioCatastro23SDTItem)((SdtGridPredioCatastro23SDT_GridPredioCatastro23SDTItem)AV335SDTSeleccionPrediosFusion.Item(AV474GXV3));
+               AV338SDTSeleccionPrediosFusionElementos = (SdtGridPredioCatastro23SDT_GridPredioCatastro23SDTItem)(AV335SDTSeleccionPrediosFusion.Item(AV474GXV3));
                // The flag is reset to "N" for each parcel. Without this, a "S" result from an
                // earlier parcel would carry over if the called procedure left its output
                // unchanged.
@@ -151,7 +151,7 @@ namespace GeneXus.Programs {
                AV475GXV4 = 1;
                while ( (AV475GXV4 <= AV58PrediosDeudoresFusionPredios.Count) )
                {
-                  AV62PrediosDeudoresFusionPrediosRenglon = (SdtPrediosDeudoresFusionPredios_PrediosDeudoresFusionPrediosItem)((SdtPrediosDeudoresFusionPredios_PrediosDeudoresFusionPrediosItem)AV58PrediosDeudoresFusionPredios.Item(AV475GXV4));
+                  AV62PrediosDeudoresFusionPrediosRenglon = (SdtPrediosDeudoresFusionPredios_PrediosDeudoresFusionPrediosItem)(AV58PrediosDeudoresFusionPredios.Item(AV475GXV4));
                   AV447Mensaje = AV447Mensaje + AV62PrediosDeudoresFusionPrediosRenglon.gxTpr_Prediocvecatastral + ", ";
                   AV475GXV4 = (int)(AV475GXV4+1);
                }

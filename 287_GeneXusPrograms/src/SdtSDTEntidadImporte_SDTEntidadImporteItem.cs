@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 					}
 				}
 				GXSoapError = oReader.Read();
-				nOutParmCount = (short)((short)(nOutParmCount+1));
+				nOutParmCount = (short)(nOutParmCount+1);
 				// A node that sets no field ends the read. The negative count tells the caller how
 				// far parsing got.
 				if ( readOk == 0 )

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 					}
 				}
 				GXSoapError = oReader.Read();
-				nOutParmCount = (short)((short)(nOutParmCount+1));
+				nOutParmCount = (short)(nOutParmCount+1);
 				// Any other element, or a text node between fields, counts as unread and stops
 				// parsing with a negative result.
 				if ( readOk == 0 )

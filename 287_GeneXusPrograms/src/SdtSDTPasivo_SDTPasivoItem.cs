@@ -152,7 +152,7 @@ namespace GeneXus.Programs
 					if ( (StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05")==0) || (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
                   // The level is parsed as a number and then narrowed to short.
-                  gxTv_SdtSDTPasivo_SDTPasivoItem_Nivelcuenta = (short)((short)(NumberUtil.Val( oReader.Value, true)));
+                  gxTv_SdtSDTPasivo_SDTPasivoItem_Nivelcuenta = (short)(NumberUtil.Val( oReader.Value, true));
                   if ( GXSoapError > 0 )
                   {
 								readOk = 1;
@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 					if ( (StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05")==0) || (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
                   // The four Cta050xP values are parsed into int fields.
-                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0501p = (int)((int)(NumberUtil.Val( oReader.Value, true)));
+                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0501p = (int)(NumberUtil.Val( oReader.Value, true));
                   if ( GXSoapError > 0 )
                   {
 								readOk = 1;
@@ -208,7 +208,7 @@ namespace GeneXus.Programs
 				{
 					if ( (StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05")==0) || (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
-                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0502p = (int)((int)(NumberUtil.Val( oReader.Value, true)));
+                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0502p = (int)(NumberUtil.Val( oReader.Value, true));
                   if ( GXSoapError > 0 )
                   {
 								readOk = 1;
@@ -219,7 +219,7 @@ namespace GeneXus.Programs
 				{
 					if ( (StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05")==0) || (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
-                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0503p = (int)((int)(NumberUtil.Val( oReader.Value, true)));
+                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0503p = (int)(NumberUtil.Val( oReader.Value, true));
                   if ( GXSoapError > 0 )
                   {
 								readOk = 1;
@@ -230,7 +230,7 @@ namespace GeneXus.Programs
 				{
 					if ( (StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05")==0) || (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
-                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0504p = (int)((int)(NumberUtil.Val( oReader.Value, true)));
+                  gxTv_SdtSDTPasivo_SDTPasivoItem_Cta0504p = (int)(NumberUtil.Val( oReader.Value, true));
                   if ( GXSoapError > 0 )
                   {
 								readOk = 1;
@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 				{
 					if ( (StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05")==0) || (StringUtil.StrCmp(oReader.NamespaceURI, "")==0) )
 					{
-                  gxTv_SdtSDTPasivo_SDTPasivoItem_Renglon = (short)((short)(NumberUtil.Val( oReader.Value, true)));
+                  gxTv_SdtSDTPasivo_SDTPasivoItem_Renglon = (short)(NumberUtil.Val( oReader.Value, true));
                   if ( GXSoapError > 0 )
                   {
 								readOk = 1;

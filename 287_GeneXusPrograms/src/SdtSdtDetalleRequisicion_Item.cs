@@ -62,7 +62,7 @@ namespace GeneXus.Programs {
 				{
 					// NumberUtil.Val parses the text as a decimal, and the casts then narrow it to
 					// the field's type. A value too large for a short is not rejected here.
-					gxTv_SdtSdtDetalleRequisicion_Item_Cvenrreq = (short)((short)(NumberUtil.Val( oReader.Value, true))) ;
+					gxTv_SdtSdtDetalleRequisicion_Item_Cvenrreq = (short)(NumberUtil.Val( oReader.Value, true)) ;
 					if ( GXSoapError > 0 )
 					{
 						readOk = 1 ;
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 				}
 				if ( ( StringUtil.StrCmp(oReader.LocalName, "CveEjp") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
 				{
-					gxTv_SdtSdtDetalleRequisicion_Item_Cveejp = (int)((int)(NumberUtil.Val( oReader.Value, true))) ;
+					gxTv_SdtSdtDetalleRequisicion_Item_Cveejp = (int)(NumberUtil.Val( oReader.Value, true)) ;
 					if ( GXSoapError > 0 )
 					{
 						readOk = 1 ;
@@ -142,7 +142,7 @@ namespace GeneXus.Programs {
 				}
 				if ( ( StringUtil.StrCmp(oReader.LocalName, "CveNUP") == 0 ) && ( ( StringUtil.StrCmp(oReader.NamespaceURI, "Tonal05") == 0 ) || ( StringUtil.StrCmp(oReader.NamespaceURI, "") == 0 ) ) )
 				{
-					gxTv_SdtSdtDetalleRequisicion_Item_Cvenup = (int)((int)(NumberUtil.Val( oReader.Value, true))) ;
+					gxTv_SdtSdtDetalleRequisicion_Item_Cvenup = (int)(NumberUtil.Val( oReader.Value, true)) ;
 					if ( GXSoapError > 0 )
 					{
 						readOk = 1 ;

@@ -52,7 +52,7 @@ namespace GeneXus.Programs
 					// NumberUtil.Val parses the text as decimal and the cast narrows it to short.
 					// A value outside the short range will not fit, so callers should keep periods
 					// within the written width of two digits.
-					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Periodoini = (short)((short)(NumberUtil.Val( oReader.Value, true)));
+					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Periodoini = (short)(NumberUtil.Val( oReader.Value, true));
 					if ( currentLevel > 0 )
 					{
 						readOk = 1;
@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 				}
 				if ( ((string.CompareOrdinal(oReader.LocalName.TrimEnd(' '), "PeriodoFin".TrimEnd(' ') ) == 0) && ((string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "Tonal05".TrimEnd(' ') ) == 0) || (string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "".TrimEnd(' ') ) == 0))) )
 				{
-					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Periodofin = (short)((short)(NumberUtil.Val( oReader.Value, true)));
+					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Periodofin = (short)(NumberUtil.Val( oReader.Value, true));
 					if ( currentLevel > 0 )
 					{
 						readOk = 1;
@@ -69,7 +69,7 @@ namespace GeneXus.Programs
 				if ( ((string.CompareOrdinal(oReader.LocalName.TrimEnd(' '), "CveEjp".TrimEnd(' ') ) == 0) && ((string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "Tonal05".TrimEnd(' ') ) == 0) || (string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "".TrimEnd(' ') ) == 0))) )
 				{
 					// The cast narrows the decimal to int. Writexml emits this key with width 6.
-					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Cveejp = (int)((int)(NumberUtil.Val( oReader.Value, true)));
+					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Cveejp = (int)(NumberUtil.Val( oReader.Value, true));
 					if ( currentLevel > 0 )
 					{
 						readOk = 1;
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 				}
 				if ( ((string.CompareOrdinal(oReader.LocalName.TrimEnd(' '), "CveNUP".TrimEnd(' ') ) == 0) && ((string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "Tonal05".TrimEnd(' ') ) == 0) || (string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "".TrimEnd(' ') ) == 0))) )
 				{
-					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Cvenup = (int)((int)(NumberUtil.Val( oReader.Value, true)));
+					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Cvenup = (int)(NumberUtil.Val( oReader.Value, true));
 					if ( currentLevel > 0 )
 					{
 						readOk = 1;
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 				}
 				if ( ((string.CompareOrdinal(oReader.LocalName.TrimEnd(' '), "I".TrimEnd(' ') ) == 0) && ((string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "Tonal05".TrimEnd(' ') ) == 0) || (string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "".TrimEnd(' ') ) == 0))) )
 				{
-					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_I = (short)((short)(NumberUtil.Val( oReader.Value, true)));
+					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_I = (short)(NumberUtil.Val( oReader.Value, true));
 					if ( currentLevel > 0 )
 					{
 						readOk = 1;
@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 				}
 				if ( ((string.CompareOrdinal(oReader.LocalName.TrimEnd(' '), "SAPeriodo".TrimEnd(' ') ) == 0) && ((string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "Tonal05".TrimEnd(' ') ) == 0) || (string.CompareOrdinal(oReader.NamespaceURI.TrimEnd(' '), "".TrimEnd(' ') ) == 0))) )
 				{
-					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Saperiodo = (short)((short)(NumberUtil.Val( oReader.Value, true)));
+					gxTv_SdtSdtResguardoMasivo_SdtResguardoMasivoItem_Saperiodo = (short)(NumberUtil.Val( oReader.Value, true));
 					if ( currentLevel > 0 )
 					{
 						readOk = 1;

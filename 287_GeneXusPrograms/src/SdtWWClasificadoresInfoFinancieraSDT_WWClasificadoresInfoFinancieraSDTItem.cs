@@ -60,7 +60,7 @@ namespace GeneXus.Programs {
                   // Non-numeric text gives whatever NumberUtil.Val returns, and the result is
                   // narrowed to short. The write side formats at most 4 digits, so values past
                   // 9999 do not round-trip as written.
-                  gxTv_SdtWWClasificadoresInfoFinancieraSDT_WWClasificadoresInfoFinancieraSDTItem_Cveejemt = (short)((short)(NumberUtil.Val( oReader.Value, true)));
+                  gxTv_SdtWWClasificadoresInfoFinancieraSDT_WWClasificadoresInfoFinancieraSDTItem_Cveejemt = (short)(NumberUtil.Val( oReader.Value, true));
                   if ( GXSoapError > 0 )
                   {
                      readOk = 1;

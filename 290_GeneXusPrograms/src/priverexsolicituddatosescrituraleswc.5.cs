@@ -24,8 +24,8 @@ namespace GeneXus.Programs {
       public override void componentprepare( Object[] obj )
       {
          wbLoad = false;
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "priverexsolicituddatosescrituraleswc");
          if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )

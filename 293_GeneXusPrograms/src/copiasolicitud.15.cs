@@ -265,11 +265,11 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         sCtrlGx_mode = (string)((string)getParm(obj,0));
-         sCtrlAV42CveFteMT = (string)((string)getParm(obj,1));
-         sCtrlAV43TramiteId = (string)((string)getParm(obj,2));
-         sCtrlAV44GrupoTramiteId = (string)((string)getParm(obj,3));
-         sCtrlAV45SolicitudId = (string)((string)getParm(obj,4));
+         sCtrlGx_mode = (string)(getParm(obj,0));
+         sCtrlAV42CveFteMT = (string)(getParm(obj,1));
+         sCtrlAV43TramiteId = (string)(getParm(obj,2));
+         sCtrlAV44GrupoTramiteId = (string)(getParm(obj,3));
+         sCtrlAV45SolicitudId = (string)(getParm(obj,4));
       }
 
       public override void componentrestorestate( string sPPrefix ,
@@ -291,8 +291,8 @@ namespace GeneXus.Programs {
             createObjects();
             initialize();
          }
-         sCompPrefix = (string)((string)getParm(obj,0));
-         sSFPrefix = (string)((string)getParm(obj,1));
+         sCompPrefix = (string)(getParm(obj,0));
+         sSFPrefix = (string)(getParm(obj,1));
          sPrefix = sCompPrefix + sSFPrefix;
          AddComponentObject(sPrefix, "copiasolicitud");
          if ( ( nDoneStart == 0 ) && ( nDynComponent == 0 ) )

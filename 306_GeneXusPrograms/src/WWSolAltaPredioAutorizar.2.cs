@@ -31,9 +31,9 @@ namespace GeneXus.Programs
 			// exactly 2. An empty grid gives 0, which E118O2 treats as "no current page".
 			if ( ((int)((GRID_nRecordCount) % (subGrid_Recordsperpage( )))) == 0 )
 			{
-				return (int)((int)(((decimal)(GRID_nRecordCount) / (decimal)(subGrid_Recordsperpage( )))));
+				return (int)(((decimal)(GRID_nRecordCount) / (decimal)(subGrid_Recordsperpage( ))));
 			}
-			return (int)((int)((((decimal)(GRID_nRecordCount) / (decimal)(subGrid_Recordsperpage( ))))+1));
+			return (int)((((decimal)(GRID_nRecordCount) / (decimal)(subGrid_Recordsperpage( ))))+1);
 		}
 
 		protected int subGrid_Recordcount( )
@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 		protected int subGrid_Currentpage( )
 		{
 			// Pages are 1-based: first record 100 at 50 per page gives page 3.
-			return (int)((int)((((decimal)(GRID_nFirstRecordOnPage) / (decimal)(subGrid_Recordsperpage( ))))+1)) ;
+			return (int)((((decimal)(GRID_nFirstRecordOnPage) / (decimal)(subGrid_Recordsperpage( ))))+1) ;
 		}
 
 		protected short subgrid_firstpage( )
