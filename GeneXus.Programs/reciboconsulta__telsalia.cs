@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// Data helper of the receipt screen reciboconsulta: the receipt (COQRECIBOS) and its detail
    /// lines (COQRECIBODETALLE) in TELSALIA, with the till, folio and income-source lookups. The
    /// position of a statement in def is the cursor number the screen executes; the buffers of each
-   /// getResults case follow the provider's list in reciboconsulta_0.cs.
+   /// getResults case follow the provider's list in reciboconsulta.Initialize.cs.
    /// </summary>
    public class reciboconsulta__telsalia : DataStoreHelperBase, IDataStoreHelper
    {

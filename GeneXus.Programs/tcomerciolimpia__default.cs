@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Data helper of the business screen tcomerciolimpia: the owner (XiPersonas) in DEFAULT.
    /// The position of a statement in def is the cursor number the screen executes; the buffers
-   /// of each getResults case follow the provider's list in tcomerciolimpia.2.aspx.cs.
+   /// of each getResults case follow the provider's list in tcomerciolimpia.Initialize.initialize.cs.
    /// </summary>
    public class tcomerciolimpia__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    /// (type of establishment, line of activity, union, colony) and the rows that keep it from
    /// being deleted, in TELSALIA.
    /// The position of a statement in def is the cursor number the screen executes; the buffers
-   /// of each getResults case follow the provider's list in tcomerciolimpia.2.aspx.cs.
+   /// of each getResults case follow the provider's list in tcomerciolimpia.Initialize.initialize.cs.
    /// </summary>
    public class tcomerciolimpia__telsalia : DataStoreHelperBase, IDataStoreHelper
    {

@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Members of the record screen that the other pieces call and do not hold (the entry, event
-   /// dispatch and drawing are in tinfracciontransitoaltep.10.cs). The field declarations are
+   /// dispatch and drawing are in tinfracciontransitoaltep.Layout.cs). The field declarations are
    /// taken from the uses in the other pieces and the buffers that initialize allocates.
    /// </summary>
    public partial class tinfracciontransitoaltep : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

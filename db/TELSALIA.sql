@@ -1704,7 +1704,7 @@ CREATE TABLE TECOMERCIOEDOCUENTA (
 );
 
 -- ZOFEMAT case files, their account, other obligations and discounts under the names that
--- obtenerimportezofematpago (pasecajazofematpago.cs) reads.
+-- obtenerimportezofematpago reads.
 CREATE TABLE ExpedientesZOFED (
    CveFteMT TEXT NOT NULL,
    ExpedientesZOFEDId INTEGER NOT NULL,

@@ -21,7 +21,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class evderel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      // from PredioCatastro23.4.cs
+      // from prediocatastro23.Layout.wb_table3_12_1M37e.cs
       /// <summary>
       /// Writes the end of the data-area table, and inside it the three collapsible grid sections
       /// for boundaries, services and buildings. With wbgen false, none of this table is written;
@@ -552,7 +552,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.10.cs
+      // from prediocatastro23.Records.standaloneNotModal.cs
       /// <summary>
       /// Sets grid page sizes, copies preset keys into the record and decides which inputs are
       /// locked. Each change is made twice: once in the server-side field and once through
@@ -909,7 +909,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.11.cs
+      // from prediocatastro23.Records.standaloneModal.cs
       /// <summary>
       /// Year and period are always reset from the server date, whatever the mode, so an edited
       /// record shows the current billing year and period rather than stored ones. Insert defaults,
@@ -1210,7 +1210,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.12.cs
+      // from prediocatastro23.Records.Load1M37.cs
 		/// <summary>
 		/// Copies one row of cursor 24 into the screen's attributes and sends each one to the
 		/// browser. It then always runs the post-load actions, whether or not a row came back.
@@ -1542,7 +1542,7 @@ namespace GeneXus.Programs {
 			OnLoadActions5P37( ) ;
 		}
 
-      // from evderel.13.cs
+      // from prediocatastro23.Records.OnLoadActions1M37.cs
       protected void OnLoadActions5P37( )
       {
          AV1473Pgmname = "EvdeRel";
@@ -1671,7 +1671,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A279PredioTotalAdeudoImporte", StringUtil.LTrim( StringUtil.Str( A279PredioTotalAdeudoImporte, 18, 2)));
       }
 
-      // from evderel.14.cs
+      // from prediocatastro23.Validation.CheckExtendedTable1M37.cs
    /// <summary>
    /// Validates one property record on the server and pushes every derived value back to the page
    /// through the Ajax response. No check returns early: each failure adds a message and sets
@@ -2221,7 +2221,7 @@ namespace GeneXus.Programs {
       context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A279PredioTotalAdeudoImporte", StringUtil.LTrim( StringUtil.Str( A279PredioTotalAdeudoImporte, 18, 2)));
    }
 
-      // from evderel.15.cs
+      // from prediocatastro23.Records.getByPrimaryKey.cs
         /// <summary>
         /// This fills every page field of the parcel from cursor 10 for the current key and marks
         /// RcdFound37 with 1 or 0. If no row is found, the non-key fields are reset instead. Either
@@ -2512,7 +2512,7 @@ namespace GeneXus.Programs {
             pr_pc23.close(10);
          }
 
-      // from evderel.15.cs
+      // from prediocatastro23.Records.getByPrimaryKey.cs
          /// <summary>
          /// This looks up the parcel by key with no modal step between reading the key and loading
          /// the record.
@@ -2525,7 +2525,7 @@ namespace GeneXus.Programs {
             getByPrimaryKey( ) ;
          }
 
-      // from evderel.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void move_next( )
 		{
 			// Starts at 0 so any path that leaves the record where it is reports "not found". Only
@@ -2564,7 +2564,7 @@ namespace GeneXus.Programs {
 			pr_pc23.close(39);
 		}
 
-      // from evderel.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void move_previous( )
 		{
 			// Mirror of move_next. Rows after the current key are skipped, and only a strictly
@@ -2591,7 +2591,7 @@ namespace GeneXus.Programs {
 			pr_pc23.close(40);
 		}
 
-      // from evderel.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void btn_enter( )
 		{
 			nKeyPressed = 1;
@@ -2703,7 +2703,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-      // from evderel.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void btn_delete( )
 		{
 			// Delete uses the same key check as update. A changed key is put back to the loaded
@@ -2728,7 +2728,7 @@ namespace GeneXus.Programs {
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 		}
 
-      // from evderel.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void CheckOptimisticConcurrency5P37( )
 		{
 			// Insert mode skips this check, because there is no earlier copy of the row to compare
@@ -2828,7 +2828,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-      // from evderel.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void Insert5P37( )
 		{
 			// The order matters: validate, check the related tables, run the concurrency check,
@@ -2897,7 +2897,7 @@ namespace GeneXus.Programs {
 			CloseExtendedTableCursors5P37( ) ;
 		}
 
-      // from evderel.17.cs
+      // from prediocatastro23.Save.Update1M37.cs
 		/// <summary>
 		/// Saves the edited parcel. Each step runs only while AnyError is still 0, and the
 		/// extended-table cursors are closed on every path, including failures.
@@ -2970,7 +2970,7 @@ namespace GeneXus.Programs {
 			this.CloseExtendedTableCursors5P37( ) ;
 		}
 
-      // from evderel.17.cs
+      // from prediocatastro23.Save.Update1M37.cs
 		/// <summary>
 		/// Has no body, so calling it after the update does not change the row.
 		/// </summary>
@@ -2978,7 +2978,7 @@ namespace GeneXus.Programs {
 		{
 		}
 
-      // from evderel.17.cs
+      // from prediocatastro23.Save.Update1M37.cs
 		/// <summary>
 		/// Deletes the parcel. Its dependent rows are removed first, so the parcel row is never
 		/// deleted while child rows still exist.
@@ -3069,7 +3069,7 @@ namespace GeneXus.Programs {
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 		}
 
-      // from evderel.18.cs
+      // from prediocatastro23.Validation.OnDeleteControls1M37.cs
       /// <summary>
       /// Refreshes every derived detail of the property before the delete goes ahead, then refuses
       /// the delete while any dependent record still points at this property. The refresh runs
@@ -3580,7 +3580,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Saves the boundaries grid row by row. Every posted row is checked, and an error on one row
       /// does not stop the loop. AnyError stays set, so EndLevel5P37 rolls back the whole save.
@@ -3697,7 +3697,7 @@ namespace GeneXus.Programs {
          nRcdDeleted_70 = 0;
       }
 
-      // from evderel.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Saves the services grid. It uses the same per-row rules as the boundaries grid: insert new
       /// rows, delete or update stored rows, and report duplicate or missing records without
@@ -3799,7 +3799,7 @@ namespace GeneXus.Programs {
          nRcdDeleted_90 = 0;
       }
 
-      // from evderel.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Saves the building grid with the same per-row rules as the other two grids.
       /// </summary>
@@ -3922,7 +3922,7 @@ namespace GeneXus.Programs {
          nRcdDeleted_80 = 0;
       }
 
-      // from evderel.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Runs the three child grids in a fixed order: boundaries, services, buildings. Each grid
       /// sets Gx_mode to INS, UPD or DLT for its own rows. The header's mode is saved here and
@@ -3944,7 +3944,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
       }
 
-      // from evderel.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Looks up the owner person for a fund key and person key, then writes the owner's tax ID,
       /// full name and address back as a JavaScript array literal.
@@ -3996,7 +3996,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(37);
       }
 
-      // from evderel.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Resolves the municipality name from the five-part location key. The reply uses the same
       /// array-and-101 format as the owner lookup.
@@ -4042,7 +4042,7 @@ namespace GeneXus.Programs {
          pr_pc23telsalia.close(5);
       }
 
-      // from evderel.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Same as the municipality lookup, with the locality as a sixth key part.
       /// </summary>
@@ -4087,7 +4087,7 @@ namespace GeneXus.Programs {
          pr_pc23telsalia.close(6);
       }
 
-      // from evderel.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Resolves the neighbourhood name. The neighbourhood key is nullable, so its null indicator
       /// is passed to the cursor before the value.
@@ -4141,7 +4141,7 @@ namespace GeneXus.Programs {
          pr_pc23telsalia.close(7);
       }
 
-      // from evderel.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Sets RcdFound37 to 1 when a property row exists for the fund key and property key, and to
       /// 0 otherwise. The nullable property key is passed with its null indicator.
@@ -4162,7 +4162,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(38);
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Answers an Ajax lookup with a nested JavaScript array holding the description; when the
       /// catalogue row is missing a second element, 101, is added so the client can mark the
@@ -4201,7 +4201,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(97);
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Same response format as gxLoad_133, but for the Tipo Inmueble catalogue keyed by a numeric
       /// id.
@@ -4237,7 +4237,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(98);
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void CheckOptimisticConcurrency5P80( )
       {
          // A new row has no earlier copy to compare against, so inserts skip the concurrency
@@ -4275,7 +4275,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void Insert5P80( )
       {
          BeforeValidate5P80( ) ;
@@ -4326,7 +4326,7 @@ namespace GeneXus.Programs {
          CloseExtendedTableCursors5P80( ) ;
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void Update5P80( )
       {
          BeforeValidate5P80( ) ;
@@ -4378,12 +4378,12 @@ namespace GeneXus.Programs {
          CloseExtendedTableCursors5P80( ) ;
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void DeferredUpdate5P80( )
       {
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void Delete5P80( )
       {
          // Delete forces DLT mode first, so standaloneModal5P80 in OnDeleteControls5P80 disables
@@ -4431,7 +4431,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void OnDeleteControls5P80( )
       {
          standaloneModal5P80( ) ;
@@ -4448,7 +4448,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Cursor 0, the concurrency read, is opened only outside insert mode, so it is closed only
       /// then.
@@ -4468,7 +4468,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Opens the list of construction ids for one property; RcdFound80 tells the caller whether a
       /// first row exists.
@@ -4485,7 +4485,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Advances the same cursor 105; RcdFound80 becomes 0 once the rows run out, which ends the
       /// caller's loop.
@@ -4501,49 +4501,49 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void ScanEnd5P80( )
       {
          pr_pc23.close(105);
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void AfterConfirm5P80( )
       {
          /* After Confirm Rules */
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeInsert5P80( )
       {
          /* Before Insert Rules */
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeUpdate5P80( )
       {
          /* Before Update Rules */
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeDelete5P80( )
       {
          /* Before Delete Rules */
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeComplete5P80( )
       {
          /* Before Complete Rules */
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeValidate5P80( )
       {
          /* Before Validate Rules */
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void DisableAttributes5P80( )
       {
          edtPredioConstruccionId_Enabled = 0;
@@ -4559,7 +4559,7 @@ namespace GeneXus.Programs {
          cmbPredioConstruccionClase.Enabled = 0;
       }
 
-      // from evderel.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Moves to the next boundary row; its index is zero-padded to four digits, e.g. 7 becomes
       /// "0007", and is appended to each control name so every grid row has unique ids.
@@ -4575,7 +4575,7 @@ namespace GeneXus.Programs {
          SendRow5P70( ) ;
       }
 
-      // from evderel.22.cs
+      // from prediocatastro23.Grids.SendRow1M70.cs
 		/// <summary>
 		/// Writes the current boundary record as one grid row, then its hidden fields holding the
 		/// original values, the row state and each column's enabled flag. ReadRow5P70 reads these
@@ -4719,7 +4719,7 @@ namespace GeneXus.Programs {
 			GridcolindanciasContainer.AddRow(GridcolindanciasRow);
 		}
 
-      // from evderel.22.cs
+      // from prediocatastro23.Grids.SendRow1M70.cs
 		/// <summary>
 		/// Reads one boundary row back from the posted form. The counter is advanced first, so the
 		/// first call reads suffix "0001", and each field name must match the one SendRow5P70 wrote
@@ -4800,7 +4800,7 @@ namespace GeneXus.Programs {
 			nIsMod_70 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
 		}
 
-      // from evderel.22.cs
+      // from prediocatastro23.Grids.SendRow1M70.cs
 		/// <summary>
 		/// Advances the services grid index and builds that row's control names before SendRow5P90
 		/// runs, which is called with these names already set.
@@ -4816,7 +4816,7 @@ namespace GeneXus.Programs {
 			SendRow5P90( ) ;
 		}
 
-      // from evderel.23.cs
+      // from prediocatastro23.Grids.SendRow1M80.cs
       /// <summary>
       /// Builds one row of the buildings grid for the row index in nGXsfl_429_idx / sGXsfl_429_idx.
       /// It sets the row background, adds each column with its client handlers, writes the row's
@@ -5053,7 +5053,7 @@ namespace GeneXus.Programs {
          GridconstruccionContainer.AddRow(GridconstruccionRow);
       }
 
-      // from evderel.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       protected void ReadRow5P80( )
       {
          // The row index is advanced before anything is read, so rows are numbered from 1 and the
@@ -5249,7 +5249,7 @@ namespace GeneXus.Programs {
          nIsMod_80 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
       }
 
-      // from evderel.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       /// <summary>
       /// Stores the current enabled state of the three grid key columns as their defaults, so later
       /// changes can be compared with or reset to these values. It must run after the enabled flags
@@ -5262,7 +5262,7 @@ namespace GeneXus.Programs {
          defedtPredioColindanciasId_Enabled = edtPredioColindanciasId_Enabled;
       }
 
-      // from evderel.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       /// <summary>
       /// Puts back the saved original values for every row of the boundary, service and building
       /// grids. For each row, the value posted under the "ZT_" name is copied to the plain "Z"
@@ -5370,7 +5370,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       /// <summary>
       /// Writes the page headers from the form's meta and http-equiv entries.
       /// </summary>
@@ -5379,7 +5379,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, "");
       }
 
-      // from evderel.25.cs
+      // from prediocatastro23.Layout.RenderHtmlCloseForm1M37.cs
       /// <summary>
       /// Closes this component's part of the page form. It writes three groups of hidden fields:
       /// the Z values, the current values (A, AV, mode and grid counters), and the vINSERT_
@@ -5612,7 +5612,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.26.cs
+      // from prediocatastro23.Initialize.InitializeNonKey1M37.cs
       /// <summary>
       /// Blanks every non-key attribute of the property record and pushes each value to the
       /// browser, so the form shows an empty record while the key fields keep their values. Each
@@ -6010,7 +6010,7 @@ namespace GeneXus.Programs {
          n2284PredioCoeficienteUrbComun = (bool)((Convert.ToDecimal(0)==A2284PredioCoeficienteUrbComun) ? true : false);
       }
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Runs init_default_properties first, then overrides. Any default set there for these
 		/// controls is replaced by the values below.
@@ -6309,7 +6309,7 @@ namespace GeneXus.Programs {
 			context.GX_msglist.DisplayMode = 1 ;
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Rebuilds the document-type dropdown from the current CveFteMT. The options follow that
 		/// key, not a fixed list.
@@ -6319,7 +6319,7 @@ namespace GeneXus.Programs {
 			GXATIPODOCUMENTOID_html5P37( A1CveFteMT) ;
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Writes the document-type list as a JavaScript array literal of {c: code, d: name} pairs.
 		/// The client evaluates it, so every value goes through EncodeJSConstant. The cursor is
@@ -6356,7 +6356,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString("))");
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GXATIPODOCUMENTOID_html5P37( string A1CveFteMT )
 		{
 			GXDLATIPODOCUMENTOID_data5P37( A1CveFteMT) ;
@@ -6375,7 +6375,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Shared loader for both the HTML dropdown and the Ajax list. Cursor 24 is filtered by
 		/// CveFteMT and always closed after reading.
@@ -6403,7 +6403,7 @@ namespace GeneXus.Programs {
 			pr_pc23telsalia.close(24);
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GX15ASAPREDIOCOEFICIENTETIPOPREDIOZONACOEF5P37( string A1CveFteMT ,
 													short A488EjercicioAvaluoActual ,
 													string A278PredioTipo ,
@@ -6433,7 +6433,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Same inputs as the coefficient lookup, but returns the zone description. It is
 		/// right-trimmed because it is character data.
@@ -6460,7 +6460,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GX17ASAPREDIOCLASE5P37( string A1CveFteMT ,
 											   int A203CvePersona ,
 											   string A250PredioContribuyenteNombre )
@@ -6486,7 +6486,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GX18ASAPREDIOTOTALADEUDOIMPORTE5P37( string A1CveFteMT ,
 															long A259PredioId ,
 															short A228PredioActualEjercicio ,
@@ -6516,7 +6516,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Region is derived from the cadastral key by a procedure, not typed by the user. That is
 		/// why the Region field is disabled in initialize_properties.
@@ -6539,7 +6539,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from evderel.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Same pattern as the region lookup, applied to the super block taken from the same
 		/// cadastral key.
@@ -6560,7 +6560,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from evderel.29.cs
+      // from prediocatastro23.Grids.gxnrGridcolindancias_newrow.cs
 		/// <summary>
 		/// Answers the Ajax request that recalculates the block (manzana) part of the cadastral
 		/// key. The result goes back both as an attribute assignment and as a JavaScript array
@@ -6587,7 +6587,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(","+"101"+")");
 		}
 
-      // from evderel.29.cs
+      // from prediocatastro23.Grids.gxnrGridcolindancias_newrow.cs
 		/// <summary>
 		/// Renders new insert-mode rows for the boundaries grid. Rows are numbered from
 		/// nGXsfl_485_idx up to and including nRC_Gridcolindancias, and the whole grid is written
@@ -6749,7 +6749,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(GridcolindanciasContainer.ToJavascriptSource());
 		}
 
-      // from evderel.29.cs
+      // from prediocatastro23.Grids.gxnrGridcolindancias_newrow.cs
 		/// <summary>
 		/// Renders new insert-mode rows for the services grid, numbered from nGXsfl_491_idx up to
 		/// and including nRC_Gridservicios. It follows the same steps as the boundaries method, but
@@ -6897,7 +6897,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(GridserviciosContainer.ToJavascriptSource());
 		}
 
-      // from evderel.3.cs
+      // from prediocatastro23.Startup.INITTRN.cs
 		protected void INITTRN( )
 		{
 			initialize_properties( ) ;
@@ -7685,7 +7685,7 @@ namespace GeneXus.Programs {
 			context.SetTheme("K2B3");
 		}
 
-      // from evderel.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Renders construction-grid rows in insert mode, from the given index up to
 		/// nRC_Gridconstruccion inclusive. Each row reruns the standalone rules and reseeds every
@@ -7879,7 +7879,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(GridconstruccionContainer.ToJavascriptSource());
 		}
 
-      // from evderel.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Answers a change of CveFteMT by reloading the document-type list for that key.
 		/// </summary>
@@ -7906,7 +7906,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from evderel.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Answers a property-id check with the property-tax debt recomputed for it.
 		/// </summary>
@@ -7940,7 +7940,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from evderel.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Answers a cadastral-key check with the key split into region, super-block and block.
 		/// </summary>
@@ -7981,7 +7981,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from evderel.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Looks up the population name for the source key and id. A pair with no row is a
 		/// foreign-key error.
@@ -8024,7 +8024,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from evderel.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Prediomunicipioid( string GX_Parm1 ,
                                            string GX_Parm2 ,
                                            string GX_Parm3 ,
@@ -8086,7 +8086,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from evderel.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Prediolocalidadid( string GX_Parm1 ,
                                            string GX_Parm2 ,
                                            string GX_Parm3 ,
@@ -8138,7 +8138,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from evderel.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Cvepersona( string GX_Parm1 ,
                                     int GX_Parm2 ,
                                     string GX_Parm3 ,
@@ -8187,7 +8187,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from evderel.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Prediocontribuyentenombre( string GX_Parm1 ,
                                                    int GX_Parm2 ,
                                                    string GX_Parm3 ,
@@ -8219,7 +8219,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from evderel.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Coeficientetipoprediozonapredioid( string GX_Parm1 ,
                                                            short GX_Parm2 ,
                                                            GXCombobox cmbGX_Parm3 ,
@@ -8260,7 +8260,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from evderel.32.cs
+      // from prediocatastro23.Initialize.InitAll1M37.cs
       /// <summary>
       /// Once a save or delete has ended the transaction, runs the After Trn event (navigation)
       /// and, after an insert, clears the form for the next property.
@@ -8282,7 +8282,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// Standalone entry point: it builds its own context, loads every data store the page uses,
       /// and marks itself as the main program so it renders the full page with the theme.
@@ -8299,7 +8299,7 @@ namespace GeneXus.Programs {
          context.SetTheme("K2B3");
       }
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// Embedded use: it shares the caller's context and is not the main program, so the caller's
       /// data stores and session are reused.
@@ -8314,12 +8314,12 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       public void release( )
       {
       }
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// The mode string decides how the grids are filled and whether blank rows are offered. "INS"
       /// and "DSP" are the values this file checks.
@@ -8334,14 +8334,14 @@ namespace GeneXus.Programs {
          executePrivate();
       }
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       void executePrivate( )
       {
          isStatic = false ;
          webExecute();
       }
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
 		protected override void createObjects( )
 		{
          cmbPredioStatus = new GXCombobox();
@@ -8356,7 +8356,7 @@ namespace GeneXus.Programs {
          dynTipoDocumentoId = new GXCombobox();
 		}
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
 		public override void webExecute( )
 		{
 			if ( initialized == 0 )
@@ -8372,7 +8372,7 @@ namespace GeneXus.Programs {
 			cleanup();
 		}
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
 		/// <summary>
 		/// Writes the whole form: the error viewer, the data area and the action buttons. Output is
 		/// turned off for AJAX requests, where only the changed values are sent back.
@@ -8410,7 +8410,7 @@ namespace GeneXus.Programs {
 			return  ;
 		}
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// An empty sPrefix means the page is rendered on its own rather than inside another page.
       /// Only then does it write the title, base URL, styles, body tag and form tag. Script sources
@@ -8483,7 +8483,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// Dispatches the posted event (_EventName, under the component's prefix): Start, After
       /// Trn, 'DoCancel' and Enter (which saves or deletes as the mode says; nothing in display
@@ -8573,7 +8573,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       /// <summary>
       /// Opens the data-area table and writes its first section, then the property's own fields.
       /// wb_table1_7_5P37e closes what is opened here and writes the buttons.
@@ -8592,7 +8592,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table1_7_5P37e( bool wbgen )
       {
          if ( wbgen )
@@ -8602,7 +8602,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       /// <summary>
       /// The Confirm and Cancelar buttons: Confirm posts ENTER (save or delete as the mode says),
       /// Cancelar posts 'DOCANCEL' (the return).
@@ -8630,7 +8630,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table8_235_5P37e( bool wbgen )
       {
          if ( wbgen )
@@ -8643,7 +8643,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       public void wb_table10_321_5P37e( bool wbgen )
       {
          if ( wbgen )
@@ -8656,7 +8656,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table11_403_5P37e( bool wbgen )
       {
          if ( wbgen )
@@ -8669,7 +8669,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table14_430_5P37e( bool wbgen )
       {
          if ( wbgen )
@@ -8682,7 +8682,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from evderel.35.cs
+      // from prediocatastro23.Initialize.initialize.cs
       /// <summary>
       /// Empty values for every field and cursor buffer, the grids, the K2B context objects, and
       /// the two data stores with the buffers each statement fills, slot by slot.
@@ -11168,7 +11168,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
          initialize_properties( ) ;
       }
 
-      // from evderel.5.cs
+      // from prediocatastro23.Layout.wb_table14_430_1M37.cs
 		/// <summary>
 		/// Writes the area table: a "Superficie del terreno" row and an "Área construida" row, each
 		/// a label cell and a numeric edit cell. When wbgen is false nothing is written, but the
@@ -11234,7 +11234,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.5.cs
+      // from prediocatastro23.Layout.wb_table14_430_1M37.cs
 		/// <summary>
 		/// Writes the location table: a commercial-location combo, then the sector key and its
 		/// definition, then the zone key and its definition. The same false-path pattern applies as
@@ -11340,7 +11340,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.6.cs
+      // from prediocatastro23.Layout.wb_table8_235_1M37.cs
 		/// <summary>
 		/// Writes the table of valuation-year, property-type and coefficient fields. The closing
 		/// routine wb_table8_235_5P37e runs in both branches, receiving wbgen, so the table end is
@@ -11681,7 +11681,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.7.cs
+      // from prediocatastro23.Startup.standaloneStartupServer.cs
       /// <summary>
       /// Runs the server start event, then takes one of two paths. On a post-back aimed at this
       /// component it reads the visible fields, the Z, N and AV hidden values and the grid row
@@ -12874,7 +12874,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
          }
       }
 
-      // from evderel.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		#region user defined function
 
 		protected void set_caption( ){
@@ -12895,7 +12895,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		#endregion
 		/// <summary>
 		/// Validates the header record first, then each grid: boundaries (70), services (90),
@@ -12947,7 +12947,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		/// <summary>
 		/// Sets the mode for each changed building row and validates it. All rows are still walked
 		/// and posted back after an error, so every row keeps its state on the page.
@@ -13098,7 +13098,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		/// <summary>
 		/// This is the same per-row decision as for buildings, applied to the services grid. Errors
 		/// put focus on the service id field.
@@ -13210,7 +13210,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		/// <summary>
 		/// This is the same per-row decision applied to the boundaries grid, which is confirmed
 		/// first among the grids. Errors put focus on the boundary id field.
@@ -13321,12 +13321,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from evderel.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		protected void ResetCaption5P0( )
 		{
 		}
 
-      // from evderel.cs.cs
+      // from prediocatastro23.Layout.wb_table10_321_1M37.cs
       /// <summary>
       /// Renders the deed-details table (notary, deed and registration dates, document and receipt
       /// fields, registry place, agency, origin) as a 12-column grid of label/field pairs. When
@@ -13686,7 +13686,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
          }
       }
 
-      // from evderel.mondule_1.cs
+      // from prediocatastro23.Grids.SendRow1M90.cs
    
 		protected void SendRow5P90( )
 		{
@@ -13802,7 +13802,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			GridserviciosContainer.AddRow(GridserviciosRow);
 		}
 
-      // from evderel.mondule_1.cs
+      // from prediocatastro23.Grids.SendRow1M90.cs
 		protected void ReadRow5P90( )
 		{
 			nGXsfl_491_idx = (short)(nGXsfl_491_idx+1);
@@ -13843,7 +13843,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			nIsMod_90 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Closes the cursors used by the extended-table checks: default 11 to 23 and telsalia 0 to
 		/// 3. The gxLoad_ methods close their own cursors (default 25 to 36, telsalia 4), so those
@@ -13870,12 +13870,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23telsalia.close(3);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void enableDisable( )
 		{
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Looks up the ownership-regime name by (CveFteMT, regime id). It pushes the name to the
 		/// form and writes it, plus 101 when missing, as the direct response.
@@ -13925,7 +13925,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(25);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_113( string A1CveFteMT ,
                                      int A152TenenciaId )
 		{
@@ -13958,7 +13958,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(26);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_114( string A1CveFteMT ,
                                      int A156EstadoFisicoId )
 		{
@@ -13998,7 +13998,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(27);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_115( string A1CveFteMT ,
                                      int A158TipoDocumentoId )
 		{
@@ -14036,7 +14036,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23telsalia.close(4);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Looks up the physical condition by (CveFteMT, condition id). Unlike physical state, this
 		/// reference has no null flag, so an id of 0 with no matching row is reported as missing.
@@ -14073,7 +14073,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(28);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Town lookup by (CveFteMT, town id). Its error flag AnyError184 is also checked by the
 		/// sector and sector-zone lookups.
@@ -14110,7 +14110,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(29);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Coefficient tables are keyed by appraisal year as well as CveFteMT and id. The same id
 		/// can therefore be found for one year and missing for another.
@@ -14161,7 +14161,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(30);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_119( string A1CveFteMT ,
                                      short A488EjercicioAvaluoActual ,
                                      int A412CoeficienteUbicacionId )
@@ -14203,7 +14203,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(31);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_120( string A1CveFteMT ,
                                      short A488EjercicioAvaluoActual ,
                                      int A416CoeficienteFrenteId )
@@ -14240,7 +14240,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(32);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_121( string A1CveFteMT ,
                                      short A488EjercicioAvaluoActual ,
                                      int A419CoeficienteSuperficieId )
@@ -14277,7 +14277,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(33);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Sector lookup keyed by CveFteMT, town and sector id. The sector id is a string, not a
 		/// number.
@@ -14319,7 +14319,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(34);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Four-part key: CveFteMT, town, sector and zone. Failure flags all four error markers, so
 		/// a later lookup on any of them in the same request also skips its copy.
@@ -14360,7 +14360,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(35);
 		}
 
-      // from evderel.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Category lookup follows the optional-reference rule: a blank key or id 0 raises no
 		/// message.
@@ -14405,7 +14405,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(36);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		/// <summary>
 		/// Fills the Z snapshot used by the concurrency check. Code 129 or 0 takes the stored
 		/// values when editing an existing row, or the entered values when inserting. Code -129
@@ -14441,12 +14441,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneNotModal5P70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneModal5P70( )
 		{
 			// The key can be typed only while inserting. In any other mode it identifies an
@@ -14467,7 +14467,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Load5P70( )
 		{
 			/* Using cursor T001M109 */
@@ -14485,12 +14485,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			OnLoadActions5P70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnLoadActions5P70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckExtendedTable5P70( )
 		{
 			Gx_BScreen = 1;
@@ -14504,17 +14504,17 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CloseExtendedTableCursors5P70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void enableDisable5P70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void GetKey5P70( )
 		{
 			/* Using cursor T001M110 */
@@ -14530,7 +14530,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(84);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void getByPrimaryKey5P70( )
 		{
 			/* Using cursor T001M10 */
@@ -14577,7 +14577,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(8);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckOptimisticConcurrency5P70( )
 		{
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
@@ -14603,7 +14603,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Insert5P70( )
 		{
 			BeforeValidate5P70( ) ;
@@ -14660,7 +14660,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5P70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Update5P70( )
 		{
 			BeforeValidate5P70( ) ;
@@ -14712,12 +14712,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5P70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void DeferredUpdate5P70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Delete5P70( )
 		{
 			// Delete mode is set before validation, so standaloneModal sees DLT and locks the
@@ -14762,13 +14762,13 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnDeleteControls5P70( )
 		{
 			standaloneModal5P70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void EndLevel5P70( )
 		{
 			// The concurrency cursor is opened only outside insert mode, so it is closed only
@@ -14786,7 +14786,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanStart5P70( )
 		{
 			/* Using cursor T001M114 */
@@ -14801,7 +14801,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanNext5P70( )
 		{
 			/* Scan next routine */
@@ -14814,49 +14814,49 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanEnd5P70( )
 		{
 			pr_pc23.close(88);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void AfterConfirm5P70( )
 		{
 			/* After Confirm Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeInsert5P70( )
 		{
 			/* Before Insert Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeUpdate5P70( )
 		{
 			/* Before Update Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeDelete5P70( )
 		{
 			/* Before Delete Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeComplete5P70( )
 		{
 			/* Before Complete Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeValidate5P70( )
 		{
 			/* Before Validate Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void DisableAttributes5P70( )
 		{
 			edtPredioColindanciasId_Enabled = 0;
@@ -14865,7 +14865,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			edtPredioColindanciasDescripcion_Enabled = 0;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ZM5P90( short GX_JID )
 		{
 			if ( ( GX_JID == 130 ) || ( GX_JID == 0 ) )
@@ -14885,12 +14885,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneNotModal5P90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneModal5P90( )
 		{
 			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
@@ -14907,7 +14907,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Load5P90( )
 		{
 			/* Using cursor T001M115 */
@@ -14924,12 +14924,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			OnLoadActions5P90( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnLoadActions5P90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckExtendedTable5P90( )
 		{
 			Gx_BScreen = 1;
@@ -14958,18 +14958,18 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(6);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CloseExtendedTableCursors5P90( )
 		{
 			pr_pc23.close(6);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void enableDisable5P90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		/// <summary>
 		/// Answers an ajax lookup with a JavaScript array literal holding description, factor and
 		/// municipal flag. A trailing 101 element tells the client the service was not found.
@@ -15010,7 +15010,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(90);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void GetKey5P90( )
 		{
 			/* Using cursor T001M117 */
@@ -15026,7 +15026,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(91);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void getByPrimaryKey5P90( )
 		{
 			/* Using cursor T001M7 */
@@ -15061,7 +15061,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(5);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckOptimisticConcurrency5P90( )
 		{
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
@@ -15080,7 +15080,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Insert5P90( )
 		{
 			BeforeValidate5P90( ) ;
@@ -15133,7 +15133,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5P90( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Update5P90( )
 		{
 			BeforeValidate5P90( ) ;
@@ -15175,12 +15175,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5P90( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void DeferredUpdate5P90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Delete5P90( )
 		{
 			Gx_mode = "DLT";
@@ -15221,7 +15221,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnDeleteControls5P90( )
 		{
 			standaloneModal5P90( ) ;
@@ -15236,7 +15236,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void EndLevel5P90( )
 		{
 			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
@@ -15250,7 +15250,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanStart5P90( )
 		{
 			/* Using cursor T001M121 */
@@ -15263,7 +15263,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanNext5P90( )
 		{
 			/* Scan next routine */
@@ -15276,31 +15276,31 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanEnd5P90( )
 		{
 			pr_pc23.close(95);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void AfterConfirm5P90( )
 		{
 			/* After Confirm Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeInsert5P90( )
 		{
 			/* Before Insert Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeUpdate5P90( )
 		{
 			/* Before Update Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeDelete5P90( )
 		{
 			/* Before Delete Rules */

@@ -23,7 +23,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class priverex : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-      // from PredioCatastro23.4.cs
+      // from prediocatastro23.Layout.wb_table3_12_1M37e.cs
       /// <summary>
       /// Writes the end of the data-area table, and inside it the three collapsible grid sections
       /// for boundaries, services and buildings. With wbgen false, none of this table is written;
@@ -554,7 +554,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.10.cs
+      // from prediocatastro23.Records.standaloneNotModal.cs
       /// <summary>
       /// Sets grid page sizes, copies preset keys into the record and decides which inputs are
       /// locked. Each change is made twice: once in the server-side field and once through
@@ -911,7 +911,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.11.cs
+      // from prediocatastro23.Records.standaloneModal.cs
       /// <summary>
       /// Year and period are always reset from the server date, whatever the mode, so an edited
       /// record shows the current billing year and period rather than stored ones. Insert defaults,
@@ -1212,7 +1212,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.12.cs
+      // from prediocatastro23.Records.Load1M37.cs
 		/// <summary>
 		/// Copies one row of cursor 24 into the screen's attributes and sends each one to the
 		/// browser. It then always runs the post-load actions, whether or not a row came back.
@@ -1544,7 +1544,7 @@ namespace GeneXus.Programs {
 			OnLoadActions5W37( ) ;
 		}
 
-      // from priverex.13.cs
+      // from prediocatastro23.Records.OnLoadActions1M37.cs
       protected void OnLoadActions5W37( )
       {
          AV1529Pgmname = "PriveRex";
@@ -1673,7 +1673,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A279PredioTotalAdeudoImporte", StringUtil.LTrim( StringUtil.Str( A279PredioTotalAdeudoImporte, 18, 2)));
       }
 
-      // from priverex.14.cs
+      // from prediocatastro23.Validation.CheckExtendedTable1M37.cs
    /// <summary>
    /// Validates one property record on the server and pushes every derived value back to the page
    /// through the Ajax response. No check returns early: each failure adds a message and sets
@@ -2223,7 +2223,7 @@ namespace GeneXus.Programs {
       context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A279PredioTotalAdeudoImporte", StringUtil.LTrim( StringUtil.Str( A279PredioTotalAdeudoImporte, 18, 2)));
    }
 
-      // from priverex.15.cs
+      // from prediocatastro23.Records.getByPrimaryKey.cs
         /// <summary>
         /// This fills every page field of the parcel from cursor 10 for the current key and marks
         /// RcdFound37 with 1 or 0. If no row is found, the non-key fields are reset instead. Either
@@ -2514,7 +2514,7 @@ namespace GeneXus.Programs {
             pr_pc23.close(10);
          }
 
-      // from priverex.15.cs
+      // from prediocatastro23.Records.getByPrimaryKey.cs
          /// <summary>
          /// This looks up the parcel by key with no modal step between reading the key and loading
          /// the record.
@@ -2527,7 +2527,7 @@ namespace GeneXus.Programs {
             getByPrimaryKey( ) ;
          }
 
-      // from priverex.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void move_next( )
 		{
 			// Starts at 0 so any path that leaves the record where it is reports "not found". Only
@@ -2566,7 +2566,7 @@ namespace GeneXus.Programs {
 			pr_pc23.close(39);
 		}
 
-      // from priverex.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void move_previous( )
 		{
 			// Mirror of move_next. Rows after the current key are skipped, and only a strictly
@@ -2593,7 +2593,7 @@ namespace GeneXus.Programs {
 			pr_pc23.close(40);
 		}
 
-      // from priverex.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void btn_enter( )
 		{
 			nKeyPressed = 1;
@@ -2705,7 +2705,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-      // from priverex.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void btn_delete( )
 		{
 			// Delete uses the same key check as update. A changed key is put back to the loaded
@@ -2730,7 +2730,7 @@ namespace GeneXus.Programs {
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
 		}
 
-      // from priverex.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void CheckOptimisticConcurrency5W37( )
 		{
 			// Insert mode skips this check, because there is no earlier copy of the row to compare
@@ -2830,7 +2830,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-      // from priverex.16.cs
+      // from prediocatastro23.Records.move_next.cs
 		protected void Insert5W37( )
 		{
 			// The order matters: validate, check the related tables, run the concurrency check,
@@ -2899,7 +2899,7 @@ namespace GeneXus.Programs {
 			CloseExtendedTableCursors5W37( ) ;
 		}
 
-      // from priverex.17.cs
+      // from prediocatastro23.Save.Update1M37.cs
 		/// <summary>
 		/// Saves the edited parcel. Each step runs only while AnyError is still 0, and the
 		/// extended-table cursors are closed on every path, including failures.
@@ -2972,7 +2972,7 @@ namespace GeneXus.Programs {
 			this.CloseExtendedTableCursors5W37( ) ;
 		}
 
-      // from priverex.17.cs
+      // from prediocatastro23.Save.Update1M37.cs
 		/// <summary>
 		/// Has no body, so calling it after the update does not change the row.
 		/// </summary>
@@ -2980,7 +2980,7 @@ namespace GeneXus.Programs {
 		{
 		}
 
-      // from priverex.17.cs
+      // from prediocatastro23.Save.Update1M37.cs
 		/// <summary>
 		/// Deletes the parcel. Its dependent rows are removed first, so the parcel row is never
 		/// deleted while child rows still exist.
@@ -3071,7 +3071,7 @@ namespace GeneXus.Programs {
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 		}
 
-      // from priverex.18.cs
+      // from prediocatastro23.Validation.OnDeleteControls1M37.cs
       /// <summary>
       /// Refreshes every derived detail of the property before the delete goes ahead, then refuses
       /// the delete while any dependent record still points at this property. The refresh runs
@@ -3582,7 +3582,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Saves the boundaries grid row by row. Every posted row is checked, and an error on one row
       /// does not stop the loop. AnyError stays set, so EndLevel5W37 rolls back the whole save.
@@ -3699,7 +3699,7 @@ namespace GeneXus.Programs {
          nRcdDeleted_70 = 0;
       }
 
-      // from priverex.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Saves the services grid. It uses the same per-row rules as the boundaries grid: insert new
       /// rows, delete or update stored rows, and report duplicate or missing records without
@@ -3801,7 +3801,7 @@ namespace GeneXus.Programs {
          nRcdDeleted_90 = 0;
       }
 
-      // from priverex.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Saves the building grid with the same per-row rules as the other two grids.
       /// </summary>
@@ -3924,7 +3924,7 @@ namespace GeneXus.Programs {
          nRcdDeleted_80 = 0;
       }
 
-      // from priverex.19.cs
+      // from prediocatastro23.Save.ProcessNestedLevel1M70.cs
       /// <summary>
       /// Runs the three child grids in a fixed order: boundaries, services, buildings. Each grid
       /// sets Gx_mode to INS, UPD or DLT for its own rows. The header's mode is saved here and
@@ -3946,7 +3946,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
       }
 
-      // from priverex.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Looks up the owner person for a fund key and person key, then writes the owner's tax ID,
       /// full name and address back as a JavaScript array literal.
@@ -3998,7 +3998,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(37);
       }
 
-      // from priverex.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Resolves the municipality name from the five-part location key. The reply uses the same
       /// array-and-101 format as the owner lookup.
@@ -4044,7 +4044,7 @@ namespace GeneXus.Programs {
          pr_pc23telsalia.close(5);
       }
 
-      // from priverex.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Same as the municipality lookup, with the locality as a sixth key part.
       /// </summary>
@@ -4089,7 +4089,7 @@ namespace GeneXus.Programs {
          pr_pc23telsalia.close(6);
       }
 
-      // from priverex.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Resolves the neighbourhood name. The neighbourhood key is nullable, so its null indicator
       /// is passed to the cursor before the value.
@@ -4143,7 +4143,7 @@ namespace GeneXus.Programs {
          pr_pc23telsalia.close(7);
       }
 
-      // from priverex.2.aspx.cs
+      // from prediocatastro23.Validation.gxLoad_128.cs
       /// <summary>
       /// Sets RcdFound37 to 1 when a property row exists for the fund key and property key, and to
       /// 0 otherwise. The nullable property key is passed with its null indicator.
@@ -4164,7 +4164,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(38);
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Answers an Ajax lookup with a nested JavaScript array holding the description; when the
       /// catalogue row is missing a second element, 101, is added so the client can mark the
@@ -4203,7 +4203,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(97);
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Same response format as gxLoad_133, but for the Tipo Inmueble catalogue keyed by a numeric
       /// id.
@@ -4239,7 +4239,7 @@ namespace GeneXus.Programs {
          pr_pc23.close(98);
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void CheckOptimisticConcurrency5W80( )
       {
          // A new row has no earlier copy to compare against, so inserts skip the concurrency
@@ -4277,7 +4277,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void Insert5W80( )
       {
          BeforeValidate5W80( ) ;
@@ -4328,7 +4328,7 @@ namespace GeneXus.Programs {
          CloseExtendedTableCursors5W80( ) ;
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void Update5W80( )
       {
          BeforeValidate5W80( ) ;
@@ -4380,12 +4380,12 @@ namespace GeneXus.Programs {
          CloseExtendedTableCursors5W80( ) ;
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void DeferredUpdate5W80( )
       {
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void Delete5W80( )
       {
          // Delete forces DLT mode first, so standaloneModal5W80 in OnDeleteControls5W80 disables
@@ -4433,7 +4433,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void OnDeleteControls5W80( )
       {
          standaloneModal5W80( ) ;
@@ -4450,7 +4450,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Cursor 0, the concurrency read, is opened only outside insert mode, so it is closed only
       /// then.
@@ -4470,7 +4470,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Opens the list of construction ids for one property; RcdFound80 tells the caller whether a
       /// first row exists.
@@ -4487,7 +4487,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Advances the same cursor 105; RcdFound80 becomes 0 once the rows run out, which ends the
       /// caller's loop.
@@ -4503,49 +4503,49 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void ScanEnd5W80( )
       {
          pr_pc23.close(105);
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void AfterConfirm5W80( )
       {
          /* After Confirm Rules */
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeInsert5W80( )
       {
          /* Before Insert Rules */
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeUpdate5W80( )
       {
          /* Before Update Rules */
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeDelete5W80( )
       {
          /* Before Delete Rules */
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeComplete5W80( )
       {
          /* Before Complete Rules */
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void BeforeValidate5W80( )
       {
          /* Before Validate Rules */
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       protected void DisableAttributes5W80( )
       {
          edtPredioConstruccionId_Enabled = 0;
@@ -4561,7 +4561,7 @@ namespace GeneXus.Programs {
          cmbPredioConstruccionClase.Enabled = 0;
       }
 
-      // from priverex.21.cs
+      // from prediocatastro23.Records.DisableAttributes1M90.cs
       /// <summary>
       /// Moves to the next boundary row; its index is zero-padded to four digits, e.g. 7 becomes
       /// "0007", and is appended to each control name so every grid row has unique ids.
@@ -4577,7 +4577,7 @@ namespace GeneXus.Programs {
          SendRow5W70( ) ;
       }
 
-      // from priverex.22.cs
+      // from prediocatastro23.Grids.SendRow1M70.cs
 		/// <summary>
 		/// Writes the current boundary record as one grid row, then its hidden fields holding the
 		/// original values, the row state and each column's enabled flag. ReadRow5W70 reads these
@@ -4721,7 +4721,7 @@ namespace GeneXus.Programs {
 			GridcolindanciasContainer.AddRow(GridcolindanciasRow);
 		}
 
-      // from priverex.22.cs
+      // from prediocatastro23.Grids.SendRow1M70.cs
 		/// <summary>
 		/// Reads one boundary row back from the posted form. The counter is advanced first, so the
 		/// first call reads suffix "0001", and each field name must match the one SendRow5W70 wrote
@@ -4802,7 +4802,7 @@ namespace GeneXus.Programs {
 			nIsMod_70 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
 		}
 
-      // from priverex.22.cs
+      // from prediocatastro23.Grids.SendRow1M70.cs
 		/// <summary>
 		/// Advances the services grid index and builds that row's control names before SendRow5W90
 		/// runs, which is called with these names already set.
@@ -4818,7 +4818,7 @@ namespace GeneXus.Programs {
 			SendRow5W90( ) ;
 		}
 
-      // from priverex.23.cs
+      // from prediocatastro23.Grids.SendRow1M80.cs
       /// <summary>
       /// Builds one row of the buildings grid for the row index in nGXsfl_429_idx / sGXsfl_429_idx.
       /// It sets the row background, adds each column with its client handlers, writes the row's
@@ -5055,7 +5055,7 @@ namespace GeneXus.Programs {
          GridconstruccionContainer.AddRow(GridconstruccionRow);
       }
 
-      // from priverex.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       protected void ReadRow5W80( )
       {
          // The row index is advanced before anything is read, so rows are numbered from 1 and the
@@ -5251,7 +5251,7 @@ namespace GeneXus.Programs {
          nIsMod_80 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
       }
 
-      // from priverex.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       /// <summary>
       /// Stores the current enabled state of the three grid key columns as their defaults, so later
       /// changes can be compared with or reset to these values. It must run after the enabled flags
@@ -5264,7 +5264,7 @@ namespace GeneXus.Programs {
          defedtPredioColindanciasId_Enabled = edtPredioColindanciasId_Enabled;
       }
 
-      // from priverex.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       /// <summary>
       /// Puts back the saved original values for every row of the boundary, service and building
       /// grids. For each row, the value posted under the "ZT_" name is copied to the plain "Z"
@@ -5372,7 +5372,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.24.cs
+      // from prediocatastro23.Grids.ReadRow1M80.cs
       /// <summary>
       /// Writes the page headers from the form's meta and http-equiv entries.
       /// </summary>
@@ -5381,7 +5381,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, "");
       }
 
-      // from priverex.25.cs
+      // from prediocatastro23.Layout.RenderHtmlCloseForm1M37.cs
       /// <summary>
       /// Closes this component's part of the page form. It writes three groups of hidden fields:
       /// the Z values, the current values (A, AV, mode and grid counters), and the vINSERT_
@@ -5614,7 +5614,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.26.cs
+      // from prediocatastro23.Initialize.InitializeNonKey1M37.cs
       /// <summary>
       /// Blanks every non-key attribute of the property record and pushes each value to the
       /// browser, so the form shows an empty record while the key fields keep their values. Each
@@ -6012,7 +6012,7 @@ namespace GeneXus.Programs {
          n2284PredioCoeficienteUrbComun = (bool)((Convert.ToDecimal(0)==A2284PredioCoeficienteUrbComun) ? true : false);
       }
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Runs init_default_properties first, then overrides. Any default set there for these
 		/// controls is replaced by the values below.
@@ -6311,7 +6311,7 @@ namespace GeneXus.Programs {
 			context.GX_msglist.DisplayMode = 1 ;
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Rebuilds the document-type dropdown from the current CveFteMT. The options follow that
 		/// key, not a fixed list.
@@ -6321,7 +6321,7 @@ namespace GeneXus.Programs {
 			GXATIPODOCUMENTOID_html5W37( A1CveFteMT) ;
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Writes the document-type list as a JavaScript array literal of {c: code, d: name} pairs.
 		/// The client evaluates it, so every value goes through EncodeJSConstant. The cursor is
@@ -6358,7 +6358,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString("))");
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GXATIPODOCUMENTOID_html5W37( string A1CveFteMT )
 		{
 			GXDLATIPODOCUMENTOID_data5W37( A1CveFteMT) ;
@@ -6377,7 +6377,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Shared loader for both the HTML dropdown and the Ajax list. Cursor 24 is filtered by
 		/// CveFteMT and always closed after reading.
@@ -6405,7 +6405,7 @@ namespace GeneXus.Programs {
 			pr_pc23telsalia.close(24);
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GX15ASAPREDIOCOEFICIENTETIPOPREDIOZONACOEF5W37( string A1CveFteMT ,
 													short A488EjercicioAvaluoActual ,
 													string A278PredioTipo ,
@@ -6435,7 +6435,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Same inputs as the coefficient lookup, but returns the zone description. It is
 		/// right-trimmed because it is character data.
@@ -6462,7 +6462,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GX17ASAPREDIOCLASE5W37( string A1CveFteMT ,
 											   int A203CvePersona ,
 											   string A250PredioContribuyenteNombre )
@@ -6488,7 +6488,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		protected void GX18ASAPREDIOTOTALADEUDOIMPORTE5W37( string A1CveFteMT ,
 															long A259PredioId ,
 															short A228PredioActualEjercicio ,
@@ -6518,7 +6518,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Region is derived from the cadastral key by a procedure, not typed by the user. That is
 		/// why the Region field is disabled in initialize_properties.
@@ -6541,7 +6541,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from priverex.28.cs
+      // from prediocatastro23.Ajax.cs
 		/// <summary>
 		/// Same pattern as the region lookup, applied to the super block taken from the same
 		/// cadastral key.
@@ -6562,7 +6562,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(")");
 		}
 
-      // from priverex.29.cs
+      // from prediocatastro23.Grids.gxnrGridcolindancias_newrow.cs
 		/// <summary>
 		/// Answers the Ajax request that recalculates the block (manzana) part of the cadastral
 		/// key. The result goes back both as an attribute assignment and as a JavaScript array
@@ -6589,7 +6589,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(","+"101"+")");
 		}
 
-      // from priverex.29.cs
+      // from prediocatastro23.Grids.gxnrGridcolindancias_newrow.cs
 		/// <summary>
 		/// Renders new insert-mode rows for the boundaries grid. Rows are numbered from
 		/// nGXsfl_485_idx up to and including nRC_Gridcolindancias, and the whole grid is written
@@ -6751,7 +6751,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(GridcolindanciasContainer.ToJavascriptSource());
 		}
 
-      // from priverex.29.cs
+      // from prediocatastro23.Grids.gxnrGridcolindancias_newrow.cs
 		/// <summary>
 		/// Renders new insert-mode rows for the services grid, numbered from nGXsfl_491_idx up to
 		/// and including nRC_Gridservicios. It follows the same steps as the boundaries method, but
@@ -6899,7 +6899,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(GridserviciosContainer.ToJavascriptSource());
 		}
 
-      // from priverex.3.cs
+      // from prediocatastro23.Startup.INITTRN.cs
 		protected void INITTRN( )
 		{
 			initialize_properties( ) ;
@@ -7687,7 +7687,7 @@ namespace GeneXus.Programs {
 			context.SetTheme("K2B3");
 		}
 
-      // from priverex.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Renders construction-grid rows in insert mode, from the given index up to
 		/// nRC_Gridconstruccion inclusive. Each row reruns the standalone rules and reseeds every
@@ -7881,7 +7881,7 @@ namespace GeneXus.Programs {
 			context.GX_webresponse.AddString(GridconstruccionContainer.ToJavascriptSource());
 		}
 
-      // from priverex.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Answers a change of CveFteMT by reloading the document-type list for that key.
 		/// </summary>
@@ -7908,7 +7908,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from priverex.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Answers a property-id check with the property-tax debt recomputed for it.
 		/// </summary>
@@ -7942,7 +7942,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from priverex.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Answers a cadastral-key check with the key split into region, super-block and block.
 		/// </summary>
@@ -7983,7 +7983,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from priverex.30.cs
+      // from prediocatastro23.Validation.Valid_Cveftemt.cs
 		/// <summary>
 		/// Looks up the population name for the source key and id. A pair with no row is a
 		/// foreign-key error.
@@ -8026,7 +8026,7 @@ namespace GeneXus.Programs {
 			wbTemp = context.ResponseContentType("application/json");
 		}
 
-      // from priverex.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Prediomunicipioid( string GX_Parm1 ,
                                            string GX_Parm2 ,
                                            string GX_Parm3 ,
@@ -8088,7 +8088,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from priverex.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Prediolocalidadid( string GX_Parm1 ,
                                            string GX_Parm2 ,
                                            string GX_Parm3 ,
@@ -8140,7 +8140,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from priverex.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Cvepersona( string GX_Parm1 ,
                                     int GX_Parm2 ,
                                     string GX_Parm3 ,
@@ -8189,7 +8189,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from priverex.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Prediocontribuyentenombre( string GX_Parm1 ,
                                                    int GX_Parm2 ,
                                                    string GX_Parm3 ,
@@ -8221,7 +8221,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from priverex.31.cs
+      // from prediocatastro23.Validation.Valid_Prediomunicipioid.cs
       public void Valid_Coeficientetipoprediozonapredioid( string GX_Parm1 ,
                                                            short GX_Parm2 ,
                                                            GXCombobox cmbGX_Parm3 ,
@@ -8262,7 +8262,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      // from priverex.32.cs
+      // from prediocatastro23.Initialize.InitAll1M37.cs
       /// <summary>
       /// Once a save or delete has ended the transaction, runs the After Trn event (navigation)
       /// and, after an insert, clears the form for the next property.
@@ -8284,7 +8284,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// Standalone entry point: it builds its own context, loads every data store the page uses,
       /// and marks itself as the main program so it renders the full page with the theme.
@@ -8301,7 +8301,7 @@ namespace GeneXus.Programs {
          context.SetTheme("K2B3");
       }
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// Embedded use: it shares the caller's context and is not the main program, so the caller's
       /// data stores and session are reused.
@@ -8316,12 +8316,12 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       public void release( )
       {
       }
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// The mode string decides how the grids are filled and whether blank rows are offered. "INS"
       /// and "DSP" are the values this file checks.
@@ -8336,14 +8336,14 @@ namespace GeneXus.Programs {
          executePrivate();
       }
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       void executePrivate( )
       {
          isStatic = false ;
          webExecute();
       }
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
 		protected override void createObjects( )
 		{
          cmbPredioStatus = new GXCombobox();
@@ -8358,7 +8358,7 @@ namespace GeneXus.Programs {
          dynTipoDocumentoId = new GXCombobox();
 		}
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
 		public override void webExecute( )
 		{
 			if ( initialized == 0 )
@@ -8374,7 +8374,7 @@ namespace GeneXus.Programs {
 			cleanup();
 		}
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
 		/// <summary>
 		/// Writes the whole form: the error viewer, the data area and the action buttons. Output is
 		/// turned off for AJAX requests, where only the changed values are sent back.
@@ -8412,7 +8412,7 @@ namespace GeneXus.Programs {
 			return  ;
 		}
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// An empty sPrefix means the page is rendered on its own rather than inside another page.
       /// Only then does it write the title, base URL, styles, body tag and form tag. Script sources
@@ -8485,7 +8485,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.33.cs
+      // from prediocatastro23.Startup.createObjects.cs
       /// <summary>
       /// Dispatches the posted event (_EventName, under the component's prefix): Start, After
       /// Trn, 'DoCancel' and Enter (which saves or deletes as the mode says; nothing in display
@@ -8575,7 +8575,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       /// <summary>
       /// Opens the data-area table and writes its first section, then the property's own fields.
       /// wb_table1_7_5W37e closes what is opened here and writes the buttons.
@@ -8594,7 +8594,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table1_7_5W37e( bool wbgen )
       {
          if ( wbgen )
@@ -8604,7 +8604,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       /// <summary>
       /// The Confirm and Cancelar buttons: Confirm posts ENTER (save or delete as the mode says),
       /// Cancelar posts 'DOCANCEL' (the return).
@@ -8632,7 +8632,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table8_236_5W37e( bool wbgen )
       {
          if ( wbgen )
@@ -8645,7 +8645,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       public void wb_table10_322_5W37e( bool wbgen )
       {
          if ( wbgen )
@@ -8658,7 +8658,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table11_404_5W37e( bool wbgen )
       {
          if ( wbgen )
@@ -8671,7 +8671,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.34.cs
+      // from prediocatastro23.Layout.wb_table1_7_1M37.cs
       protected void wb_table14_431_5W37e( bool wbgen )
       {
          if ( wbgen )
@@ -8684,7 +8684,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      // from priverex.35.cs
+      // from prediocatastro23.Initialize.initialize.cs
       /// <summary>
       /// Empty values for every field and cursor buffer, the grids, the K2B context objects, and
       /// the two data stores with the buffers each statement fills, slot by slot.
@@ -11170,7 +11170,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
          initialize_properties( ) ;
       }
 
-      // from priverex.5.cs
+      // from prediocatastro23.Layout.wb_table14_430_1M37.cs
 		/// <summary>
 		/// Writes the area table: a "Superficie del terreno" row and an "Área construida" row, each
 		/// a label cell and a numeric edit cell. When wbgen is false nothing is written, but the
@@ -11236,7 +11236,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.5.cs
+      // from prediocatastro23.Layout.wb_table14_430_1M37.cs
 		/// <summary>
 		/// Writes the location table: a commercial-location combo, then the sector key and its
 		/// definition, then the zone key and its definition. The same false-path pattern applies as
@@ -11342,7 +11342,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.6.cs
+      // from prediocatastro23.Layout.wb_table8_235_1M37.cs
 		/// <summary>
 		/// Writes the table of valuation-year, property-type and coefficient fields. The closing
 		/// routine wb_table8_236_5W37e runs in both branches, receiving wbgen, so the table end is
@@ -11683,7 +11683,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.7.cs
+      // from prediocatastro23.Startup.standaloneStartupServer.cs
       /// <summary>
       /// Runs the server start event, then takes one of two paths. On a post-back aimed at this
       /// component it reads the visible fields, the Z, N and AV hidden values and the grid row
@@ -12876,7 +12876,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
          }
       }
 
-      // from priverex.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		#region user defined function
 
 		protected void set_caption( ){
@@ -12897,7 +12897,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		#endregion
 		/// <summary>
 		/// Validates the header record first, then each grid: boundaries (70), services (90),
@@ -12949,7 +12949,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		/// <summary>
 		/// Sets the mode for each changed building row and validates it. All rows are still walked
 		/// and posted back after an error, so every row keeps its state on the page.
@@ -13100,7 +13100,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		/// <summary>
 		/// This is the same per-row decision as for buildings, applied to the services grid. Errors
 		/// put focus on the service id field.
@@ -13212,7 +13212,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		/// <summary>
 		/// This is the same per-row decision applied to the boundaries grid, which is confirmed
 		/// first among the grids. Errors put focus on the boundary id field.
@@ -13323,12 +13323,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from priverex.aspx.cs
+      // from prediocatastro23.Validation.CONFIRM_1M0.cs
 		protected void ResetCaption5W0( )
 		{
 		}
 
-      // from priverex.cs.cs
+      // from prediocatastro23.Layout.wb_table10_321_1M37.cs
       /// <summary>
       /// Renders the deed-details table (notary, deed and registration dates, document and receipt
       /// fields, registry place, agency, origin) as a 12-column grid of label/field pairs. When
@@ -13688,7 +13688,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
          }
       }
 
-      // from priverex.mondule_1.cs
+      // from prediocatastro23.Grids.SendRow1M90.cs
    
 		protected void SendRow5W90( )
 		{
@@ -13804,7 +13804,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			GridserviciosContainer.AddRow(GridserviciosRow);
 		}
 
-      // from priverex.mondule_1.cs
+      // from prediocatastro23.Grids.SendRow1M90.cs
 		protected void ReadRow5W90( )
 		{
 			nGXsfl_491_idx = (short)(nGXsfl_491_idx+1);
@@ -13845,7 +13845,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			nIsMod_90 = (short)(context.localUtil.CToN( cgiGet( sPrefix+GXCCtl), ".", ","));
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Closes the cursors used by the extended-table checks: default 11 to 23 and telsalia 0 to
 		/// 3. The gxLoad_ methods close their own cursors (default 25 to 36, telsalia 4), so those
@@ -13872,12 +13872,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23telsalia.close(3);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void enableDisable( )
 		{
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Looks up the ownership-regime name by (CveFteMT, regime id). It pushes the name to the
 		/// form and writes it, plus 101 when missing, as the direct response.
@@ -13927,7 +13927,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(25);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_113( string A1CveFteMT ,
                                      int A152TenenciaId )
 		{
@@ -13960,7 +13960,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(26);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_114( string A1CveFteMT ,
                                      int A156EstadoFisicoId )
 		{
@@ -14000,7 +14000,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(27);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_115( string A1CveFteMT ,
                                      int A158TipoDocumentoId )
 		{
@@ -14038,7 +14038,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23telsalia.close(4);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Looks up the physical condition by (CveFteMT, condition id). Unlike physical state, this
 		/// reference has no null flag, so an id of 0 with no matching row is reported as missing.
@@ -14075,7 +14075,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(28);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Town lookup by (CveFteMT, town id). Its error flag AnyError184 is also checked by the
 		/// sector and sector-zone lookups.
@@ -14112,7 +14112,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(29);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Coefficient tables are keyed by appraisal year as well as CveFteMT and id. The same id
 		/// can therefore be found for one year and missing for another.
@@ -14163,7 +14163,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(30);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_119( string A1CveFteMT ,
                                      short A488EjercicioAvaluoActual ,
                                      int A412CoeficienteUbicacionId )
@@ -14205,7 +14205,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(31);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_120( string A1CveFteMT ,
                                      short A488EjercicioAvaluoActual ,
                                      int A416CoeficienteFrenteId )
@@ -14242,7 +14242,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(32);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		protected void gxLoad_121( string A1CveFteMT ,
                                      short A488EjercicioAvaluoActual ,
                                      int A419CoeficienteSuperficieId )
@@ -14279,7 +14279,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(33);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Sector lookup keyed by CveFteMT, town and sector id. The sector id is a string, not a
 		/// number.
@@ -14321,7 +14321,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(34);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Four-part key: CveFteMT, town, sector and zone. Failure flags all four error markers, so
 		/// a later lookup on any of them in the same request also skips its copy.
@@ -14362,7 +14362,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(35);
 		}
 
-      // from priverex.tmp.cs
+      // from prediocatastro23.Validation.CloseExtendedTableCursors1M37.cs
 		/// <summary>
 		/// Category lookup follows the optional-reference rule: a blank key or id 0 raises no
 		/// message.
@@ -14407,7 +14407,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
             pr_pc23.close(36);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		/// <summary>
 		/// Fills the Z snapshot used by the concurrency check. Code 129 or 0 takes the stored
 		/// values when editing an existing row, or the entered values when inserting. Code -129
@@ -14443,12 +14443,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneNotModal5W70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneModal5W70( )
 		{
 			// The key can be typed only while inserting. In any other mode it identifies an
@@ -14469,7 +14469,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Load5W70( )
 		{
 			/* Using cursor T001M109 */
@@ -14487,12 +14487,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			OnLoadActions5W70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnLoadActions5W70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckExtendedTable5W70( )
 		{
 			Gx_BScreen = 1;
@@ -14506,17 +14506,17 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CloseExtendedTableCursors5W70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void enableDisable5W70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void GetKey5W70( )
 		{
 			/* Using cursor T001M110 */
@@ -14532,7 +14532,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(84);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void getByPrimaryKey5W70( )
 		{
 			/* Using cursor T001M10 */
@@ -14579,7 +14579,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(8);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckOptimisticConcurrency5W70( )
 		{
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
@@ -14605,7 +14605,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Insert5W70( )
 		{
 			BeforeValidate5W70( ) ;
@@ -14662,7 +14662,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5W70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Update5W70( )
 		{
 			BeforeValidate5W70( ) ;
@@ -14714,12 +14714,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5W70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void DeferredUpdate5W70( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Delete5W70( )
 		{
 			// Delete mode is set before validation, so standaloneModal sees DLT and locks the
@@ -14764,13 +14764,13 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnDeleteControls5W70( )
 		{
 			standaloneModal5W70( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void EndLevel5W70( )
 		{
 			// The concurrency cursor is opened only outside insert mode, so it is closed only
@@ -14788,7 +14788,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanStart5W70( )
 		{
 			/* Using cursor T001M114 */
@@ -14803,7 +14803,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanNext5W70( )
 		{
 			/* Scan next routine */
@@ -14816,49 +14816,49 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanEnd5W70( )
 		{
 			pr_pc23.close(88);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void AfterConfirm5W70( )
 		{
 			/* After Confirm Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeInsert5W70( )
 		{
 			/* Before Insert Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeUpdate5W70( )
 		{
 			/* Before Update Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeDelete5W70( )
 		{
 			/* Before Delete Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeComplete5W70( )
 		{
 			/* Before Complete Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeValidate5W70( )
 		{
 			/* Before Validate Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void DisableAttributes5W70( )
 		{
 			edtPredioColindanciasId_Enabled = 0;
@@ -14867,7 +14867,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			edtPredioColindanciasDescripcion_Enabled = 0;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ZM5W90( short GX_JID )
 		{
 			if ( ( GX_JID == 130 ) || ( GX_JID == 0 ) )
@@ -14887,12 +14887,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneNotModal5W90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void standaloneModal5W90( )
 		{
 			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
@@ -14909,7 +14909,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Load5W90( )
 		{
 			/* Using cursor T001M115 */
@@ -14926,12 +14926,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			OnLoadActions5W90( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnLoadActions5W90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckExtendedTable5W90( )
 		{
 			Gx_BScreen = 1;
@@ -14960,18 +14960,18 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(6);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CloseExtendedTableCursors5W90( )
 		{
 			pr_pc23.close(6);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void enableDisable5W90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		/// <summary>
 		/// Answers an ajax lookup with a JavaScript array literal holding description, factor and
 		/// municipal flag. A trailing 101 element tells the client the service was not found.
@@ -15012,7 +15012,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(90);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void GetKey5W90( )
 		{
 			/* Using cursor T001M117 */
@@ -15028,7 +15028,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(91);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void getByPrimaryKey5W90( )
 		{
 			/* Using cursor T001M7 */
@@ -15063,7 +15063,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			pr_pc23.close(5);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void CheckOptimisticConcurrency5W90( )
 		{
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
@@ -15082,7 +15082,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Insert5W90( )
 		{
 			BeforeValidate5W90( ) ;
@@ -15135,7 +15135,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5W90( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Update5W90( )
 		{
 			BeforeValidate5W90( ) ;
@@ -15177,12 +15177,12 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			CloseExtendedTableCursors5W90( ) ;
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void DeferredUpdate5W90( )
 		{
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void Delete5W90( )
 		{
 			Gx_mode = "DLT";
@@ -15223,7 +15223,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "Gx_mode", Gx_mode);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void OnDeleteControls5W90( )
 		{
 			standaloneModal5W90( ) ;
@@ -15238,7 +15238,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void EndLevel5W90( )
 		{
 			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
@@ -15252,7 +15252,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanStart5W90( )
 		{
 			/* Using cursor T001M121 */
@@ -15265,7 +15265,7 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanNext5W90( )
 		{
 			/* Scan next routine */
@@ -15278,31 +15278,31 @@ pr_pc23 = new DataStoreProvider(context, new GeneXus.Programs.prediocatastro23__
 			}
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void ScanEnd5W90( )
 		{
 			pr_pc23.close(95);
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void AfterConfirm5W90( )
 		{
 			/* After Confirm Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeInsert5W90( )
 		{
 			/* Before Insert Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeUpdate5W90( )
 		{
 			/* Before Update Rules */
 		}
 
-      // from prediocatastro230.cs
+      // from prediocatastro23.Records.ZM1M70.cs
 		protected void BeforeDelete5W90( )
 		{
 			/* Before Delete Rules */
