@@ -1,4 +1,4 @@
-// priverex is the record screen evderel under other numbers; this file is evderel.7.cs ported by name
+// priverex is the record screen evderel under other numbers; this file is evderel.Events.S112.cs ported by name
 // (class and data helpers renamed, suffix 5P to 5W, the variables to this screen's numbers).
 using System;
 using System.Collections;

@@ -1,4 +1,4 @@
-// priverex is the record screen evderel under other numbers; this file is evderel.13.cs ported by name
+// priverex is the record screen evderel under other numbers; this file is evderel.Initialize.init_default_properties.cs ported by name
 // (class and data helpers renamed, suffix 5P to 5W, the variables to this screen's numbers).
 using System.Drawing.Printing;
 using System.Web;

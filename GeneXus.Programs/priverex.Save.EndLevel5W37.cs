@@ -1,4 +1,4 @@
-// priverex is the record screen evderel under other numbers; this file is evderel.8.cs ported by name
+// priverex is the record screen evderel under other numbers; this file is evderel.Save.EndLevel5P37.cs ported by name
 // (class and data helpers renamed, suffix 5P to 5W, the variables to this screen's numbers).
 using System.Web.UI.WebControls;
 using GeneXus;
