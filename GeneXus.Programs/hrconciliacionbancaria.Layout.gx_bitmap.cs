@@ -360,17 +360,17 @@ namespace GeneXus.Programs {
             if ( nOrientation == 1 )
             {
                // The >1 test keeps the modulo from dividing by zero. With 0 or 1 columns, nCount
-               // stays 0, so each item gets its own row. Otherwise nCount returns to 0 every
-               // nRadioColumns items, and <tr> and </tr> are written only in that iteration.
-               if ( nRadioColumns > 1 )
-               {
-                  nCount = (nCount+1)%nRadioColumns;
-               }
+               // stays 0, so each item gets its own row. Otherwise each row holds nRadioColumns items:
+               // <tr> opens while nCount is 0, and </tr> closes once nCount returns to 0.
                if ( nCount == 0 )
                {
                   context.WriteHtmlText( "<tr>") ;
                }
                context.WriteHtmlText( "<td>") ;
+               if ( nRadioColumns > 1 )
+               {
+                  nCount = (nCount+1)%nRadioColumns;
+               }
             }
             skipLines( 1) ;
             context.WriteHtmlText( "<input type=radio") ;
@@ -488,15 +488,15 @@ namespace GeneXus.Programs {
          {
             if ( nOrientation == 1 )
             {
-               if ( nRadioColumns > 1 )
-               {
-                  nCount = (nCount+1)%nRadioColumns;
-               }
                if ( nCount == 0 )
                {
                   context.WriteHtmlText( "<tr>") ;
                }
                context.WriteHtmlText( "<td>") ;
+               if ( nRadioColumns > 1 )
+               {
+                  nCount = (nCount+1)%nRadioColumns;
+               }
             }
             skipLines( 1) ;
             context.WriteHtmlText( "<input type=radio") ;
