@@ -128,10 +128,10 @@ namespace GeneXus.Programs{
             GXt_decimal1 = A2878SolAltaPredioValorTerrenoM2;
             new obtenervalorterrenocancun(context ).execute(  A1CveFteMT,  A698SolAltaPredioCveCatastral,  A39CveEjeMT,  out  GXt_decimal1) ;
             A2878SolAltaPredioValorTerrenoM2 = GXt_decimal1;
-            // The constructible area includes both golf zones but leaves out mangrove. For
-            // example, 300 + 50 + 30 + 20 = 400 m². This total is what construction areas are
-            // prorated against.
-            A3093SolAltaPredioAreaConstruible = (decimal)(A2306SolAltaPredioAreaPrivativo+A2307SolAltaPredioAreaComun+A3031SolAltaPredioAreaGolfAlto+A3032SolAltaPredioAreaGolfBajo);
+            // The constructible area is private plus common area; golf and mangrove are valued in
+            // their own rows below. For example, 300 + 50 = 350 m². This total is what
+            // construction areas are prorated against.
+            A3093SolAltaPredioAreaConstruible = (decimal)(A2306SolAltaPredioAreaPrivativo+A2307SolAltaPredioAreaComun);
             /* Using cursor P00V64 */
             pr_default.execute(1, new Object[] {A1CveFteMT, A697SolAltaPredioId});
             // P00V64 groups by key, so no constructions means no row. The sum is then set to 0

@@ -137,6 +137,20 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("12|1002003004005006009|3|2024|AV TULUM", leido.gxTpr_Solicituddivisionpredios + "|" + leido.gxTpr_Cvecatastralnueva + "|"
             + leido.gxTpr_Regimenpropiedad + "|" + leido.gxTpr_Ejercicio + "|" + leido.gxTpr_Calle);
       }
+
+      [Fact]
+      public void TheGolfAreaIsValuedOnlyInItsOwnRowNotAlsoInTheConstructionsLand()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolAltaPredio SET CveEjeMT = 2024, SolAltaPredioArea = 350, SolAltaPredioAreaPrivativo = 300, SolAltaPredioAreaComun = 0, "
+            + "SolAltaPredioAreaGolfAlto = 50, SolAltaPredioAreaGolfBajo = 0, SolAltaPredioAreaMangle = 0 WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 7");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, SolAltaPredioConstruccionArea, CveEjeMT) VALUES ('MCUN', 7, 1, 4, 80, 0)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion, TipoInmuebleEsHabitacional) VALUES ('MCUN', 4, 'CASA', 'S')");
+
+         new guardaavaluosterrenosolaltaprediodivision(context).execute("MCUN", 12, 7);
+
+         // The construction's land is the private and common area (300); the 50 m² of golf go in their own row.
+         Assert.Equal("1:300.0|2:50.0", Q("SELECT group_concat(SolAltaPredioUsoConId || ':' || SolAltaPredioUsoM2, '|') FROM (SELECT * FROM AL23SolAltaPredioUsoTerr WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 7 ORDER BY SolAltaPredioUsoConId)"));
+      }
    }
 
    /// <summary>
