@@ -493,9 +493,9 @@ namespace GeneXus.Programs
 				}
 				else
 				{
-					// The key is not found but is unchanged, so in update mode the record was
-					// removed after it was fetched.
-					if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+					// The key is not found but is unchanged, so in update or delete mode the record
+					// was removed after it was fetched.
+					if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "CVEFTEMT");
 						AnyError = 1;

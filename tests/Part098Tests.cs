@@ -77,6 +77,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ConfirmingADeleteOfACoefficientAlreadyRemovedDoesNotAddItAgain()
+      {
+         string html = TestRoot.Request(Page, "DLT,MTULUM,2024,2");
+         TestRoot.Execute("DEFAULT", "DELETE FROM AL23CoeficienteUrbanizacion WHERE CoeficienteUrbanizacionId = 2");
+
+         html = TestRoot.Submit(Page, "DLT,MTULUM,2024,2", html, "W0001EENTER.");
+
+         Assert.Contains("El registro fue eliminado por otro usuario.", html);
+         Assert.Null(Row(2));
+      }
+
+      [Fact]
       public void ASecondDefaultOfTheYearIsRefused()
       {
          string html = Insert("2024", "S");
