@@ -1771,10 +1771,10 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// The key is unchanged but the row is gone. In update mode this means someone
-					// else deleted it, so the user is told instead of the row being silently
+					// The key is unchanged but the row is gone. In update or delete mode this means
+					// someone else deleted it, so the user is told instead of the row being silently
 					// re-created. In other modes the code falls through to an insert.
-					if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+					if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "CVEFTEMT");
 						AnyError = 1;

@@ -54,6 +54,19 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void DeletingAParcelAlreadyRemovedDoesNotAddItAgain()
+      {
+         Insert("5");
+         string form = TestRoot.Request(Page, "DLT,MTULUM,5,1");
+         TestRoot.Execute("DEFAULT", "DELETE FROM SolicitudDivisionPrediosNuevos");
+
+         string html = TestRoot.Submit(Page, "DLT,MTULUM,5,1", form, "W0001EENTER.");
+
+         Assert.Contains("El registro fue eliminado por otro usuario.", html);
+         Assert.Equal(0L, Count("SolicitudDivisionPrediosNuevos"));
+      }
+
+      [Fact]
       public void AParcelOfADivisionThatDoesNotExistIsRefused()
       {
          string html = Insert("6");
