@@ -116,9 +116,13 @@ namespace GeneXus.Programs {
             }
             // The user filter is upper-cased so it compares the same way however it was typed.
             // E219Y2 disables this field unless the user holds the PERVERBOUS attribute, which is
-            // the only path to filtering by another user.
-            AV34SolicitudAltepUsuario = StringUtil.Upper( cgiGet( edtavSolicitudaltepusuario_Internalname));
-            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV34SolicitudAltepUsuario", AV34SolicitudAltepUsuario);
+            // the only path to filtering by another user, so a disabled field's posted value is
+            // not read.
+            if ( edtavSolicitudaltepusuario_Enabled != 0 )
+            {
+               AV34SolicitudAltepUsuario = StringUtil.Upper( cgiGet( edtavSolicitudaltepusuario_Internalname));
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV34SolicitudAltepUsuario", AV34SolicitudAltepUsuario);
+            }
             cmbavSolicitudestadosolicitud.Name = cmbavSolicitudestadosolicitud_Internalname;
             cmbavSolicitudestadosolicitud.CurrentValue = cgiGet( cmbavSolicitudestadosolicitud_Internalname);
             AV33SolicitudEstadoSolicitud = cgiGet( cmbavSolicitudestadosolicitud_Internalname);

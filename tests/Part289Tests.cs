@@ -67,6 +67,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void AUserWithoutTheAttributeCannotListAnotherUsersRequests()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23Solicitud (CveFteMT, PredioId, SolicitudId, SolicitudTipoSolicitud, SolicitudNumeroSol, SolicitudEstadoSolicitud, SolicitudFechaCreacion, "
+            + "SolicitudAltepUsuario, SolicitudAltepFecha, SolicitudAltepHora, SolicitudAltepAddressIP, SolicitudAltepConcepto) VALUES ('MTULUM', 77, 4, 'SA', 11, 'N', @p0, 'CAT2', @p0, '12:00', '10.0.0.2', 'Ajeno')", Today);
+
+         string html = Press("EENTER.", "vSOLICITUDALTEPUSUARIO", "CAT2");
+
+         Assert.Contains("name=\"SOLICITUDID_0001\" value=\"1\"", html);
+         Assert.DoesNotContain("name=\"SOLICITUDID_0001\" value=\"4\"", html);
+      }
+
+      [Fact]
       public void ExportingWritesTheLogWithTheChangedDataToASpreadsheet()
       {
          string answer = Press("E'DOEXPORT'.");
