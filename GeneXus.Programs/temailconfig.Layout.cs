@@ -157,7 +157,6 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z3133EmailConfigServidorSMTP", StringUtil.RTrim( Z3133EmailConfigServidorSMTP));
          GxWebStd.gx_hidden_field( context, "Z3134EmailConfigServidorSMTPPuerto", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3134EmailConfigServidorSMTPPuerto), 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z3128EmailConfigLogin", StringUtil.RTrim( Z3128EmailConfigLogin));
-         GxWebStd.gx_hidden_field( context, "Z3131EmailConfigPassword", StringUtil.RTrim( Z3131EmailConfigPassword));
          GxWebStd.gx_hidden_field( context, "Z3115EmailConfigAutenticacion", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3115EmailConfigAutenticacion), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z3132EmailConfigSecure", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3132EmailConfigSecure), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ".", "")));

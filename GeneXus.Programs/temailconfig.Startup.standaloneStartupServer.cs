@@ -290,7 +290,18 @@ namespace GeneXus.Programs {
             n3134EmailConfigServidorSMTPPuerto = ((0==A3134EmailConfigServidorSMTPPuerto) ? true : false);
             Z3128EmailConfigLogin = cgiGet( "Z3128EmailConfigLogin");
             n3128EmailConfigLogin = (String.IsNullOrEmpty(StringUtil.RTrim( A3128EmailConfigLogin)) ? true : false);
-            Z3131EmailConfigPassword = cgiGet( "Z3131EmailConfigPassword");
+            // The stored password is not sent with the page: its old value is read again from the
+            // stored row, and a password left empty keeps it.
+            pr_default.execute(1, new Object[] {Z1CveFteMT, Z3127EmailConfigId});
+            if ( (pr_default.getStatus(1) != 101) )
+            {
+               Z3131EmailConfigPassword = T00793_A3131EmailConfigPassword[0];
+               if ( String.IsNullOrEmpty(StringUtil.RTrim( A3131EmailConfigPassword)) )
+               {
+                  A3131EmailConfigPassword = Z3131EmailConfigPassword;
+               }
+            }
+            pr_default.close(1);
             n3131EmailConfigPassword = (String.IsNullOrEmpty(StringUtil.RTrim( A3131EmailConfigPassword)) ? true : false);
             Z3115EmailConfigAutenticacion = (short)(context.localUtil.CToN( cgiGet( "Z3115EmailConfigAutenticacion"), ".", ","));
             n3115EmailConfigAutenticacion = ((0==A3115EmailConfigAutenticacion) ? true : false);

@@ -224,7 +224,7 @@ namespace GeneXus.Programs {
          // becomes " 587" and then "587". A value with more than 4 digits does not fit this field.
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(A3134EmailConfigServidorSMTPPuerto), 4, 0, ".", "")));
          isValidOutput.Add(StringUtil.RTrim( A3128EmailConfigLogin));
-         isValidOutput.Add(StringUtil.RTrim( A3131EmailConfigPassword));
+         isValidOutput.Add("");
          // The authentication and secure flags are formatted as single digits, so they are meant
          // to hold values from 0 to 9.
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(A3115EmailConfigAutenticacion), 1, 0, ".", "")));
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
          isValidOutput.Add(StringUtil.RTrim( Z3133EmailConfigServidorSMTP));
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3134EmailConfigServidorSMTPPuerto), 4, 0, ".", "")));
          isValidOutput.Add(StringUtil.RTrim( Z3128EmailConfigLogin));
-         isValidOutput.Add(StringUtil.RTrim( Z3131EmailConfigPassword));
+         isValidOutput.Add("");
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3115EmailConfigAutenticacion), 1, 0, ".", "")));
          isValidOutput.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(Z3132EmailConfigSecure), 1, 0, ".", "")));
          // The delete and confirm buttons are sent as their current enabled state, which the key

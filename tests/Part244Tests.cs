@@ -48,6 +48,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheStoredPasswordIsNotSentWithThePageAndAnUpdateKeepsIt()
+      {
+         Save("MTULUM", "1", "S", "caja@tulum.gob.mx");
+         TestRoot.Execute("DEFAULT", "UPDATE EmailConfig SET EmailConfigPassword = 'Clave2024'");
+         string loaded = TestRoot.Submit(Page, "", TestRoot.Request(Page, ""), "EGET.", "CVEFTEMT", "MTULUM", "EMAILCONFIGID", "1");
+         Assert.DoesNotContain("Clave2024", loaded);
+
+         Assert.Contains("Datos actualizados.", TestRoot.Submit(Page, "", loaded, "EENTER.", "EMAILCONFIGTRABAJAR", "N", "EMAILCONFIGAUTENTICACION", "1"));
+         Assert.Equal("N|Clave2024", TestRoot.Scalar("DEFAULT", "SELECT EmailConfigTrabajar || '|' || EmailConfigPassword FROM EmailConfig"));
+      }
+
+      [Fact]
       public void TheViewerShowsTheSettingReadOnly()
       {
          Save("MTULUM", "1", "S", "caja@tulum.gob.mx");
