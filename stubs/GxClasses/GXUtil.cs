@@ -102,6 +102,7 @@ namespace GeneXus.Utils
             switch (ch)
             {
                case '"': sb.Append("\\\""); break;
+               case '\'': sb.Append("\\u0027"); break;
                case '\\': sb.Append("\\\\"); break;
                case '\n': sb.Append("\\n"); break;
                case '\r': sb.Append("\\r"); break;
