@@ -23,7 +23,8 @@ namespace GeneXus.Programs {
          E219Y2 ();
          context.wbGlbDoneStart = 1;
          // Only a postback carries form values; they are read after E219Y2, so anything the user
-         // sent overrides the defaults that E219Y2 just set (today's dates, the user's own code).
+         // sent overrides the defaults that E219Y2 just set (today's dates; the user's own code only
+         // where E219Y2 enabled the user filter).
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
             cmbavOrderedby.Name = cmbavOrderedby_Internalname;
