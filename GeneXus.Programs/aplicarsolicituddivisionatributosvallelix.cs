@@ -80,8 +80,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrows after logging, so a failure on the pool thread still propagates.
-				throw;
 			}
 		}
 

@@ -270,5 +270,19 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("51A,52A", Q("SELECT group_concat(SolAltaPredioId || SolAltaPredioStatus) FROM AL23SolAltaPredio"));
          Assert.Equal("42,43", Q("SELECT group_concat(PredioId) FROM (SELECT PredioId FROM AlPredio WHERE PredioId > 41 ORDER BY PredioId)"));
       }
+
+      [Fact]
+      public void ADivisionApplyThatFailsOnAPoolThreadIsLoggedAndEndsNothingElse()
+      {
+         GeneXus.Utils.IGxCollection folios;
+         var run = new aplicarsolicituddivisionatributosvallelix(NewContext());
+         run.execute("nada", out folios);
+         TestRoot.Execute("TELSALIA", "DROP TABLE XI000005");
+
+         // What executeSubmit queues on a pool thread, where an exception let out ends the process.
+         typeof(aplicarsolicituddivisionatributosvallelix).GetMethod("executePrivateCatch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(run, new object[] { run });
+
+         Assert.Contains("no such table: XI000005", File.ReadAllText(Path.Combine(TestRoot.Path, "logs", "events.log")));
+      }
    }
 }
