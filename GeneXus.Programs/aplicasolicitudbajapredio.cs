@@ -64,8 +64,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// Rethrowing on a pool thread is not caught by the caller.
-				throw e;
 			}
 		}
 

@@ -284,5 +284,18 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("no such table: XI000005", File.ReadAllText(Path.Combine(TestRoot.Path, "logs", "events.log")));
       }
+
+      [Fact]
+      public void ARemovalApplyThatFailsOnAPoolThreadIsLoggedAndEndsNothingElse()
+      {
+         var run = new aplicasolicitudbajapredio(NewContext());
+         run.initialize();
+         TestRoot.Execute("TELSALIA", "DROP TABLE XI000005");
+
+         // What executeSubmit queues on a pool thread, where an exception let out ends the process.
+         typeof(aplicasolicitudbajapredio).GetMethod("executePrivateCatch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(run, new object[] { run });
+
+         Assert.Contains("no such table: XI000005", File.ReadAllText(Path.Combine(TestRoot.Path, "logs", "events.log")));
+      }
    }
 }
