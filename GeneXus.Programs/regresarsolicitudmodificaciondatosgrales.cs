@@ -70,9 +70,6 @@ namespace GeneXus.Programs {
 			}
 			catch(Exception e){
 				GXUtil.SaveToEventLog("Design", e);
-				// The exception is written to the event log first, because rethrowing on a pool
-				// thread gives the caller nothing to see.
-				throw e;
 			}
 		}
 
