@@ -148,7 +148,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs any exception from the background run and rethrows it.
+		/// Logs any exception from the background run.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -159,7 +159,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

@@ -116,5 +116,18 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("501,502,505", Ids(TestRoot.Request(Page, "")));
          Assert.Equal("501,502", Ids(Search("vADEUDO", "S")));
       }
+
+      [Fact]
+      public void AnExportThatFailsOnAPoolThreadIsLoggedAndEndsNothingElse()
+      {
+         var run = new exportaexcelprediosmodificadosapartirvallelix();
+         run.initialize();
+         TestRoot.Execute("TELSALIA", "DROP TABLE XI000005");
+
+         // What executeSubmit queues on a pool thread, where an exception let out ends the process.
+         typeof(exportaexcelprediosmodificadosapartirvallelix).GetMethod("executePrivateCatch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(run, new object[] { run });
+
+         Assert.Contains("no such table: XI000005", System.IO.File.ReadAllText(System.IO.Path.Combine(TestRoot.Path, "logs", "events.log")));
+      }
    }
 }
