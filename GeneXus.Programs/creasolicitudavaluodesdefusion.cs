@@ -475,12 +475,14 @@ namespace GeneXus.Programs {
          n1547SolicitudAvaluoAplicaTodoAnio = false ;
          pr_default.execute(5, new Object[] {A1CveFteMT, A529SolicitudAvaluoId, A259PredioId, A530SolicitudAvaluoAltaFecha, A531SolicitudAvaluoStatus, A532SolicitudAvaluoArea, n540SolicitudAvaluoPredioUbicacionComercial, A540SolicitudAvaluoPredioUbicacionComercial, A501SolicitudAvaluoEjercicioAvaluoActual, A502SolicitudAvaluoCatastroPoblacionId, A508SolicitudAvaluoPobSectorId, A510SolicitudAvaluoPobSectorZonaId, A515SolicitudAvaluoCoeficienteZonaId, A518SolicitudAvaluoCoeficienteUbicacionId, A522SolicitudAvaluoCoeficienteFrenteId, A525SolicitudAvaluoCoeficienteSuperficieId, n566SolicitudAvaluoCalculoAutomatico, A566SolicitudAvaluoCalculoAutomatico, n574SolicitudAvaluoTipoPredio, A574SolicitudAvaluoTipoPredio, n575SolicitudAvaluoEstadoFisicoId, A575SolicitudAvaluoEstadoFisicoId, n643SolicitudAvaluoAplicaServicios, A643SolicitudAvaluoAplicaServicios, n1344SolicitudAvaluoSolModPago, A1344SolicitudAvaluoSolModPago, n1547SolicitudAvaluoAplicaTodoAnio, A1547SolicitudAvaluoAplicaTodoAnio});
          pr_default.close(5);
-         // A status of 1 after the insert means a duplicate key. Gx_err and Gx_emsg report it, but
-         // the flow goes on and still adds the general request.
+         // A status of 1 after the insert means a duplicate key: another run took the id first.
+         // Gx_err and Gx_emsg report it, and the flow stops before anything is linked to that id.
          if ( (pr_default.getStatus(5) == 1) )
          {
             context.Gx_err = 1 ;
             Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            returnInSub = true;
+            if (true) return;
          }
          else
          {

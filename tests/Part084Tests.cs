@@ -297,5 +297,36 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("no such table: XI000005", File.ReadAllText(Path.Combine(TestRoot.Path, "logs", "events.log")));
       }
+
+      [Fact]
+      public void AMergeValuationWhoseRequestIdAnotherRunTookMeanwhileLeavesThatRequestAlone()
+      {
+         // Parcels 41 and 42, of type U of 2024 in municipal area 1, each with a building.
+         TestRoot.Execute("DEFAULT", "UPDATE AlPredio SET EjercicioAvaluoActual = 2024, PredioTipo = 'U', ArMuId = 1, PredioTotalTerreno = 300 WHERE PredioId = 41; "
+            + "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, EjercicioAvaluoActual, PredioTipo, ArMuId, PredioTotalTerreno) VALUES ('MTULUM', 42, 'A', 2024, 'U', 1, 200); "
+            + "INSERT INTO PredioConstruccion (CveFteMT, PredioId, PredioConstruccionId, PredioConstruccionAreaMts, PredioConstruccionValor) VALUES ('MTULUM', 41, 1, 80, 1000), ('MTULUM', 42, 2, 60, 700); "
+            + "INSERT INTO TipoPredio (CveEjeMT, PredioTipo) VALUES (2024, 'U'); INSERT INTO TipoAreaMunicipal (CveFteMT, EjercicioAvaluoActual, PredioTipo, ArMuId) VALUES ('MTULUM', 2024, 'U', 1)");
+         IGxContext context = NewContext();
+         var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+         var first = new creasolicitudavaluodesdefusion(context);
+         first.initialize();
+         typeof(creasolicitudavaluodesdefusion).GetField("AV8CveFteMT", flags).SetValue(first, "MTULUM");
+         typeof(creasolicitudavaluodesdefusion).GetField("AV9PredioId", flags).SetValue(first, 41L);
+         typeof(creasolicitudavaluodesdefusion).GetMethod("S1110", flags).Invoke(first, null);
+         long other = 42;
+         string remarks = "";
+         int created;
+
+         // Another run, for parcel 42, reserves the same id and makes its request before the first one goes on.
+         new creasolicitudavaluodesdefusion(context).execute("MTULUM", ref other, ref remarks, out created);
+         typeof(creasolicitudavaluodesdefusion).GetMethod("S1219", flags).Invoke(first, null);
+         context.CommitDataStores("AplicaSolicitudFusionPredios");
+         context.CloseConnections();
+
+         Assert.Equal(1, created);
+         // Request 1 keeps parcel 42 with its building and value, and only parcel 42 logs a valuation request.
+         Assert.Equal("42|2|700", Q("SELECT PredioId || '|' || (SELECT group_concat(SolicitudAvaluoConstruccionId) FROM SolicitudAvaluoConstruccion WHERE SolicitudAvaluoId = 1) || '|' || CAST(SolicitudAvaluoConstruccionImporte AS INTEGER) FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 1"));
+         Assert.Equal("42:SA:1", Q("SELECT group_concat(PredioId || ':' || SolicitudTipoSolicitud || ':' || SolicitudNumeroSol) FROM AL23Solicitud"));
+      }
    }
 }
