@@ -121,8 +121,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool wrapper. An exception is first written to the event log under "Design" and
-      /// then rethrown, because nothing else sees errors raised on a pool thread.
+      /// Thread-pool wrapper. An exception is written to the event log under "Design", because
+      /// nothing else sees errors raised on a pool thread.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -133,7 +133,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

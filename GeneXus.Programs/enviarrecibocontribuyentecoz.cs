@@ -97,8 +97,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Exceptions are written to the event log under "Design" and then rethrown on the pool
-      /// thread.
+      /// Exceptions are written to the event log under "Design".
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -109,7 +108,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions on the worker thread are logged and then rethrown.
+		/// Exceptions on the worker thread are logged.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -163,7 +163,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 
