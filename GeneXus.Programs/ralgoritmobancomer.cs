@@ -143,10 +143,10 @@ namespace GeneXus.Programs {
          AV29SolicitudId2 = (int)(AV22SolicitudId) ;
          // D is the last digit of the weighted sum, the same as sum % 10.
          AV12D = (short)(AV16Modulo10-NumberUtil.Int( (long)(AV16Modulo10/ (decimal)(10)))*10) ;
-         // The date is condensed into days since 1988, counted as 372 days per year and 31 days
-         // per month. Example: 2024-03-15 gives 36*372+2*31+14 = 13468. Because this is a short,
-         // it overflows for dates after about 2076.
-         AV18FFFF = (short)((DateTimeUtil.Year( AV8Fecha)-1988)*372+(DateTimeUtil.Month( AV8Fecha)-1)*31+DateTimeUtil.Day( AV8Fecha)-1) ;
+         // The date is condensed into days since 2013, counted as 372 days per year and 31 days
+         // per month. Example: 2024-03-15 gives 11*372+2*31+14 = 4168. It fits the four digits
+         // below until November 2039.
+         AV18FFFF = (short)((DateTimeUtil.Year( AV8Fecha)-2013)*372+(DateTimeUtil.Month( AV8Fecha)-1)*31+DateTimeUtil.Day( AV8Fecha)-1) ;
          // Layout: the last two digits of the group, the last two digits of the procedure, the
          // request as 8 digits, the date as 4, then D and the constant C = 2, for 18 digits in
          // all.

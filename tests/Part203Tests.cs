@@ -20,11 +20,11 @@ namespace GeneXus.Programs.Tests
       {
          string line;
 
-         new ralgoritmobancomer().execute(1, 2, 345, new DateTime(2010, 5, 20), 1234.56m, out line);
+         new ralgoritmobancomer().execute(1, 2, 345, new DateTime(2024, 3, 15), 1234.56m, out line);
 
-         // 01 02 00000345, date 8327 (22·372 + 4·31 + 19), amount digit 9 (weights 7-3-1 of
-         // 123456), constant 2, then 702 mod 97 + 1 = 24.
-         Assert.StartsWith("0102 0000 0345 8327 9224 ", line);
+         // 01 02 00000345, date 4168 (11·372 + 2·31 + 14), amount digit 9 (weights 7-3-1 of
+         // 123456), constant 2, then 705 mod 97 + 1 = 27.
+         Assert.StartsWith("0102 0000 0345 4168 9227 ", line);
          Assert.EndsWith(" $          1,234.56", line);
       }
 
