@@ -200,7 +200,7 @@ namespace GeneXus.Programs
 				// The module code is fixed in the SQL text rather than passed as a parameter; the
 				// preference and source key are CHAR columns compared by value.
 				def= new CursorDef[] {
-					new CursorDef("P00UZ2", "SELECT TOP 1 [CvePref], [CveModApl], [CveEjeMT], [CveFteMT], [ValNumPref] FROM [PAT09PREFERENCIA30] WITH (NOLOCK) WHERE ([CveFteMT] = ( @AV8CveFteMT) and [CveModApl] = 'CATASTRASTRO') AND ([CveEjeMT] = @EjercicioActual) AND ([CvePref] = @AV10Preferen) ORDER BY [CvePref], [CveModApl], [CveFteMT] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00UZ2,1, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P00UZ2", "SELECT TOP 1 [CvePref], [CveModApl], [CveEjeMT], [CveFteMT], [ValNumPref] FROM [XI000005] WITH (NOLOCK) WHERE ([CveFteMT] = ( @AV8CveFteMT) and [CveModApl] = 'ALTEP') AND ([CveEjeMT] = @EjercicioActual) AND ([CvePref] = @AV10Preferen) ORDER BY [CvePref], [CveModApl], [CveFteMT] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00UZ2,1, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
