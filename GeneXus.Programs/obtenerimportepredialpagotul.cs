@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
    /// each unpaid period's balance, inflation update, surcharges, execution costs, vacant-lot
    /// cleaning charges and pending obligations, and subtracts whichever discounts are active on the
    /// server date. Each amount is merged into one payment line per income source, and the lines are
-   /// stored in the web session as XML under "SDTConceptoPagoLinea".
+   /// stored in the web session as XML under "SDTConPagoLinea".
    /// </summary>
    public class obtenerimportepredialpagotul : GXProcedure
    {
