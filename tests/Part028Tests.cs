@@ -151,6 +151,24 @@ namespace GeneXus.Programs.Tests
          // The construction's land is the private and common area (300); the 50 m² of golf go in their own row.
          Assert.Equal("1:300.0|2:50.0", Q("SELECT group_concat(SolAltaPredioUsoConId || ':' || SolAltaPredioUsoM2, '|') FROM (SELECT * FROM AL23SolAltaPredioUsoTerr WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 7 ORDER BY SolAltaPredioUsoConId)"));
       }
+
+      [Fact]
+      public void TheGolfRowTakesTheIdAfterTheHighestConstructionWhateverOrderTheDatabaseKeeps()
+      {
+         TestRoot.Execute("DEFAULT", "UPDATE AL23SolAltaPredio SET CveEjeMT = 2024, SolAltaPredioArea = 350, SolAltaPredioAreaPrivativo = 300, SolAltaPredioAreaComun = 0, "
+            + "SolAltaPredioAreaGolfAlto = 50, SolAltaPredioAreaGolfBajo = 0, SolAltaPredioAreaMangle = 0 WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 7");
+         TestRoot.Execute("DEFAULT", "INSERT INTO AL23SolAltaPredioConstruccion (CveFteMT, SolAltaPredioId, SolAltaPredioConstruccionId, TipoInmuebleId, SolAltaPredioConstruccionArea, CveEjeMT) VALUES "
+            + "('MCUN', 7, 1, 4, 80, 0), ('MCUN', 7, 2, 4, 40, 0)");
+         TestRoot.Execute("DEFAULT", "INSERT INTO TipoInmueble (CveFteMT, TipoInmuebleId, TipoInmuebleDescripcion, TipoInmuebleEsHabitacional) VALUES ('MCUN', 4, 'CASA', 'S')");
+         // SQLite hands back the rows of a statement without ORDER BY in the other order, as another database may.
+         using (var pragma = new Mono.Data.Sqlite.SqliteCommand("PRAGMA reverse_unordered_selects = ON", context.GetDataStore("DEFAULT").Connection))
+            pragma.ExecuteNonQuery();
+
+         new guardaavaluosterrenosolaltaprediodivision(context).execute("MCUN", 12, 7);
+
+         // Both constructions keep their rows and the 50 m² of golf follow the highest of them, as row 3.
+         Assert.Equal("1:200.0:CASA|2:100.0:CASA|3:50.0:Golf Zona Alto (Green, Tee, etc)", Q("SELECT group_concat(SolAltaPredioUsoConId || ':' || SolAltaPredioUsoM2 || ':' || SolAltaPredioUsoDesc, '|') FROM (SELECT * FROM AL23SolAltaPredioUsoTerr WHERE CveFteMT = 'MCUN' AND SolAltaPredioId = 7 ORDER BY SolAltaPredioUsoConId)"));
+      }
    }
 
    /// <summary>
