@@ -798,12 +798,13 @@ namespace GeneXus.Programs
     {
        Object[] prmH00FG3;
        prmH00FG3 = new Object[] {
+       new ParDef("CveFteMT",GXType.VarChar,10,0) ,
        new ParDef("SubtipoTipoDocumentoId",GXType.Int32,6,0){Nullable=true}
        } ;
-       // Reads the name of the document type whose id equals @SubtipoTipoDocumentoId, also without
-       // taking locks.
+       // Reads the name of the document type of the row's source whose id equals
+       // @SubtipoTipoDocumentoId, also without taking locks.
        def = new CursorDef[] {
-           new CursorDef("H00FG3", "SELECT [SubtipoTipoDocumentoNombre] FROM [SubtipoTipoDocumentoSDT] WITH (NOLOCK) WHERE [SubtipoTipoDocumentoId] = @SubtipoTipoDocumentoId ORDER BY [SubtipoTipoDocumentoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmH00FG3,1, GxCacheFrequency.OFF ,true,false )
+           new CursorDef("H00FG3", "SELECT [SubtipoTipoDocumentoNombre] FROM [SubtipoTipoDocumentoSDT] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [SubtipoTipoDocumentoId] = @SubtipoTipoDocumentoId ORDER BY [SubtipoTipoDocumentoId] ",true, GxErrorMask.GX_NOMASK, false, this,prmH00FG3,1, GxCacheFrequency.OFF ,true,false )
        };
     }
 

@@ -5,8 +5,8 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the list's document-type helper that its given piece uses and does not hold:
-   /// its store (TELSALIA, where the document types are), the statements' field and the parameter
-   /// of H00FG3, the document type (the source that the list passes first is not in the statement).
+   /// its store (TELSALIA, where the document types are), the statements' field and the parameters
+   /// of H00FG3, the row's source and its document type.
    /// </summary>
    public partial class wwsolicituddatosescriturales__telsalia : DataStoreHelperBase, IDataStoreHelper
    {
@@ -22,13 +22,14 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
                case 0 :
+                  stmt.SetParameter(1, (string)parms[0]);
                   if ( (bool)parms[1] )
                   {
-                     stmt.setNull( 1 , SqlDbType.Int );
+                     stmt.setNull( 2 , SqlDbType.Int );
                   }
                   else
                   {
-                     stmt.SetParameter(1, (int)parms[2]);
+                     stmt.SetParameter(2, (int)parms[2]);
                   }
                   return;
          }

@@ -69,6 +69,18 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void TheDocumentIsNamedByTheTypeOfTheRequestsOfficeNotByAnotherOfficesTypeOfTheSameNumber()
+      {
+         TestRoot.Execute("TELSALIA", "DELETE FROM TipoDocumento; INSERT INTO TipoDocumento (CveFteMT, TipoDocumentoId, TipoDocumentoNombre) VALUES "
+            + "('MCUN', 2, 'Contrato privado'), ('MTULUM', 2, 'Escritura pública')");
+
+         string html = TestRoot.Request(Page, "");
+
+         Assert.Contains("Escritura pública", html);
+         Assert.DoesNotContain("Contrato privado", html);
+      }
+
+      [Fact]
       public void AnAppliedRequestAfterANewOneGetsNoUpdateLink()
       {
          string html = TestRoot.Request(Page, "");
