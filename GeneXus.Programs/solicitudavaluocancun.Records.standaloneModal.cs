@@ -221,9 +221,12 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// Takes the population id from A184CatastroPoblacionId as it stands at this
-					// point. The T006P15 read below assigns A184CatastroPoblacionId only after
-					// this line, so it does not change the value chosen here.
+					// Takes the population id of the property, read here from cursor T006P15
+					// before it is copied.
+					/* Using cursor T006P15 */
+					pr_default.execute(13, new Object[] {A1CveFteMT, A259PredioId});
+					A184CatastroPoblacionId = T006P15_A184CatastroPoblacionId[0];
+					pr_default.close(13);
 					A502SolicitudAvaluoCatastroPoblacionId = A184CatastroPoblacionId;
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A502SolicitudAvaluoCatastroPoblacionId", StringUtil.LTrim( StringUtil.Str( (decimal)(A502SolicitudAvaluoCatastroPoblacionId), 8, 0)));
 				}
