@@ -83,8 +83,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Start routine. It loads the transaction context first because S122 reads Returnmode,
-      /// Transactionname and Callerurl from it.
+      /// 'DoCancel' routine, run when the user cancels. It loads the transaction context first
+      /// because S122 reads Returnmode, Transactionname and Callerurl from it.
       /// </summary>
       protected void E135P2( )
       {
