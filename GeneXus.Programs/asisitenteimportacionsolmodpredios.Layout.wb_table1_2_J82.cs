@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
          AV22Mensaje = "";
          // Opens the file as comma-separated with double-quote text delimiters, read as
          // ISO-8859-1, with a 1024 record buffer. A nonzero status means it could not be opened;
-         // the same variable then accumulates the per-field read statuses below.
+         // the same variable then accumulates the per-field read statuses of each row below.
          AV21I = context.FileIOInstance.dfropen( AV5Archivo, 1024, ",", "\"", "iso-8859-1");
          if ( AV21I != 0 )
          {
@@ -56,6 +56,7 @@ namespace GeneXus.Programs {
          }
          while ( context.FileIOInstance.dfrnext( ) == 0 )
          {
+            AV21I = 0;
             // Fields are read in a fixed positional order: cadastral key, locality, neighbourhood,
             // postal code, street, number, interior number, between-street, and-street, deeds,
             // previous deeds, ownership regime, tenure, physical condition and category.
