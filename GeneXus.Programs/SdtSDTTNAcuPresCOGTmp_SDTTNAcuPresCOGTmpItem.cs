@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
          nOutParmCount = 0;
          // The loop ends on reaching this item's own closing tag, since that has the same name as
          // the opening tag but is an end element, or as soon as the reader reports a failure.
-         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.EndTagType ) ) && ( GXSoapError > 0 ) )
+         while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ElementType ) ) && ( GXSoapError > 0 ) )
          {
             readOk = 0;
             // Both the "Jalravan" namespace and no namespace are accepted, so the same payload reads

@@ -31,5 +31,27 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("", context.sSOAPErrMsg ?? "");
       }
 
+      [Fact]
+      public void ATwoItemListOfChargesAndCreditsIsReadItemByItem()
+      {
+         IGxContext context = new GxContext();
+         var items = new GxObjectCollection(context, "SDTTNAcuPresCOGTmp.SDTTNAcuPresCOGTmpItem", "Jalravan",
+                                            "SdtSDTTNAcuPresCOGTmp_SDTTNAcuPresCOGTmpItem", "GeneXus.Programs");
+
+         Assert.True(items.FromXml("<SDTTNAcuPresCOGTmp xmlns=\"Jalravan\">"
+            + "<SDTTNAcuPresCOGTmpItem><CveFteMT>MTULUM</CveFteMT><CveEjeMT>2024</CveEjeMT><COG>3110</COG><Cargos>250.5</Cargos><Abonos>100</Abonos></SDTTNAcuPresCOGTmpItem>"
+            + "<SDTTNAcuPresCOGTmpItem><CveFteMT>MTULUM</CveFteMT><CveEjeMT>2024</CveEjeMT><COG>3120</COG><Cargos>0</Cargos><Abonos>75.25</Abonos></SDTTNAcuPresCOGTmpItem>"
+            + "</SDTTNAcuPresCOGTmp>"));
+         Assert.Equal(2, items.Count);
+         var first = (SdtSDTTNAcuPresCOGTmp_SDTTNAcuPresCOGTmpItem)items.Item(1);
+         var second = (SdtSDTTNAcuPresCOGTmp_SDTTNAcuPresCOGTmpItem)items.Item(2);
+         Assert.Equal("MTULUM|2024|3110", first.gxTpr_Cveftemt + "|" + first.gxTpr_Cveejemt + "|" + first.gxTpr_Cog);
+         Assert.Equal(250.5m, first.gxTpr_Cargos);
+         Assert.Equal(100m, first.gxTpr_Abonos);
+         Assert.Equal("MTULUM|2024|3120", second.gxTpr_Cveftemt + "|" + second.gxTpr_Cveejemt + "|" + second.gxTpr_Cog);
+         Assert.Equal(0m, second.gxTpr_Cargos);
+         Assert.Equal(75.25m, second.gxTpr_Abonos);
+         Assert.Equal("", context.sSOAPErrMsg ?? "");
+      }
    }
 }
