@@ -516,9 +516,8 @@ namespace GeneXus.Programs {
                   }
                }
             );
-            // This program name is different from the class name. It is the name kept in
-            // AV200Pgmname.
-            AV200Pgmname = "ValoresTerrenoVelmelia";
+            // The program name kept in AV200Pgmname.
+            AV200Pgmname = "ValoresTerrenoCancun";
         }
     }
 
