@@ -188,10 +188,8 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures on the worker thread are logged before being rethrown, since no caller is
-            // waiting to receive them.
+            // Failures on the worker thread are logged, since no caller is waiting to receive them.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -59,9 +59,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrowing from a pool thread is not caught by the caller. It is logged first so the
-            // failure is recorded.
-            throw e;
          }
       }
 

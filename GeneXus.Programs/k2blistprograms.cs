@@ -76,8 +76,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool callback. The exception is logged before it is rethrown, because nothing on
-		/// the queuing side observes it.
+		/// Thread-pool callback. The exception is logged, because nothing on the queuing side
+		/// observes it.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -88,7 +88,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

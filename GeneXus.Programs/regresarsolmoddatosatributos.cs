@@ -77,8 +77,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				// Rethrowing from a thread-pool callback is not caught by the caller.
-				throw e;
 			}
 		}
 

@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Exceptions from the background run are logged to the event log before being rethrown.
+		/// Exceptions from the background run are logged to the event log.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -136,7 +136,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

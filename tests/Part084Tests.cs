@@ -328,5 +328,18 @@ namespace GeneXus.Programs.Tests
          Assert.Equal("42|2|700", Q("SELECT PredioId || '|' || (SELECT group_concat(SolicitudAvaluoConstruccionId) FROM SolicitudAvaluoConstruccion WHERE SolicitudAvaluoId = 1) || '|' || CAST(SolicitudAvaluoConstruccionImporte AS INTEGER) FROM SolicitudAvaluo WHERE SolicitudAvaluoId = 1"));
          Assert.Equal("42:SA:1", Q("SELECT group_concat(PredioId || ':' || SolicitudTipoSolicitud || ':' || SolicitudNumeroSol) FROM AL23Solicitud"));
       }
+
+      [Fact]
+      public void ReturningAGeneralDataRequestThatFailsOnAPoolThreadIsLoggedAndEndsNothingElse()
+      {
+         var run = new regresarsolmoddatosatributos(WithList("SDT Regresar SolModDatos Atributo", "SolicitudModificacionDatosGeneralesId", 7));
+         run.initialize();
+         TestRoot.Execute("DEFAULT", "DROP TABLE AL23SolicitudModificacionDatosGenerales");
+
+         // What executeSubmit queues on a pool thread, where an exception let out ends the process.
+         typeof(regresarsolmoddatosatributos).GetMethod("executePrivateCatch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(run, new object[] { run });
+
+         Assert.Contains("no such table: AL23SolicitudModificacionDatosGenerales", File.ReadAllText(Path.Combine(TestRoot.Path, "logs", "events.log")));
+      }
    }
 }

@@ -127,5 +127,18 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(0L, Telsalia("SELECT COUNT(*) FROM COQPAGOPAQUETESOLICITUDES"));
          Assert.Equal("PP", Telsalia("SELECT SolicitudEstado FROM TLSOLICITUD WHERE SolicitudId = 901"));
       }
+
+      [Fact]
+      public void AddingARequestToAPackageThatFailsOnAPoolThreadIsLoggedAndEndsNothingElse()
+      {
+         var run = new agregarsolicitudpaquetepagocajero(new GxContext());
+         run.initialize();
+         TestRoot.Execute("TELSALIA", "DROP TABLE TLSOLICITUD");
+
+         // What executeSubmit queues on a pool thread, where an exception let out ends the process.
+         typeof(agregarsolicitudpaquetepagocajero).GetMethod("executePrivateCatch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(run, new object[] { run });
+
+         Assert.Contains("no such table: TLSOLICITUD", System.IO.File.ReadAllText(System.IO.Path.Combine(TestRoot.Path, "logs", "events.log")));
+      }
    }
 }

@@ -114,5 +114,18 @@ namespace GeneXus.Programs.Tests
          var rows = Report("01-", "");
          Assert.StartsWith("ANA PEREZ|01-001-001|501|JUAREZ # 12 - B|2025-5 Al 2025-6|200|", rows[rows.FindIndex(r => r.StartsWith("Nombre de Contribuyente|")) + 1]);
       }
+
+      [Fact]
+      public void ARollThatFailsOnAPoolThreadIsLoggedAndEndsNothingElse()
+      {
+         var run = new reportecompletopadroncatastralcoz();
+         run.initialize();
+         TestRoot.Execute("DEFAULT", "DROP TABLE PredioCatastro23");
+
+         // What executeSubmit queues on a pool thread, where an exception let out ends the process.
+         typeof(reportecompletopadroncatastralcoz).GetMethod("executePrivateCatch", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(run, new object[] { run });
+
+         Assert.Contains("no such table: PredioCatastro23", File.ReadAllText(Path.Combine(TestRoot.Path, "logs", "events.log")));
+      }
    }
 }
