@@ -1301,6 +1301,7 @@ namespace GeneXus.Programs {
             AV42FteIngresoPredialAdicionalAnteriorId = A1357FteIngresoPredialAdicionalAnteriorId;
             AV56FteIngresoPredialPagoAnticipadoId = A1387FteIngresoPredialPagoAnticipadoId;
             AV53FteIngresoPredialLimpiezaPrediosId = A1381FteIngresoPredialLimpiezaPrediosId;
+            AV131FteIngresoGtoEjecucionPredialId = (int)(P00YK12_A3356FteIngresoGtoEjecucionPredialId[0]);
             break;
          }
          pr_telsalia.close(9);
@@ -1544,6 +1545,7 @@ namespace GeneXus.Programs {
          P00YK12_n1387FteIngresoPredialPagoAnticipadoId = new bool[] {false} ;
          P00YK12_A1381FteIngresoPredialLimpiezaPrediosId = new long[1] ;
          P00YK12_n1381FteIngresoPredialLimpiezaPrediosId = new bool[] {false} ;
+         P00YK12_A3356FteIngresoGtoEjecucionPredialId = new long[1] ;
          A1403FteIngresoPredialTipoId = "";
          A1388FteIngresoPredialPredioTipo = "";
          P00YK13_A1CveFteMT = new string[] {""} ;
@@ -1603,7 +1605,7 @@ namespace GeneXus.Programs {
             P00YK12_n1359FteIngresoPredialAdicionalId, P00YK12_A1375FteIngresoPredialEmbargoActualId, P00YK12_n1375FteIngresoPredialEmbargoActualId, P00YK12_A1377FteIngresoPredialEmbargoAnteriorId, P00YK12_n1377FteIngresoPredialEmbargoAnteriorId, P00YK12_A1379FteIngresoPredialImpuestoId, P00YK12_A1383FteIngresoPredialMultaActualId, P00YK12_n1383FteIngresoPredialMultaActualId, P00YK12_A1385FteIngresoPredialMultaAnteriorId, P00YK12_n1385FteIngresoPredialMultaAnteriorId,
             P00YK12_A1390FteIngresoPredialRecargosActualId, P00YK12_n1390FteIngresoPredialRecargosActualId, P00YK12_A1392FteIngresoPredialRecargosAnteriorId, P00YK12_n1392FteIngresoPredialRecargosAnteriorId, P00YK12_A1396FteIngresoPredialRequerimientoActualId, P00YK12_n1396FteIngresoPredialRequerimientoActualId, P00YK12_A1398FteIngresoPredialRequerimientoAnteriorId, P00YK12_n1398FteIngresoPredialRequerimientoAnteriorId, P00YK12_A1400FteIngresoPredialRezagoActualId, P00YK12_n1400FteIngresoPredialRezagoActualId,
             P00YK12_A1402FteIngresoPredialRezagoAnteriorId, P00YK12_n1402FteIngresoPredialRezagoAnteriorId, P00YK12_A1363FteIngresoPredialDescuentoActualizacionId, P00YK12_n1363FteIngresoPredialDescuentoActualizacionId, P00YK12_A1367FteIngresoPredialDescuentoMultaId, P00YK12_n1367FteIngresoPredialDescuentoMultaId, P00YK12_A1369FteIngresoPredialDescuentoRecargosId, P00YK12_n1369FteIngresoPredialDescuentoRecargosId, P00YK12_A1371FteIngresoPredialDescuentoRequerimientoId, P00YK12_n1371FteIngresoPredialDescuentoRequerimientoId,
-            P00YK12_A1365FteIngresoPredialDescuentoImpuestoAutoridadId, P00YK12_n1365FteIngresoPredialDescuentoImpuestoAutoridadId, P00YK12_A1357FteIngresoPredialAdicionalAnteriorId, P00YK12_n1357FteIngresoPredialAdicionalAnteriorId, P00YK12_A1387FteIngresoPredialPagoAnticipadoId, P00YK12_n1387FteIngresoPredialPagoAnticipadoId, P00YK12_A1381FteIngresoPredialLimpiezaPrediosId, P00YK12_n1381FteIngresoPredialLimpiezaPrediosId
+            P00YK12_A1365FteIngresoPredialDescuentoImpuestoAutoridadId, P00YK12_n1365FteIngresoPredialDescuentoImpuestoAutoridadId, P00YK12_A1357FteIngresoPredialAdicionalAnteriorId, P00YK12_n1357FteIngresoPredialAdicionalAnteriorId, P00YK12_A1387FteIngresoPredialPagoAnticipadoId, P00YK12_n1387FteIngresoPredialPagoAnticipadoId, P00YK12_A1381FteIngresoPredialLimpiezaPrediosId, P00YK12_n1381FteIngresoPredialLimpiezaPrediosId, P00YK12_A3356FteIngresoGtoEjecucionPredialId
             }
             , new Object[] {
             P00YK13_A1CveFteMT, P00YK13_A156EstadoFisicoId, P00YK13_A1403FteIngresoPredialTipoId, P00YK13_A1388FteIngresoPredialPredioTipo, P00YK13_A39CveEjeMT, P00YK13_A1408FteIngresoPredialRezDifAntId, P00YK13_n1408FteIngresoPredialRezDifAntId, P00YK13_A1409FteIngresoPredialRezDifActId, P00YK13_n1409FteIngresoPredialRezDifActId, P00YK13_A1410FteIngresoPredialActuaDifAntId,
@@ -1954,6 +1956,7 @@ namespace GeneXus.Programs {
       private bool[] P00YK12_n1387FteIngresoPredialPagoAnticipadoId ;
       private long[] P00YK12_A1381FteIngresoPredialLimpiezaPrediosId ;
       private bool[] P00YK12_n1381FteIngresoPredialLimpiezaPrediosId ;
+      private long[] P00YK12_A3356FteIngresoGtoEjecucionPredialId ;
       private string[] P00YK13_A1CveFteMT ;
       private int[] P00YK13_A156EstadoFisicoId ;
       private bool[] P00YK13_n156EstadoFisicoId ;
@@ -2025,7 +2028,7 @@ namespace GeneXus.Programs {
          ,new CursorDef("P00YK10", "SELECT CveFteMT, PredialDescuentosEjercicio, PredialDescuentoFinalFecha, PredialDescuentoInicialFecha, PredialDescuentoTipoId, PredialDescuentoTasa, PredialDescuentosFuenteIngresoId, PredialDescuentoId FROM PredialDescuentos WHERE PredialDescuentoTipoId = 'LP' and CveFteMT = ? and PredialDescuentosEjercicio = ? ORDER BY CveFteMT, PredialDescuentosEjercicio DESC, PredialDescuentoId DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKHIGHLEVELBLOCK, false, this,0,true )
          ,new CursorDef("P00YK11", "SELECT CveFteMT, PredioId, PredioObligacionesEstado, PredioObligacionesEjercicio, PredioObligacionesImporte, PredioObligacionesPeriodo, PredioObligacionesFteIngId, TipoAccesorioId, PredioObligacionesId FROM PredioObligaciones WHERE CveFteMT = ? and PredioId = ? and PredioObligacionesEjercicio <= ? and PredioObligacionesEstado = 'S' ORDER BY CveFteMT, PredioId, PredioObligacionesEjercicio, PredioObligacionesId ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKHIGHLEVELBLOCK, false, this,0,true )
          ,new CursorDef("P00YK12", "SELECT CveFteMT, EstadoFisicoId, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, CveEjeMT, FteIngresoPredialActualizacionActualId, FteIngresoPredialActualizacionAnteriorId, FteIngresoPredialAdicionalId, FteIngresoPredialEmbargoActualId, FteIngresoPredialEmbargoAnteriorId, FteIngresoPredialImpuestoId, FteIngresoPredialMultaActualId, FteIngresoPredialMultaAnteriorId, FteIngresoPredialRecargosActualId, FteIngresoPredialRecargosAnteriorId, FteIngresoPredialRequerimientoActualId, FteIngresoPredialRequerimientoAnteriorId, FteIngresoPredialRezagoActualId, FteIngresoPredialRezagoAnteriorId, FteIngresoPredialDescuentoActualizacionId"
-          + ", FteIngresoPredialDescuentoMultaId, FteIngresoPredialDescuentoRecargosId, FteIngresoPredialDescuentoRequerimientoId, FteIngresoPredialDescuentoImpuestoAutoridadId, FteIngresoPredialAdicionalAnteriorId, FteIngresoPredialPagoAnticipadoId, FteIngresoPredialLimpiezaPrediosId FROM FteIngresoPredial FORCESEEK WHERE CveFteMT = ? and CveEjeMT = ? and FteIngresoPredialTipoId = 'CCVP' and (FteIngresoPredialPredioTipo = '0' or FteIngresoPredialPredioTipo = ?) and (EstadoFisicoId < 0 or EstadoFisicoId = ?) ORDER BY CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKHIGHLEVELBLOCK, false, this,100,true )
+          + ", FteIngresoPredialDescuentoMultaId, FteIngresoPredialDescuentoRecargosId, FteIngresoPredialDescuentoRequerimientoId, FteIngresoPredialDescuentoImpuestoAutoridadId, FteIngresoPredialAdicionalAnteriorId, FteIngresoPredialPagoAnticipadoId, FteIngresoPredialLimpiezaPrediosId, FteIngresoGtoEjecucionPredialId FROM FteIngresoPredial FORCESEEK WHERE CveFteMT = ? and CveEjeMT = ? and FteIngresoPredialTipoId = 'CCVP' and (FteIngresoPredialPredioTipo = '0' or FteIngresoPredialPredioTipo = ?) and (EstadoFisicoId < 0 or EstadoFisicoId = ?) ORDER BY CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKHIGHLEVELBLOCK, false, this,100,true )
          ,new CursorDef("P00YK13", "SELECT CveFteMT, EstadoFisicoId, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo, CveEjeMT, FteIngresoPredialRezDifAntId, FteIngresoPredialRezDifActId, FteIngresoPredialActuaDifAntId, FteIngresoPredialActualDifActId, FteIngresoPredialRecDifAntId, FteIngresoPredialRecDifActId, FteIngresoPredialDiferenciaAvaluoId FROM FteIngresoPredial FORCESEEK WHERE CveFteMT = ? and CveEjeMT = ? and FteIngresoPredialTipoId = 'DP' and (FteIngresoPredialPredioTipo = '0' or FteIngresoPredialPredioTipo = ?) and (EstadoFisicoId < 0 or EstadoFisicoId = ?) ORDER BY CveFteMT, CveEjeMT, FteIngresoPredialTipoId, FteIngresoPredialPredioTipo ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKHIGHLEVELBLOCK, false, this,100,true )
          };
       }
@@ -2177,6 +2180,7 @@ namespace GeneXus.Programs {
                 ((bool[]) buf[45])[0] = rslt.wasNull(26);
                 ((long[]) buf[46])[0] = rslt.getLong(27);
                 ((bool[]) buf[47])[0] = rslt.wasNull(27);
+                ((long[]) buf[48])[0] = rslt.getLong(28);
                 return;
              case 10 :
                 ((string[]) buf[0])[0] = rslt.getString(1, 3);

@@ -2788,6 +2788,7 @@ CREATE TABLE FteIngresoPredial (
    FteIngresoPredialDescuentoImpuestoAutoridadId INTEGER,
    FteIngresoPredialPagoAnticipadoId INTEGER,
    FteIngresoPredialLimpiezaPrediosId INTEGER,
+   FteIngresoGtoEjecucionPredialId INTEGER,
    FteIngresoPredialRezDifAntId INTEGER,
    FteIngresoPredialRezDifActId INTEGER,
    FteIngresoPredialActuaDifAntId INTEGER,
