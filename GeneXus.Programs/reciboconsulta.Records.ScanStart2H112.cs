@@ -31,6 +31,9 @@ namespace GeneXus.Programs
             // untouched are skipped.
             if ( ( nRcdExists_113 != 0 ) || ( nIsMod_113 != 0 ) )
             {
+               // Each line is locked or left open by the receipt's mode, as when it is drawn, not
+               // by the "DLT" that a line deleted before it leaves in sMode113.
+               sMode113 = sMode112;
                standaloneNotModal2H113( ) ;
                GetKey2H113( ) ;
                // A row that was never stored and is not marked deleted is a new line. If its key

@@ -58,6 +58,20 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void ALineWithAnUnknownIncomeSourceAfterADeletedLineStaysOpenToCorrect()
+      {
+         TestRoot.Execute("TELSALIA", "INSERT INTO COQRECIBODETALLE (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio, CveFteIng, EjeEdoCta, PerEdoCta, ReciboDetImpAntesDev, ImpIniRec, CanFteIng, ReciboDetallePrincipal) "
+            + "VALUES ('MTULUM', 3, '2024-03-15 00:00:00', 'A', 120, 2, 410, 2024, 2, 100, 100, 1, 0)");
+         string q = "UPD,MTULUM,3,2024-03-15,A,120";
+
+         string html = TestRoot.Submit(Page, q, TestRoot.Request(Page, q), "W0001EENTER.", "W0001nRcdDeleted_113_0001", "1",
+            "W0001CVEFTEING_0002", "999", "W0001nIsMod_113_0002", "1");
+
+         Assert.Contains("No existe &#39; T182&#39;.", html);
+         Assert.Contains("<input type=\"text\" name=\"W0001CVEFTEING_0002\" value=\"999\"", html);
+      }
+
+      [Fact]
       public void DeleteRemovesTheReceiptAndItsConcepts()
       {
          string q = "DLT,MTULUM,3,2024-03-15,A,120";
