@@ -203,9 +203,8 @@ public
        ClassString = "Attribute";
        StyleString = "";
        ROClassString = ClassString;
-       // The income source code is stored with up to 10 digits, but the "ZZZZ9" picture shows at
-       // most five.
-       Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteIng_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A594CveFteIng), 10, 0, ".", "")),((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZ9")) : context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(54);\"","","","","",(string)edtCveFteIng_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(int)edtCveFteIng_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)50,(short)1,(short)-1,(bool)true,"right"});
+       // The income source code is stored and shown with up to 10 digits.
+       Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteIng_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A594CveFteIng), 10, 0, ".", "")),((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(54);\"","","","","",(string)edtCveFteIng_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(int)edtCveFteIng_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)50,(short)1,(short)-1,(bool)true,"right"});
        /* Subfile cell */
        ClassString = "Attribute";
        StyleString = "";
