@@ -101,14 +101,13 @@ namespace GeneXus.Programs {
          ROClassString = ClassString;
          /* Subfile cell */
          GridconceptosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveDetFolio_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A893CveDetFolio), 6, 0, ".", "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A893CveDetFolio), "ZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(103);\"","","","","",(string)edtCveDetFolio_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCveDetFolio_Enabled,(short)1,(short)77,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)102,(short)1,(short)-1,(bool)true,"right"});
-         // The raw value uses 10 digits, but the display picture "ZZZZ9" shows only 5. Values
-         // above 99999 will not fit the displayed picture.
+         // The raw value and the display picture both hold 10 digits.
          TempTags = " gxoch1=\"gx.fn.setControlValue('nIsMod_113_" + sGXsfl_102_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 104,'"+sPrefix+"',false,'" + sGXsfl_102_idx + "',102)\"";
          ClassString = "Attribute_Grid";
          StyleString = "";
          ROClassString = ClassString;
          /* Subfile cell */
-         GridconceptosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteIng_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A594CveFteIng), 10, 0, ".", "")),((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZ9")) : context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(104);\"","","","","",(string)edtCveFteIng_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCveFteIng_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)102,(short)1,(short)-1,(bool)true,"right"});
+         GridconceptosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtCveFteIng_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A594CveFteIng), 10, 0, ".", "")),((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\" "+" onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(104);\"","","","","",(string)edtCveFteIng_Jsonclick,(short)0,(string)ClassString,(string)StyleString,(string)ROClassString,(short)-1,(int)edtCveFteIng_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)102,(short)1,(short)-1,(bool)true,"right"});
          // TempTags is not rebuilt for the description cell, and an empty string is passed in its
          // place. Editing this cell therefore never sets nIsMod_113 and has no focus or blur
          // handlers.
