@@ -104,9 +104,9 @@ namespace GeneXus.Programs {
          StyleString = "";
          ROClassString = ClassString;
          // When the column is disabled the formatted text is not left-trimmed, so it keeps the
-         // padding of the "ZZZZ9" picture; when enabled the leading blanks are removed. The same
+         // padding of the "ZZZZZZZZZ9" picture; when enabled the leading blanks are removed. The same
          // pattern repeats for the other numeric columns below.
-         Gridtrecibolimpia_level1itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCveFteIng_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A594CveFteIng), 10, 0, ".", "")),((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZ9")) : context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(262);\"","","","","",edtCveFteIng_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtCveFteIng_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)260,(short)1,(short)-1,(bool)true,"right"});
+         Gridtrecibolimpia_level1itemRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtCveFteIng_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A594CveFteIng), 10, 0, ".", "")),((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A594CveFteIng), "ZZZZZZZZZ9")),TempTags+" onchange=\"gx.evt.onchange(this)\""+"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(262);\"","","","","",edtCveFteIng_Jsonclick,(short)0,(String)ClassString,(String)StyleString,(String)ROClassString,(short)-1,(int)edtCveFteIng_Enabled,(short)0,(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)260,(short)1,(short)-1,(bool)true,"right"});
          ClassString = "Attribute";
          StyleString = "";
          ROClassString = ClassString;
