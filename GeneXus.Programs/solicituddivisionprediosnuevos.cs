@@ -967,9 +967,9 @@ namespace GeneXus.Programs {
 							getByPrimaryKey( ) ;
 							if ( RcdFound129 == 1 )
 							{
-								// Update mode is validated at once so the Confirm button gets
-								// focus. Delete mode skips this and waits for the confirmation.
-								if ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 )
+								// Delete mode is validated at once, so the delete confirmation is
+								// shown and the Confirm button gets focus.
+								if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
 								{
 									CONFIRM_2V0( ) ;
 									if ( AnyError == 0 )

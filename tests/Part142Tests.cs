@@ -76,6 +76,15 @@ namespace GeneXus.Programs.Tests
       }
 
       [Fact]
+      public void OpeningAParcelToDeleteAsksToConfirmTheDeletionAndOpeningItToViewAsksNothing()
+      {
+         Insert("5");
+
+         Assert.Contains("Confirme la eliminaci", TestRoot.Request(Page, "DLT,MTULUM,5,1"));
+         Assert.DoesNotContain("Confirme los datos.", TestRoot.Request(Page, "DSP,MTULUM,5,1"));
+      }
+
+      [Fact]
       public void AParcelThatIsNotStoredCannotBeOpenedForUpdate()
       {
          string html = TestRoot.Request(Page, "UPD,MTULUM,5,9");
