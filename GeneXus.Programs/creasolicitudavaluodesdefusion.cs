@@ -53,7 +53,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Synchronous call. The ref arguments are copied in, then copied back after the run.
-      /// aP3_SolicitudAvaluoId receives the id this run picked for the new request.
+      /// aP3_SolicitudAvaluoId receives the id this run picked for the new request, or 0 when
+      /// another run made a request under that id first.
       /// </summary>
       public void execute( string aP0_CveFteMT ,
                            ref long aP1_PredioId ,
@@ -475,11 +476,13 @@ namespace GeneXus.Programs {
          pr_default.execute(5, new Object[] {A1CveFteMT, A529SolicitudAvaluoId, A259PredioId, A530SolicitudAvaluoAltaFecha, A531SolicitudAvaluoStatus, A532SolicitudAvaluoArea, n540SolicitudAvaluoPredioUbicacionComercial, A540SolicitudAvaluoPredioUbicacionComercial, A501SolicitudAvaluoEjercicioAvaluoActual, A502SolicitudAvaluoCatastroPoblacionId, A508SolicitudAvaluoPobSectorId, A510SolicitudAvaluoPobSectorZonaId, A515SolicitudAvaluoCoeficienteZonaId, A518SolicitudAvaluoCoeficienteUbicacionId, A522SolicitudAvaluoCoeficienteFrenteId, A525SolicitudAvaluoCoeficienteSuperficieId, n566SolicitudAvaluoCalculoAutomatico, A566SolicitudAvaluoCalculoAutomatico, n574SolicitudAvaluoTipoPredio, A574SolicitudAvaluoTipoPredio, n575SolicitudAvaluoEstadoFisicoId, A575SolicitudAvaluoEstadoFisicoId, n643SolicitudAvaluoAplicaServicios, A643SolicitudAvaluoAplicaServicios, n1344SolicitudAvaluoSolModPago, A1344SolicitudAvaluoSolModPago, n1547SolicitudAvaluoAplicaTodoAnio, A1547SolicitudAvaluoAplicaTodoAnio});
          pr_default.close(5);
          // A status of 1 after the insert means a duplicate key: another run took the id first.
-         // Gx_err and Gx_emsg report it, and the flow stops before anything is linked to that id.
+         // Gx_err and Gx_emsg report it, and the flow stops before anything is linked to that id;
+         // the caller gets 0 back, not the id of the other run's request.
          if ( (pr_default.getStatus(5) == 1) )
          {
             context.Gx_err = 1 ;
             Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            AV10SolicitudAvaluoId = 0 ;
             returnInSub = true;
             if (true) return;
          }

@@ -341,5 +341,34 @@ namespace GeneXus.Programs.Tests
 
          Assert.Contains("no such table: AL23SolicitudModificacionDatosGenerales", File.ReadAllText(Path.Combine(TestRoot.Path, "logs", "events.log")));
       }
+
+      [Fact]
+      public void AMergeValuationWhoseRequestIdAnotherRunTookHandsItsMergeNoRequestToApply()
+      {
+         // Parcels 41 and 42, of type U of 2024 in municipal area 1.
+         TestRoot.Execute("DEFAULT", "UPDATE AlPredio SET EjercicioAvaluoActual = 2024, PredioTipo = 'U', ArMuId = 1, PredioTotalTerreno = 300 WHERE PredioId = 41; "
+            + "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, EjercicioAvaluoActual, PredioTipo, ArMuId, PredioTotalTerreno) VALUES ('MTULUM', 42, 'A', 2024, 'U', 1, 200); "
+            + "INSERT INTO TipoPredio (CveEjeMT, PredioTipo) VALUES (2024, 'U'); INSERT INTO TipoAreaMunicipal (CveFteMT, EjercicioAvaluoActual, PredioTipo, ArMuId) VALUES ('MTULUM', 2024, 'U', 1)");
+         IGxContext context = NewContext();
+         var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+         var first = new creasolicitudavaluodesdefusion(context);
+         first.initialize();
+         typeof(creasolicitudavaluodesdefusion).GetField("AV8CveFteMT", flags).SetValue(first, "MTULUM");
+         typeof(creasolicitudavaluodesdefusion).GetField("AV9PredioId", flags).SetValue(first, 41L);
+         typeof(creasolicitudavaluodesdefusion).GetMethod("S1110", flags).Invoke(first, null);
+         long other = 42;
+         string remarks = "";
+         int created;
+
+         // Another run, for parcel 42, reserves the same id and makes its request before the first one goes on.
+         new creasolicitudavaluodesdefusion(context).execute("MTULUM", ref other, ref remarks, out created);
+         typeof(creasolicitudavaluodesdefusion).GetMethod("S1219", flags).Invoke(first, null);
+         context.CommitDataStores("AplicaSolicitudFusionPredios");
+         context.CloseConnections();
+
+         // The merge of parcel 41 would apply the id it gets back (execute hands back this field): not parcel 42's request 1.
+         Assert.Equal(1, created);
+         Assert.Equal(0, typeof(creasolicitudavaluodesdefusion).GetField("AV10SolicitudAvaluoId", flags).GetValue(first));
+      }
    }
 }
