@@ -41,8 +41,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Synchronous entry: returns the new appraisal request number in aP4; the ref parameters
-		/// are written back unchanged.
+		/// Synchronous entry: returns the new appraisal request number in aP4 (0 when another run
+		/// made a request under it first); the ref parameters are written back unchanged.
 		/// </summary>
 		public void execute( string aP0_CveFteMT ,
 							 ref long aP1_PredioId ,
@@ -342,11 +342,12 @@ namespace GeneXus.Programs
 			pr_default.close(3);
 			// A status of 1 after the insert marks a failed write, usually a duplicate key; the
 			// error is recorded in the context and the flow stops, so nothing is linked to a request
-			// that another run made under the same id.
+			// that another run made under the same id, and the caller gets 0 back, not that id.
 			if ( (pr_default.getStatus(3) == 1) )
 			{
 				context.Gx_err = 1 ;
 				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+				AV11SolicitudAvaluoId = 0 ;
 				returnInSub = true;
 				return;
 			}

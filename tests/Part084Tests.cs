@@ -370,5 +370,31 @@ namespace GeneXus.Programs.Tests
          Assert.Equal(1, created);
          Assert.Equal(0, typeof(creasolicitudavaluodesdefusion).GetField("AV10SolicitudAvaluoId", flags).GetValue(first));
       }
+
+      [Fact]
+      public void ADivisionValuationWhoseRequestIdAnotherRunTookHandsItsDivisionNoRequestToApply()
+      {
+         TestRoot.Execute("DEFAULT", "INSERT INTO AlPredio (CveFteMT, PredioId, PredioStatus, PredioTotalTerreno) VALUES ('MTULUM', 42, 'A', 200)");
+         IGxContext context = NewContext();
+         var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+         var first = new crearsolicitudavaluodesdedivision(context);
+         first.initialize();
+         typeof(crearsolicitudavaluodesdedivision).GetField("AV8CveFteMT", flags).SetValue(first, "MTULUM");
+         typeof(crearsolicitudavaluodesdedivision).GetField("AV9PredioId", flags).SetValue(first, 41L);
+         typeof(crearsolicitudavaluodesdedivision).GetMethod("S119", flags).Invoke(first, null);
+         long other = 42;
+         string services = "N", remarks = "";
+         int created;
+
+         // Another run, for parcel 42, reserves the same id and makes its request before the first one goes on.
+         new crearsolicitudavaluodesdedivision(context).execute("MTULUM", ref other, ref services, ref remarks, out created);
+         typeof(crearsolicitudavaluodesdedivision).GetMethod("S1218", flags).Invoke(first, null);
+         context.CommitDataStores("AplicarSolicitudDivision");
+         context.CloseConnections();
+
+         // The division of parcel 41 would apply the id it gets back (execute hands back this field): not parcel 42's request 1.
+         Assert.Equal("42", Q("SELECT group_concat(PredioId) FROM AL23SolicitudAvaluo WHERE SolicitudAvaluoId = 1").ToString());
+         Assert.Equal(0, typeof(crearsolicitudavaluodesdedivision).GetField("AV11SolicitudAvaluoId", flags).GetValue(first));
+      }
    }
 }
