@@ -118,9 +118,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged and then rethrown on the pool thread, where no caller
-				// can catch it.
-				throw e;
 			}
 		}
 

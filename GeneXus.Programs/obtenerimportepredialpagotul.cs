@@ -139,8 +139,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Thread-pool wrapper. It logs any exception to the event log under "Design" and then
-      /// rethrows it.
+      /// Thread-pool wrapper. It logs any exception to the event log under "Design".
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -151,7 +150,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 
